@@ -1,0 +1,145 @@
+using NcEditorWPF.Logic;
+using NcEditorWPF.Model;
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+
+namespace NcEditorWPF.View.Dialog
+{
+    // CreateWeldHolePathDialog.xaml 的交互逻辑
+    public partial class CreateWeldHolePathDialog : Window
+    {
+        private IDataService dataService;
+
+        public CreateWeldHolePathDialog(IDataService ncEditorDataService)
+        {
+            this.dataService = ncEditorDataService;
+            this.InitializeComponent();
+            // Closing is driven by a message from elsewhere; the payload becomes DialogResult, so
+            // senders must pass a bool or the cast in Close throws.
+            GalaSoft.MvvmLight.Messaging.Messenger.Default.Register<object>(this, "CloseWeldHolePathDialog", new Action<object>(this.Close));
+            this.Closed += new EventHandler(this.GraphicTagDialog_Closed);
+        }
+
+        private void GraphicTagDialog_Closed(object sender, EventArgs e)
+        {
+            // Unregisters on Closed so the messenger no longer reaches a closed window with this
+            // token.
+            GalaSoft.MvvmLight.Messaging.Messenger.Default.Unregister<object>(this, "CloseWeldHolePathDialog", new Action<object>(this.Close));
+        }
+
+        public void Close(object obj)
+        {
+            DialogResult = (bool)obj;
+            base.Close();
+        }
+
+        //避免空格进入TEXTBOX导致异常
+        private void TextBox_PreviewKeyDown(object sender, KeyEventArgs e)
+        {
+            // Space comes through PreviewKeyDown rather than PreviewTextInput, so it is blocked
+            // here.
+            if (e.Key == Key.Space)
+            {
+                e.Handled = true;
+            }
+        }
+
+        private void Text_PreviewTextInput(object sender, TextCompositionEventArgs e)
+        {
+            // Checks only the typed fragment, so digits, dots and minus signs can still form text
+            // that does not parse; values are checked again where they are read.
+            System.Text.RegularExpressions.Regex re = new System.Text.RegularExpressions.Regex("[^0-9.-]+");
+            e.Handled = re.IsMatch(e.Text);
+        }
+    }
+
+	/// <summary>
+	/// TubePartMergeDialog.xaml 的交互逻辑
+	/// </summary>
+	public partial class TubePartMergeDialog : Window
+	{
+		public TubePartMergeDialog()
+		{
+			InitializeComponent();
+			GalaSoft.MvvmLight.Messaging.Messenger.Default.Register<object>(this, "ClosePartMergeDialog", new Action<object>(this.Close));
+			this.Closed += new EventHandler(this.GraphicTagDialog_Closed);
+		}
+
+		private void GraphicTagDialog_Closed(object sender, EventArgs e)
+		{
+			GalaSoft.MvvmLight.Messaging.Messenger.Default.Unregister<object>(this, "ClosePartMergeDialog", new Action<object>(this.Close));
+		}
+
+		public void Close(object obj)
+		{
+            string lengthStr = tailRangeText.Text;
+            double dDisAdd;
+            if (string.IsNullOrEmpty(lengthStr) || !double.TryParse(lengthStr, out dDisAdd))
+            {
+                System.Windows.MessageBox.Show(Bravevia.Laser.CommonControls.Localizer.LS("NcEditorWPF.DingBat.PleaseInputNum", "请输入有效数字 !"));
+                return;
+            }
+
+            if (UnitHelpers.UnitType == Unit.UNIT_INCH)
+            {
+                // In inch mode the upper bound is 10000 run through MeterToInch, so the limit
+                // tracks the selected unit; lengths below zero are always refused.
+                if (dDisAdd < 0.0 || dDisAdd > UnitHelpers.MeterToInch(10000.0, true))
+                {
+                    System.Windows.MessageBox.Show(string.Format(Bravevia.Laser.CommonControls.Localizer.LS("NcEditorWPF.DingBat.RightScale", "请输入{0} - {1}范围内的数字"), "[0 ", UnitHelpers.MeterToInch(10000.0, true) + "]"));
+                    return;
+                }
+            }
+            if (UnitHelpers.UnitType == Unit.UNIT_METRIC)
+            {
+                if (dDisAdd < 0.0 || dDisAdd > 10000.0)
+                {
+                    System.Windows.MessageBox.Show(string.Format(Bravevia.Laser.CommonControls.Localizer.LS("NcEditorWPF.DingBat.RightScale", "请输入{0} - {1}范围内的数字"), "[0 ", " 10000]"));
+                    return;
+                }
+            }
+
+            string nstrType = countText.Text;
+            int nType = -1;
+            // Empty, non-integer and out-of-range counts share one message; accepted counts are 1
+            // to 100 inclusive.
+            if (string.IsNullOrEmpty(nstrType) || !int.TryParse(nstrType, out nType) || nType < 1 || nType > 100)
+            {
+                System.Windows.MessageBox.Show(string.Format(Bravevia.Laser.CommonControls.Localizer.LS("NcEditorWPF.DingBat.RightScale", "请输入{0} - {1}范围内的数字"), "[1 ", " 100]"));
+                return;
+            }
+
+            string headStr = lengthText.Text;
+            double dHeadAdd;
+            // Only parseability is checked here; this value has no range limit.
+            if (string.IsNullOrEmpty(headStr) || !double.TryParse(headStr, out dHeadAdd))
+            {
+                System.Windows.MessageBox.Show(Bravevia.Laser.CommonControls.Localizer.LS("NcEditorWPF.DingBat.PleaseInputNum", "请输入有效数字 !"));
+                return;
+            }
+			// Reached only after all three fields parse and pass their ranges; any failure shows a
+			// message and leaves the dialog open without setting DialogResult.
+			DialogResult = (bool)obj;
+			base.Close();
+		}
+
+		//避免空格进入TEXTBOX导致异常
+		private void TextBox_PreviewKeyDown(object sender, KeyEventArgs e)
+		{
+			if (e.Key == Key.Space)
+			{
+				e.Handled = true;
+			}
+		}
+
+		private void Text_PreviewTextInput(object sender, TextCompositionEventArgs e)
+		{
+			System.Text.RegularExpressions.Regex re = new System.Text.RegularExpressions.Regex("[^0-9.-]+");
+			e.Handled = re.IsMatch(e.Text);
+		}
+	}
+
+
+}

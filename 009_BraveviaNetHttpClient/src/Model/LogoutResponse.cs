@@ -1,0 +1,9 @@
+using Newtonsoft.Json;
+
+namespace Bravevia.NetHttpClient.Model
+{
+    public class LogoutResponse
+    {
+
+    }
+}

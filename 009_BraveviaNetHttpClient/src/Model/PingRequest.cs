@@ -1,0 +1,15 @@
+using Newtonsoft.Json;
+
+namespace Bravevia.NetHttpClient.Model
+{
+	public class PingRequest
+	{
+		[JsonProperty("username", NullValueHandling = NullValueHandling.Ignore)]
+		public string Username { get; set; }
+        [JsonProperty("hardwareID", NullValueHandling = NullValueHandling.Ignore)]		
+        public string HardwareID {get; set;}
+        [JsonProperty("resourceID", NullValueHandling = NullValueHandling.Ignore)]		
+        public string ResourceID {get; set;}
+        
+    }
+}//namespace

@@ -1,0 +1,19 @@
+namespace NativeHandles
+{
+        public abstract partial class AxisPresentationHandle : NativeHandleBase19
+    {
+        /// <summary>
+        /// Frees the native axis presentation and clears the pointer, so a later call sees null and
+        /// does nothing.
+        /// </summary>
+        protected override unsafe void DeleteInstance()
+        {
+            global::DsgPrs_XYZAxisPresentation* instance = _NativeInstance;
+            if (instance != null)
+            {
+                Module1.bpiv((void*)instance);
+                _NativeInstance = null;
+            }
+        }
+    }
+}

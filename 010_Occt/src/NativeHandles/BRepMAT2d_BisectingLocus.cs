@@ -1,0 +1,164 @@
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using Occt;
+
+namespace NativeHandles
+{
+    using Occt;
+
+    /// <summary>
+    /// This class is to compute  the MAT of a face from OCCT.
+    /// </summary>
+    public abstract class BisectingLocusHandleBase: IDisposable, ICloneable
+    {
+       [XmlIgnore]
+       protected unsafe global::BRepMAT2d_BisectingLocus* _NativeInstance;
+       [XmlIgnore]
+       protected Boolean _DeleteOnFinalize;
+       
+       /// <summary>
+       /// deleteOnFinalize decides whether this wrapper destroys the native locus on dispose or
+       /// finalization.
+       /// </summary>
+       public unsafe BisectingLocusHandleBase(global::BRepMAT2d_BisectingLocus* instance, [MarshalAs(UnmanagedType.U1)]Boolean deleteOnFinalize)
+       {
+           this._NativeInstance = instance;
+           this._DeleteOnFinalize = deleteOnFinalize;
+       }
+       
+       
+       public unsafe BisectingLocusHandleBase(global::BRepMAT2d_BisectingLocus* instance)
+       {
+           this._NativeInstance = instance;
+           // Without the flag, the wrapper takes ownership and frees the instance.
+           this._DeleteOnFinalize = true;
+       }
+       
+       ~BisectingLocusHandleBase()
+       {
+           ReleaseUnmanagedResources();
+           
+       }
+       
+       private void ReleaseUnmanagedResources()
+       {
+           DisposeUnmanaged();
+       }
+       private unsafe void DisposeUnmanaged()
+       {
+           // Guard so repeated Dispose or Dispose followed by the finalizer releases the native
+           // object at most once.
+           if (!IsDisposed)
+           {
+               if (_DeleteOnFinalize)
+                    DeleteInstance();
+               // Clears ownership and the pointer so IsDisposed becomes true afterwards.
+               _DeleteOnFinalize = false;
+               _NativeInstance = null;
+           }
+       }
+       
+       public unsafe void SetInstance(global::BRepMAT2d_BisectingLocus* instance)
+       {
+            // The old instance is destroyed before the new one is stored, whatever the ownership
+            // flag says.
+            DeleteInstance();
+           this._NativeInstance = instance;
+       }
+       
+       [XmlIgnore]
+       [Browsable(false)]
+       public unsafe IntPtr NativeInstancePtr
+       {
+           get { IntPtr __ret = new IntPtr(this._NativeInstance); GC.KeepAlive(this); return __ret; }
+           // Assigning a new pointer destroys the current instance first; zero stores null.
+           set { var __dummy = value == IntPtr.Zero ? null : (global::BRepMAT2d_BisectingLocus*)value.ToPointer(); DeleteInstance(); this._NativeInstance = __dummy; GC.KeepAlive(this); }
+       }
+       
+       public static unsafe global::BRepMAT2d_BisectingLocus* To(IntPtr intPtr)
+       {
+           if (intPtr == IntPtr.Zero) return null;
+           return (global::BRepMAT2d_BisectingLocus*)intPtr.ToPointer();
+       }
+       
+       public virtual Object Clone()
+       {
+           return null;
+       }
+
+       [Browsable(false)]
+       [XmlIgnore]
+       public virtual bool IsNULL { [return:MarshalAs(UnmanagedType.U1)] get { return this.IsDisposed; } }
+       
+       [Browsable(false)]
+       [XmlIgnore]
+       public virtual unsafe bool IsDisposed { [return: MarshalAs(UnmanagedType.U1)]get { return !(this != null && this._NativeInstance != null); } }
+       
+       [Browsable(false)]
+       [XmlIgnore]
+       public Boolean DeleteOnFinalize { [return: MarshalAs(UnmanagedType.U1)]get { return this._DeleteOnFinalize; } [param: MarshalAs(UnmanagedType.U1)]set { this._DeleteOnFinalize = value; } }
+       
+       [return:MarshalAs(UnmanagedType.U1)]
+       public override unsafe  Boolean Equals(Object obj)
+       {
+           if (ReferenceEquals(null, obj)) { GC.KeepAlive(this); return false; }
+           // Equality is by native pointer, so two wrappers of one object are equal.
+           if (GetType().IsInstanceOfType(obj)) { GC.KeepAlive(this); return this._NativeInstance == ((BisectingLocusHandleBase)obj)._NativeInstance; }
+           return false;
+       }
+       
+       public override unsafe  Int32 GetHashCode()
+       {
+           // Hash comes from the pointer value, matching pointer-based Equals.
+           return (int)this._NativeInstance;
+       }
+       
+       protected virtual void DeleteInstance()
+       {
+            // The base cannot free the object, so subclasses must override this.
+            throw new Exception("必须自己实现销毁内存!");
+       }
+       
+       [HandleProcessCorruptedStateExceptions]
+       protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean A_0)
+       {
+           // Both paths do the same work, so disposal and finalization release the native object
+           // the same way.
+           if (A_0) { DisposeUnmanaged(); }
+           else { DisposeUnmanaged(); }
+       }
+       public void Dispose()
+       {
+           Dispose(true);
+           GC.SuppressFinalize(this);
+           GC.KeepAlive(this);
+       }
+
+       public enum InitMode : int
+       {
+           Uninitialized = 0,
+       }
+    }
+
+    public abstract partial class BisectingLocusHandle: BisectingLocusHandleBase
+    {
+        protected override unsafe void DeleteInstance()
+        {
+            var __native = this._NativeInstance;
+            if (__native != null)
+            {
+                // The deleting destructor both destroys and frees the object in one call; the
+                // pointer is then cleared so a second call does nothing.
+                Module1.BRepMAT2d_BisectingLocus_DeletingDestructor(__native, 1u);
+                this._NativeInstance = null;
+            }
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using NativeHandles;
+using Occt;
+namespace NativeHandles
+{
+	/// <summary>
+    /// <para>This class provides the description of a circle of given radius</para>
+    /// <para>tangent to a curve at a given tangency point Pt and</para>
+    /// <para>with the orientation Position.</para>
+	/// </summary>
+	/// <remarks>
+    /// <para>In this package we consider that a line, a circle a parabola,</para>
+    /// <para>an hyperbola or an ellipse can be like ''Position'' curves.</para>
+    /// <para>For example, we can find a line which is incident to a parabola, which</para>
+    /// <para>is parallel to an ellipse and tangent to a circle.</para>
+    /// <para>The difference between a ''curve'' and a position curve is the</para>
+    /// <para>notion of orientation For the parabola a ''position'' curve can</para>
+    /// <para>be outward or inward oriented.</para>
+	/// </remarks>
+	public abstract partial class CircTanOnRadGeoNative : NativeCircTanOnRadGeoBase
+	{
+        protected unsafe override void DeleteInstance()
+        {
+            var ptr = this._NativeInstance;
+            if (ptr != null)
+            {
+                Geom2dGcc_Circ2dTanOnRadGeo* instance = ptr;
+                // The destructor runs before the memory is freed, and clearing the field stops a
+                // second release.
+                Module1.Geom2dGcc_Circ2dTanOnRadGeo__Destroy(instance);
+                Module1.bpiv((void*)instance);
+
+                this._NativeInstance = null;
+            }
+        }
+	}
+}

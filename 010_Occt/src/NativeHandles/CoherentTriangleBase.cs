@@ -1,0 +1,149 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.ExceptionServices;
+using System.Xml.Serialization;
+
+namespace NativeHandles
+{
+    /// <summary>
+    /// Base wrapper that owns or borrows one native Poly_CoherentTriangle; a null pointer is the
+    /// disposed state, and a subclass must supply the actual release.
+    /// </summary>
+    public abstract class CoherentTriangleBase : IDisposable, ICloneable
+    {
+        [XmlIgnore]
+        protected unsafe global::Poly_CoherentTriangle* _NativeInstance;
+
+        [XmlIgnore]
+        protected bool _DeleteOnFinalize;
+
+        public unsafe CoherentTriangleBase(global::Poly_CoherentTriangle* instance, bool deleteOnFinalize)
+        {
+            _NativeInstance = instance;
+            _DeleteOnFinalize = deleteOnFinalize;
+        }
+
+        public unsafe CoherentTriangleBase(global::Poly_CoherentTriangle* instance)
+        {
+            _NativeInstance = instance;
+            _DeleteOnFinalize = true;
+        }
+
+        private unsafe void ReleaseNativeInstance()
+        {
+            // Dispose can run more than once; once the pointer is null, later calls do nothing.
+            if (IsDisposed)
+                return;
+            // A borrowed pointer (DeleteOnFinalize false) is only forgotten, never released here.
+            if (_DeleteOnFinalize)
+                DeleteInstance();
+            _DeleteOnFinalize = false;
+            _NativeInstance = null;
+        }
+
+        public unsafe void SetInstance(global::Poly_CoherentTriangle* instance)
+        {
+            // The old instance is released regardless of DeleteOnFinalize, and ownership is not
+            // changed for the new one.
+            DeleteInstance();
+            _NativeInstance = instance;
+        }
+
+        [XmlIgnore]
+        [Browsable(false)]
+        public unsafe IntPtr NativeInstancePtr
+        {
+            get
+            {
+                IntPtr pointer = new IntPtr(_NativeInstance);
+                // Keeps this wrapper reachable until the pointer is read, so a finalizer cannot
+                // release it mid-call.
+                GC.KeepAlive(this);
+                return pointer;
+            }
+            set
+            {
+                global::Poly_CoherentTriangle* instance = (value == IntPtr.Zero) ? null : (global::Poly_CoherentTriangle*)value.ToPointer();
+                // Assigning releases the current native instance first; assigning the same pointer
+                // back would leave a released pointer.
+                DeleteInstance();
+                _NativeInstance = instance;
+                GC.KeepAlive(this);
+            }
+        }
+
+        public static unsafe global::Poly_CoherentTriangle* To(IntPtr intPtr)
+        {
+            return (intPtr == IntPtr.Zero) ? null : (global::Poly_CoherentTriangle*)intPtr.ToPointer();
+        }
+
+        public virtual object Clone()
+        {
+            return null;
+        }
+
+        [XmlIgnore]
+        [Browsable(false)]
+        public virtual bool IsNULL
+        {
+            get { return IsDisposed; }
+        }
+
+        [Browsable(false)]
+        [XmlIgnore]
+        public virtual unsafe bool IsDisposed
+        {
+            get { return _NativeInstance == null; }
+        }
+
+        [XmlIgnore]
+        [Browsable(false)]
+        public bool DeleteOnFinalize
+        {
+            get { return _DeleteOnFinalize; }
+            set { _DeleteOnFinalize = value; }
+        }
+
+        public override unsafe bool Equals(object obj)
+        {
+            if (ReferenceEquals(null, obj))
+                return false;
+            // Equality means the same native address and a compatible runtime type, not equal
+            // contents.
+            if (GetType().IsInstanceOfType(obj))
+                return _NativeInstance == ((CoherentTriangleBase)obj)._NativeInstance;
+            return false;
+        }
+
+        public override unsafe int GetHashCode()
+        {
+            // On 64-bit the address is truncated, so distinct instances can share a hash.
+            return (int)_NativeInstance;
+        }
+
+        protected virtual void DeleteInstance()
+        {
+            // Subclasses must override this; the base cannot know how the native memory was
+            // allocated.
+            throw new Exception("必须自己实现销毁内存!");
+        }
+
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose(bool disposing)
+        {
+            ReleaseNativeInstance();
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+            GC.KeepAlive(this);
+        }
+
+        public enum InitMode
+        {
+            Uninitialized = 0,
+        }
+    }
+}

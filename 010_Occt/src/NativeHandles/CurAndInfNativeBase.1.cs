@@ -1,0 +1,262 @@
+namespace NativeHandles
+{
+    using Occt;
+    using System;
+    using System.Xml.Serialization;
+    using System.ComponentModel;
+    using System.Security;
+    using System.Runtime.ExceptionServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// 非托管类 LProp_CurAndInf 的托管包装基类
+    /// </summary>
+    public abstract unsafe class CurAndInfNativeBase : IDisposable, ICloneable
+    {
+        #region 字段
+        /// <summary>
+        /// 非托管类
+        /// </summary>
+        [XmlIgnore]
+        protected global::LProp_CurAndInf* _NativeInstance;
+        /// <summary>
+        /// 是否对非托管类进行析构
+        /// </summary>
+        [XmlIgnore]
+        protected bool _DeleteOnFinalize;
+        #endregion
+
+        #region 构造函数
+        /// <summary>
+        /// 构造函数
+        /// </summary>
+        /// <param name="instance"></param>
+        /// <param name="deleteOnFinalize"></param>
+        public CurAndInfNativeBase(global::LProp_CurAndInf* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        {
+            // The caller's flag decides whether releasing this wrapper deletes the native object.
+            _NativeInstance = instance;
+            _DeleteOnFinalize = deleteOnFinalize;
+        }
+
+        /// <summary>
+        /// 构造函数
+        /// </summary>
+        /// <param name="instance"></param>
+        public CurAndInfNativeBase(global::LProp_CurAndInf* instance)
+        {
+            // This form always takes ownership.
+            _NativeInstance = instance;
+            //析构内存
+            _DeleteOnFinalize = true;
+        }
+        #endregion
+
+        #region 析构函数
+        /// <summary>
+        /// 对象销毁时调用
+        /// </summary>
+        ~CurAndInfNativeBase()
+        {
+            // The finalizer goes through the same release path as Dispose.
+            Dispose();
+        }
+
+        /// <summary>
+        /// 控制资源释放
+        /// </summary>
+        private void DisposeRaii()
+        {
+            // A repeat call does nothing once the pointer is null.
+            if (!IsDisposed)
+            {
+                if (_DeleteOnFinalize)
+                {
+                    DeleteInstance();
+                }
+
+                // Both fields are cleared after deletion to prevent a double free.
+                _DeleteOnFinalize = false;
+                _NativeInstance = null;
+            }
+        }
+        #endregion
+
+        #region 函数
+        /// <summary>
+        /// 设置非托管对象的实例
+        /// </summary>
+        public void SetInstance(global::LProp_CurAndInf* instance)
+        {
+            // The old instance is deleted even if it was borrowed, and the ownership flag is left
+            // as it was.
+            DeleteInstance();
+            _NativeInstance = instance;
+        }
+        #endregion
+
+        #region 属性
+        /// <summary>
+        /// 非托管对象指针属性
+        /// </summary>
+        [Browsable(false), XmlIgnore]
+        public IntPtr NativeInstancePtr
+        {
+            get
+            {
+                var __retval = (IntPtr)_NativeInstance;
+                GC.KeepAlive(this);
+                return __retval;
+            }
+            set
+            {
+                // The conversion runs before the delete. Setting the same pointer again keeps a
+                // freed address.
+                var val = value == IntPtr.Zero ? null : (global::LProp_CurAndInf*)value.ToPointer();
+                DeleteInstance();
+                _NativeInstance = val;
+                GC.KeepAlive(this);
+            }
+        }
+
+        /// <summary>
+        /// 类型转换
+        /// </summary>
+        public static global::LProp_CurAndInf* To(IntPtr intPtr)
+        {
+            return intPtr == IntPtr.Zero ? null : (global::LProp_CurAndInf*)intPtr.ToPointer();
+        }
+
+        /// <summary>
+        /// 克隆
+        /// </summary>
+        public virtual Object Clone()
+        {
+            // Returns null. Concrete wrappers override this.
+            return null;
+        }
+
+        /// <summary>
+        /// 是否为空
+        /// </summary>
+        [Browsable(false), XmlIgnore]
+        public virtual bool IsNULL
+        {
+            get { return ((bool)(IsDisposed)); }
+        }
+
+        /// <summary>
+        /// 是否被销毁或未初始化
+        /// </summary>
+        [Browsable(false), XmlIgnore]
+        public virtual bool IsDisposed
+        {
+            // Only the native pointer matters here, because this is never null inside an instance
+            // member.
+            get { return (((null == ((CurAndInfNativeBase)(this))) || ((((IntPtr)_NativeInstance) == IntPtr.Zero)))); }
+        }
+
+        /// <summary>
+        /// 是否自动清理非托管代码
+        /// </summary>
+        /// <value>
+        /// 值为true，在被销毁是对非托管对象也进行销毁
+        /// 值位false，销毁时不动非托管对象
+        /// </value>
+        [Browsable(false), XmlIgnore]
+        public bool DeleteOnFinalize
+        {
+            get
+            {
+                return _DeleteOnFinalize;
+            }
+            set
+            {
+                _DeleteOnFinalize = value;
+            }
+        }
+        #endregion
+
+        #region 重载操作符
+        /// <summary>
+        /// 判断两个实例是否为同一实例
+        /// </summary>
+        /// <param name="obj"></param>
+        /// <returns></returns>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public override bool Equals(object obj)
+        {
+            if (object.ReferenceEquals(null, obj))
+            {
+                GC.KeepAlive(this);
+                return false;
+            }
+
+            // Equality depends on the runtime type of this object and on comparing native
+            // addresses.
+            if (this.GetType().IsInstanceOfType(obj))
+            {
+                GC.KeepAlive(this);
+                return this._NativeInstance == ((CurAndInfNativeBase)obj)._NativeInstance;
+            }
+
+            return false;
+        }
+
+        /// <summary>
+        /// 获取指针地址
+        /// </summary>
+        /// <returns>C++对象的地址</returns>
+        public override int GetHashCode()
+        {
+            // The address is narrowed to int on 64-bit processes.
+            return (int)((void*)this._NativeInstance);
+        }
+        #endregion
+
+        #region 内部调用
+        /// <summary>
+        /// 释放非托管资源
+        /// </summary>
+        protected virtual void DeleteInstance()
+        {
+            // Subclasses must supply the native delete, or releasing an owned instance throws.
+            throw new Exception("必须自己实现销毁内存!");
+        }
+
+        /// <summary>
+        /// 释放对象[必须]
+        /// </summary>
+        /// <param name="disposing"></param>
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            // Both branches release the native object in the same way.
+            if (disposing)
+            {
+                DisposeRaii();
+            }
+            else
+            {
+                DisposeRaii();
+            }
+        }
+
+        /// <summary>
+        /// 释放对象[必须]
+        /// </summary>
+        public void Dispose()
+        {
+            Dispose(true);
+            // Finalization is suppressed only after the release has finished.
+            GC.SuppressFinalize(this);
+            GC.KeepAlive(this);
+        }
+        #endregion
+
+        public enum InitMode : int
+        {
+            Uninitialized = 0,
+        }
+    }
+}

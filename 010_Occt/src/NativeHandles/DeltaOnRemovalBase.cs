@@ -1,0 +1,168 @@
+using System;
+using Occt;
+namespace NativeHandles
+{
+	/// <summary>
+	/// Wraps one native pointer with an ownership flag; equality and hashing use the address only.
+	/// </summary>
+	public abstract class DeltaOnRemovalBase : IDisposable, ICloneable
+	{
+		[System.Xml.Serialization.XmlIgnore] unsafe protected global::TNaming_DeltaOnRemoval *_NativeInstance = null;
+		[System.Xml.Serialization.XmlIgnore] protected bool _DeleteOnFinalize = false;
+		public enum InitMode
+		{
+			Uninitialized = 0
+		}
+		/// <summary>
+		/// With deleteOnFinalize false the pointer is borrowed and left alive on release.
+		/// </summary>
+		public unsafe DeltaOnRemovalBase(global::TNaming_DeltaOnRemoval* instance, bool deleteOnFinalize)
+		{
+			this._NativeInstance = instance;
+			this._DeleteOnFinalize = deleteOnFinalize;
+		}
+		/// <summary>
+		/// This overload always takes ownership.
+		/// </summary>
+		public unsafe DeltaOnRemovalBase(global::TNaming_DeltaOnRemoval* instance)
+		{
+			this._NativeInstance = instance;
+			this._DeleteOnFinalize = true;
+		}
+#region Dispose_MethodGen
+		/// <summary>
+		/// Nulling the pointer and flag makes release run at most once.
+		/// </summary>
+		private unsafe void ReleaseInstance()
+		{
+			if (IsDisposed == false)
+			{
+				if (this._DeleteOnFinalize)
+				{
+					DeleteInstance();
+				}
+				this._DeleteOnFinalize = false;
+				this._NativeInstance = null;
+			}
+		}
+		/// <summary>
+		/// Frees the current object regardless of ownership, then stores the new pointer with the
+		/// old flag.
+		/// </summary>
+		public unsafe void SetInstance(global::TNaming_DeltaOnRemoval* instance)
+		{
+			DeleteInstance();
+			this._NativeInstance = instance;
+		}
+		[System.Xml.Serialization.XmlIgnore] [System.ComponentModel.Browsable(false)] public unsafe global::System.IntPtr NativeInstancePtr
+		{
+			get
+			{
+				IntPtr ptr = new IntPtr(this._NativeInstance);
+				// Keeps this wrapper reachable until the pointer has been copied out.
+				GC.KeepAlive(this);
+				return ptr;
+			}
+			set
+			{
+				global::TNaming_DeltaOnRemoval* ptr;
+				if (value == IntPtr.Zero)
+				{
+					ptr = null;
+				}
+				else
+				{
+					ptr = (global::TNaming_DeltaOnRemoval*) value.ToPointer();
+				}
+				// Freeing happens before the store, so setting the same pointer again leaves it
+				// dangling.
+				DeleteInstance();
+				this._NativeInstance = ptr;
+				GC.KeepAlive(this);
+			}
+		}
+		public unsafe static global::TNaming_DeltaOnRemoval* To(IntPtr intPtr)
+		{
+			if (intPtr == IntPtr.Zero)
+			{
+				return null;
+			}
+			return (global::TNaming_DeltaOnRemoval*)intPtr.ToPointer();
+		}
+		public virtual object Clone()
+		{
+			return null;
+		}
+		[System.Xml.Serialization.XmlIgnore] [System.ComponentModel.Browsable(false)] public virtual unsafe bool IsNULL
+		{
+			get
+			{
+				return this.IsDisposed;
+			}
+		}
+		[System.Xml.Serialization.XmlIgnore] [System.ComponentModel.Browsable(false)] public virtual unsafe bool IsDisposed
+		{
+			get
+			{
+				// Reports true whenever the pointer is null, not only after Dispose.
+				return null == this || null == _NativeInstance;
+			}
+		}
+		[System.Xml.Serialization.XmlIgnore] [System.ComponentModel.Browsable(false)] public unsafe bool DeleteOnFinalize
+		{
+			get
+			{
+				return this._DeleteOnFinalize;
+			}
+			set
+			{
+				this._DeleteOnFinalize = value;
+			}
+		}
+		public override unsafe bool Equals(object obj)
+		{
+			if (object.ReferenceEquals(null, obj))
+			{
+				GC.KeepAlive(this);
+				return false;
+			}
+			// Equal when both wrappers hold the same address, whatever their ownership.
+			if (GetType().IsInstanceOfType(obj))
+			{
+				GC.KeepAlive(this);
+				return this._NativeInstance == ((DeltaOnRemovalBase) obj)._NativeInstance;
+			}
+			return false;
+		}
+		public override unsafe int GetHashCode()
+		{
+			// Only the low 32 bits of the address survive on 64-bit processes.
+			return (int) this._NativeInstance;
+		}
+		protected virtual void DeleteInstance()
+		{
+			throw new Exception("必须自己实现销毁内存!");
+		}
+		/// <summary>
+		/// Disposing and finalizing take the same release path.
+		/// </summary>
+		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()] unsafe protected virtual void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				ReleaseInstance();
+			}
+			else
+			{
+				ReleaseInstance();
+			}
+		}
+		public void Dispose()
+		{
+			Dispose(true);
+			System.GC.SuppressFinalize((object) this);
+			System.GC.KeepAlive((object) this);
+		}
+#endregion Dispose_MethodGen
+	}
+}

@@ -1,0 +1,305 @@
+namespace NativeHandles
+{
+    /// <summary>
+    /// Base wrapper around one native Extrema_ECC2d pointer. Equality and hashing depend only on
+    /// that pointer.
+    /// </summary>
+    public abstract class NativeHandleBase2d : System.IDisposable, System.ICloneable
+    {
+        [System.Xml.Serialization.XmlIgnore]
+        protected unsafe global::Extrema_ECC2d* _NativeInstance;
+
+        [System.Xml.Serialization.XmlIgnore]
+        protected bool _DeleteOnFinalize;
+        /// <summary>
+        /// deleteOnFinalize says whether this wrapper frees the native object on release. Pass
+        /// false for a pointer that something else frees.
+        /// </summary>
+        public unsafe NativeHandleBase2d(global::Extrema_ECC2d* instance, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool deleteOnFinalize)
+        {
+            this._NativeInstance = instance;
+            this._DeleteOnFinalize = deleteOnFinalize;
+        }
+
+        /// <summary>
+        /// Takes ownership: release will free this pointer.
+        /// </summary>
+        public unsafe NativeHandleBase2d(global::Extrema_ECC2d* instance)
+        {
+            this._NativeInstance = instance;
+            this._DeleteOnFinalize = true;
+        }
+
+        /// <summary>
+        /// Runs only while a pointer is held, so a second call does nothing. Clearing the flag and
+        /// the pointer afterwards keeps a later call from freeing the object twice.
+        /// </summary>
+        private unsafe void ReleaseNativeInstance()
+        {
+            if (!this.IsDisposed)
+            {
+                if (this._DeleteOnFinalize)
+                {
+                    DeleteInstance();
+                }
+
+                this._DeleteOnFinalize = false;
+                this._NativeInstance = null;
+            }
+        }
+
+        /// <summary>
+        /// Frees the current object through DeleteInstance even when _DeleteOnFinalize is false,
+        /// then stores the new pointer. The ownership flag keeps its old value.
+        /// </summary>
+        public unsafe void SetInstance(global::Extrema_ECC2d* instance)
+        {
+            DeleteInstance();
+            this._NativeInstance = instance;
+        }
+
+        [System.Xml.Serialization.XmlIgnore]
+        [System.ComponentModel.Browsable(false)]
+        public unsafe System.IntPtr NativeInstancePtr
+        {
+            get
+            {
+                global::System.IntPtr __retVal = new System.IntPtr(this._NativeInstance);
+                global::System.IntPtr __retVal_ = __retVal;
+                // Keeps this wrapper alive until the address has been read.
+                System.GC.KeepAlive(this);
+                return __retVal_;
+            }
+
+            set
+            {
+                global::Extrema_ECC2d* ptr_val;
+                global::System.IntPtr __val = value;
+                if (__val == global::System.IntPtr.Zero)
+                {
+                    ptr_val = null;
+                }
+                else
+                {
+                    ptr_val = (global::Extrema_ECC2d*)__val.ToPointer();
+                }
+
+                // The old object is freed before the new pointer is stored. Zero stores null,
+                // which leaves the wrapper reporting IsDisposed.
+                DeleteInstance();
+                this._NativeInstance = ptr_val;
+                System.GC.KeepAlive(this);
+            }
+        }
+
+        /// <summary>
+        /// Zero maps to null. Any other value is cast without checks.
+        /// </summary>
+        public static unsafe global::Extrema_ECC2d* To(System.IntPtr intPtr)
+        {
+            if (intPtr == global::System.IntPtr.Zero)
+            {
+                return null;
+            }
+
+            return ((global::Extrema_ECC2d*)intPtr.ToPointer());
+        }
+
+        /// <summary>
+        /// Always null here. Derived types override this to return a real copy.
+        /// </summary>
+        public virtual object Clone()
+        {
+            return null;
+        }
+
+        [System.ComponentModel.Browsable(false)]
+        [System.Xml.Serialization.XmlIgnore]
+        public virtual bool IsNULL
+        {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+            get
+            {
+                return this.IsDisposed;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnore]
+        [System.ComponentModel.Browsable(false)]
+        public virtual unsafe bool IsDisposed
+        {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+            get
+            {
+                // A null pointer counts as disposed, whether the wrapper was released or was built
+                // over null.
+                return (this == null) || (this._NativeInstance == null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnore]
+        [System.ComponentModel.Browsable(false)]
+        public bool DeleteOnFinalize
+        {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+            get
+            {
+                return this._DeleteOnFinalize;
+            }
+
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+            set
+            {
+                this._DeleteOnFinalize = value;
+            }
+        }
+
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public override unsafe bool Equals(object obj)
+        {
+            if (object.ReferenceEquals(null, obj))
+            {
+                System.GC.KeepAlive(this);
+                return false;
+            }
+            // obj must be an instance of this wrapper's runtime type, so the comparison is not
+            // symmetric across base and derived types.
+            if (this.GetType().IsInstanceOfType(obj))
+            {
+                System.GC.KeepAlive(this);
+                bool ___retval = this._NativeInstance == ((NativeHandleBase2d)obj)._NativeInstance;
+                return ___retval;
+            }
+
+            return false;
+        }
+
+        public override unsafe int GetHashCode()
+        {
+            // Only the low 32 bits of the address are kept. For example, 0x1_0000_0020 and
+            // 0x3_0000_0020 both give 32.
+            return ((int)(long)this._NativeInstance);
+        }
+
+        /// <summary>
+        /// Every concrete wrapper must override this. The message says the memory must be released
+        /// by your own implementation.
+        /// </summary>
+        protected virtual void DeleteInstance()
+        {
+            throw new System.Exception("必须自己实现销毁内存!");
+        }
+
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool disposing)
+        {
+            // Both branches release the same way, so finalization and explicit disposal free the
+            // object alike.
+            if (disposing)
+            {
+                ReleaseNativeInstance();
+            }
+            else
+            {
+                ReleaseNativeInstance();
+            }
+        }
+
+        public void Dispose()
+        {
+            this.Dispose(true);
+            // Once released, the wrapper needs no finalizer pass.
+            System.GC.SuppressFinalize(this);
+            System.GC.KeepAlive(this);
+        }
+        public enum InitMode
+        {
+            Uninitialized = 0,
+        }
+    }
+
+    public abstract partial class Ecc2dHandleBase : NativeHandleBase2d
+    {
+        /// <summary>
+        /// Makes two native calls in this order on the held pointer, then clears the field. It does
+        /// nothing when the pointer is null.
+        /// </summary>
+        protected override unsafe void DeleteInstance()
+        {
+            global::Extrema_ECC2d* InstToDel = this._NativeInstance;
+            if (InstToDel != null)
+            {
+                global::Extrema_ECC2d* __to_delete_this_native = (global::Extrema_ECC2d*)InstToDel;
+                global::Module1.bary(__to_delete_this_native);
+                global::Module1.bpiv(__to_delete_this_native);
+                this._NativeInstance = null;
+            }
+        }
+    }
+}
+
+namespace Occt
+{
+    public partial class Extrema_ECC2d : NativeHandles.Ecc2dHandleBase
+    {
+        /// <summary>
+        /// Zero maps to null. Any other value is cast without checks.
+        /// </summary>
+        public static unsafe new global::Extrema_ECC2d* To(System.IntPtr instancePtr)
+        {
+            if (instancePtr == global::System.IntPtr.Zero)
+            {
+                return null;
+            }
+
+            return ((global::Extrema_ECC2d*)instancePtr.ToPointer());
+        }
+
+        /// <summary>
+        /// Returns null for a zero pointer instead of a wrapper over null.
+        /// </summary>
+        public static unsafe new Extrema_ECC2d Cast(System.IntPtr instance, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool deleteOnFinalize)
+        {
+            global::Occt.Extrema_ECC2d ret_val;
+
+            if (instance == global::System.IntPtr.Zero)
+            {
+                ret_val = null;
+            }
+            else
+            {
+                ret_val = new global::Occt.Extrema_ECC2d(((global::Extrema_ECC2d*)instance.ToPointer()), deleteOnFinalize);
+            }
+
+            return ret_val;
+        }
+
+        /// <summary>
+        /// The wrapper returned here takes ownership and frees the pointer on release.
+        /// </summary>
+        public static unsafe new Extrema_ECC2d Cast(System.IntPtr instance)
+        {
+            global::Occt.Extrema_ECC2d ret_val;
+
+            if (instance == global::System.IntPtr.Zero)
+            {
+                ret_val = null;
+            }
+            else
+            {
+                ret_val = new global::Occt.Extrema_ECC2d(((global::Extrema_ECC2d*)instance.ToPointer()));
+            }
+
+            return ret_val;
+        }
+
+        /// <summary>
+        /// Wraps the same native pointer with the one-argument constructor, which sets ownership to
+        /// true. No new native object is created.
+        /// </summary>
+        public override unsafe object Clone()
+        {
+            return new Occt.Extrema_ECC2d((global::Extrema_ECC2d*)NativeInstance);
+        }
+    }
+}

@@ -1,0 +1,213 @@
+namespace NativeHandles
+{
+	using System;
+	using System.Runtime.InteropServices;
+	
+	/// <summary>
+	/// Wraps one native element pointer and an ownership flag; a null pointer means disposed.
+	/// </summary>
+	public unsafe abstract class ElementHandleBase : global::System.IDisposable, System.ICloneable
+	{
+		/// <summary> 初始化方式。</summary>
+		public enum InitMode
+		{
+			/// <summary> 不初始化。</summary>
+			Uninitialized = 0,
+		}
+		
+		/// <summary> 具体的Geom2dHatch_Element实例对象。</summary>
+		[global::System.Xml.Serialization.XmlIgnore]
+		protected Geom2dHatch_Element* _NativeInstance;
+		
+		/// <summary> 在发生.NET GC的Finalize时是否自动销毁实例内存。</summary>
+		[global::System.Xml.Serialization.XmlIgnore]
+		protected bool _DeleteOnFinalize;
+		
+		/// <summary> 构造函数。使用创建好的Geom2dHatch_Element来初始化。</summary>
+		public ElementHandleBase(Geom2dHatch_Element* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+		{
+			this._NativeInstance = instance;
+			this._DeleteOnFinalize = deleteOnFinalize;
+		}
+		
+		/// <summary> 构造函数。使用创建好的Geom2dHatch_Element来初始化。</summary>
+		public ElementHandleBase(Geom2dHatch_Element* instance)
+		{
+			this._NativeInstance = instance;
+			// This overload takes ownership; no other code may free the same pointer.
+			this._DeleteOnFinalize = true;
+		}
+		
+		/// <summary> 释放实例，仅在DeleteOnFinalize为true时销毁本机内存。</summary>
+		private void ReleaseInstance()
+		{
+			// Repeated release is a no-op once the pointer has been cleared.
+			if (!this.IsDisposed)
+			{
+				if (this._DeleteOnFinalize)
+				{
+					this.DeleteInstance();
+				}
+				
+				// Both fields are reset so the element cannot be freed twice.
+				this._DeleteOnFinalize = false;
+				this._NativeInstance = null;
+			}
+		}
+		
+		/// <summary> 设置另一个Geom2dHatch_Element对象实例。</summary>
+		public void SetInstance(Geom2dHatch_Element* instance)
+		{
+			// Frees the held element even if it is not owned, then takes the new pointer with the
+			// flag unchanged.
+			this.DeleteInstance();
+			this._NativeInstance = instance;
+		}
+		
+		/// <summary> Geom2dHatch_Element本机实例指针。</summary>
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public IntPtr NativeInstancePtr
+		{
+			set
+			{
+				// Setting the same pointer that is already held frees it and keeps a dangling
+				// address.
+				var tempNativeInstance = IntPtr.Zero == value ? null : (Geom2dHatch_Element*)value.ToPointer();
+				this.DeleteInstance();
+				this._NativeInstance = tempNativeInstance;
+				// Keeps the wrapper reachable until the swap has finished.
+				GC.KeepAlive(this);
+			}
+			
+			get
+			{
+				var result = new global::System.IntPtr(this._NativeInstance);
+				// Keeps the handle alive until the pointer has been copied.
+				GC.KeepAlive(this);
+				return result;
+			}
+		}
+		
+		/// <summary> 转换。</summary>
+		public static Geom2dHatch_Element* To(IntPtr intPtr)
+		{
+			if (IntPtr.Zero == intPtr)
+			{
+				return null;
+			}
+			
+			return (Geom2dHatch_Element*)intPtr.ToPointer();
+		}
+		
+		/// <summary> 复制自己。</summary>
+		public virtual object Clone()
+		{
+			// Returns null unless a subclass overrides it.
+			return null;
+		}
+		
+		/// <summary> 当前实例是否非法。</summary>
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public virtual bool IsNULL
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				return this.IsDisposed;
+			}
+		}
+		
+		/// <summary> true表示已被销毁，false表示没被销毁。</summary>
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public virtual bool IsDisposed
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				// Only a null native pointer makes the handle count as disposed.
+				return null != this && IntPtr.Zero != new IntPtr(this._NativeInstance) ? false : true;
+			}
+		}
+		
+		/// <summary> GC到时自动销毁。</summary>
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool DeleteOnFinalize
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				return this._DeleteOnFinalize;
+			}
+			
+			[param: MarshalAs(UnmanagedType.U1)]
+			set
+			{
+				this._DeleteOnFinalize = value;
+			}
+		}
+		
+		[return: MarshalAs(UnmanagedType.U1)]
+		public override bool Equals(object obj)
+		{
+			// 如果参数对象为null直接返回false。
+			if (ReferenceEquals(null, obj))
+			{
+				GC.KeepAlive(this);
+				return false;
+			}
+			
+			// Derived types also pass this check and addresses alone decide equality, so
+			// comparisons may be one-sided.
+			if (this.GetType().IsInstanceOfType(obj))
+			{
+				GC.KeepAlive(this);
+				var nativeInstanceType = (ElementHandleBase)obj;
+				return this._NativeInstance == nativeInstanceType._NativeInstance ? true : false;
+			}
+			
+			return false;
+		}
+		
+		public override int GetHashCode()
+		{
+			// 64-bit addresses are truncated to 32 bits, so collisions are possible; equal
+			// pointers still hash equal.
+			return (int)this._NativeInstance;
+		}
+		
+		/// <summary> 销毁实例对象。必须自己实现释放内存，抛异常。</summary>
+		protected virtual void DeleteInstance()
+		{
+			// Throws unless a subclass overrides it with a real free.
+			throw new Exception("必须自己实现销毁内存!");
+		}
+		
+		/// <summary> 销毁。</summary>
+		[global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			// Both branches release, so the finalizer path also runs the native delete.
+			if (disposing)
+			{
+				this.ReleaseInstance();
+			}
+			else
+			{
+				this.ReleaseInstance();
+			}
+		}
+		
+		/// <summary> 销毁。接口方法。</summary>
+		public void Dispose()
+		{
+			this.Dispose(true);
+			// This class declares no finalizer; the call only matters for subclasses that add one.
+			GC.SuppressFinalize(this);
+			GC.KeepAlive(this);
+		}
+	}
+}

@@ -1,0 +1,229 @@
+using Occt;
+using System;
+using System.ComponentModel;
+using System.Runtime.ExceptionServices;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Security.Permissions;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+
+namespace NativeHandles
+{
+	/// <summary>
+	/// Base for a managed wrapper that holds one native equal-radius presentation pointer and may
+	/// own it. A null pointer means empty or already disposed.
+	/// </summary>
+	public abstract class EqualRadiusHandleBase : IDisposable, ICloneable
+	{
+		public enum InitMode
+		{
+			Uninitialized
+		}
+		
+		//Native instance pointer
+		[XmlIgnore] protected unsafe global::DsgPrs_EqualRadiusPresentation* _NativeInstance;
+
+		/// <summary>
+		/// True when this wrapper is responsible for freeing the native object. It is cleared on
+		/// dispose so a second dispose does nothing.
+		/// </summary>
+		[XmlIgnore] protected bool _DeleteOnFinalize;
+
+        public unsafe EqualRadiusHandleBase(global::DsgPrs_EqualRadiusPresentation* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+		{
+			_NativeInstance = instance;
+			_DeleteOnFinalize = deleteOnFinalize;
+		}
+
+		/// <summary>
+		/// Without an explicit flag the wrapper owns the pointer and frees it on dispose or
+		/// finalize.
+		/// </summary>
+		public unsafe EqualRadiusHandleBase(global::DsgPrs_EqualRadiusPresentation* instance)
+		{
+			_NativeInstance = instance;
+			_DeleteOnFinalize = true;
+		}
+
+		/// <summary>
+		/// A finalizer that runs only when Dispose was never called. It frees the native object if
+		/// this wrapper owns it.
+		/// </summary>
+		~EqualRadiusHandleBase()
+		{
+			Dispose(disposing: false);
+		}
+
+		public void Dispose()
+		{
+			Dispose(disposing: true);
+			// Once the native object is released the finalizer has nothing left to do.
+			GC.SuppressFinalize(this);
+			// Keeps this wrapper reachable until disposal has finished.
+			GC.KeepAlive(this);
+		}
+
+		[HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			if (disposing)
+			{
+				dispose();
+				return;
+			}
+			dispose();
+		}
+		private void dispose()
+		{
+			dispose2();
+		}
+		private unsafe void dispose2()
+		{
+			// A null pointer counts as disposed, so repeated calls and empty wrappers skip
+			// deletion.
+			if (!IsDisposed)
+			{
+				if (_DeleteOnFinalize)
+				{
+					DeleteInstance();
+				}
+				// Both fields are reset even when nothing was deleted, so a borrowed pointer is
+				// dropped without being freed.
+				_DeleteOnFinalize = false;
+				_NativeInstance = null;
+			}
+		}
+
+		public unsafe void SetInstance(global::DsgPrs_EqualRadiusPresentation* instance)
+		{
+			// The current instance is deleted whether or not this wrapper owns it, then the new
+			// pointer is adopted. The ownership flag stays as it was.
+			DeleteInstance();
+			_NativeInstance = instance;
+		}
+
+		[Browsable(false), XmlIgnore]
+		public unsafe IntPtr NativeInstancePtr
+		{
+			get
+			{
+				IntPtr result = new IntPtr((void*)_NativeInstance);
+				// Keeps the wrapper alive while the raw address is read, so the finalizer cannot
+				// free it in the middle of the read.
+				GC.KeepAlive(this);
+				return result;
+			}
+			set
+			{
+				// IntPtr.Zero becomes a null pointer, which leaves the wrapper in the disposed
+				// state.
+				global::DsgPrs_EqualRadiusPresentation* instance = ((!(value == IntPtr.Zero)) ? ((global::DsgPrs_EqualRadiusPresentation*)value.ToPointer()) : null);
+				// As with SetInstance, the old instance is released before the new address is
+				// stored.
+				DeleteInstance();
+				_NativeInstance = instance;
+				GC.KeepAlive(this);
+			}
+		}
+
+        public static unsafe global::DsgPrs_EqualRadiusPresentation* To(IntPtr intPtr)
+        {
+	        return intPtr == IntPtr.Zero ? null : (global::DsgPrs_EqualRadiusPresentation*)intPtr.ToPointer();
+        }
+
+		/// <summary>
+		/// Returns null in the base class. Derived wrappers override this to produce a real copy.
+		/// </summary>
+		public virtual object Clone()
+		{
+			return null;
+		}
+
+
+		[XmlIgnore, Browsable(false)]
+        public virtual bool IsNULL
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				return IsDisposed;
+			}
+		}
+
+		[Browsable(false), XmlIgnore]
+		public virtual unsafe bool IsDisposed
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				// Checks only the pointer, so a wrapper with a cleared pointer reports true
+				// whatever its ownership flag.
+				return object.ReferenceEquals(null, this) || _NativeInstance == null;
+			}
+		}
+
+		[Browsable(false), XmlIgnore]
+		public bool DeleteOnFinalize
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				return _DeleteOnFinalize;
+			}
+			[param: MarshalAs(UnmanagedType.U1)]
+			set
+			{
+				_DeleteOnFinalize = value;
+			}
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public override unsafe bool Equals(object obj)
+		{
+			if (object.ReferenceEquals(null, obj))
+			{
+				GC.KeepAlive(this);
+				return false;
+			}
+			if (GetType().IsInstanceOfType(obj))
+			{
+				GC.KeepAlive(this);
+				return _NativeInstance == ((EqualRadiusHandleBase)obj)._NativeInstance;
+			}
+			return false;
+		}
+		public override unsafe int GetHashCode()
+		{
+			// Truncates the pointer to 32 bits, so wrappers of the same native object share a hash
+			// code.
+			return (int)_NativeInstance;
+		}
+
+		/// <summary>
+		/// The base has no way to free the native object, so it throws. A subclass must override
+		/// this.
+		/// </summary>
+		protected virtual void DeleteInstance()
+		{
+			throw new Exception("必须自己实现销毁内存!");
+		}
+	}
+
+	public abstract partial class EqualRadiusHandle : EqualRadiusHandleBase
+	{
+		/// <summary>
+		/// Frees the native object through Module1.bpiv and clears the pointer. Nothing happens
+		/// when the pointer is already null.
+		/// </summary>
+		protected override unsafe void DeleteInstance()
+		{
+			global::DsgPrs_EqualRadiusPresentation* instance = _NativeInstance;
+			if (instance != null)
+			{
+				Module1.bpiv((void*)instance);
+				_NativeInstance = null;
+			}
+		}
+	}
+}

@@ -1,0 +1,167 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Xml.Serialization;
+
+namespace NativeHandles
+{
+    /// <summary>
+    /// Wraps one native Extrema_LocEPCOfLocateExtPC2d pointer; the owner flag decides whether it is
+    /// freed, and a null pointer means disposed.
+    /// </summary>
+    public abstract class LocEPC2dNativeBase : IDisposable, ICloneable
+    {
+        [XmlIgnore]
+        unsafe protected global::Extrema_LocEPCOfLocateExtPC2d* _NativeInstance;
+        [XmlIgnore]
+        protected bool _DeleteOnFinalize;
+
+        unsafe public LocEPC2dNativeBase(global::Extrema_LocEPCOfLocateExtPC2d* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        {
+            _NativeInstance = instance; _DeleteOnFinalize = deleteOnFinalize;
+        }
+
+        /// <summary>
+        /// Defaults to owning the pointer, so it is freed on finalize or dispose.
+        /// </summary>
+        unsafe public LocEPC2dNativeBase(global::Extrema_LocEPCOfLocateExtPC2d* instance)
+        {
+            _NativeInstance = instance; _DeleteOnFinalize = true;
+        }
+
+        private void Finalize()
+        {
+            FinalizeNative();
+        }
+
+        /// <summary>
+        /// Runs once per pointer: after the first call the pointer is null and later calls do
+        /// nothing.
+        /// </summary>
+        unsafe private void FinalizeNative()
+        {
+            if (!IsDisposed)
+            {
+                if (_DeleteOnFinalize)
+                {
+                    DeleteInstance();
+                }
+                // Clearing the owner flag even when nothing was deleted keeps a borrowed pointer
+                // from being freed later.
+                _DeleteOnFinalize = false;
+                _NativeInstance = null;
+            }
+        }
+
+        /// <summary>
+        /// Frees the current pointer no matter what the owner flag says, and the flag carries over
+        /// to the new one.
+        /// </summary>
+        unsafe public void SetInstance(global::Extrema_LocEPCOfLocateExtPC2d* instance)
+        {
+            DeleteInstance(); _NativeInstance = instance;
+        }
+
+        [XmlIgnore()]
+        [System.ComponentModel.Browsable(false)]
+        public unsafe IntPtr NativeInstancePtr
+        {
+            // KeepAlive stops the finalizer from freeing the pointer before the caller has it.
+            get { IntPtr __retPtr = new IntPtr((void*)_NativeInstance); GC.KeepAlive(this); return __retPtr; }
+            // The old pointer is freed first, so assigning the pointer already held leaves a freed
+            // one.
+            set { global::Extrema_LocEPCOfLocateExtPC2d* __p = (global::Extrema_LocEPCOfLocateExtPC2d*)value.ToPointer(); DeleteInstance(); _NativeInstance = __p; GC.KeepAlive(this); }
+        }
+
+        unsafe public static global::Extrema_LocEPCOfLocateExtPC2d* To(System.IntPtr intPtr)
+        {
+            if (intPtr == IntPtr.Zero) return null;
+            return (global::Extrema_LocEPCOfLocateExtPC2d*)intPtr.ToPointer();
+        }
+        /// <summary>
+        /// Initialize
+        /// </summary>
+        public enum InitMode
+        {
+            Uninitialized
+        }
+
+        public virtual object Clone() { return null; }
+
+        [XmlIgnore()]
+        [System.ComponentModel.Browsable(false)]
+        public virtual bool IsNULL { [return: MarshalAs(UnmanagedType.U1)] get { return IsDisposed; } }
+
+        [XmlIgnore()]
+        [System.ComponentModel.Browsable(false)]
+        public virtual bool IsDisposed { [return: MarshalAs(UnmanagedType.U1)] get { unsafe { return (null == this || IntPtr.Zero == (IntPtr)this._NativeInstance); } } }
+
+        [XmlIgnore]
+        [System.ComponentModel.Browsable(false)]
+        public bool DeleteOnFinalize { [return: MarshalAs(UnmanagedType.U1)] get { return this._DeleteOnFinalize; } [param: MarshalAs(UnmanagedType.U1)]set { this._DeleteOnFinalize = value; } }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        unsafe public override bool Equals(object obj)
+        {
+            // Equality is identity of the native pointer, not of the managed wrapper.
+            if (object.ReferenceEquals(null, obj)) { GC.KeepAlive(this); return false; }
+            if (this.GetType().IsInstanceOfType(obj) == true) {
+                GC.KeepAlive(this); return this._NativeInstance == ((LocEPC2dNativeBase)obj)._NativeInstance;
+            }
+            return false;
+        }
+
+        unsafe public override int GetHashCode()
+        {
+            // Hash is the pointer's address cut to 32 bits, which agrees with Equals.
+            return (int)this._NativeInstance;
+        }
+
+        /// <summary>
+        /// Subclasses must override this to free the native object; the base version throws.
+        /// </summary>
+        protected virtual unsafe void DeleteInstance()
+        {
+            throw new Exception("必须自己实现销毁内存!");
+        }
+
+        /// <summary>
+        /// Both branches do the same work, because only native memory is released.
+        /// </summary>
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        unsafe protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                FinalizeNative();
+            }
+            else
+            {
+                FinalizeNative();
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(true); GC.SuppressFinalize(this);  GC.KeepAlive(this);
+        }
+    }
+}
+
+namespace NativeHandles
+{
+    public abstract partial class LocEPC2dHandle : LocEPC2dNativeBase
+    {
+        protected override unsafe void DeleteInstance()
+        {
+            // Two steps: first the Extrema_PCLocFOfLocEPCOfLocateExtPC2d member 32 bytes into the
+            // object, then the object itself.
+            global::Extrema_LocEPCOfLocateExtPC2d* __p = _NativeInstance;
+            if (IntPtr.Zero == (IntPtr)__p) return;
+            // This offset has to match the native layout; if it changes, the wrong memory is torn
+            // down.
+            Module1.bavy((global::Extrema_PCLocFOfLocEPCOfLocateExtPC2d*)((byte*)__p + 32));
+            Module1.bpiv(__p);
+            _NativeInstance = null;
+        }
+    }
+}

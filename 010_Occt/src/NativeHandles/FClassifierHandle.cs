@@ -1,0 +1,24 @@
+using System;
+using System.Xml.Serialization;
+using System.Security;
+using System.Runtime.ExceptionServices;
+using Occt;
+
+namespace NativeHandles {
+	/// <summary>
+	/// 负责释放原生实例的抽象类
+	/// </summary>
+	public abstract unsafe class FClassifierHandle : FClassifierWrapper {
+		/// <summary>
+		/// Hands the pointer to bbzr with 1, then nulls the field so the memory is not released
+		/// twice.
+		/// </summary>
+		protected override void DeleteInstance() {
+			var ptr1 = _NativeInstance;
+			if (0 != (nint)ptr1) {
+				Occt.Module1.bbzr(ptr1, 1);
+				_NativeInstance = null;
+			}
+		}
+	}
+}

@@ -1,0 +1,113 @@
+namespace NativeHandles;
+
+using System;
+using global::System.Diagnostics;
+using global::System.Runtime.InteropServices;
+using global::System.ComponentModel;
+using global::System.Xml.Serialization;
+
+/// <summary>
+/// Base wrapper holding one native FIR pointer plus a flag saying whether this wrapper frees it.
+/// </summary>
+public abstract class FirHandleBase: IDisposable,ICloneable{
+[XmlIgnore]
+protected unsafe TopOpeBRepDS_FIR*_NativeInstance;
+[XmlIgnore]
+protected bool _DeleteOnFinalize;
+public unsafe FirHandleBase(TopOpeBRepDS_FIR* instance,[MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize){_NativeInstance=instance;_DeleteOnFinalize=deleteOnFinalize;}
+public unsafe FirHandleBase(TopOpeBRepDS_FIR* instance){_NativeInstance=instance;_DeleteOnFinalize=true;}
+/// <summary>
+/// Frees the pointer only when owned, then always forgets it, so this runs at most once.
+/// </summary>
+unsafe void ReleaseNativeInstance(){
+if(!IsDisposed){
+if(_DeleteOnFinalize){
+DeleteInstance();
+}
+_DeleteOnFinalize=false;
+_NativeInstance=null;
+}
+}
+/// <summary>
+/// Deletes the current pointer first; passing the pointer already held frees the object it keeps.
+/// </summary>
+public unsafe void SetInstance(TopOpeBRepDS_FIR* instance){DeleteInstance();_NativeInstance=instance;}
+[XmlIgnore]
+[Browsable(false)]
+public unsafe nint NativeInstancePtr{
+get{
+var result=new nint(_NativeInstance);
+GC.KeepAlive(this);
+return result;}
+set{
+TopOpeBRepDS_FIR*instance;
+var value_0=value;
+if(value_0==nint.Zero){
+instance=null;
+}
+else{
+instance=(TopOpeBRepDS_FIR*)value_0.ToPointer();
+}
+// The old instance is deleted before the new address is stored.
+DeleteInstance();
+_NativeInstance=instance;
+GC.KeepAlive(this);
+}
+}
+public static unsafe TopOpeBRepDS_FIR* To(nint intPtr){
+if(intPtr==nint.Zero){
+return null;
+}
+return (TopOpeBRepDS_FIR*)intPtr.ToPointer();
+}
+public virtual object Clone(){
+return null;}
+[Browsable(false)]
+[XmlIgnore]
+public virtual bool IsNULL{
+[return:MarshalAs(UnmanagedType.U1)]
+get{return IsDisposed;}}
+[Browsable(false)]
+[XmlIgnore]
+public virtual unsafe bool IsDisposed{
+[return:MarshalAs(UnmanagedType.U1)]
+get{return(null==this)||(0==(nint)_NativeInstance);}}
+[Browsable(false)]
+[XmlIgnore]
+public bool DeleteOnFinalize{
+[return:MarshalAs(UnmanagedType.U1)]
+get{return _DeleteOnFinalize;}
+[param:MarshalAs(UnmanagedType.U1)]
+set{_DeleteOnFinalize=value;}}
+[return:MarshalAs(UnmanagedType.U1)]
+public override unsafe bool Equals(object obj){
+if(ReferenceEquals(null,obj)){
+GC.KeepAlive(this);
+return false;
+}
+// Equality compares native addresses and needs obj to be this type or a subclass, so it is not
+// symmetric across subclasses.
+if(GetType().IsInstanceOfType(obj)){
+GC.KeepAlive(this);
+return _NativeInstance==((FirHandleBase)obj)._NativeInstance;
+}
+return false;
+}
+public override unsafe int GetHashCode(){return(int)_NativeInstance;}
+protected virtual void DeleteInstance(){throw new Exception("必须自己实现销毁内存!");}
+[global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing){
+if(disposing){
+ReleaseNativeInstance();
+}
+else{
+ReleaseNativeInstance();
+}}
+public void Dispose(){
+Dispose(true);
+GC.SuppressFinalize(this);
+GC.KeepAlive(this);
+}
+public enum InitMode{
+Uninitialized}
+ }

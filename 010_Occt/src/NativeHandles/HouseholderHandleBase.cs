@@ -1,0 +1,319 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.ExceptionServices;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using System.Reflection;
+using NativeHandles;
+using Occt;
+namespace NativeHandles
+{
+	///<summary>
+	///<para>Implements Householder method of QR factorization</para>
+	///<para>In particular may be used for reduction of origin matrix to upper Hessenberg form</para>
+	///</summary>
+	public abstract class HouseholderHandleBase : System.IDisposable, System.ICloneable
+	{
+		
+		///<summary>
+		///<para>for direct usage of the initility for memory filling</para>
+		///</summary>
+		[XmlIgnore]
+		protected unsafe math_Householder* _NativeInstance;
+		[XmlIgnore]
+		protected bool _DeleteOnFinalize;
+		
+		///<summary>
+		///Used in internal cpp code only!!!!
+		///</summary>
+		public unsafe HouseholderHandleBase(math_Householder* instance, [MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize)
+		{
+			_NativeInstance = instance;
+			// While true, Dispose or the finalizer frees the native object; only one release ever
+			// frees it.
+			_DeleteOnFinalize = deleteOnFinalize;
+		}
+		
+		///<summary>
+		///Used in internal cpp code only!!!!
+		///</summary>
+		public unsafe HouseholderHandleBase(math_Householder* instance)
+		{
+			_NativeInstance = instance;
+			_DeleteOnFinalize = true;
+		}
+		
+		///<summary>
+		///Destructor
+		///</summary>
+		~ HouseholderHandleBase()
+		{
+			FinalizeInstance();
+		}
+		
+		///<summary>
+		///Destructor
+		///</summary>
+		private void FinalizeInstance()
+		{
+			ReleaseInstance();
+		}
+		
+		///<summary>
+		///Destructor
+		///</summary>
+		private unsafe void ReleaseInstance()
+		{
+			// A null pointer means already released, so a second Dispose or the finalizer does
+			// nothing.
+			if (!IsDisposed)
+			{
+				if (_DeleteOnFinalize)
+				{
+					DeleteInstance();
+				}
+				_DeleteOnFinalize = false;
+				_NativeInstance = null;
+			}
+		}
+		
+		///<summary>
+		///Used in internal cpp code only!!!!
+		///</summary>
+		public unsafe void SetInstance(math_Householder* instance)
+		{
+			// Frees the current object whether or not this wrapper owns it, before storing the new
+			// pointer.
+			DeleteInstance();
+			_NativeInstance = instance;
+		}
+		
+		/// <summary>
+		///<para>for direct usage of the initility for memory filling, NOT RECOMMENDED ), IF YOU DO- BE AWARE OF need to protect the unmanaged instance !</para>
+		///</summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public unsafe System.IntPtr NativeInstancePtr
+		{
+			get
+			{
+				var resultNativePtr = new IntPtr(_NativeInstance);
+				var native = resultNativePtr;
+				// Keeps the wrapper alive until the pointer is read so the finalizer cannot free
+				// it first.
+				GC.KeepAlive(this);
+				return native;
+			}
+			set
+			{
+				math_Householder* result;
+				if (value == IntPtr.Zero)
+				{
+					result = null;
+				}
+				else
+				{
+					result = (math_Householder*)value.ToPointer();
+				}
+				// Frees the old object first; setting the same pointer again leaves a freed one
+				// stored.
+				DeleteInstance();
+				_NativeInstance = result;
+				GC.KeepAlive(this);
+			}
+		}
+				
+		public static unsafe global::math_Householder* To(System.IntPtr intPtr)
+		{
+			return (intPtr == System.IntPtr.Zero) ? null : (global::math_Householder*)intPtr.ToPointer();
+		}
+		
+		#region ICloneable
+		/// <summary>
+		///<para>Creates a new object, which is a copy of this object.</para>
+		/// <returns>cloned class</returns>
+		///</summary>
+		public virtual System.Object Clone ()
+		{
+			return null;
+		}		
+		#endregion
+		
+		#region INullable
+		/// <summary>
+		///<para>for INullable, ie:SqlTypes</para>
+		/// <returns>IsDisposed</returns>
+		///</summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public virtual bool IsNULL {
+			[return: MarshalAs(UnmanagedType.U1)]
+			get{return IsDisposed;}
+		}		
+		#endregion
+		/// <summary>
+		///<para>for direct usage of the pointer, check if the instance NULL</para>
+		///</summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public virtual unsafe bool IsDisposed
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get 
+			{
+				return this == null || _NativeInstance == null;
+			}
+		}
+		
+		/// <summary>
+		///<para>set false if need to prevent auto the destruct by GC, NOT RECOMMENDED, IF YOU DO- BE AWARE OF need to Dispose manually !</para>
+		///</summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public bool DeleteOnFinalize
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				return _DeleteOnFinalize;
+			}
+			[param: MarshalAs(UnmanagedType.U1)]
+			set
+			{
+				_DeleteOnFinalize = value;
+			}
+		}
+		
+		///<summary>
+		///<para>override Equals</para>
+		///</summary>
+		[return: MarshalAs(UnmanagedType.U1)]		
+		public override unsafe bool Equals(object obj)
+		{
+			if (object.ReferenceEquals(null, obj))
+			{
+				GC.KeepAlive(this);
+				return false;
+			}
+			if (GetType().IsInstanceOfType(obj))
+			{
+				GC.KeepAlive(this);
+				// Equal means same native address; all disposed wrappers hold null and compare
+				// equal.
+				return _NativeInstance == ((NativeHandles.HouseholderHandleBase)obj)._NativeInstance;
+			}
+			return false;
+		}
+		///<summary>
+		///<para>override GetHashCode</para>
+		///</summary>
+		public override unsafe int GetHashCode()
+		{
+			// On 64-bit, addresses differing only in the high bits share a hash.
+			return (int)_NativeInstance;
+		}
+		
+		///<summary>
+		///<para>Must be implemented explicitly in derived classes</para>
+		///</summary>
+		protected virtual void DeleteInstance()
+		{
+			throw new Exception("必须自己实现销毁内存!");
+		}
+		
+		/// <summary>
+		///Dispose Allocated resources
+		///</summary>
+		[HandleProcessCorruptedStateExceptionsAttribute]
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool A_0)
+		{
+			if (A_0)
+			{
+				ReleaseInstance();
+			}
+			else
+			{
+				ReleaseInstance();
+			}
+		}
+		
+		///<summary>
+		///Dispose Allocated resources
+		///</summary>
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+			GC.KeepAlive(this);
+		}
+		public enum InitMode
+		{
+			Uninitialized = 0,
+		}
+	}
+}
+namespace NativeHandles
+{
+	public abstract partial class HouseholderHandle : HouseholderHandleBase
+	{
+		///<summary>
+		///<para>Must be implemented explicitly in derived classes</para>
+		///</summary>
+		protected override unsafe void DeleteInstance()
+		{
+			math_Householder* instance = _NativeInstance;
+			if (instance != null)
+			{
+				// Cleanup and freeing are done in one native call, with a flag argument.
+				Module1.bhsf(instance, 1u);
+			
+				_NativeInstance = null;
+			}
+		}
+	}
+}
+namespace Occt
+{
+	///<summary>
+	///<para>Implements Householder method of QR factorization</para>
+	///<para>In particular may be used for reduction of origin matrix to upper Hessenberg form</para>
+	///</summary>
+	public partial class math_Householder : NativeHandles.HouseholderHandle
+	{
+		public static unsafe new global::math_Householder* To(System.IntPtr instancePtr)
+		{
+			return (instancePtr == System.IntPtr.Zero) ? null : (global::math_Householder*) instancePtr.ToPointer();
+		}		
+		public static unsafe new math_Householder Cast(System.IntPtr instance, [MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize)
+		{
+			math_Householder result;
+			if (instance == System.IntPtr.Zero)
+			{
+				result = null;
+			}
+			else
+			{
+				result = new math_Householder((global::math_Householder*)instance.ToPointer(), deleteOnFinalize);
+			}
+			return result;
+		}
+		public static unsafe new math_Householder Cast(System.IntPtr instance)
+		{
+			math_Householder result;
+			if (instance == System.IntPtr.Zero)
+			{
+				result = null;
+			}
+			else
+			{
+				result = new math_Householder((global::math_Householder*)instance.ToPointer());
+			}
+			return result;
+		}
+		public override unsafe System.Object Clone()
+		{
+			// The clone shares and owns the same native object, so it is freed once per wrapper.
+			return new math_Householder(NativeInstance);
+		}
+	}
+}

@@ -1,0 +1,223 @@
+using System;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+
+namespace NativeHandles
+{
+	/// <summary>
+	/// Base for a managed wrapper around one native two-face point pointer, with _DeleteOnFinalize
+	/// choosing whether release destroys it.
+	/// </summary>
+	public abstract class PntOn2FacesHandleBase : IDisposable, ICloneable
+	{
+		[System.Xml.Serialization.XmlIgnore]
+		protected unsafe IntTools_PntOn2Faces* _NativeInstance;
+
+		[System.Xml.Serialization.XmlIgnore]
+		protected bool _DeleteOnFinalize;
+		/// <summary>
+		/// Pass false when the point is owned elsewhere, so release only drops the pointer.
+		/// </summary>
+		public unsafe PntOn2FacesHandleBase(IntTools_PntOn2Faces* instance, [MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize)
+		{
+			_NativeInstance = instance;
+			_DeleteOnFinalize = deleteOnFinalize;
+		}
+		/// <summary>
+		/// Assumes ownership: dispose or finalize deletes the point.
+		/// </summary>
+		public unsafe PntOn2FacesHandleBase(IntTools_PntOn2Faces* instance)
+		{
+			_NativeInstance = instance;
+			_DeleteOnFinalize = true;
+		}
+		~PntOn2FacesHandleBase()
+		{
+			Dispose(false);
+		}
+		/// <summary>
+		/// A null pointer means disposed, which makes release idempotent. The flag and pointer are
+		/// cleared even when nothing is deleted.
+		/// </summary>
+		private unsafe void ReleaseNativeInstance()
+		{
+			if (!IsDisposed)
+			{
+				if (_DeleteOnFinalize)
+				{
+					DeleteInstance();
+				}
+				_DeleteOnFinalize = false;
+				_NativeInstance = null;
+			}
+		}
+		/// <summary>
+		/// Always destroys the current point first, ignoring _DeleteOnFinalize, and then stores the
+		/// new pointer.
+		/// </summary>
+		public unsafe void SetInstance(IntTools_PntOn2Faces* instance)
+		{
+			DeleteInstance();
+			_NativeInstance = instance;
+		}
+
+		[System.Xml.Serialization.XmlIgnore]
+		[System.ComponentModel.Browsable(false)]
+		public unsafe IntPtr NativeInstancePtr
+		{
+			// KeepAlive keeps the finalizer from freeing the point while its address is read.
+			get
+			{
+				IntPtr result = new System.IntPtr(_NativeInstance);
+				GC.KeepAlive(this);
+				return result;
+			}
+			// Zero stores null, which leaves the wrapper disposed. The old point is destroyed
+			// before the new pointer is stored.
+			set
+			{
+				IntTools_PntOn2Faces* newInstancePtr;
+				System.IntPtr instancePtr = value;
+				if (instancePtr == System.IntPtr.Zero)
+					newInstancePtr = null;
+				else
+					newInstancePtr = (IntTools_PntOn2Faces*)instancePtr.ToPointer();
+
+				DeleteInstance();
+				_NativeInstance = newInstancePtr;
+				GC.KeepAlive(this);
+			}
+		}
+
+		public static unsafe IntTools_PntOn2Faces* To(System.IntPtr intPtr)
+		{
+			if (intPtr == System.IntPtr.Zero)
+				return null;
+			return (IntTools_PntOn2Faces*)intPtr.ToPointer();
+		}
+
+		/// <summary>
+		/// The base returns null, and subclasses override it.
+		/// </summary>
+		public virtual object Clone()
+		{
+			return null;
+		}
+
+		[System.Xml.Serialization.XmlIgnore, System.ComponentModel.Browsable(false)]
+		public virtual bool IsNULL
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				return IsDisposed;
+			}
+		}
+
+		[System.Xml.Serialization.XmlIgnore]
+		[System.ComponentModel.Browsable(false)]
+		public virtual unsafe bool IsDisposed
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				// Only the pointer decides this. The this == null check is always false in C#.
+				return (this == null || _NativeInstance == null);
+			}
+		}
+
+		[System.Xml.Serialization.XmlIgnore]
+		[System.ComponentModel.Browsable(false)]
+		public bool DeleteOnFinalize
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get => _DeleteOnFinalize;
+			[param: MarshalAs(UnmanagedType.U1)]
+			set => _DeleteOnFinalize = value;
+		}
+
+		/// <summary>
+		/// Equal only when obj is an instance of this runtime type and wraps the same native
+		/// address.
+		/// </summary>
+		[return: MarshalAs(UnmanagedType.U1)]
+		public override unsafe bool Equals(object obj)
+		{
+			if (object.ReferenceEquals(null, obj))
+			{
+				GC.KeepAlive(this);
+				return false;
+			}
+
+			if (base.GetType().IsInstanceOfType(obj))
+			{
+				GC.KeepAlive(this);
+				return _NativeInstance == ((PntOn2FacesHandleBase)obj)._NativeInstance;
+			}
+			return false;
+		}
+
+		/// <summary>
+		/// Derived from the pointer, so handles that are equal under Equals hash alike.
+		/// </summary>
+		public override unsafe int GetHashCode()
+		{
+			return (int)_NativeInstance;
+		}
+
+		/// <summary>
+		/// Subclasses must override this. The base throws, so releasing an owned point fails
+		/// without an override.
+		/// </summary>
+		protected virtual void DeleteInstance()
+		{
+			throw new Exception("必须自己实现销毁内存!");
+		}
+		/// <summary>
+		/// Both branches release the instance the same way for explicit dispose and for
+		/// finalization.
+		/// </summary>
+		[HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			if (disposing)
+			{
+				ReleaseNativeInstance();
+			}
+			else
+			{
+				ReleaseNativeInstance();
+			}
+		}
+		/// <summary>
+		/// The finalizer is suppressed after release, so the native point is not released twice.
+		/// </summary>
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+			GC.KeepAlive(this);
+		}
+		public enum InitMode
+		{
+			Uninitialized,
+		}
+	}
+	public abstract partial class PntOn2FacesHandle : PntOn2FacesHandleBase
+	{
+		/// <summary>
+		/// Calls the Module1 destroy routine with 1u, with no separate Module1.bpiv call, and then
+		/// nulls the field.
+		/// </summary>
+		protected override unsafe void DeleteInstance()
+		{
+			var _NativeInstance = this._NativeInstance;
+			if (_NativeInstance != null)
+			{
+				IntTools_PntOn2Faces* instancePtr = _NativeInstance;
+				Module1.IntTools_PntOn2Faces_Destroy(instancePtr, 1u);
+				this._NativeInstance = null;
+			}
+		}
+	}
+}

@@ -1,0 +1,225 @@
+using System;
+using System.Linq;
+using opencascade;
+using Occt;
+
+using size_t = System.UInt32;
+using wchar_t = System.UInt32;
+
+namespace NativeHandles
+{
+/// <summary>
+/// Base for wrappers around Intf_Tool pointers. It frees the object through DeleteInstance when the
+/// wrapper owns it.
+/// </summary>
+public unsafe abstract class IntfToolHandle : System.IDisposable, System.ICloneable
+{
+	[System.Xml.Serialization.XmlIgnore]
+	protected global::Intf_Tool* _NativeInstance;
+	[System.Xml.Serialization.XmlIgnore]
+	protected bool _DeleteOnFinalize;
+	
+	#region "Constructors"
+	public IntfToolHandle(global::Intf_Tool* instance, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]bool deleteOnFinalize)
+	{
+		_NativeInstance = instance;
+		_DeleteOnFinalize = deleteOnFinalize;
+	}
+	
+	public IntfToolHandle(global::Intf_Tool* instance)
+	{
+		_NativeInstance = instance;
+		_DeleteOnFinalize = true;
+	}
+	
+
+	#endregion
+	#region "Destructors"
+	/// <summary>
+	/// Finalization runs the same release as Dispose, so an owned object is freed without an
+	/// explicit Dispose.
+	/// </summary>
+	~IntfToolHandle()
+	{
+		Dispose(false);
+	}
+	
+	/// <summary>
+	/// After the first release the pointer is null, so further calls do nothing.
+	/// </summary>
+	private void DisposeEx()
+	{
+		if (!IsDisposed)
+		{
+			if(_DeleteOnFinalize) {
+				DeleteInstance();
+			}
+			
+			// Reset for borrowed pointers as well, so the wrapper stops referring to the object.
+			_DeleteOnFinalize = false;
+			_NativeInstance = null;
+		}
+	}
+
+	#endregion
+	
+	#region "Properties"
+	/// <summary>
+	/// Sets the instance 
+	/// </summary>
+	/// <param name="instance">The new instance</param>
+	public void SetInstance(global::Intf_Tool* instance)
+	{
+		// Deletes the current object before storing the new one, whatever _DeleteOnFinalize says.
+		DeleteInstance();
+		_NativeInstance = instance;
+	}
+	
+	/// <summary>
+	/// Gets the native instance pointer. Do not use!
+	/// </summary>
+	[System.Xml.Serialization.XmlIgnore]
+	[System.ComponentModel.Browsable(false)]
+	public System.IntPtr NativeInstancePtr
+	{
+		get
+		{
+			var prin_ret = new System.IntPtr(_NativeInstance);
+			
+			var l_Ret = prin_ret;
+			System.GC.KeepAlive(this);
+			return l_Ret;
+		}
+		set
+		{
+			var ptr_value = value;
+			var ptr__NativeInstance = (ptr_value == System.IntPtr.Zero) ? null : (global::Intf_Tool*)ptr_value.ToPointer();
+			
+			// The old object is deleted even if it was only borrowed.
+			DeleteInstance();
+			_NativeInstance = (global::Intf_Tool*)ptr__NativeInstance;
+			
+			System.GC.KeepAlive(this);
+		}
+	}
+	
+	#endregion
+	
+	/// <summary>
+	/// To - converts a Intptr to the pointer
+	/// </summary>
+	/// <param name="intPtr">The instance pointer as a Intptr</param>
+	/// <returns>Native pointer to instance</returns>
+	public static global::Intf_Tool* To(System.IntPtr intPtr)
+	{
+		return(intPtr == System.IntPtr.Zero) ? null : (global::Intf_Tool*)intPtr.ToPointer();
+	}
+	
+	/// <summary>
+	/// Returns null here; derived wrappers override it.
+	/// </summary>
+	public virtual object Clone()
+	{
+		return null;
+	}
+	/// <summary>
+	/// Returns true if the pointer is null.<br />
+	/// Since you may call a method on a disposed object, this property ensure you that you're trying to call a method on a valid object.
+	/// </summary>
+	[System.Xml.Serialization.XmlIgnore]
+	[System.ComponentModel.Browsable(false)]
+	public virtual bool IsNULL
+	{
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
+		get
+		{
+			return IsDisposed;
+		}
+	}
+	/// <summary>
+	/// Returns true if the pointer is null.<br />
+	/// Since you may call a method on a disposed object, this property ensure you that you're trying to call a method on a valid object.
+	/// </summary>
+	[System.Xml.Serialization.XmlIgnore]
+	[System.ComponentModel.Browsable(false)]
+	public virtual bool IsDisposed
+	{
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
+		get
+		{
+			// Inside an instance call this is never null, so only the pointer matters.
+			return ((null == this) || (_NativeInstance == null));
+		}
+	}
+	
+	/// <summary>
+	/// If DeleteOnFinalize, the method DeleteInstance will be called to free the native memeber when the CLR will delete the instance.<br />
+	/// Equals true If you want a 'manual memory management'.
+	/// </summary>
+	[System.Xml.Serialization.XmlIgnore]
+	[System.ComponentModel.Browsable(false)]
+	public bool DeleteOnFinalize
+	{
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
+		get
+		{
+			return _DeleteOnFinalize;
+		}
+		[param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
+		set
+		{
+			_DeleteOnFinalize = value;
+		}
+	}
+	
+	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
+	public override bool Equals(object obj)
+	{
+		if (System.Object.ReferenceEquals(null, obj)) return false;
+		// Equality is by native address.
+		if (GetType().IsInstanceOfType(obj)) return (_NativeInstance == ((IntfToolHandle)obj)._NativeInstance);
+	
+		return false;
+	}
+	
+	public override int GetHashCode()
+	{
+		// The address cast to int keeps it consistent with Equals.
+		return (int)_NativeInstance;
+	}
+	/// <summary>
+	/// Override this method to clear your ressources.
+	/// </summary>
+	protected virtual void DeleteInstance()
+	{
+		// Must be overridden, or releasing an owned object throws.
+		throw new System.Exception("必须自己实现销毁内存!");
+	}
+	/// <summary>
+	/// Override this method to clear your ressources.<br />
+	/// If disposing equals false, the method has been called by the runtime from inside the destructor and you should exclude code that does not have to be called from the destructor.
+	/// </summary>
+	[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+	protected virtual void Dispose(
+		[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
+		System.Boolean disposing)
+	{
+		DisposeEx();
+	}
+	/// <summary>
+	/// Releases all resources used by this instance.
+	/// </summary>
+	public void Dispose()
+	{
+		Dispose(true);
+		// Called only after the release, so the finalizer cannot repeat it.
+		System.GC.SuppressFinalize(this);
+		System.GC.KeepAlive(this);
+	}
+	
+	public enum InitMode
+	{
+		Uninitialized = 0
+	}
+}
+}

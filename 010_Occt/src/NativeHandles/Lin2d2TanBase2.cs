@@ -1,0 +1,24 @@
+namespace NativeHandles
+{
+	using System.Runtime.ExceptionServices;
+	using System.Xml.Serialization;
+
+	public abstract partial class Lin2d2TanBase2 : Lin2d2TanHandle
+	{
+		protected unsafe override void DeleteInstance()
+		{
+			// A null pointer means nothing to release, which makes repeated calls harmless.
+			Geom2dGcc_Lin2d2Tan* native = this._NativeInstance;
+			if (!(native == (Geom2dGcc_Lin2d2Tan*)0))
+			{
+				Geom2dGcc_Lin2d2Tan* nativeInstance = native;
+				// Dispose runs on the object before bpiv receives its memory, so it never touches
+				// released memory.
+				Module1.Geom2dGcc_Lin2d2Tan_Dispose(nativeInstance);
+				Module1.bpiv((void*)nativeInstance);
+				// Cleared so later calls and IsDisposed see the handle as released.
+				this._NativeInstance = null;
+			}
+		}
+	}
+}

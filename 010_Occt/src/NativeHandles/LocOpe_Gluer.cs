@@ -1,0 +1,337 @@
+namespace NativeHandles
+{
+    using System;
+    using System.ComponentModel;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.ExceptionServices;
+    using System.Runtime.InteropServices;
+    using System.Xml.Serialization;
+    /// <summary>
+    /// Base for wrappers holding a LocOpe_Gluer pointer. Equality and hashing go by that pointer,
+    /// and ownership is decided by _DeleteOnFinalize.
+    /// </summary>
+    public abstract class GluerBase
+        : IDisposable, ICloneable
+    {
+        /// <summary>
+        /// C++实例地址
+        /// </summary>
+        [XmlIgnore]
+        protected unsafe LocOpe_Gluer* _NativeInstance;
+
+
+
+        /// <summary>
+        /// 是否销毁C++对象
+        /// </summary>
+        [XmlIgnore]
+        protected bool _DeleteOnFinalize;
+
+
+
+        /// <summary>
+        /// Lets the caller choose whether this wrapper frees the native object on release.
+        /// </summary>
+        public unsafe GluerBase(LocOpe_Gluer* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        {
+            this._NativeInstance = instance;
+            this._DeleteOnFinalize = deleteOnFinalize;
+        }
+        /// <summary>
+        /// Without an ownership flag, the wrapper owns the native object and frees it on release.
+        /// </summary>
+        public unsafe GluerBase(LocOpe_Gluer* instance)
+        {
+            this._NativeInstance = instance;
+            this._DeleteOnFinalize = true;
+        }
+
+        /// <summary>
+        /// Idempotent. Once the pointer is null, IsDisposed is true and nothing more happens.
+        /// </summary>
+        private unsafe void ReleaseNativeInstance()
+        {
+            if (IsDisposed == false)
+            {
+                // A non-owning wrapper only drops its pointer, and the native object stays alive.
+                if (_DeleteOnFinalize == true)
+                {
+                    this.DeleteInstance();
+                }
+
+                // Clears ownership as well as the pointer, so a later SetInstance cannot free the
+                // same object again through this flag.
+                _DeleteOnFinalize = false;
+                _NativeInstance = default;
+            }
+        }
+
+        /// <summary>
+        /// Frees the current object first, even when the flag says this wrapper does not own it.
+        /// The new pointer is then held with the ownership flag left unchanged.
+        /// </summary>
+        public unsafe void SetInstance(LocOpe_Gluer* instance)
+        {
+            this.DeleteInstance();
+            _NativeInstance = instance;
+        }
+
+        /// <summary>
+        /// C++实例地址
+        /// </summary>
+        [Browsable(false)]
+        [XmlIgnore]
+        public unsafe IntPtr NativeInstancePtr
+        {
+            get
+            {
+                IntPtr result = (IntPtr)_NativeInstance;
+                // Keeps this wrapper from being collected before the pointer is read, so the
+                // address cannot be freed underneath the caller.
+                GC.KeepAlive(this);
+                return result;
+            }
+            set
+            {
+                // Converts before releasing, so a zero value leaves the wrapper empty.
+                LocOpe_Gluer* newInstance = (value == IntPtr.Zero) ? null : (LocOpe_Gluer*)value.ToPointer();
+
+                // Frees the old object regardless of _DeleteOnFinalize. Assigning the current
+                // pointer back to itself would free it.
+                DeleteInstance();
+                _NativeInstance = newInstance;
+                GC.KeepAlive(this);
+            }
+
+        }
+
+        /// <summary>
+        /// 将IntPtr转换为 <see cref='Occt.LocOpe_Gluer'/>.
+        /// </summary>
+        /// <param name="intPtr">
+        /// C++实例地址
+        /// </param>
+        /// <returns>
+        /// 类成员
+        /// </returns>
+        public static unsafe LocOpe_Gluer* To(IntPtr intPtr)
+        {
+            if (intPtr == IntPtr.Zero)
+            {
+                return null;
+            }
+
+            return (LocOpe_Gluer*)intPtr.ToPointer();
+        }
+        /// <summary>
+        /// Returns null here. Derived wrappers override it to share the pointer.
+        /// </summary>
+        public virtual object Clone() => null;
+
+        /// <summary>
+        /// 是否已空(此成员时为了兼容底层空值)
+        /// </summary>
+        [Browsable(false)]
+        [XmlIgnore]
+        public virtual bool IsNULL => IsDisposed;
+        /// <summary>
+        /// C++对象是否销毁
+        /// </summary>
+        [Browsable(false)]
+        [XmlIgnore]
+        public virtual unsafe bool IsDisposed
+        {
+            // True whenever no native pointer is held, whether it was released or never set.
+            [return: MarshalAs(UnmanagedType.U1)]
+            get => (bool)((_NativeInstance != null && null != this) ? (false) : true);
+        }
+
+
+
+        /// <summary>
+        /// 是否销毁C++对象
+        /// </summary>
+        [Browsable(false)]
+        [XmlIgnore]
+        public bool DeleteOnFinalize
+        {
+            [return: MarshalAs(UnmanagedType.U1)]
+            get => _DeleteOnFinalize;
+            [param: MarshalAs(UnmanagedType.U1)]
+            set => _DeleteOnFinalize = value;
+        }
+
+        /// <summary>
+        /// Compares the native pointers held, not the wrapper references.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public override unsafe bool Equals(object obj)
+        {
+            if (object.ReferenceEquals(null, obj))
+            {
+                GC.KeepAlive(this);
+                return false;
+            }
+
+            // obj must be this wrapper's runtime type or derived from it, so a.Equals(b) can
+            // differ from b.Equals(a) across subclasses.
+            if (this.GetType().IsInstanceOfType(obj))
+            {
+                GC.KeepAlive(this);
+                return (bool)(_NativeInstance == ((GluerBase)obj)._NativeInstance);
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// On a 64-bit process the pointer is truncated to 32 bits. For example, 0x1_0000_0010
+        /// hashes to 16.
+        /// </summary>
+        public override unsafe int GetHashCode() => (int)_NativeInstance;
+
+
+
+        /// <summary>
+        /// Wrappers that can be released must override this. The base version throws.
+        /// </summary>
+        protected virtual void DeleteInstance()
+        {
+            throw new System.Exception("必须自己实现销毁内存!");
+        }
+
+        /// <summary>
+        /// Both branches release the native object, so a finalizer path would also free it.
+        /// </summary>
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                ReleaseNativeInstance();
+                return;
+            }
+
+            ReleaseNativeInstance();
+        }
+
+        public void Dispose()
+        {
+            this.Dispose(true);
+            // Called after the native object is released, so finalization is suppressed only once
+            // release has completed.
+            GC.SuppressFinalize(this);
+            GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Selects the constructor that leaves the native object unset.
+        /// </summary>
+        public enum InitMode
+        {
+            Uninitialized,
+        }
+
+    }
+
+}
+namespace NativeHandles
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    public abstract partial class GluerOwnerBase
+        : GluerBase
+    {
+
+        protected override unsafe void DeleteInstance()
+        {
+            LocOpe_Gluer* instance = _NativeInstance;
+            // Null means nothing is held or it is already freed, so both native calls are skipped.
+            if (null != instance)
+            {
+                LocOpe_Gluer* native = instance;
+                // Both native calls run in this order on the same address before the field is
+                // cleared.
+                Module1.awds(native);
+                Module1.bpiv(native);
+                // Prevents a second free through Dispose, SetInstance or NativeInstancePtr.
+                _NativeInstance = default;
+            }
+        }
+
+    }
+
+}
+namespace Occt
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Runtime.CompilerServices;
+    using NativeHandles;
+    using Occt;
+
+    public partial class LocOpe_Gluer
+    : NativeHandles.GluerOwnerBase
+    {
+        /// <summary>
+        /// 将IntPtr转换为 <see cref='Occt.LocOpe_Gluer'/>.
+        /// </summary>
+        /// <param name="instancePtr">
+        /// C++实例地址
+        /// </param>
+        /// <returns>
+        /// 类成员
+        /// </returns>
+        public static unsafe new global::LocOpe_Gluer* To(IntPtr instancePtr)
+        {
+            // A zero IntPtr maps to null. Other values are cast without a type check.
+            if (instancePtr == IntPtr.Zero)
+            {
+                return null;
+            }
+
+            return (global::LocOpe_Gluer*)instancePtr.ToPointer();
+        }
+
+
+
+        /// <summary>
+        /// 从 <see cref='System.IntPtr'/> 转换为 <see cref='Occt.LocOpe_Gluer'/>.
+        /// </summary>
+        /// <param name="instance">
+        /// The data type <see cref='System.IntPtr'/> to be converted to data type <see cref='Occt.LocOpe_Gluer'/>.
+        /// </param>
+        /// <param name="deleteOnFinalize">
+        /// 是否销毁C++对象
+        /// </param>
+        public static unsafe new LocOpe_Gluer Cast(IntPtr instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        {
+            // A zero address gives null. Otherwise deleteOnFinalize decides whether this wrapper
+            // frees the object.
+            return (((IntPtr)instance) == (IntPtr)0) ? null : new LocOpe_Gluer((global::LocOpe_Gluer*)(IntPtr)(instance), deleteOnFinalize);
+        }
+        /// <summary>
+        /// 从 <see cref='System.IntPtr'/> 转换为 <see cref='Occt.LocOpe_Gluer'/>.
+        /// </summary>
+        /// <param name="instance">
+        /// The data type <see cref='System.IntPtr'/> to be converted to data type <see cref='Occt.LocOpe_Gluer'/>.
+        /// </param>
+        public static unsafe new LocOpe_Gluer Cast(IntPtr instance)
+        {
+            // A zero address gives null. Otherwise the one-argument constructor makes this wrapper
+            // the owner.
+            return (((IntPtr)instance) == (IntPtr)0) ? null : new LocOpe_Gluer((global::LocOpe_Gluer*)(IntPtr)(instance));
+        }
+
+        /// <summary>
+        /// Support Lazy copy
+        /// </summary>
+        public override unsafe object Clone()
+        {
+            // Shares the pointer with this wrapper, so the clone is equal to it. If both own the
+            // object, each one frees it when released.
+            return new global::Occt.LocOpe_Gluer(NativeInstance);
+        }
+    }
+
+}

@@ -1,0 +1,283 @@
+using System;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Security.Permissions;
+using System.Runtime.ExceptionServices;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using Occt;
+
+namespace NativeHandles
+{
+    /// <summary>
+	/// 对象的基类，主要用于托管对象创建析构与非托管内存创建销毁
+	/// </summary>
+    public abstract class NativeCircTanOnRadBase : IDisposable,ICloneable
+    {
+        /// <summary>
+        ///非托管对象指针
+        /// </summary>
+        [XmlIgnore]
+        protected unsafe Geom2dGcc_Circ2dTanOnRad* _NativeInstance;
+		
+        /// <summary>
+        ///是否自动销毁非托管对象指针
+        /// </summary>
+        [XmlIgnore]
+        protected bool _DeleteOnFinalize;
+
+        /// <summary>
+        /// 初始化一个指定的非托管对象指针、指定是否在派生类销毁时自动销毁指向的非托管对象内存
+        /// </summary>
+        /// <param name="instance">非托管对象指针</param>
+        /// <param name="deleteOnFinalize">true表示在派生类销毁时自动销毁非托管对象；false表示不自动销毁非托管对象</param>
+        public unsafe NativeCircTanOnRadBase(Geom2dGcc_Circ2dTanOnRad* instance, [MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize)
+        {
+            // The pointer is stored unchecked; null makes the wrapper report IsDisposed.
+            _NativeInstance = instance;
+            _DeleteOnFinalize = deleteOnFinalize;
+
+        }
+
+        /// <summary>
+        /// 初始化一个指定的非托管对象指针，当派生类销毁时自动销毁指向的非托管对象内存
+        /// </summary>
+        /// <param name="instance">非托管对象指针</param>        
+        public unsafe NativeCircTanOnRadBase(Geom2dGcc_Circ2dTanOnRad* instance)
+        {
+            _NativeInstance = instance;
+            // Ownership is the default here, so no other code may free this pointer.
+            _DeleteOnFinalize = true;
+        }
+		
+        /// <summary>
+        /// 析构函数
+        /// </summary>
+        ~NativeCircTanOnRadBase()
+		{
+            // This is reached only when Dispose was skipped, because Dispose suppresses
+            // finalization.
+            OnFinalize(); 
+        }
+
+        private void OnFinalize()
+        {
+            this.FinalizeCore();
+        }
+
+        private unsafe void FinalizeCore()
+        {
+            // A null pointer marks the object as already released, so later calls do nothing.
+            if (!this.IsDisposed)
+            {
+                // A wrapper that does not own the pointer only drops the reference.
+                if (this._DeleteOnFinalize)
+                {
+                    DeleteInstance();
+                }
+                // Both fields are reset so IsDisposed stays true afterwards.
+                this._DeleteOnFinalize = false;
+                this._NativeInstance = null;
+            }
+        }
+		
+        /// <summary>
+        ///  设置实例指针
+        /// </summary>
+        /// <param name="instance"> Geom2dGcc_Circ2dTanOnRad 的指针</param>
+        public unsafe void SetInstance(Geom2dGcc_Circ2dTanOnRad* instance)
+        {
+            // The old object is released regardless of DeleteOnFinalize before the new pointer is
+            // stored.
+            DeleteInstance();
+            _NativeInstance = instance;
+        }
+		
+        /// <summary>
+        /// 本实例的指针
+        /// </summary>
+        [XmlIgnore, Browsable(false)]
+        public unsafe IntPtr NativeInstancePtr
+        {
+            get
+            {
+    			{
+    				// The IntPtr returned is a copy of the address with no lifetime tie to the
+    				// native object.
+    				IntPtr ptr = new IntPtr((void*)_NativeInstance);
+    				// Prevent this from getting garbage collected
+    				GC.KeepAlive(this);
+    				return ptr;
+    			}
+            }
+    		set
+    		{
+    			Geom2dGcc_Circ2dTanOnRad* tempptr;
+    			{
+    				IntPtr ptr = value;
+    				// Zero stores null, which leaves the wrapper disposed.
+    				if (ptr == IntPtr.Zero)
+    					tempptr = null;
+    				else
+    					tempptr = (Geom2dGcc_Circ2dTanOnRad*)ptr.ToPointer();
+    			}
+    			// The old native object is released before the new address is stored.
+    			this.DeleteInstance();
+    			this._NativeInstance = tempptr;
+    			// Prevent this from getting garbage collected
+    			GC.KeepAlive(this);
+    		}
+        }
+        /// <summary>
+        /// 将intPtr转换为Geom2dGcc_Circ2dTanOnRad类型的对象实例指针
+        /// </summary>
+        /// <param name="intPtr">Geom2dGcc_Circ2dTanOnRad类型对象实例指针</param>
+        /// <returns>Geom2dGcc_Circ2dTanOnRad类型对象实例指针</returns>
+        public static unsafe Geom2dGcc_Circ2dTanOnRad* To(IntPtr intPtr)
+        {
+            if (intPtr == System.IntPtr.Zero)
+            	return null;
+            return (Geom2dGcc_Circ2dTanOnRad*)intPtr.ToPointer();
+        }
+
+        /// <summary>
+        /// 克隆当前实例
+        /// </summary>
+        /// <returns>返回克隆的新实例</returns>
+        public virtual object Clone()
+        {
+            return null;
+        }
+		
+	    /// <summary>
+        /// 本实例是否为空引用
+        /// </summary>
+        [XmlIgnore, Browsable(false)]
+        public virtual bool IsNULL
+        {
+            [return: MarshalAs(UnmanagedType.U1)]
+            get
+            {
+                return this.IsDisposed;
+            }
+        }
+		
+        /// <summary>
+        /// 是否已经被销毁
+        /// </summary>
+		[XmlIgnore, Browsable(false)]
+        public virtual unsafe bool IsDisposed
+        {
+            [return: MarshalAs(UnmanagedType.U1)]
+			get
+		    {
+				// Only the stored pointer matters; "this" is never null here.
+				return (((null == this) || (this._NativeInstance == null)) ? 1 : 0) != 0;
+			}
+        }
+		
+        /// <summary>
+        /// 本实例是否自动销毁本对象内存，以GC方式或程序析构释放本对象时
+        /// </summary>
+        [XmlIgnore, Browsable(false)]
+        public bool DeleteOnFinalize
+        {
+            [return: MarshalAs(UnmanagedType.U1)]
+            get
+            {
+                return this._DeleteOnFinalize;
+            }
+            [param: MarshalAs(UnmanagedType.U1)]
+            set
+            {
+                this._DeleteOnFinalize = value;
+            }
+        }
+        
+        
+        /// <summary>
+        /// 比较非托管指针是否相等
+        /// </summary>
+        /// <param name="obj">比较到的内部的实例对象</param>
+        /// <returns>true表示相等，false表示不相等</returns>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public override unsafe bool Equals(object obj)
+        {
+            if (object.ReferenceEquals(null, obj))
+            {
+                GC.KeepAlive(this);
+                return false;
+            }
+			
+            bool result;
+            // Wrappers of the same or a derived runtime type compare by native address.
+            if (base.GetType().IsInstanceOfType(obj))
+            {
+                GC.KeepAlive(this);
+                result = (this._NativeInstance == ((NativeCircTanOnRadBase)obj)._NativeInstance);
+                
+            }
+            else
+            {
+                result = false;
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// 获取当前实例指向的非托管对象的指针的哈西值
+        /// </summary>
+        /// <returns>哈西值</returns>
+        public override unsafe int GetHashCode()
+        {
+            // The cast of the address to int keeps the hash consistent with Equals.
+            return (int)this._NativeInstance;
+        }
+		
+		/// <summary>
+		/// 销毁当前本地对象内存的方法，为实现该方法
+		/// </summary>
+        protected virtual void DeleteInstance()
+        {
+
+            // Subclasses must override this to free native memory.
+            throw new Exception("必须自己实现销毁内存!");
+        }
+		
+        /// <summary>
+        /// 销毁本实例
+        /// </summary> 
+        /// <param name="disposing">disposing</param>
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            // Disposing and finalizing take the same release path.
+            if (disposing)
+            {
+                this.FinalizeCore();
+                return;
+            }
+            this.FinalizeCore();
+        }
+        
+
+        /// <summary>
+        /// 销毁本实例
+        /// </summary> 
+        public void Dispose()
+        {
+            this.Dispose(true);
+            // Finalization is suppressed only after the release has succeeded.
+            GC.SuppressFinalize(this);
+            GC.KeepAlive(this);            
+        }
+
+        /// <summary>
+        //枚举 未初始化
+        /// </summary>
+            public enum InitMode
+        {
+           Uninitialized, 
+        }
+	}        
+}

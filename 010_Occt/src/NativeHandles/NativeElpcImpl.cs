@@ -1,0 +1,26 @@
+using Occt;
+
+namespace NativeHandles
+{
+   /// <summary>
+   ///  the base class of ExtPC Algorithms
+   /// </summary>
+   public abstract class NativeElpcImpl : NativeElpcBase
+   {
+      /// <summary>
+      /// The member at byte offset 0x28 is destroyed first, then the object itself is freed; keep
+      /// this order.
+      /// </summary>
+      protected override unsafe void DeleteInstance()
+      {
+         Extrema_EPCOfExtPC* inst = _NativeInstance;
+         if (null != inst)
+         {
+            Module1.atdd((Extrema_PCFOfEPCOfExtPC*)((byte*)(inst)+0x28));
+            Module1.bpiv(inst);
+
+            _NativeInstance = null;
+         }
+      }
+   }
+}

@@ -1,0 +1,209 @@
+using System;
+using System.Runtime.ExceptionServices;
+using System.Xml.Serialization;
+using Occt;
+using ComponentModel = System.ComponentModel;
+
+namespace NativeHandles
+{
+   /// <summary>
+   ///  CASCADE对象的C#包装类的基本抽象类
+   /// </summary>
+   public abstract class NativeExtCcBase : System.IDisposable, System.ICloneable
+   {
+      #region 字段
+      [XmlIgnore]
+      protected unsafe Extrema_ExtCC* _NativeInstance;
+      [XmlIgnore]
+      protected bool _DeleteOnFinalize;
+      #endregion
+
+      #region 特殊初始化模式的枚举
+      public enum InitMode
+      {
+         Uninitialized
+      }
+      #endregion
+
+      #region 构造函数
+
+      /// <summary>
+      /// Pass deleteOnFinalize false for memory owned elsewhere, so this wrapper never frees it.
+      /// </summary>
+      public unsafe NativeExtCcBase(Extrema_ExtCC* instance, bool deleteOnFinalize)
+      {
+         _NativeInstance = instance;
+         _DeleteOnFinalize = deleteOnFinalize;
+      }
+
+      /// <summary>
+      /// Ownership is assumed, so the native object is freed when this wrapper is released.
+      /// </summary>
+      public unsafe NativeExtCcBase(Extrema_ExtCC* instance)
+      {
+         _NativeInstance = instance;
+         _DeleteOnFinalize = true;
+      }
+      #endregion
+
+      #region 析构函数
+
+      ~NativeExtCcBase()
+      {
+         this.Dispose(false);
+      }
+
+      /// <summary>
+      /// Runs at most once, because clearing the pointer makes IsDisposed true for any later call.
+      /// </summary>
+      private unsafe void ReleaseInstance()
+      {
+         if (!IsDisposed)
+         {
+            if (_DeleteOnFinalize)
+            {
+               DeleteInstance();
+            }
+            _DeleteOnFinalize = false;
+            _NativeInstance = null;
+         }
+      }
+
+      /// <summary>
+      /// The old object is deleted even when the wrapper does not own it, so set DeleteOnFinalize
+      /// false first for borrowed memory.
+      /// </summary>
+      public unsafe void SetInstance(Extrema_ExtCC* instance)
+      {
+         DeleteInstance();
+
+         _NativeInstance = instance;
+      }
+      #endregion
+
+      #region 属性
+
+      [ComponentModel.Browsable(false)]
+      [XmlIgnore]
+      public unsafe IntPtr NativeInstancePtr
+      {
+         get
+         {
+            IntPtr ret = new IntPtr(_NativeInstance);
+            // Keeps the wrapper alive until the address is read, so the finalizer cannot free the
+            // object mid-call.
+            GC.KeepAlive(this);
+            return ret;
+         }
+         // The setter deletes the current object regardless of ownership before storing the new
+         // address.
+         set { DeleteInstance(); _NativeInstance = (Extrema_ExtCC*)value.ToPointer(); GC.KeepAlive(this); }
+      }
+
+      public static unsafe new Extrema_ExtCC* To(IntPtr intPtr)
+      {
+         if (intPtr == IntPtr.Zero)
+            return null;
+
+         return (Extrema_ExtCC*)intPtr.ToPointer();
+      }
+
+      public virtual object Clone()
+      {
+         return null;
+      }
+
+      [ComponentModel.Browsable(false)]
+      [XmlIgnore]
+      public virtual bool IsNULL
+      {
+         get { return this.IsDisposed; }
+      }
+
+      [ComponentModel.Browsable(false)]
+      [XmlIgnore]
+      public virtual unsafe bool IsDisposed
+      {
+         get
+         {
+            return null == this || (null == _NativeInstance);
+         }
+      }
+
+      [ComponentModel.Browsable(false)]
+      [XmlIgnore]
+      public bool DeleteOnFinalize
+      {
+         get { return _DeleteOnFinalize; }
+         set { _DeleteOnFinalize = value; }
+      }
+      #endregion
+
+      #region 方法
+      /// <summary>
+      /// Equality compares native addresses, and the argument must be of this wrapper's runtime
+      /// type or a subtype.
+      /// </summary>
+      public unsafe override bool Equals(object obj)
+      {
+         if (object.ReferenceEquals(null, obj))
+         {
+            GC.KeepAlive(this);
+            return false;
+         }
+
+         if (this.GetType().IsInstanceOfType(obj))
+         {
+            GC.KeepAlive(this);
+            return (_NativeInstance == ((NativeExtCcBase)obj)._NativeInstance);
+         }
+
+         return false;
+      }
+
+      /// <summary>
+      /// On 64-bit processes the cast keeps only the low 32 bits of the address, so equal hashes do
+      /// not prove equal objects.
+      /// </summary>
+      public unsafe override int GetHashCode()
+      {
+         return (int)_NativeInstance;
+      }
+
+      #region 内存分配和销毁
+
+      /// <summary>
+      /// Each derived class must supply the native delete; this base version throws.
+      /// </summary>
+      protected virtual void DeleteInstance()
+      {
+         throw new System.Exception(@"必须自己实现销毁内存!");
+      }
+
+      /// <summary>
+      /// Both branches release the same way, since the only resource held is native memory.
+      /// </summary>
+      [HandleProcessCorruptedStateExceptions]
+      protected virtual void Dispose(bool disposing)
+      {
+         if (disposing)
+         {
+            ReleaseInstance();
+         }
+         else
+         {
+            ReleaseInstance();
+         }
+      }
+
+      public void Dispose()
+      {
+         this.Dispose(true);
+         GC.SuppressFinalize(this);
+         GC.KeepAlive(this);
+      }
+      #endregion
+      #endregion
+
+   }
+}

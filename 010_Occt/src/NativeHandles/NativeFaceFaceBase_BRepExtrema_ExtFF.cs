@@ -1,0 +1,210 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+using System.Reflection;
+using System.Drawing.Design;
+
+namespace NativeHandles
+{
+    /// <summary>
+    /// Face-face form of the owning wrapper base; the ownership and dispose rules match the other
+    /// bases.
+    /// </summary>
+    public abstract class NativeFaceFaceBase : IDisposable, ICloneable
+    {
+        [XmlIgnore]
+        protected unsafe global::BRepExtrema_ExtFF* _NativeInstance;
+        [XmlIgnore]
+        protected bool _DeleteOnFinalize;
+        
+        /// <summary>
+        /// When deleteOnFinalize is false, the native object belongs to someone else and is never
+        /// freed here.
+        /// </summary>
+        public unsafe NativeFaceFaceBase(global::BRepExtrema_ExtFF* instance, bool deleteOnFinalize) 
+        {
+            _NativeInstance = instance;
+            _DeleteOnFinalize = deleteOnFinalize;
+        }
+        
+        /// <summary>
+        /// Takes ownership by default, so dispose will free the native object.
+        /// </summary>
+        public unsafe NativeFaceFaceBase(global::BRepExtrema_ExtFF* instance) 
+        {
+            _NativeInstance = instance;
+            _DeleteOnFinalize = true;
+        }
+        
+        private void FinalizeNative()
+        {
+            DisposeNative();
+        }
+        
+        /// <summary>
+        /// Runs only once, because clearing the pointer makes IsDisposed true for any later call.
+        /// </summary>
+        private unsafe void DisposeNative()
+        {
+            if (!IsDisposed)
+            {
+                if (_DeleteOnFinalize)
+                {
+                    DeleteInstance();
+                }
+                _DeleteOnFinalize = false;
+                _NativeInstance = null;
+            }
+        }
+        
+        /// <summary>
+        /// Frees the current object regardless of ownership before adopting the new pointer.
+        /// </summary>
+        public unsafe void SetInstance(global::BRepExtrema_ExtFF* instance)
+        {
+            DeleteInstance();
+            _NativeInstance = instance;
+        }
+        
+        [XmlIgnore]
+        [Browsable(false)]
+        public unsafe IntPtr NativeInstancePtr
+        {
+            get { var __ret = new IntPtr(_NativeInstance); GC.KeepAlive(this); return __ret; }
+            // Assigning a zero pointer frees the current object and leaves the wrapper disposed.
+            set { var toPtr = value == IntPtr.Zero ? null : (global::BRepExtrema_ExtFF*)value.ToPointer(); DeleteInstance(); _NativeInstance = toPtr; GC.KeepAlive(this); }
+        }
+        
+        public static unsafe global::BRepExtrema_ExtFF* To(IntPtr intPtr)
+        {
+            
+            if(intPtr == IntPtr.Zero) {
+                return null;
+            }
+            return ((global::BRepExtrema_ExtFF*)intPtr.ToPointer());
+            
+        }
+        
+        public enum InitMode
+        {
+            Uninitialized
+        }
+        
+        public virtual object Clone()
+        {
+            
+            return null;
+            
+        }
+        
+        [XmlIgnore]
+        [Browsable(false)]
+        public virtual bool IsNULL
+        {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] get
+            {
+                
+                return IsDisposed;
+                
+            }
+        }
+        
+        [XmlIgnore]
+        [Browsable(false)]
+        public virtual unsafe bool IsDisposed
+        {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] get
+            {
+                // A null native pointer is treated as disposed.
+                return null == this || null == _NativeInstance;
+            }
+        }
+        
+        [XmlIgnore]
+        [Browsable(false)]
+        public bool DeleteOnFinalize
+        {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] get
+            {
+                return (_DeleteOnFinalize);
+            }
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] set
+            {
+                _DeleteOnFinalize = (value);
+            }
+        }
+        
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public override unsafe bool Equals(object obj)
+        {
+            
+            if (object.ReferenceEquals(null, obj)) { GC.KeepAlive(this); return false; }
+            // Two wrappers are equal when they point at the same native object.
+            if (GetType().IsInstanceOfType(obj))
+            {
+                GC.KeepAlive(this);
+                return (_NativeInstance == ((NativeFaceFaceBase)(obj))._NativeInstance); // 实现Equals
+            }
+            return false;
+            
+        }
+        
+        public override unsafe int GetHashCode()
+        {
+            
+            // The pointer is truncated to int, so equal wrappers get equal hashes.
+            return ((int)_NativeInstance);
+            
+        }
+        
+        /// <summary>
+        /// Throws unless overridden, because the base class cannot free the native type.
+        /// </summary>
+        protected virtual void DeleteInstance()
+        {
+            throw new System.Exception("必须自己实现销毁内存!");
+        }
+        
+        /// <summary>
+        /// Both paths perform the same native release.
+        /// </summary>
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                DisposeNative();
+            }
+            else
+            {
+                DisposeNative();
+            }
+        }
+        
+        public void Dispose()
+        {
+            
+            Dispose(true);
+            // Skips finalization because the native memory has already been released.
+            GC.SuppressFinalize(this);
+            GC.KeepAlive(this);
+        }
+    }
+    
+    public abstract partial class NativeFaceFaceOwner : NativeFaceFaceBase
+    {
+        /// <summary>
+        /// Clears the pointer after the two native calls so that deleting again does nothing.
+        /// </summary>
+        protected override unsafe void DeleteInstance()
+        {
+            var typed = (global::BRepExtrema_ExtFF*)(_NativeInstance);
+            if(null != typed)
+            {
+                Module1.avwk(typed);
+                Module1.bpiv(typed);
+                _NativeInstance = null;
+            }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using NativeHandles;
+using Occt;
+namespace NativeHandles
+{
+    public abstract class DeletableNativeHandle2 : NativeHandles.NativeHandle11
+    {
+        protected override unsafe void DeleteInstance()
+        {
+            if(null != this && null != _NativeInstance)
+            {
+                // Frees the native builder, then nulls the pointer so later calls see the wrapper
+                // as disposed.
+                Module1.bpiv(_NativeInstance);
+                _NativeInstance = null;
+            }
+        }
+    }
+
+}

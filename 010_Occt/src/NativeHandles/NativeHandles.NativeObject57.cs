@@ -1,0 +1,240 @@
+namespace NativeHandles
+{
+    /// <summary>
+    /// Base wrapper that holds a native Standard_ErrorHandler pointer.
+    /// </summary>
+    public abstract unsafe class NativeObject57 : System.IDisposable, System.ICloneable
+    {
+        [System.Xml.Serialization.XmlIgnore]
+        protected global::Standard_ErrorHandler* _NativeInstance;
+
+        [System.Xml.Serialization.XmlIgnore]
+        protected bool _DeleteOnFinalize;
+
+        /// <summary>
+        /// Initialize the C# class with a native pointer.
+        /// </summary>
+        /// <param name="instance">initial instance</param>
+        /// <param name="deleteOnFinalize">True if the GC should clean up the instance; otherwise, false.</param>
+        public unsafe NativeObject57(global::Standard_ErrorHandler* instance, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize)
+        {
+            this._NativeInstance = instance;
+            this._DeleteOnFinalize = deleteOnFinalize;
+        }
+
+        /// <summary>
+        /// Initialize the C# class with a native pointer, will be cleaned up by the GC.
+        /// </summary>
+        /// <param name="instance">initial instance.</param>
+        public unsafe NativeObject57(global::Standard_ErrorHandler* instance)
+        {
+            this._NativeInstance = instance;
+            // The single-argument constructor takes ownership, so the native handler is deleted on
+            // dispose.
+            this._DeleteOnFinalize = true;
+        }
+
+        private unsafe void _Dispose()
+        {
+            // A null pointer counts as disposed, so a second Dispose does nothing and never
+            // deletes twice.
+            if (this.IsDisposed == false)
+            {
+                if (this._DeleteOnFinalize)
+                {
+                    // Only owning wrappers delete; a borrowed pointer is just dropped.
+                    DeleteInstance();
+                }
+                // Ownership and pointer are both cleared so that nothing is deleted again later.
+                this._DeleteOnFinalize = false;
+                this._NativeInstance = null;
+            }
+        }
+
+        /// <summary>
+        /// Set the instance of the C# class. The old instance is deleted first.
+        /// </summary>
+        /// <param name="instance"></param>
+        public unsafe void SetInstance(global::Standard_ErrorHandler* instance)
+        {
+            // Deletes the old instance whatever _DeleteOnFinalize says, so a borrowed pointer is
+            // freed here too.
+            this.DeleteInstance();
+            this._NativeInstance = instance;
+        }
+
+        /// <summary>
+        /// Get the NativeInstanceType. Do not delete it! If you use this wrapper class the instance 
+        /// is cleaned up when the GC collects this .NET instance. If you set this property, the
+        /// old instance is deleted.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        [System.ComponentModel.Browsable(false)]
+        public unsafe System.IntPtr NativeInstancePtr
+        {
+            get
+            {
+                System.IntPtr ret = new System.IntPtr((void*)this._NativeInstance);
+                // Keeps this wrapper alive until the pointer has been read, so a finalizer cannot
+                // free it in the middle.
+                System.GC.KeepAlive(this);
+                return ret;
+            }
+            set
+            {
+                global::Standard_ErrorHandler* p;
+                System.IntPtr ipptr = value;
+
+                if (ipptr == System.IntPtr.Zero)
+                    p = null;
+                else
+                    p = (global::Standard_ErrorHandler*)ipptr.ToPointer();
+
+                // The old instance is deleted before the new pointer is stored, even if the new
+                // one is the same pointer.
+                this.DeleteInstance();
+
+                this._NativeInstance = p;
+                System.GC.KeepAlive(this);
+            }
+        }
+
+        /// <summary>
+        /// A cast from a native Standard_ErrorHandler* to a Standard_ErrorHandler.
+        /// </summary>
+        public static unsafe global::Standard_ErrorHandler* To(System.IntPtr intPtr)
+        {
+            if (intPtr == System.IntPtr.Zero)
+                return null;
+
+            return (global::Standard_ErrorHandler*)intPtr.ToPointer();
+        }
+
+        /// <summary>
+        /// Returns null. Should be overridden.
+        /// </summary>
+        /// <returns>A cloned instance.</returns>
+        public virtual object Clone()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Check if the C# class is disposed or null. Should be overridden.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        [System.ComponentModel.Browsable(false)]
+        public virtual bool IsNULL
+        {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+            get
+            {
+                return IsDisposed;
+            }
+        }
+
+        /// <summary>
+        /// Check if the C# class is disposed. Should be overridden.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        [System.ComponentModel.Browsable(false)]
+        public virtual bool IsDisposed
+        {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+            get
+            {
+                // Disposed means a null native pointer; the null check on this is always false in
+                // C#.
+                return ((null == this) || (System.IntPtr.Zero == (System.IntPtr)_NativeInstance));
+            }
+        }
+
+        /// <summary>
+        /// Get or set if the GC should clean up the native instance.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        [System.ComponentModel.Browsable(false)]
+        public bool DeleteOnFinalize
+        {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+            get
+            {
+                return _DeleteOnFinalize;
+            }
+
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+            set
+            {
+                _DeleteOnFinalize = value;
+            }
+        }
+
+        /// <summary>
+        /// Determines whether the specified System.Object Is equal to the current System.Object.
+        /// </summary>
+        /// <param name="obj">The System.Object to compare with the current System.Object.</param>
+        /// <returns>true if the specified System.Object Is equal to the current System.Object; otherwise, false.</returns>
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public override bool Equals(object obj)
+        {
+            if (null == obj)
+            {
+                System.GC.KeepAlive(this);
+                return false;
+            }
+            else if (this.GetType().IsInstanceOfType(obj))
+            {
+                System.GC.KeepAlive(this);
+                // Equal only if obj is an instance of this runtime type and holds the same native
+                // pointer. The test is one-sided, so a base wrapper can equal a derived one but
+                // not the reverse.
+                return this._NativeInstance == ((NativeHandles.NativeObject57)obj)._NativeInstance;
+            }
+            else
+                return false;
+        }
+
+        /// <summary>
+        /// Get the hash code which is the hash key to data stored in hash tables. The hash is the pointer to native code.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            // Truncates the pointer to 32 bits; equal wrappers still give equal hashes.
+            return (int)_NativeInstance;
+        }
+
+
+
+        protected virtual unsafe void DeleteInstance()
+        {
+            // Subclasses must override this to free the native object; the base throws.
+            throw new System.Exception("必须自己实现销毁内存!");
+        }
+
+        /// <summary>
+        /// Execute code on garbage collect or on dispose.
+        /// </summary>
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+        {
+            // The disposing flag is ignored; dispose and finalization take the same path.
+            _Dispose();
+        }
+
+        /// <summary>
+        /// On Dispose the GC will not call Finalize, hence destroy the native instance if it is executed.
+        /// </summary>
+        public void Dispose()
+        {
+            this.Dispose(true);
+            // Once the native object is released there is nothing left to finalize.
+            System.GC.SuppressFinalize(this);
+            System.GC.KeepAlive(this);
+        }
+        ///<summary>Defines the mode object creation and initialisation</summary>
+        public enum InitMode
+        {
+            Uninitialized
+        }
+    }
+}

@@ -1,0 +1,173 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+using System.Xml.Serialization;
+
+namespace NativeHandles
+{
+    /// <summary>
+    /// Base for wrappers of a native line-torus intersector; subclasses must override
+    /// DeleteInstance or disposal throws.
+    /// </summary>
+    public abstract class NativeLinTorusBase : IDisposable, ICloneable
+    {
+        [XmlIgnore]
+        protected unsafe global::IntAna_IntLinTorus* _NativeInstance;
+        [XmlIgnore]
+        protected Boolean _DeleteOnFinalize;
+
+        public unsafe NativeLinTorusBase(global::IntAna_IntLinTorus* instance, [MarshalAs(UnmanagedType.U1)] Boolean deleteOnFinalize)
+        {
+            _NativeInstance = instance;
+            _DeleteOnFinalize = deleteOnFinalize;
+        }
+
+        /// <summary>
+        /// This constructor always takes ownership, so the pointer is freed on disposal.
+        /// </summary>
+        public unsafe NativeLinTorusBase(global::IntAna_IntLinTorus* instance)
+        {
+            _NativeInstance = instance;
+            _DeleteOnFinalize = true;
+        }
+
+        /// <summary>
+        /// Frees the native object only when owned, then clears both fields so a second call does
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseInstance()
+        {
+            if (!IsDisposed)
+            {
+                if (_DeleteOnFinalize)
+                    DeleteInstance();
+                _DeleteOnFinalize = false;
+                _NativeInstance = null;
+            }
+        }
+
+        /// <summary>
+        /// Frees the current native object even if DeleteOnFinalize is false, then adopts the new
+        /// pointer.
+        /// </summary>
+        public unsafe void SetInstance(global::IntAna_IntLinTorus* instance)
+        {
+            DeleteInstance();
+            _NativeInstance = instance;
+        }
+
+        [XmlIgnore]
+        [Browsable(false)]
+        public unsafe IntPtr NativeInstancePtr
+        {
+            get
+            {
+                IntPtr ret = new IntPtr(_NativeInstance);
+                GC.KeepAlive(this);
+                return ret;
+            }
+            // The setter frees the current object first, so assigning the same address leaves a
+            // freed pointer.
+            set
+            {
+                global::IntAna_IntLinTorus* instance;
+                if (value == IntPtr.Zero)
+                    instance = null;
+                else
+                    instance = (global::IntAna_IntLinTorus*)value.ToPointer();
+                DeleteInstance();
+                _NativeInstance = instance;
+                GC.KeepAlive(this);
+            }
+        }
+
+        public static unsafe global::IntAna_IntLinTorus* To(IntPtr intPtr)
+        {
+            if (intPtr == IntPtr.Zero)
+                return null;
+            return (global::IntAna_IntLinTorus*)intPtr.ToPointer();
+        }
+
+        public virtual Object Clone()
+        {
+            return null;
+        }
+
+        [XmlIgnore]
+        [Browsable(false)]
+        public virtual Boolean IsNULL
+        {
+            [return: MarshalAs(UnmanagedType.U1)]
+            get { return IsDisposed; }
+        }
+
+        [Browsable(false)]
+        [XmlIgnore]
+        public virtual unsafe Boolean IsDisposed
+        {
+            [return: MarshalAs(UnmanagedType.U1)]
+            get { return _NativeInstance == null; }
+        }
+
+        [Browsable(false)]
+        [XmlIgnore]
+        public Boolean DeleteOnFinalize
+        {
+            [return: MarshalAs(UnmanagedType.U1)]
+            get { return _DeleteOnFinalize; }
+            [param: MarshalAs(UnmanagedType.U1)]
+            set { _DeleteOnFinalize = value; }
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public override unsafe Boolean Equals(Object obj)
+        {
+            if (ReferenceEquals(null, obj))
+            {
+                GC.KeepAlive(this);
+                return false;
+            }
+            // Equality depends only on the native address, not on the ownership flag.
+            if (GetType().IsInstanceOfType(obj))
+            {
+                GC.KeepAlive(this);
+                return _NativeInstance == ((NativeLinTorusBase)obj)._NativeInstance;
+            }
+            return false;
+        }
+
+        public override unsafe Int32 GetHashCode()
+        {
+            // On 64-bit processes only the low 32 bits of the address are used, which still keeps
+            // equal pointers hashing equally.
+            return (Int32)_NativeInstance;
+        }
+
+        protected virtual void DeleteInstance()
+        {
+            throw new Exception("必须自己实现销毁内存!");
+        }
+
+        /// <summary>
+        /// No finalizer is declared here, so cleanup depends on Dispose being called.
+        /// </summary>
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
+        {
+            ReleaseInstance();
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+            GC.KeepAlive(this);
+        }
+
+        public enum InitMode : int
+        {
+            Uninitialized = 0,
+        }
+    }
+}

@@ -1,0 +1,173 @@
+using System;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+namespace NativeHandles
+{
+    /// <summary>
+    /// Base wrapper that holds a raw pointer to a native glTF writer mesh and decides whether
+    /// disposing it frees that mesh.
+    /// </summary>
+    public unsafe abstract class NativeMeshBase : IDisposable, ICloneable
+    {
+        [XmlIgnore]
+        protected global::RWGltf_CafWriter.Mesh* _NativeInstance;
+        [XmlIgnore]
+        protected bool _DeleteOnFinalize;
+        public NativeMeshBase(global::RWGltf_CafWriter.Mesh* instance,bool deleteOnFinalize)
+        {
+            _NativeInstance = instance;
+            _DeleteOnFinalize = deleteOnFinalize;
+        }
+        public NativeMeshBase(global::RWGltf_CafWriter.Mesh* instance)
+        {
+            _NativeInstance = instance;
+            _DeleteOnFinalize = true;
+        }
+        /// <summary>
+        /// Reached only through _Dispose, so destruction and Dispose share one path.
+        /// </summary>
+        private void _Destruct()
+        {
+            _Dispose();
+        }
+        private void _Dispose()
+        {
+            // Runs at most once: clearing the pointer makes IsDisposed true, so a second call does
+            // nothing.
+            if (!IsDisposed)
+            {
+                // A wrapper that does not own the mesh only forgets the pointer.
+                if (_DeleteOnFinalize)
+                {
+                    DeleteInstance();
+                }
+                _DeleteOnFinalize = false;
+                _NativeInstance = null;
+            }
+        }
+        /// <summary>
+        /// Frees the current mesh before taking the new pointer, even when _DeleteOnFinalize is
+        /// false.
+        /// </summary>
+        public void SetInstance(global::RWGltf_CafWriter.Mesh* instance)
+        {
+            DeleteInstance();
+            _NativeInstance = instance;
+        }
+        [Browsable(false), XmlIgnore]
+        public IntPtr NativeInstancePtr
+        {
+            get
+            {
+                IntPtr result = new IntPtr(_NativeInstance);
+                // Keeps this wrapper alive while the raw pointer is read.
+                GC.KeepAlive(this);
+                return result;
+            }
+            set
+            {
+                global::RWGltf_CafWriter.Mesh* ptr = value == IntPtr.Zero ? null : (global::RWGltf_CafWriter.Mesh*)value.ToPointer();
+                // The old mesh is freed before the new pointer is stored, so setting the same
+                // address leaves a dangling pointer.
+                DeleteInstance();
+                _NativeInstance = ptr;
+                GC.KeepAlive(this);
+            }
+        }
+        public static global::RWGltf_CafWriter.Mesh* To(IntPtr intPtr)
+        {
+            return intPtr == IntPtr.Zero ? null : (global::RWGltf_CafWriter.Mesh*)intPtr.ToPointer();
+        }
+        /// <summary>
+        /// The base returns null; derived wrappers decide what cloning means.
+        /// </summary>
+        public virtual object Clone()
+        {
+            return null;
+        }
+        [Browsable(false), XmlIgnore]
+        public virtual bool IsNULL
+        {
+            [return: MarshalAs(UnmanagedType.I1)]
+            get { return IsDisposed; }
+        }
+        [Browsable(false), XmlIgnore]
+        public virtual bool IsDisposed
+        {
+            [return: MarshalAs(UnmanagedType.I1)]
+            get { return (null == this || null == _NativeInstance); }
+        }
+        [Browsable(false), XmlIgnore]
+        public bool DeleteOnFinalize
+        {
+            [return: MarshalAs(UnmanagedType.I1)]
+            get { return _DeleteOnFinalize; }
+            [param: MarshalAs(UnmanagedType.I1)]
+            set { _DeleteOnFinalize = value; }
+        }
+        /// <summary>
+        /// Equal only when the runtime types match and both point to the same native address.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.I1)]
+        public override bool Equals(object obj)
+        {
+            if (null == obj)
+            {
+                GC.KeepAlive(this);
+                return false;
+            }
+            else if (GetType().IsInstanceOfType(obj))
+            {
+                GC.KeepAlive(this);
+                return _NativeInstance == ((NativeMeshBase)obj)._NativeInstance;
+            }
+            else
+            {
+                return false;
+            }
+        }
+        /// <summary>
+        /// The pointer is truncated to 32 bits, so different addresses can share a hash.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return (int)_NativeInstance;
+        }
+        /// <summary>
+        /// Derived classes must override this; the base throws because it does not know how to free
+        /// the mesh.
+        /// </summary>
+        protected virtual void DeleteInstance()
+        {
+            throw new Exception("必须自己实现销毁内存!");
+        }
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.I1)] bool disposing)
+        {
+            if (disposing)
+            {
+                _Dispose();
+            }
+            else
+            {
+                _Dispose();
+            }
+        }
+        public void Dispose()
+        {
+            Dispose(true);
+            // The native mesh is already released, so the finalizer is not needed.
+            GC.SuppressFinalize(this);
+            GC.KeepAlive(this);
+        }
+        public enum InitMode
+        {
+            /// <summary>
+            /// 不执行任何构造操作
+            /// </summary>
+            Uninitialized
+        }
+    }
+}

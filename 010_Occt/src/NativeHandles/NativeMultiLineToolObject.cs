@@ -1,0 +1,176 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+using System.Xml.Serialization;
+
+namespace NativeHandles
+{
+	/// <summary>
+	/// Wrapper for one native multi-line tool pointer. Subclasses must override DeleteInstance,
+	/// because the base version throws.
+	/// </summary>
+	public abstract class NativeMultiLineToolObject : IDisposable, ICloneable
+	{
+		[XmlIgnore]
+		protected unsafe BRepApprox_TheMultiLineToolOfApprox* _NativeInstance;
+
+		[XmlIgnore]
+		protected bool _DeleteOnFinalize;
+
+		public unsafe NativeMultiLineToolObject(BRepApprox_TheMultiLineToolOfApprox* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+		{
+			_NativeInstance = instance;
+			_DeleteOnFinalize = deleteOnFinalize;
+		}
+
+		public unsafe NativeMultiLineToolObject(BRepApprox_TheMultiLineToolOfApprox* instance)
+		{
+			_NativeInstance = instance;
+			_DeleteOnFinalize = true;
+		}
+
+		/// <summary>
+		/// Runs at most once, because the pointer is cleared afterwards. Memory that is not owned
+		/// is left untouched.
+		/// </summary>
+		private unsafe void ReleaseInstance()
+		{
+			if (!IsDisposed)
+			{
+				if (_DeleteOnFinalize)
+					DeleteInstance();
+				_DeleteOnFinalize = false;
+				_NativeInstance = null;
+			}
+		}
+
+		/// <summary>
+		/// Frees the old instance regardless of the ownership flag before storing the new one.
+		/// </summary>
+		public unsafe void SetInstance(BRepApprox_TheMultiLineToolOfApprox* instance)
+		{
+			DeleteInstance();
+			_NativeInstance = instance;
+		}
+
+		[Browsable(false)]
+		[XmlIgnore]
+		public unsafe IntPtr NativeInstancePtr
+		{
+			get
+			{
+				IntPtr pointer = new IntPtr((void*)_NativeInstance);
+				// Keeps this wrapper alive until the pointer has been read.
+				GC.KeepAlive(this);
+				return pointer;
+			}
+			set
+			{
+				BRepApprox_TheMultiLineToolOfApprox* instance;
+				if (value == IntPtr.Zero)
+					instance = null;
+				else
+					instance = (BRepApprox_TheMultiLineToolOfApprox*)value.ToPointer();
+				// Replaces the instance the same way SetInstance does, deleting the old one first.
+				DeleteInstance();
+				_NativeInstance = instance;
+				GC.KeepAlive(this);
+			}
+		}
+
+		public static unsafe BRepApprox_TheMultiLineToolOfApprox* To(IntPtr intPtr)
+		{
+			if (intPtr == IntPtr.Zero)
+				return null;
+			return (BRepApprox_TheMultiLineToolOfApprox*)intPtr.ToPointer();
+		}
+
+		public virtual object Clone()
+		{
+			return null;
+		}
+
+		[Browsable(false)]
+		[XmlIgnore]
+		public virtual bool IsNULL
+		{
+			get { return IsDisposed; }
+		}
+
+		[XmlIgnore]
+		[Browsable(false)]
+		public virtual unsafe bool IsDisposed
+		{
+			get { return _NativeInstance == null; }
+		}
+
+		[XmlIgnore]
+		[Browsable(false)]
+		public bool DeleteOnFinalize
+		{
+			get { return _DeleteOnFinalize; }
+			set { _DeleteOnFinalize = value; }
+		}
+
+		public override unsafe bool Equals(object obj)
+		{
+			if (ReferenceEquals(null, obj))
+				return false;
+			// Equality compares native addresses, and only when obj is this runtime type or a
+			// subtype.
+			if (GetType().IsInstanceOfType(obj))
+			{
+				GC.KeepAlive(this);
+				return _NativeInstance == ((NativeMultiLineToolObject)obj)._NativeInstance;
+			}
+			return false;
+		}
+
+		public override unsafe int GetHashCode()
+		{
+			// The address truncated to int, which matches the address-based Equals.
+			return (int)_NativeInstance;
+		}
+
+		protected virtual void DeleteInstance()
+		{
+			throw new Exception("必须自己实现销毁内存!");
+		}
+
+		[HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			ReleaseInstance();
+		}
+
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+			GC.KeepAlive(this);
+		}
+
+		public enum InitMode : int
+		{
+			Uninitialized = 0,
+		}
+	}
+
+	public abstract partial class NativeMultiLineToolDeleter : NativeMultiLineToolObject
+	{
+		/// <summary>
+		/// Unlike the multi-line deleter, this releases only the block itself, with no inner member
+		/// step first.
+		/// </summary>
+		protected override unsafe void DeleteInstance()
+		{
+			BRepApprox_TheMultiLineToolOfApprox* instance = _NativeInstance;
+			if (instance != null)
+			{
+				Module1.bpiv((void*)instance);
+				_NativeInstance = null;
+			}
+		}
+	}
+}

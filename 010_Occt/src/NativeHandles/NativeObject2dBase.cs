@@ -1,0 +1,226 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+using System.Xml.Serialization;
+
+namespace NativeHandles
+{
+    /// <summary>
+    /// Base class for wrappers that hold a native gce_MakeMirror2d pointer. Equality and hashing
+    /// use the address. Subclasses must override DeleteInstance, because the base version throws.
+    /// </summary>
+    public abstract class NativeObject2dBase : IDisposable, ICloneable
+    {
+        public enum InitMode
+        {
+            Uninitialized
+        }
+        [XmlIgnore]
+        protected unsafe gce_MakeMirror2d* _NativeInstance;
+        [XmlIgnore]
+        protected bool _DeleteOnFinalize;
+
+        /// <summary>
+        /// deleteOnFinalize false means the wrapper borrows the pointer and never frees it.
+        /// </summary>
+        public unsafe NativeObject2dBase(gce_MakeMirror2d* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        {
+            _NativeInstance = instance;
+            _DeleteOnFinalize = deleteOnFinalize;
+        }
+
+        /// <summary>
+        /// With no flag given, the wrapper owns the pointer and frees it on dispose.
+        /// </summary>
+        public unsafe NativeObject2dBase(gce_MakeMirror2d* instance)
+        {
+            _NativeInstance = instance;
+            _DeleteOnFinalize = true;
+        }
+
+        /// <summary>
+        /// This does nothing once the pointer is zero, so Dispose followed by the finalizer is
+        /// harmless. Ownership is cleared so the memory can never be freed twice through this
+        /// wrapper.
+        /// </summary>
+        private unsafe void ReleaseNativeInstance()
+        {
+            if (!IsDisposed)
+            {
+                if (_DeleteOnFinalize)
+                {
+                    DeleteInstance();
+                }
+                _DeleteOnFinalize = false;
+                _NativeInstance = null;
+            }
+        }
+
+        /// <summary>
+        /// This frees the current instance even if DeleteOnFinalize is false, then adopts the new
+        /// pointer. The ownership flag stays as it was.
+        /// </summary>
+        public unsafe void SetInstance(gce_MakeMirror2d* instance)
+        {
+            DeleteInstance();
+            _NativeInstance = instance;
+        }
+
+        [Browsable(false)]
+        [XmlIgnore]
+        public unsafe IntPtr NativeInstancePtr
+        {
+            get
+            {
+                IntPtr result = new IntPtr((void*)_NativeInstance);
+                GC.KeepAlive(this);
+                return result;
+            }
+            // The old instance is always deleted before the new pointer is stored. Passing zero
+            // leaves the wrapper disposed.
+            set
+            {
+                gce_MakeMirror2d* instance;
+                IntPtr intPtr = value;
+                if (intPtr == IntPtr.Zero)
+                {
+                    instance = null;
+                }
+                else
+                {
+                    instance = (gce_MakeMirror2d*)intPtr.ToPointer();
+                }
+                DeleteInstance();
+                _NativeInstance = instance;
+                GC.KeepAlive(this);
+            }
+        }
+
+        public static unsafe gce_MakeMirror2d* To(IntPtr intPtr)
+        {
+            if (intPtr == IntPtr.Zero)
+            {
+                return null;
+            }
+            return (gce_MakeMirror2d*)intPtr.ToPointer();
+        }
+
+        public virtual object Clone()
+        {
+            return null;
+        }
+
+        [XmlIgnore]
+        [Browsable(false)]
+        public virtual bool IsNULL
+        {
+            [return: MarshalAs(UnmanagedType.U1)]
+            get
+            {
+                return IsDisposed;
+            }
+        }
+
+        [Browsable(false)]
+        [XmlIgnore]
+        public virtual unsafe bool IsDisposed
+        {
+            [return: MarshalAs(UnmanagedType.U1)]
+            get
+            {
+                bool result;
+                if (null != this && !(new IntPtr((void*)_NativeInstance) == IntPtr.Zero))
+                {
+                    result = false;
+                }
+                else
+                {
+                    result = true;
+                }
+                return result;
+            }
+        }
+
+        [XmlIgnore]
+        [Browsable(false)]
+        public bool DeleteOnFinalize
+        {
+            [return: MarshalAs(UnmanagedType.U1)]
+            get
+            {
+                return _DeleteOnFinalize;
+            }
+            [param: MarshalAs(UnmanagedType.U1)]
+            set
+            {
+                _DeleteOnFinalize = value;
+            }
+        }
+
+        /// <summary>
+        /// Equal means the same native address. obj must be this runtime type or a subtype. Two
+        /// disposed wrappers of the same type are equal.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public override unsafe bool Equals(object obj)
+        {
+            if (object.ReferenceEquals(null, obj))
+            {
+                GC.KeepAlive(this);
+                return false;
+            }
+            if (GetType().IsInstanceOfType(obj))
+            {
+                GC.KeepAlive(this);
+                return _NativeInstance == ((NativeObject2dBase)obj)._NativeInstance;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// On 64-bit processes the address is cut to its low 32 bits. This is still consistent with
+        /// Equals.
+        /// </summary>
+        public override unsafe int GetHashCode()
+        {
+            return (int)_NativeInstance;
+        }
+
+        /// <summary>
+        /// Disposing an owned instance throws unless a subclass overrides this.
+        /// </summary>
+        protected virtual void DeleteInstance()
+        {
+            throw new Exception("必须自己实现销毁内存!");
+        }
+
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                ReleaseNativeInstance();
+            }
+            else
+            {
+                ReleaseNativeInstance();
+            }
+        }
+
+        /// <summary>
+        /// SuppressFinalize skips the finalizer once memory is already released.
+        /// </summary>
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+            GC.KeepAlive(this);
+        }
+
+        ~NativeObject2dBase()
+        {
+            Dispose(false);
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using opencascade;
+using System;
+
+namespace NativeHandles
+{
+    public abstract unsafe class NativeObjectDeleter : NativeObjectBase55
+    {
+        /// <summary>
+        /// Frees the native object once and zeroes the field so the base class cannot free it
+        /// again.
+        /// </summary>
+        protected override void DeleteInstance()
+        {
+            GeomInt_TheInt2SOfThePrmPrmSvSurfacesOfWLApprox* ptr = _NativeInstance;
+            if (!(0 == (nint)ptr))
+            {
+                // The second argument is passed as 1 to the native delete routine.
+                Module1.DeleteInt2sFunction(ptr, 1u);
+                _NativeInstance = null;
+            }
+        }
+    }
+}

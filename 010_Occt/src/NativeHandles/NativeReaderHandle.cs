@@ -1,0 +1,226 @@
+using System;
+using System.Xml.Serialization;
+using System.Runtime.ExceptionServices;
+using System.ComponentModel;
+
+namespace NativeHandles
+{
+	/// <summary>
+	/// Wrapper ptr
+	/// </summary>
+	public abstract class NativeReaderHandle : IDisposable, ICloneable
+	{
+		/****************************  构造函数  ****************************/
+		public enum InitMode
+		{
+			Uninitialized = 0,
+		}
+		
+		[XmlIgnore]
+		protected unsafe XSControl_Reader* _NativeInstance; //**< Ptr of native object
+
+		[XmlIgnore]
+		protected bool _DeleteOnFinalize; //**< Flag indicating if the native object is to be deleted in
+		   //* the destructor of this wrapper..
+
+		public unsafe NativeReaderHandle(XSControl_Reader* instance, bool deleteOnFinalize)
+		{
+			_NativeInstance = instance;
+			_DeleteOnFinalize = deleteOnFinalize;
+		}
+
+		public unsafe NativeReaderHandle(XSControl_Reader* instance)
+		{ //构造函数重载
+			_NativeInstance = instance;
+			_DeleteOnFinalize = true;
+		} 
+
+		/****************************  方法区 ****************************/
+		/**
+		* Destructor.
+		*/
+		~NativeReaderHandle() { 
+			// Runs on the finalizer thread with disposing false. Only the native pointer is
+			// released, and only when DeleteOnFinalize is still set.
+			Dispose(false); 
+		} 
+		
+		
+		
+		// 用于赋值
+		public unsafe void SetInstance(XSControl_Reader* instance)
+		{
+			// The current native object is released before the new pointer is stored.
+			// _DeleteOnFinalize is not changed, so the old ownership setting carries over to the
+			// new pointer.
+			DeleteInstance();
+			_NativeInstance = instance;
+		}
+		
+		/// <summary>
+		/// 获取或设置clr对象的实例句柄指针
+		/// </summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		unsafe public IntPtr NativeInstancePtr
+		{
+			get { var ret = new IntPtr(_NativeInstance); GC.KeepAlive(this); return ret; }
+			//在这里需要释放可能存在的实例数据,所以不能使用属性直接来设置原生对象
+			set
+			{
+				XSControl_Reader * ptr;
+				IntPtr _0 = value;
+
+				if (_0 == IntPtr.Zero)
+					ptr = null;
+				else 
+					ptr = (XSControl_Reader *)_0.ToPointer();
+				// Releasing before assignment means setting the same pointer again deletes the
+				// object and then stores a dangling address.
+				DeleteInstance();
+				_NativeInstance = ptr;
+				GC.KeepAlive(this);
+			}
+		}
+		
+		public static unsafe XSControl_Reader * To(IntPtr intPtr)
+		{
+			if (intPtr == IntPtr.Zero)
+				return null;
+			else
+				return (XSControl_Reader *) intPtr.ToPointer();
+		}
+		
+		
+		public virtual object Clone()
+		{
+			return null;
+		}
+		
+		/// <summary>
+		/// 判断对象是否为空指针
+		/// </summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public virtual bool IsNULL
+		{
+			get
+			{
+				return IsDisposed;
+			}
+		}
+		
+		
+		/// <summary>
+		/// 判断C++原生对象是否被释放，0为没有被释放，1为已经释放
+		/// </summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public virtual unsafe bool IsDisposed
+		{
+			get
+			{
+				{
+					bool ret;
+					// Inside an instance member "this" is never null, so the result depends only
+					// on whether the pointer is null.
+					if (null != this) 
+						ret = (_NativeInstance != null ? 0 : 1) != 0;
+					else 
+						ret = 1 != 0;
+					return ret;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// 是否在destructor 中直接删除原生对象
+		/// </summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public bool DeleteOnFinalize 
+		{
+			 get { return _DeleteOnFinalize; }
+			 set { _DeleteOnFinalize = value; }
+		}
+
+		
+		
+		
+		
+		public override unsafe bool Equals(Object obj) 
+		{
+			if (object.ReferenceEquals(null, obj))
+			{
+				GC.KeepAlive(this);
+				return false;
+			}
+			else if (GetType().IsInstanceOfType(obj))
+			{
+				GC.KeepAlive(this);
+				// Equality is identity of the native pointer, not identity of the managed wrapper.
+				// The other object must be of this runtime type or a subclass of it.
+				return (_NativeInstance == ((NativeReaderHandle ) obj)._NativeInstance ?1 :0) != 0;
+			}
+			else 
+				return false;
+		}
+		
+		public override unsafe int GetHashCode()
+		{
+			{
+				// The hash is the pointer truncated to int, which matches Equals. Distinct 64-bit
+				// addresses can share a hash.
+				return (int) _NativeInstance;
+			}
+		}
+		
+		protected virtual void DeleteInstance()
+		{
+			// A concrete handle must override this. The base version throws whenever a release is
+			// attempted.
+			throw(new Exception("必须自己实现销毁内存!"));
+		}
+		
+
+		
+		/// <summary>
+		/// 析构的是C++原生对象
+		/// </summary>
+		[HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose(bool disposing) 
+		{
+			{
+				DisposeInstance();
+			}
+		}
+		
+		public void Dispose() 
+		{
+			Dispose(true);
+			// Stops the finalizer from releasing the native reader a second time after Dispose.
+			GC.SuppressFinalize(this);//这句代码很关键，告诉垃圾回收程序不要调用此实例已完成终结操作
+			GC.KeepAlive(this);
+
+		}
+		
+		/// <summary>
+		/// 销毁对象,不需要暴露给NativeReaderHandle使用
+		/// </summary>
+		/// 因为NativeReaderHandle已经提供了Dispose,所以放在DisposeInstance
+		private unsafe void DisposeInstance() 
+		{
+			{
+				// Disposing twice does nothing. Ownership is cleared together with the pointer.
+				if (!IsDisposed) 
+				{
+					if (_DeleteOnFinalize ) 
+						DeleteInstance();
+					_DeleteOnFinalize = false;
+					_NativeInstance = null;
+				}
+			}
+		}
+		
+	}
+}

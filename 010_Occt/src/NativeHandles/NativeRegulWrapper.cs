@@ -1,0 +1,197 @@
+using System;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+using Occt;
+using NativeHandles;
+
+
+namespace NativeHandles
+{
+	/// <summary>
+	/// Owns or borrows one native pointer and frees it at most once, through DeleteInstance.
+	/// </summary>
+	public abstract class NativeRegulWrapper : IDisposable, ICloneable
+    {
+		[XmlIgnore]
+		protected unsafe global::ChFiDS_Regul* _NativeInstance;
+		
+		/// <summary>
+		/// When true, releasing this wrapper deletes the native object; when false, the pointer is
+		/// only dropped.
+		/// </summary>
+		[XmlIgnore]
+		protected bool _DeleteOnFinalize;
+		
+		#region 构造函数
+		
+        public unsafe NativeRegulWrapper(global::ChFiDS_Regul* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        {
+			_NativeInstance = instance;
+			_DeleteOnFinalize = deleteOnFinalize;
+        }
+        /// <summary>
+        /// Without a flag the wrapper takes ownership and frees the object on release.
+        /// </summary>
+        public unsafe NativeRegulWrapper(global::ChFiDS_Regul* instance)
+        {
+			_NativeInstance = instance;
+			_DeleteOnFinalize = true;
+        }
+		#endregion
+		
+		/// <summary>
+		/// Runs once: after the pointer is nulled, IsDisposed is true and later calls do nothing.
+		/// </summary>
+		private unsafe void ReleaseNativeInstance()
+		{
+			if (!IsDisposed)
+			{
+				if (_DeleteOnFinalize)
+				{
+					DeleteInstance();
+				}
+				// Clearing the flag and pointer keeps a second Dispose from freeing the object
+				// twice.
+				_DeleteOnFinalize = false;
+				_NativeInstance = null;
+			}
+		}
+		
+		
+        /// <summary>
+        /// The old object is deleted even when the flag is false, and the flag stays as it was.
+        /// </summary>
+        public unsafe void SetInstance(global::ChFiDS_Regul* instance)
+        {
+			this.DeleteInstance();
+            this._NativeInstance = instance;
+        }
+
+
+        #region Class related
+
+        [Browsable(false)]
+		[XmlIgnore]
+        public unsafe IntPtr NativeInstancePtr 
+		{
+			get
+			{
+				IntPtr res = new IntPtr(_NativeInstance);
+				// KeepAlive stops the finalizer from freeing the object before the raw address
+				// leaves this getter.
+				GC.KeepAlive(this);
+				return res;
+			} 
+			set
+			{
+				global::ChFiDS_Regul* p;
+				IntPtr cs = value;
+				if (cs == System.IntPtr.Zero)
+					p = null;
+				else
+					p = (global::ChFiDS_Regul*)cs.ToPointer();
+
+				// The current object is deleted before the new address is stored, whatever the
+				// ownership flag says.
+				this.DeleteInstance();
+				this._NativeInstance = p;
+				GC.KeepAlive(this);
+			}
+		}
+		
+		public static unsafe global::ChFiDS_Regul* To(IntPtr intPtr)
+		{
+			return intPtr == System.IntPtr.Zero ? null : (global::ChFiDS_Regul*)intPtr.ToPointer();
+		}
+
+		/// <summary>
+		/// Subclasses override this; the base gives null.
+		/// </summary>
+		public virtual object Clone()
+		{
+			return null;
+		}
+		
+		[Browsable(false)]
+		[XmlIgnore]
+        public virtual bool IsNULL { [return: MarshalAs(UnmanagedType.U1)] get { return IsDisposed; } }
+		
+		[XmlIgnore]
+		[Browsable(false)]
+        public virtual unsafe bool IsDisposed { [return: MarshalAs(UnmanagedType.U1)] get { return null == this || null == this._NativeInstance; } }
+
+		
+		[XmlIgnore]
+		[Browsable(false)]
+		public bool DeleteOnFinalize { [return: MarshalAs(UnmanagedType.U1)] get { return _DeleteOnFinalize; }  [param: MarshalAs(UnmanagedType.U1)] set { _DeleteOnFinalize = value;} }
+		
+        
+        [return: MarshalAs(UnmanagedType.U1)]
+        public override unsafe bool Equals(object obj)
+        {
+            if (object.ReferenceEquals(null, obj))
+			{
+				GC.KeepAlive(this);
+                return false;
+			}
+
+            // Equality is by native address and needs obj to be this type or derived from it.
+            if (this.GetType().IsInstanceOfType(obj))
+            {
+				GC.KeepAlive(this);
+                return this._NativeInstance == ((NativeHandles.NativeRegulWrapper)obj)._NativeInstance;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Hashes the address truncated to 32 bits, so equal wrappers hash alike.
+        /// </summary>
+        public override unsafe int GetHashCode()
+        {
+            return (int)this._NativeInstance;
+        }
+		
+		#endregion
+		
+        /// <summary>
+        /// Every concrete wrapper must override this, because the base throws instead of freeing
+        /// memory.
+        /// </summary>
+        protected virtual void DeleteInstance()
+        {
+			throw new Exception("必须自己实现销毁内存!");
+        }
+	
+		/// <summary>
+		/// Both branches release the same way, so finalization frees the object just as Dispose
+		/// does.
+		/// </summary>
+		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+			if (disposing)
+			{
+				ReleaseNativeInstance();
+			}
+			else
+			{
+				ReleaseNativeInstance();
+			}
+        }
+	
+		public void Dispose()
+		{
+			Dispose(true);
+			// After an explicit Dispose the finalizer has nothing left to do.
+			GC.SuppressFinalize(this);
+			GC.KeepAlive(this);
+		}
+		
+		public enum InitMode : int
+		{
+			Uninitialized = 0,
+		}
+    }
+}

@@ -1,0 +1,25 @@
+using System.Xml.Serialization;
+using System.Runtime;
+using System.Runtime.ExceptionServices;
+using Occt;
+namespace NativeHandles
+{
+    public abstract class NativeStatHandle : NativeHandleBase40
+    {
+        /// <summary>
+        /// The two native calls are made in this order before the pointer is cleared, so a later
+        /// ReleaseNative finds nothing left to free.
+        /// </summary>
+        protected override unsafe void DeleteInstance()
+        {
+            var __instance = _NativeInstance;
+            if (__instance != null)
+            {
+                Module1.bfuh(__instance);
+                Module1.bpiv(__instance);
+                _NativeInstance = null;
+            }
+        }
+    }
+
+}

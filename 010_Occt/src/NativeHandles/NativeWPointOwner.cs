@@ -1,0 +1,19 @@
+namespace NativeHandles {
+  
+  public abstract partial class NativeWPointOwner : NativeWPointBase {
+    
+    /// <summary>
+    /// Destroy the instance, called inner!
+    /// </summary>
+    protected override unsafe void DeleteInstance() {
+      // A null pointer means nothing is held, so the method returns early.
+      global::TopOpeBRep_WPointInter* instancePtr = this._NativeInstance;
+      if ((instancePtr == null)) {
+        return;
+      }
+      // Only the memory-release call is made; no separate native destructor is called first.
+      Occt.UnsafeNativeMethods.bpiv(((void*)(instancePtr)));
+      this._NativeInstance = ((global::TopOpeBRep_WPointInter*)(0));
+    }
+  }
+}

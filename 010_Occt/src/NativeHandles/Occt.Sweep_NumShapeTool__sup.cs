@@ -1,0 +1,22 @@
+namespace NativeHandles
+{
+    using System.Xml.Serialization;
+    
+    public abstract partial class OwnedNativeTool : NativeToolBase3
+    {
+
+        /// <summary>
+        /// Customized code of release memory
+        /// </summary>
+        protected override unsafe void DeleteInstance()
+        {
+            // Frees the native tool and nulls the pointer, so a second call does nothing.
+            Sweep_NumShapeTool* nativePointer = this._NativeInstance;
+            if ((0 != ((int)nativePointer)))
+            {
+                Module1.bpiv(nativePointer);
+                _NativeInstance = null;
+            }
+        }
+   }
+}

@@ -1,0 +1,216 @@
+namespace NativeHandles
+{
+	using System;
+	using System.Runtime.InteropServices;
+	
+	/// <summary>
+	/// Wraps one native pointer plus an ownership flag; a null pointer marks the handle as
+	/// disposed.
+	/// </summary>
+	public unsafe abstract class QCurveHandleBase : global::System.IDisposable, System.ICloneable
+	{
+		/// <summary> 初始化方式。</summary>
+		public enum InitMode
+		{
+			/// <summary> 不初始化。</summary>
+			Uninitialized = 0,
+		}
+		
+		/// <summary> 具体的Geom2dGcc_QCurve实例对象。</summary>
+		[global::System.Xml.Serialization.XmlIgnore]
+		protected Geom2dGcc_QCurve* _NativeInstance;
+		
+		/// <summary> 在发生.NET GC的Finalize时是否自动销毁实例内存。</summary>
+		[global::System.Xml.Serialization.XmlIgnore]
+		protected bool _DeleteOnFinalize;
+		
+		/// <summary> 构造函数。使用创建好的Geom2dGcc_QCurve来初始化。</summary>
+		public QCurveHandleBase(Geom2dGcc_QCurve* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+		{
+			this._NativeInstance = instance;
+			this._DeleteOnFinalize = deleteOnFinalize;
+		}
+		
+		/// <summary> 构造函数。使用创建好的Geom2dGcc_QCurve来初始化。</summary>
+		public QCurveHandleBase(Geom2dGcc_QCurve* instance)
+		{
+			this._NativeInstance = instance;
+			// This overload takes ownership; another owner freeing the same pointer would cause a
+			// double free.
+			this._DeleteOnFinalize = true;
+		}
+		
+		/// <summary> 释放实例，仅在DeleteOnFinalize为true时销毁本机内存。</summary>
+		private void ReleaseInstance()
+		{
+			// Repeated release does nothing once the pointer is null.
+			if (!this.IsDisposed)
+			{
+				if (this._DeleteOnFinalize)
+				{
+					this.DeleteInstance();
+				}
+				
+				// Resetting both fields keeps a second Dispose from freeing the memory again.
+				this._DeleteOnFinalize = false;
+				this._NativeInstance = null;
+			}
+		}
+		
+		/// <summary> 设置另一个Geom2dGcc_QCurve对象实例。</summary>
+		public void SetInstance(Geom2dGcc_QCurve* instance)
+		{
+			// Frees the current curve regardless of DeleteOnFinalize, then adopts the new pointer
+			// with the flag unchanged.
+			this.DeleteInstance();
+			this._NativeInstance = instance;
+		}
+		
+		/// <summary> Geom2dGcc_QCurve本机实例指针。</summary>
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public IntPtr NativeInstancePtr
+		{
+			set
+			{
+				// Setting the same pointer that is held frees it and then stores the freed
+				// address.
+				var tempNativeInstance = IntPtr.Zero == value ? null : (Geom2dGcc_QCurve*)value.ToPointer();
+				this.DeleteInstance();
+				this._NativeInstance = tempNativeInstance;
+				// Keeps the wrapper reachable until the pointer swap has finished.
+				GC.KeepAlive(this);
+			}
+			
+			get
+			{
+				var result = new global::System.IntPtr(this._NativeInstance);
+				// Keeps the handle alive until the pointer has been copied out.
+				GC.KeepAlive(this);
+				return result;
+			}
+		}
+		
+		/// <summary> 转换。</summary>
+		public static Geom2dGcc_QCurve* To(IntPtr intPtr)
+		{
+			if (IntPtr.Zero == intPtr)
+			{
+				return null;
+			}
+			
+			return (Geom2dGcc_QCurve*)intPtr.ToPointer();
+		}
+		
+		/// <summary> 复制自己。</summary>
+		public virtual object Clone()
+		{
+			// Returns null unless a subclass overrides it.
+			return null;
+		}
+		
+		/// <summary> 当前实例是否非法。</summary>
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public virtual bool IsNULL
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				return this.IsDisposed;
+			}
+		}
+		
+		/// <summary> true表示已被销毁，false表示没被销毁。</summary>
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public virtual bool IsDisposed
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				// Disposed means only that the native pointer is null.
+				return null != this && IntPtr.Zero != new IntPtr(this._NativeInstance) ? false : true;
+			}
+		}
+		
+		/// <summary> GC到时自动销毁。</summary>
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool DeleteOnFinalize
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				return this._DeleteOnFinalize;
+			}
+			
+			[param: MarshalAs(UnmanagedType.U1)]
+			set
+			{
+				this._DeleteOnFinalize = value;
+			}
+		}
+		
+		[return: MarshalAs(UnmanagedType.U1)]
+		public override bool Equals(object obj)
+		{
+			// 如果参数对象为null直接返回false。
+			if (ReferenceEquals(null, obj))
+			{
+				GC.KeepAlive(this);
+				return false;
+			}
+			
+			// Accepts the same or a derived runtime type and compares native addresses only, so
+			// the result can be asymmetric.
+			if (this.GetType().IsInstanceOfType(obj))
+			{
+				GC.KeepAlive(this);
+				var nativeInstanceType = (QCurveHandleBase)obj;
+				return this._NativeInstance == nativeInstanceType._NativeInstance ? true : false;
+			}
+			
+			return false;
+		}
+		
+		public override int GetHashCode()
+		{
+			// 64-bit addresses are truncated, so distinct pointers may collide; equal pointers
+			// still hash equal.
+			return (int)this._NativeInstance;
+		}
+		
+		/// <summary> 销毁实例对象。必须自己实现释放内存，抛异常。</summary>
+		protected virtual void DeleteInstance()
+		{
+			// Subclasses must override this; the base throws because it cannot free the native
+			// type.
+			throw new Exception("必须自己实现销毁内存!");
+		}
+		
+		/// <summary> 销毁。</summary>
+		[global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			// Both branches release the same way, including on the finalizer path.
+			if (disposing)
+			{
+				this.ReleaseInstance();
+			}
+			else
+			{
+				this.ReleaseInstance();
+			}
+		}
+		
+		/// <summary> 销毁。接口方法。</summary>
+		public void Dispose()
+		{
+			this.Dispose(true);
+			// This class declares no finalizer; this only affects subclasses that add one.
+			GC.SuppressFinalize(this);
+			GC.KeepAlive(this);
+		}
+	}
+}

@@ -1,0 +1,16 @@
+namespace NativeHandles {
+using System; // IntPtr
+using System.Xml.Serialization;
+using Occt;
+
+public abstract partial class RangeNativeWrapper : NativeWrapper3 {
+  protected override unsafe void DeleteInstance() {
+    global::IntTools_Range* arg0 = _NativeInstance;
+    if(null != arg0) {
+      // After the native delete, the pointer is set to null so that IsDisposed reports true.
+      Module1.bpiv((void*) arg0);
+      _NativeInstance = null;
+    }
+  }
+}
+}

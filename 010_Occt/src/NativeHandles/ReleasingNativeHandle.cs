@@ -1,0 +1,16 @@
+namespace NativeHandles
+{
+    public abstract class ReleasingNativeHandle : NativeHandle10
+    {
+        protected override unsafe void DeleteInstance()
+        {
+            // Does nothing for a null pointer, and clears the pointer after the free so a second
+            // call does nothing.
+            BRepOffset_Tool* forMemoryRelease = this._NativeInstance;
+            if (0L == (long)forMemoryRelease)
+                return;
+            Module1.bpiv((void*)forMemoryRelease);
+            this._NativeInstance = null;
+        }
+    }
+}

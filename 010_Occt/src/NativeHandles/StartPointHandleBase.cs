@@ -1,0 +1,214 @@
+using System;
+using System.Runtime.InteropServices;
+using System.ComponentModel;
+using System.Xml.Serialization;
+using System.Security;
+using System.Runtime.ExceptionServices;
+using Occt;
+
+namespace NativeHandles
+{
+	/// <summary>
+	/// Base wrapper owning one native IntPolyh_StartPoint pointer; a null pointer means disposed,
+	/// and derived classes must supply DeleteInstance.
+	/// </summary>
+	public abstract class StartPointHandleBase : System.IDisposable, System.ICloneable
+	{
+		[XmlIgnore]
+        protected unsafe IntPolyh_StartPoint* _NativeInstance;
+		[XmlIgnore]
+        protected bool _DeleteOnFinalize;
+
+		public unsafe StartPointHandleBase(IntPolyh_StartPoint* instance, [MarshalAs(UnmanagedType.U1)] bool  deleteOnFinalize)
+		{
+			_NativeInstance = instance;
+			_DeleteOnFinalize = deleteOnFinalize;
+		}
+
+		public unsafe StartPointHandleBase(IntPolyh_StartPoint* instance)
+		{
+			_NativeInstance = instance;
+			_DeleteOnFinalize = true;
+		}
+
+		/// <summary>
+		/// Runs at most once per pointer: after the first call the pointer is null, so IsDisposed
+		/// is true and later calls do nothing.
+		/// </summary>
+		private unsafe void ReleaseInstance()
+		{
+			if (!this.IsDisposed)
+			{
+				if (this._DeleteOnFinalize)
+				{
+					this.DeleteInstance();
+				}
+				// Clearing the flag too means a wrapper that did not own its object stays
+				// non-owning if a pointer is set again later.
+				this._DeleteOnFinalize = false;
+				this._NativeInstance = null;
+			}
+		}
+
+		/// <summary>
+		/// Frees the current object even when this wrapper does not own it, because
+		/// DeleteOnFinalize is not checked here.
+		/// </summary>
+		public unsafe void SetInstance(IntPolyh_StartPoint* instance)
+		{
+			this.DeleteInstance();
+			this._NativeInstance = instance;
+		}
+
+		[XmlIgnore]
+		[Browsable(false)]
+		public unsafe IntPtr NativeInstancePtr
+		{
+			get
+			{
+				IntPtr result = new IntPtr((void*)this._NativeInstance);
+				IntPtr result2 = result;
+				GC.KeepAlive(this);
+				return result2;
+			}
+			set
+			{
+				IntPolyh_StartPoint* intPtr;
+				if (value == IntPtr.Zero)
+				{
+					intPtr = null;
+				}
+				else
+				{
+					intPtr = (IntPolyh_StartPoint*)value.ToPointer();
+				}
+				// The old object is freed before the new pointer is stored, so assigning the same
+				// address frees it and leaves the wrapper pointing at freed memory.
+				this.DeleteInstance();
+				this._NativeInstance = intPtr;
+				GC.KeepAlive(this);
+			}
+		}
+
+		public unsafe static IntPolyh_StartPoint* To(IntPtr intPtr)
+		{
+			if (intPtr == IntPtr.Zero)
+			{
+				return null;
+			}
+			return (IntPolyh_StartPoint*)intPtr.ToPointer();
+		}
+
+		public enum InitMode
+		{
+			Uninitialized
+		}
+
+		[XmlIgnore]
+		[Browsable(false)]
+		public virtual bool IsNULL
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				return this.IsDisposed;
+			}
+		}
+
+		/// <summary>
+		/// The base returns null; only derived classes produce a real copy.
+		/// </summary>
+		public virtual object Clone()
+		{
+			return null;
+		}
+
+		[XmlIgnore]
+		[Browsable(false)]
+		public virtual unsafe bool IsDisposed
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				byte result;
+				// The wrapper counts as disposed exactly when its pointer is null.
+				if (null != this && new IntPtr((void*)this._NativeInstance) != IntPtr.Zero)
+				{
+				    result = 0;
+				}
+                else
+                {
+                    result = 1;
+                }
+                return result != 0;
+			}
+		}
+
+		[Browsable(false)]
+		[XmlIgnore]
+		public bool DeleteOnFinalize
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				return this._DeleteOnFinalize;
+			}
+			[param: MarshalAs(UnmanagedType.U1)]
+			set
+			{
+				this._DeleteOnFinalize = value;
+			}
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public override unsafe bool Equals(object obj)
+		{
+			if (object.ReferenceEquals(null, obj))
+			{
+				GC.KeepAlive(this);
+				return false;
+			}
+			// The check uses this object's runtime type, so equality can be asymmetric between a
+			// base and a derived wrapper.
+			if (base.GetType().IsInstanceOfType(obj))
+			{
+			    bool same = this._NativeInstance == ((StartPointHandleBase)obj)._NativeInstance;
+				GC.KeepAlive(this);
+				return same;
+			}
+			return false;
+		}
+
+		public unsafe override int GetHashCode()
+		{
+			// The address is truncated to 32 bits in a 64-bit process, so distinct objects may
+			// share a hash code; equal wrappers still hash alike.
+			return (int)this._NativeInstance;
+		}
+
+		protected virtual void DeleteInstance()
+		{
+			throw new System.Exception("必须自己实现销毁内存!");
+		}
+
+		[HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			// Both branches do the same release.
+			if (disposing)
+			{
+				this.ReleaseInstance();
+				return;
+			}
+			this.ReleaseInstance();
+		}
+
+		public void Dispose()
+		{
+			this.Dispose(true);
+			// Releasing is already done, so the finalizer is not needed afterwards.
+			GC.SuppressFinalize(this);
+			GC.KeepAlive(this);
+		}
+	}
+}

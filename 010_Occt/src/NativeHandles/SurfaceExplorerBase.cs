@@ -1,0 +1,21 @@
+using global::System;
+
+namespace NativeHandles
+{
+	public abstract class SurfaceExplorerBase : NativeObjectBase88
+	{
+		/// <summary>
+		/// Frees the native explorer, then clears the pointer so a later release cannot free it
+		/// twice.
+		/// </summary>
+		protected override unsafe void DeleteInstance()
+		{
+			global::TopOpeBRepDS_SurfaceExplorer* ptr = _NativeInstance;
+			if (ptr != null)
+			{
+				Module1.bnws(ptr, 1u);
+				_NativeInstance = null;
+			}
+		}
+	}
+}

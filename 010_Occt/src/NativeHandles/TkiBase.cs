@@ -1,0 +1,197 @@
+using global::System;
+using global::System.ComponentModel;
+using global::System.Runtime.ExceptionServices;
+using global::System.Runtime.InteropServices;
+using global::System.Xml.Serialization;
+
+namespace NativeHandles
+{
+	/// <summary>
+	/// Base for wrappers around one native TKI pointer. The pointer drives equality and hashing,
+	/// and null means disposed.
+	/// </summary>
+	public abstract class TkiBase : IDisposable, ICloneable
+	{
+		public enum InitMode
+		{
+			Uninitialized
+		}
+
+		[XmlIgnore]
+		protected unsafe global::TopOpeBRepDS_TKI* _NativeInstance;
+
+		[XmlIgnore]
+		protected bool _DeleteOnFinalize;
+
+		[XmlIgnore]
+		[Browsable(false)]
+		public unsafe IntPtr NativeInstancePtr
+		{
+			get
+			{
+				var intPtr = new global::System.IntPtr(_NativeInstance);
+				var result = intPtr;
+				// Keeps this wrapper reachable until the pointer has been read, so the finalizer
+				// cannot free the native object early.
+				GC.KeepAlive(this);
+				return result;
+			}
+			set
+			{
+				global::System.IntPtr val = value;
+				global::TopOpeBRepDS_TKI* instance = ((!(val == IntPtr.Zero)) ? ((global::TopOpeBRepDS_TKI*)val.ToPointer()) : null);
+				// Frees the current instance before storing the new one. Assigning the same
+				// pointer would leave a freed pointer stored.
+				DeleteInstance();
+				_NativeInstance = instance;
+				GC.KeepAlive(this);
+			}
+		}
+
+		public virtual object Clone()
+		{
+			return null;
+		}
+
+		[XmlIgnore]
+		[Browsable(false)]
+		public virtual bool IsNULL
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				return IsDisposed;
+			}
+		}
+
+		[XmlIgnore]
+		[Browsable(false)]
+		public unsafe virtual bool IsDisposed
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				// A null pointer counts as disposed. This covers both a released wrapper and one
+				// built around null.
+				return _NativeInstance == null;
+			}
+		}
+
+		[XmlIgnore]
+		[Browsable(false)]
+		public bool DeleteOnFinalize
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				return _DeleteOnFinalize;
+			}
+			[param: MarshalAs(UnmanagedType.U1)]
+			set
+			{
+				_DeleteOnFinalize = value;
+			}
+		}
+
+		public unsafe TkiBase(global::TopOpeBRepDS_TKI* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+		{
+			_NativeInstance = instance;
+			_DeleteOnFinalize = deleteOnFinalize;
+		}
+
+		public unsafe TkiBase(global::TopOpeBRepDS_TKI* instance)
+		{
+			_NativeInstance = instance;
+			_DeleteOnFinalize = true;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe override bool Equals(object obj)
+		{
+			if (object.ReferenceEquals(null, obj))
+			{
+				GC.KeepAlive(this);
+				return false;
+			}
+			// Requires the argument to match this wrapper's runtime type, so the comparison is not
+			// symmetric across subclasses.
+			if (GetType().IsInstanceOfType(obj))
+			{
+				GC.KeepAlive(this);
+				return _NativeInstance == ((TkiBase)obj)._NativeInstance;
+			}
+			return false;
+		}
+
+		public unsafe override int GetHashCode()
+		{
+			// Truncates the address on 64-bit processes. Equal pointers still hash equally.
+			return (int)_NativeInstance;
+		}
+
+		public unsafe void SetInstance(global::TopOpeBRepDS_TKI* instance)
+		{
+			// Frees the current instance even when the wrapper does not own it.
+			DeleteInstance();
+			_NativeInstance = instance;
+		}
+
+		protected virtual void DeleteInstance()
+		{
+			// Subclasses must supply the native free. The base version throws.
+			throw new Exception("必须自己实现销毁内存!");
+		}
+
+		public static unsafe global::TopOpeBRepDS_TKI* To(IntPtr intPtr)
+		{
+			if (intPtr == IntPtr.Zero)
+			{
+				return null;
+			}
+			return (global::TopOpeBRepDS_TKI*)intPtr.ToPointer();
+		}
+
+		~TkiBase()
+		{
+			Dispose(disposing: false);
+		}
+
+		private void Destroy()
+		{
+			ReleaseNative();
+		}
+
+		[HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			if (disposing)
+			{
+				ReleaseNative();
+				return;
+			}
+			ReleaseNative();
+		}
+
+		public void Dispose()
+		{
+			Dispose(disposing: true);
+			GC.SuppressFinalize(this);
+			GC.KeepAlive(this);
+		}
+
+		private unsafe void ReleaseNative()
+		{
+			// Runs once. The pointer is cleared whether or not it was freed, which makes repeated
+			// Dispose calls harmless.
+			if (!IsDisposed)
+			{
+				if (_DeleteOnFinalize)
+				{
+					DeleteInstance();
+				}
+				_DeleteOnFinalize = false;
+				_NativeInstance = null;
+			}
+		}
+	}
+}

@@ -1,0 +1,156 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+using System.Xml.Serialization;
+
+namespace NativeHandles
+{
+  /// <summary>
+  /// Owns one native pointer and frees it through DeleteInstance only while the owning flag is set.
+  /// </summary>
+  public abstract class ToolNativeObjectBase : IDisposable, ICloneable
+  {
+    #region public Field
+    [XmlIgnore]
+    protected unsafe global::MeshVS_Tool* _NativeInstance;
+    [XmlIgnore]
+    protected bool _DeleteOnFinalize;
+
+    #endregion
+
+    #region Construct / Destory
+    public unsafe ToolNativeObjectBase(global::MeshVS_Tool* instance,
+                               [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+    {
+      this._NativeInstance = instance;
+      this._DeleteOnFinalize = deleteOnFinalize;
+    }
+    public unsafe ToolNativeObjectBase(global::MeshVS_Tool* instance)
+    {
+      this._NativeInstance = instance;
+      // Without the flag the wrapper takes ownership.
+      this._DeleteOnFinalize = true;
+    }
+    ~ToolNativeObjectBase()
+    {
+      Dispose(false);
+    }
+
+    private unsafe void InternalFree()
+    {
+      // A null pointer means already freed or never set, making repeated Dispose a no-op.
+      if (this.IsDisposed)
+      {
+        return;
+      }
+
+      if (this._DeleteOnFinalize)
+        DeleteInstance();
+      // Clearing both fields makes the finalizer and later Dispose calls return early.
+      this._DeleteOnFinalize = false;
+      this._NativeInstance = null;
+    }
+    #endregion
+
+    #region Property
+    public unsafe void SetInstance(global::MeshVS_Tool* instance)
+    {
+      // The old instance is deleted regardless of the owning flag.
+      DeleteInstance();
+      this._NativeInstance = instance;
+    }
+
+    [XmlIgnore]
+    [Browsable(false)]
+    public unsafe IntPtr NativeInstancePtr
+    {
+      // KeepAlive keeps the finalizer from running while the pointer is read.
+      get { IntPtr p = new IntPtr(this._NativeInstance); GC.KeepAlive(this); return p; }
+      set
+      {
+        global::MeshVS_Tool* nativeInstance = value == System.IntPtr.Zero ? null : (global::MeshVS_Tool*)value.ToPointer();
+        // The previous object is deleted first; assigning the same pointer frees it and then keeps
+        // it.
+        DeleteInstance();
+        this._NativeInstance = nativeInstance;
+        GC.KeepAlive(this);
+      }
+    }
+    public unsafe static global::MeshVS_Tool* To(IntPtr intPtr)
+    {
+      var nativeInstance = intPtr == System.IntPtr.Zero ? null : (global::MeshVS_Tool*)intPtr.ToPointer();
+      return nativeInstance;
+    }
+    public virtual object Clone()
+    {
+      return null;
+    }
+    [XmlIgnore]
+    [Browsable(false)]
+    public virtual Boolean IsNULL { get { return this.IsDisposed; } }
+    [XmlIgnore]
+    [Browsable(false)]
+    public virtual unsafe Boolean IsDisposed { get { return null == this || null == this._NativeInstance; } }
+    [XmlIgnore]
+    [Browsable(false)]
+    public Boolean DeleteOnFinalize { get { return this._DeleteOnFinalize; } set { this._DeleteOnFinalize = value; } }
+
+    #endregion
+
+    public override unsafe Boolean Equals(object obj)
+    {
+      if (Object.ReferenceEquals(null, obj))
+      {
+        GC.KeepAlive(this);
+        return false;
+      }
+
+      // Derived objects match, but the test is one-way, so a.Equals(b) and b.Equals(a) can differ.
+      if (this.GetType().IsInstanceOfType(obj))
+      {
+        GC.KeepAlive(this);
+        return this._NativeInstance == ((ToolNativeObjectBase)obj)._NativeInstance;
+      }
+      return false;
+    }
+    public override unsafe int GetHashCode()
+    {
+      // On 64-bit only the low 32 bits of the pointer are kept.
+      return (int)_NativeInstance;
+    }
+    #region Virtual
+    public enum InitMode
+    {
+      Uninitialized = 0
+    };
+
+    protected virtual void DeleteInstance()
+    {
+      // Subclasses must override; the base version always throws.
+      throw new Exception("必须自己实现销毁内存!");
+    }
+
+    [HandleProcessCorruptedStateExceptions]
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    {
+      // Both branches free the same way, so finalisation also frees owned memory.
+      if (A_0)
+      {
+        InternalFree();
+      }
+      else
+      {
+        InternalFree();
+      }
+    }
+    #endregion
+    public void Dispose()
+    {
+      Dispose(true);
+      // The finalizer is skipped once disposed explicitly.
+      GC.SuppressFinalize(this);
+      GC.KeepAlive(this);
+    }
+  }
+}

@@ -1,0 +1,272 @@
+namespace NativeHandles
+{
+  /// <summary>
+  /// 指针 : TopOpeBRepBuild_BlockBuilder 基类
+  /// </summary>
+  public abstract class NativeBlockBuilderBase : System.IDisposable, System.ICloneable
+  {
+    /// <summary>
+    /// Raw pointer to the native builder; null means this wrapper holds nothing and reports
+    /// IsDisposed.
+    /// </summary>
+    [System.Xml.Serialization.XmlIgnore]
+    protected unsafe TopOpeBRepBuild_BlockBuilder* _NativeInstance;
+
+    /// <summary>
+    /// When true, UnmanagedDispose frees the native builder through DeleteInstance.
+    /// </summary>
+    [System.Xml.Serialization.XmlIgnore]
+    protected bool _DeleteOnFinalize;
+
+    public unsafe NativeBlockBuilderBase(TopOpeBRepBuild_BlockBuilder* instance,
+      [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize)
+    {
+      this._NativeInstance = instance;
+      this._DeleteOnFinalize = deleteOnFinalize;
+    }
+
+    /// <summary>
+    /// Without the flag the wrapper takes ownership of the native builder.
+    /// </summary>
+    public unsafe NativeBlockBuilderBase(TopOpeBRepBuild_BlockBuilder* instance)
+    {
+      this._NativeInstance = instance;
+      this._DeleteOnFinalize = true;
+    }
+
+    #region 析构
+    ~NativeBlockBuilderBase()
+    {
+      UnmanagedDispose();
+    }
+
+    /// <summary>
+    /// Runs once per pointer: it clears the pointer, so later calls see IsDisposed and do nothing.
+    /// </summary>
+    private unsafe void UnmanagedDispose()
+    {
+      if (!IsDisposed)
+      {
+        if (_DeleteOnFinalize)
+        {
+          DeleteInstance();
+        }
+
+        // Reset even when the memory was borrowed, so the wrapper just forgets the pointer.
+        _DeleteOnFinalize = false;
+        _NativeInstance = null;
+      }
+
+    }
+    #endregion
+
+
+    #region 函数
+    /// <summary>
+    /// 设置对象新的内存指针
+    /// 原内存都会被释放掉
+    /// </summary>
+    public unsafe void SetInstance(TopOpeBRepBuild_BlockBuilder* instance)
+    {
+      // Frees the current builder through DeleteInstance regardless of DeleteOnFinalize.
+      DeleteInstance();
+      _NativeInstance = instance;
+    }
+
+    /// <summary>
+    /// 内存指针
+    /// </summary>
+    [System.ComponentModel.Browsable(false)]
+    [System.Xml.Serialization.XmlIgnore]
+    public unsafe System.IntPtr NativeInstancePtr
+    {
+      get
+      {
+        System.IntPtr instance = new System.IntPtr((void*)_NativeInstance);
+        System.IntPtr tempValue = instance;
+        System.GC.KeepAlive(this);
+        return tempValue;
+      }
+      set
+      {
+        TopOpeBRepBuild_BlockBuilder* instancePointer;
+        System.IntPtr tempValue = value;
+        if (tempValue == System.IntPtr.Zero)
+        {
+          instancePointer = null;
+        }
+        else
+        {
+          instancePointer = (TopOpeBRepBuild_BlockBuilder*)tempValue.ToPointer();
+        }
+        // The old builder is freed before storing the new pointer; setting the same address leaves
+        // a freed pointer stored.
+        DeleteInstance();
+        _NativeInstance = instancePointer;
+        System.GC.KeepAlive(this);
+      }
+    }
+
+    /// <summary>
+    /// 转换成对象
+    /// </summary>
+    public unsafe static TopOpeBRepBuild_BlockBuilder* To(System.IntPtr intPtr)
+    {
+      if (intPtr == System.IntPtr.Zero)
+      {
+        return null;
+      }
+      else
+      {
+        return (TopOpeBRepBuild_BlockBuilder*)intPtr.ToPointer();
+      }
+    }
+
+    /// <summary>
+    /// 复制一个新的对象
+    /// </summary>
+    /// <returns>保存对象</returns>
+    public virtual object Clone()
+    {
+      // The base returns null; a derived wrapper must override Clone to give a copy.
+      return null;
+    }
+
+    /// <summary>
+    /// 是否为空指针对象
+    /// </summary>
+    [System.Xml.Serialization.XmlIgnore]
+    [System.ComponentModel.Browsable(false)]
+    public virtual bool IsNULL
+    {
+      [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+      get
+      {
+        return IsDisposed;
+      }
+    }
+
+    /// <summary>
+    /// 是否空对象
+    /// </summary>
+    [System.Xml.Serialization.XmlIgnore]
+    [System.ComponentModel.Browsable(false)]
+    public virtual unsafe bool IsDisposed
+    {
+      [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+      get
+      {
+        // A null pointer counts as disposed.
+        return null == this || _NativeInstance == null ? true : false;
+      }
+    }
+
+    [System.ComponentModel.Browsable(false)]
+    [System.Xml.Serialization.XmlIgnore]
+    public bool DeleteOnFinalize
+    {
+      [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+      get
+      {
+        return _DeleteOnFinalize;
+      }
+      [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+      set
+      {
+        _DeleteOnFinalize = value;
+      }
+    }
+    #endregion
+
+
+    #region 重载函数
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public override unsafe bool Equals(object obj)
+    {
+      if (ReferenceEquals(null, obj))
+      {
+        System.GC.KeepAlive(this);
+        return false;
+      }
+
+      // Accepts objects of this type or one derived from it; equality is by native address only.
+      if (GetType().IsInstanceOfType(obj))
+      {
+        System.GC.KeepAlive(this);
+        return (_NativeInstance == ((NativeBlockBuilderBase)obj)._NativeInstance);
+      }
+      return false;
+    }
+
+    public override unsafe int GetHashCode()
+    {
+      // The address is truncated to 32 bits, so distinct builders can share a hash.
+      return (int)_NativeInstance;
+    }
+    #endregion
+
+
+    #region 虚函数
+    /// <summary>
+    /// 销毁内存
+    /// </summary>
+    protected virtual void DeleteInstance()
+    {
+      // Concrete wrappers must override this to free the native builder; the base throws.
+      throw new System.Exception("必须自己实现销毁内存!");
+    }
+
+
+    [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+    {
+      // Finalizer and explicit Dispose release the builder in the same way.
+      if (disposing)
+      {
+        UnmanagedDispose();
+      }
+      else
+      {
+        UnmanagedDispose();
+      }
+    }
+
+    public void Dispose()
+    {
+      Dispose(true);
+      System.GC.SuppressFinalize(this);
+      System.GC.KeepAlive(this);
+    }
+    #endregion
+
+
+    #region 枚举
+    public enum InitMode
+    {
+      Uninitialized = 0
+    }
+    #endregion
+  }
+
+  /// <summary>
+  /// 指针 : Occt::TopOpeBRepBuild_BlockBuilder
+  /// </summary>
+  public abstract partial class NativeBlockBuilderOwner : NativeHandles.NativeBlockBuilderBase
+  {
+    protected override unsafe void DeleteInstance()
+    {
+      TopOpeBRepBuild_BlockBuilder* ptr;
+      TopOpeBRepBuild_BlockBuilder* ptrPointer = this._NativeInstance;
+      if (ptrPointer != null)
+      {
+        ptr = ptrPointer;
+        // Unlike the iterator and build tool, the builder runs a separate step before its memory
+        // is freed; this order must stay.
+        Module1.bnlt(ptr);
+        Module1.bpiv((void*)ptr);
+        // Nulling the pointer keeps a later dispose from freeing it twice.
+        this._NativeInstance = null;
+      }
+    }
+  }
+}

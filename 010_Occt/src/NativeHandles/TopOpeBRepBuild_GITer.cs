@@ -1,0 +1,305 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.ExceptionServices;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace NativeHandles
+{
+    /// <summary>
+    /// Holds one native pointer plus a flag saying whether this wrapper owns it. An owned pointer
+    /// is freed at most once.
+    /// </summary>
+    public abstract class GIterWrapperBase : ICloneable, IDisposable
+    {
+        public enum InitMode
+        {
+            Uninitialized = 0
+        };
+
+        #region FIELDS
+
+        [XmlIgnore]
+        protected unsafe TopOpeBRepBuild_GIter* _NativeInstance;
+        [XmlIgnore]
+        protected bool _DeleteOnFinalize;
+
+        #endregion
+
+        #region CONSTRUCTOR
+
+        /// <summary>
+        /// With deleteOnFinalize false, releasing only forgets the pointer.
+        /// </summary>
+        public unsafe GIterWrapperBase(TopOpeBRepBuild_GIter* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        {
+            _NativeInstance = instance;
+            _DeleteOnFinalize = deleteOnFinalize;
+        }
+
+        /// <summary>
+        /// This wrapper takes ownership.
+        /// </summary>
+        public unsafe GIterWrapperBase(TopOpeBRepBuild_GIter* instance)
+        {
+            _NativeInstance = instance;
+            _DeleteOnFinalize = true;
+        }
+
+        #endregion
+
+        #region METHODS
+
+        /// <summary>
+        /// Deletes the instance and sets the new instance as replacement
+        /// </summary>
+        public unsafe void SetInstance(TopOpeBRepBuild_GIter* instance)
+        {
+            // Deletes the old pointer without checking _DeleteOnFinalize. The flag stays as it
+            // was.
+            DeleteInstance();
+            _NativeInstance = instance;
+        }
+
+        #endregion
+
+        #region PROPERTIES
+
+        /// <summary>
+        /// This pointer is exposed to make marshalling of structures easier for the developer
+        /// </summary>
+        [XmlIgnore]
+        [Browsable(false)]
+        public unsafe IntPtr NativeInstancePtr
+        {
+            get
+            {
+                IntPtr p = (IntPtr)_NativeInstance;
+                // Keeps this wrapper reachable until the pointer has been read.
+                GC.KeepAlive(this);
+                return p;
+            }
+            set
+            {
+                var p = (TopOpeBRepBuild_GIter*)value;
+                // Deletes regardless of ownership before storing the new pointer.
+                DeleteInstance();
+                _NativeInstance = p;
+                GC.KeepAlive(this);
+            }
+        }
+
+        public static unsafe TopOpeBRepBuild_GIter* To(IntPtr intPtr)
+        {
+            TopOpeBRepBuild_GIter* p = (TopOpeBRepBuild_GIter*)0;
+
+            if (intPtr != IntPtr.Zero) p = (TopOpeBRepBuild_GIter*)intPtr.ToPointer();
+
+            return p;
+        }
+
+        /// <summary>
+        /// Derived classes override this; the base returns null.
+        /// </summary>
+        public virtual Object Clone()
+        {
+            return null;
+        }
+
+        [XmlIgnore]
+        [Browsable(false)]
+        public virtual bool IsNULL => IsDisposed;
+
+        /// <summary>
+        /// Returns true if the instance has been deleted or was never set
+        /// </summary>
+        [Browsable(false)]
+        [XmlIgnore]
+        public virtual unsafe bool IsDisposed
+        {
+            [return: MarshalAs(UnmanagedType.U1)]
+            get { var r = (null == this || (IntPtr)_NativeInstance == IntPtr.Zero); return r; }
+        }
+
+        [XmlIgnore]
+        [Browsable(false)]
+        public bool DeleteOnFinalize
+        {
+            [return: MarshalAs(UnmanagedType.U1)]
+            get { return _DeleteOnFinalize; }
+            [param: MarshalAs(UnmanagedType.U1)]
+            set { _DeleteOnFinalize = value; }
+        }
+
+        #endregion
+
+        #region METHODS
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public override unsafe bool Equals(object obj)
+        {
+            if (ReferenceEquals(null, obj))
+            {
+                GC.KeepAlive(this);
+                return false;
+            }
+
+            // Accepts this runtime type or a derived one, so the result can depend on call order.
+            if (GetType().IsInstanceOfType(obj))
+            {
+                var result = _NativeInstance == ((GIterWrapperBase)obj)._NativeInstance;
+                GC.KeepAlive(this);
+                return result;
+            }
+
+            return false;
+        }
+
+        /// <summary>
+        /// Uses the address like Equals. On 64-bit only the low 32 bits are kept.
+        /// </summary>
+        public override unsafe int GetHashCode()
+        {
+            return (int)_NativeInstance;
+        }
+
+        #endregion
+
+        #region VIRTUAL METHODS
+
+        /// <summary>
+        /// Frees all memory associated with the native instance
+        /// NOTE: must be overridden in derived class!
+        /// </summary>
+        protected virtual unsafe void DeleteInstance()
+        {
+            // Must be overridden, or releasing an owned instance throws.
+            throw new Exception("必须自己实现销毁内存!");
+        }
+
+        #endregion
+
+        #region PRIVATE METHODS
+
+        unsafe void ReleaseInstance()
+        {
+            // Skips a zero pointer, so a repeated Dispose does nothing.
+            if (!IsDisposed)
+            {
+                if (_DeleteOnFinalize)
+                {
+                    DeleteInstance();
+                }
+                // Clears the flag and pointer even when nothing was deleted.
+                _DeleteOnFinalize = false;
+                _NativeInstance = (TopOpeBRepBuild_GIter*)0;
+            }
+        }
+
+        #endregion
+
+        #region IDisposable Members
+
+        /// <summary>
+        /// Releases the memory associated with the entity only if the instance has been instantiated in .Net
+        /// We check to see if it has been instantiated in .Net via the _DeleteOnFinalize member
+        /// This method is virtual to allow a user to override if they wish to call the pointers destructor rather than delete it directly
+        /// </summary>
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            // Both branches release the same way.
+            if (disposing)
+            {
+                ReleaseInstance();
+            }
+            else
+            {
+                ReleaseInstance();
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(disposing: true);
+            GC.SuppressFinalize(this);
+            GC.KeepAlive(this);
+        }
+
+        #endregion
+    }
+
+    public abstract partial class GIterWrapper : GIterWrapperBase
+    {
+        protected override unsafe void DeleteInstance()
+        {
+            var native = _NativeInstance;
+
+            if ((IntPtr)native != IntPtr.Zero)
+            {
+                // Unlike the face wrappers, no native destructor is called before Module1.bpiv.
+                Module1.bpiv((void*)native);
+                // Zeroing the field makes a repeated call do nothing.
+                _NativeInstance = (TopOpeBRepBuild_GIter*)0;
+            }
+        }
+    }
+}
+
+namespace Occt
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    public partial class TopOpeBRepBuild_GIter : NativeHandles.GIterWrapper
+    {
+        public static unsafe new global::TopOpeBRepBuild_GIter* To(System.IntPtr instancePtr)
+        {
+            global::TopOpeBRepBuild_GIter* outPtr = (global::TopOpeBRepBuild_GIter*)0;
+
+            if (instancePtr != System.IntPtr.Zero)
+                outPtr = (global::TopOpeBRepBuild_GIter*)instancePtr.ToPointer();
+
+            return outPtr;
+        }
+
+
+        public static unsafe new Occt.TopOpeBRepBuild_GIter Cast(System.IntPtr instance, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool deleteOnFinalize)
+        {
+            Occt.TopOpeBRepBuild_GIter result;
+
+            // A zero handle gives a null wrapper.
+            if (instance == System.IntPtr.Zero)
+                result = null;
+            else
+                result = new Occt.TopOpeBRepBuild_GIter((global::TopOpeBRepBuild_GIter*)instance.ToPointer(), deleteOnFinalize);
+
+            return result;
+        }
+
+        /// <summary>
+        /// The wrapper created here owns the pointer.
+        /// </summary>
+        public static unsafe new Occt.TopOpeBRepBuild_GIter Cast(System.IntPtr instance)
+        {
+            Occt.TopOpeBRepBuild_GIter result;
+
+            if (instance == System.IntPtr.Zero)
+                result = null;
+            else
+                result = new Occt.TopOpeBRepBuild_GIter((global::TopOpeBRepBuild_GIter*)instance.ToPointer());
+
+            return result;
+        }
+
+        #region "Virtual methods"
+
+        public override unsafe object Clone()
+        {
+            // The copy wraps the same native pointer.
+            return new Occt.TopOpeBRepBuild_GIter(this.NativeInstance);
+        }
+
+        #endregion
+    }
+}

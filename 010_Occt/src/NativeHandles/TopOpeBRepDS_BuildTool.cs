@@ -1,0 +1,268 @@
+namespace NativeHandles
+{
+  /// <summary>
+  /// 指针 : TopOpeBRepDS_BuildTool 基类
+  /// </summary>
+  public abstract class NativeBuildToolBase : System.IDisposable, System.ICloneable
+  {
+    /// <summary>
+    /// Raw pointer to the native build tool; null means this wrapper holds nothing and reports
+    /// IsDisposed.
+    /// </summary>
+    [System.Xml.Serialization.XmlIgnore]
+    protected unsafe TopOpeBRepDS_BuildTool* _NativeInstance;
+
+    /// <summary>
+    /// When true, UnmanagedDispose frees the native build tool through DeleteInstance.
+    /// </summary>
+    [System.Xml.Serialization.XmlIgnore]
+    protected bool _DeleteOnFinalize;
+
+    public unsafe NativeBuildToolBase(TopOpeBRepDS_BuildTool* instance,
+      [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize)
+    {
+      this._NativeInstance = instance;
+      this._DeleteOnFinalize = deleteOnFinalize;
+    }
+
+    /// <summary>
+    /// Without the flag the wrapper takes ownership of the native build tool.
+    /// </summary>
+    public unsafe NativeBuildToolBase(TopOpeBRepDS_BuildTool* instance)
+    {
+      this._NativeInstance = instance;
+      this._DeleteOnFinalize = true;
+    }
+
+    #region 析构
+    ~NativeBuildToolBase()
+    {
+      UnmanagedDispose();
+    }
+
+    /// <summary>
+    /// Runs once per pointer: it clears the pointer, so later calls see IsDisposed and do nothing.
+    /// </summary>
+    private unsafe void UnmanagedDispose()
+    {
+      if (!IsDisposed)
+      {
+        if (_DeleteOnFinalize)
+        {
+          DeleteInstance();
+        }
+
+        // Reset even when the memory was borrowed, so the wrapper just forgets the pointer.
+        _DeleteOnFinalize = false;
+        _NativeInstance = null;
+      }
+
+    }
+    #endregion
+
+
+    #region 函数
+    /// <summary>
+    /// 设置对象新的内存指针
+    /// 原内存都会被释放掉
+    /// </summary>
+    public unsafe void SetInstance(TopOpeBRepDS_BuildTool* instance)
+    {
+      // Frees the current build tool through DeleteInstance regardless of DeleteOnFinalize.
+      DeleteInstance();
+      _NativeInstance = instance;
+    }
+
+    /// <summary>
+    /// 内存指针
+    /// </summary>
+    [System.ComponentModel.Browsable(false)]
+    [System.Xml.Serialization.XmlIgnore]
+    public unsafe System.IntPtr NativeInstancePtr
+    {
+      get
+      {
+        System.IntPtr instance = new System.IntPtr((void*)_NativeInstance);
+        System.IntPtr tempValue = instance;
+        System.GC.KeepAlive(this);
+        return tempValue;
+      }
+      set
+      {
+        TopOpeBRepDS_BuildTool* instancePointer;
+        System.IntPtr tempValue = value;
+        if (tempValue == System.IntPtr.Zero)
+        {
+          instancePointer = null;
+        }
+        else
+        {
+          instancePointer = (TopOpeBRepDS_BuildTool*)tempValue.ToPointer();
+        }
+        // The old tool is freed before storing the new pointer; setting the same address leaves a
+        // freed pointer stored.
+        DeleteInstance();
+        _NativeInstance = instancePointer;
+        System.GC.KeepAlive(this);
+      }
+    }
+
+    /// <summary>
+    /// 转换成对象
+    /// </summary>
+    public unsafe static TopOpeBRepDS_BuildTool* To(System.IntPtr intPtr)
+    {
+      if (intPtr == System.IntPtr.Zero)
+      {
+        return null;
+      }
+      else
+      {
+        return (TopOpeBRepDS_BuildTool*)intPtr.ToPointer();
+      }
+    }
+
+    /// <summary>
+    /// 复制一个新的对象
+    /// </summary>
+    /// <returns>保存对象</returns>
+    public virtual object Clone()
+    {
+      // The base returns null; a derived wrapper must override Clone to give a copy.
+      return null;
+    }
+
+    /// <summary>
+    /// 是否为空指针对象
+    /// </summary>
+    [System.Xml.Serialization.XmlIgnore]
+    [System.ComponentModel.Browsable(false)]
+    public virtual bool IsNULL
+    {
+      [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+      get
+      {
+        return IsDisposed;
+      }
+    }
+
+    /// <summary>
+    /// 是否空对象
+    /// </summary>
+    [System.Xml.Serialization.XmlIgnore]
+    [System.ComponentModel.Browsable(false)]
+    public virtual unsafe bool IsDisposed
+    {
+      [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+      get
+      {
+        // A null pointer counts as disposed.
+        return null == this || _NativeInstance == null ? true : false;
+      }
+    }
+
+    [System.ComponentModel.Browsable(false)]
+    [System.Xml.Serialization.XmlIgnore]
+    public bool DeleteOnFinalize
+    {
+      [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+      get
+      {
+        return _DeleteOnFinalize;
+      }
+      [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+      set
+      {
+        _DeleteOnFinalize = value;
+      }
+    }
+    #endregion
+
+
+    #region 重载函数
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public override unsafe bool Equals(object obj)
+    {
+      if (ReferenceEquals(null, obj))
+      {
+        System.GC.KeepAlive(this);
+        return false;
+      }
+
+      // Accepts objects of this type or one derived from it; equality is by native address only.
+      if (GetType().IsInstanceOfType(obj))
+      {
+        System.GC.KeepAlive(this);
+        return (_NativeInstance == ((NativeBuildToolBase)obj)._NativeInstance);
+      }
+      return false;
+    }
+
+    public override unsafe int GetHashCode()
+    {
+      // The address is truncated to 32 bits, so distinct tools can share a hash.
+      return (int)_NativeInstance;
+    }
+    #endregion
+
+
+    #region 虚函数
+    /// <summary>
+    /// 销毁内存
+    /// </summary>
+    protected virtual void DeleteInstance()
+    {
+      // Concrete wrappers must override this to free the native tool; the base throws.
+      throw new System.Exception("必须自己实现销毁内存!");
+    }
+
+
+    [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+    {
+      // Finalizer and explicit Dispose release the tool in the same way.
+      if (disposing)
+      {
+        UnmanagedDispose();
+      }
+      else
+      {
+        UnmanagedDispose();
+      }
+    }
+
+    public void Dispose()
+    {
+      Dispose(true);
+      System.GC.SuppressFinalize(this);
+      System.GC.KeepAlive(this);
+    }
+    #endregion
+
+
+    #region 枚举
+    public enum InitMode
+    {
+      Uninitialized = 0
+    }
+    #endregion
+  }
+
+  /// <summary>
+  /// 指针 : Occt::TopOpeBRepDS_BuildTool
+  /// </summary>
+  public abstract partial class NativeBuildToolOwner : NativeHandles.NativeBuildToolBase
+  {
+    protected override unsafe void DeleteInstance()
+    {
+      TopOpeBRepDS_BuildTool* ptr = this._NativeInstance;
+      if (ptr != null)
+      {
+        // Frees the memory directly with no separate step first, and nulls the pointer so it is
+        // not freed twice.
+        Module1.bpiv((void*)ptr);
+        this._NativeInstance = null;
+      }
+    }
+  }
+}

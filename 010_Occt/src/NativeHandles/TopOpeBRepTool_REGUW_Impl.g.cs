@@ -1,0 +1,18 @@
+namespace NativeHandles
+{
+    public abstract class RegularityBase : NativeHandles.NativeObjectBase91
+    {
+        protected override unsafe void DeleteInstance()
+        {
+            global::TopOpeBRepTool_REGUW* oldPtr = _NativeInstance;
+
+            if (null != oldPtr)
+            {
+                Module1.DestroyReguw(oldPtr);
+                Module1.bpiv((void*)oldPtr);
+
+                _NativeInstance = null;
+            }
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace NativeHandles
+{
+    public abstract class ShapeClassifierBase : NativeHandles.NativeClassifierBase3
+    {
+        protected override unsafe void DeleteInstance()
+        {
+            global::TopOpeBRepTool_ShapeClassifier* oldPtr = _NativeInstance;
+
+            if (null != oldPtr)
+            {
+                Module1.DestroyShapeClassifier(oldPtr);
+                Module1.bpiv((void*)oldPtr);
+
+                _NativeInstance = null;
+            }
+        }
+    }
+}

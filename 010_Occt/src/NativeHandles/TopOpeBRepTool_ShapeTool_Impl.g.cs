@@ -1,0 +1,17 @@
+namespace NativeHandles
+{
+    public abstract class ShapeToolBase2 : NativeHandles.NativeShapeToolBase
+    {
+        protected override unsafe void DeleteInstance()
+        {
+            global::TopOpeBRepTool_ShapeTool* oldPtr = _NativeInstance;
+
+            if (null != oldPtr)
+            {
+                Module1.bpiv((void*)oldPtr);
+
+                _NativeInstance = null;
+            }
+        }
+    }
+}

@@ -1,0 +1,201 @@
+#pragma warning disable 1591
+using System;
+using Occt;
+using System.ComponentModel;
+namespace NativeHandles
+{
+    /// <summary>
+    /// Base for the 2D translation wrapper. It holds one raw native pointer and an ownership flag.
+    /// Subclasses must override DeleteInstance.
+    /// </summary>
+    public abstract class Translation2dHandleBase : System.IDisposable, System.ICloneable
+    {
+        [System.Xml.Serialization.XmlIgnore()]
+        protected unsafe gce_MakeTranslation2d* _NativeInstance;
+        [System.Xml.Serialization.XmlIgnore()]
+        protected bool _DeleteOnFinalize;
+        /// <summary>
+        /// The caller decides ownership. Pass false when the object is freed elsewhere.
+        /// </summary>
+        public unsafe Translation2dHandleBase(gce_MakeTranslation2d* instance, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize)
+        {
+            _NativeInstance = instance;
+            _DeleteOnFinalize = deleteOnFinalize;
+        }
+
+        /// <summary>
+        /// Takes ownership, so Dispose frees the native object.
+        /// </summary>
+        public unsafe Translation2dHandleBase(gce_MakeTranslation2d* instance)
+        {
+            _NativeInstance = instance;
+            _DeleteOnFinalize = true;
+        }
+
+        // No destructor or finalizer!
+        private void Release_()
+        {
+            // Has no callers in this class. Without a finalizer, only Dispose frees memory.
+            Dispose_();
+        }
+
+        private unsafe void Dispose_()
+        {
+            // A null pointer means already disposed, so calling Dispose again changes nothing.
+            if (!IsDisposed)
+            {
+                if (_DeleteOnFinalize)
+                    DeleteInstance();
+                // Clears the pointer even when the object is not owned.
+                _DeleteOnFinalize = false;
+                _NativeInstance = null;
+            }
+        }
+
+        public unsafe void SetInstance(gce_MakeTranslation2d* instance)
+        {
+            // Frees the previous object whatever the ownership flag says. Passing the current
+            // pointer again would keep a freed pointer.
+            DeleteInstance();
+            _NativeInstance = instance;
+        }
+
+        [System.Xml.Serialization.XmlIgnore()]
+        [Browsable(false)]
+        public unsafe System.IntPtr NativeInstancePtr
+        {
+            get
+            {
+                // Zero after disposal.
+                var result = new System.IntPtr(_NativeInstance);
+                System.GC.KeepAlive(this);
+                return result;
+            }
+
+            set
+            {
+                // A zero IntPtr becomes null and leaves the wrapper disposed.
+                gce_MakeTranslation2d* value_ = null;
+                if (value != System.IntPtr.Zero)
+                    value_ = (gce_MakeTranslation2d*)value.ToPointer();
+                // The old object is freed regardless of the ownership flag.
+                DeleteInstance();
+                _NativeInstance = value_;
+                System.GC.KeepAlive(this);
+            }
+        }
+
+        /// <summary>
+        /// Converts a pointer only, with zero giving null. Ownership is unchanged.
+        /// </summary>
+        public static unsafe gce_MakeTranslation2d* To(System.IntPtr intPtr)
+        {
+            if (intPtr == System.IntPtr.Zero)
+                return null;
+            return (gce_MakeTranslation2d*)intPtr.ToPointer();
+        }
+
+        public virtual object Clone()
+        {
+            // Returns null unless a subclass overrides it.
+            return null;
+        }
+
+        [System.Xml.Serialization.XmlIgnore()]
+        [Browsable(false)]
+        public virtual bool IsNULL
+        {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+            get
+            {
+                // Same as IsDisposed.
+                return IsDisposed;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnore()]
+        [Browsable(false)]
+        public virtual unsafe bool IsDisposed
+        {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+            get
+            {
+                // True exactly when the native pointer is null.
+                return (null != this && null != _NativeInstance ? 0 == 1 : 1 == 1);
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnore()]
+        [Browsable(false)]
+        public bool DeleteOnFinalize
+        {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+            get
+            {
+                return _DeleteOnFinalize;
+            }
+
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+            set
+            {
+                // Decides whether a later Dispose frees the native object.
+                _DeleteOnFinalize = value;
+            }
+        }
+
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public override bool Equals(object obj)
+        {
+            if (object.ReferenceEquals(null, obj))
+            {
+                System.GC.KeepAlive(this);
+                return false;
+            }
+            // Tests only this object's runtime type, so equality depends on which side calls it.
+            if (GetType().IsInstanceOfType(obj))
+            {
+                unsafe
+                {
+                    System.GC.KeepAlive(this);
+                    // Equal means the same native pointer.
+                    return this._NativeInstance == ((Translation2dHandleBase)obj)._NativeInstance;
+                }
+            }
+            return false;
+        }
+
+        public override unsafe int GetHashCode()
+        {
+            // The address is the hash, matching Equals. On 64-bit the high bits are dropped.
+            return (int)_NativeInstance;
+        }
+
+        protected virtual void DeleteInstance()
+        {
+            // Always throws. Derived types must supply the free.
+            throw new Exception("必须自己实现销毁内存!");
+        }
+
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+        {
+            // The disposing flag is not used. Cleanup is the same either way.
+            Dispose_();
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            // Has an effect only when a subclass adds a finalizer.
+            System.GC.SuppressFinalize(this);
+            System.GC.KeepAlive(this);
+        }
+        #region "Enum"
+
+        public enum InitMode
+        {
+            Uninitialized,
+        }
+        #endregion
+    }
+}

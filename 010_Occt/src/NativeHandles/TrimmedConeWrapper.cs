@@ -1,0 +1,25 @@
+namespace NativeHandles
+{
+    /// <summary>
+    /// Frees a native GC_MakeTrimmedCone: releases its component, then the allocation itself.
+    /// </summary>
+    public abstract class TrimmedConeWrapper : TrimmedConeWrapperBase
+    {
+        protected override unsafe void DeleteInstance()
+        {
+            global::GC_MakeTrimmedCone* ptr = (global::GC_MakeTrimmedCone*)(void*)this._NativeInstance;
+            bool flag = ptr != null;
+            if (flag)
+            {
+                global::GC_MakeTrimmedCone* ptr2 = ptr;
+                // The component sits 4 bytes into the native object; this offset must match the
+                // native layout.
+                opencascade.NativeComponent* ptr3 = (opencascade.NativeComponent*)((byte*)ptr2 + 4);
+                Module1.bbsc(ptr3);
+                Module1.bpiv((void*)ptr2);
+                // Nulling the field lets later IsDisposed checks see the object as released.
+                this._NativeInstance = null;
+            }
+        }
+    }
+}

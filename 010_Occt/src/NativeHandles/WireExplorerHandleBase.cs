@@ -1,0 +1,53 @@
+using System.Runtime.InteropServices;
+using Occt;
+
+
+namespace NativeHandles
+{
+    /// <summary>
+    /// BRepTools_WireExplorer
+    ///</summary>
+    public abstract class WireExplorerHandleBase : WireExplorerHandle
+    {
+        #region 构造函数
+        /// <summary>
+        /// 初始化-[BRepTools_WireExplorer]
+        /// </summary>
+        /// <param name="instance">相应的非托管类指针</param>
+        /// <param name="deleteOnFinalize">析构时释放标识</param>
+        public unsafe WireExplorerHandleBase(global::BRepTools_WireExplorer* instance, [MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize)
+            : base(instance, deleteOnFinalize)
+        {
+        }
+
+        /// <summary>
+        /// 初始化-[BRepTools_WireExplorer]
+        /// </summary>
+        /// <param name="instance">相应的非托管类指针</param>
+        public unsafe WireExplorerHandleBase(global::BRepTools_WireExplorer* instance)
+            : base(instance)
+        {
+        }
+        #endregion
+
+        #region 方法
+        /// <summary>
+        /// 销毁非托管内存
+        /// </summary>
+        protected override unsafe void DeleteInstance()
+        {
+            // Two native calls in turn, then the pointer is cleared so the release cannot run
+            // again.
+            global::BRepTools_WireExplorer* instance = this._NativeInstance;
+            if (instance != null)
+            {
+                // This call runs on the object before its memory is freed on the next line.
+                Module1.awws(instance);
+                // Frees the memory itself, after the first call has run on it.
+                Module1.bpiv((void*)instance);
+                this._NativeInstance = null;
+            }
+        }
+        #endregion
+    }
+}

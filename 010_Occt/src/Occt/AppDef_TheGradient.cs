@@ -1,0 +1,36 @@
+using System;
+using Occt;
+namespace Occt
+{
+    public partial class AppDef_TheGradient : NativeHandles.GradientNativeOwner
+    {
+        /// <summary>
+        /// Returns null for IntPtr.Zero instead of a zero pointer cast.
+        /// </summary>
+        public static unsafe new global::AppDef_TheGradient* To(System.IntPtr instancePtr)
+        {
+            return (instancePtr == System.IntPtr.Zero) ? null : (global::AppDef_TheGradient*)instancePtr.ToPointer();
+        }
+
+        /// <summary>
+        /// Returns null rather than a wrapper when given IntPtr.Zero.
+        /// </summary>
+        public static unsafe AppDef_TheGradient Cast(IntPtr instance, bool deleteOnFinalize)
+        {
+            return (instance == System.IntPtr.Zero) ? null : new AppDef_TheGradient((global::AppDef_TheGradient*)instance.ToPointer(), deleteOnFinalize);
+        }
+
+        public static unsafe new AppDef_TheGradient Cast(IntPtr instance)
+        {
+            return (instance == System.IntPtr.Zero) ? null : new AppDef_TheGradient((global::AppDef_TheGradient*)instance.ToPointer());
+        }
+
+        /// <summary>
+        /// The clone shares and also owns the same native pointer.
+        /// </summary>
+        public override unsafe System.Object Clone()
+        {
+            return new AppDef_TheGradient(NativeInstance);
+        }
+    }
+}

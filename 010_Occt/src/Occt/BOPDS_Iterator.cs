@@ -1,0 +1,38 @@
+namespace Occt
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using NativeHandles;
+
+    public partial class BOPDS_Iterator : IteratorBase
+    {
+        /// <summary>
+        /// IntPtr.Zero becomes a null pointer rather than a cast of address zero.
+        /// </summary>
+        public static unsafe global::BOPDS_Iterator* To(IntPtr instancePtr)
+        {
+            return ((instancePtr == IntPtr.Zero) ? null : ((global::BOPDS_Iterator*) instancePtr.ToPointer()));
+        }
+
+        /// <summary>
+        /// Returns null for IntPtr.Zero so callers get no wrapper around a missing native iterator.
+        /// </summary>
+        public static unsafe Occt.BOPDS_Iterator Cast(IntPtr instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        {
+            return ((instance == IntPtr.Zero) ? null : new Occt.BOPDS_Iterator((global::BOPDS_Iterator*) instance.ToPointer(), deleteOnFinalize));
+        }
+
+        public static unsafe Occt.BOPDS_Iterator Cast(IntPtr instance)
+        {
+            return ((instance == IntPtr.Zero) ? null : new Occt.BOPDS_Iterator((global::BOPDS_Iterator*) instance.ToPointer()));
+        }
+
+        /// <summary>
+        /// The copy wraps the same native iterator with the ownership default of that constructor.
+        /// </summary>
+        public override unsafe object Clone()
+        {
+            return new Occt.BOPDS_Iterator(base.NativeInstance);
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Occt {
+	/// <summary>
+	/// An empty sealed class with no members.
+	/// </summary>
+	public sealed unsafe class BRepExtrema_Poly {
+	}
+}

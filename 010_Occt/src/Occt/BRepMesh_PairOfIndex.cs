@@ -1,0 +1,40 @@
+using Occt;
+using System;
+using NativeHandles;
+
+namespace Occt
+{
+	unsafe public partial class BRepMesh_PairOfIndex : NativeDeletableObject3
+	{
+		/// <summary>
+		/// Returns null for a zero handle rather than address zero.
+		/// </summary>
+		public static global::BRepMesh_PairOfIndex* To(IntPtr instancePtr)
+		{
+			if (instancePtr == IntPtr.Zero) return null;
+			return (global::BRepMesh_PairOfIndex*)instancePtr.ToPointer();
+		}
+		/// <summary>
+		/// deleteOnFinalize chooses whether this wrapper frees the pair; the single-argument form
+		/// below always takes ownership.
+		/// </summary>
+		public static BRepMesh_PairOfIndex Cast(IntPtr instance, bool deleteOnFinalize)
+		{
+			return (instance == IntPtr.Zero ? null : new BRepMesh_PairOfIndex((global::BRepMesh_PairOfIndex*)instance.ToPointer(), deleteOnFinalize));
+		}
+		public static BRepMesh_PairOfIndex Cast(IntPtr instance)
+		{
+			return (instance == IntPtr.Zero ? null : new BRepMesh_PairOfIndex((global::BRepMesh_PairOfIndex*)instance.ToPointer()));
+		}
+
+		/// <summary>
+		/// The clone wraps the same native pair and, through the one-argument constructor, also
+		/// owns it, so both objects may try to free the same memory.
+		/// </summary>
+		override public object Clone()
+		{
+			return new BRepMesh_PairOfIndex(NativeInstance);
+		}
+
+	}
+}

@@ -1,0 +1,65 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.ExceptionServices;
+using System.Security;
+using System.Xml.Serialization;
+
+namespace Occt
+{
+	/// <summary>
+	/// Describes a law representing the distortion of a <a href="http://en.wikipedia.org/wiki/Batten">batten</a>.
+	/// </summary>
+	public partial class BattenLaw : math_Function
+	{
+		/// <summary>
+		/// 静态转换，将内存地址转换为原生指针<br>
+		/// 如果地址是0，返回null </summary>
+		public static unsafe global::FairCurve_BattenLaw* To(System.IntPtr instancePtr)
+		{
+			// Zero maps to null. Any other value is reinterpreted as a FairCurve_BattenLaw pointer
+			// with no validation.
+			if (instancePtr == IntPtr.Zero) {
+				return null;
+			}
+			global::FairCurve_BattenLaw* __retres = ((global::FairCurve_BattenLaw*)(instancePtr.ToPointer()));
+			return __retres;
+		}
+		/// <summary>
+		/// 静态转换，用内存地址构造c#对象<br>
+		/// 如果地址是0，返回null</summary>
+		/// <param name="instance">native instance</param>
+		public static unsafe BattenLaw Cast(IntPtr instance,
+			[MarshalAs(UnmanagedType.U1)]
+			bool deleteOnFinalize)
+		{
+			BattenLaw __retres;
+			// A zero address gives a null wrapper instead of an empty one.
+			if (IntPtr.Zero == instance) {
+				__retres = null;
+			} else {
+				__retres = new BattenLaw(((global::FairCurve_BattenLaw*)(instance.ToPointer())), deleteOnFinalize);
+			}
+			return __retres;
+		}
+		/// <summary>
+		/// Without the flag, the new wrapper owns the native instance and will delete it on
+		/// release.
+		/// </summary>
+		public static unsafe BattenLaw Cast(IntPtr instance)
+		{
+			BattenLaw __retres;
+			if (IntPtr.Zero == instance) {
+				__retres = null;
+			} else {
+				__retres = new BattenLaw(((global::FairCurve_BattenLaw*)(instance.ToPointer())));
+			}
+			return __retres;
+		}
+		public override unsafe object Clone()
+		{
+			// The copy wraps the same native address and is created with the single-argument
+			// constructor.
+			return new BattenLaw(NativeInstance);
+		}
+	}
+}

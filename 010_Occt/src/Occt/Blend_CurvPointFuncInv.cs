@@ -1,0 +1,38 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Occt
+{
+    public unsafe partial class Blend_CurvPointFuncInv : global::Occt.math_FunctionSetWithDerivatives
+    {
+        /// <summary>
+        /// Turns a raw address into a typed native pointer and maps IntPtr.Zero to null, so callers
+        /// can test the result with a null check.
+        /// </summary>
+        public new static unsafe global::Blend_CurvPointFuncInv* ToNative(global::System.IntPtr instancePtr)
+        {
+            if (instancePtr == global::System.IntPtr.Zero) return null;
+            return (global::Blend_CurvPointFuncInv*)instancePtr.ToPointer();
+        }
+
+        /// <summary>
+        /// Returns null for IntPtr.Zero rather than a wrapper over a null pointer. deleteOnFinalize
+        /// decides ownership.
+        /// </summary>
+        public new static unsafe global::Occt.Blend_CurvPointFuncInv Cast(global::System.IntPtr instance, [MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize)
+        {
+            if (instance == global::System.IntPtr.Zero) return null;
+            return new global::Occt.Blend_CurvPointFuncInv((global::Blend_CurvPointFuncInv*)instance.ToPointer(), deleteOnFinalize);
+        }
+
+        /// <summary>
+        /// Returns null for IntPtr.Zero. Ownership is whatever the single-argument constructor
+        /// sets.
+        /// </summary>
+        public new static unsafe global::Occt.Blend_CurvPointFuncInv Cast(global::System.IntPtr instance)
+        {
+            if (instance == global::System.IntPtr.Zero) return null;
+            return new global::Occt.Blend_CurvPointFuncInv((global::Blend_CurvPointFuncInv*)instance.ToPointer());
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Occt
+{
+    /// <summary>
+    /// 类 Blend_FuncInv 的封装类
+    /// </summary>
+    public partial class Blend_FuncInv : math_FunctionSetWithDerivatives
+    {
+        #region 类型转换
+        /// <summary>
+        /// 将IntPtr指针转换为Blend_FuncInv对象指针。
+        /// <para>如果指针为空则返回空指针。</para>
+        /// </summary>
+        public static unsafe new global::Blend_FuncInv *ToNative(global::System.IntPtr instancePtr)
+        {
+            // IntPtr.Zero returns a null pointer; any other value is cast without a type check.
+            if (instancePtr == global::System.IntPtr.Zero)
+            {
+                return null;
+            }
+            return (global::Blend_FuncInv*)instancePtr.ToPointer();
+        }
+
+        /// <summary>
+        /// 类型转换。
+        /// </summary>
+        public static unsafe Blend_FuncInv Cast(global::System.IntPtr instance, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize)
+        {
+            // Zero yields a null wrapper. deleteOnFinalize decides whether this wrapper owns the
+            // pointer.
+            return (instance == global::System.IntPtr.Zero) ? null : new Blend_FuncInv((global::Blend_FuncInv*)instance.ToPointer(), deleteOnFinalize);
+        }
+
+        /// <summary>
+        /// 类型转换。
+        /// </summary>
+        public static unsafe new Blend_FuncInv Cast(global::System.IntPtr instance)
+        {
+            // This overload makes the new wrapper the owner. Two owning wrappers over one pointer
+            // would each free it.
+            return (instance == global::System.IntPtr.Zero) ? null : new Blend_FuncInv((global::Blend_FuncInv*)instance.ToPointer());
+        }
+        #endregion
+    }
+}

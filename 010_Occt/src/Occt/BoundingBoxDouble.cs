@@ -1,0 +1,154 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+using System.Runtime.Versioning;
+using System.Security;
+using System.Xml.Serialization;
+using NativeHandles;
+namespace Occt
+{
+	public partial class BoundingBoxDouble
+	{
+		/// <summary>
+		/// Widens the box by theDiff through the native Enlarge.
+		/// </summary>
+		public unsafe void Enlarge(double theDiff)
+		{
+			Module1.Bnd_B3d_Enlarge(NativeInstance, theDiff);
+			GC.KeepAlive(this);
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool Limit(BoundingBoxDouble theOtherBox)
+		{
+			global::Bnd_B3d* nativeInstance = NativeInstance;
+			if (ReferenceEquals(theOtherBox, null))
+			{
+				throw new NullReferenceException();
+			}
+			global::Bnd_B3d* native_theOtherBox = theOtherBox.NativeInstance;
+			// Returns the native result of limiting this box by theOtherBox.
+			bool result = Module1.Bnd_B3d_Limit(nativeInstance, native_theOtherBox);
+			GC.KeepAlive(this);
+			return result;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool IsOut(gp_Ax3 theLine)
+		{
+			global::Bnd_B3d* nativeInstance = NativeInstance;
+			global::gp_Ax3* native_theLine = Module1._ToCPP(theLine);
+			bool result = Module1.Bnd_B3d_IsOut(nativeInstance, native_theLine);
+			GC.KeepAlive(this);
+			return result;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool IsOut(BoundingBoxDouble theOtherBox, gp_Trsf theTrsf)
+		{
+			global::Bnd_B3d* nativeInstance = NativeInstance;
+			// The transform is converted before theOtherBox is null-checked.
+			global::gp_Trsf* native_theTrsf = Module1._ToCPP(theTrsf);
+			if (ReferenceEquals(theOtherBox, null))
+			{
+				throw new NullReferenceException();
+			}
+			global::Bnd_B3d* native_theOtherBox = theOtherBox.NativeInstance;
+			bool result = Module1.Bnd_B3d_IsOut(nativeInstance, native_theOtherBox, native_theTrsf);
+			GC.KeepAlive(this);
+			return result;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool IsOut(BoundingBoxDouble theOtherBox)
+		{
+			global::Bnd_B3d* nativeInstance = NativeInstance;
+			if (ReferenceEquals(theOtherBox, null))
+			{
+				throw new NullReferenceException();
+			}
+			global::Bnd_B3d* native_theOtherBox = theOtherBox.NativeInstance;
+			bool result = Module1.Bnd_B3d_IsOut(nativeInstance, native_theOtherBox);
+			GC.KeepAlive(this);
+			return result;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool IsOut(gp_XYZ theCenter, double theRadius)
+		{
+			global::Bnd_B3d* nativeInstance = NativeInstance;
+			global::gp_XYZ* native_theCenter = Module1._ToCPP(theCenter);
+			// This overload always passes false for isCircleHollow.
+			bool result = Module1.Bnd_B3d_IsOut(nativeInstance, native_theCenter, theRadius, false);
+			GC.KeepAlive(this);
+			return result;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool IsOut(gp_XYZ theCenter, double theRadius, [MarshalAs(UnmanagedType.U1)] bool isCircleHollow)
+		{
+			global::Bnd_B3d* nativeInstance = NativeInstance;
+			global::gp_XYZ* native_theCenter = Module1._ToCPP(theCenter);
+			bool result = Module1.Bnd_B3d_IsOut(nativeInstance, native_theCenter, theRadius, isCircleHollow);
+			GC.KeepAlive(this);
+			return result;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool IsOut(gp_XYZ thePnt)
+		{
+			global::Bnd_B3d* nativeInstance = NativeInstance;
+			global::gp_XYZ* native_thePnt = Module1._ToCPP(thePnt);
+			bool result = Module1.Bnd_B3d_IsOut(nativeInstance, native_thePnt);
+			GC.KeepAlive(this);
+			return result;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool IsIn(BoundingBoxDouble theBox, gp_Trsf theTrsf)
+		{
+			global::Bnd_B3d* nativeInstance = NativeInstance;
+			global::gp_Trsf* native_theTrsf = Module1._ToCPP(theTrsf);
+			if (ReferenceEquals(theBox, null))
+			{
+				throw new NullReferenceException();
+			}
+			global::Bnd_B3d* native_theBox = theBox.NativeInstance;
+			bool result = Module1.Bnd_B3d_IsIn(nativeInstance, native_theBox, native_theTrsf);
+			GC.KeepAlive(this);
+			return result;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool IsIn(BoundingBoxDouble theBox)
+		{
+			global::Bnd_B3d* nativeInstance = NativeInstance;
+			if (ReferenceEquals(theBox, null))
+			{
+				throw new NullReferenceException();
+			}
+			global::Bnd_B3d* native_theBox = theBox.NativeInstance;
+			bool result = Module1.Bnd_B3d_IsIn(nativeInstance, native_theBox);
+			GC.KeepAlive(this);
+			return result;
+		}
+
+		public unsafe void SetCenter(gp_XYZ theCenter)
+		{
+			global::Bnd_B3d* nativeInstance = NativeInstance;
+			global::gp_XYZ* native_theCenter = Module1._ToCPP(theCenter);
+			Module1.Bnd_B3d_SetCenter(nativeInstance, native_theCenter);
+			GC.KeepAlive(this);
+		}
+
+		public unsafe void SetHSize(gp_XYZ theHSize)
+		{
+			global::Bnd_B3d* nativeInstance = NativeInstance;
+			global::gp_XYZ* native_theHSize = Module1._ToCPP(theHSize);
+			// This calls Bnd_B3d_SetCenter with theHSize, not a half-size setter.
+			Module1.Bnd_B3d_SetCenter(nativeInstance, native_theHSize);
+			GC.KeepAlive(this);
+		}
+	}
+}

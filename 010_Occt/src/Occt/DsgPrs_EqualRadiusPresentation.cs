@@ -1,0 +1,46 @@
+using System;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+using System.Security.Permissions;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using NativeHandles;
+
+namespace Occt
+{
+	public partial class DsgPrs_EqualRadiusPresentation : NativeHandles.EqualRadiusHandle
+	{
+        /// <summary>
+        /// Maps a raw address to a typed native pointer, giving null for IntPtr.Zero.
+        /// </summary>
+        public new static unsafe global::DsgPrs_EqualRadiusPresentation* To(IntPtr instancePtr)
+        {
+            return instancePtr == IntPtr.Zero ? null : (global::DsgPrs_EqualRadiusPresentation*)instancePtr.ToPointer();
+        }
+        /// <summary>
+        /// Wraps an existing native object and frees it on dispose or finalize only when
+        /// deleteOnFinalize is true. A zero pointer yields null.
+        /// </summary>
+        public static unsafe DsgPrs_EqualRadiusPresentation Cast(IntPtr instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+		{
+			return (instance == IntPtr.Zero) ? null : new DsgPrs_EqualRadiusPresentation((global::DsgPrs_EqualRadiusPresentation*)instance.ToPointer(), deleteOnFinalize);
+		}
+
+		/// <summary>
+		/// Creates an owning wrapper, because the base constructor defaults to deleting on
+		/// finalize. A zero pointer yields null.
+		/// </summary>
+		public static unsafe DsgPrs_EqualRadiusPresentation Cast(IntPtr instance)
+		{
+			return (instance == IntPtr.Zero) ? null : new DsgPrs_EqualRadiusPresentation((global::DsgPrs_EqualRadiusPresentation*)instance.ToPointer());
+		}
+
+		/// <summary>
+		/// The result wraps the same native object as this one and is created as an owner.
+		/// </summary>
+		public override unsafe object Clone()
+		{
+			return new DsgPrs_EqualRadiusPresentation(NativeInstance);
+		}
+	}
+}

@@ -1,0 +1,66 @@
+namespace Occt
+{
+    using System;
+    using System.Runtime.ExceptionServices;
+    using System.Security;
+
+    using NativeHandles;
+
+    /// <summary>
+    /// Managed wrapper of the native parallel presentation.
+    /// </summary>
+    public unsafe partial class DsgPrs_ParalPresentation : ParalPresentationOwner
+    {
+        /// <summary>
+        /// Creates a new <see cref="DsgPrs_ParalPresentation"/> instance from a native pointer.
+        /// </summary>
+        /// <param name="instancePtr">The pointer to the native <see cref="DsgPrs_ParalPresentation"/> object.</param>
+        public static global::DsgPrs_ParalPresentation* To(IntPtr instancePtr)
+        {
+            // A zero address maps to a null pointer, so callers get null back instead of a pointer
+            // to address zero.
+            if (instancePtr == IntPtr.Zero)
+            {
+                return null;
+            }
+
+            return (global::DsgPrs_ParalPresentation*)instancePtr.ToPointer();
+        }
+
+        /// <summary>
+        /// Casts an <see cref="IntPtr"/> instance to an <see cref="DsgPrs_ParalPresentation"/> object.
+        /// </summary>
+        /// <param name="instance">The <see cref="IntPtr"/> instance.</param>
+        /// <param name="deleteOnFinalize">True to call 'Delete' when the C# object is finalized.</param>
+        public static DsgPrs_ParalPresentation Cast(IntPtr instance, bool deleteOnFinalize)
+        {
+            // A zero address yields null rather than an empty wrapper. Otherwise deleteOnFinalize
+            // decides whether disposing or finalizing this wrapper frees the native object.
+            return instance == IntPtr.Zero ? null : new DsgPrs_ParalPresentation((global::DsgPrs_ParalPresentation*)instance.ToPointer(), deleteOnFinalize);
+        }
+
+        /// <summary>
+        /// Casts an <see cref="IntPtr"/> instance to an <see cref="DsgPrs_ParalPresentation"/> object.
+        /// </summary>
+        /// <param name="instance">The <see cref="IntPtr"/> instance.</param>
+        public static DsgPrs_ParalPresentation Cast(IntPtr instance)
+        {
+            // The one-argument base constructor sets delete-on-finalize to true, so this wrapper
+            // takes ownership of the native object.
+            return instance == IntPtr.Zero ? null : new DsgPrs_ParalPresentation((global::DsgPrs_ParalPresentation*)instance.ToPointer());
+        }
+
+        /// <summary>
+        /// Makes a copy of this object.
+        /// </summary>
+        /// <returns>
+        /// The cloned copy of this object.
+        /// </returns>
+        public override object Clone()
+        {
+            // The clone wraps the same native address, not a new native object. Both wrappers
+            // therefore compare equal and share a hash code.
+            return new DsgPrs_ParalPresentation(this.NativeInstance);
+        }
+    }
+}

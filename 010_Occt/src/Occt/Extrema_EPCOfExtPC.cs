@@ -1,0 +1,52 @@
+using System;
+using NativeHandles;
+using Occt;
+
+namespace Occt
+{
+   /// <summary>
+   ///  class EPCOfExtPC from Extrema
+   /// </summary>
+   public partial class Extrema_EPCOfExtPC : NativeElpcImpl
+   {
+      /// <summary>
+      /// Returns a typed native pointer, or null for a zero pointer.
+      /// </summary>
+      new public static unsafe global::Extrema_EPCOfExtPC* To(IntPtr instancePtr)
+      {
+         if (instancePtr == IntPtr.Zero)
+            return null;
+         return (global::Extrema_EPCOfExtPC*)instancePtr.ToPointer();
+      }
+
+      /// <summary>
+      /// A zero pointer yields a null wrapper, not an empty one, so callers must test for null.
+      /// </summary>
+      public static unsafe new Extrema_EPCOfExtPC Cast(IntPtr instance, bool deleteOnFinalize)
+      {
+         if (instance == IntPtr.Zero)
+            return null;
+         return new Extrema_EPCOfExtPC((global::Extrema_EPCOfExtPC*)instance.ToPointer(), deleteOnFinalize);
+      }
+
+      /// <summary>
+      /// This overload takes ownership, so the native object is deleted when the wrapper is
+      /// disposed or finalized.
+      /// </summary>
+      public static unsafe new Extrema_EPCOfExtPC Cast(IntPtr instance)
+      {
+         if (instance == IntPtr.Zero)
+            return null;
+         return new Extrema_EPCOfExtPC((global::Extrema_EPCOfExtPC*)instance.ToPointer());
+      }
+
+      /// <summary>
+      /// The clone shares the native address and also owns it; clear DeleteOnFinalize on one copy
+      /// so it is deleted only once.
+      /// </summary>
+      public override unsafe object Clone()
+      {
+         return new Extrema_EPCOfExtPC(this.NativeInstance);
+      }
+   }
+}

@@ -1,0 +1,40 @@
+namespace Occt
+{
+    using System;
+    using System.Xml.Serialization;
+    using System.Runtime.InteropServices;
+    public unsafe partial class Extrema_LocECC : NativeHandles.LocECCHandle
+    {
+        /// <summary>
+        /// A zero pointer gives null; any other value is cast without a check.
+        /// </summary>
+        public static new global::Extrema_LocECC* To(IntPtr instancePtr)
+        {
+            if (IntPtr.Zero == instancePtr) return null;
+            return (global::Extrema_LocECC*)instancePtr.ToPointer();
+        }
+
+        /// <summary>
+        /// A zero pointer gives null and no wrapper; otherwise the wrapper takes the given
+        /// ownership.
+        /// </summary>
+        public static Extrema_LocECC Cast(IntPtr instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        {
+            if (IntPtr.Zero == instance) return null; return new Extrema_LocECC((global::Extrema_LocECC*)instance.ToPointer(), deleteOnFinalize);
+        }
+
+        public static Extrema_LocECC Cast(IntPtr instance)
+        {
+            if (IntPtr.Zero == instance) return null; return new Extrema_LocECC((global::Extrema_LocECC*)instance.ToPointer());
+        }
+
+        /// <summary>
+        /// The clone shares the same native pointer and owns it by default, so both may try to free
+        /// it.
+        /// </summary>
+        public override object Clone()
+        {
+            return new Extrema_LocECC(NativeInstance);
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.ExceptionServices;
+using System.Security;
+using System.Xml.Serialization;
+
+namespace Occt
+{
+	/// <summary>
+	/// Distribution of energy when applying<br>
+	/// the minimization of the distribution of the specified quantity</summary>
+	public partial class FairCurve_DistributionOfEnergy : math_FunctionSet
+	{
+		/// <summary>
+		/// 静态转换，将内存地址转换为原生指针<br>
+		/// 如果地址是0，返回null </summary>
+		public static unsafe global::FairCurve_DistributionOfEnergy* ToNative(System.IntPtr instancePtr)
+		{
+			// Zero maps to null. Any other value is reinterpreted as a
+			// FairCurve_DistributionOfEnergy pointer with no validation.
+			if (instancePtr == IntPtr.Zero) {
+				return null;
+			}
+			global::FairCurve_DistributionOfEnergy* __retres = ((global::FairCurve_DistributionOfEnergy*)(instancePtr.ToPointer()));
+			return __retres;
+		}
+		/// <summary>
+		/// 静态转换，用内存地址构造c#对象<br>
+		/// 如果地址是0，返回null</summary>
+		/// <param name="instance">native instance</param>
+		public static unsafe FairCurve_DistributionOfEnergy Cast(IntPtr instance,
+			[MarshalAs(UnmanagedType.U1)]
+			bool deleteOnFinalize)
+		{
+			FairCurve_DistributionOfEnergy __retres;
+			// A zero address gives a null wrapper instead of an empty one.
+			if (IntPtr.Zero == instance) {
+				__retres = null;
+			} else {
+				__retres = new FairCurve_DistributionOfEnergy(((global::FairCurve_DistributionOfEnergy*)(instance.ToPointer())), deleteOnFinalize);
+			}
+			return __retres;
+		}
+		/// <summary>
+		/// Without the flag, the new wrapper owns the native instance and will delete it on
+		/// release.
+		/// </summary>
+		public static unsafe FairCurve_DistributionOfEnergy Cast(IntPtr instance)
+		{
+			FairCurve_DistributionOfEnergy __retres;
+			if (IntPtr.Zero == instance) {
+				__retres = null;
+			} else {
+				__retres = new FairCurve_DistributionOfEnergy(((global::FairCurve_DistributionOfEnergy*)(instance.ToPointer())));
+			}
+			return __retres;
+		}
+	}
+}

@@ -1,0 +1,65 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.ExceptionServices;
+using System.Security;
+using System.Xml.Serialization;
+
+namespace Occt
+{
+	/// <summary>
+	/// Computation of the energy of a <a href="http://en.wikipedia.org/wiki/Batten">batten</a>.
+	/// </summary>
+	public partial class FairCurve_EnergyOfBatten : FairCurve_Energy
+	{
+		/// <summary>
+		/// 静态转换，将内存地址转换为原生指针<br>
+		/// 如果地址是0，返回null </summary>
+		public static unsafe global::FairCurve_EnergyOfBatten* To(System.IntPtr instancePtr)
+		{
+			// Zero maps to null. Any other value is reinterpreted as a FairCurve_EnergyOfBatten
+			// pointer with no validation.
+			if (instancePtr == IntPtr.Zero) {
+				return null;
+			}
+			global::FairCurve_EnergyOfBatten* __retres = ((global::FairCurve_EnergyOfBatten*)(instancePtr.ToPointer()));
+			return __retres;
+		}
+		/// <summary>
+		/// 静态转换，用内存地址构造c#对象<br>
+		/// 如果地址是0，返回null</summary>
+		/// <param name="instance">native instance</param>
+		public static unsafe FairCurve_EnergyOfBatten Cast(IntPtr instance,
+			[MarshalAs(UnmanagedType.U1)]
+			bool deleteOnFinalize)
+		{
+			FairCurve_EnergyOfBatten __retres;
+			// A zero address gives a null wrapper instead of an empty one.
+			if (IntPtr.Zero == instance) {
+				__retres = null;
+			} else {
+				__retres = new FairCurve_EnergyOfBatten(((global::FairCurve_EnergyOfBatten*)(instance.ToPointer())), deleteOnFinalize);
+			}
+			return __retres;
+		}
+		/// <summary>
+		/// Without the flag, the new wrapper owns the native instance and will delete it on
+		/// release.
+		/// </summary>
+		public static unsafe FairCurve_EnergyOfBatten Cast(IntPtr instance)
+		{
+			FairCurve_EnergyOfBatten __retres;
+			if (IntPtr.Zero == instance) {
+				__retres = null;
+			} else {
+				__retres = new FairCurve_EnergyOfBatten(((global::FairCurve_EnergyOfBatten*)(instance.ToPointer())));
+			}
+			return __retres;
+		}
+		public override unsafe object Clone()
+		{
+			// The copy wraps the same native address, so it is equal to this object. It is created
+			// with the single-argument constructor.
+			return new FairCurve_EnergyOfBatten(NativeInstance);
+		}
+	}
+}

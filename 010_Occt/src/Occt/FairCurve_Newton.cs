@@ -1,0 +1,62 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.ExceptionServices;
+using System.Security;
+using System.Xml.Serialization;
+
+namespace Occt
+{
+	public partial class FairCurve_Newton : math_NewtonMinimum
+	{
+		/// <summary>
+		/// 静态转换，将内存地址转换为原生指针<br>
+		/// 如果地址是0，返回null </summary>
+		public static unsafe global::FairCurve_Newton* To(System.IntPtr instancePtr)
+		{
+			// Zero maps to null. Any other value is reinterpreted as a FairCurve_Newton pointer
+			// with no validation.
+			if (instancePtr == IntPtr.Zero) {
+				return null;
+			}
+			global::FairCurve_Newton* __retres = ((global::FairCurve_Newton*)(instancePtr.ToPointer()));
+			return __retres;
+		}
+		/// <summary>
+		/// 静态转换，用内存地址构造c#对象<br>
+		/// 如果地址是0，返回null</summary>
+		/// <param name="instance">native instance</param>
+		public static unsafe FairCurve_Newton Cast(IntPtr instance,
+			[MarshalAs(UnmanagedType.U1)]
+			bool deleteOnFinalize)
+		{
+			FairCurve_Newton __retres;
+			// A zero address gives a null wrapper instead of an empty one.
+			if (IntPtr.Zero == instance) {
+				__retres = null;
+			} else {
+				__retres = new FairCurve_Newton(((global::FairCurve_Newton*)(instance.ToPointer())), deleteOnFinalize);
+			}
+			return __retres;
+		}
+		/// <summary>
+		/// Without the flag, the new wrapper owns the native instance and will delete it on
+		/// release.
+		/// </summary>
+		public static unsafe FairCurve_Newton Cast(IntPtr instance)
+		{
+			FairCurve_Newton __retres;
+			if (IntPtr.Zero == instance) {
+				__retres = null;
+			} else {
+				__retres = new FairCurve_Newton(((global::FairCurve_Newton*)(instance.ToPointer())));
+			}
+			return __retres;
+		}
+		public override unsafe object Clone()
+		{
+			// The copy wraps the same native address and is created with the single-argument
+			// constructor.
+			return new FairCurve_Newton(NativeInstance);
+		}
+	}
+}

@@ -1,0 +1,61 @@
+using System;
+using System.Runtime.InteropServices;
+using NativeHandles;
+
+namespace Occt
+{
+    public partial class GccEnt_QualifiedCirc : NativeCircObjectBase
+    {
+        /// <summary>
+        /// 内部指针转换为本机对象指针 如果指针为Zero 返回Null
+        /// </summary>
+        /// <param name="instancePtr">对象指针</param>
+        /// <returns>本机对象指针 或者 Null</returns>
+        public static unsafe global::GccEnt_QualifiedCirc* To(IntPtr instancePtr)
+        {
+            // A zero pointer maps to null, so callers can test the result without comparing
+            // against IntPtr.Zero.
+            return instancePtr == IntPtr.Zero ? null : (global::GccEnt_QualifiedCirc*)instancePtr.ToPointer();
+        }
+
+        /// <summary>
+        /// 创建实例封装 如果对象指针为Null 返回Null
+        /// </summary>
+        /// <param name="instance">对象指针</param>
+        /// <param name="deleteOnFinalize">是否由Dispose方法释放非托管内存</param>
+        /// <returns>封装实例 或者 Null</returns>
+        public static unsafe GccEnt_QualifiedCirc Cast(IntPtr instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        {
+            // Zero yields null rather than a wrapper around a null pointer; deleteOnFinalize
+            // decides whether this wrapper frees the native object when released.
+            return instance == IntPtr.Zero ? null : new GccEnt_QualifiedCirc((global::GccEnt_QualifiedCirc*)instance.ToPointer(), deleteOnFinalize);
+        }
+
+        /// <summary>
+        /// 创建实例封装 如果对象指针为Null 返回Null
+        /// </summary>
+        /// <param name="instance">对象指针</param>
+        /// <returns>封装实例 或者 Null</returns>
+        public static unsafe GccEnt_QualifiedCirc Cast(IntPtr instance)
+        {
+            // This overload makes the wrapper own the native object, so it is freed on Dispose or
+            // finalization.
+            return instance == IntPtr.Zero ? null : new GccEnt_QualifiedCirc((global::GccEnt_QualifiedCirc*)instance.ToPointer());
+        }
+
+        #region ICloneable
+
+        /// <summary>
+        /// 克隆 返回封装同一本机对象的新实例
+        /// </summary>
+        /// <returns>Object</returns>
+        public override unsafe object Clone()
+        {
+            // The clone wraps the same native object, so it shares that native memory with this
+            // instance.
+            return new GccEnt_QualifiedCirc(NativeInstance);
+        }
+
+        #endregion
+    }
+}

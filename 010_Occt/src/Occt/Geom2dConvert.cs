@@ -1,0 +1,9 @@
+namespace Occt
+{
+    /// <summary>
+    /// Holds no members here.
+    /// </summary>
+    public sealed class Geom2dConvert
+    {
+    }
+}

@@ -1,0 +1,204 @@
+namespace Occt
+{
+	public partial class Geom2dGcc_Circ2d2TanOn : NativeHandles.Circ2d2TanOnHandle
+	{
+		/// <summary>
+		/// Maps IntPtr.Zero to a null native pointer; any other value is reinterpreted as-is.
+		/// </summary>
+		public static unsafe global::Geom2dGcc_Circ2d2TanOn* To(System.IntPtr instancePtr)
+		{
+			return (global::Geom2dGcc_Circ2d2TanOn*) (instancePtr == System.IntPtr.Zero ? null : instancePtr.ToPointer());
+		}
+		/// <summary>
+		/// Returns null for a zero pointer; deleteOnFinalize decides whether Dispose frees the
+		/// native object.
+		/// </summary>
+		public static unsafe Geom2dGcc_Circ2d2TanOn Cast(System.IntPtr instance, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize)
+		{
+			return instance == System.IntPtr.Zero ? null : new Geom2dGcc_Circ2d2TanOn((global::Geom2dGcc_Circ2d2TanOn*) instance.ToPointer(), deleteOnFinalize);
+		}
+		public static unsafe Geom2dGcc_Circ2d2TanOn Cast(System.IntPtr instance)
+		{
+			return instance == System.IntPtr.Zero ? null : new Geom2dGcc_Circ2d2TanOn((global::Geom2dGcc_Circ2d2TanOn*) instance.ToPointer());
+		}
+		/// <summary>
+		/// The clone wraps the same native pointer and owns it by default, so disposing both frees
+		/// one object twice.
+		/// </summary>
+		public override unsafe object Clone()
+		{
+			return new Occt.Geom2dGcc_Circ2d2TanOn(NativeInstance);
+		}
+	}
+}
+
+namespace NativeHandles
+{
+
+	/// <summary>
+	/// Owns at most one native object; a null _NativeInstance means disposed or never set.
+	/// </summary>
+	public abstract unsafe class GccHandle : System.IDisposable, System.ICloneable
+	{
+		[System.Xml.Serialization.XmlIgnore]
+		protected global::Geom2dGcc_Circ2d2TanOn* _NativeInstance;
+		[System.Xml.Serialization.XmlIgnore]
+		protected bool _DeleteOnFinalize;
+
+		public GccHandle(global::Geom2dGcc_Circ2d2TanOn* instance, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize)
+		{
+			_NativeInstance = instance;
+			_DeleteOnFinalize = deleteOnFinalize;
+		}
+		public GccHandle(global::Geom2dGcc_Circ2d2TanOn* instance)
+		{
+			_NativeInstance = instance;
+			_DeleteOnFinalize = true;
+		}
+		/// <summary>
+		/// Frees only when owned, then forgets the pointer; repeat calls are no-ops.
+		/// </summary>
+		private void ReleaseNative()
+		{
+			if (!IsDisposed)
+			{
+				if (_DeleteOnFinalize)
+				{
+					DeleteInstance();
+				}
+				_DeleteOnFinalize = false;
+				_NativeInstance = null;
+			}
+		}
+		/// <summary>
+		/// Frees the current object regardless of DeleteOnFinalize; the flag is not reset for the
+		/// new pointer.
+		/// </summary>
+		public void SetInstance(global::Geom2dGcc_Circ2d2TanOn* instance)
+		{
+			DeleteInstance();
+			_NativeInstance = instance;
+		}
+		[System.Xml.Serialization.XmlIgnore]
+		[System.ComponentModel.Browsable(false)]
+		public System.IntPtr NativeInstancePtr
+		{
+			get
+			{
+				var ptr = new System.IntPtr(_NativeInstance);
+				System.GC.KeepAlive(this);
+				return ptr;
+			}
+			set
+			{
+				// The old instance is freed before the new pointer is stored, so assigning the
+				// current pointer frees what is kept.
+				var instance = value == System.IntPtr.Zero ? null : (global::Geom2dGcc_Circ2d2TanOn*) value.ToPointer();
+				DeleteInstance();
+				_NativeInstance = instance;
+				System.GC.KeepAlive(this);
+			}
+		}
+		public static global::Geom2dGcc_Circ2d2TanOn* To(System.IntPtr intPtr)
+		{
+			return (global::Geom2dGcc_Circ2d2TanOn*) (intPtr == System.IntPtr.Zero ? null : intPtr.ToPointer());
+		}
+		public virtual object Clone()
+		{
+			return null;
+		}
+		[System.Xml.Serialization.XmlIgnore]
+		[System.ComponentModel.Browsable(false)]
+		public virtual bool IsNULL
+		{
+			get
+			{
+				return IsDisposed;
+			}
+		}
+		[System.ComponentModel.Browsable(false)]
+		[System.Xml.Serialization.XmlIgnore]
+		public virtual bool IsDisposed
+		{
+			get
+			{
+				return _NativeInstance == null;
+			}
+		}
+		[System.ComponentModel.Browsable(false)]
+		[System.Xml.Serialization.XmlIgnore]
+		public bool DeleteOnFinalize
+		{
+			get
+			{
+				return _DeleteOnFinalize;
+			}
+			set
+			{
+				_DeleteOnFinalize = value;
+			}
+		}
+		public override bool Equals(object obj)
+		{
+			if (object.ReferenceEquals(null, obj))
+			{
+				System.GC.KeepAlive(this);
+				return false;
+			}
+			if (GetType().IsInstanceOfType(obj))
+			{
+				System.GC.KeepAlive(this);
+				return _NativeInstance == ((GccHandle) obj)._NativeInstance;
+			}
+			return false;
+		}
+		/// <summary>
+		/// Truncates the address to 32 bits on 64-bit processes, so collisions are possible.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			return (int) _NativeInstance;
+		}
+		/// <summary>
+		/// Subclasses must override this; the base implementation always throws.
+		/// </summary>
+		protected virtual void DeleteInstance()
+		{
+			throw new System.Exception("必须自己实现销毁内存!");
+		}
+		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose(bool disposing)
+		{
+			ReleaseNative();
+		}
+		public void Dispose()
+		{
+			Dispose(true);
+			System.GC.SuppressFinalize(this);
+			System.GC.KeepAlive(this);
+		}
+		public enum InitMode
+		{
+			Uninitialized = 0,
+		}
+	}
+
+	public abstract unsafe partial class Circ2d2TanOnHandle : NativeHandles.GccHandle
+	{
+
+		/// <summary>
+		/// Runs the native destructor, then frees the memory, then clears the pointer so a later
+		/// release skips it.
+		/// </summary>
+		protected override void DeleteInstance()
+		{
+			var instance = _NativeInstance;
+			if (instance != null)
+			{
+				global::opencascade.Geom2dGcc_Circ2d2TanOn.Delete((global::Geom2dGcc_Circ2d2TanOn*) instance);
+				global::Module1.bpiv((void*) instance);
+				_NativeInstance = (global::Geom2dGcc_Circ2d2TanOn*) 0;
+			}
+		}
+	}
+}

@@ -1,0 +1,299 @@
+namespace Occt
+{
+	using System;
+	using System.ComponentModel;
+	using System.Reflection;
+	using System.Runtime.InteropServices;
+	using System.Security;
+	using System.Xml.Serialization;
+
+	using NativeHandles;
+
+	public partial class GeomTools_CurveSet : NativeHandles.GeomTools_CurveSetOwner 
+	{
+			/// <summary>
+			/// Returns the raw native pointer with no wrapper and no ownership; a zero pointer
+			/// gives null.
+			/// </summary>
+			public static unsafe new global::GeomTools_CurveSet* To(System.IntPtr instancePtr)
+			{
+				if (instancePtr == System.IntPtr.Zero)
+				{
+					return null;
+				}
+				return (global::GeomTools_CurveSet*)instancePtr.ToPointer();
+			}
+			
+			/// <summary>
+			/// deleteOnFinalize chooses whether disposing the new wrapper frees the native set; a
+			/// zero pointer yields null.
+			/// </summary>
+			public static unsafe GeomTools_CurveSet Cast(System.IntPtr instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+			{
+				GeomTools_CurveSet instanceCasted;
+				if (instance == System.IntPtr.Zero)
+				{
+					instanceCasted = null;
+				}
+				else
+				{
+					instanceCasted = new GeomTools_CurveSet((global::GeomTools_CurveSet*)instance.ToPointer(), deleteOnFinalize);
+				}
+				return instanceCasted;
+			}
+			
+			/// <summary>
+			/// This overload always takes ownership of the native set.
+			/// </summary>
+			public static unsafe GeomTools_CurveSet Cast(System.IntPtr instance)
+			{
+				GeomTools_CurveSet instanceCasted;
+				if (instance == System.IntPtr.Zero)
+				{
+					instanceCasted = null;
+				}
+				else
+				{
+					instanceCasted = new GeomTools_CurveSet((global::GeomTools_CurveSet*)instance.ToPointer());
+				}
+				return instanceCasted;
+			}
+			
+			/// <summary>
+			/// Wraps the same native set, not a copy, so the clone compares equal to this wrapper.
+			/// </summary>
+			public override unsafe Object Clone()
+			{
+				return new GeomTools_CurveSet(NativeInstance);
+			}
+			
+			public unsafe void Clear()
+			{
+				// Acts on the native set in place; ownership is untouched.
+				Module1.bwsk(NativeInstance);
+				GC.KeepAlive(this);
+			}
+			
+	} // end class GeomTools_CurveSet
+} // end namespace Occt
+
+namespace NativeHandles
+{
+	using System;
+	using System.ComponentModel;
+	using System.Runtime.InteropServices;
+	using System.Xml.Serialization;
+
+	/// <summary>
+	/// Holds one native pointer and a flag saying whether this wrapper frees it; DeleteInstance in
+	/// a subclass does the freeing.
+	/// </summary>
+	public abstract class GeomTools_CurveSetHandle : System.IDisposable,System.ICloneable
+	{
+		[XmlIgnore]
+		protected unsafe global::GeomTools_CurveSet* _NativeInstance;
+		
+		[XmlIgnore]
+		protected bool _DeleteOnFinalize;
+		
+		public unsafe GeomTools_CurveSetHandle(global::GeomTools_CurveSet* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+		{
+			_NativeInstance = instance;
+			_DeleteOnFinalize = deleteOnFinalize;
+		}
+		
+		public unsafe GeomTools_CurveSetHandle(global::GeomTools_CurveSet* instance)
+		{
+			_NativeInstance = instance;
+			_DeleteOnFinalize = true;
+		}
+		
+		/// <summary>
+		/// Safe to repeat: after the pointer is cleared IsDisposed is true and nothing runs again.
+		/// </summary>
+		private unsafe void ReleaseNative()
+		{
+			if (!IsDisposed)
+			{
+				if (_DeleteOnFinalize)
+				{
+					DeleteInstance();
+				}
+				_DeleteOnFinalize = false;
+				_NativeInstance = null;
+			}
+		}
+		
+		/// <summary>
+		/// The held set is deleted before the new pointer is stored, and the ownership flag is
+		/// kept.
+		/// </summary>
+		public unsafe void SetInstance(global::GeomTools_CurveSet* instance)
+		{
+			DeleteInstance();
+			_NativeInstance = instance;
+		}
+		
+		[XmlIgnore]
+		[Browsable(false)]
+		public unsafe System.IntPtr NativeInstancePtr
+		{
+			get
+			{
+				System.IntPtr result = new System.IntPtr((void*)_NativeInstance);
+				GC.KeepAlive(this);
+				return result;
+			}
+			set
+			{
+				var native = default(global::GeomTools_CurveSet*);
+				System.IntPtr intPtr = value;
+				if (intPtr == System.IntPtr.Zero)
+				{
+					native = null;
+				}
+				else
+				{
+					native = (global::GeomTools_CurveSet*)intPtr.ToPointer();
+				}
+				// Deletes the held set first, so assigning Zero frees it and leaves the wrapper
+				// disposed.
+				DeleteInstance();
+				_NativeInstance = native;
+				GC.KeepAlive(this);
+			}
+		}
+		
+		public enum InitMode
+		{
+			Uninitialized
+		}
+		
+		public static unsafe global::GeomTools_CurveSet* To(System.IntPtr intPtr)
+		{
+			if (intPtr == IntPtr.Zero)
+			{
+				return null;
+			}
+			return (global::GeomTools_CurveSet*)intPtr.ToPointer();
+		}
+		
+		public virtual object Clone()
+		{
+			return null;
+		}
+		
+		[XmlIgnore]
+		[Browsable(false)]
+		public virtual bool IsNULL
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				return IsDisposed;
+			}
+		}
+		
+		[XmlIgnore]
+		[Browsable(false)]
+		public virtual unsafe bool IsDisposed
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				return (null == this || (IntPtr) _NativeInstance == IntPtr.Zero) ? true : false;
+			}
+		}
+		
+		[XmlIgnore]
+		[Browsable(false)]
+		public bool DeleteOnFinalize
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				return _DeleteOnFinalize;
+			}
+			[param: MarshalAs(UnmanagedType.U1)]
+			set
+			{
+				_DeleteOnFinalize = value;
+			}
+		}
+		
+		[return: MarshalAs(UnmanagedType.U1)]
+		public override unsafe bool Equals(object obj)
+		{
+			if (object.ReferenceEquals(null, obj))
+			{
+				GC.KeepAlive(this);
+				return false;
+			}
+			// Equality is identity of the native pointer, for objects of this wrapper's runtime
+			// type or a subtype.
+			if (GetType().IsInstanceOfType(obj))
+			{
+				GC.KeepAlive(this);
+				return (_NativeInstance == ((GeomTools_CurveSetHandle)obj)._NativeInstance) ? true : false;
+			}
+			return false;
+		}
+		
+		public override unsafe int GetHashCode()
+		{
+			// Hash follows the native pointer to agree with Equals; truncated to 32 bits on
+			// 64-bit.
+			return (int)_NativeInstance;
+		}
+		
+		protected virtual void DeleteInstance()
+		{
+			throw new System.Exception("必须自己实现销毁内存!");
+		}
+		
+		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		{
+			if (A_0)
+			{
+				ReleaseNative();
+			}
+			else
+			{
+				ReleaseNative();
+			}
+		}
+		
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+			GC.KeepAlive(this);
+		}
+		
+	} // end class GeomTools_CurveSetHandle
+	
+	#pragma warning restore 1591
+	
+	public abstract class GeomTools_CurveSetOwner : GeomTools_CurveSetHandle
+	{
+		/// <summary>
+		/// Two native calls on the same pointer in a fixed order, then the pointer is cleared so a
+		/// repeat call does nothing.
+		/// </summary>
+		protected override unsafe void DeleteInstance()
+		{
+			
+			global::GeomTools_CurveSet* autoInstance = _NativeInstance;
+			if (autoInstance != null)
+			{
+				global::GeomTools_CurveSet* autoObject = null;
+				autoObject = ((global::GeomTools_CurveSet*)autoInstance);
+				Module1.ayru((bvt*)autoObject);
+				Module1.bpiv((void*)autoObject);
+				_NativeInstance = null;
+			}
+		}
+		
+	} // end class GeomTools_CurveSetOwner
+} // end namespace NativeHandles

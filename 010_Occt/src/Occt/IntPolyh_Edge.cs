@@ -1,0 +1,60 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+using System.Security;
+using System.Security.Permissions;
+using System.Xml.Serialization;
+using NativeHandles;
+namespace Occt
+{
+	public partial class IntPolyh_Edge : NativeEdgeHandle2
+	{
+		/// <summary>
+		/// Maps IntPtr.Zero to null. Any other value is reinterpreted as a native edge pointer
+		/// without any check.
+		/// </summary>
+		public new static unsafe global::IntPolyh_Edge * To(IntPtr instancePtr)
+		{
+			if (instancePtr == IntPtr.Zero)
+			{
+				return null;
+			}
+			return (global::IntPolyh_Edge *)instancePtr.ToPointer();
+		}
+ 
+        /// <summary>
+        /// Returns null for a zero pointer, so callers must check the result for null before using
+        /// it.
+        /// </summary>
+        public new static unsafe IntPolyh_Edge Cast(IntPtr instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        {
+			if (instance == IntPtr.Zero)
+			{
+				return null;
+			}
+			return new IntPolyh_Edge((global::IntPolyh_Edge *)instance.ToPointer(), deleteOnFinalize);
+        }
+
+        /// <summary>
+        /// The wrapper created here owns the native edge and frees it on dispose.
+        /// </summary>
+        public new static unsafe IntPolyh_Edge Cast(IntPtr instance)
+        {
+            if (instance == IntPtr.Zero)
+            {
+                return null;
+            }
+            return new IntPolyh_Edge((global::IntPolyh_Edge *)instance.ToPointer());
+        }
+ 
+		public override unsafe object Clone()
+		{
+			// The new wrapper holds the same native pointer rather than a copy of the native
+			// object.
+			return new IntPolyh_Edge(NativeInstance);
+		}
+ 
+	}
+
+}

@@ -1,0 +1,55 @@
+using System;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+using System.Xml.Serialization;
+using NativeHandles;
+using Occt;
+
+namespace Occt
+{
+    public partial class LProp3d_SLProps : SLPropsNativeHandle
+    {
+        #region Static
+
+        /// <summary>
+        /// Returns null for a zero pointer; otherwise reinterprets the address without checking
+        /// what it points to.
+        /// </summary>
+        public static unsafe global::LProp3d_SLProps* To(IntPtr instancePtr)
+        {
+            if (instancePtr == IntPtr.Zero) return null;
+            return (global::LProp3d_SLProps*)instancePtr.ToPointer();
+        }
+
+        /// <summary>
+        /// A zero pointer yields null rather than a wrapper; deleteOnFinalize decides whether this
+        /// wrapper frees the native object.
+        /// </summary>
+        public static unsafe LProp3d_SLProps Cast(IntPtr instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        {
+            return
+                instance == IntPtr.Zero ? null :
+                new LProp3d_SLProps((global::LProp3d_SLProps*)instance.ToPointer(), deleteOnFinalize);
+        }
+
+        /// <summary>
+        /// This overload makes the wrapper the owner, so disposing it frees the native object.
+        /// </summary>
+        public static unsafe LProp3d_SLProps Cast(IntPtr instance)
+        {
+            return
+                instance == IntPtr.Zero ? null :
+                new LProp3d_SLProps((global::LProp3d_SLProps*)instance.ToPointer());
+        }
+        #endregion
+
+        /// <summary>
+        /// The copy shares the same native pointer and takes ownership too, so disposing both frees
+        /// it twice.
+        /// </summary>
+        public override unsafe object Clone()
+        {
+            return new LProp3d_SLProps(NativeInstance);
+        }
+    }
+}

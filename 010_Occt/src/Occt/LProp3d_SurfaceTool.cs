@@ -1,0 +1,11 @@
+using System.Runtime.ExceptionServices;
+using System.Xml.Serialization;
+using NativeHandles;
+using Occt;
+
+namespace Occt
+{
+    public partial class LProp3d_SurfaceTool : SurfaceToolNativeHandle 
+    {
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Drawing.Design;
+using System.Xml.Serialization;
+using NativeHandles;
+using System.Runtime;
+namespace Occt 
+{
+    public partial class IFSelect_Functions : NativeHandles.OwnedNativeFunctions 
+    {
+        /// <summary>
+        /// Zero maps to a null pointer, and other values are reinterpreted without a check.
+        /// </summary>
+        public static unsafe new global::IFSelect_Functions* To(IntPtr instancePtr)
+        {
+            if (instancePtr == IntPtr.Zero)
+            {
+                return null;
+            }
+            return (global::IFSelect_Functions*)instancePtr.ToPointer();
+        }
+        /// <summary>
+        /// Zero gives null instead of a wrapper around a null pointer.
+        /// </summary>
+        public static unsafe IFSelect_Functions Cast(IntPtr instance, bool deleteOnFinalize)
+        {
+            if (instance == IntPtr.Zero)
+            {
+                return null;
+            }
+            return new IFSelect_Functions((global::IFSelect_Functions*)instance.ToPointer(), deleteOnFinalize);
+        }
+        public static unsafe IFSelect_Functions Cast(IntPtr instance)
+        {
+            if (instance == IntPtr.Zero)
+            {
+                return null;
+            }
+            return new IFSelect_Functions((global::IFSelect_Functions*)instance.ToPointer());
+        }
+        /// <summary>
+        /// The clone wraps the same native object with ownership, so each copy may free it.
+        /// </summary>
+        public unsafe override object Clone()
+        {
+            return new IFSelect_Functions(NativeInstance);
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using System;
+using System.Runtime.InteropServices;
+using NativeHandles.OCC.FormatManager;
+using NativeHandles.Transfrom;
+using TK_OpenGl;
+
+namespace Occt
+{
+    public partial class OpenGl_Material : NativeHandles.NativeMaterialBase
+    {
+        #region To IntPtr
+
+        /// <summary>
+        /// Returns null for IntPtr.Zero; otherwise the address is cast unchecked.
+        /// </summary>
+        public static unsafe global::OpenGl_Material* To( IntPtr instancePtr )
+        {
+            if( instancePtr == IntPtr.Zero )
+                return (global::OpenGl_Material*)0;
+
+            return (global::OpenGl_Material*)instancePtr.ToPointer();
+        }
+
+        #endregion
+
+        #region To Def Type
+
+        /// <summary>
+        /// IntPtr.Zero gives null rather than a wrapper around a null pointer.
+        /// </summary>
+        public static unsafe OpenGl_Material Cast( IntPtr instance, [MarshalAs( UnmanagedType.U1 )] bool deleteOnFinalize )
+        {
+            return instance == IntPtr.Zero ? null : new OpenGl_Material( (global::OpenGl_Material*)instance.ToPointer(), deleteOnFinalize );
+        }
+
+        /// <summary>
+        /// The wrapper made here owns the native object and frees it on dispose.
+        /// </summary>
+        public static unsafe OpenGl_Material Cast( IntPtr instance )
+        {
+            return instance == IntPtr.Zero ? null : new OpenGl_Material( (global::OpenGl_Material*)instance.ToPointer() );
+        }
+
+        #endregion
+
+        #region Overrides
+        /// <summary>
+        /// The clone shares the native pointer and by default owns it as well, so disposing both
+        /// frees the same memory twice.
+        /// </summary>
+        public override unsafe object Clone()
+        {
+            return new OpenGl_Material( this.NativeInstance );
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,67 @@
+namespace Occt
+{
+    using System;
+    using System.Xml.Serialization;
+    /// <summary>
+    /// OpenGL texture set.
+    /// </summary>
+    /// <remarks><para>标准类型:NCollection_Lockless&lt;25&gt;</para></remarks>
+    public class OpenGl_TextureSet : Standard_Transient {
+        /// <summary>
+        /// C++类的实例构造
+        /// </summary>
+        /// <param name="instance">C++实例指针</param>
+        public unsafe OpenGl_TextureSet( global::OpenGl_TextureSet* instance ): base((global::Standard_Transient*)(instance)) {}
+        /// <summary>
+        /// 无初始化构造
+        /// </summary>
+        /// <param name="init">构造函数选择参数</param>
+        public OpenGl_TextureSet(NativeHandles.NativeInit.InitMode init) :base(init) {}
+
+
+        /// <summary>
+        //获取类型描述符
+        /// </summary>
+        public static unsafe Occt.Standard_Type type_descriptor {
+            get {
+                // Builds the managed type descriptor from the native descriptor returned by the
+                // module entry point.
+                return Module1._ToNET(Module1.buzh());
+            }
+        }
+
+        /// <summary>
+        /// 向下转换
+        /// </summary>
+        static public unsafe OpenGl_TextureSet DownCast(global::OpenGl_TextureSet* val) {
+            // A null native pointer maps to a null managed object.
+            if ( val == null ) return null;
+
+            System.Type thistype = typeof(OpenGl_TextureSet);
+            // Registered managed subclasses are tried first, in map order, so the most specific
+            // wrapper is returned; the first non-null result wins.
+            if (Occt.Standard_Transient.classTree.subclassMap.ContainsKey(thistype)) {
+                foreach (System.Type itype in Occt.Standard_Transient.classTree.subclassMap[thistype]) {
+
+                    object[] paramets = new object[1];
+                    paramets[0] = new System.IntPtr(val);
+                    // Each subclass is called through its public static DownCast(IntPtr) by
+                    // reflection, so every registered subclass must provide one.
+                    object res = itype.InvokeMember("DownCast", System.Reflection.BindingFlags.InvokeMethod |
+                        System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, null, args:paramets);
+                    if ( res != null) return (OpenGl_TextureSet)res;
+                }
+            }
+            // With no subclass match, a plain wrapper over the same pointer is returned.
+            return new OpenGl_TextureSet(val);
+        }
+
+        /// <summary>
+        /// 向下转换
+        /// </summary>
+        static public unsafe OpenGl_TextureSet DownCast(System.IntPtr val) {
+            // Only reinterprets the address; IntPtr.Zero yields null.
+            return DownCast((global::OpenGl_TextureSet*)val.ToPointer());
+        }
+    }
+}

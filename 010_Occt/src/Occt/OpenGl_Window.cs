@@ -1,0 +1,66 @@
+namespace Occt {
+    /// <summary>
+    /// OpenGl window
+    /// </summary>
+    /// <remarks><para>标准类型:NCollection_Lockless&lt;25&gt;</para></remarks>
+    public class OpenGl_Window : Standard_Transient {
+        /// <summary>
+        /// C++类的实例构造
+        /// </summary>
+        /// <param name="instance">C++实例指针</param>
+        public unsafe OpenGl_Window( global::OpenGl_Window* instance ): base((global::Standard_Transient*)(instance)) {}
+        /// <summary>
+        /// 无初始化构造
+        /// </summary>
+        /// <param name="init">构造函数选择参数</param>
+        public OpenGl_Window(NativeHandles.NativeInit.InitMode init) :base(init) {}
+
+
+        /// <summary>
+        //获取类型描述符
+        /// </summary>
+        public static unsafe Occt.Standard_Type type_descriptor {
+            get {
+                // Builds the managed type descriptor from the native descriptor returned by the
+                // module entry point, so each read returns a new wrapper.
+                return Module1._ToNET(Module1.buyw());
+            }
+        }
+
+        /// <summary>
+        /// 向下转换
+        /// </summary>
+        static public unsafe OpenGl_Window DownCast(global::OpenGl_Window* val) {
+            // A null native pointer maps to a null managed object, never to an empty wrapper.
+            if ( val == null ) return null;
+
+            System.Type thistype = typeof(OpenGl_Window);
+            // Registered managed subclasses are tried first, in map order, so the caller gets the
+            // most specific wrapper; the first non-null result wins.
+            if (Occt.Standard_Transient.classTree.subclassMap.ContainsKey(thistype)) {
+                foreach (System.Type itype in Occt.Standard_Transient.classTree.subclassMap[thistype]) {
+
+                    object[] paramets = new object[1];
+                    paramets[0] = new System.IntPtr(val);
+                    // Each subclass is reached by reflection through its public static
+                    // DownCast(IntPtr) overload, so every registered subclass must expose one.
+                    object res = itype.InvokeMember("DownCast", System.Reflection.BindingFlags.InvokeMethod |
+                        System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, null, args:paramets);
+                    if ( res != null) return (OpenGl_Window)res;
+                }
+            }
+            // With no subclass match, a plain wrapper over the same pointer is returned.
+            return new OpenGl_Window(val);
+        }
+
+        /// <summary>
+        /// 向下转换
+        /// </summary>
+        static public unsafe OpenGl_Window DownCast(System.IntPtr val) {
+            // The IntPtr overload only reinterprets the address; IntPtr.Zero becomes null and
+            // yields null.
+            return DownCast((global::OpenGl_Window*)val.ToPointer());
+        }
+
+    }
+}

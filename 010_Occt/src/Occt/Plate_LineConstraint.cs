@@ -1,0 +1,44 @@
+using System;
+
+namespace Occt
+{
+    public partial class Plate_LineConstraint : NativeHandles.LineConstraintHandleBase
+    {
+        public static unsafe global::Plate_LineConstraint* To(System.IntPtr instancePtr)
+        {
+            if (instancePtr == System.IntPtr.Zero) return null;
+            return (global::Plate_LineConstraint*)instancePtr.ToPointer();
+        }
+        public static unsafe Plate_LineConstraint Cast(System.IntPtr instance, bool deleteOnFinalize)
+        {
+            if (instance == System.IntPtr.Zero) return null;
+            return new Plate_LineConstraint((global::Plate_LineConstraint*)instance.ToPointer(), deleteOnFinalize);
+        }
+        public static unsafe Plate_LineConstraint Cast(System.IntPtr instance)
+        {
+            if (instance == System.IntPtr.Zero) return null;
+            return new Plate_LineConstraint((global::Plate_LineConstraint*)instance.ToPointer());
+        }
+        /// <summary>
+        /// Shares the native pointer and also takes ownership, so only one of the two should
+        /// release it.
+        /// </summary>
+        public override unsafe object Clone()
+        {
+            return new Plate_LineConstraint(NativeInstance);
+        }
+
+        /// <summary>
+        /// Returns a view of the native linear part, tied to this constraint's lifetime.
+        /// </summary>
+        public unsafe Plate_LinearScalarConstraint LinearScalarConstraint
+        {
+            get
+            {
+                var result = new Plate_LinearScalarConstraint(NativeInstance->LSC());
+                GC.KeepAlive(this);
+                return result;
+            }
+        }
+    }
+}

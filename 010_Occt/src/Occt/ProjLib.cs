@@ -1,0 +1,9 @@
+using System.Xml.Serialization;
+
+namespace Occt
+{
+    // Occt::ProjLib
+    public unsafe class ProjLib
+    {
+    }
+}

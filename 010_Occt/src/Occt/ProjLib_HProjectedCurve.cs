@@ -1,0 +1,58 @@
+using System;
+using NativeHandles;
+using Occt;
+using System.Xml.Serialization;
+
+namespace Occt
+{
+    /// <summary>
+    /// Wrapper over a native ProjLib_ProjectedCurve, exposed through the Adaptor2d_Curve2d base.
+    /// </summary>
+    public class ProjLib_HProjectedCurve
+        : Adaptor2d_Curve2d
+    {
+        public unsafe ProjLib_HProjectedCurve(global::ProjLib_ProjectedCurve * instance)
+            : base((global::Adaptor2d_Curve2d*)instance)
+        {
+        }
+
+        public ProjLib_HProjectedCurve(NativeHandles.NativeInit.InitMode init)
+            : base(init)
+        {
+        }
+
+        public static unsafe Standard_Type type_descriptor
+        {
+            get
+            {
+                // The native type descriptor is converted to a managed Standard_Type on every
+                // call.
+                Standard_Type type = Module1._ToNET(Module1.HProjectedCurveType());
+                return type;
+            }
+        }
+        public new static unsafe ProjLib_HProjectedCurve DownCast(global::ProjLib_ProjectedCurve * val)
+        {
+            // A null pointer gives null rather than an empty wrapper.
+            if (val == null) return null;
+            Type key = typeof(ProjLib_HProjectedCurve);
+            if (Standard_Transient.classTree.subclassMap.ContainsKey(key))
+            {
+                // Each registered subclass gets the first try, so the most specific wrapper wins.
+                // The first non-null result is returned.
+                foreach (Type t in Standard_Transient.classTree.subclassMap[key])
+                {
+                    object nt = t.InvokeMember("DownCast", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public, null, null, new object[] { new IntPtr(val) });
+                    if (nt != null) return (ProjLib_HProjectedCurve)nt;
+                }
+            }
+            // If no subclass claims the pointer, a plain wrapper of this type is used.
+            return new ProjLib_HProjectedCurve(val);
+        }
+        public new static unsafe ProjLib_HProjectedCurve DownCast(IntPtr val)
+        {
+            // A zero IntPtr becomes a null pointer, so the result is null.
+            return DownCast((global::ProjLib_ProjectedCurve*)val.ToPointer());
+        }
+    }
+}

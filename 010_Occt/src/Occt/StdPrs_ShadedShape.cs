@@ -1,0 +1,42 @@
+using NativeHandles;
+using System;
+
+namespace Occt
+{
+	public unsafe partial class StdPrs_ShadedShape : Prs3d_Root
+	{
+		/// <summary>
+		/// Hides the inherited To; IntPtr.Zero maps to a null pointer.
+		/// </summary>
+		public static new global::StdPrs_ShadedShape* To(IntPtr instancePtr)
+		{
+			if (instancePtr == IntPtr.Zero)
+				return null;
+			return (global::StdPrs_ShadedShape*)instancePtr.ToPointer();
+		}
+
+		/// <summary>
+		/// A zero pointer gives null; deleteOnFinalize sets whether this wrapper owns the native
+		/// memory.
+		/// </summary>
+		public new static StdPrs_ShadedShape Cast(IntPtr instance, Boolean deleteOnFinalize)
+		{
+			if (instance == IntPtr.Zero ) return null;
+			else return new StdPrs_ShadedShape((global::StdPrs_ShadedShape*)instance.ToPointer(), deleteOnFinalize);
+		}
+
+		public new static StdPrs_ShadedShape Cast(IntPtr instance)
+		{
+			if (instance == IntPtr.Zero ) return null;
+			else return new StdPrs_ShadedShape((global::StdPrs_ShadedShape*)instance.ToPointer());
+		}
+
+		/// <summary>
+		/// The clone shares the native instance and copies no native data.
+		/// </summary>
+		public override object Clone()
+		{
+			return new StdPrs_ShadedShape(NativeInstance);
+		}
+	}
+}

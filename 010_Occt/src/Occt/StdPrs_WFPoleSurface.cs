@@ -1,0 +1,43 @@
+using System;
+using System.Runtime;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+using System.Runtime.Versioning;
+using Microsoft.Win32.SafeHandles;
+using System.Security;
+using System.Security.Permissions;
+using System.Xml.Serialization;
+using Occt;
+namespace Occt
+{
+    public partial class StdPrs_WFPoleSurface : Prs3d_Root
+    {
+        /// <summary>
+        /// Converts a raw address to a typed pointer, mapping IntPtr.Zero to null.
+        /// </summary>
+        public static unsafe global::StdPrs_WFPoleSurface* To(IntPtr instancePtr)
+        {
+            if (instancePtr == IntPtr.Zero)
+                return null;
+            return (global::StdPrs_WFPoleSurface*)(void*)instancePtr;
+        }
+
+        public static unsafe StdPrs_WFPoleSurface Cast(IntPtr instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        {
+            // A zero address yields null; otherwise ownership follows deleteOnFinalize.
+            return (instance == IntPtr.Zero) ? null : new StdPrs_WFPoleSurface((global::StdPrs_WFPoleSurface*)(void*)instance, deleteOnFinalize);
+        }
+
+        public static unsafe StdPrs_WFPoleSurface Cast(IntPtr instance)
+        {
+            return (instance == IntPtr.Zero) ? null : new StdPrs_WFPoleSurface((global::StdPrs_WFPoleSurface*)(void*)instance);
+        }
+
+        public override unsafe object Clone()
+        {
+            // The copy wraps the same native object.
+            return new StdPrs_WFPoleSurface(base.NativeInstance);
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Concurrent;
+using System.Runtime.ExceptionServices;
+namespace Occt
+{
+    /// <summary>
+    /// Declares no members.
+    /// </summary>
+    public class TDocStd
+    {
+    }
+}

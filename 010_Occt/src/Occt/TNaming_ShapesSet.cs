@@ -1,0 +1,42 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.ExceptionServices;
+using System.Xml.Serialization;
+using NativeHandles;
+namespace Occt
+{
+    public partial class TNaming_ShapesSet :  ShapesSetObject
+    {
+        public static unsafe global::TNaming_ShapesSet* To(System.IntPtr instancePtr)
+        {
+            if (instancePtr == System.IntPtr.Zero)
+                return null;
+            return (global::TNaming_ShapesSet*)instancePtr.ToPointer();
+        }
+
+        /// <summary>
+        /// A zero handle yields null rather than a wrapper around a null pointer.
+        /// </summary>
+        public static unsafe TNaming_ShapesSet Cast(System.IntPtr instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        {
+            return instance == System.IntPtr.Zero ? null : new TNaming_ShapesSet((global::TNaming_ShapesSet*)instance.ToPointer(), deleteOnFinalize);
+        }
+
+        /// <summary>
+        /// The wrapper takes ownership and frees the handle on disposal.
+        /// </summary>
+        public static unsafe TNaming_ShapesSet Cast(System.IntPtr instance)
+        {
+            return instance == System.IntPtr.Zero ? null : new TNaming_ShapesSet((global::TNaming_ShapesSet*)instance.ToPointer());
+        }
+
+        /// <summary>
+        /// The copy shares the same native pointer, so disposing either wrapper frees the memory
+        /// the other one still uses.
+        /// </summary>
+        public override unsafe System.Object Clone()
+        {
+            return new TNaming_ShapesSet(NativeInstance);
+        }
+    }
+}

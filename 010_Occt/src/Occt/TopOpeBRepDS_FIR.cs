@@ -1,0 +1,39 @@
+namespace Occt;
+
+using global::System.Runtime.InteropServices;
+
+public partial class TopOpeBRepDS_FIR:NativeHandles.FirHandle{
+public static unsafe global::TopOpeBRepDS_FIR*To(nint instancePtr){
+if(instancePtr==nint.Zero){
+return null;
+}
+return(global::TopOpeBRepDS_FIR*)instancePtr.ToPointer();
+}
+/// <summary>
+/// Returns null for a zero address; otherwise a wrapper whose ownership follows deleteOnFinalize.
+/// </summary>
+public static unsafe TopOpeBRepDS_FIR Cast(nint instance,[MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize){
+TopOpeBRepDS_FIR instance_1;
+if(instance==nint.Zero){
+instance_1=null;
+}
+else{
+instance_1=new TopOpeBRepDS_FIR((global::TopOpeBRepDS_FIR*)instance.ToPointer(),deleteOnFinalize);
+}
+return instance_1;}
+/// <summary>
+/// This overload makes the returned wrapper own the native object.
+/// </summary>
+public static unsafe TopOpeBRepDS_FIR Cast(nint instance){
+TopOpeBRepDS_FIR instance_1;
+if(instance==nint.Zero){
+instance_1=null;
+}
+else{
+instance_1=new TopOpeBRepDS_FIR((global::TopOpeBRepDS_FIR*)instance.ToPointer());
+}
+return instance_1;}
+/// <summary>
+/// The clone shares the pointer and owns it as well.
+/// </summary>
+public override unsafe object Clone(){return new TopOpeBRepDS_FIR(NativeInstance);}}

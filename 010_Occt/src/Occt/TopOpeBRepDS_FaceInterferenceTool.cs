@@ -1,0 +1,6 @@
+using System.Runtime.ExceptionServices;
+using NativeHandles;
+
+namespace Occt
+{
+}

@@ -1,0 +1,39 @@
+namespace Occt;
+
+using global::System.Runtime.InteropServices;
+
+public partial class TopOpeBRepDS_GapFiller:NativeHandles.GapFillerHandle{
+public static unsafe global::TopOpeBRepDS_GapFiller*To(nint instancePtr){
+if(instancePtr==nint.Zero){
+return null;
+}
+return(global::TopOpeBRepDS_GapFiller*)instancePtr.ToPointer();
+}
+/// <summary>
+/// Returns null for a zero address; otherwise a wrapper whose ownership follows deleteOnFinalize.
+/// </summary>
+public static unsafe TopOpeBRepDS_GapFiller Cast(nint instance,[MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize){
+TopOpeBRepDS_GapFiller instance_1;
+if(instance==nint.Zero){
+instance_1=null;
+}
+else{
+instance_1=new TopOpeBRepDS_GapFiller((global::TopOpeBRepDS_GapFiller*)instance.ToPointer(),deleteOnFinalize);
+}
+return instance_1;}
+/// <summary>
+/// This overload makes the returned wrapper own the native object.
+/// </summary>
+public static unsafe TopOpeBRepDS_GapFiller Cast(nint instance){
+TopOpeBRepDS_GapFiller instance_1;
+if(instance==nint.Zero){
+instance_1=null;
+}
+else{
+instance_1=new TopOpeBRepDS_GapFiller((global::TopOpeBRepDS_GapFiller*)instance.ToPointer());
+}
+return instance_1;}
+/// <summary>
+/// The clone shares the pointer and owns it as well.
+/// </summary>
+public override unsafe object Clone(){return new TopOpeBRepDS_GapFiller(NativeInstance);}}

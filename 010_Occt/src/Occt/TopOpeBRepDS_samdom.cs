@@ -1,0 +1,11 @@
+namespace Occt {
+	/// <summary>
+	/// Holds no native pointer and has no members beyond the constructor.
+	/// </summary>
+	public class TopOpeBRepDS_samdom {
+		
+		public TopOpeBRepDS_samdom()
+		{	
+		}
+	}
+}

@@ -1,0 +1,47 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Xml.Serialization;
+
+using NativeHandles;
+
+namespace Occt
+{
+	public partial class TopOpeBRepTool_REGUS : REGUSBase
+	{
+		/// <summary>
+		/// Zero maps to null; other values are reinterpreted with no type check.
+		/// </summary>
+		public static unsafe new global::TopOpeBRepTool_REGUS* To(IntPtr instancePtr)
+		{
+			if (instancePtr == IntPtr.Zero)
+				return null;
+			return (global::TopOpeBRepTool_REGUS*)instancePtr;
+		}
+		/// <summary>
+		/// Zero yields null; the flag decides whether the wrapper frees the native object.
+		/// </summary>
+		public static unsafe new TopOpeBRepTool_REGUS Cast(IntPtr instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+		{
+			if (instance == IntPtr.Zero)
+				return null;
+			return new TopOpeBRepTool_REGUS((global::TopOpeBRepTool_REGUS*)instance, deleteOnFinalize);
+		}
+		/// <summary>
+		/// This overload makes the wrapper an owner that deletes the native object on release.
+		/// </summary>
+		public static unsafe new TopOpeBRepTool_REGUS Cast(IntPtr instance)
+		{
+			if (instance == IntPtr.Zero)
+				return null;
+			return new TopOpeBRepTool_REGUS((global::TopOpeBRepTool_REGUS*)instance);
+		}
+		/// <summary>
+		/// The clone shares the native pointer, so disposing either can leave the other with a
+		/// dangling pointer.
+		/// </summary>
+		public override unsafe object Clone()
+		{
+			return new TopOpeBRepTool_REGUS(NativeInstance);
+		}
+    }
+}

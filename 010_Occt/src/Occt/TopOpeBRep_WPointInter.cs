@@ -1,0 +1,41 @@
+namespace Occt {
+  
+  public partial class TopOpeBRep_WPointInter : NativeHandles.NativeWPointOwner {
+    
+    /// <summary>
+    /// get the origin pointer.
+    /// </summary>
+    /// <param name="instancePtr">the instance pointer!</param>
+    /// <returns>if intPtr equals System.IntPtr.Zero,return 0,else return new NativeInstance(intPtr);</returns>
+    public static unsafe global::TopOpeBRep_WPointInter* To(global::System.IntPtr instancePtr) {
+      // A zero IntPtr maps to a null pointer; any other value is reinterpreted as this native type
+      // without a check.
+      return ((instancePtr == default(global::System.IntPtr)) ? ((global::TopOpeBRep_WPointInter*)(0)) : ((global::TopOpeBRep_WPointInter*)(instancePtr.ToPointer())));
+    }
+    
+    /// <summary>
+    /// A zero pointer gives a null wrapper. The flag decides whether disposing the wrapper frees
+    /// the native object.
+    /// </summary>
+    public static unsafe TopOpeBRep_WPointInter Cast(global::System.IntPtr instance, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize) {
+      return ((instance == default(global::System.IntPtr)) ? (((TopOpeBRep_WPointInter)(null))) : (new TopOpeBRep_WPointInter(((global::TopOpeBRep_WPointInter*)(instance.ToPointer())), deleteOnFinalize)));
+    }
+    
+    /// <summary>
+    /// This overload always makes the wrapper an owner, so disposal frees the native object.
+    /// </summary>
+    public static unsafe TopOpeBRep_WPointInter Cast(global::System.IntPtr instance) {
+      return ((instance == default(global::System.IntPtr)) ? (((TopOpeBRep_WPointInter)(null))) : (new TopOpeBRep_WPointInter(((global::TopOpeBRep_WPointInter*)(instance.ToPointer())))));
+    }
+    
+    /// <summary>
+    /// Returns the member.
+    /// </summary>
+    /// <returns>object value.</returns>
+    public override unsafe object Clone() {
+      // The clone shares the pointer and also owns it, so disposing both copies frees the same
+      // object twice.
+      return new TopOpeBRep_WPointInter(this.NativeInstance);
+    }
+  }
+}

@@ -1,0 +1,78 @@
+namespace Occt
+{
+    using System;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Reflection;
+    using System.Runtime.InteropServices;
+    using Occt;
+
+    /// <summary>
+    /// Managed view of the datum attribute, exposing only type lookup, downcasting and the
+    /// attribute GUID.
+    /// </summary>
+    public unsafe class XCAFDoc_Datum : TDF_Attribute
+    {
+        public XCAFDoc_Datum(global::XCAFDoc_Datum* instance) : base((global::TDF_Attribute*)instance) { }
+
+        public XCAFDoc_Datum(NativeHandles.NativeInit.InitMode init) : base(init) { }
+
+        public static Standard_Type type_descriptor
+        {
+            get
+            {
+                var __ret = Module1.XCAFDoc_Datum_GetType();
+                return Module1._ToNET(__ret);
+            }
+        }
+
+        /// <summary>
+        /// Implementation of the static DownCast method for type Occt.XCAFDoc_Datum. This method tries to find the outermost .Net type for the C++ type of the C++ object instance.
+        /// A C++ object class/type tree has been mapped to the corresponding .Net class/type tree. If the found outermost .Net type has DownCast method, that one is called.
+        /// Otherwise the returned value will be of type Occt.XCAFDoc_Datum.
+        /// This heuristic way of doing DownCast can fail in some cases, for example if the C++ object has been allocated stack-based and accessed through pointer or reference in the call context.
+        /// In that case it is better to not use this method, but instead create the instance explicitly.
+        /// </summary>
+        public static XCAFDoc_Datum DownCast(global::XCAFDoc_Datum* val)
+        {
+            // A null native pointer gives null rather than a wrapper.
+            if (val == null)
+                return null;
+            Type type = typeof(XCAFDoc_Datum);
+            if (Occt.Standard_Transient.classTree.subclassMap.ContainsKey(type))
+            {
+                // Registered subclasses are tried in turn through their public static DownCast,
+                // and the first non-null result is returned.
+                foreach (Type subType in Occt.Standard_Transient.classTree.subclassMap[type])
+                {
+                    object[] nativeInstanceParam = new object[1];
+                    nativeInstanceParam[0] = new System.IntPtr(val);
+                    object ret = subType.InvokeMember("DownCast",BindingFlags.Static|BindingFlags.Public|BindingFlags.InvokeMethod,null,null,nativeInstanceParam);
+                    if (ret != null)
+                    {
+                        return (XCAFDoc_Datum)ret;
+                    }
+                }
+            }
+            // If no subclass accepts the pointer, it is wrapped as a plain datum.
+            return new Occt.XCAFDoc_Datum(val);
+        }
+
+        /// <summary>
+        /// <see cref="XCAFDoc_Datum.DownCast(global::XCAFDoc_Datum*)"/>
+        /// </summary>
+        public static new XCAFDoc_Datum DownCast(IntPtr val)
+        {
+            return DownCast((global::XCAFDoc_Datum*)val);
+        }
+
+        public static Standard_GUID ID
+        {
+            get
+            {
+                // A new GUID wrapper is made on each read, so compare GUIDs by value.
+                var __ret = Module1.XCAFDoc_Datum_GetID();
+                return new Standard_GUID(__ret);
+            }
+        }
+    } // XCAFDoc_Datum
+} // Occt

@@ -1,0 +1,50 @@
+using System;
+using System.Runtime.InteropServices;
+using NativeHandles;
+
+#pragma warning disable 1591 // 为了屏蔽 注释 CS1591: Missing XML comment for publicly visible type or member 'Type_or_Member'
+
+namespace Occt
+{
+    public partial class math_BrentMinimum:NativeHandles.BrentMinimumBase
+    {
+       
+        /// <summary>
+        /// Returns a pointer to the C++ class instance.
+        /// </summary>
+        public unsafe static global::math_BrentMinimum* To(IntPtr instancePtr)
+        {
+            // A zero handle maps to a null native pointer.
+            if (instancePtr == IntPtr.Zero) return null;
+            return (global::math_BrentMinimum*)instancePtr.ToPointer();
+        }
+
+        /// <summary>
+        /// Casts the specified Native C++ instance pointer to this class.
+        /// </summary>
+        /// <param name="instance">The Native C++ instance.</param>
+        /// <param name="deleteOnFinalize">When set to <c>true</c> [delete on finalize].</param>
+        /// <returns></returns>
+        public unsafe static math_BrentMinimum Cast(IntPtr instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        {
+            // A zero handle yields a null wrapper. The flag decides whether the wrapper deletes
+            // the native object when it is released.
+            var newObject = instance == IntPtr.Zero ? (math_BrentMinimum)null : new math_BrentMinimum((global::math_BrentMinimum*)instance.ToPointer(), deleteOnFinalize);
+            return newObject;
+        }
+        public unsafe static math_BrentMinimum Cast(IntPtr instance)
+        {
+            var newObject = instance == IntPtr.Zero ? (math_BrentMinimum)null : new math_BrentMinimum((global::math_BrentMinimum*)instance.ToPointer());
+            return newObject;
+        }
+        
+        /// <summary>
+        /// The clone wraps the same native pointer; no native copy is made.
+        /// </summary>
+        public unsafe override object Clone()
+		{
+			return new math_BrentMinimum(this.NativeInstance);
+		}
+        
+    }
+}

@@ -1,0 +1,11 @@
+using Newtonsoft.Json;
+
+namespace NcEditorWPF.Authentication
+{
+    public class CheckNetWorkResultInfo:IResponseBody
+    {
+        [JsonProperty("data")]
+        public string Data { get; set; }
+
+    }
+}

@@ -1,0 +1,6 @@
+namespace NcEditorWPF.Authentication
+{
+    public class IRequestBody
+    {
+    }
+}

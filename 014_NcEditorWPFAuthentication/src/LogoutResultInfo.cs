@@ -1,0 +1,11 @@
+using Newtonsoft.Json;
+
+namespace NcEditorWPF.Authentication
+{
+    public class LogoutResultInfo:IResponseBody
+    {
+        [JsonProperty("data")]
+        public bool? Data { get; set; }
+
+    }
+}
