@@ -21,6 +21,8 @@ namespace Bravevia.NetHttpClient
 		public string QRCodeId;
 		public string UserName;
 		public CheckLoginStatusResponse LoginStatus=null;
+		/// <summary>The sign-in service's base address; a run points it at another host.</summary>
+		public string ServerUrl="https://auth-service.example";
 
 		public void SetTimeout(int seconds) {
 			HttpUtils.SetTimeout(seconds);
@@ -34,7 +36,7 @@ namespace Bravevia.NetHttpClient
 				HardwareID=HardwareID,
 				ResourceID=ResourceID,
 			};
-			var url="https://auth-service.example/nccontrolapi/onlineauth/login";
+			var url=ServerUrl+"/nccontrolapi/onlineauth/login";
 			var response=await HttpUtils.PostResponse<LoginResponse>(url, JsonUtils.Serialize(request));
 			HttpUtils.SetToken(response.Token);
 		}
@@ -42,14 +44,14 @@ namespace Bravevia.NetHttpClient
 		public async Task LogoutAsync(string username,string password)
 		{
 			var request=new LogoutRequest {Username=username, Password=password, HardwareID=HardwareID, ResourceID=ResourceID};
-			var url="https://auth-service.example/nccontrolapi/onlineauth/logout";
+			var url=ServerUrl+"/nccontrolapi/onlineauth/logout";
 			var body=await HttpUtils.PostResponse(url, JsonUtils.Serialize(request));
 		}
 
 		public async Task ApplyAuthFileAsync(string username)
 		{
 			var request=new ApplyAuthFileRequest {Username=username, HardwareID=HardwareID, ResourceID=ResourceID, ProductName=ProductName, VersionMajor=VersionMajor, VersionMinor=VersionMinor};
-			var url="https://auth-service.example/nccontrolapi/onlineauth/file";
+			var url=ServerUrl+"/nccontrolapi/onlineauth/file";
 			url=url+"?"+request.ToString();
 			var response=await HttpUtils.GetResponse<ApplyAuthFileResponse>(url);
 			await HttpUtils.DownloadFile(response.FileUrl,WorkDir, response.FileName, response.FileMD5);
@@ -60,7 +62,7 @@ namespace Bravevia.NetHttpClient
 		public async Task<string> GetQRCodeID(int timeout)
 		{
 			var request=new QRCodeIdRequest {TimeOut=timeout};
-			var url="https://auth-service.example/ncmes/qrlogin/cam/qrcode";
+			var url=ServerUrl+"/ncmes/qrlogin/cam/qrcode";
 			url=url+"?"+request.ToString();
 			var codeId=await HttpUtils.GetResponseContent(url);
 			QRCodeId=codeId;
@@ -69,7 +71,7 @@ namespace Bravevia.NetHttpClient
 
 		public async Task<CheckLoginStatusResponse> CheckLoginStatus(string codeId)
 		{
-			var url="https://auth-service.example/ncmes/qrlogin/cam/check";
+			var url=ServerUrl+"/ncmes/qrlogin/cam/check";
 			url=url+"?qrcodeid="+codeId.ToString();
 			LoginStatus=await HttpUtils.GetResponse<CheckLoginStatusResponse>(url);
 			if(LoginStatus.QrLoginInfo.Status==2) {   //登录成功
@@ -80,14 +82,14 @@ namespace Bravevia.NetHttpClient
 
 		public string GetQRUrl()
 		{
-			var url=string.Format("https://auth-service.example/weixin/qrcodelogin?qrcodeid={0}&type=camLoginConfirm&hardwareID={1}&resourceID={2}",QRCodeId,HardwareID,ResourceID);
+			var url=string.Format("{0}/weixin/qrcodelogin?qrcodeid={1}&type=camLoginConfirm&hardwareID={2}&resourceID={3}",ServerUrl,QRCodeId,HardwareID,ResourceID);
 			return url;
 		}
 
 		public async Task PingAsync(string username)
 		{
 			var request=new ApplyAuthFileRequest {Username=username, HardwareID=HardwareID, ResourceID=ResourceID, ProductName=ProductName, VersionMajor=VersionMajor, VersionMinor=VersionMinor};
-			var url="https://auth-service.example/nccontrolapi/onlineauth/ping";
+			var url=ServerUrl+"/nccontrolapi/onlineauth/ping";
 			var response=await HttpUtils.PostResponse<ApplyAuthFileResponse>(url, JsonUtils.Serialize(request));
 		}
 	}
