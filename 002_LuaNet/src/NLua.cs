@@ -258,10 +258,10 @@ namespace LuaNet
 		        object __original = table["__original"];
 		        if (__original == null || !(__original is LuaTable))
 		        {
-					return table.GetTableDict(lua);
+					return lua.GetTableDict(table);
 		        }
 				//__original是个非托管表，使用托管封装查询
-				Dictionary<object, object> dict = ((__original as LuaTable).GetTableDict(lua));
+				Dictionary<object, object> dict = (lua.GetTableDict(__original as LuaTable));
 				(__original as LuaTable).Dispose();
 				return dict;
         }
