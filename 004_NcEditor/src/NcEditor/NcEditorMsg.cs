@@ -2827,5 +2827,76 @@ namespace NcEditor
 		// 清除工艺补偿标记
 		[MSGAttribute("ClearSoarKerfCRC")]
 		IDCMD_CLEAR_SOARKERFCRC = 54772,
+
+		// The members below are named by the callers in 005_NcEditorWPF and 013_WiseCamTubeUI (the last two
+		// by their text keys); their values, from 55426 on, were assigned here as the next free ones.
+		[MSGAttribute("ADAPTER_GET_ENTITY")]
+		ADAPTER_GET_ENTITY = 55426, // value assigned here
+		[MSGAttribute("CAD_MSG_GET_CUT_TUBE_SIZE")]
+		CAD_MSG_GET_CUT_TUBE_SIZE = 55427, // value assigned here
+		[MSGAttribute("CAD_MSG_GET_CUT_TUBE_TYPE")]
+		CAD_MSG_GET_CUT_TUBE_TYPE = 55428, // value assigned here
+		[MSGAttribute("CAD_MSG_GET_MODE_TYPE")]
+		CAD_MSG_GET_MODE_TYPE = 55429, // value assigned here
+		[MSGAttribute("EditorMsgGetGLConfiguration")]
+		EditorMsgGetGLConfiguration = 55430, // value assigned here
+		[MSGAttribute("EditorMsgNewBlankEditor")]
+		EditorMsgNewBlankEditor = 55431, // value assigned here
+		[MSGAttribute("EditorMsgRequestFileList")]
+		EditorMsgRequestFileList = 55432, // value assigned here
+		[MSGAttribute("EditorMsgSetDirtyUI")]
+		EditorMsgSetDirtyUI = 55433, // value assigned here
+		[MSGAttribute("EditorMsgShowAndAddEditor")]
+		EditorMsgShowAndAddEditor = 55434, // value assigned here
+		[MSGAttribute("EditorMsgTubeAutoTech")]
+		EditorMsgTubeAutoTech = 55435, // value assigned here
+		[MSGAttribute("ExtraHardwareIUCmdParamEx")]
+		ExtraHardwareIUCmdParamEx = 55436, // value assigned here
+		[MSGAttribute("GET_LANGUAGENAME")]
+		GET_LANGUAGENAME = 55437, // value assigned here
+		[MSGAttribute("GetCurrentCultrue")]
+		GetCurrentCultrue = 55438, // value assigned here
+		[MSGAttribute("GetCustomACmd")]
+		GetCustomACmd = 55439, // value assigned here
+		[MSGAttribute("GetOneDontDetectWeldThick")]
+		GetOneDontDetectWeldThick = 55440, // value assigned here
+		[MSGAttribute("NCEDITOR_MSG_GETLCMATERIAL")]
+		NCEDITOR_MSG_GETLCMATERIAL = 55441, // value assigned here
+		[MSGAttribute("NCEDITOR_MSG_GETLCWELDSIZE")]
+		NCEDITOR_MSG_GETLCWELDSIZE = 55442, // value assigned here
+		[MSGAttribute("NCEDITOR_MSG_SETLCWELDSIZEBYSECODEDLG")]
+		NCEDITOR_MSG_SETLCWELDSIZEBYSECODEDLG = 55443, // value assigned here
+		[MSGAttribute("NCEDITOR_TUBE_UI_CLEARCUTOPTIMIZE")]
+		NCEDITOR_TUBE_UI_CLEARCUTOPTIMIZE = 55444, // value assigned here
+		[MSGAttribute("NCEDITOR_TUBE_UI_CLEARCUTSUPPLEMENT")]
+		NCEDITOR_TUBE_UI_CLEARCUTSUPPLEMENT = 55445, // value assigned here
+		[MSGAttribute("NCME_CAN_RESET_NORMAL")]
+		NCME_CAN_RESET_NORMAL = 55446, // value assigned here
+		[MSGAttribute("NCME_GET_RESET_NORMAL")]
+		NCME_GET_RESET_NORMAL = 55447, // value assigned here
+		[MSGAttribute("NCME_UPDATE_CUTLINE")]
+		NCME_UPDATE_CUTLINE = 55448, // value assigned here
+		[MSGAttribute("NCME_UPDATE_DIALOG")]
+		NCME_UPDATE_DIALOG = 55449, // value assigned here
+		[MSGAttribute("NCME_UPDATE_REPAIR_CUT")]
+		NCME_UPDATE_REPAIR_CUT = 55450, // value assigned here
+		[MSGAttribute("SetCurrentCultrue")]
+		SetCurrentCultrue = 55451, // value assigned here
+		[MSGAttribute("UBTCreate_TubeWeld_24_SetToConfig")]
+		UBTCreate_TubeWeld_24_SetToConfig = 55452, // value assigned here
+		[MSGAttribute("UBTCreate_TubeWeld_GetCurCrcValue")]
+		UBTCreate_TubeWeld_GetCurCrcValue = 55453, // value assigned here
+		[MSGAttribute("UBTCreate_TubeWeld_GetCurLocation")]
+		UBTCreate_TubeWeld_GetCurLocation = 55454, // value assigned here
+		[MSGAttribute("UBTCreate_TubeWeld_SetToConfig")]
+		UBTCreate_TubeWeld_SetToConfig = 55455, // value assigned here
+		[MSGAttribute("UPDATE_AUTOTECH_FLAG")]
+		UPDATE_AUTOTECH_FLAG = 55456, // value assigned here
+		[MSGAttribute("WM_USER_TUBE_SECTION_RESET")]
+		WM_USER_TUBE_SECTION_RESET = 55457, // value assigned here
+		[MSGAttribute("GetDefaultLayersXml")]
+		TM_GET_DEFAULTLAYERSXML = 55458, // value assigned here
+		[MSGAttribute("InitLayerParam")]
+		TM_INIT_LAYERPARAM = 55459, // value assigned here
 	}
 }
