@@ -10,7 +10,6 @@ using System.Windows.Interop;
 using System.Windows.Media.Imaging;
 using FastReport;
 using FastReport.Export.Pdf;
-using FastReport.Export.Email;
 using FastReport.Export.OoXML;
 using System.Windows.Input;
 using FastReport.Preview;

@@ -9,7 +9,6 @@ using System.IO;
 using System.Data;
 using System.Reflection;
 using FastReport.Utils;
-using FastReport.Design;
 
 namespace NestReport
 {

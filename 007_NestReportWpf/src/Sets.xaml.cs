@@ -34,14 +34,13 @@ namespace NestReport.Wpf
 
         PropertyViewDataAdapter viewDataAdapter = new PropertyViewDataAdapter();
 
-        [DllImport(dllName, EntryPoint = "GetPropertyTree", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
-        public static extern IntPtr GetPropertyTree
-                              ([In, MarshalAs(UnmanagedType.LPStr)]string configFilePath,
-         [In] int sotfType);
+        // dllName's native library can't be had; these call its managed stand-in (stubs/ReportInformation).
+        public static IntPtr GetPropertyTree
+                              (string configFilePath,
+         int sotfType) => ReportInformation.NativeMethods.GetPropertyTree(configFilePath, sotfType);
 
-        [DllImport(dllName, EntryPoint = "DeletePropertyTree", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
-        public static extern IntPtr DeletePropertyTree
-                    ([In] IntPtr propertyTreeHandle);
+        public static IntPtr DeletePropertyTree
+                    (IntPtr propertyTreeHandle) => ReportInformation.NativeMethods.DeletePropertyTree(propertyTreeHandle);
 
         //设定界面关闭时发生的事件
         public event Action SetValueChanged;
@@ -91,7 +90,7 @@ namespace NestReport.Wpf
                 PropertyGroup propertyGroup = viewDataAdapter.GetViewPropertyFormAdapter(adapter.GetRoot());
 
                 //将描述信息在界面单独显示
-                foreach (Property item in propertyGroup.GetCategoryGroup()["InfoSet"])
+                foreach (Property item in (List<Property>)propertyGroup.GetCategoryGroup()["InfoSet"])
                 {
                     if (item.Key == "Remark")
                     {
@@ -323,7 +322,7 @@ namespace NestReport.Wpf
 
                     PropertyGroup propertyGroup = viewDataAdapter.GetViewPropertyFormAdapter(adapter.GetRoot());
 
-                    foreach (Property item in propertyGroup.GetCategoryGroup()[categoryParam])
+                    foreach (Property item in (List<Property>)propertyGroup.GetCategoryGroup()[categoryParam])
                     {
                         if (item.Key == key_)
                         {

@@ -67,7 +67,6 @@ namespace Tube3DPartEditor
             this.FilePath = partFilePath;
             ViewModal vm = new ViewModal(this);
             vm.PropertyChanged += Vm_PropertyChanged;
-            this.DataContext = vm;
 
             // partNames is a ';'-separated list of "Key=Key" entries, and empty entries are
             // dropped. For example, "Rect=Rect;Circle=Circle" shows only the rectangle and circle
@@ -85,6 +84,8 @@ namespace Tube3DPartEditor
             vm.IsDrawTubeVisable = Items.Exists(t => t == "DrawTube=DrawTube") ? Visibility.Visible : Visibility.Collapsed;
             // This one is inverted: the presence of IsCNCStart hides the 90° V-groove entry.
             vm.Is90VGrooveVisable = Items.Exists(t => t == "IsCNCStart=IsCNCStart") ? Visibility.Collapsed : Visibility.Visible;
+            // Set after the Is*Visable flags, which raise no change notice, so the bindings read them.
+            this.DataContext = vm;
             PartEditWindow.Instance = this;
         }
 
@@ -225,6 +226,13 @@ namespace Tube3DPartEditor
             // Every grid entry is expected to carry a CustomPropertyDescriptor.
             var item = (e.ChangedItem.PropertyDescriptor as CustomPropertyDescriptor).CustomProperty;
             var vm = this.DataContext as ViewModal;
+            // An edit that breaks a paired-dimension rule is taken back and goes no further.
+            if (!PropertyValueCheckTool.TwoPropertiesCheck(vm.CurrentGroup, item.Key, e.OldValue, item.Value))
+            {
+                item.Value = e.OldValue;
+                propertyGrid.Refresh();
+                return;
+            }
             if (item.Key == "TopType")
             {
                 // Maps the localized top type to an index from 1 to 5, or 0 for anything else. For

@@ -90,9 +90,11 @@ namespace WiseCamTubeUI.Checking
         /// <summary>
         /// Moves and sets are copied to the source regardless of the initialized flag.
         /// </summary>
-        protected override void MoveItem(int oldIndex, int newIndex)
+        protected void MoveItem(int oldIndex, int newIndex)
         {
-            base.MoveItem(oldIndex, newIndex);
+            var item = base[oldIndex];
+            base.RemoveItem(oldIndex);
+            base.InsertItem(newIndex, item);
             var moved = m_List[oldIndex];
             m_List.RemoveAt(oldIndex);
             m_List.Insert(newIndex, moved);

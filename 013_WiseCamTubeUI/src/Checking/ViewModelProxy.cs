@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using WiseCamTubeUI.ViewModels;
-using Bravevia.NcEditor.Languages;
 
 
 namespace WiseCamTubeUI.Checking

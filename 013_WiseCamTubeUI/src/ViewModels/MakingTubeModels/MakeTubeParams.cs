@@ -4,7 +4,6 @@ namespace WiseCamTubeUI.ViewModels.MakingTubeModels
     using System.Collections.Generic;
     using System.Windows;
     using System.Xml.Serialization;
-    using Utils;
     using Checking;
     using ViewModels.RailingStaircaseDissection;
     using Helpers;

@@ -331,7 +331,7 @@ namespace WiseCamTubeUI.ViewModels.MakingTubeModels
         void OnCopyPart(FrameworkElement fe)
         {
             // The copy is added as a separate part, placed through the given element.
-            var part = this.Clone();
+            var part = XmlHelper.Clone(this);
             var shape = Owner.TubeShape;
             shape.OnAddPart(part, fe);
         }

@@ -3,7 +3,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
 
-namespace NestReport.Wpf
+namespace NestReport
 {
     /// <summary>
     /// A tree item whose header is an icon followed by a text label. A hidden text box in the

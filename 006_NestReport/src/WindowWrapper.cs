@@ -3,7 +3,7 @@ using System.Windows;
 using System.Windows.Forms;
 using System.Windows.Interop;
 
-namespace NestReport.Wpf
+namespace NestReport
 {
     /// <summary>
     /// Wraps a raw window handle so that it can be passed to WinForms APIs as an owner window.
