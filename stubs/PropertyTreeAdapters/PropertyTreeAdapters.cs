@@ -129,7 +129,10 @@ public static class PropertyNodeMangerFactory
     }
 }
 
-/// <summary>The tree behind a handle. Node calls answer 0 on success and -1 when no node has the id.</summary>
+/// <summary>
+/// The tree behind a handle. Node calls answer 0 on success and -1 when no node has the id; the root
+/// has id 0, the id of a group that its caller never numbered.
+/// </summary>
 public class PropertyTreeAdapter
 {
     static readonly Dictionary<IntPtr, PropertyGroupNodeAdapter> trees = new Dictionary<IntPtr, PropertyGroupNodeAdapter>();
@@ -142,7 +145,7 @@ public class PropertyTreeAdapter
         {
             if (!trees.TryGetValue(handle, out root))
             {
-                root = new PropertyGroupNodeAdapter("", "") { ID = NextID() };
+                root = new PropertyGroupNodeAdapter("", "");
                 trees.Add(handle, root);
             }
         }
@@ -172,7 +175,7 @@ public class PropertyTreeAdapter
         if (target is PropertyGroupNodeAdapter group && node is PropertyGroupNodeAdapter src)
         {
             group.Children = src.Children.Select(c => c.Copy()).ToList();
-            foreach (var n in group.Walk().Where(n => n.ID == 0))
+            foreach (var n in group.Walk().Where(n => n.ID == 0 && n != root))
                 n.ID = NextID();
         }
         return 0;
