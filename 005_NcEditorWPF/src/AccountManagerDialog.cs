@@ -2,6 +2,8 @@ using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
 using GalaSoft.MvvmLight.Ioc;
 using NcCamUI;
+using NcEditorWPF.Authentication;
+using NcEditorWPF.Helper;
 using NcEditorWPF.ViewModel;
 using System;
 using System.Collections.Generic;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Bravevia.NcEditor.Localization;
 using MessageBox = System.Windows.MessageBox;
 using NcCamUI;
+using NcEditorWPF.Helper;
 using System.Windows.Documents;
 
 namespace NcEditorWPF.Authentication

@@ -113,8 +113,8 @@ namespace NcEditorWPF.Authentication
 
         private Dictionary<string, string> GetLocalInfo()
         {
-            AuthenticationParam authParam = NcCommonHelper.GetAuthenticationParam(AuthenticationParam.Mark.ClientFlag |
-                                        AuthenticationParam.Mark.MacAddress | AuthenticationParam.Mark.IpAddress | AuthenticationParam.Mark.UserToken);
+            AuthenticationParam authParam = NcCommonHelper.GetAuthenticationParam(AuthenticationParam.Mark.CLIENT_FLAG |
+                                        AuthenticationParam.Mark.MAC_ADDRESS | AuthenticationParam.Mark.IP_ADDRESS | AuthenticationParam.Mark.USER_TOEKN);
             return new Dictionary<string, string>
             {
                 {"WHTOKEN", authParam.UserToken },

@@ -82,7 +82,7 @@ namespace NcEditorWPF.Authentication
             }
         }
 
-        [NcCamUI.Persist]
+        [Persist]
         public string PhoneNumber
         {
             get { return _phoneNumber; }

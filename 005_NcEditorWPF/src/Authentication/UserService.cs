@@ -49,6 +49,8 @@ namespace NcEditorWPF.Authentication
             Messenger.Default.Register<AuthenticationParam>(this, "SetAuthenticationParam", SetAuthenticationParam);
             //Plane登录成功后的消息
             NcCamUI.Messenger.Default.Register<LoginResultInfo>(this, "LoginAccount", OnLoginAccountEvent);
+            // The engine's "ShowAuthenticationDialog" notification: a function needs the account.
+            NcEditorWPF.Message.NotifyAuthDialogParam.AuthDialogNotifyEvent += OnAuthDialogNotify;
             if (_timer != null)
             {
                 _timer.Stop();
@@ -84,7 +86,7 @@ namespace NcEditorWPF.Authentication
                 // heartbeat (up to the 10 s request timeout) never overlaps the next tick.
                 _timer.Enabled = false;
                 // 未登录直接返回
-                AuthenticationParam authenticationParam = GetAuthParam((int)AuthenticationParam.Mark.UserToken);
+                AuthenticationParam authenticationParam = GetAuthParam((int)AuthenticationParam.Mark.USER_TOEKN);
                 // With no saved user token there is nothing to keep alive, so the fail counter is
                 // left unchanged.
                 if (string.IsNullOrEmpty(authenticationParam.UserToken)) return;
@@ -119,7 +121,7 @@ namespace NcEditorWPF.Authentication
                 {
                     SetAuthenticationParam(new AuthenticationParam
                     {
-                        SettingMark = (int)(AuthenticationParam.Mark.AuthToken | AuthenticationParam.Mark.ExpireDate),
+                        SettingMark = (int)(AuthenticationParam.Mark.AUTH_TOKEN | AuthenticationParam.Mark.EXPIRE_DATE),
                         AuthToken = string.Empty,
                         ExpireDate = string.Empty
                     });
@@ -215,7 +217,7 @@ namespace NcEditorWPF.Authentication
             // The product feature is read through the registered IUserService instance, not this
             // one; the as-cast gives null if that registration is a different type.
             var userService = SimpleIoc.Default.GetInstance<IUserService>() as UserService;
-            AuthenticationParam param = userService.GetAuthParam((int)AuthenticationParam.Mark.ProductFeature);
+            AuthenticationParam param = userService.GetAuthParam((int)AuthenticationParam.Mark.PRODUCT_FEATURE);
             SendProductVersionInfo send = new SendProductVersionInfo()
             {
                 ProductFeature = param.ProductFeature
@@ -229,7 +231,7 @@ namespace NcEditorWPF.Authentication
         public ProductVersionInfoList GetProductVersionInfoList()
         {
             var userService = SimpleIoc.Default.GetInstance<IUserService>() as UserService;
-            AuthenticationParam param = userService.GetAuthParam((int)AuthenticationParam.Mark.ProductFeature);
+            AuthenticationParam param = userService.GetAuthParam((int)AuthenticationParam.Mark.PRODUCT_FEATURE);
             SendProductVersionInfo send = new SendProductVersionInfo()
             {
                 ProductFeature = param.ProductFeature
@@ -255,7 +257,7 @@ namespace NcEditorWPF.Authentication
         public NotificationCenterInfoList NotificationCenterInfo()
         {
             var userService = NcCamUI.IoC.Get<IUserService>() as UserService;
-            AuthenticationParam param = userService.GetAuthParam((int)AuthenticationParam.Mark.ProductFeature);
+            AuthenticationParam param = userService.GetAuthParam((int)AuthenticationParam.Mark.PRODUCT_FEATURE);
             SendNotificationCenterInfo sendInfo = new SendNotificationCenterInfo()
             {
                 ProductFeature = param.ProductFeature
@@ -329,14 +331,14 @@ namespace NcEditorWPF.Authentication
             // below builds its headers from them.
             SetAuthenticationParam(new AuthenticationParam
             {
-                SettingMark = (int)(AuthenticationParam.Mark.ClientFlag | AuthenticationParam.Mark.MacAddress
-                 | AuthenticationParam.Mark.IpAddress | AuthenticationParam.Mark.Protocol),
+                SettingMark = (int)(AuthenticationParam.Mark.CLIENT_FLAG | AuthenticationParam.Mark.MAC_ADDRESS
+                 | AuthenticationParam.Mark.IP_ADDRESS | AuthenticationParam.Mark.PROTOCOL),
                 ClientFlag = RSAAsymmetricEncryption.Encode(MachineInfoHelper.GetClientFlag()),
                 MacAddress = RSAAsymmetricEncryption.Encode(MachineInfoHelper.GetMacAddress()),
                 IpAddress = RSAAsymmetricEncryption.Encode(MachineInfoHelper.GetIpAdress()),
                 Protocol = UserServiceUrl.Protocol
             });
-            AuthenticationParam authParam = GetAuthParam((int)AuthenticationParam.Mark.UserToken);
+            AuthenticationParam authParam = GetAuthParam((int)AuthenticationParam.Mark.USER_TOEKN);
             if (string.IsNullOrEmpty(authParam.UserToken))
             {
                 ResetAccountInfo();
@@ -368,10 +370,10 @@ namespace NcEditorWPF.Authentication
             accountManagerDialog.LoadPersonalInfo(loginResultInfo);
             // The user token is written only when the server returns one, so an empty token in the
             // response never wipes the saved token.
-            int settingMask = (int)(AuthenticationParam.Mark.AuthToken | AuthenticationParam.Mark.ExpireDate);
+            int settingMask = (int)(AuthenticationParam.Mark.AUTH_TOKEN | AuthenticationParam.Mark.EXPIRE_DATE);
             if (!string.IsNullOrEmpty(loginResultInfo.Data.UserToken))
             {
-                settingMask |= (int)AuthenticationParam.Mark.UserToken;
+                settingMask |= (int)AuthenticationParam.Mark.USER_TOEKN;
             }
             SetAuthenticationParam(new AuthenticationParam
             {
@@ -412,7 +414,7 @@ namespace NcEditorWPF.Authentication
             // behind after a logout.
             SetAuthenticationParam(new AuthenticationParam
             {
-                SettingMark = (int)(AuthenticationParam.Mark.UserToken | AuthenticationParam.Mark.AuthToken | AuthenticationParam.Mark.ExpireDate),
+                SettingMark = (int)(AuthenticationParam.Mark.USER_TOEKN | AuthenticationParam.Mark.AUTH_TOKEN | AuthenticationParam.Mark.EXPIRE_DATE),
                 UserToken = string.Empty,
                 AuthToken = string.Empty,
                 ExpireDate = string.Empty
@@ -432,10 +434,10 @@ namespace NcEditorWPF.Authentication
         private void KeepAliveSuccessEvent(KeepAliveResultInfo keepAlive)
         {
             // Same rule as at login: a heartbeat with no token keeps the existing user token.
-            int settingMask = (int)(AuthenticationParam.Mark.AuthToken | AuthenticationParam.Mark.ExpireDate);
+            int settingMask = (int)(AuthenticationParam.Mark.AUTH_TOKEN | AuthenticationParam.Mark.EXPIRE_DATE);
             if (!string.IsNullOrEmpty(keepAlive.Token))
             {
-                settingMask |= (int)AuthenticationParam.Mark.UserToken;
+                settingMask |= (int)AuthenticationParam.Mark.USER_TOEKN;
             }
             SetAuthenticationParam(new AuthenticationParam
             {
@@ -505,6 +507,21 @@ namespace NcEditorWPF.Authentication
             // The default photo is kept as a Base64 string, the form the account dialog takes when
             // resetting.
             return Convert.ToBase64String(bytes);
+        }
+        /// <summary>
+        /// Shows the engine's tip, then the sign-in (or the account when signed in).
+        /// </summary>
+        private void OnAuthDialogNotify(object sender, EventArgs e)
+        {
+            var param = (sender as NcEditorWPF.Message.PNotify)?.Content.Param as NcEditorWPF.Message.NotifyAuthDialogParam;
+            UICommon.CallOnUIThread(() =>
+            {
+                if (!string.IsNullOrEmpty(param?.Tips))
+                {
+                    LogHelper.ShowMsg(MsgLevel.Warning, param.Tips);
+                }
+                OnLogin();
+            });
         }
         private void LogDebugInfo(string logInfo)
         {

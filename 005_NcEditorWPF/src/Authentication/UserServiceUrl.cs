@@ -7,7 +7,11 @@ namespace NcEditorWPF.Authentication
     /// </summary>
     public class UserServiceUrl
     {
-        private const string Domain = "api.lockservice.example/lockapi";
+        /// <summary>
+        /// Host and path of the service; the "UserServiceHost" app setting points it elsewhere, such
+        /// as at the stand-in on this machine.
+        /// </summary>
+        private static readonly string Domain = ConfigurationManager.AppSettings["UserServiceHost"] ?? "api.lockservice.example/lockapi";
         /// <summary>
         /// Read once at type load from the "Protocol" app setting, with https as the default; it is
         /// also passed to the native side at startup.

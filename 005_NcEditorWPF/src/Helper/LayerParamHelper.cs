@@ -10,7 +10,6 @@ using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
 using System.Windows;
 using TechnicLibraryManager;
-using WiseNEST.Core.Protected;
 using Bravevia.NcEditor.Localization;
 using System.Xml;
 

@@ -10,6 +10,22 @@ namespace NcEditorWPF.Logic
 {
     public class NcEditorDataService : ObservableObject,IDisposable,IDataService
     {
+        /// <summary>
+        /// Licence checks of the "CheckPermission" message: the feature is sent in, and the engine
+        /// writes back Enabled when it is granted. Disable5Axis is 4, as AdapterHelper.IsValid sends it.
+        /// </summary>
+        public enum PermissionState
+        {
+            Enabled = 0,
+            DisableReport,
+            DisableLargeSmallWeld,
+            DisableSpecialWeld,
+            Disable5Axis,
+            DisableAutpTechnics,
+            DisableSmallPipeBelly,
+            DisableTubeBevel,
+        }
+
         public NcEditorMainViewHost MainViewHost { get; set; }
 
         public NcEditorAdapter Adapter {

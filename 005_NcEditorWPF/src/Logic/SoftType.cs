@@ -6,7 +6,6 @@ using System.Windows.Automation;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using NcEditorWPF.UpdataCenter;
-using NestTargets.Wrapper;
 
 namespace NcEditorWPF.Logic
 {

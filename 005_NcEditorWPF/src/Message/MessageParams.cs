@@ -502,6 +502,13 @@ namespace NcEditorWPF.Message
             set;
         }
 
+        /// <summary>
+        /// Length and thickness as metric GYUnit values, as the part list shows them.
+        /// </summary>
+        public NcEditorWPF.Model.GYUnit LengthGYUnit => new NcEditorWPF.Model.GYUnit(Length, NcEditorWPF.Model.Unit.UNIT_METRIC);
+
+        public NcEditorWPF.Model.GYUnit ThicknessGYUnitValue => new NcEditorWPF.Model.GYUnit(Thickness, NcEditorWPF.Model.Unit.UNIT_METRIC);
+
         [DeserializeLuaValue("width")]
         public double Width
         {

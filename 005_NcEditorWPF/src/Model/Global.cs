@@ -56,7 +56,7 @@ namespace NcEditorWPF.Model
         AllCutLine,
     }
 
-    public enum ByAxisyOffset
+    public enum ByAxisyOffsetType
     {
         Close,
         Far,

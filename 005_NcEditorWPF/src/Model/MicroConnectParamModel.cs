@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows;
 using GalaSoft.MvvmLight;
 using NcEditorWPF.Helper;
-using NcEditorWPF.Service;
 using System.ComponentModel;
 
 namespace NcEditorWPF.Model

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using Bravevia.NcEditor.Localization;
 using NcEditorWPF.Helper;
 using System.ComponentModel;
-using CommonData.Enums;
 
 namespace NcEditorWPF.Model
 {

@@ -5,7 +5,6 @@ using NcEditorWPF.Logic;
 using NcEditorWPF.Message;
 using System;
 using System.ComponentModel.DataAnnotations;
-using WiseNEST.Core.Protected;
 
 namespace NcEditorWPF.Model
 {

@@ -7,7 +7,6 @@ using System.Windows;
 using System.Windows.Data;
 using System.Windows.Media;
 using System.ComponentModel;
-using WiseNEST.Core.Protected;
 using System.ComponentModel.DataAnnotations;
 
 

@@ -3,7 +3,6 @@ using NcEditorWPF.ViewModel;
 using System;
 using System.Windows;
 using Kino.Toolkit.Wpf;
-using WiseCAM.Common.Core;
 
 namespace NcEditorWPF.View
 {

@@ -2,7 +2,6 @@ using GalaSoft.MvvmLight.Messaging;
 using System;
 using System.Windows;
 using Kino.Toolkit.Wpf;
-using WiseCAM.Common.Core;
 
 namespace NcEditorWPF.View
 {

@@ -3,7 +3,6 @@ using NcEditorWPF.Model;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
 using GalaSoft.MvvmLight.Ioc;
-using NcEditorNet;
 using NcEditorWPF.Helper;
 using Bravevia.NcEditor.Localization;
 using System;
@@ -447,7 +446,7 @@ namespace NcEditorWPF.ViewModel
                         IntPtr extraInfo2 = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(((int)RootClearType).ToString());
                         try
                         {
-                            dataService.Adapter.SendNcEditorMsg(NcEditor.NcEditorMsg.NcEditorMsg_BundingPath, extraInfo, extraInfo2);
+                            dataService.Adapter.SendNcEditorMsg(NcEditor.NcEditorMsg.TM_OPTIMIZE_BELLYPATH, extraInfo, extraInfo2);
                             if (win != null)
                             {
                                 win.DialogResult = true;

@@ -223,7 +223,7 @@ namespace NcEditorWPF.ViewModel
             // When Adapter is null nothing is sent, but the choice is still saved and the dialog
             // closes with true.
             IntPtr iPtr = Marshal.StringToHGlobalAnsi(sb.ToString());
-            _service.Adapter?.SendNcEditorMsg(NcEditorNet.NcEditor.NcEditorMsg.NcEditorMsg_DrillHoleTap, iPtr, IntPtr.Zero);
+            _service.Adapter?.SendNcEditorMsg(NcEditor.NcEditorMsg.TM_SET_DRILLHOLETAP, iPtr, IntPtr.Zero);
             Marshal.FreeHGlobal(iPtr);
             SaveData();
             view.DialogResult = true;

@@ -48,7 +48,12 @@ namespace NcEditorWPF.ViewModel
         /// <summary>
         /// 连接管绘图截取编辑
         /// </summary>
-        TubeDrawTruncateEdit
+        TubeDrawTruncateEdit,
+
+        /// <summary>
+        /// 补切编辑 (value assigned here, after the others)
+        /// </summary>
+        P2DMT_REPAIR_CUT
     }
 
     /// <summary>
@@ -159,6 +164,10 @@ namespace NcEditorWPF.ViewModel
         /// K坡口
         /// </summary>
         K,
+        /// <summary>
+        /// Direction not known; appended so the values above keep their numbers.
+        /// </summary>
+        UnKnown,
     }
     /// <summary>
     /// Bevel types; member order sets the numeric values, which differ from the order in
@@ -181,7 +190,16 @@ namespace NcEditorWPF.ViewModel
         /// <summary>
         /// Single-sided Y bevel, matching Ist in TubeBevelDir.
         /// </summary>
-        Ist
+        Ist,
+        /// <summary>
+        /// K bevel; value assigned here, after the others.
+        /// </summary>
+        K,
+        TubeBevelType_X = X,
+        TubeBevelType_Y = Y,
+        TubeBevelType_V = V,
+        TubeBevelType_Ist = Ist,
+        TubeBevelType_K = K,
     }
     /// <summary>
     /// Which face the Y bevel width is measured on.

@@ -23,7 +23,6 @@ using System.Windows.Forms.Integration;
 using System.Diagnostics;
 using NcEditor;
 
-using Bravevia.NcEditor.MvvmLight;
 using WiseCamTubeUI.Helpers;
 using WiseCamTubeUI.Views;
 using NcEditorWPF.View.Dialog;

@@ -1,4 +1,3 @@
-using DevExpress.Mvvm.DataAnnotations;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -15,17 +14,17 @@ using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.CommandWpf;
 using GalaSoft.MvvmLight.Ioc;
 using GalaSoft.MvvmLight.Messaging;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using NcEditor;
 using NcEditorWPF.Helper;
 using NcEditorWPF.Logic;
 using NcEditorWPF.Model;
-using NcEditorWPF.Resource;
 using NcEditorWPF.View;
 using NcEditorWPF.View.Dialog;
 using TechnicLibraryManager;
 using Bravevia.Laser.CommonControls;
 using Bravevia.NcEditor.Localization;
+using Localizer = Bravevia.NcEditor.Localization.Localizer;
 using WiseCamTubeUI;
 using static NcEditorWPF.Logic.NcEditorDataService;
 
@@ -449,7 +448,7 @@ namespace NcEditorWPF.ViewModel
         {
             // Recent-file message IDs are consecutive, so the item's index offsets from the first
             // one.
-            Adapter.SendNcEditorMsg(NcEditorMsg.NNC_FILE_RECENT_FILE_1 + recentDocumentData.Index);
+            Adapter.SendNcEditorMsg(NcEditorMsg.IDCMD_FILETARGET_MRUNCE_FILE1 + recentDocumentData.Index);
         }
 
         protected void SelectLanguage(string cultrue)
@@ -482,13 +481,13 @@ namespace NcEditorWPF.ViewModel
             // The native undo-N takes a step count, so a zero-based menu index becomes a count:
             // index 0 means undo 1 step.
             IntPtr ptr = new IntPtr((int)index + 1);
-            Adapter.SendNcEditorMsg(NcEditorMsg.ID_EDIT_UNDO_N, ptr, IntPtr.Zero);
+            Adapter.SendNcEditorMsg(NcEditorMsg.IDCMD_UNDOREDOTARGET_UNDO_N, ptr, IntPtr.Zero);
         }
 
         protected void RedoN(int index)
         {
             IntPtr ptr = new IntPtr((int)index + 1);
-            Adapter.SendNcEditorMsg(NcEditorMsg.ID_EDIT_REDO_N, ptr, IntPtr.Zero);
+            Adapter.SendNcEditorMsg(NcEditorMsg.IDCMD_UNDOREDOTARGET_REDO_N, ptr, IntPtr.Zero);
         }
 
         protected void ShowReport()
@@ -513,7 +512,7 @@ namespace NcEditorWPF.ViewModel
             // The state is preloaded with the matching "disabled" value. If the adapter is null
             // and nothing is sent, the check returns false.
             int state = (int)PermissionState.DisableLargeSmallWeld;
-            Adapter?.SendNcEditorMsg(NcEditorMsg.CheckPermission, ptr, new IntPtr(&state));
+            Adapter?.SendNcEditorMsg(NcEditorMsg.TM_SHOWMESSAGE_CHECKPERMISSION, ptr, new IntPtr(&state));
             return (state == (int)PermissionState.Enabled);
         }
 
@@ -521,7 +520,7 @@ namespace NcEditorWPF.ViewModel
         {
             IntPtr ptr = new IntPtr();
             int state = (int)PermissionState.DisableSpecialWeld;
-            Adapter?.SendNcEditorMsg(NcEditorMsg.CheckPermission, ptr, new IntPtr(&state));
+            Adapter?.SendNcEditorMsg(NcEditorMsg.TM_SHOWMESSAGE_CHECKPERMISSION, ptr, new IntPtr(&state));
             return (state == (int)PermissionState.Enabled);
         }
 
@@ -529,7 +528,7 @@ namespace NcEditorWPF.ViewModel
         {
             IntPtr ptr = new IntPtr();
             int state = (int)PermissionState.DisableReport;
-            Adapter?.SendNcEditorMsg(NcEditorMsg.CheckPermission, ptr, new IntPtr(&state));
+            Adapter?.SendNcEditorMsg(NcEditorMsg.TM_SHOWMESSAGE_CHECKPERMISSION, ptr, new IntPtr(&state));
             return (state == (int)PermissionState.Enabled);
         }
 
@@ -537,7 +536,7 @@ namespace NcEditorWPF.ViewModel
         {
             IntPtr ptr = new IntPtr();
             int state = (int)PermissionState.Disable5Axis;
-            Adapter?.SendNcEditorMsg(NcEditorMsg.CheckPermission, ptr, new IntPtr(&state));
+            Adapter?.SendNcEditorMsg(NcEditorMsg.TM_SHOWMESSAGE_CHECKPERMISSION, ptr, new IntPtr(&state));
             if (state != (int)PermissionState.Enabled)
             {
                 LogHelper.ShowMsg(MsgLevel.Warning, Localizer.LS("NcEditorWPF.ViewModel.No5AxisPemission", "未授权，请使用管材套料钢构版加密狗"));
@@ -549,7 +548,7 @@ namespace NcEditorWPF.ViewModel
         {
             IntPtr ptr = new IntPtr();
             int state = (int)PermissionState.DisableAutpTechnics;
-            Adapter?.SendNcEditorMsg(NcEditorMsg.CheckPermission, ptr, new IntPtr(&state));
+            Adapter?.SendNcEditorMsg(NcEditorMsg.TM_SHOWMESSAGE_CHECKPERMISSION, ptr, new IntPtr(&state));
             return (state == (int)PermissionState.Enabled);
         }
 
@@ -557,7 +556,7 @@ namespace NcEditorWPF.ViewModel
         {
             IntPtr ptr = new IntPtr();
             int state = (int)PermissionState.DisableSmallPipeBelly;
-            Adapter?.SendNcEditorMsg(NcEditorMsg.CheckPermission, ptr, new IntPtr(&state));
+            Adapter?.SendNcEditorMsg(NcEditorMsg.TM_SHOWMESSAGE_CHECKPERMISSION, ptr, new IntPtr(&state));
             if (state != (int)PermissionState.Enabled)
             {
                 LogHelper.ShowMsg(MsgLevel.Warning, Localizer.LS("NcEditorWPF.ViewModel.SmallPipeRestricted", "功能受限，暂不支持！"));
@@ -569,7 +568,7 @@ namespace NcEditorWPF.ViewModel
         {
             IntPtr ptr = new IntPtr();
             int state = (int)PermissionState.DisableTubeBevel;
-            Adapter?.SendNcEditorMsg(NcEditorMsg.CheckPermission, ptr, new IntPtr(&state));
+            Adapter?.SendNcEditorMsg(NcEditorMsg.TM_SHOWMESSAGE_CHECKPERMISSION, ptr, new IntPtr(&state));
             return (state == (int)PermissionState.Enabled);
         }
 
@@ -1315,7 +1314,7 @@ namespace NcEditorWPF.ViewModel
             Adapter.SendNcEditorMsg("SetCrc");
         }));
 
-        public ICommand SoarKerfCrcCommand => m_SoarKerfCommand ?? (m_SoarKerfCommand = CommandEvent.CreateCommand(WindowType.WindowType_SoarKerf));
+        public ICommand SoarKerfCrcCommand => m_SoarKerfCommand ?? (m_SoarKerfCommand = CommandEvent.CreateCommand(WindowType.TechSoarKerf));
 
         #endregion
 
@@ -1325,7 +1324,7 @@ namespace NcEditorWPF.ViewModel
         #region Command
         protected void AutoSetTubeBevel()
         {
-            Adapter.SendNcEditorMsg(NcEditorMsg.ID_AUTO_TUBE_BEVEL, IntPtr.Zero, IntPtr.Zero);
+            Adapter.SendNcEditorMsg(NcEditorMsg.IDCMD_TUBEPOPDIALOGEDITTARGET_AUTOSETBEVELTECH, IntPtr.Zero, IntPtr.Zero);
         }
         protected void ShowSetTubeBevel(string state)
         {
@@ -1477,7 +1476,7 @@ namespace NcEditorWPF.ViewModel
                 // synchronous send, so the native side must copy anything it keeps.
                 IntPtr ptr = Marshal.StringToHGlobalAnsi(sb.ToString());
                 IntPtr boxedPtr = Marshal.StringToHGlobalAnsi(boxedRange);
-                Adapter.SendNcEditorMsg(NcEditorMsg.ID_SET_TUBE_BEVEL_ND, ptr, boxedPtr);
+                Adapter.SendNcEditorMsg(NcEditorMsg.TM_SET_TUBEBEVEL, ptr, boxedPtr);
                 Marshal.FreeHGlobal(ptr);
                 Marshal.FreeHGlobal(boxedPtr);
             }
@@ -1485,7 +1484,7 @@ namespace NcEditorWPF.ViewModel
 
         protected void ClearTubeBevel()
         {
-            Adapter.SendNcEditorMsg(NcEditorMsg.ID_CLEAR_TUBE_BEVEL, IntPtr.Zero, IntPtr.Zero);
+            Adapter.SendNcEditorMsg(NcEditorMsg.TM_CLEAR_TUBEBEVEL, IntPtr.Zero, IntPtr.Zero);
         }
 
         /// <summary>
@@ -1493,7 +1492,7 @@ namespace NcEditorWPF.ViewModel
         /// </summary>
         protected void ClearISteelWebBevel()
         {
-            Adapter.SendNcEditorMsg(NcEditorMsg.ID_CLEAR_ISTEEL_BEVEL, IntPtr.Zero, new IntPtr((int)ISteelBevelClearType.Web));
+            Adapter.SendNcEditorMsg(NcEditorMsg.TM_CLEAR_ISTEEL_PARTIAL_BEVEL, IntPtr.Zero, new IntPtr((int)ISteelBevelClearType.Web));
         }
 
         /// <summary>
@@ -1501,7 +1500,7 @@ namespace NcEditorWPF.ViewModel
         /// </summary>
         protected void ClearISteelRAngleBevel()
         {
-            Adapter.SendNcEditorMsg(NcEditorMsg.ID_CLEAR_ISTEEL_BEVEL, IntPtr.Zero, new IntPtr((int)ISteelBevelClearType.RAngle));
+            Adapter.SendNcEditorMsg(NcEditorMsg.TM_CLEAR_ISTEEL_PARTIAL_BEVEL, IntPtr.Zero, new IntPtr((int)ISteelBevelClearType.RAngle));
         }
 
         protected bool CanRemoveISteelPartialBevel()
@@ -1513,7 +1512,7 @@ namespace NcEditorWPF.ViewModel
             // Four bytes hold the native int32 part type. The buffer is freed before the
             // comparison, so only the copied value is used.
             IntPtr intptr = Marshal.AllocHGlobal(4);
-            Adapter?.SendNcEditorMsg(NcEditorMsg.ID_GET_CURRENT_TUBE_PART_TYPE, intptr, IntPtr.Zero);
+            Adapter?.SendNcEditorMsg(NcEditorMsg.TM_GETTUBETYPE, intptr, IntPtr.Zero);
             var type = Marshal.ReadInt32(intptr);
             Marshal.FreeHGlobal(intptr);
             return type == (int)TubePartType.I_Steel;
@@ -1521,7 +1520,7 @@ namespace NcEditorWPF.ViewModel
 
         protected void RecognizeTubeBevel()
         {
-            Adapter.SendNcEditorMsg(NcEditorMsg.ID_BEVEL_RECOGNITION, IntPtr.Zero, IntPtr.Zero);
+            Adapter.SendNcEditorMsg(NcEditorMsg.TM_RECOGNIZE_TUBEBEVEL, IntPtr.Zero, IntPtr.Zero);
         }
 
         protected void DetectAngleLimitTubeBevel()
@@ -1545,7 +1544,7 @@ namespace NcEditorWPF.ViewModel
                     string temp = string.Join(",", angleString, bAxisLimit, cAxisLimit);
                     IntPtr param3 = Marshal.StringToHGlobalAnsi(temp);
                     IntPtr param4 = Marshal.StringToHGlobalAnsi(boxedRange);
-                    Adapter.SendNcEditorMsg(NcEditorMsg.ID_OVERLIMIT_DETECTION, param3, param4);
+                    Adapter.SendNcEditorMsg(NcEditorMsg.TM_DETECTLIMIT_TUBEBEVEL, param3, param4);
                     Marshal.FreeHGlobal(param3);
                     Marshal.FreeHGlobal(param4);
                 }
@@ -1562,7 +1561,7 @@ namespace NcEditorWPF.ViewModel
                     string boxedRange = ((int)viewModel.ApplyItem).ToString();
                     IntPtr param3 = Marshal.StringToHGlobalAnsi(angleString);
                     IntPtr param4 = Marshal.StringToHGlobalAnsi(boxedRange);
-                    Adapter.SendNcEditorMsg(NcEditorMsg.ID_OVERLIMIT_DETECTION, param3, param4);
+                    Adapter.SendNcEditorMsg(NcEditorMsg.TM_DETECTLIMIT_TUBEBEVEL, param3, param4);
                     Marshal.FreeHGlobal(param3);
                     Marshal.FreeHGlobal(param4);
                 }
@@ -1582,7 +1581,7 @@ namespace NcEditorWPF.ViewModel
                 IntPtr intptr = Marshal.AllocHGlobal(4);
                 // The call goes through UIManager.Adapter rather than this class's Adapter, so
                 // both must point to the same editor for the part-type check to apply.
-                UIManager.Adapter.SendNcEditorMsg(NcEditorMsg.ID_GET_CURRENT_TUBE_PART_TYPE, intptr, IntPtr.Zero);
+                UIManager.Adapter.SendNcEditorMsg(NcEditorMsg.TM_GETTUBETYPE, intptr, IntPtr.Zero);
                 var type = Marshal.ReadInt32(intptr);
                 Marshal.FreeHGlobal(intptr);
                 if (type == (int)TubePartType.I_Steel)
@@ -1602,7 +1601,7 @@ namespace NcEditorWPF.ViewModel
                         // volley cut flag, wing distance.
                         IntPtr param4 = Marshal.StringToHGlobalAnsi(string.Join(",", boxedRange, "0", VolleyCutNearWing, WingDistance));
 
-                        Adapter.SendNcEditorMsg(NcEditorMsg.ID_ADJUST_ANGLE_UPLIMIT, param3, param4);
+                        Adapter.SendNcEditorMsg(NcEditorMsg.TM_ADJUSTLIMIT_TUBEBEVEL, param3, param4);
                         Marshal.FreeHGlobal(param3);
                         Marshal.FreeHGlobal(param4);
                     }
@@ -1611,7 +1610,7 @@ namespace NcEditorWPF.ViewModel
             }
             {
                 IntPtr param4 = Marshal.StringToHGlobalAnsi("0,0");
-                Adapter.SendNcEditorMsg(NcEditorMsg.ID_ADJUST_ANGLE_UPLIMIT, IntPtr.Zero, param4);
+                Adapter.SendNcEditorMsg(NcEditorMsg.TM_ADJUSTLIMIT_TUBEBEVEL, IntPtr.Zero, param4);
                 Marshal.FreeHGlobal(param4);
                 return;
             }
@@ -1641,7 +1640,7 @@ namespace NcEditorWPF.ViewModel
                 // "0," is appended. The two cases therefore end the string differently.
                 temp.Append(viewModel.IsMicroConnectAngleMinLocation ? "1" : "0,");
                 IntPtr ptr = Marshal.StringToHGlobalAnsi(temp.ToString());
-                Adapter.SendNcEditorMsg(NcEditorMsg.ID_EDIT_MERGE_TUBE, ptr, IntPtr.Zero);
+                Adapter.SendNcEditorMsg(NcEditorMsg.TM_MERGE_TUBEPART, ptr, IntPtr.Zero);
                 Marshal.FreeHGlobal(ptr);
             }
         }
@@ -1661,12 +1660,12 @@ namespace NcEditorWPF.ViewModel
 
         protected void ClearWeldHolePath()
         {
-            Adapter.SendNcEditorMsg(NcEditorMsg.ID_EDIT_CLEAR_WELD_HOLE_PATH, IntPtr.Zero, IntPtr.Zero);
+            Adapter.SendNcEditorMsg(NcEditorMsg.TM_CLEAR_WELDHOLEPATH, IntPtr.Zero, IntPtr.Zero);
         }
 
         protected void CreateFlyCutting()
         {
-            Adapter.SendNcEditorMsg(NcEditorMsg.ID_EDIT_CREATE_FLY_CUTTING, IntPtr.Zero, IntPtr.Zero);
+            Adapter.SendNcEditorMsg(NcEditorMsg.TM_CREATE_FLYCUTTING, IntPtr.Zero, IntPtr.Zero);
         }
 
         protected void BellyPathOptimize()
@@ -1755,7 +1754,7 @@ namespace NcEditorWPF.ViewModel
 
         private void ClearDrillHoleTapInfo()
         {
-            ncEditorDataService.Adapter?.SendNcEditorMsg(NcEditorMsg.NCEDITOR_AUTO_CLEAR_DIRLLHOLETAPINFO);
+            ncEditorDataService.Adapter?.SendNcEditorMsg(NcEditorMsg.IDCMD_DRILLHOLETAP_TARGET_CLEARDRILLHOLETAP);
         }
 
         #endregion

@@ -1,6 +1,5 @@
 using GalaSoft.MvvmLight;
 using System.Windows;
-using NestTargets.Wrapper;
 
 using System.IO;
 using System.Configuration;

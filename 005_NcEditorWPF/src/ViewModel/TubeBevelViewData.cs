@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Windows;
 using Bravevia.Laser.CommonControls;
-using static NcEditorWPF.Work.UserVariableWork;
 
 namespace NcEditorWPF.ViewModel
 {

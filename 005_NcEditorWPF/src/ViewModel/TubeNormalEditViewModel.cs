@@ -87,7 +87,7 @@ namespace NcEditorWPF.ViewModel
             get
             {
                 double ArrisJudge = 0;
-                _dataService.Adapter?.SendNcEditorMsg(NcEditorMsg.NCME_OVERARRIS_JUDGE, new IntPtr(&ArrisJudge), IntPtr.Zero);
+                _dataService.Adapter?.SendNcEditorMsg(NcEditorMsg.TM_GET_OVERARRISJUDGE, new IntPtr(&ArrisJudge), IntPtr.Zero);
 
                 return ArrisJudge.ToString("0.###");
             }
@@ -123,7 +123,7 @@ namespace NcEditorWPF.ViewModel
                 if (_height >= 0.01 && _height <= 100)
                 {
                     double height = _height;
-                    _dataService.Adapter?.SendNcEditorMsg(NcEditorMsg.NCME_SET_FOLLOWHEIGHT, new IntPtr(&height), IntPtr.Zero);
+                    _dataService.Adapter?.SendNcEditorMsg(NcEditorMsg.TM_SET_TUBENORMALEDITFOLLOWHEIGHT, new IntPtr(&height), IntPtr.Zero);
                     Application.Current.Dispatcher.BeginInvoke(new Action(() => this.UpdateNormalUI()));
                 }
             }
@@ -142,7 +142,7 @@ namespace NcEditorWPF.ViewModel
             () =>
             {
                 double ArrisJudge = 0;
-                _dataService.Adapter?.SendNcEditorMsg(NcEditorMsg.NCME_OVERARRIS_JUDGE, new IntPtr(&ArrisJudge), IntPtr.Zero);
+                _dataService.Adapter?.SendNcEditorMsg(NcEditorMsg.TM_GET_OVERARRISJUDGE, new IntPtr(&ArrisJudge), IntPtr.Zero);
                 NcEditorWPF.View.Dialog.NumEditWindow numEditWindow = new NcEditorWPF.View.Dialog.NumEditWindow(ArrisJudge);
                 var pos = System.Windows.Forms.Control.MousePosition;
                 numEditWindow.Left = pos.X - 50;
@@ -150,7 +150,7 @@ namespace NcEditorWPF.ViewModel
                 if (numEditWindow.ShowDialog() ?? false)
                 {
                     ArrisJudge = numEditWindow.OutNum;
-                    _dataService.Adapter?.SendNcEditorMsg(NcEditorMsg.NCME_SET_OVERARRIS_JUDGE, new IntPtr(&ArrisJudge), IntPtr.Zero);
+                    _dataService.Adapter?.SendNcEditorMsg(NcEditorMsg.TM_SET_OVERARRISJUDGE, new IntPtr(&ArrisJudge), IntPtr.Zero);
                     RaisePropertyChanged(() => OverArrisJudge);
                 }
             });
@@ -191,7 +191,7 @@ namespace NcEditorWPF.ViewModel
                     if (Height >= MinFollowHeight && Height <= MaxFollowHeight)
                     {
                         double height = Height;
-                        _dataService.Adapter?.SendNcEditorMsg(NcEditorMsg.NCME_SET_FOLLOWHEIGHT, new IntPtr(&height), IntPtr.Zero);
+                        _dataService.Adapter?.SendNcEditorMsg(NcEditorMsg.TM_SET_TUBENORMALEDITFOLLOWHEIGHT, new IntPtr(&height), IntPtr.Zero);
                     }
                 });
             });
@@ -210,7 +210,7 @@ namespace NcEditorWPF.ViewModel
         /// Created once so CanExecute re-queries the native command state against the same
         /// instance.
         /// </summary>
-        public RelayCommand NormalAdjustCommand => m_NormalAdjustCommand ?? (m_NormalAdjustCommand = new RelayCommand(OnAdjustNormal, () => OnUpdateState(NcEditorMsg.NCME_R_NORMAL_OPTIMIZE)));
+        public RelayCommand NormalAdjustCommand => m_NormalAdjustCommand ?? (m_NormalAdjustCommand = new RelayCommand(OnAdjustNormal, () => OnUpdateState(NcEditorMsg.TM_TUBE_R_NORMAL_POTIMIZE)));
 
         #endregion
 
@@ -223,14 +223,14 @@ namespace NcEditorWPF.ViewModel
                 GetCutModels();
                 {
                     double height = 0;
-                    _dataService.Adapter?.SendNcEditorMsg(NcEditorMsg.NCME_GET_FOLLOWHEIGHT, new IntPtr(&height), IntPtr.Zero);
+                    _dataService.Adapter?.SendNcEditorMsg(NcEditorMsg.TM_GET_TUBENORMALEDITFOLLOWHEIGHT, new IntPtr(&height), IntPtr.Zero);
                     // A stored height outside 0.01 to 100 meters is replaced with 1 m and written
                     // back, so native and UI agree.
                     if (height < 0.01 || height > 100)
                     {
                         _height = 1;
                         double newHeight = _height;
-                        _dataService.Adapter?.SendNcEditorMsg(NcEditorMsg.NCME_SET_FOLLOWHEIGHT, new IntPtr(&newHeight), IntPtr.Zero);
+                        _dataService.Adapter?.SendNcEditorMsg(NcEditorMsg.TM_SET_TUBENORMALEDITFOLLOWHEIGHT, new IntPtr(&newHeight), IntPtr.Zero);
                     }
                     else
                     {
@@ -295,7 +295,7 @@ namespace NcEditorWPF.ViewModel
                     // fDeleteOld is true on freshly allocated memory, which works here only
                     // because the struct holds no reference fields.
                     Marshal.StructureToPtr(collisionDetectionStruct, parameterIntPtr, true);
-                    _dataService.Adapter?.SendNcEditorMsg(NcEditorMsg.NCME_SHOW_COLLDECT_DLG, parameterIntPtr, IntPtr.Zero);
+                    _dataService.Adapter?.SendNcEditorMsg(NcEditorMsg.TM_SET_DETECTION, parameterIntPtr, IntPtr.Zero);
                 }
                 finally
                 {
@@ -310,7 +310,7 @@ namespace NcEditorWPF.ViewModel
 
             // Fallback distance when the native side does not supply one.
             double value = 20;
-            _dataService.Adapter?.SendNcEditorMsg(NcEditorMsg.NCME_R_NORMAL_OPTIMIZE_GET_PARAM, new IntPtr(&value));
+            _dataService.Adapter?.SendNcEditorMsg(NcEditorMsg.TM_TUBE_R_NORMAL_POTIMIZE_GETR, new IntPtr(&value));
 
             vm.RDistance = value;
 
@@ -321,7 +321,7 @@ namespace NcEditorWPF.ViewModel
                 var pValue = new double[] { vm.RDistance, vm.RNormal };
                 fixed (double* pVectors = pValue)
                 {
-                    _dataService.Adapter?.SendNcEditorMsg(NcEditorMsg.NCME_R_NORMAL_OPTIMIZE, (IntPtr)pVectors);
+                    _dataService.Adapter?.SendNcEditorMsg(NcEditorMsg.TM_TUBE_R_NORMAL_POTIMIZE, (IntPtr)pVectors);
                 }
             }
         }

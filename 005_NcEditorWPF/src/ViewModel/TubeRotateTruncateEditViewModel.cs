@@ -38,12 +38,12 @@ namespace NcEditorWPF.ViewModel
                 bool value = false;
                 // The engine writes into or reads from the local through its address, so the value
                 // lives only in the engine and there is no backing field.
-                dataService.Adapter.SendNcEditorMsg(NcEditorMsg.NCEDITORMSG_GET_APPLYTO_ALL, new IntPtr(&value), IntPtr.Zero);
+                dataService.Adapter.SendNcEditorMsg(NcEditorMsg.TM_GET_APPLYTOALL, new IntPtr(&value), IntPtr.Zero);
                 return value;
             }
             set
             {
-                dataService.Adapter.SendNcEditorMsg(NcEditorMsg.NCEDITORMSG_SET_APPLYTO_ALL, new IntPtr(&value), IntPtr.Zero);
+                dataService.Adapter.SendNcEditorMsg(NcEditorMsg.TM_SET_APPLYTOALL, new IntPtr(&value), IntPtr.Zero);
             }
         }
 
@@ -55,12 +55,12 @@ namespace NcEditorWPF.ViewModel
             get
             {
                 bool value = false;
-                dataService.Adapter.SendNcEditorMsg(NcEditorMsg.NCEDITORMSG_GET_AUTOROTATE, new IntPtr(&value), IntPtr.Zero);
+                dataService.Adapter.SendNcEditorMsg(NcEditorMsg.TM_GET_AUTOROTATE, new IntPtr(&value), IntPtr.Zero);
                 return value;
             }
             set
             {
-                dataService.Adapter.SendNcEditorMsg(NcEditorMsg.NCEDITORMSG_SET_AUTOROTATE, new IntPtr(&value), IntPtr.Zero);
+                dataService.Adapter.SendNcEditorMsg(NcEditorMsg.TM_SET_AUTOROTATE, new IntPtr(&value), IntPtr.Zero);
             }
         }
 
@@ -72,7 +72,7 @@ namespace NcEditorWPF.ViewModel
             get
             {
                 double angle = 0;
-                dataService.Adapter.SendNcEditorMsg(NcEditorMsg.NCEDITORMSG_GET_CURROTATEDANGLE, new IntPtr(&angle), IntPtr.Zero);
+                dataService.Adapter.SendNcEditorMsg(NcEditorMsg.TM_GET_ROTATEDANGLE, new IntPtr(&angle), IntPtr.Zero);
 
                 // 删除浮点数的无效0的字符
                 var strValue = angle.ToString("f3").TrimEnd(new char[] { '0' });
@@ -92,7 +92,7 @@ namespace NcEditorWPF.ViewModel
                 bool value = true;
                 // Starts as true, so if the engine leaves the value untouched rotation counts as
                 // allowed.
-                dataService.Adapter.SendNcEditorMsg(NcEditorMsg.NCEDITORMSG_GET_CANROTATEANGLE, new IntPtr(&value), IntPtr.Zero);
+                dataService.Adapter.SendNcEditorMsg(NcEditorMsg.TM_CANROTATEANGEL, new IntPtr(&value), IntPtr.Zero);
                 return value;
             }
         }
@@ -105,7 +105,7 @@ namespace NcEditorWPF.ViewModel
             get
             {
                 double angle = 0;
-                dataService.Adapter.SendNcEditorMsg(NcEditorMsg.NCEDITORMSG_GET_ANGLEPERROTATE, new IntPtr(&angle), IntPtr.Zero);
+                dataService.Adapter.SendNcEditorMsg(NcEditorMsg.TM_GET_ANGLEPERROTATION, new IntPtr(&angle), IntPtr.Zero);
 
                 // 删除浮点数的无效0的字符
                 var strValue = angle.ToString("f3").TrimEnd(new char[] { '0' });
@@ -123,7 +123,7 @@ namespace NcEditorWPF.ViewModel
                 return new RelayCommand(() =>
                 {
                     double angle = 0;
-                    dataService.Adapter.SendNcEditorMsg(NcEditorMsg.NCEDITORMSG_GET_ANGLEPERROTATE, new IntPtr(&angle), IntPtr.Zero);
+                    dataService.Adapter.SendNcEditorMsg(NcEditorMsg.TM_GET_ANGLEPERROTATION, new IntPtr(&angle), IntPtr.Zero);
 
                     var dlg = new NcEditorWPF.View.Dialog.NumEditWindow(angle);
                     var pnt = System.Windows.Forms.Control.MousePosition;
@@ -137,7 +137,7 @@ namespace NcEditorWPF.ViewModel
                         // then 90.
                         if (angle < 0) angle = -angle;
                         angle %= 360;
-                        dataService.Adapter.SendNcEditorMsg(NcEditorMsg.NCEDITORMSG_SET_ANGLEPERROTATE, new IntPtr(&angle), IntPtr.Zero);
+                        dataService.Adapter.SendNcEditorMsg(NcEditorMsg.TM_SET_ANGLEPERROTATION, new IntPtr(&angle), IntPtr.Zero);
                         RaisePropertyChanged("AnglePerRotation");
                     }
                 });

@@ -1,13 +1,12 @@
 using System;
 using System.Windows;
 
-using CommonControls;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
 using GalaSoft.MvvmLight.Ioc;
 using GalaSoft.MvvmLight.Messaging;
 using GalaSoft.MvvmLight.Threading;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using NcEditor;
 using NcEditorNetEvent = NcEditor.NcEditorNetEvent;
 using NcEditorWPF.Authentication;
@@ -60,7 +59,7 @@ namespace NcEditorWPF.ViewModel
 		/// This is like Init but uses a caller-chosen data service and does not subscribe to
 		/// NotifyMessageEvent.
 		/// </summary>
-		public static void Init<TDataService>() where TDataService : class
+		public static void Init<TDataService>() where TDataService : class, IDataService
 		{
 			DispatcherHelper.Initialize();
             System.Windows.MessageBoxManager.Register();

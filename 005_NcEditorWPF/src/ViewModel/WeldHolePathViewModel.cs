@@ -11,12 +11,10 @@ using System.Text;
 using System.Windows;
 using Bravevia.Laser.CommonControls;
 using Bravevia.NcEditor.Localization;
-using Bravevia.Laser.NcEditor.Foundation.Interface;
+using Localizer = Bravevia.NcEditor.Localization.Localizer;
 using System.Windows.Interop;
 using NcEditorWPF.Model;
 using static NcEditor.NcEditorNetEvent;
-using CommonControls;
-using NestTargets.Wrapper;
 using Newtonsoft.Json;
 using System.Web;
 using Microsoft.Win32;
@@ -726,7 +724,7 @@ namespace NcEditorWPF.ViewModel
 
             try
             {
-                this.dataService.Adapter.SendNcEditorMsg(NcEditor.NcEditorMsg.NEM_CreateHolePath, textip, valueip);
+                this.dataService.Adapter.SendNcEditorMsg(NcEditor.NcEditorMsg.TM_CREATE_WELDHOLEPATH, textip, valueip);
                 // The close message is sent only after SendNcEditorMsg returns. If the send
                 // throws, the dialog stays open.
                 Messenger.Default.Send<object>(true, "CloseWeldHolePathDialog");

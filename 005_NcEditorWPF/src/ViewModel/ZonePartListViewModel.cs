@@ -4,7 +4,6 @@ using DevExpress.Mvvm.UI;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Grid;
 using Kino.Toolkit.Wpf;
-using NcCamUI.Foundation;
 using NcEditor;
 using NcEditorWPF.Helper;
 using NcEditorWPF.Logic;
@@ -169,6 +168,7 @@ namespace NcEditorWPF.ViewModel
 
             NotifyPartListChangeDetailParam.PartListChangeDetailNotifyEvent += OnPartListChangeDetail;
             NotifySystemStateChangeParam.SystemStateChangeNotifyEvent += OnSystemStateChange;
+            NotigyIllegalPartListChangeDetailParam.IllegalPartListChangeDetailNotifyEvent += OnIllegalPartListChangeDetail;
 
             NcEditorNetEvent.PostNewFileEvent += OnPostNewFile;
             NcEditorNetEvent.PostOpenFileEvent += OnPostOpenFile;
@@ -355,6 +355,7 @@ namespace NcEditorWPF.ViewModel
         {
             NotifyPartListChangeDetailParam.PartListChangeDetailNotifyEvent -= OnPartListChangeDetail;
             NotifySystemStateChangeParam.SystemStateChangeNotifyEvent -= OnSystemStateChange;
+            NotigyIllegalPartListChangeDetailParam.IllegalPartListChangeDetailNotifyEvent -= OnIllegalPartListChangeDetail;
 
             NcEditorNetEvent.PostNewFileEvent -= OnPostNewFile;
             NcEditorNetEvent.PostOpenFileEvent -= OnPostOpenFile;
@@ -1033,6 +1034,24 @@ namespace NcEditorWPF.ViewModel
             }
         }
 
+
+        /// <summary>
+        /// The illegal parts' changes carry the same ids as PartListChangeDetail and go into the
+        /// same list; the sender is the PNotify.
+        /// </summary>
+        private void OnIllegalPartListChangeDetail(object sender, EventArgs e)
+        {
+            if (!((sender as PNotify)?.Content.Param is NotifyPartListChangeDetailParam param))
+                return;
+            OnPartListChangeDetail(param, new PartListChangeDetailArgs
+            {
+                AddParts = param.AddParts,
+                RemoveParts = param.RemoveParts,
+                EditParts = param.EditParts,
+                AddPartIndexs = param.AddPartIndexs,
+                IsOnlyEditPartInfo = param.IsOnlyEditPartInfo == 1
+            });
+        }
 
         private void ReExpandGroupWhenChanged()
         {

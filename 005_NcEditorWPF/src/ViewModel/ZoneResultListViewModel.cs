@@ -19,7 +19,6 @@ using GalaSoft.MvvmLight.Command;
 using GalaSoft.MvvmLight.Ioc;
 using Microsoft.Win32;
 using NcEditor;
-using NcEditorNet;
 using NcEditorWPF.Helper;
 using NcEditorWPF.Logic;
 using NcEditorWPF.View;
@@ -577,24 +576,24 @@ namespace NcEditorWPF.ViewModel
                 this.ResultsGrid.View.HideEditor();
                 switch (returnResult.Answer.Content.ErrCode)
                 {
-                    case (int)ErrorCode.RCE_USEDMORE_TUBE:
+                    case (int)EditResultErrorCode.ERR_VALUE_TUBE_NOT_ENOUGH:
                         LogHelper.ShowMsg(MsgLevel.Fatal, Localizer.LS("NcEditorWPF.ZoneManagerViewModel.NeedMoreNestTubes", "所需排版管材数量不足"));
                         break;
-                    case (int)ErrorCode.RCE_OUTOFRANGE_TUBE:
+                    case (int)EditResultErrorCode.ERR_VALUE_TUBE_TOO_MORE:
                         LogHelper.ShowMsg(MsgLevel.Warning,Localizer.LS("EditTargets.NestViewDlg.ResultOverLimit", "|W|存在零件或管材数量超过上限值，建议输入合法的排样结果数量。"));
                         break;
-                    case (int)ErrorCode.RCE_USEDMORE_PART:
+                    case (int)EditResultErrorCode.ERR_VALUE_PART_NOT_ENOUGH:
                         LogHelper.ShowMsg(MsgLevel.Fatal, Localizer.LS("NcEditorWPF.ZoneManagerViewModel.NeedMoreNestParts", "所需排版零件数量不足"));
                         break;
-                    case (int)ErrorCode.RCE_OUTOFRANGE_PART:
+                    case (int)EditResultErrorCode.ERR_VALUE_PART_TOO_MORE:
                         LogHelper.ShowMsg(MsgLevel.Warning, Localizer.LS("EditTargets.NestViewDlg.ResultOverLimit", "|W|存在零件或管材数量超过上限值，建议输入合法的排样结果数量。"));
                         break;
-                    case (int)ErrorCode.RCE_NULLZONE:
+                    case (int)EditResultErrorCode.ERR_VALUE_NULL_ZONE:
                         LogHelper.ShowMsg(MsgLevel.Warning,
                             Localizer.LS("NcEditorWPF.ZoneManagerViewModel.ErrorNullZone",
                                 "没有可用的零件或排样信息，请检查。"));
                         break;
-                    case (int)ErrorCode.RCE_CUTTER_DESTROY:
+                    case (int)EditResultErrorCode.ERR_VALUE_TUBE_HAS_CUTPART:
                         LogHelper.ShowMsg(MsgLevel.Warning,
                             Localizer.LS("NcEditorWPF.ZoneManagerViewModel.ErrorHasCutPart",
                                 "当前排样结果存在裁断零件，不支持修改数量。"));

@@ -1,0 +1,16 @@
+using System.Windows.Controls;
+
+namespace NcEditorWPF.View
+{
+    /// <summary>
+    /// Ribbon of the 2D edit window for one edit mode; its DataContext is the window's
+    /// TubePart2DEditViewModel.
+    /// </summary>
+    public partial class TubePart2DCamRibbonUserControl : UserControl
+    {
+        public TubePart2DCamRibbonUserControl()
+        {
+            InitializeComponent();
+        }
+    }
+}
