@@ -7,6 +7,7 @@ using NcEditorWPF.Model;
 using System;
 using System.Windows;
 using System.Windows.Controls;
+using static NcCamUI.WpfExtension;
 
 namespace NcEditorWPF.View
 {

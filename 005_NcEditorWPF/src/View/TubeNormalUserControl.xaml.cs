@@ -13,6 +13,7 @@ using DataObject = System.Windows.DataObject;
 using DragEventArgs = System.Windows.DragEventArgs;
 using MenuItem = System.Windows.Controls.MenuItem;
 using MouseEventArgs = System.Windows.Input.MouseEventArgs;
+using static NcCamUI.WpfExtension;
 
 namespace NcEditorWPF.View
 {

@@ -2,6 +2,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
 using Kino.Toolkit.Wpf;
+using static NcCamUI.WpfExtension;
 
 namespace NcEditorWPF.View
 {

@@ -6,6 +6,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Ribbon;
 using System.Windows.Media;
+using static NcCamUI.WpfExtension;
 
 namespace NcEditorWPF.View
 {
