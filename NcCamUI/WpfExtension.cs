@@ -13,7 +13,7 @@ namespace NcCamUI
         {
             if (depObj is null) return null;
 
-            if (depObj is T && ((depObj as FrameworkElement)?.Name == childName))
+            if (depObj is T && ((depObj as FrameworkElement).Name == childName))
                 return depObj as T;
 
             // Content elements are not visuals, so VisualTreeHelper cannot walk them. Their

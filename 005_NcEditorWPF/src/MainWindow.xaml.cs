@@ -24,14 +24,13 @@ namespace NcEditorWPF
         /// </summary>
         public event Action HwndHostFocused;
 
-        private MainViewModel ViewModel => (MainViewModel)DataContext;
-
         public MainWindow()
         {
             InitializeComponent();
 
             var locator = (ViewModelLocator)Application.Current.Resources["Locator"];
-            if (ViewModel.IsOldMfcUI)
+            var viewModel = locator.Main;
+            if (viewModel.IsOldMfcUI)
             {
                 zoneLists.Visibility = Visibility.Collapsed;
             }
@@ -43,15 +42,15 @@ namespace NcEditorWPF
                 locator.ZoneResultList.View = resultList;
             }
 
-            if (ViewModel.NcEditorHwndHost is HwndHost engineHost)
+            if (viewModel.NcEditorHwndHost is HwndHost engineHost)
             {
                 engineHost.MessageHook += EngineViewHook;
             }
-            Loaded += (s, e) => ViewModel.UILoadedCommand.Execute(null);
-            ContentRendered += (s, e) => ViewModel.MainWindowRenderCommand.Execute(null);
-            Closing += (s, e) => ViewModel.MainWindowClosingCommand.Execute(e);
+            Loaded += (s, e) => viewModel.UILoadedCommand.Execute(null);
+            ContentRendered += (s, e) => viewModel.MainWindowRenderCommand.Execute(null);
+            Closing += (s, e) => viewModel.MainWindowClosingCommand.Execute(e);
 
-            var menu = ViewModel.MenuViewModel;
+            var menu = viewModel.MenuViewModel;
             recentFiles.SubmenuOpened += (s, e) => menu.RefreshRencentFilesCommand.Execute(null);
             undoList.DropDownOpened += (s, e) => menu.RefreshUndoListCommand.Execute(null);
             redoList.DropDownOpened += (s, e) => menu.RefreshRedoListCommand.Execute(null);

@@ -3,7 +3,7 @@
 // so this plain replacement lets the program's code run: every message is answered 0, global
 // parameters and authentication info are kept in memory so that what is set is read back, and the
 // file messages raise the engine's callbacks that the bridge registers (post-new, pre-open,
-// post-open, pre-save). It draws nothing and writes no file.
+// post-open, pre-save). It draws nothing and writes no file; it names its configuration folder.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -55,7 +55,8 @@ namespace NcEditorEngine
 
 		/// <summary>
 		/// Takes one message. The file messages drive the document callbacks ("OpenFileWithPath" takes
-		/// a UTF-16 path in wParam); every message is answered 0.
+		/// a UTF-16 path in wParam), "GetActiveConfigDir" writes the per-user configuration folder
+		/// into wParam; every message is answered 0.
 		/// </summary>
 		public static int SendMessage(int id, string key, int target, IntPtr wParam, IntPtr lParam)
 		{
@@ -70,6 +71,17 @@ namespace NcEditorEngine
 					if (wParam != IntPtr.Zero)
 					{
 						OpenFile(Marshal.PtrToStringUni(wParam));
+					}
+					break;
+				case "GetActiveConfigDir":
+					// The caller's buffer holds 512 bytes of ANSI text.
+					if (wParam != IntPtr.Zero)
+					{
+						Directory.CreateDirectory(UserConfigDir);
+						byte[] dir = System.Text.Encoding.Default.GetBytes(UserConfigDir);
+						int length = Math.Min(dir.Length, 511);
+						Marshal.Copy(dir, 0, wParam, length);
+						Marshal.WriteByte(wParam, length, 0);
 					}
 					break;
 				case "SaveFile":
@@ -128,9 +140,9 @@ namespace NcEditorEngine
 			}
 		}
 
-		/// <summary>The per-user configuration folder, ending in a separator.</summary>
+		/// <summary>The configuration folder, UserConfig beside the program, ending in a separator.</summary>
 		public static string UserConfigDir =>
-			Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "NcEditor") + Path.DirectorySeparatorChar;
+			Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UserConfig") + Path.DirectorySeparatorChar;
 
 		/// <summary>The thumbnails are rendered by the engine; the stand-in renders none.</summary>
 		public static void GenerateBmp(uint[] zoneIds)

@@ -25,7 +25,10 @@ namespace NcEditorHost
         }
     }
 
-    /// <summary>The engine's main view; its adapter is created with the host.</summary>
+    /// <summary>
+    /// The engine's main view. Its adapter is created with the view's window, when the host is placed
+    /// in the WPF tree, so the view models that wait for NcEditorAdapter.CreatedEvent have subscribed.
+    /// </summary>
     public class NcEditorMainViewHost : NcEditorViewHostBase
     {
         public string ApplicationType { get; }
@@ -35,7 +38,13 @@ namespace NcEditorHost
         public NcEditorMainViewHost(string applicationType)
         {
             ApplicationType = applicationType;
-            Adapter = new NcEditorAdapter();
+        }
+
+        protected override HandleRef BuildWindowCore(HandleRef hwndParent)
+        {
+            HandleRef hwnd = base.BuildWindowCore(hwndParent);
+            Adapter = new NcEditorAdapter(hwnd.Handle);
+            return hwnd;
         }
     }
 

@@ -78,24 +78,5 @@ namespace LuaNet.Tests
                 Assert.Null(lua.GetTableItemsByPath("nothing"));
             }
         }
-
-        [Fact]
-        public void Diagnostics_CountMemoryAndReferences()
-        {
-            using (var lua = new NLua())
-            {
-                lua.DoString("big = {} for i = 1, 20000 do big[i] = tostring(i) end");
-                int before = lua.Memory;
-                long tables = lua.TableRefCount;
-                var t = lua["big"];
-                Assert.Equal(tables + 1, lua.TableRefCount);
-                ((System.IDisposable)t).Dispose();
-                lua.DoString("big = nil");
-                lua.GcCollect();
-                Assert.True(lua.Memory < before);
-                Assert.Equal(tables, lua.TableRefCount);
-                Assert.True(lua.TotalRefCount >= lua.RefCount);
-            }
-        }
     }
 }

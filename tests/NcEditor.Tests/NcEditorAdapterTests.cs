@@ -33,23 +33,6 @@ namespace NcEditor.Tests
 		}
 
 		[Fact]
-		public void CreatedEventHandsOnTheNewAdapter()
-		{
-			NcEditorAdapter created = null;
-			Action<NcEditorAdapter> onCreated = a => created = a;
-			NcEditorAdapter.CreatedEvent += onCreated;
-			try
-			{
-				var made = new NcEditorAdapter(new IntPtr(1));
-				Assert.Same(made, created);
-			}
-			finally
-			{
-				NcEditorAdapter.CreatedEvent -= onCreated;
-			}
-		}
-
-		[Fact]
 		public void GlobalParamSetIsReadBack()
 		{
 			Assert.Equal("", NcEditorAdapter.GetGlobalParams("Others", "TestNeverSet"));

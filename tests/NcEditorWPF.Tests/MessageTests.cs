@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using LuaNet;
+using NcEditorEngine;
+using NcEditorWPF.Message;
+using Xunit;
+
+namespace NcEditorWPF.Tests
+{
+    public class MessageTests
+    {
+        private const string Part3 = "{part_id=3,part_type=1,part_name=[==[A]==],total_count=4,nest_count=1,priority=0,rotate_style=0," +
+            "thickness=2.5,leg_thickness=0,length=600,width=40,height=40,area=1,id=[==[j3]==],description=[==[]==],message=[==[]==],}";
+
+        public MessageTests()
+        {
+            Assert.NotNull(Program.DataService.Adapter);
+        }
+
+        [Fact]
+        public void CommandRequestGoesToTheEngineAndItsAnswerFillsTheCommandParam()
+        {
+            var cmd = NcCommandHelper.SendCommand<CommandGetPartInfoParam>("Nest.GetPartInfo", p => p.Parts = new List<int> { 3, 5 });
+
+            // The engine stand-in takes the request but gives no answer text, so the send fails.
+            Assert.Equal("RequestMessage", Engine.LastMessage.Key);
+            Assert.False(cmd.Success);
+
+            string request = MessageParse.GetCmdMsgRequest(cmd.Command);
+            Assert.Equal(0, CLuaDLL.DoString(MessageParse.Lua.LuaState, request));
+            Assert.StartsWith("request={", request);
+            Assert.Contains("group=[==[Nest]==],", request);
+            Assert.Contains("name=[==[GetPartInfo]==],", request);
+            Assert.Contains("parts={[0]=3,[1]=5,}", request);
+
+            // The engine's answer is read into the command's own param.
+            string answer = "answer={header={guid=[==[g]==],},verify={},content={err_code=0,err_msg=[==[]==],notify_event=[==[]==]," +
+                "param={partsinfo={[0]=" + Part3 + ",},},},}";
+            Assert.True(MessageParse.ParseAnswer(cmd.Answer, answer));
+            Assert.Same(cmd.Param, cmd.Answer.Content.Param);
+            PartInfo part = Assert.Single(cmd.Param.PartsInfo);
+            Assert.Equal(3, part.ID);
+            Assert.Equal("A", part.Name);
+            Assert.Equal(2.5, part.Thickness);
+            Assert.False(part.IsLegalPart);
+        }
+
+        [Fact]
+        public void AnswerMissingARequiredPartFails()
+        {
+            // No err_code.
+            Assert.False(MessageParse.ParseAnswer(new PAnswer(), "answer={header={},verify={},content={err_msg=[==[]==],notify_event=[==[]==],},}"));
+            // Not Lua.
+            Assert.False(MessageParse.ParseAnswer(new PAnswer(), "answer={"));
+            // A part without its required part_name ends the table array there; the parts before it stay.
+            var param = new CommandGetPartInfoParam();
+            var answer = new PAnswer();
+            answer.Content.Param = param;
+            Assert.True(MessageParse.ParseAnswer(answer, "answer={header={},verify={},content={err_code=0,err_msg=[==[]==],notify_event=[==[]==]," +
+                "param={partsinfo={[0]=" + Part3 + ",[1]={part_id=4,},},},},}"));
+            Assert.Equal(3, Assert.Single(param.PartsInfo).ID);
+        }
+
+        private static string Notify(string name, string param)
+        {
+            return "notify={header={},verify={},content={err_code=0,err_msg=[==[]==],notify_event=[==[" + name + "]==],param={" + param + "},},}";
+        }
+
+        [Fact]
+        public void NotificationReachesItsRegisteredParam()
+        {
+            SystemStateChangedEventArgs state = null;
+            NotifySystemStateChangeParam.NotifySystemStateChangeHandle onState = (s, e) => state = e;
+            NotifySystemStateChangeParam.SystemStateChangeNotifyEvent += onState;
+            try
+            {
+                NotifyMessage.OnNotifyMessage(Notify("SystemStateChange", "nPreState=0,nChangedState=1,"));
+                Assert.Equal(SystemState.IDLE, state.PreState);
+                Assert.Equal(SystemState.LOCK, state.ChangedState);
+            }
+            finally
+            {
+                NotifySystemStateChangeParam.SystemStateChangeNotifyEvent -= onState;
+            }
+        }
+
+        [Fact]
+        public void AuthenticationAndIllegalPartNotificationsReachTheirParams()
+        {
+            // UserService and ZonePartListViewModel subscribe to these as the program starts;
+            // subscribing registers the params.
+            string tips = null;
+            NotifyMessage.NotifyMsgHandle onAuth = (s, e) => tips = (((PNotify)s).Content.Param as NotifyAuthDialogParam).Tips;
+            List<int> illegal = null;
+            NotifyMessage.NotifyMsgHandle onIllegal = (s, e) => illegal = new List<int>((((PNotify)s).Content.Param as NotifyPartListChangeDetailParam).AddParts);
+            NotifyAuthDialogParam.AuthDialogNotifyEvent += onAuth;
+            NotigyIllegalPartListChangeDetailParam.IllegalPartListChangeDetailNotifyEvent += onIllegal;
+            try
+            {
+                NotifyMessage.OnNotifyMessage(Notify("ShowAuthenticationDialog", "authentication_tip=[==[sign in]==],"));
+                Assert.Equal("sign in", tips);
+                NotifyMessage.OnNotifyMessage(Notify("IllegalPartListChangeDetail", "add_partids={[0]=7,[1]=8,},remove_partids={},edit_partids={},onlyedit_partinfo=0,"));
+                Assert.Equal(new List<int> { 7, 8 }, illegal);
+            }
+            finally
+            {
+                NotifyAuthDialogParam.AuthDialogNotifyEvent -= onAuth;
+                NotigyIllegalPartListChangeDetailParam.IllegalPartListChangeDetailNotifyEvent -= onIllegal;
+            }
+        }
+
+        [Fact]
+        public void UnregisteredNotificationGoesToTheCommonEvent()
+        {
+            PNotify common = null;
+            NotifyMessage.NotifyMsgHandle onCommon = (s, e) => common = (PNotify)s;
+            NotifyMessage.CommondNotifyMsgEvent += onCommon;
+            try
+            {
+                NotifyMessage.OnNotifyMessage(Notify("NoSuchNotify", ""));
+                Assert.Equal("NoSuchNotify", common.Content.NotifyEventName);
+                common = null;
+                // A notification that doesn't parse reaches nobody.
+                NotifyMessage.OnNotifyMessage("notify={");
+                Assert.Null(common);
+            }
+            finally
+            {
+                NotifyMessage.CommondNotifyMsgEvent -= onCommon;
+            }
+        }
+    }
+}
