@@ -574,7 +574,7 @@ internal unsafe partial class Module
     internal static Occt.Law_BSpline _ToNET(opencascade.cwc* val)
     {
         uint pointer = (uint)(*(int*)val);
-        return pointer == 0u ? null : Occt.Law_BSpline.DownCast(pointer);
+        return pointer == 0u ? null : Occt.Law_BSpline.DownCast((global::Law_BSpline*)(pointer));
     }
 
     internal static void DestroyLawBSplineHandle(opencascade.cwc* handle)
@@ -875,7 +875,7 @@ internal unsafe partial class Module
     internal static Occt.MAT_Arc _ToNET(opencascade.bmz* val)
     {
         uint pointer = (uint)(*(int*)val);
-        return pointer == 0u ? null : Occt.MAT_Arc.DownCast(pointer);
+        return pointer == 0u ? null : Occt.MAT_Arc.DownCast((global::MAT_Arc*)(pointer));
     }
 
     internal static void DestroyHandle6(opencascade.dvk* handle)
@@ -886,7 +886,7 @@ internal unsafe partial class Module
     internal static Occt.MAT_Bisector _ToNET(opencascade.dvb* val)
     {
         uint pointer = (uint)(*(int*)val);
-        return pointer == 0u ? null : Occt.MAT_Bisector.DownCast(pointer);
+        return pointer == 0u ? null : Occt.MAT_Bisector.DownCast((global::MAT_Bisector*)(pointer));
     }
 
     /// <summary>
@@ -1189,13 +1189,13 @@ internal unsafe partial class Module
     internal static Occt.MeshVS_DataSource _ToNET(opencascade.dwc* val)
     {
         uint pointer = (uint)(*(int*)val);
-        return pointer == 0u ? null : Occt.MeshVS_DataSource.DownCast(pointer);
+        return pointer == 0u ? null : Occt.MeshVS_DataSource.DownCast((global::MeshVS_DataSource*)(pointer));
     }
 
     internal static Occt.MeshVS_Drawer _ToNET(opencascade.dwg* val)
     {
         uint pointer = (uint)(*(int*)val);
-        return pointer == 0u ? null : Occt.MeshVS_Drawer.DownCast(pointer);
+        return pointer == 0u ? null : Occt.MeshVS_Drawer.DownCast((global::MeshVS_Drawer*)(pointer));
     }
 
     internal static void DestroyDrawerHandle(opencascade.dwg* handle)
@@ -1246,13 +1246,13 @@ internal unsafe partial class Module
     internal static Occt.MeshVS_PrsBuilder _ToNET(opencascade.dwb* val)
     {
         uint pointer = (uint)(*(int*)val);
-        return pointer == 0u ? null : Occt.MeshVS_PrsBuilder.DownCast(pointer);
+        return pointer == 0u ? null : Occt.MeshVS_PrsBuilder.DownCast((global::MeshVS_PrsBuilder*)(pointer));
     }
 
     internal static Occt.TColStd_HPackedMapOfInteger _ToNET(opencascade.ahb* val)
     {
         uint pointer = (uint)(*(int*)val);
-        return pointer == 0u ? null : Occt.TColStd_HPackedMapOfInteger.DownCast(pointer);
+        return pointer == 0u ? null : Occt.TColStd_HPackedMapOfInteger.DownCast((global::TColStd_HPackedMapOfInteger*)(pointer));
     }
 
     internal static void DestroyPrsBuilderHandle(opencascade.dwb* handle)

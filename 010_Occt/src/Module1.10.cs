@@ -6,17 +6,15 @@ using System.Security;
 internal partial class Module1 
 {
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	[DllImport("", 
+	[DllImport("OcctWrapper.Win32.dll", 
 		SetLastError = true, 
-		CallingConvention = CallingConvention.Cdecl, 
-		EntryPoint = "")]
+		CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void* ReallocMemory(void* p0, uint p1);
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	[DllImport("", 
+	[DllImport("OcctWrapper.Win32.dll", 
 		SetLastError = true, 
-		CallingConvention = CallingConvention.Cdecl, 
-		EntryPoint = "")]
+		CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void bpiv(void* p0);
 	[System.Security.SuppressUnmanagedCodeSecurity]
@@ -39,7 +37,7 @@ internal partial class Module1
 		}
 		else
 		{
-			ret = Occt.ShapeExtend_BasicMsgRegistrator.DownCast(val2);
+			ret = Occt.ShapeExtend_BasicMsgRegistrator.DownCast((global::ShapeExtend_BasicMsgRegistrator*)(val2));
 		}
 		return ret;
 	}
@@ -54,7 +52,7 @@ internal partial class Module1
 		}
 		else
 		{
-			ret = Occt.Geom_BoundedCurve.DownCast(val2);
+			ret = Occt.Geom_BoundedCurve.DownCast((global::Geom_BoundedCurve*)(val2));
 		}
 		return ret;
 	}
@@ -69,7 +67,7 @@ internal partial class Module1
 		}
 		else
 		{
-			ret = Occt.GeomAdaptor_Surface.DownCast(val2);
+			ret = Occt.GeomAdaptor_Surface.DownCast((global::GeomAdaptor_Surface*)(val2));
 		}
 		return ret;
 	}
@@ -84,7 +82,7 @@ internal partial class Module1
 		}
 		else
 		{
-			ret = Occt.ShapeAnalysis_Surface.DownCast(val2);
+			ret = Occt.ShapeAnalysis_Surface.DownCast((global::ShapeAnalysis_Surface*)(val2));
 		}
 		return ret;
 	}
@@ -99,7 +97,7 @@ internal partial class Module1
 		}
 		else
 		{
-			ret = Occt.ShapeExtend_WireData.DownCast(val2);
+			ret = Occt.ShapeExtend_WireData.DownCast((global::ShapeExtend_WireData*)(val2));
 		}
 		return ret;
 	}
@@ -122,7 +120,7 @@ internal partial class Module1
 		}
 		else
 		{
-			ret = Occt.ShapeAnalysis_Wire.DownCast(val2);
+			ret = Occt.ShapeAnalysis_Wire.DownCast((global::ShapeAnalysis_Wire*)(val2));
 		}
 		return ret;
 	}
@@ -137,7 +135,7 @@ internal partial class Module1
 		}
 		else
 		{
-			ret = Occt.ShapeConstruct_ProjectCurveOnSurface.DownCast(val2);
+			ret = Occt.ShapeConstruct_ProjectCurveOnSurface.DownCast((global::ShapeConstruct_ProjectCurveOnSurface*)(val2));
 		}
 		return ret;
 	}
@@ -152,7 +150,7 @@ internal partial class Module1
 		}
 		else
 		{
-			ret = Occt.ShapeFix_Edge.DownCast(val2);
+			ret = Occt.ShapeFix_Edge.DownCast((global::ShapeFix_Edge*)(val2));
 		}
 		return ret;
 	}
@@ -167,7 +165,7 @@ internal partial class Module1
 		}
 		else
 		{
-			ret = Occt.ShapeFix_Wire.DownCast(val2);
+			ret = Occt.ShapeFix_Wire.DownCast((global::ShapeFix_Wire*)(val2));
 		}
 		return ret;
 	}
@@ -182,7 +180,7 @@ internal partial class Module1
 		}
 		else
 		{
-			ret = Occt.ShapeFix_Face.DownCast(val2);
+			ret = Occt.ShapeFix_Face.DownCast((global::ShapeFix_Face*)(val2));
 		}
 		return ret;
 	}
@@ -197,7 +195,7 @@ internal partial class Module1
 		}
 		else
 		{
-			ret = Occt.ShapeFix_Shell.DownCast(val2);
+			ret = Occt.ShapeFix_Shell.DownCast((global::ShapeFix_Shell*)(val2));
 		}
 		return ret;
 	}
@@ -212,7 +210,7 @@ internal partial class Module1
 		}
 		else
 		{
-			ret = Occt.ShapeFix_Solid.DownCast(val2);
+			ret = Occt.ShapeFix_Solid.DownCast((global::ShapeFix_Solid*)(val2));
 		}
 		return ret;
 	}
@@ -227,7 +225,7 @@ internal partial class Module1
 		}
 		else
 		{
-			ret = Occt.ShapeFix_Shape.DownCast(val2);
+			ret = Occt.ShapeFix_Shape.DownCast((global::ShapeFix_Shape*)(val2));
 		}
 		return ret;
 	}
@@ -242,7 +240,7 @@ internal partial class Module1
 		}
 		else
 		{
-			ret = Occt.ShapeFix_EdgeProjAux.DownCast(val2);
+			ret = Occt.ShapeFix_EdgeProjAux.DownCast((global::ShapeFix_EdgeProjAux*)(val2));
 		}
 		return ret;
 	}
@@ -257,7 +255,7 @@ internal partial class Module1
 		}
 		else
 		{
-			ret = Occt.ShapeAlgo_ToolContainer.DownCast(val2);
+			ret = Occt.ShapeAlgo_ToolContainer.DownCast((global::ShapeAlgo_ToolContainer*)(val2));
 		}
 		return ret;
 	}
@@ -272,7 +270,7 @@ internal partial class Module1
 		}
 		else
 		{
-			ret = Occt.Geom2d_BoundedCurve.DownCast(val2);
+			ret = Occt.Geom2d_BoundedCurve.DownCast((global::Geom2d_BoundedCurve*)(val2));
 		}
 		return ret;
 	}
@@ -292,7 +290,7 @@ internal partial class Module1
 			// before DownCast. The inner zero test can never fail here, because the outer branch
 			// has already excluded zero.
 			val3 = val2 != 0U ? val2 - 28U : 0U;
-			ret = Occt.TColGeom_HSequenceOfBoundedCurve.DownCast(val3);
+			ret = Occt.TColGeom_HSequenceOfBoundedCurve.DownCast((global::TColGeom_HSequenceOfBoundedCurve*)(val3));
 		}
 		return ret;
 	}
@@ -309,7 +307,7 @@ internal partial class Module1
 		else
 		{
 			val3 = val2 != 0U ? val2 - 28U : 0U;
-			ret = Occt.TColGeom2d_HSequenceOfBoundedCurve.DownCast(val3);
+			ret = Occt.TColGeom2d_HSequenceOfBoundedCurve.DownCast((global::TColGeom2d_HSequenceOfBoundedCurve*)(val3));
 		}
 		return ret;
 	}
@@ -595,7 +593,7 @@ internal partial class Module1
 		else
 		{
 			val3 = val2 != 0U ? val2 - 28U : 0U;
-			ret = Occt.TopTools_HSequenceOfShape.DownCast(val3);
+			ret = Occt.TopTools_HSequenceOfShape.DownCast((global::TopTools_HSequenceOfShape*)(val3));
 		}
 		return ret;
 	}
@@ -645,7 +643,7 @@ internal partial class Module1
 		}
 		else
 		{
-			ret = Occt.ShapeAnalysis_FreeBoundData.DownCast(val2);
+			ret = Occt.ShapeAnalysis_FreeBoundData.DownCast((global::ShapeAnalysis_FreeBoundData*)(val2));
 		}
 		return ret;
 	}
@@ -662,7 +660,7 @@ internal partial class Module1
 		else
 		{
 			val3 = val2 != 0U ? val2 - 28U : 0U;
-			ret = Occt.ShapeAnalysis_HSequenceOfFreeBounds.DownCast(val3);
+			ret = Occt.ShapeAnalysis_HSequenceOfFreeBounds.DownCast((global::ShapeAnalysis_HSequenceOfFreeBounds*)(val3));
 		}
 		return ret;
 	}
@@ -811,7 +809,7 @@ internal partial class Module1
 		else
 		{
 			val3 = val2 != 0U ? val2 - 28U : 0U;
-			ret = Occt.TColStd_HSequenceOfReal.DownCast(val3);
+			ret = Occt.TColStd_HSequenceOfReal.DownCast((global::TColStd_HSequenceOfReal*)(val3));
 		}
 		return ret;
 	}
@@ -1026,7 +1024,7 @@ internal partial class Module1
 		}
 		else
 		{
-			ret = Occt.ShapeCustom_RestrictionParameters.DownCast(val2);
+			ret = Occt.ShapeCustom_RestrictionParameters.DownCast((global::ShapeCustom_RestrictionParameters*)(val2));
 		}
 		return ret;
 	}
@@ -1264,7 +1262,7 @@ internal partial class Module1
 			// object's start, which DownCast expects. The offset differs from the 28 used by the
 			// sequence wrappers, so it must follow this type's layout.
 			val3 = val2 != 0U ? val2 - 36U : 0U;
-			ret = Occt.TColGeom_HArray2OfSurface.DownCast(val3);
+			ret = Occt.TColGeom_HArray2OfSurface.DownCast((global::TColGeom_HArray2OfSurface*)(val3));
 		}
 		return ret;
 	}

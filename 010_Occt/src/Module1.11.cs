@@ -6,13 +6,7 @@ using System.Security;
 internal partial class Module1
 {
 
-    [DllImport("", SetLastError = true, EntryPoint = "", CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void* ReallocMemory(void* p0, uint p1);
-
-    [DllImport("", SetLastError = true, EntryPoint = "", CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bpiv(void* p0);
-
-    [DllImport("", SetLastError = true, EntryPoint = "", CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("OcctWrapper.Win32.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void DivideShapeNative(ShapeUpgrade_ShapeDivide* p0);
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -147,7 +141,7 @@ internal partial class Module1
         // The first 32-bit word of the handle is the native object pointer. Zero is treated as an
         // empty handle and maps to null rather than being down-cast.
         uint num = *(uint*)val;
-        Occt.ShapeAnalysis_TransferParameters result = ((num == 0u) ? null : Occt.ShapeAnalysis_TransferParameters.DownCast(num));
+        Occt.ShapeAnalysis_TransferParameters result = ((num == 0u) ? null : Occt.ShapeAnalysis_TransferParameters.DownCast((global::ShapeAnalysis_TransferParameters*)(num)));
         return result;
     }
 
@@ -652,7 +646,7 @@ internal partial class Module1
         // The handle's first word is read as a pointer, and zero yields null. A non-zero value is
         // handed to DownCast unchanged.
         uint num = *(uint*)val;
-        Occt.ShapeExtend_MsgRegistrator result = ((num == 0u) ? null : Occt.ShapeExtend_MsgRegistrator.DownCast(num));
+        Occt.ShapeExtend_MsgRegistrator result = ((num == 0u) ? null : Occt.ShapeExtend_MsgRegistrator.DownCast((global::ShapeExtend_MsgRegistrator*)(num)));
         return result;
     }
 
@@ -676,7 +670,7 @@ internal partial class Module1
         // Same conversion: zero becomes null, and anything else is down-cast as the stored
         // pointer.
         uint num = *(uint*)val;
-        Occt.ShapeProcess_ShapeContext result = ((num == 0u) ? null : Occt.ShapeProcess_ShapeContext.DownCast(num));
+        Occt.ShapeProcess_ShapeContext result = ((num == 0u) ? null : Occt.ShapeProcess_ShapeContext.DownCast((global::ShapeProcess_ShapeContext*)(num)));
         return result;
     }
 
@@ -694,7 +688,7 @@ internal partial class Module1
     {
         // An empty handle, whose first word is zero, gives null instead of a wrapper.
         uint num = *(uint*)val;
-        Occt.ShapeProcess_Operator result = ((num == 0u) ? null : Occt.ShapeProcess_Operator.DownCast(num));
+        Occt.ShapeProcess_Operator result = ((num == 0u) ? null : Occt.ShapeProcess_Operator.DownCast((global::ShapeProcess_Operator*)(num)));
         return result;
     }
     internal static unsafe void ReleaseElz(opencascade.elz* handle)
@@ -763,7 +757,7 @@ internal partial class Module1
         uint num = *(uint*)val;
         // Zero maps to null. Any other stored pointer is passed straight to DownCast with no
         // offset adjustment.
-        Occt.ShapeUpgrade_SplitCurve2d result = ((num == 0u) ? null : Occt.ShapeUpgrade_SplitCurve2d.DownCast(num));
+        Occt.ShapeUpgrade_SplitCurve2d result = ((num == 0u) ? null : Occt.ShapeUpgrade_SplitCurve2d.DownCast((global::ShapeUpgrade_SplitCurve2d*)(num)));
         return result;
     }
 
@@ -799,7 +793,7 @@ internal partial class Module1
         // Zero is kept as a null handle; any other value is moved back by 20 bytes before the
         // down-cast, unlike the other handle conversions here, which pass the stored value through
         // unchanged. For example, a stored value of 1020 is down-cast as 1000.
-        Occt.TColGeom_HArray1OfCurve result = ((num == 0u) ? null : Occt.TColGeom_HArray1OfCurve.DownCast(num != 0u ? num - 20u : 0u));
+        Occt.TColGeom_HArray1OfCurve result = ((num == 0u) ? null : Occt.TColGeom_HArray1OfCurve.DownCast((global::TColGeom_HArray1OfCurve*)(num != 0u ? num - 20u : 0u)));
         return result;
     }
 
@@ -807,7 +801,7 @@ internal partial class Module1
     {
         uint num = *(uint*)val;
         // Zero maps to null, and the pointer is not adjusted before the down-cast.
-        Occt.ShapeUpgrade_SplitCurve3d result = ((num == 0u) ? null : Occt.ShapeUpgrade_SplitCurve3d.DownCast(num));
+        Occt.ShapeUpgrade_SplitCurve3d result = ((num == 0u) ? null : Occt.ShapeUpgrade_SplitCurve3d.DownCast((global::_Occt.ShapeUpgrade_SplitCurve3d*)(num)));
         return result;
     }
 
@@ -898,7 +892,7 @@ internal partial class Module1
     {
         uint num = *(uint*)val;
         // Zero maps to null, and the pointer is not adjusted before the down-cast.
-        Occt.ShapeExtend_CompositeSurface result = ((num == 0u) ? null : Occt.ShapeExtend_CompositeSurface.DownCast(num));
+        Occt.ShapeExtend_CompositeSurface result = ((num == 0u) ? null : Occt.ShapeExtend_CompositeSurface.DownCast((global::ShapeExtend_CompositeSurface*)(num)));
         return result;
     }
 
@@ -906,7 +900,7 @@ internal partial class Module1
     {
         uint num = *(uint*)val;
         // Zero maps to null, and the pointer is not adjusted before the down-cast.
-        Occt.ShapeUpgrade_SplitSurface result = ((num == 0u) ? null : Occt.ShapeUpgrade_SplitSurface.DownCast(num));
+        Occt.ShapeUpgrade_SplitSurface result = ((num == 0u) ? null : Occt.ShapeUpgrade_SplitSurface.DownCast((global::_Occt.ShapeUpgrade_SplitSurface*)(num)));
         return result;
     }
 
@@ -914,7 +908,7 @@ internal partial class Module1
     {
         uint num = *(uint*)val;
         // Zero maps to null, and the pointer is not adjusted before the down-cast.
-        Occt.ShapeUpgrade_EdgeDivide result = ((num == 0u) ? null : Occt.ShapeUpgrade_EdgeDivide.DownCast(num));
+        Occt.ShapeUpgrade_EdgeDivide result = ((num == 0u) ? null : Occt.ShapeUpgrade_EdgeDivide.DownCast((global::_Occt.ShapeUpgrade_EdgeDivide*)(num)));
         return result;
     }
 
@@ -935,7 +929,7 @@ internal partial class Module1
     {
         uint num = *(uint*)val;
         // Zero maps to null, and the pointer is not adjusted before the down-cast.
-        Occt.ShapeUpgrade_FixSmallCurves result = ((num == 0u) ? null : Occt.ShapeUpgrade_FixSmallCurves.DownCast(num));
+        Occt.ShapeUpgrade_FixSmallCurves result = ((num == 0u) ? null : Occt.ShapeUpgrade_FixSmallCurves.DownCast((global::_Occt.ShapeUpgrade_FixSmallCurves*)(num)));
         return result;
     }
 
@@ -956,7 +950,7 @@ internal partial class Module1
     {
         uint num = *(uint*)val;
         // Zero maps to null, and the pointer is not adjusted before the down-cast.
-        Occt.ShapeUpgrade_WireDivide result = ((num == 0u) ? null : Occt.ShapeUpgrade_WireDivide.DownCast(num));
+        Occt.ShapeUpgrade_WireDivide result = ((num == 0u) ? null : Occt.ShapeUpgrade_WireDivide.DownCast((global::_Occt.ShapeUpgrade_WireDivide*)(num)));
         return result;
     }
 

@@ -15,7 +15,7 @@ internal partial class Module1
   [SuppressUnmanagedCodeSecurity]
   internal static extern unsafe void delete(void* p0, uint p1);
 
-  [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+  [DllImport("OcctWrapper.Win32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
   [MethodImpl(MethodImplOptions.Unmanaged)]
   [SuppressUnmanagedCodeSecurity]
   internal static extern double Sqrt(double p0);
@@ -52,22 +52,22 @@ internal partial class Module1
   /// <summary>
   /// Initializes the π constant by calculating the arctangent(1) * 4 (π/4 * 4).
   /// </summary>
-  internal static void InitPi2() => Module1.ajdk = Math.Atan(1.0) * 4.0;
+  internal static void InitPiM12_2() => Module1.ajdk = Math.Atan(1.0) * 4.0;
 
   /// <summary>
   /// Initializes the 2π constant by multiplying π by 2.
   /// </summary>
-  internal static void InitTwoPi2() => Module1.ajdi = Module1.ajdk * 2.0;
+  internal static void InitTwoPiM12_2() => Module1.ajdi = Module1.ajdk * 2.0;
 
   /// <summary>
   /// Initializes the π/2 constant by multiplying π by 0.5.
   /// </summary>
-  internal static void InitHalfPi2() => Module1.ajdg = Module1.ajdk * 0.5;
+  internal static void InitHalfPiM12_2() => Module1.ajdg = Module1.ajdk * 0.5;
 
   /// <summary>
   /// Initializes the π/4 constant by multiplying π by 0.25.
   /// </summary>
-  internal static void InitQuarterPi2() => Module1.ajde = Module1.ajdk * 0.25;
+  internal static void InitQuarterPiM12_2() => Module1.ajde = Module1.ajdk * 0.25;
 
   #endregion
 

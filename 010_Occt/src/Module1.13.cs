@@ -211,7 +211,7 @@ internal partial class Module1
         uint node = (uint)(*(int*)((byte*)holder + 4));
         if (node != 0u)
         {
-            delete(node, 20u);
+            delete((void*)(node), 20u);
         }
     }
 
@@ -223,7 +223,7 @@ internal partial class Module1
         uint node = (uint)(*(int*)((byte*)holder + 4));
         if (node != 0u)
         {
-            delete(node, 20u);
+            delete((void*)(node), 20u);
         }
     }
 
@@ -578,7 +578,7 @@ internal partial class Module1
         {
             return null;
         }
-        failure = Occt.Standard_Failure.DownCast((uint) *((int*) val));
+        failure = Occt.Standard_Failure.DownCast((global::Standard_Failure*)((uint) *((int*) val)));
         return failure;
     }
 
@@ -769,28 +769,28 @@ internal partial class Module1
     /// <summary>
     /// Atan(1) is pi/4, so multiplying by 4 gives pi to double precision.
     /// </summary>
-    internal static void InitPi3()
+    internal static void InitPiM13_3()
     {
         ajls = Math.Atan(1.0) * 4.0;
     }
 
     /// <summary>
-    /// Depends on InitPi3 having already run; otherwise ajls is still 0 and this stores 0.
+    /// Depends on InitPiM13_3 having already run; otherwise ajls is still 0 and this stores 0.
     /// </summary>
-    internal static void InitTwoPi3()
+    internal static void InitTwoPiM13_3()
     {
         ajlq = ajls * 2.0;
     }
 
     /// <summary>
-    /// Also depends on InitPi3 running first.
+    /// Also depends on InitPiM13_3 running first.
     /// </summary>
-    internal static void InitHalfPi3()
+    internal static void InitHalfPiM13_3()
     {
         ajlo = ajls * 0.5;
     }
 
-    internal static void InitQuarterPi3()
+    internal static void InitQuarterPiM13_3()
     {
         ajlm = ajls * 0.25;
     }
@@ -909,7 +909,7 @@ internal partial class Module1
         {
             return null;
         }
-        context = Occt.StepBasic_ApplicationContext.DownCast((uint) *((int*) val));
+        context = Occt.StepBasic_ApplicationContext.DownCast((global::StepBasic_ApplicationContext*)((uint) *((int*) val)));
         return context;
     }
 
@@ -971,7 +971,7 @@ internal partial class Module1
         {
             return null;
         }
-        model = Occt.StepData_StepModel.DownCast((uint) *((int*) val));
+        model = Occt.StepData_StepModel.DownCast((global::StepData_StepModel*)((uint) *((int*) val)));
         return model;
     }
 
@@ -1383,7 +1383,7 @@ internal partial class Module1
         {
             return null;
         }
-        environment = Occt.StepRepr_DataEnvironment.DownCast((uint) *((int*) val));
+        environment = Occt.StepRepr_DataEnvironment.DownCast((global::StepRepr_DataEnvironment*)((uint) *((int*) val)));
         return environment;
     }
 
@@ -1404,7 +1404,7 @@ internal partial class Module1
         {
             return null;
         }
-        context = Occt.StepBasic_ProductConceptContext.DownCast((uint) *((int*) val));
+        context = Occt.StepBasic_ProductConceptContext.DownCast((global::StepBasic_ProductConceptContext*)((uint) *((int*) val)));
         return context;
     }
 

@@ -24,7 +24,7 @@ internal partial class Module1
 
     internal static unsafe void DisposeShapeHandle(opencascade.ShapeHandle* self)
     {
-        ReleaseShapeHandle(self);
+        ReleaseShapeHandle((global::opencascade.ShapeHandle2*)(self));
     }
 
     internal static unsafe void DisposeShapeAspectHandle(opencascade.ShapeAspectHandle* self)
@@ -180,7 +180,7 @@ internal partial class Module1
             do
             {
                 // Elements are 4 bytes wide, so element i sits at data + i * 4.
-                ReleaseHandle((int)(i * 4) + *item);
+                ReleaseHandle((global::opencascade.dbp*)((int)(i * 4) + *item));
                 i = i + 1;
             }
             while (i < (uint)*((int*)((byte*)self + 8)));
@@ -189,7 +189,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseReleasableHandle(opencascade.ReleasableHandle* self)
     {
-        ReleaseHandle(self);
+        ReleaseHandle((global::opencascade.dbp*)(self));
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -399,7 +399,7 @@ internal partial class Module1
         if ((byte)(addr == 0 ? 1 : 0) != 0)
             result = null;
         else
-            result = Occt.TDataStd_AsciiString.DownCast(addr);
+            result = Occt.TDataStd_AsciiString.DownCast((global::TDataStd_AsciiString*)(addr));
         return result;
     }
 
@@ -415,7 +415,7 @@ internal partial class Module1
         if ((byte)(addr == 0 ? 1 : 0) != 0)
             result = null;
         else
-            result = Occt.TDataStd_BooleanArray.DownCast(addr);
+            result = Occt.TDataStd_BooleanArray.DownCast((global::TDataStd_BooleanArray*)(addr));
         return result;
     }
 
@@ -431,7 +431,7 @@ internal partial class Module1
         if ((byte)(addr == 0 ? 1 : 0) != 0)
             result = null;
         else
-            result = Occt.TDataStd_BooleanList.DownCast(addr);
+            result = Occt.TDataStd_BooleanList.DownCast((global::TDataStd_BooleanList*)(addr));
         return result;
     }
 
@@ -458,7 +458,7 @@ internal partial class Module1
         if ((byte)(addr == 0 ? 1 : 0) != 0)
             result = null;
         else
-            result = Occt.TDataStd_ByteArray.DownCast(addr);
+            result = Occt.TDataStd_ByteArray.DownCast((global::TDataStd_ByteArray*)(addr));
         return result;
     }
 
@@ -489,7 +489,7 @@ internal partial class Module1
         if ((byte)(addr == 0 ? 1 : 0) != 0)
             result = null;
         else
-            result = Occt.TDataStd_Comment.DownCast(addr);
+            result = Occt.TDataStd_Comment.DownCast((global::TDataStd_Comment*)(addr));
         return result;
     }
 
@@ -505,7 +505,7 @@ internal partial class Module1
         if ((byte)(addr == 0 ? 1 : 0) != 0)
             result = null;
         else
-            result = Occt.TDataStd_Directory.DownCast(addr);
+            result = Occt.TDataStd_Directory.DownCast((global::TDataStd_Directory*)(addr));
         return result;
     }
 
@@ -521,7 +521,7 @@ internal partial class Module1
         if ((byte)(addr == 0 ? 1 : 0) != 0)
             result = null;
         else
-            result = Occt.TDataStd_Expression.DownCast(addr);
+            result = Occt.TDataStd_Expression.DownCast((global::TDataStd_Expression*)(addr));
         return result;
     }
 
@@ -557,7 +557,7 @@ internal partial class Module1
                 baseAddress = addr - 20;
             else
                 baseAddress = 0;
-            result = Occt.TColStd_HArray1OfExtendedString.DownCast(baseAddress);
+            result = Occt.TColStd_HArray1OfExtendedString.DownCast((global::TColStd_HArray1OfExtendedString*)(baseAddress));
         }
         return result;
     }
@@ -569,7 +569,7 @@ internal partial class Module1
         if ((byte)(addr == 0 ? 1 : 0) != 0)
             result = null;
         else
-            result = Occt.TDataStd_ExtStringArray.DownCast(addr);
+            result = Occt.TDataStd_ExtStringArray.DownCast((global::TDataStd_ExtStringArray*)(addr));
         return result;
     }
 
@@ -722,7 +722,7 @@ internal partial class Module1
         if ((byte)(addr == 0 ? 1 : 0) != 0)
             result = null;
         else
-            result = Occt.TDataStd_ExtStringList.DownCast(addr);
+            result = Occt.TDataStd_ExtStringList.DownCast((global::TDataStd_ExtStringList*)(addr));
         return result;
     }
 
@@ -738,7 +738,7 @@ internal partial class Module1
         if ((byte)(addr == 0 ? 1 : 0) != 0)
             result = null;
         else
-            result = Occt.TDataStd_Integer.DownCast(addr);
+            result = Occt.TDataStd_Integer.DownCast((global::TDataStd_Integer*)(addr));
         return result;
     }
 
@@ -754,7 +754,7 @@ internal partial class Module1
         if ((byte)(addr == 0 ? 1 : 0) != 0)
             result = null;
         else
-            result = Occt.TDataStd_IntegerArray.DownCast(addr);
+            result = Occt.TDataStd_IntegerArray.DownCast((global::TDataStd_IntegerArray*)(addr));
         return result;
     }
 
@@ -770,7 +770,7 @@ internal partial class Module1
         if ((byte)(addr == 0 ? 1 : 0) != 0)
             result = null;
         else
-            result = Occt.TDataStd_IntegerList.DownCast(addr);
+            result = Occt.TDataStd_IntegerList.DownCast((global::TDataStd_IntegerList*)(addr));
         return result;
     }
 
@@ -786,7 +786,7 @@ internal partial class Module1
         if ((byte)(addr == 0 ? 1 : 0) != 0)
             result = null;
         else
-            result = Occt.TDataStd_IntPackedMap.DownCast(addr);
+            result = Occt.TDataStd_IntPackedMap.DownCast((global::TDataStd_IntPackedMap*)(addr));
         return result;
     }
 
@@ -833,7 +833,7 @@ internal partial class Module1
         if ((byte)(addr == 0 ? 1 : 0) != 0)
             result = null;
         else
-            result = Occt.TDataStd_NamedData.DownCast(addr);
+            result = Occt.TDataStd_NamedData.DownCast((global::TDataStd_NamedData*)(addr));
         return result;
     }
 
@@ -1039,7 +1039,7 @@ internal partial class Module1
         if ((byte)(addr == 0 ? 1 : 0) != 0)
             result = null;
         else
-            result = Occt.TDataStd_NoteBook.DownCast(addr);
+            result = Occt.TDataStd_NoteBook.DownCast((global::TDataStd_NoteBook*)(addr));
         return result;
     }
 
@@ -1055,7 +1055,7 @@ internal partial class Module1
         if ((byte)(addr == 0 ? 1 : 0) != 0)
             result = null;
         else
-            result = Occt.TDataStd_Real.DownCast(addr);
+            result = Occt.TDataStd_Real.DownCast((global::TDataStd_Real*)(addr));
         return result;
     }
 
@@ -1071,7 +1071,7 @@ internal partial class Module1
         if ((byte)(addr == 0 ? 1 : 0) != 0)
             result = null;
         else
-            result = Occt.TDataStd_RealArray.DownCast(addr);
+            result = Occt.TDataStd_RealArray.DownCast((global::TDataStd_RealArray*)(addr));
         return result;
     }
 
@@ -1087,7 +1087,7 @@ internal partial class Module1
         if ((byte)(addr == 0 ? 1 : 0) != 0)
             result = null;
         else
-            result = Occt.TDataStd_RealList.DownCast(addr);
+            result = Occt.TDataStd_RealList.DownCast((global::TDataStd_RealList*)(addr));
         return result;
     }
 
@@ -1123,7 +1123,7 @@ internal partial class Module1
                 baseAddress = addr - 20;
             else
                 baseAddress = 0;
-            result = Occt.TDataStd_HLabelArray1.DownCast(baseAddress);
+            result = Occt.TDataStd_HLabelArray1.DownCast((global::TDataStd_HLabelArray1*)(baseAddress));
         }
         return result;
     }
@@ -1135,7 +1135,7 @@ internal partial class Module1
         if ((byte)(addr == 0 ? 1 : 0) != 0)
             result = null;
         else
-            result = Occt.TDataStd_ReferenceArray.DownCast(addr);
+            result = Occt.TDataStd_ReferenceArray.DownCast((global::TDataStd_ReferenceArray*)(addr));
         return result;
     }
 
@@ -1193,7 +1193,7 @@ internal partial class Module1
         if ((byte)(addr == 0 ? 1 : 0) != 0)
             result = null;
         else
-            result = Occt.TDataStd_ReferenceList.DownCast(addr);
+            result = Occt.TDataStd_ReferenceList.DownCast((global::TDataStd_ReferenceList*)(addr));
         return result;
     }
 
@@ -1214,7 +1214,7 @@ internal partial class Module1
         if ((byte)(addr == 0 ? 1 : 0) != 0)
             result = null;
         else
-            result = Occt.TDataStd_Relation.DownCast(addr);
+            result = Occt.TDataStd_Relation.DownCast((global::TDataStd_Relation*)(addr));
         return result;
     }
 
@@ -1230,7 +1230,7 @@ internal partial class Module1
         if ((byte)(addr == 0 ? 1 : 0) != 0)
             result = null;
         else
-            result = Occt.TDataStd_Tick.DownCast(addr);
+            result = Occt.TDataStd_Tick.DownCast((global::TDataStd_Tick*)(addr));
         return result;
     }
 
@@ -1246,7 +1246,7 @@ internal partial class Module1
         if ((byte)(addr == 0 ? 1 : 0) != 0)
             result = null;
         else
-            result = Occt.TDataStd_TreeNode.DownCast(addr);
+            result = Occt.TDataStd_TreeNode.DownCast((global::TDataStd_TreeNode*)(addr));
         return result;
     }
 }

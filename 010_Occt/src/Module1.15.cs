@@ -17,7 +17,7 @@ internal partial class Module1
         if((hashCode == 0u)) {
             return null;
         }
-        return Occt.TopOpeBRepDS_Interference.DownCast(hashCode);
+        return Occt.TopOpeBRepDS_Interference.DownCast((global::TopOpeBRepDS_Interference*)(hashCode));
     }
     /// <summary>
     /// Every FreeMemory variant just passes the address to bpiv; memory must go back through the
@@ -224,28 +224,28 @@ internal partial class Module1
     /// <summary>
     /// Pi is computed as atan(1)*4, which is pi/4 times 4, about 3.14159265358979.
     /// </summary>
-    internal static void InitPi1()
+    internal static void InitPiM15_1()
     {
         amly = Math.Atan(1d) * 4d;
     }
     /// <summary>
-    /// This reads amly, so InitPi1 must run first; if it has not, the result is 0.
+    /// This reads amly, so InitPiM15_1 must run first; if it has not, the result is 0.
     /// </summary>
-    internal static void InitTwoPi1()
+    internal static void InitTwoPiM15_1()
     {
         amlw = amly * 2d;
     }
     /// <summary>
-    /// Half of pi, about 1.5707963267949; it depends on InitPi1 having run first.
+    /// Half of pi, about 1.5707963267949; it depends on InitPiM15_1 having run first.
     /// </summary>
-    internal static void InitHalfPi1()
+    internal static void InitHalfPiM15_1()
     {
         amlu = amly * 0.5;
     }
     /// <summary>
-    /// A quarter of pi, about 0.785398163397448; it also needs InitPi1 to run first.
+    /// A quarter of pi, about 0.785398163397448; it also needs InitPiM15_1 to run first.
     /// </summary>
-    internal static void InitQuarterPi1()
+    internal static void InitQuarterPiM15_1()
     {
         amls = amly * 0.25;
     }
@@ -481,19 +481,19 @@ internal partial class Module1
     /// The same pi setup is repeated for each separate group of constants, and within each group
     /// the Pi initializer has to run before its TwoPi, HalfPi and QuarterPi initializers.
     /// </summary>
-    internal static void InitPi2()
+    internal static void InitPiM15_2()
     {
         amor = Math.Atan(1d) * 4d;
     }
-    internal static void InitTwoPi2()
+    internal static void InitTwoPiM15_2()
     {
         amop = amor * 2d;
     }
-    internal static void InitHalfPi2()
+    internal static void InitHalfPiM15_2()
     {
         amon = amor * 0.5;
     }
-    internal static void InitQuarterPi2()
+    internal static void InitQuarterPiM15_2()
     {
         amol = amor * 0.25;
     }
@@ -557,19 +557,19 @@ internal partial class Module1
     {
         bpiv(theAddress);
     }
-    internal static void InitPi3()
+    internal static void InitPiM15_3()
     {
         ampr = Math.Atan(1d) * 4d;
     }
-    internal static void InitTwoPi3()
+    internal static void InitTwoPiM15_3()
     {
         ampp = ampr * 2d;
     }
-    internal static void InitHalfPi3()
+    internal static void InitHalfPiM15_3()
     {
         ampn = ampr * 0.5;
     }
-    internal static void InitQuarterPi3()
+    internal static void InitQuarterPiM15_3()
     {
         ampl = ampr * 0.25;
     }
@@ -626,67 +626,67 @@ internal partial class Module1
     {
         axlm((opencascade.bpm*) ((byte*) a + 4));
     }
-    internal static void InitPi4()
+    internal static void InitPiM15_4()
     {
         amqb = Math.Atan(1d) * 4d;
     }
-    internal static void InitTwoPi4()
+    internal static void InitTwoPiM15_4()
     {
         ampz = amqb * 2d;
     }
-    internal static void InitHalfPi4()
+    internal static void InitHalfPiM15_4()
     {
         ampx = amqb * 0.5;
     }
-    internal static void InitQuarterPi4()
+    internal static void InitQuarterPiM15_4()
     {
         ampv = amqb * 0.25;
     }
-    internal static void InitPi5()
+    internal static void InitPiM15_5()
     {
         amqj = Math.Atan(1d) * 4d;
     }
-    internal static void InitTwoPi5()
+    internal static void InitTwoPiM15_5()
     {
         amqh = amqj * 2d;
     }
-    internal static void InitHalfPi5()
+    internal static void InitHalfPiM15_5()
     {
         amqf = amqj * 0.5;
     }
-    internal static void InitQuarterPi5()
+    internal static void InitQuarterPiM15_5()
     {
         amqd = amqj * 0.25;
     }
-    internal static void InitPi6()
+    internal static void InitPiM15_6()
     {
         amqr = Math.Atan(1d) * 4d;
     }
-    internal static void InitTwoPi6()
+    internal static void InitTwoPiM15_6()
     {
         amqp = amqr * 2d;
     }
-    internal static void InitHalfPi6()
+    internal static void InitHalfPiM15_6()
     {
         amqn = amqr * 0.5;
     }
-    internal static void InitQuarterPi6()
+    internal static void InitQuarterPiM15_6()
     {
         amql = amqr * 0.25;
     }
-    internal static void InitPi7()
+    internal static void InitPiM15_7()
     {
         amqz = Math.Atan(1d) * 4d;
     }
-    internal static void InitTwoPi7()
+    internal static void InitTwoPiM15_7()
     {
         amqx = amqz * 2d;
     }
-    internal static void InitHalfPi7()
+    internal static void InitHalfPiM15_7()
     {
         amqv = amqz * 0.5;
     }
-    internal static void InitQuarterPi7()
+    internal static void InitQuarterPiM15_7()
     {
         amqt = amqz * 0.25;
     }
@@ -730,67 +730,67 @@ internal partial class Module1
     {
         bpiv(theAddress);
     }
-    internal static void InitPi8()
+    internal static void InitPiM15_8()
     {
         amsc = Math.Atan(1d) * 4d;
     }
-    internal static void InitTwoPi8()
+    internal static void InitTwoPiM15_8()
     {
         amsa = amsc * 2d;
     }
-    internal static void InitHalfPi8()
+    internal static void InitHalfPiM15_8()
     {
         amry = amsc * 0.5;
     }
-    internal static void InitQuarterPi8()
+    internal static void InitQuarterPiM15_8()
     {
         amrw = amsc * 0.25;
     }
-    internal static void InitPi9()
+    internal static void InitPiM15_9()
     {
         amsl = Math.Atan(1d) * 4d;
     }
-    internal static void InitTwoPi9()
+    internal static void InitTwoPiM15_9()
     {
         amsj = amsl * 2d;
     }
-    internal static void InitHalfPi9()
+    internal static void InitHalfPiM15_9()
     {
         amsh = amsl * 0.5;
     }
-    internal static void InitQuarterPi9()
+    internal static void InitQuarterPiM15_9()
     {
         amse = amsl * 0.25;
     }
-    internal static void InitPi10()
+    internal static void InitPiM15_10()
     {
         amst = Math.Atan(1d) * 4d;
     }
-    internal static void InitTwoPi10()
+    internal static void InitTwoPiM15_10()
     {
         amsr = amst * 2d;
     }
-    internal static void InitHalfPi10()
+    internal static void InitHalfPiM15_10()
     {
         amsp = amst * 0.5;
     }
-    internal static void InitQuarterPi10()
+    internal static void InitQuarterPiM15_10()
     {
         amsn = amst * 0.25;
     }
-    internal static void InitPi11()
+    internal static void InitPiM15_11()
     {
         amtb = Math.Atan(1d) * 4d;
     }
-    internal static void InitTwoPi11()
+    internal static void InitTwoPiM15_11()
     {
         amsz = amtb * 2d;
     }
-    internal static void InitHalfPi11()
+    internal static void InitHalfPiM15_11()
     {
         amsx = amtb * 0.5;
     }
-    internal static void InitQuarterPi11()
+    internal static void InitQuarterPiM15_11()
     {
         amsv = amtb * 0.25;
     }
@@ -885,7 +885,7 @@ internal partial class Module1
         if((hashCode == 0u)) {
             return null;
         }
-        return Occt.Transfer_Binder.DownCast(hashCode);
+        return Occt.Transfer_Binder.DownCast((global::Transfer_Binder*)(hashCode));
     }
     internal unsafe static void Destroy(opencascade.fko* a)
     {
@@ -995,99 +995,99 @@ internal partial class Module1
     {
         bpiv(theAddress);
     }
-    internal static void InitPi12()
+    internal static void InitPiM15_12()
     {
         angl = Math.Atan(1d) * 4d;
     }
-    internal static void InitTwoPi12()
+    internal static void InitTwoPiM15_12()
     {
         angj = angl * 2d;
     }
-    internal static void InitHalfPi12()
+    internal static void InitHalfPiM15_12()
     {
         angh = angl * 0.5;
     }
-    internal static void InitQuarterPi12()
+    internal static void InitQuarterPiM15_12()
     {
         angf = angl * 0.25;
     }
-    internal static void InitPi13()
+    internal static void InitPiM15_13()
     {
         angv = Math.Atan(1d) * 4d;
     }
-    internal static void InitTwoPi13()
+    internal static void InitTwoPiM15_13()
     {
         angt = angv * 2d;
     }
-    internal static void InitHalfPi13()
+    internal static void InitHalfPiM15_13()
     {
         angr = angv * 0.5;
     }
-    internal static void InitQuarterPi13()
+    internal static void InitQuarterPiM15_13()
     {
         angp = angv * 0.25;
     }
-    internal static void InitPi14()
+    internal static void InitPiM15_14()
     {
         anho = Math.Atan(1d) * 4d;
     }
-    internal static void InitTwoPi14()
+    internal static void InitTwoPiM15_14()
     {
         anhm = anho * 2d;
     }
-    internal static void InitHalfPi14()
+    internal static void InitHalfPiM15_14()
     {
         anhk = anho * 0.5;
     }
-    internal static void InitQuarterPi14()
+    internal static void InitQuarterPiM15_14()
     {
         anhi = anho * 0.25;
     }
-    internal static void InitPi15()
+    internal static void InitPiM15_15()
     {
         ania = Math.Atan(1d) * 4d;
     }
-    internal static void InitTwoPi15()
+    internal static void InitTwoPiM15_15()
     {
         anhy = ania * 2d;
     }
-    internal static void InitHalfPi15()
+    internal static void InitHalfPiM15_15()
     {
         anhw = ania * 0.5;
     }
-    internal static void InitQuarterPi15()
+    internal static void InitQuarterPiM15_15()
     {
         anhu = ania * 0.25;
     }
-    internal static void InitPi16()
+    internal static void InitPiM15_16()
     {
         anii = Math.Atan(1d) * 4d;
     }
-    internal static void InitTwoPi16()
+    internal static void InitTwoPiM15_16()
     {
         anig = anii * 2d;
     }
-    internal static void InitHalfPi16()
+    internal static void InitHalfPiM15_16()
     {
         anie = anii * 0.5;
     }
-    internal static void InitQuarterPi16()
+    internal static void InitQuarterPiM15_16()
     {
         anic = anii * 0.25;
     }
-    internal static void InitPi17()
+    internal static void InitPiM15_17()
     {
         aniq = Math.Atan(1d) * 4d;
     }
-    internal static void InitTwoPi17()
+    internal static void InitTwoPiM15_17()
     {
         anio = aniq * 2d;
     }
-    internal static void InitHalfPi17()
+    internal static void InitHalfPiM15_17()
     {
         anim = aniq * 0.5;
     }
-    internal static void InitQuarterPi17()
+    internal static void InitQuarterPiM15_17()
     {
         anik = aniq * 0.25;
     }
@@ -1102,51 +1102,51 @@ internal partial class Module1
         }
         return Occt.V3d_Trihedron.DownCast(cdfc(val));
     }
-    internal static void InitPi18()
+    internal static void InitPiM15_18()
     {
         aniy = Math.Atan(1d) * 4d;
     }
-    internal static void InitTwoPi18()
+    internal static void InitTwoPiM15_18()
     {
         aniw = aniy * 2d;
     }
-    internal static void InitHalfPi18()
+    internal static void InitHalfPiM15_18()
     {
         aniu = aniy * 0.5;
     }
-    internal static void InitQuarterPi18()
+    internal static void InitQuarterPiM15_18()
     {
         anis = aniy * 0.25;
     }
-    internal static void InitPi19()
+    internal static void InitPiM15_19()
     {
         anjg = Math.Atan(1d) * 4d;
     }
-    internal static void InitTwoPi19()
+    internal static void InitTwoPiM15_19()
     {
         anje = anjg * 2d;
     }
-    internal static void InitHalfPi19()
+    internal static void InitHalfPiM15_19()
     {
         anjc = anjg * 0.5;
     }
-    internal static void InitQuarterPi19()
+    internal static void InitQuarterPiM15_19()
     {
         anja = anjg * 0.25;
     }
-    internal static void InitPi20()
+    internal static void InitPiM15_20()
     {
         anjv = Math.Atan(1d) * 4d;
     }
-    internal static void InitTwoPi20()
+    internal static void InitTwoPiM15_20()
     {
         anjt = anjv * 2d;
     }
-    internal static void InitHalfPi20()
+    internal static void InitHalfPiM15_20()
     {
         anjr = anjv * 0.5;
     }
-    internal static void InitQuarterPi20()
+    internal static void InitQuarterPiM15_20()
     {
         anjp = anjv * 0.25;
     }
@@ -1158,19 +1158,19 @@ internal partial class Module1
     {
         bpiv(theAddress);
     }
-    internal static void InitPi21()
+    internal static void InitPiM15_21()
     {
         ankd = Math.Atan(1d) * 4d;
     }
-    internal static void InitTwoPi21()
+    internal static void InitTwoPiM15_21()
     {
         ankb = ankd * 2d;
     }
-    internal static void InitHalfPi21()
+    internal static void InitHalfPiM15_21()
     {
         anjz = ankd * 0.5;
     }
-    internal static void InitQuarterPi21()
+    internal static void InitQuarterPiM15_21()
     {
         anjx = ankd * 0.25;
     }
@@ -1249,25 +1249,25 @@ internal partial class Module1
         if((hashCode == 0u)) {
             return null;
         }
-        return Occt.XCAFApp_Application.DownCast(hashCode);
+        return Occt.XCAFApp_Application.DownCast((global::XCAFApp_Application*)(hashCode));
     }
     internal unsafe static void Destroy(opencascade.flm* a)
     {
         bopk(a);
     }
-    internal static void InitPi22()
+    internal static void InitPiM15_22()
     {
         anlr = Math.Atan(1d) * 4d;
     }
-    internal static void InitTwoPi22()
+    internal static void InitTwoPiM15_22()
     {
         anlp = anlr * 2d;
     }
-    internal static void InitHalfPi22()
+    internal static void InitHalfPiM15_22()
     {
         anln = anlr * 0.5;
     }
-    internal static void InitQuarterPi22()
+    internal static void InitQuarterPiM15_22()
     {
         anll = anlr * 0.25;
     }

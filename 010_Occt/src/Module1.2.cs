@@ -2,19 +2,19 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
-internal static partial class Module1 {
+internal partial class Module1 {
     internal static unsafe Occt.TopLoc_Datum3D _ToNET(opencascade.NativeDatum* val)
     {
         // The handle's first 32-bit word is the native object pointer. Zero maps to a managed
         // null; any other value is wrapped through DownCast. Every _ToNET overload below follows
         // the same rule.
         uint pointer = *(uint*)val;
-        return pointer == 0u ? null : Occt.TopLoc_Datum3D.DownCast(pointer);
+        return pointer == 0u ? null : Occt.TopLoc_Datum3D.DownCast((global::TopLoc_Datum3D*)(pointer));
     }
     internal static unsafe Occt.Graphic3d_ViewAffinity _ToNET(opencascade.NativeViewAffinityHandle* val)
     {
         uint pointer = *(uint*)val;
-        return pointer == 0u ? null : Occt.Graphic3d_ViewAffinity.DownCast(pointer);
+        return pointer == 0u ? null : Occt.Graphic3d_ViewAffinity.DownCast((global::Graphic3d_ViewAffinity*)(pointer));
     }
     internal static unsafe void ReleaseGenIdSlot(Aspect_GenId* self)
     {
@@ -25,37 +25,37 @@ internal static partial class Module1 {
     internal static unsafe Occt.Graphic3d_StructureManager _ToNET(opencascade.NativeStructureManagerHandle* val)
     {
         uint pointer = *(uint*)val;
-        return pointer == 0u ? null : Occt.Graphic3d_StructureManager.DownCast(pointer);
+        return pointer == 0u ? null : Occt.Graphic3d_StructureManager.DownCast((global::Graphic3d_StructureManager*)(pointer));
     }
     internal static unsafe Occt.Aspect_Grid _ToNET(opencascade.NativeGridHandle* val)
     {
         uint pointer = *(uint*)val;
-        return pointer == 0u ? null : Occt.Aspect_Grid.DownCast(pointer);
+        return pointer == 0u ? null : Occt.Aspect_Grid.DownCast((global::Aspect_Grid*)(pointer));
     }
     internal static unsafe Occt.Graphic3d_CLight _ToNET(opencascade.NativeLightHandle* val)
     {
         uint pointer = *(uint*)val;
-        return pointer == 0u ? null : Occt.Graphic3d_CLight.DownCast(pointer);
+        return pointer == 0u ? null : Occt.Graphic3d_CLight.DownCast((global::Graphic3d_CLight*)(pointer));
     }
     internal static unsafe Occt.Graphic3d_Camera _ToNET(opencascade.NativeCameraHandle* val)
     {
         uint pointer = *(uint*)val;
-        return pointer == 0u ? null : Occt.Graphic3d_Camera.DownCast(pointer);
+        return pointer == 0u ? null : Occt.Graphic3d_Camera.DownCast((global::Graphic3d_Camera*)(pointer));
     }
     internal static unsafe Occt.Graphic3d_Structure _ToNET(opencascade.NativeStructureHandle* val)
     {
         uint pointer = *(uint*)val;
-        return pointer == 0u ? null : Occt.Graphic3d_Structure.DownCast(pointer);
+        return pointer == 0u ? null : Occt.Graphic3d_Structure.DownCast((global::Graphic3d_Structure*)(pointer));
     }
     internal static unsafe Occt.Aspect_Window _ToNET(opencascade.NativeWindowHandle* val)
     {
         uint pointer = *(uint*)val;
-        return pointer == 0u ? null : Occt.Aspect_Window.DownCast(pointer);
+        return pointer == 0u ? null : Occt.Aspect_Window.DownCast((global::Aspect_Window*)(pointer));
     }
     internal static unsafe Occt.Graphic3d_LightSet _ToNET(opencascade.NativeLightSetHandle* val)
     {
         uint pointer = *(uint*)val;
-        return pointer == 0u ? null : Occt.Graphic3d_LightSet.DownCast(pointer);
+        return pointer == 0u ? null : Occt.Graphic3d_LightSet.DownCast((global::Graphic3d_LightSet*)(pointer));
     }
     internal static unsafe void ReleaseTextureEnvSlot(Graphic3d_TextureEnv* self)
     {
@@ -66,7 +66,7 @@ internal static partial class Module1 {
     internal static unsafe Occt.Graphic3d_TextureEnv _ToNET(opencascade.NativeTextureEnvHandle* val)
     {
         uint pointer = *(uint*)val;
-        return pointer == 0u ? null : Occt.Graphic3d_TextureEnv.DownCast(pointer);
+        return pointer == 0u ? null : Occt.Graphic3d_TextureEnv.DownCast((global::Graphic3d_TextureEnv*)(pointer));
     }
     internal static unsafe Graphic3d_TextureEnv* _ToCPP(Occt.Graphic3d_TextureEnv val)
     {
@@ -81,22 +81,22 @@ internal static partial class Module1 {
     internal static unsafe Occt.Graphic3d_CView _ToNET(opencascade.NativeCViewHandle* val)
     {
         uint pointer = *(uint*)val;
-        return pointer == 0u ? null : Occt.Graphic3d_CView.DownCast(pointer);
+        return pointer == 0u ? null : Occt.Graphic3d_CView.DownCast((global::Graphic3d_CView*)(pointer));
     }
     internal static unsafe Occt.NCollection_BaseAllocator _ToNET(opencascade.NativeAllocator* val)
     {
         uint pointer = *(uint*)val;
-        return pointer == 0u ? null : Occt.NCollection_BaseAllocator.DownCast(pointer);
+        return pointer == 0u ? null : Occt.NCollection_BaseAllocator.DownCast((global::NCollection_BaseAllocator*)(pointer));
     }
     internal static unsafe Occt.Aspect_DisplayConnection _ToNET(opencascade.NativeDisplayConnectionHandle* val)
     {
         uint pointer = *(uint*)val;
-        return pointer == 0u ? null : Occt.Aspect_DisplayConnection.DownCast(pointer);
+        return pointer == 0u ? null : Occt.Aspect_DisplayConnection.DownCast((global::Aspect_DisplayConnection*)(pointer));
     }
     internal static unsafe Occt.Graphic3d_GraphicDriver _ToNET(opencascade.NativeGraphicDriverHandle* val)
     {
         uint pointer = *(uint*)val;
-        return pointer == 0u ? null : Occt.Graphic3d_GraphicDriver.DownCast(pointer);
+        return pointer == 0u ? null : Occt.Graphic3d_GraphicDriver.DownCast((global::Graphic3d_GraphicDriver*)(pointer));
     }
     internal static unsafe void ReleaseTexture2DSlot(Graphic3d_Texture2D* self)
     {
@@ -105,27 +105,27 @@ internal static partial class Module1 {
     internal static unsafe Occt.PrsMgr_PresentationManager _ToNET(opencascade.NativePresentationManager* val)
     {
         uint pointer = *(uint*)val;
-        return pointer == 0u ? null : Occt.PrsMgr_PresentationManager.DownCast(pointer);
+        return pointer == 0u ? null : Occt.PrsMgr_PresentationManager.DownCast((global::PrsMgr_PresentationManager*)(pointer));
     }
     internal static unsafe Occt.SelectMgr_EntityOwner _ToNET(opencascade.NativeEntityOwner* val)
     {
         uint pointer = *(uint*)val;
-        return pointer == 0u ? null : Occt.SelectMgr_EntityOwner.DownCast(pointer);
+        return pointer == 0u ? null : Occt.SelectMgr_EntityOwner.DownCast((global::SelectMgr_EntityOwner*)(pointer));
     }
     internal static unsafe Occt.SelectMgr_Selection _ToNET(opencascade.NativeSelectionHandleRef* val)
     {
         uint pointer = *(uint*)val;
-        return pointer == 0u ? null : Occt.SelectMgr_Selection.DownCast(pointer);
+        return pointer == 0u ? null : Occt.SelectMgr_Selection.DownCast((global::SelectMgr_Selection*)(pointer));
     }
     internal static unsafe Occt.SelectMgr_Filter _ToNET(opencascade.NativeSelectionFilterHandle* val)
     {
         uint pointer = *(uint*)val;
-        return pointer == 0u ? null : Occt.SelectMgr_Filter.DownCast(pointer);
+        return pointer == 0u ? null : Occt.SelectMgr_Filter.DownCast((global::SelectMgr_Filter*)(pointer));
     }
     internal static unsafe Occt.Select3D_BVHBuilder3d _ToNET(opencascade.NativeBVHBuilderHandle* val)
     {
         uint pointer = *(uint*)val;
-        return pointer == 0u ? null : Occt.Select3D_BVHBuilder3d.DownCast(pointer);
+        return pointer == 0u ? null : Occt.Select3D_BVHBuilder3d.DownCast((global::NativeBvhBuilder3d*)(pointer));
     }
     internal static unsafe NativeBvhBuilder3d* _ToCPP(Occt.Select3D_BVHBuilder3d val)
     {
@@ -138,17 +138,17 @@ internal static partial class Module1 {
     internal static unsafe Occt.SelectMgr_BaseIntersector _ToNET(opencascade.NativeBaseIntersectorHandle* val)
     {
         uint pointer = *(uint*)val;
-        return pointer == 0u ? null : Occt.SelectMgr_BaseIntersector.DownCast(pointer);
+        return pointer == 0u ? null : Occt.SelectMgr_BaseIntersector.DownCast((global::SelectMgr_BaseIntersector*)(pointer));
     }
     internal static unsafe Occt.SelectMgr_ViewerSelector _ToNET(opencascade.NativeViewerSelectorHandle* val)
     {
         uint pointer = *(uint*)val;
-        return pointer == 0u ? null : Occt.SelectMgr_ViewerSelector.DownCast(pointer);
+        return pointer == 0u ? null : Occt.SelectMgr_ViewerSelector.DownCast((global::SelectMgr_ViewerSelector*)(pointer));
     }
     internal static unsafe Occt.SelectMgr_SelectionManager _ToNET(opencascade.NativeSelectionManagerHandle* val)
     {
         uint pointer = *(uint*)val;
-        return pointer == 0u ? null : Occt.SelectMgr_SelectionManager.DownCast(pointer);
+        return pointer == 0u ? null : Occt.SelectMgr_SelectionManager.DownCast((global::SelectMgr_SelectionManager*)(pointer));
     }
     internal static unsafe void SetTShapeModified(TopoDS_TShape* self, [MarshalAs(UnmanagedType.U1)] bool theIsModified)
     {
@@ -199,17 +199,17 @@ internal static partial class Module1 {
     internal static unsafe Occt.TopoDS_TShape _ToNET(opencascade.NativeTShape* val)
     {
         uint pointer = *(uint*)val;
-        return pointer == 0u ? null : Occt.TopoDS_TShape.DownCast(pointer);
+        return pointer == 0u ? null : Occt.TopoDS_TShape.DownCast((global::TopoDS_TShape*)(pointer));
     }
     internal static unsafe Occt.SelectMgr_AndOrFilter _ToNET(opencascade.NativeAndOrFilterHandle* val)
     {
         uint pointer = *(uint*)val;
-        return pointer == 0u ? null : Occt.SelectMgr_AndOrFilter.DownCast(pointer);
+        return pointer == 0u ? null : Occt.SelectMgr_AndOrFilter.DownCast((global::SelectMgr_AndOrFilter*)(pointer));
     }
     internal static unsafe Occt.AIS_Selection _ToNET(opencascade.NativeSelectionHandle* val)
     {
         uint pointer = *(uint*)val;
-        return pointer == 0u ? null : Occt.AIS_Selection.DownCast(pointer);
+        return pointer == 0u ? null : Occt.AIS_Selection.DownCast((global::AIS_Selection*)(pointer));
     }
     internal static unsafe void FreeRawBlock(void* theAddress)
     {

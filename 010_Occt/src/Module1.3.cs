@@ -105,7 +105,7 @@ internal partial class Module1
     internal static unsafe Occt.GeomFill_SectionLaw _ToNET(SectionLawHandle* val)
     {
         var aOccPtr = (uint)(*(int*)val);
-        return aOccPtr == 0U ? null : Occt.GeomFill_SectionLaw.DownCast(aOccPtr);
+        return aOccPtr == 0U ? null : Occt.GeomFill_SectionLaw.DownCast((global::GeomFill_SectionLaw*)(aOccPtr));
     }
 
     internal static void InitPiConstantC()
@@ -205,19 +205,19 @@ internal partial class Module1
     internal static unsafe Occt.MAT_Graph _ToNET(MatGraphHandle* val)
     {
         var aOccPtr = (uint)(*(int*)val);
-        return aOccPtr == 0U ? null : Occt.MAT_Graph.DownCast(aOccPtr);
+        return aOccPtr == 0U ? null : Occt.MAT_Graph.DownCast((global::MAT_Graph*)(aOccPtr));
     }
 
     internal static unsafe Occt.MAT_BasicElt _ToNET(MatBasicEltHandle* val)
     {
         var aOccPtr = (uint)(*(int*)val);
-        return aOccPtr == 0U ? null : Occt.MAT_BasicElt.DownCast(aOccPtr);
+        return aOccPtr == 0U ? null : Occt.MAT_BasicElt.DownCast((global::MAT_BasicElt*)(aOccPtr));
     }
 
     internal static unsafe Occt.MAT_Node _ToNET(MatNodeHandle* val)
     {
         var aOccPtr = (uint)(*(int*)val);
-        return aOccPtr == 0U ? null : Occt.MAT_Node.DownCast(aOccPtr);
+        return aOccPtr == 0U ? null : Occt.MAT_Node.DownCast((global::MAT_Node*)(aOccPtr));
     }
 
     internal static unsafe void ReleaseMatNodeHandle(MatNodeHandle* a)
@@ -811,7 +811,7 @@ internal partial class Module1
         // Unlike the other converters, the address passed on is 36 bytes below the stored pointer.
         // For example, a stored 0x1000 is passed as 0x0FDC, so this offset must match the native
         // layout of this type.
-        return aOccPtr == 0U ? null : Occt.TopTools_HArray2OfShape.DownCast(aOccPtr - 36U);
+        return aOccPtr == 0U ? null : Occt.TopTools_HArray2OfShape.DownCast((global::TopTools_HArray2OfShape*)(aOccPtr - 36U));
     }
 
     /// <summary>
@@ -931,7 +931,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseFsHandle(Geometry2dHandle* a)
     {
-        DestroyGeometry2dHandle(a);
+        DestroyGeometry2dHandle((global::opencascade.Geometry2dHandle*)(a));
         return;
     }
 
@@ -1864,6 +1864,6 @@ internal partial class Module1
     internal static unsafe Occt.Geom2d_Geometry _ToNET(Geometry2dHandle* val)
     {
         var aOccPtr = (uint)(*(int*)val);
-        return aOccPtr == 0U ? null : Occt.Geom2d_Geometry.DownCast(aOccPtr);
+        return aOccPtr == 0U ? null : Occt.Geom2d_Geometry.DownCast((global::Geom2d_Geometry*)(aOccPtr));
     }
 }

@@ -5,12 +5,6 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-	[DllImport( "", EntryPoint = "", 
-		SetLastError = true, CallingConvention = CallingConvention.Cdecl )]
-	[MethodImpl( MethodImplOptions.Unmanaged )]
-	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern void bpiv( void* p0 );
-
 	[MethodImpl( MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig )]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern double* brdo( NativeRealArray* p0, int p1 );
@@ -365,7 +359,7 @@ internal partial class Module1
 	{
 		var n = *(uint*)val;
 		return n == 0U ? (Occt.TCollection_HExtendedString)null :
-			Occt.TCollection_HExtendedString.DownCast( n );
+			Occt.TCollection_HExtendedString.DownCast( (global::TCollection_HExtendedString*)(n) );
 	}
 
 	/// <summary>
@@ -375,7 +369,7 @@ internal partial class Module1
 	{
 		var n = *(uint*)val;
 		return n == 0U ? (Occt.IMeshTools_ModelBuilder)null :
-			Occt.IMeshTools_ModelBuilder.DownCast( n );
+			Occt.IMeshTools_ModelBuilder.DownCast( (global::IMeshTools_ModelBuilder*)(n) );
 	}
 
 	/// <summary>
@@ -393,7 +387,7 @@ internal partial class Module1
 	{
 		var n = *(uint*)val;
 		return n == 0U ? (Occt.IMeshTools_ModelAlgo)null :
-			Occt.IMeshTools_ModelAlgo.DownCast( n );
+			Occt.IMeshTools_ModelAlgo.DownCast( (global::IMeshTools_ModelAlgo*)(n) );
 	}
 
 	/// <summary>
@@ -403,7 +397,7 @@ internal partial class Module1
 	{
 		var n = *(uint*)val;
 		return n == 0U ? (Occt.IMeshData_Model)null :
-			Occt.IMeshData_Model.DownCast( n );
+			Occt.IMeshData_Model.DownCast( (global::IMeshData_Model*)(n) );
 	}
 
 	/// <summary>
@@ -511,7 +505,7 @@ internal partial class Module1
 	{
 		var n = *(uint*)val;
 		return n == 0U ? (Occt.Poly_Triangulation)null :
-			Occt.Poly_Triangulation.DownCast( n );
+			Occt.Poly_Triangulation.DownCast( (global::Poly_Triangulation*)(n) );
 	}
 
 	/// <summary>
@@ -524,7 +518,7 @@ internal partial class Module1
 		var n = *(uint*)val;
 		return n == 0U
 			? (Occt.TColStd_HArray1OfReal)null
-			: Occt.TColStd_HArray1OfReal.DownCast( n - 20 );
+			: Occt.TColStd_HArray1OfReal.DownCast( (global::TColStd_HArray1OfReal*)(n - 20) );
 	}
 
 	internal unsafe static void ReleaseEntity14( opencascade.azn* a )

@@ -3,16 +3,6 @@ using Occt;
 
 internal partial class Module1
 {
-    [System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void* ReallocMemory(void* p0, uint p1);
-
-    [System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void bpiv(void* p0);
-
     /// <summary>
     /// Computes pi as four times atan(1), which equals pi/4; the result is a double close to
     /// 3.14159. The other InitPi variants do the same for their own unit.
@@ -66,7 +56,7 @@ internal partial class Module1
 
         // DownCast receives the raw address; the wrapper type checks or adapts it to the requested
         // curve kind.
-        return Occt.Geom2d_TrimmedCurve.DownCast(a);
+        return Occt.Geom2d_TrimmedCurve.DownCast((global::Geom2d_TrimmedCurve*)(a));
     }
 
     /// <summary>
@@ -79,22 +69,22 @@ internal partial class Module1
         bpiv(theAddress);
     }
 
-    internal static void InitPi2()
+    internal static void InitPiM5_2()
     {
         Pi2 = Math.Atan(1.0) * 4.0;
     }
 
-    internal static void InitTwoPi2()
+    internal static void InitTwoPiM5_2()
     {
         TwoPi2 = Pi2 * 2.0;
     }
 
-    internal static void InitHalfPi2()
+    internal static void InitHalfPiM5_2()
     {
         HalfPi2 = Pi2 * 0.5;
     }
 
-    internal static void InitQuarterPi2()
+    internal static void InitQuarterPiM5_2()
     {
         QuarterPi2 = Pi2 * 0.25;
     }
@@ -104,22 +94,22 @@ internal partial class Module1
         bpiv(theAddress);
     }
 
-    internal static void InitPi3()
+    internal static void InitPiM5_3()
     {
         Pi3 = Math.Atan(1.0) * 4.0;
     }
 
-    internal static void InitTwoPi3()
+    internal static void InitTwoPiM5_3()
     {
         TwoPi3 = Pi3 * 2.0;
     }
 
-    internal static void InitHalfPi3()
+    internal static void InitHalfPiM5_3()
     {
         HalfPi3 = Pi3 * 0.5;
     }
 
-    internal static void InitQuarterPi3()
+    internal static void InitQuarterPiM5_3()
     {
         QuarterPi3 = Pi3 * 0.25;
     }
@@ -192,7 +182,7 @@ internal partial class Module1
             return null;
         }
 
-        return Occt.Geom2d_Circle.DownCast(a);
+        return Occt.Geom2d_Circle.DownCast((global::Geom2d_Circle*)(a));
     }
 
     internal static unsafe void FreeAddress6(void* theAddress)
@@ -232,7 +222,7 @@ internal partial class Module1
             return null;
         }
 
-        return Occt.Geom2d_Ellipse.DownCast(a);
+        return Occt.Geom2d_Ellipse.DownCast((global::Geom2d_Ellipse*)(a));
     }
 
     internal static unsafe void FreeAddress7(void* theAddress)
@@ -272,7 +262,7 @@ internal partial class Module1
             return null;
         }
 
-        return Occt.Geom2d_Hyperbola.DownCast(a);
+        return Occt.Geom2d_Hyperbola.DownCast((global::Geom2d_Hyperbola*)(a));
     }
 
     internal static unsafe void FreeAddress8(void* theAddress)
@@ -312,7 +302,7 @@ internal partial class Module1
             return null;
         }
 
-        return Occt.Geom2d_Line.DownCast(a);
+        return Occt.Geom2d_Line.DownCast((global::Geom2d_Line*)(a));
     }
 
     /// <summary>
@@ -393,7 +383,7 @@ internal partial class Module1
             return null;
         }
 
-        return Occt.Geom2d_Parabola.DownCast(a);
+        return Occt.Geom2d_Parabola.DownCast((global::Geom2d_Parabola*)(a));
     }
 
     internal static unsafe void FreeAddress11(void* theAddress)
@@ -1128,7 +1118,7 @@ internal partial class Module1
             return null;
         }
 
-        return Occt.Geom_TrimmedCurve.DownCast(a);
+        return Occt.Geom_TrimmedCurve.DownCast((global::Geom_TrimmedCurve*)(a));
     }
 
     internal static unsafe void FreeAddress47(void* theAddress)
@@ -1268,7 +1258,7 @@ internal partial class Module1
             return null;
         }
 
-        return Occt.Geom_ConicalSurface.DownCast(a);
+        return Occt.Geom_ConicalSurface.DownCast((global::Geom_ConicalSurface*)(a));
     }
 
     internal static unsafe void FreeAddress52(void* theAddress)
@@ -1308,7 +1298,7 @@ internal partial class Module1
             return null;
         }
 
-        return Occt.Geom_CylindricalSurface.DownCast(a);
+        return Occt.Geom_CylindricalSurface.DownCast((global::Geom_CylindricalSurface*)(a));
     }
 
     internal static unsafe void FreeAddress53(void* theAddress)
@@ -1348,7 +1338,7 @@ internal partial class Module1
             return null;
         }
 
-        return Occt.Geom_Ellipse.DownCast(a);
+        return Occt.Geom_Ellipse.DownCast((global::Geom_Ellipse*)(a));
     }
 
     internal static unsafe void FreeAddress54(void* theAddress)
@@ -1388,7 +1378,7 @@ internal partial class Module1
             return null;
         }
 
-        return Occt.Geom_Hyperbola.DownCast(a);
+        return Occt.Geom_Hyperbola.DownCast((global::Geom_Hyperbola*)(a));
     }
 
     internal static unsafe void FreeAddress55(void* theAddress)
@@ -1604,7 +1594,7 @@ internal partial class Module1
             return null;
         }
 
-        return Occt.Geom_RectangularTrimmedSurface.DownCast(a);
+        return Occt.Geom_RectangularTrimmedSurface.DownCast((global::Geom_RectangularTrimmedSurface*)(a));
     }
 
     internal static unsafe void FreeAddress63(void* theAddress)

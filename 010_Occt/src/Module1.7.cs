@@ -674,7 +674,7 @@ internal partial class Module1
         }
         else
         {
-            result = (Occt.IntPatch_Line)Occt.IntPatch_Line.DownCast(num);
+            result = (Occt.IntPatch_Line)Occt.IntPatch_Line.DownCast((global::IntPatch_Line*)(num));
         }
         return result;
     }
@@ -1259,7 +1259,7 @@ internal partial class Module1
         }
         else
         {
-            result = (Occt.GeomPlate_CurveConstraint)Occt.GeomPlate_CurveConstraint.DownCast(num);
+            result = (Occt.GeomPlate_CurveConstraint)Occt.GeomPlate_CurveConstraint.DownCast((global::GeomPlate_CurveConstraint*)(num));
         }
         return result;
     }
@@ -1277,7 +1277,7 @@ internal partial class Module1
         }
         else
         {
-            result = (Occt.GeomPlate_PointConstraint)Occt.GeomPlate_PointConstraint.DownCast(num);
+            result = (Occt.GeomPlate_PointConstraint)Occt.GeomPlate_PointConstraint.DownCast((global::GeomPlate_PointConstraint*)(num));
         }
         return result;
     }
@@ -1307,7 +1307,7 @@ internal partial class Module1
             {
                 theIndex = num - 20U;
             }
-            result = (Occt.TColGeom2d_HArray1OfCurve)Occt.TColGeom2d_HArray1OfCurve.DownCast(theIndex);
+            result = (Occt.TColGeom2d_HArray1OfCurve)Occt.TColGeom2d_HArray1OfCurve.DownCast((global::TColGeom2d_HArray1OfCurve*)(theIndex));
         }
         return result;
     }
@@ -1383,7 +1383,7 @@ internal partial class Module1
         }
         else
         {
-            result = (Occt.GeomPlate_Surface)Occt.GeomPlate_Surface.DownCast(num);
+            result = (Occt.GeomPlate_Surface)Occt.GeomPlate_Surface.DownCast((global::GeomPlate_Surface*)(num));
         }
         return result;
     }

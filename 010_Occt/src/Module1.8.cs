@@ -111,7 +111,7 @@ internal unsafe partial class Module1
     // The first 32 bits of the handle are taken as the object address. Zero becomes null without
     // calling DownCast. All _ToNET overloads follow this pattern.
     uint num = (uint)*(int*)val;
-    return (num == 0u) ? null : Occt.Geom_Axis1Placement.DownCast(num);
+    return (num == 0u) ? null : Occt.Geom_Axis1Placement.DownCast((global::Geom_Axis1Placement*)(num));
   }
 
   internal static void SetPiG5()
@@ -406,7 +406,7 @@ internal unsafe partial class Module1
   internal static unsafe Occt.Geom_Curve _ToNET(opencascade.OcctWrapper* val)
   {
     uint num = (uint)*(int*)val;
-    return (num == 0u) ? null : Occt.Geom_Curve.DownCast(num);
+    return (num == 0u) ? null : Occt.Geom_Curve.DownCast((global::Geom_Curve*)(num));
   }
 
   internal static unsafe Geom_Curve* _ToCPP(Occt.Geom_Curve val)
@@ -522,7 +522,7 @@ internal unsafe partial class Module1
   internal static unsafe Occt.Geom_Geometry _ToNET(opencascade.NativeGeometryHandle* val)
   {
     uint num = (uint)*(int*)val;
-    return (num == 0u) ? null : Occt.Geom_Geometry.DownCast(num);
+    return (num == 0u) ? null : Occt.Geom_Geometry.DownCast((global::Standard_Transient*)(num));
   }
 
   internal static void SetPiG23()
@@ -613,7 +613,7 @@ internal unsafe partial class Module1
   internal static unsafe Occt.Geom_OsculatingSurface _ToNET(opencascade.OsculatingSurfaceHandle* val)
   {
     uint num = (uint)*(int*)val;
-    return (num == 0u) ? null : Occt.Geom_OsculatingSurface.DownCast(num);
+    return (num == 0u) ? null : Occt.Geom_OsculatingSurface.DownCast((global::Geom_OsculatingSurface*)(num));
   }
 
   internal static unsafe void ReleaseCuoHandle(opencascade.NativeCuoHandle* a)
@@ -774,7 +774,7 @@ internal unsafe partial class Module1
   internal static unsafe Occt.Geom_Surface _ToNET(opencascade.NativeGeomSurface* val)
   {
     uint num = (uint)*(int*)val;
-    return (num == 0u) ? null : Occt.Geom_Surface.DownCast(num);
+    return (num == 0u) ? null : Occt.Geom_Surface.DownCast((global::Geom_Surface*)(num));
   }
 
   internal static unsafe Geom_Surface* _ToCPP(Occt.Geom_Surface val)
@@ -915,7 +915,7 @@ internal unsafe partial class Module1
   internal static unsafe Occt.Geom_Transformation _ToNET(opencascade.NativeRecord* val)
   {
     uint num = (uint)*(int*)val;
-    return (num == 0u) ? null : Occt.Geom_Transformation.DownCast(num);
+    return (num == 0u) ? null : Occt.Geom_Transformation.DownCast((global::Geom_Transformation*)(num));
   }
 
   internal static void SetPiG39()
@@ -961,7 +961,7 @@ internal unsafe partial class Module1
   internal static unsafe Occt.Geom_Vector _ToNET(opencascade.NativeVectorHandle* val)
   {
     uint num = (uint)*(int*)val;
-    return (num == 0u) ? null : Occt.Geom_Vector.DownCast(num);
+    return (num == 0u) ? null : Occt.Geom_Vector.DownCast((global::Geom_Vector*)(num));
   }
 
   internal static unsafe Geom_Vector* _ToCPP(Occt.Geom_Vector val)
@@ -992,7 +992,7 @@ internal unsafe partial class Module1
   internal static unsafe Occt.Geom_VectorWithMagnitude _ToNET(opencascade.NativeVectorWithMagnitudeHandle* val)
   {
     uint num = (uint)*(int*)val;
-    return (num == 0u) ? null : Occt.Geom_VectorWithMagnitude.DownCast(num);
+    return (num == 0u) ? null : Occt.Geom_VectorWithMagnitude.DownCast((global::Geom_VectorWithMagnitude*)(num));
   }
 
   internal static unsafe void ReleaseDanHandle(opencascade.NativeVectorWithMagnitudeHandle* a)
@@ -1283,7 +1283,7 @@ internal unsafe partial class Module1
   internal static unsafe Occt.Graphic3d_ArrayOfPrimitives _ToNET(opencascade.NativeArrayOfPrimitivesHandle* val)
   {
     uint num = (uint)*(int*)val;
-    return (num == 0u) ? null : Occt.Graphic3d_ArrayOfPrimitives.DownCast(num);
+    return (num == 0u) ? null : Occt.Graphic3d_ArrayOfPrimitives.DownCast((global::Graphic3d_ArrayOfPrimitives*)(num));
   }
 
   /// <summary>

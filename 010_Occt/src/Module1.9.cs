@@ -1,7 +1,7 @@
 using System;
 using Occt;
 
-internal static partial class Module1
+internal partial class Module1
 {
     internal static unsafe void ReleaseMapPayload(opencascade.dgq* payload)
     {
@@ -105,7 +105,7 @@ internal static partial class Module1
         }
         else
         {
-            result = Occt.Transfer_FinderProcess.DownCast(num);
+            result = Occt.Transfer_FinderProcess.DownCast((global::Transfer_FinderProcess*)(num));
         }
 
         return result;
@@ -754,7 +754,7 @@ internal static partial class Module1
                 addr = 0;
             }
 
-            result = Occt.Bnd_HArray1OfBox.DownCast(addr);
+            result = Occt.Bnd_HArray1OfBox.DownCast((global::Bnd_HArray1OfBox*)(addr));
         }
 
         return result;
@@ -1586,7 +1586,7 @@ internal static partial class Module1
         }
         else
         {
-            result = Occt.Interface_Static.DownCast(num);
+            result = Occt.Interface_Static.DownCast((global::Occt.Interface_Static._Internal.InstanceType*)(num));
         }
 
         return result;

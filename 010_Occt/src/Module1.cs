@@ -300,7 +300,7 @@ internal partial class Module1 {
             result = null;
         }
         else {
-            result = Occt.Geom2d_BezierCurve.DownCast(handle);
+            result = Occt.Geom2d_BezierCurve.DownCast((global::Geom2d_BezierCurve*)(handle));
         }
         return result;
     }
@@ -312,7 +312,7 @@ internal partial class Module1 {
             result = null;
         }
         else {
-            result = Occt.Geom2d_BSplineCurve.DownCast(handle);
+            result = Occt.Geom2d_BSplineCurve.DownCast((global::Geom2d_BSplineCurve*)(handle));
         }
         return result;
     }
@@ -711,7 +711,7 @@ internal partial class Module1 {
             result = null;
         }
         else {
-            result = Occt.Adaptor2d_Curve2d.DownCast(handle);
+            result = Occt.Adaptor2d_Curve2d.DownCast((global::Standard_Transient*)(handle));
         }
         return result;
     }

@@ -18,7 +18,7 @@ internal partial class Module1 {
         if (entity == 0u) {
             return null;
         }
-        return Occt.TDataStd_UAttribute.DownCast(entity);
+        return Occt.TDataStd_UAttribute.DownCast((global::TDataStd_UAttribute*)(entity));
     }
 
     internal static unsafe void ReleaseUAttributeHandle(opencascade.UAttributeHandle* handle) {
@@ -32,7 +32,7 @@ internal partial class Module1 {
         if (entity == 0u) {
             return null;
         }
-        return Occt.TDataStd_Variable.DownCast(entity);
+        return Occt.TDataStd_Variable.DownCast((global::TDataStd_Variable*)(entity));
     }
 
     internal static unsafe void ReleaseVariableHandle(opencascade.VariableHandle* handle) {
@@ -44,7 +44,7 @@ internal partial class Module1 {
         if (entity == 0u) {
             return null;
         }
-        return Occt.TDataXtd_Axis.DownCast(entity);
+        return Occt.TDataXtd_Axis.DownCast((global::TDataXtd_Axis*)(entity));
     }
 
     internal static unsafe void ReleaseAxisHandle(opencascade.AxisHandle* handle) {
@@ -63,7 +63,7 @@ internal partial class Module1 {
         if (entity == 0u) {
             return null;
         }
-        return Occt.TNaming_NamedShape.DownCast(entity);
+        return Occt.TNaming_NamedShape.DownCast((global::TNaming_NamedShape*)(entity));
     }
 
     internal static unsafe TNaming_NamedShape* _ToCPP(Occt.TNaming_NamedShape val) {
@@ -85,7 +85,7 @@ internal partial class Module1 {
         if (entity == 0u) {
             return null;
         }
-        return Occt.TDataXtd_Constraint.DownCast(entity);
+        return Occt.TDataXtd_Constraint.DownCast((global::TDataXtd_Constraint*)(entity));
     }
 
     internal static unsafe void ReleaseNamedShapeHandle(opencascade.NamedShapeHandle* handle) {
@@ -131,7 +131,7 @@ internal partial class Module1 {
         if (entity == 0u) {
             return null;
         }
-        return Occt.TDataXtd_Geometry.DownCast(entity);
+        return Occt.TDataXtd_Geometry.DownCast((global::TDataXtd_Geometry*)(entity));
     }
 
     internal static unsafe void ReleaseGeometryHandle(opencascade.GeometryHandle* handle) {
@@ -158,9 +158,6 @@ internal partial class Module1 {
         alki = alko * 0.25;
     }
 
-    internal static unsafe void FreeMemory1(void* theAddress) {
-        bpiv(theAddress);
-    }
 
     /// <summary>
     /// Each element takes 112 bytes, so 10 transforms ask for 1120 bytes. The product is unsigned
@@ -259,7 +256,7 @@ internal partial class Module1 {
         if (entity == 0u) {
             return null;
         }
-        return Occt.TDataXtd_PatternStd.DownCast(entity);
+        return Occt.TDataXtd_PatternStd.DownCast((global::TDataXtd_PatternStd*)(entity));
     }
 
     internal static unsafe void ReleasePatternStdHandle(opencascade.PatternStdHandle* handle) {
@@ -271,7 +268,7 @@ internal partial class Module1 {
         if (entity == 0u) {
             return null;
         }
-        return Occt.TDataXtd_Placement.DownCast(entity);
+        return Occt.TDataXtd_Placement.DownCast((global::TDataXtd_Placement*)(entity));
     }
 
     internal static unsafe void ReleasePlacementHandle(opencascade.PlacementHandle* handle) {
@@ -283,7 +280,7 @@ internal partial class Module1 {
         if (entity == 0u) {
             return null;
         }
-        return Occt.TDataXtd_Plane.DownCast(entity);
+        return Occt.TDataXtd_Plane.DownCast((global::TDataXtd_Plane*)(entity));
     }
 
     internal static unsafe void ReleasePlaneHandle(opencascade.PlaneHandle* handle) {
@@ -295,7 +292,7 @@ internal partial class Module1 {
         if (entity == 0u) {
             return null;
         }
-        return Occt.TDataXtd_Point.DownCast(entity);
+        return Occt.TDataXtd_Point.DownCast((global::TDataXtd_Point*)(entity));
     }
 
     internal static unsafe void ReleasePointHandle(opencascade.PointHandle* handle) {
@@ -323,7 +320,7 @@ internal partial class Module1 {
         if (entity == 0u) {
             return null;
         }
-        return Occt.TDataXtd_Position.DownCast(entity);
+        return Occt.TDataXtd_Position.DownCast((global::TDataXtd_Position*)(entity));
     }
 
     internal static unsafe void ReleasePositionHandle(opencascade.PositionHandle* handle) {
@@ -335,7 +332,7 @@ internal partial class Module1 {
         if (entity == 0u) {
             return null;
         }
-        return Occt.TDataXtd_Presentation.DownCast(entity);
+        return Occt.TDataXtd_Presentation.DownCast((global::TDataXtd_Presentation*)(entity));
     }
 
     internal static unsafe void ReleasePresentationHandle(opencascade.PresentationHandle* handle) {
@@ -363,7 +360,7 @@ internal partial class Module1 {
         if (entity == 0u) {
             return null;
         }
-        return Occt.TDataXtd_Shape.DownCast(entity);
+        return Occt.TDataXtd_Shape.DownCast((global::TDataXtd_Shape*)(entity));
     }
 
     internal static unsafe void ReleaseShapeHandle(opencascade.ShapeHandle2* handle) {
@@ -395,7 +392,7 @@ internal partial class Module1 {
         if (entity == 0u) {
             return null;
         }
-        return Occt.TDataXtd_Triangulation.DownCast(entity);
+        return Occt.TDataXtd_Triangulation.DownCast((global::TDataXtd_Triangulation*)(entity));
     }
 
     internal static unsafe void ReleaseTriangulationHandle(opencascade.TriangulationHandle* handle) {
@@ -422,7 +419,7 @@ internal partial class Module1 {
         if (entity == 0u) {
             return null;
         }
-        return Occt.TDF_Attribute.DownCast(entity);
+        return Occt.TDF_Attribute.DownCast((global::TDF_Attribute*)(entity));
     }
 
     internal static unsafe void ReleaseLabelMapBase(opencascade.LabelMapBase* map) {
@@ -437,21 +434,9 @@ internal partial class Module1 {
         bnbn(list);
     }
 
-    internal static unsafe void FreeMemory2(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory3(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory4(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory5(void* theAddress) {
-        bpiv(theAddress);
-    }
 
     /// <summary>
     /// Always creates a new wrapper, so two calls on the same label give distinct managed objects.
@@ -476,7 +461,7 @@ internal partial class Module1 {
         if (entity == 0u) {
             return null;
         }
-        return Occt.TDF_TagSource.DownCast(entity);
+        return Occt.TDF_TagSource.DownCast((global::TDF_TagSource*)(entity));
     }
 
     internal static unsafe void ReleaseTagSourceHandle(opencascade.TagSourceHandle* handle) {
@@ -548,81 +533,30 @@ internal partial class Module1 {
         return *(int*)((byte*)theMap + 20) == *(int*)((byte*)theOtherMap + 20) && bncv(theMap, theOtherMap);
     }
 
-    internal static unsafe void FreeMemory6(void* theAddress) {
-        bpiv(theAddress);
-    }
 
     internal static unsafe void ReleaseLabelListHandle(opencascade.LabelListHandle* handle) {
         bndc(handle);
     }
 
-    internal static unsafe void FreeMemory7(void* theAddress) {
-        bpiv(theAddress);
-    }
 
     internal static unsafe void ReleaseSubLabelsSet(opencascade.SubLabelsSet* set) {
         bndm(set);
     }
 
-    internal static unsafe void FreeMemory8(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory9(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory10(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory11(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory12(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory13(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory14(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory15(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory16(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory17(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory18(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory19(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory20(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory21(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory22(void* theAddress) {
-        bpiv(theAddress);
-    }
 
     /// <summary>
     /// The argument is not read; every used-shapes attribute returns the same GUID.
@@ -653,9 +587,6 @@ internal partial class Module1 {
         return (TNaming_RefShape**)((byte*)array + 4);
     }
 
-    internal static unsafe void FreeMemory23(void* theAddress) {
-        bpiv(theAddress);
-    }
 
     internal static void InitPiGroup7() {
         alru = System.Math.Atan(1d) * 4d;
@@ -689,9 +620,6 @@ internal partial class Module1 {
         alrw = alsc * 0.25;
     }
 
-    internal static unsafe void FreeMemory24(void* theAddress) {
-        bpiv(theAddress);
-    }
 
     internal static void InitPiGroup9() {
         alsk = System.Math.Atan(1d) * 4d;
@@ -853,9 +781,6 @@ internal partial class Module1 {
         alvu = alwa * 0.25;
     }
 
-    internal static unsafe void FreeMemory25(void* theAddress) {
-        bpiv(theAddress);
-    }
 
     internal static void InitPiGroup18() {
         alwj = System.Math.Atan(1d) * 4d;
@@ -963,33 +888,18 @@ internal partial class Module1 {
         alyb = alyh * 0.25;
     }
 
-    internal static unsafe void FreeMemory26(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory27(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory28(void* theAddress) {
-        bpiv(theAddress);
-    }
 
     internal static unsafe Occt.TopOpeBRepBuild_Loop _ToNET(opencascade.LoopHandle* val) {
         uint entity = (uint)(*(int*)val);
         if (entity == 0u) {
             return null;
         }
-        return Occt.TopOpeBRepBuild_Loop.DownCast(entity);
+        return Occt.TopOpeBRepBuild_Loop.DownCast((global::TopOpeBRepBuild_Loop*)(entity));
     }
 
-    internal static unsafe void FreeMemory29(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory30(void* theAddress) {
-        bpiv(theAddress);
-    }
 
     /// <summary>
     /// The builder is released through its area-builder base, so the same routine serves every
@@ -1011,29 +921,17 @@ internal partial class Module1 {
         return (opencascade.LoopHandle*)((byte*)node + 4);
     }
 
-    internal static unsafe void FreeMemory31(void* theAddress) {
-        bpiv(theAddress);
-    }
 
     internal static unsafe void ReleaseArea2dBuilder(TopOpeBRepBuild_Area2dBuilder* builder) {
         ccos((TopOpeBRepBuild_AreaBuilder*)builder);
     }
 
-    internal static unsafe void FreeMemory32(void* theAddress) {
-        bpiv(theAddress);
-    }
 
     internal static unsafe void ReleaseArea3dBuilder(TopOpeBRepBuild_Area3dBuilder* builder) {
         ccos((TopOpeBRepBuild_AreaBuilder*)builder);
     }
 
-    internal static unsafe void FreeMemory33(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory34(void* theAddress) {
-        bpiv(theAddress);
-    }
 
     /// <summary>
     /// Released through its explorer base type.
@@ -1042,9 +940,6 @@ internal partial class Module1 {
         bssl((TopExp_Explorer*)explorer);
     }
 
-    internal static unsafe void FreeMemory35(void* theAddress) {
-        bpiv(theAddress);
-    }
 
     internal static void InitPiGroup24() {
         ambs = System.Math.Atan(1d) * 4d;
@@ -1062,45 +957,24 @@ internal partial class Module1 {
         ambm = ambs * 0.25;
     }
 
-    internal static unsafe void FreeMemory36(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory37(void* theAddress) {
-        bpiv(theAddress);
-    }
 
     internal static unsafe void ReleaseShapeKey(opencascade.ShapeKey* key) {
         bnmd(key);
     }
 
-    internal static unsafe void FreeMemory38(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory39(void* theAddress) {
-        bpiv(theAddress);
-    }
 
     internal static unsafe void ReleaseEdgeBuilder(TopOpeBRepBuild_EdgeBuilder* builder) {
         ccos((TopOpeBRepBuild_AreaBuilder*)builder);
     }
 
-    internal static unsafe void FreeMemory40(void* theAddress) {
-        bpiv(theAddress);
-    }
 
     internal static unsafe void ReleaseFaceAreaBuilder(TopOpeBRepBuild_FaceAreaBuilder* builder) {
         ccos((TopOpeBRepBuild_AreaBuilder*)builder);
     }
 
-    internal static unsafe void FreeMemory41(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory42(void* theAddress) {
-        bpiv(theAddress);
-    }
 
     internal static void InitPiGroup25() {
         amda = System.Math.Atan(1d) * 4d;
@@ -1126,69 +1000,27 @@ internal partial class Module1 {
         return (int*)((byte*)node + 28);
     }
 
-    internal static unsafe void FreeMemory43(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory44(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory45(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory46(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory47(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory48(void* theAddress) {
-        bpiv(theAddress);
-    }
 
     internal static unsafe void ReleaseCompositeClassifier(TopOpeBRepBuild_CompositeClassifier* classifier) {
         ccoq((TopOpeBRepBuild_LoopClassifier*)classifier);
     }
 
-    internal static unsafe void FreeMemory49(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory50(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory51(void* theAddress) {
-        bpiv(theAddress);
-    }
 
     internal static unsafe void ReleaseSolidAreaBuilder(TopOpeBRepBuild_SolidAreaBuilder* builder) {
         ccos((TopOpeBRepBuild_AreaBuilder*)builder);
     }
 
-    internal static unsafe void FreeMemory52(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory53(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory54(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory55(void* theAddress) {
-        bpiv(theAddress);
-    }
 
-    internal static unsafe void FreeMemory56(void* theAddress) {
-        bpiv(theAddress);
-    }
 
     internal static void InitPiGroup26() {
         amez = System.Math.Atan(1d) * 4d;
@@ -1206,9 +1038,6 @@ internal partial class Module1 {
         amet = amez * 0.25;
     }
 
-    internal static unsafe void FreeMemory57(void* theAddress) {
-        bpiv(theAddress);
-    }
 
     /// <summary>
     /// A non-zero word at byte 12 of the iterator means another node is available.
@@ -1264,9 +1093,6 @@ internal partial class Module1 {
         return (TopOpeBRepDS_CheckStatus*)((byte*)list + 4);
     }
 
-    internal static unsafe void FreeMemory58(void* theAddress) {
-        bpiv(theAddress);
-    }
 
     internal static void InitPiGroup27() {
         amgp = System.Math.Atan(1d) * 4d;

@@ -8,7 +8,7 @@ namespace NativeHandles {
 	/// <summary>
 	/// 负责释放原生实例的抽象类
 	/// </summary>
-	public abstract unsafe class AdaptorCurveHandle : ElementHandleBase {
+	public abstract unsafe partial class AdaptorCurveHandle : ElementHandleBase {
 		/// <summary>
 		/// Runs Module1.ated on the pointer as a Geom2dAdaptor_Curve, then bpiv on the raw memory;
 		/// the two calls keep this order.

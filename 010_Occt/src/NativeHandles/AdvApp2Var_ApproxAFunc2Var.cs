@@ -201,7 +201,7 @@ namespace NativeHandles
     }
   }
 
-  public unsafe abstract class ApproxAFunc2VarHandle:NativeObjectBase96
+  public unsafe abstract partial class ApproxAFunc2VarHandle:NativeObjectBase96
   {      
     protected override void DeleteInstance()
     {

@@ -195,7 +195,7 @@ namespace NativeHandles
     }
   }
 
-  public unsafe abstract class ApproxF2varHandle:ApproxF2varNativeBase
+  public unsafe abstract partial class ApproxF2varHandle:ApproxF2varNativeBase
   {      
     protected override void DeleteInstance()
     {

@@ -195,7 +195,7 @@ namespace NativeHandles
     }
   }
 
-  public unsafe abstract class ContextHandle:ContextNativeBase
+  public unsafe abstract partial class ContextHandle:ContextNativeBase
   {      
     protected override void DeleteInstance()
     {

@@ -195,7 +195,7 @@ namespace NativeHandles
     }
   }
 
-  public unsafe abstract class DataHandle:DataNativeBase
+  public unsafe abstract partial class DataHandle:DataNativeBase
   {      
     protected override void DeleteInstance()
     {

@@ -194,7 +194,7 @@ namespace NativeHandles
     }
   }
 
-  public unsafe abstract class FrameworkHandle:FrameworkNativeBase
+  public unsafe abstract partial class FrameworkHandle:FrameworkNativeBase
   {      
     protected override void DeleteInstance()
     {

@@ -2,7 +2,6 @@ using System.Runtime.InteropServices;
 using Occt;
 namespace NativeHandles
 {
-    using NativeApproxBase = NativeHandles.NativeApproxBase;
 
     /// <summary>
     /// Wrapper kind whose DeleteInstance frees an AdvApprox_ApproxAFunction through Module1.

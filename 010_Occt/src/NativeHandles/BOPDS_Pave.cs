@@ -6,7 +6,7 @@ namespace NativeHandles {
   /// Base for wrappers that own a native pave; only the native pointer is released here, and
   /// clearing it afterwards keeps a second call from freeing the same instance twice.
   /// </summary>
-  public abstract class NativeObjectBase8 : NativePaveBase {
+  public abstract partial class NativeObjectBase8 : NativePaveBase {
     protected override unsafe void DeleteInstance() {
       global::BOPDS_Pave* ptr = _NativeInstance;
       if (ptr != null) {

@@ -85,7 +85,7 @@ namespace NativeHandles
 				BRepAlgo_Loop* instance = null;
 				{
 					nint ptr = value;
-					if (ptr != nint.Zero)
+					if (ptr != System.IntPtr.Zero)
 					{
 						instance = (BRepAlgo_Loop*)ptr;
 					}
@@ -102,7 +102,7 @@ namespace NativeHandles
 
 		public static BRepAlgo_Loop* To(nint intPtr)
 		{
-			if (intPtr == nint.Zero)
+			if (intPtr == System.IntPtr.Zero)
 				return null;
 			return (BRepAlgo_Loop*)intPtr;
 		}
@@ -213,7 +213,7 @@ namespace NativeHandles
     	protected override void DeleteInstance()
     	{
     		nint tmp = (nint)_NativeInstance;
-    		if (tmp != nint.Zero)
+    		if (tmp != System.IntPtr.Zero)
     		{
 				BRepAlgo_Loop* obj = (BRepAlgo_Loop*)tmp;
 				Module1.aura(obj);

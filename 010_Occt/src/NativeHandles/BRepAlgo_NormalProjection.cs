@@ -81,7 +81,7 @@ namespace NativeHandles
 				BRepAlgo_NormalProjection* instance = null;
 				{
 					nint ptr = value;
-					if (ptr != nint.Zero)
+					if (ptr != System.IntPtr.Zero)
 					{
 						instance = (BRepAlgo_NormalProjection*)ptr;
 					}
@@ -98,7 +98,7 @@ namespace NativeHandles
 
 		public static BRepAlgo_NormalProjection* To(nint intPtr)
 		{
-			if (intPtr == nint.Zero)
+			if (intPtr == System.IntPtr.Zero)
 				return null;
 			return (BRepAlgo_NormalProjection*)intPtr;
 		}
@@ -209,7 +209,7 @@ namespace NativeHandles
     	protected override void DeleteInstance()
     	{
     		nint tmp = (nint)_NativeInstance;
-    		if (tmp != nint.Zero)
+    		if (tmp != System.IntPtr.Zero)
     		{
 				BRepAlgo_NormalProjection* obj = (BRepAlgo_NormalProjection*)tmp;
 				Module1.aurh(obj);

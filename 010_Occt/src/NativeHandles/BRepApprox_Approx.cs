@@ -96,7 +96,7 @@ namespace NativeHandles
 				BRepApprox_Approx* instance = null;
 				{
 					nint ptr = value;
-					if (ptr != nint.Zero)
+					if (ptr != System.IntPtr.Zero)
 					{
 						instance = (BRepApprox_Approx*)ptr;
 					}
@@ -113,7 +113,7 @@ namespace NativeHandles
 		
 		public static BRepApprox_Approx* To(nint intPtr)
 		{
-			if (intPtr == nint.Zero)
+			if (intPtr == System.IntPtr.Zero)
 				return null;
 			return (BRepApprox_Approx*)intPtr;
 		}
@@ -233,7 +233,7 @@ namespace NativeHandles
     	protected override void DeleteInstance()
     	{
     		nint tmp = (nint)_NativeInstance;
-    		if (tmp != nint.Zero)
+    		if (tmp != System.IntPtr.Zero)
     		{
 				BRepApprox_Approx* obj = (BRepApprox_Approx*)tmp;
 				Module1.aurr(obj);

@@ -198,7 +198,7 @@ namespace NativeHandles
             if (!(null == ptr))
             {
                 global::BRepBlend_PointOnRst* ptr2 = ptr;
-                Module1.ReleaseHandle((global::opencascade.NativeInterfacePointer*)ptr2);
+                Module1.ReleaseHandle((global::opencascade.dbp*)((global::opencascade.NativeInterfacePointer*)ptr2));
                 Module1.bpiv((void*)ptr2);
                 this._NativeInstance = null;
             }

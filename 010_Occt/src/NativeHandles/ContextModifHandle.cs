@@ -1,7 +1,7 @@
 using System;
 namespace NativeHandles
 {
-    public unsafe abstract class ContextModifHandle : NativeContextHandle
+    public unsafe abstract partial class ContextModifHandle : NativeContextHandle
     {
         protected override void DeleteInstance()
         {

@@ -11,7 +11,7 @@ namespace NativeHandles
 	/// <summary>
 	/// Frees an owned 2D curve tool with a single native call, then clears the pointer.
 	/// </summary>
-	public unsafe abstract class Curve2dToolHandle : Curve2dNativeHandle
+	public unsafe abstract partial class Curve2dToolHandle : Curve2dNativeHandle
 	{
 		protected override void DeleteInstance()
 		{

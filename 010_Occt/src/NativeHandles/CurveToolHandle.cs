@@ -11,7 +11,7 @@ namespace NativeHandles
 	/// <summary>
 	/// Frees an owned curve tool with one native call, then nulls the pointer.
 	/// </summary>
-	public unsafe abstract class CurveToolHandle : CurveNativeHandle
+	public unsafe abstract partial class CurveToolHandle : CurveNativeHandle
 	{
 		protected override void DeleteInstance()
 		{

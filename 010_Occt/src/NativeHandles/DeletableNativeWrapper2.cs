@@ -5,7 +5,7 @@ namespace NativeHandles
     /// <summary>
     /// ManagedPtrBase
     /// </summary>
-    public abstract unsafe class DeletableNativeWrapper2 : NativeWrapper6
+    public abstract unsafe partial class DeletableNativeWrapper2 : NativeWrapper6
     {
         #region DeleteInstance - unimplemented
 

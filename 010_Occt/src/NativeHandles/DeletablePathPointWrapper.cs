@@ -5,7 +5,7 @@ namespace NativeHandles
     /// <summary>
     /// ManagedPtrBase
     /// </summary>
-    public abstract unsafe class DeletablePathPointWrapper : PathPointWrapper
+    public abstract unsafe partial class DeletablePathPointWrapper : PathPointWrapper
     {
         #region DeleteInstance - unimplemented
 

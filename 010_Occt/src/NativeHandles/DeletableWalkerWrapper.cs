@@ -5,7 +5,7 @@ namespace NativeHandles
     /// <summary>
     /// ManagedPtrBase
     /// </summary>
-    public abstract unsafe class DeletableWalkerWrapper : WalkerWrapper
+    public abstract unsafe partial class DeletableWalkerWrapper : WalkerWrapper
     {
         #region DeleteInstance - unimplemented
 

@@ -6,7 +6,7 @@ namespace NativeHandles
     /// <summary>
     /// Frees domain memory with two native calls, then nulls the pointer.
     /// </summary>
-    public abstract class DomainNativeDeleter : DomainNativeBase
+    public abstract partial class DomainNativeDeleter : DomainNativeBase
     {
         protected override unsafe void DeleteInstance()
         {

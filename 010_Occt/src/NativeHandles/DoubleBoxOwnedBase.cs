@@ -11,7 +11,7 @@ namespace NativeHandles
 	/// Frees the Bnd_B3d through Module1.bpiv and nulls the pointer so a later Real_Dispose does
 	/// nothing.
 	/// </summary>
-	public abstract class DoubleBoxOwnedBase : DoubleBoxNativeBase
+	public abstract partial class DoubleBoxOwnedBase : DoubleBoxNativeBase
 	{
 		protected unsafe override void DeleteInstance()
 		{

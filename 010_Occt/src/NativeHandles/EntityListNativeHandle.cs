@@ -2,7 +2,7 @@ using Occt;
 using NativeHandles;
 namespace NativeHandles
 {
-    public unsafe abstract class EntityListNativeHandle : EntityListHandleBase
+    public unsafe abstract partial class EntityListNativeHandle : EntityListHandleBase
     {
 		/// <summary>
 		/// Calls the native teardown first, then frees the memory, then nulls the field so a second

@@ -4,7 +4,7 @@ namespace NativeHandles
     /// Frees a native extrema object: runs its cleanup on the whole object, then releases the
     /// allocation.
     /// </summary>
-    public abstract class ExtremaWrapper : ExtremaWrapperBase
+    public abstract partial class ExtremaWrapper : ExtremaWrapperBase
     {
         protected override unsafe void DeleteInstance()
         {

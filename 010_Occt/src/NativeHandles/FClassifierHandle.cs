@@ -8,7 +8,7 @@ namespace NativeHandles {
 	/// <summary>
 	/// 负责释放原生实例的抽象类
 	/// </summary>
-	public abstract unsafe class FClassifierHandle : FClassifierWrapper {
+	public abstract unsafe partial class FClassifierHandle : FClassifierWrapper {
 		/// <summary>
 		/// Hands the pointer to bbzr with 1, then nulls the field so the memory is not released
 		/// twice.

@@ -11,7 +11,7 @@ namespace NativeHandles
 	/// <summary>
 	/// Supplies the native release for face wrappers.
 	/// </summary>
-	public abstract class FaceBase : NativeFaceBase
+	public abstract partial class FaceBase : NativeFaceBase
 	{
 		protected override unsafe void DeleteInstance()
 		{

@@ -2,7 +2,7 @@ using Occt;
 using NativeHandles;
 namespace NativeHandles
 {
-    public unsafe abstract class FileParameterNativeHandle : FileParameterHandleBase
+    public unsafe abstract partial class FileParameterNativeHandle : FileParameterHandleBase
     {
 		/// <summary>
 		/// Runs native teardown, frees the memory, then nulls the field so repeated calls do

@@ -48,11 +48,11 @@ return result;}
 set{
 TopOpeBRepDS_Filter*instance;
 var value_0=value;
-if(value_0==nint.Zero){
+if(value_0==System.IntPtr.Zero){
 instance=null;
 }
 else{
-instance=(TopOpeBRepDS_Filter*)value_0.ToPointer();
+instance=(TopOpeBRepDS_Filter*)((System.IntPtr)value_0).ToPointer();
 }
 // The old instance is deleted before the new address is stored; assigning the same address frees
 // the object it then points to.
@@ -62,10 +62,10 @@ GC.KeepAlive(this);
 }
 }
 public static unsafe TopOpeBRepDS_Filter* To(nint intPtr){
-if(intPtr==nint.Zero){
+if(intPtr==System.IntPtr.Zero){
 return null;
 }
-return (TopOpeBRepDS_Filter*)intPtr.ToPointer();
+return (TopOpeBRepDS_Filter*)((System.IntPtr)intPtr).ToPointer();
 }
 /// <summary>
 /// The base returns null; subclasses override this to wrap the same pointer.

@@ -42,11 +42,11 @@ return result;}
 set{
 TopOpeBRepDS_FIR*instance;
 var value_0=value;
-if(value_0==nint.Zero){
+if(value_0==System.IntPtr.Zero){
 instance=null;
 }
 else{
-instance=(TopOpeBRepDS_FIR*)value_0.ToPointer();
+instance=(TopOpeBRepDS_FIR*)((System.IntPtr)value_0).ToPointer();
 }
 // The old instance is deleted before the new address is stored.
 DeleteInstance();
@@ -55,10 +55,10 @@ GC.KeepAlive(this);
 }
 }
 public static unsafe TopOpeBRepDS_FIR* To(nint intPtr){
-if(intPtr==nint.Zero){
+if(intPtr==System.IntPtr.Zero){
 return null;
 }
-return (TopOpeBRepDS_FIR*)intPtr.ToPointer();
+return (TopOpeBRepDS_FIR*)((System.IntPtr)intPtr).ToPointer();
 }
 public virtual object Clone(){
 return null;}

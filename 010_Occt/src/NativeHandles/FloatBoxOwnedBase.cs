@@ -10,7 +10,7 @@ namespace NativeHandles
 	/// <summary>
 	/// Frees the Bnd_B3f through Module1.bpiv and nulls the pointer so disposal runs only once.
 	/// </summary>
-	public abstract class FloatBoxOwnedBase : FloatBoxNativeBase
+	public abstract partial class FloatBoxOwnedBase : FloatBoxNativeBase
 	{
 		protected unsafe override void DeleteInstance()
 		{

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace NativeHandles
 {
-    public unsafe abstract class FreeBoundsPropertiesNativeBase : NativePropertiesBase
+    public unsafe abstract partial class FreeBoundsPropertiesNativeBase : NativePropertiesBase
     {
         /// <summary>
         /// The two native calls are made in order on the same pointer, and the field is then

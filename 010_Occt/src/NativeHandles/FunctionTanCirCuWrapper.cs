@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.ExceptionServices;
 
 using NativeHandles.Handle;
-using NativeHandles.Exceptions;
 
 
 namespace NativeHandles

@@ -199,7 +199,7 @@ namespace NativeHandles
 
 namespace NativeHandles
 {
-    public unsafe abstract class AbscissaPointOwner : NativeObjectBase46
+    public unsafe abstract partial class AbscissaPointOwner : NativeObjectBase46
     {
         /// <summary>
         /// The pointer is copied and checked, so a null pointer is skipped. The field is cleared

@@ -199,7 +199,7 @@ namespace NativeHandles
 
 namespace NativeHandles
 {
-    public unsafe abstract class QuasiUniformAbscissaOwner : QuasiUniformAbscissaBase
+    public unsafe abstract partial class QuasiUniformAbscissaOwner : QuasiUniformAbscissaBase
     {
         /// <summary>
         /// The pointer is copied and checked, so a null pointer is skipped. The field is cleared

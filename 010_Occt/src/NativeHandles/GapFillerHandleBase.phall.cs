@@ -44,11 +44,11 @@ return result;}
 set{
 TopOpeBRepDS_GapFiller*instance;
 var value_0=value;
-if(value_0==nint.Zero){
+if(value_0==System.IntPtr.Zero){
 instance=null;
 }
 else{
-instance=(TopOpeBRepDS_GapFiller*)value_0.ToPointer();
+instance=(TopOpeBRepDS_GapFiller*)((System.IntPtr)value_0).ToPointer();
 }
 // The old instance is deleted before the new address is stored.
 DeleteInstance();
@@ -57,10 +57,10 @@ GC.KeepAlive(this);
 }
 }
 public static unsafe TopOpeBRepDS_GapFiller* To(nint intPtr){
-if(intPtr==nint.Zero){
+if(intPtr==System.IntPtr.Zero){
 return null;
 }
-return (TopOpeBRepDS_GapFiller*)intPtr.ToPointer();
+return (TopOpeBRepDS_GapFiller*)((System.IntPtr)intPtr).ToPointer();
 }
 public virtual object Clone(){
 return null;}

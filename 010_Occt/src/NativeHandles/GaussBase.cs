@@ -11,7 +11,7 @@ namespace NativeHandles
 	/// <summary>
 	/// Supplies the native release for Gauss wrappers.
 	/// </summary>
-	public abstract class GaussBase : NativeGaussBase
+	public abstract partial class GaussBase : NativeGaussBase
 	{
 		protected override unsafe void DeleteInstance()
 		{

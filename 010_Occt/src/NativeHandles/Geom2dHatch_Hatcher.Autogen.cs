@@ -206,7 +206,7 @@ namespace NativeHandles
     /// <summary>
     /// Hatching 在 2D 插件中的实现
     /// </summary>
-    public abstract class HatcherNativeObject : NativeObject12
+    public abstract partial class HatcherNativeObject : NativeObject12
     {
         protected override unsafe void DeleteInstance()
         {

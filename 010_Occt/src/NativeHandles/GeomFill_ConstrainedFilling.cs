@@ -292,7 +292,7 @@ Uninitialized,
 	/// Release strategy with two steps: first the native call on the typed pointer, then the call
 	/// on the raw pointer.
 	/// </summary>
-	public abstract unsafe class ConstrainedFillingHandle : NativeHandle23
+	public abstract unsafe partial class ConstrainedFillingHandle : NativeHandle23
 	{
 		/// <summary>
 		/// Destroys and frees the underlying native instance

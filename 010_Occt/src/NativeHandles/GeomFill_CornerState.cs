@@ -273,7 +273,7 @@ Uninitialized,
 	/// <summary>
 	/// Release strategy with a single native call on the raw pointer.
 	/// </summary>
-	public abstract unsafe class DeletableCornerStateHandle : CornerStateHandle
+	public abstract unsafe partial class DeletableCornerStateHandle : CornerStateHandle
 	{
 		/// <summary>
 		/// Frees the underlying native instance

@@ -275,7 +275,7 @@ Uninitialized,
 	/// <summary>
 	/// Release strategy with a single native call that takes the pointer and the flag 1u.
 	/// </summary>
-	public abstract unsafe class DeletableFillingHandle : FillingHandle
+	public abstract unsafe partial class DeletableFillingHandle : FillingHandle
 	{
 		/// <summary>
 		/// Destroys the underlying native instance

@@ -15,7 +15,7 @@ namespace NativeHandles
                 // A single native call with 1 both destroys the object and frees its memory,
                 // unlike the separate calls used for layer settings.
                 Module1.apty(instance, 1);
-                _NativeInstance = 0;
+                _NativeInstance = (global::GraduatedTrihedronBase*)(0);
             }
         }
     }

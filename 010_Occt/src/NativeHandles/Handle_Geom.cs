@@ -6,8 +6,6 @@ using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 using NativeHandles;
-using NativeHandles.Attributes;
-using NativeHandles.Collections;
 
 namespace NativeHandles
 {
@@ -970,7 +968,7 @@ namespace NativeHandles
         }
     }
 
-    public abstract class ExtendedStringHandle : NativeStringBase2
+    public abstract partial class ExtendedStringHandle : NativeStringBase2
     {
         /// <summary>
         /// Calls two native routines on the string in order before clearing the pointer; a null

@@ -8,7 +8,7 @@ namespace NativeHandles {
 	/// <summary>
 	/// 负责释放原生实例的抽象类
 	/// </summary>
-	public abstract unsafe class HatchingHandle : HatchingWrapper {
+	public abstract unsafe partial class HatchingHandle : HatchingWrapper {
 		/// <summary>
 		/// Calls bbzx with 1 once, then clears the field to stop a repeated release.
 		/// </summary>

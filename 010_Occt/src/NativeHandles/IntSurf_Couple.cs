@@ -216,7 +216,7 @@ namespace NativeHandles
         }
     }
 
-    public abstract class CoupleHandle : CoupleHandleBase
+    public abstract partial class CoupleHandle : CoupleHandleBase
     {
         /// <summary>
         /// Frees the pair with a single native call and clears the pointer so a repeat is skipped.

@@ -216,7 +216,7 @@ namespace NativeHandles
         }
     }
 
-    public abstract class InteriorPointHandle : InteriorPointHandleBase
+    public abstract partial class InteriorPointHandle : InteriorPointHandleBase
     {
         /// <summary>
         /// Frees the point with one native call, then zeroes the pointer so the release is not

@@ -213,7 +213,7 @@ namespace NativeHandles
         }
     }
 
-    public abstract class InteriorPointToolHandle : InteriorPointToolHandleBase
+    public abstract partial class InteriorPointToolHandle : InteriorPointToolHandleBase
     {
         /// <summary>
         /// Frees the tool with one native call and clears the pointer so a repeat is skipped.

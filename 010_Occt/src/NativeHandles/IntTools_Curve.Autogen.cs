@@ -190,7 +190,7 @@ namespace NativeHandles
             Uninitialized = 0
         }
     }
-    public abstract class IntToolsCurveNativeObject : CurveNativeObject
+    public abstract partial class IntToolsCurveNativeObject : CurveNativeObject
     {
         protected override unsafe void DeleteInstance()
         {

@@ -8,7 +8,7 @@ namespace NativeHandles {
 	/// <summary>
 	/// 负责释放原生实例的抽象类
 	/// </summary>
-	public abstract unsafe class IntersectionPointHandle : IntersectionPointWrapper {
+	public abstract unsafe partial class IntersectionPointHandle : IntersectionPointWrapper {
 		/// <summary>
 		/// Calls bcai and then bpiv on the same address, in that order, before clearing the field.
 		/// </summary>

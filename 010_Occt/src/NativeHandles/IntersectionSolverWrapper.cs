@@ -1,7 +1,7 @@
 using System;
 namespace NativeHandles
 {
-	public abstract class IntersectionSolverWrapper : IntersectionWrapper
+	public abstract partial class IntersectionSolverWrapper : IntersectionWrapper
 	///结构体包装类型
 	{
 		#region DANGEROUS

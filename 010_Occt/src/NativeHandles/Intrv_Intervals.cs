@@ -227,7 +227,7 @@ namespace NativeHandles
         }
     }
 
-    public abstract class IntervalsHandleBase : NativeHandleBase43
+    public abstract partial class IntervalsHandleBase : NativeHandleBase43
     {
         /// <summary>
         /// Calls two native routines on the pointer in turn, then zeroes it so a repeated call sees

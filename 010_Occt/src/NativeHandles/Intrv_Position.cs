@@ -218,7 +218,7 @@ namespace NativeHandles
         }
     }
 
-    public abstract class PositionHandle : PositionHandleBase
+    public abstract partial class PositionHandle : PositionHandleBase
     {
         /// <summary>
         /// Frees the object with a sized delete of 4 bytes, then clears the pointer so later

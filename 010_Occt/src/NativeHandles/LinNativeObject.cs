@@ -2,7 +2,7 @@ using System.Xml.Serialization;
 
 namespace NativeHandles
 {
-public unsafe abstract class LinNativeObject : NativeLinBase
+public unsafe abstract partial class LinNativeObject : NativeLinBase
 {
     /// <summary>
     /// Releases the native line once and nulls the pointer, so later calls do nothing.

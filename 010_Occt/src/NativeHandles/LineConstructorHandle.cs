@@ -1,7 +1,7 @@
 using System;
 namespace NativeHandles
 {
-	public abstract class LineConstructorHandle : LineConstructorWrapper
+	public abstract partial class LineConstructorHandle : LineConstructorWrapper
 	///结构体包装类型
 	{
 		#region DANGEROUS

@@ -171,7 +171,7 @@ namespace NativeHandles {
 /// Supplies the release sequence for the curve/shape intersector; the base class only decides when
 /// that sequence runs.
 /// </summary>
-public abstract class CurveShapeIntersectorBase: NativeHandles.NativeObject45
+public abstract partial class CurveShapeIntersectorBase: NativeHandles.NativeObject45
 {
     protected override unsafe void DeleteInstance() {
         var __NativeInstance = _NativeInstance;
@@ -350,7 +350,7 @@ namespace NativeHandles {
 /// Supplies the release sequence for the draft prism. Unlike the intersector, the first call gets
 /// the object address with no offset.
 /// </summary>
-public abstract class DPrismBase: NativeHandles.DPrismNative
+public abstract partial class DPrismBase: NativeHandles.DPrismNative
 {
     protected override unsafe void DeleteInstance() {
         var __NativeInstance = _NativeInstance;
@@ -516,7 +516,7 @@ public abstract class FindEdgesNative: System.IDisposable, System.ICloneable
 }
 
 namespace NativeHandles {
-public abstract class FindEdgesBase: NativeHandles.FindEdgesNative
+public abstract partial class FindEdgesBase: NativeHandles.FindEdgesNative
 {
     protected override unsafe void DeleteInstance() {
         var __NativeInstance = _NativeInstance;
@@ -682,7 +682,7 @@ public abstract class FindEdgesInFaceNative: System.IDisposable, System.ICloneab
 }
 
 namespace NativeHandles {
-public abstract class FindEdgesInFaceBase: NativeHandles.FindEdgesInFaceNative
+public abstract partial class FindEdgesInFaceBase: NativeHandles.FindEdgesInFaceNative
 {
     protected override unsafe void DeleteInstance() {
         var __NativeInstance = _NativeInstance;

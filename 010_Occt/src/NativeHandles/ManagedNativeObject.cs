@@ -5,7 +5,7 @@ using Occt;
 
 namespace NativeHandles
 {
-    public abstract class ManagedNativeObject : NativeObject54
+    public abstract partial class ManagedNativeObject : NativeObject54
     {
         /// <summary>
         /// The field is nulled after the native free, so a later call finds null and skips the

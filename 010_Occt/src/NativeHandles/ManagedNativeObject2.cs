@@ -9,7 +9,7 @@ namespace NativeHandles
     /// <summary>
     /// Provides the DeleteInstance override that NativeObject75 requires.
     /// </summary>
-    public abstract class ManagedNativeObject2 : NativeObject75
+    public abstract partial class ManagedNativeObject2 : NativeObject75
     {
         #region 销毁资源
 

@@ -4,7 +4,7 @@ using System.Security.Permissions;
 
 namespace NativeHandles
 {
-    public abstract class MathNativeObject : MathNativeBase
+    public abstract partial class MathNativeObject : MathNativeBase
     {
         /// <summary>
         /// Frees the pointer if one is set and nulls it, so a second call does nothing.

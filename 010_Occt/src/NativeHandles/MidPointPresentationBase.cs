@@ -248,7 +248,7 @@ namespace NativeHandles
     /// <summary>
     /// 一般拥有创建/销毁函数的对象。
     /// </summary>
-    public unsafe abstract class MidPointPresentationOwner : MidPointPresentationBase
+    public unsafe abstract partial class MidPointPresentationOwner : MidPointPresentationBase
     {
         /// <summary>
         /// 删除实例。

@@ -6,7 +6,7 @@ namespace NativeHandles
     /// Frees the gce_MakeMirror2d pointer through the native call and zeroes it, so a repeated call
     /// does nothing.
     /// </summary>
-    public abstract class Mirror2dNativeBase : NativeObject2dBase
+    public abstract partial class Mirror2dNativeBase : NativeObject2dBase
     {
         protected override unsafe void DeleteInstance()
         {

@@ -274,7 +274,7 @@ namespace NativeHandles
 		}
 	};
 
-	public abstract class MirrorHandle : NativeHandleBase27
+	public abstract partial class MirrorHandle : NativeHandleBase27
 	{
         protected override void DeleteInstance()
         {

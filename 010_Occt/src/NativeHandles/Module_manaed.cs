@@ -231,7 +231,7 @@ namespace NativeHandles
     /// Owning variant: DeleteInstance releases the native object through the two module calls and
     /// then nulls the pointer.
     /// </summary>
-    public abstract class OwnedNativeHandle : NativeHandle2
+    public abstract partial class OwnedNativeHandle : NativeHandle2
     {
         #region Dispose Functions
 

@@ -211,7 +211,7 @@ namespace NativeHandles
     /// Wrapper base that owns its native NLPlate. DeleteInstance calls two native routines in a
     /// fixed order on the pointer and then clears it.
     /// </summary>
-    public abstract class NLPlateOwnedBase : NLPlateNativeBase
+    public abstract partial class NLPlateOwnedBase : NLPlateNativeBase
     {
         protected override unsafe void DeleteInstance()
         {

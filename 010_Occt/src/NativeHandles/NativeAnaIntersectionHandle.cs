@@ -194,7 +194,7 @@ namespace NativeHandles
 	/// <summary>
 	/// Frees the native intersection through Module1.bpiv and zeroes the pointer.
 	/// </summary>
-	public unsafe abstract class OwnedAnaIntersectionHandle : NativeAnaIntersectionHandle
+	public unsafe abstract partial class OwnedAnaIntersectionHandle : NativeAnaIntersectionHandle
 	{
 		protected override void DeleteInstance()
 		{

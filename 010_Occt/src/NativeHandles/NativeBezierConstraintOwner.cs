@@ -10,7 +10,7 @@ namespace NativeHandles
     /// <summary>
     /// BRepApprox_ResConstraintOfMyGradientOfTheComputeLineBezierOfApprox 对象类
     /// </summary>
-    public abstract class NativeBezierConstraintOwner : NativeBezierConstraintHandle
+    public abstract partial class NativeBezierConstraintOwner : NativeBezierConstraintHandle
     {
         #region virtual methods
         /// <summary>

@@ -179,7 +179,7 @@ namespace NativeHandles
 	/// <summary>
 	/// Frees the native circle and nulls the field, so a second DeleteInstance does nothing.
 	/// </summary>
-	public abstract class NativeCircle2d : NativeCircle2dBase
+	public abstract partial class NativeCircle2d : NativeCircle2dBase
 	{
 		protected override unsafe void DeleteInstance()
 		{

@@ -1,11 +1,10 @@
 using System.Xml.Serialization;
 
-using NativeHandles.OCC.EnumDic;
 using NativeHandles.OCC.FormatManager;
 
 namespace NativeHandles
 {
-    public abstract class NativeClippingStateBase : NativeClippingBase
+    public abstract partial class NativeClippingStateBase : NativeClippingBase
     {
         protected override unsafe void DeleteInstance()
         {

@@ -10,7 +10,7 @@ namespace NativeHandles
     /// <summary>
     /// BRepApprox_TheComputeLineBezierOfApprox 对象类
     /// </summary>
-    public abstract class NativeComputeLineBezierOwner : NativeComputeLineBezierHandle
+    public abstract partial class NativeComputeLineBezierOwner : NativeComputeLineBezierHandle
     {
         #region virtual methods
         /// <summary>

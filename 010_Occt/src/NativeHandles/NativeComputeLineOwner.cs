@@ -10,7 +10,7 @@ namespace NativeHandles
     /// <summary>
     /// BRepApprox_TheComputeLineOfApprox 对象类
     /// </summary>
-    public abstract class NativeComputeLineOwner : NativeComputeLineHandle
+    public abstract partial class NativeComputeLineOwner : NativeComputeLineHandle
     {
         #region virtual methods
         unsafe protected override void DeleteInstance()

@@ -206,7 +206,7 @@ namespace NativeHandles
 	/// Frees the native conic through Module1.bpiv and zeroes the pointer, so a second call is a
 	/// no-op.
 	/// </summary>
-	public unsafe abstract class OwnedConicHandle : NativeConicHandle
+	public unsafe abstract partial class OwnedConicHandle : NativeConicHandle
 	{
 		protected override void DeleteInstance()
 		{

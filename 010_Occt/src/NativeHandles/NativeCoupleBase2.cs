@@ -192,7 +192,7 @@ namespace NativeHandles
     /// Frees by passing the address straight to Module1.bpiv, with no separate destructor call. The
     /// pointer is then nulled so a second call does nothing.
     /// </summary>
-    public unsafe abstract class NativeCoupleDeleter : NativeCoupleBase2
+    public unsafe abstract partial class NativeCoupleDeleter : NativeCoupleBase2
     {
         protected override void DeleteInstance()
         {

@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public abstract class NativeDataHandle : NativeDataHandleBase
+    public abstract partial class NativeDataHandle : NativeDataHandleBase
     {
         /// <summary>
         /// Destruction takes two steps: first the native destructor, then the memory free, and

@@ -227,7 +227,7 @@ namespace NativeHandles
     /// 所有具有本机实例的类的基类(类型安全访问)。
     /// 此类添加了本机对象的销毁方法。
     /// </summary>
-    public abstract class NativeE2dRootBase : NativeE2dBase
+    public abstract partial class NativeE2dRootBase : NativeE2dBase
     {
         /// <summary>
         /// 销毁本机对象。

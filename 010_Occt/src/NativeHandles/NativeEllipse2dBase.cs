@@ -179,7 +179,7 @@ namespace NativeHandles
 	/// <summary>
 	/// Frees the native ellipse and nulls the field, so a second DeleteInstance does nothing.
 	/// </summary>
-	public abstract class NativeEllipse2d : NativeEllipse2dBase
+	public abstract partial class NativeEllipse2d : NativeEllipse2dBase
 	{
 		protected override unsafe void DeleteInstance()
 		{

@@ -5,7 +5,7 @@ namespace NativeHandles
    /// <summary>
    ///  the base class of ExtPC Algorithms
    /// </summary>
-   public abstract class NativeElpcImpl : NativeElpcBase
+   public abstract partial class NativeElpcImpl : NativeElpcBase
    {
       /// <summary>
       /// The member at byte offset 0x28 is destroyed first, then the object itself is freed; keep

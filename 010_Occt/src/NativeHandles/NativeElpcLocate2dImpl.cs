@@ -5,7 +5,7 @@ namespace NativeHandles
    /// <summary>
    ///  the base class of LocateExtPC Algorithms
    /// </summary>
-   public abstract class NativeElpcLocate2dImpl : NativeElpcLocate2dBase
+   public abstract partial class NativeElpcLocate2dImpl : NativeElpcLocate2dBase
    {
       /// <summary>
       /// The member at byte offset 0x28 is destroyed before the object itself is freed; the order

@@ -2,7 +2,7 @@ using Occt;
 
 namespace NativeHandles
 {
-   public abstract class NativeExtCcImpl : NativeExtCcBase
+   public abstract partial class NativeExtCcImpl : NativeExtCcBase
    {
       /// <summary>
       /// A single native call frees the whole object, and the pointer is then cleared so it is

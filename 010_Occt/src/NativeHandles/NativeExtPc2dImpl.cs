@@ -5,7 +5,7 @@ namespace NativeHandles
    /// <summary>
    ///  the base class of ExtPC Algorithms
    /// </summary>
-   public abstract class NativeExtPc2dImpl : NativeExtPc2dBase
+   public abstract partial class NativeExtPc2dImpl : NativeExtPc2dBase
    {
       /// <summary>
       /// The member at byte offset 0x28 is destroyed first, then the object itself is freed; keep

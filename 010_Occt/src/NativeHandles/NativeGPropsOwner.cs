@@ -16,7 +16,7 @@ namespace NativeHandles
 	/// The relevant algorithms are described in a separate technical report.
 	/// </code>
 	/// </summary>
-	public abstract class NativeGPropsOwner : NativeGPropsHandle
+	public abstract partial class NativeGPropsOwner : NativeGPropsHandle
 	{
 		/// <summary>
 		/// Frees the native object with a single call; does nothing when the pointer is already

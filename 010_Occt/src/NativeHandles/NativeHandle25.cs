@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public abstract class NativeHandle25 : NativeHandleBase34
+    public abstract partial class NativeHandle25 : NativeHandleBase34
     {
         /// <summary>
         /// Deletes through the native destructor call with flag 1u and then clears the pointer, so

@@ -3,7 +3,7 @@ namespace NativeHandles;
 /// <summary>
 /// Frees the NativeVec4B as a 4-byte block and nulls the field, so later release calls do nothing.
 /// </summary>
-public abstract class NativeHandle45 : NativeHandleBase72
+public abstract partial class NativeHandle45 : NativeHandleBase72
 {
 	protected override unsafe void DeleteInstance()
 	{

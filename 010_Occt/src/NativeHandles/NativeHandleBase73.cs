@@ -230,7 +230,7 @@ namespace NativeHandles
     /// <summary>
     /// Frees the three-byte native vector that this wrapper owns.
     /// </summary>
-    public abstract class UnsignedByte3Handle: NativeHandleBase73
+    public abstract partial class UnsignedByte3Handle: NativeHandleBase73
     {
         protected override unsafe void DeleteInstance()
         {

@@ -6,7 +6,6 @@ using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 using Occt;
-using NativeHandles.Enum;
 
 namespace NativeHandles
 {

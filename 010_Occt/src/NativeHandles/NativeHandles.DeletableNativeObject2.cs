@@ -199,7 +199,7 @@ namespace NativeHandles
     /// <summary>
     /// 一般对象
     /// </summary>
-	public abstract class DeletableNativeObject2 : NativeObject21
+	public abstract partial class DeletableNativeObject2 : NativeObject21
 	{
 		/// <summary>
 		/// 销毁 C++ 对象

@@ -85,7 +85,7 @@ _DeleteOnFinalize = false; _NativeInstance = null; } }
         public unsafe void SetInstance(gce_Root * instance) { DeleteInstance(); _NativeInstance = instance; }
         }
     
-    public abstract class GceRootHandle : GceRootHandleBase
+    public abstract partial class GceRootHandle : GceRootHandleBase
     {
         /// <summary>
         /// Zero pointers are skipped and the field cleared, so repeated deletes do nothing.

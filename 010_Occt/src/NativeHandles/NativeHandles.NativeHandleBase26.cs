@@ -86,7 +86,7 @@ _DeleteOnFinalize = false; _NativeInstance = null; } }
         public unsafe void SetInstance(GCE2d_MakeTranslation * instance) { DeleteInstance(); _NativeInstance = instance; }
         }
     
-    public abstract class TranslationHandleBase : NativeHandleBase26
+    public abstract partial class TranslationHandleBase : NativeHandleBase26
     {
         /// <summary>
         /// Copies the pointer first; a zero pointer is skipped, so deleting twice is harmless.

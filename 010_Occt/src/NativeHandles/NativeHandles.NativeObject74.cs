@@ -221,7 +221,7 @@ namespace NativeHandles
     /// <summary>
     /// Native wrapper that frees a 16-byte native instance.
     /// </summary>
-    public abstract class SizedNativeObject3 : global::NativeHandles.NativeObject74
+    public abstract partial class SizedNativeObject3 : global::NativeHandles.NativeObject74
     {
         /// <summary>
         /// 必须自己实现销毁内存的

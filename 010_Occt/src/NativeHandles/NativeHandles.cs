@@ -228,7 +228,7 @@ public abstract class NativeObjectBase13: IDisposable , ICloneable
 /// <summary>
 /// Supplies the release routine for Draw_Color wrappers.
 /// </summary>
-public abstract class NativeObjectDeletable: NativeObjectBase13
+public abstract partial class NativeObjectDeletable: NativeObjectBase13
 {
     protected override unsafe void DeleteInstance()
     {
@@ -493,7 +493,7 @@ public abstract class DisplayNativeBase: IDisposable , ICloneable
 /// <summary>
 /// Supplies the release routine for Draw_Display wrappers.
 /// </summary>
-public abstract class DisplayNativeDeletable: DisplayNativeBase
+public abstract partial class DisplayNativeDeletable: DisplayNativeBase
 {
     protected override unsafe void DeleteInstance()
     {
@@ -902,7 +902,7 @@ public abstract class InterpreterNativeBase: IDisposable , ICloneable
 /// <summary>
 /// The interpreter needs two native calls to release, unlike the colour and display wrappers.
 /// </summary>
-public abstract class InterpreterNativeDeletable: InterpreterNativeBase
+public abstract partial class InterpreterNativeDeletable: InterpreterNativeBase
 {
     protected override unsafe void DeleteInstance()
     {

@@ -428,7 +428,7 @@ namespace NativeHandles
     ///<para>has its values corresponding to F (A) and F (B) of opposing signs, i.e</para>
     ///<para>F (A) * F (B) is less than 0.</para>
     /// </summary>
-    public abstract class BracketedRootBase:BracketedRootHandleBase
+    public abstract partial class BracketedRootBase:BracketedRootHandleBase
     {
 
         protected override unsafe void DeleteInstance()
@@ -639,7 +639,7 @@ namespace NativeHandles
     ///<para>Bracket A and B around a minimum of the function Func. The function</para>
     ///<para>is decreasing then increasing between borns A and B.</para>
     /// </summary>
-    public abstract class BracketMinimumBase:BracketMinimumHandleBase
+    public abstract partial class BracketMinimumBase:BracketMinimumHandleBase
     {
 
         protected override unsafe void DeleteInstance()

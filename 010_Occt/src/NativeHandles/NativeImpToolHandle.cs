@@ -4,7 +4,7 @@ using System.Runtime.ExceptionServices;
 using Occt;
 namespace NativeHandles
 {
-    public abstract class NativeImpToolHandle : NativeImpToolBase
+    public abstract partial class NativeImpToolHandle : NativeImpToolBase
     {
         /// <summary>
         /// Unlike the STAT handle, only one native call is needed here before the pointer is

@@ -198,7 +198,7 @@ namespace NativeHandles
 	/// Releases the native point through Module1.bpiv and clears the pointer so later deletes do
 	/// nothing.
 	/// </summary>
-	public unsafe abstract class OwnedIntPointHandle : NativeIntPointHandle
+	public unsafe abstract partial class OwnedIntPointHandle : NativeIntPointHandle
 	{
 		protected override void DeleteInstance()
 		{

@@ -1,11 +1,10 @@
 using System.Xml.Serialization;
 
-using NativeHandles.OCC.EnumDic;
 using NativeHandles.OCC.FormatManager;
 
 namespace NativeHandles
 {
-    public abstract class NativeMaterialBase : NativeObject46
+    public abstract partial class NativeMaterialBase : NativeObject46
     {
         /// <summary>
         /// Frees the material with a size of 0xe0 bytes and clears the pointer, so a second call

@@ -137,7 +137,6 @@ namespace NativeHandles
 
         public virtual bool IsDisposed
         {
-            [CLSCompliant(false)]
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {

@@ -235,7 +235,7 @@ namespace NativeHandles
 	/// <summary>
 	/// For internal use only.
 	/// </summary>
-	public abstract class DeletableNativeObject4 : NativeObject38
+	public abstract partial class DeletableNativeObject4 : NativeObject38
 	{
 		/// <public/>
 		protected override unsafe void DeleteInstance()

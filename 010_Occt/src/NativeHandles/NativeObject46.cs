@@ -5,15 +5,8 @@ using System.Runtime.ExceptionServices;
 using System.ComponentModel;
 using System.Xml.Serialization;
 
-using NativeHandles.OCC.EnumDic;
 using NativeHandles.OCC.FormatManager;
-using NativeHandles.Transfrom;
 
-using TK_Materials;
-using TK_OpenGl;
-using TK_OpenGlTest;
-using TK_MMgt;
-using TK_Standard;
 
 namespace NativeHandles {
     /// <summary>

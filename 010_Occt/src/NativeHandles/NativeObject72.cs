@@ -187,7 +187,7 @@ namespace NativeHandles
 		}
 	}
 	
-		public abstract class MaterialAspectBase : NativeObject72
+		public abstract partial class MaterialAspectBase : NativeObject72
 		{
 		/// <summary>
 		/// The name string at offset 156 is destroyed first, then the material block is freed.

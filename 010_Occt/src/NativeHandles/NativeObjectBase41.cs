@@ -218,7 +218,7 @@ namespace NativeHandles
 		}
 	}
 
-	public abstract class ShadedPlaneNativeObject : NativeObjectBase41
+	public abstract partial class ShadedPlaneNativeObject : NativeObjectBase41
     {
 		/// <summary>
 		/// The pointer is passed to Module1.bpiv and the field is nulled. A null pointer is

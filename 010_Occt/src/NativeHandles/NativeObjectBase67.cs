@@ -200,7 +200,7 @@ namespace NativeHandles
     /// Frees a segment by calling its native destructor routine and then Module1.bpiv on the same
     /// address. Nulling the pointer afterwards makes a second call do nothing.
     /// </summary>
-    public unsafe abstract class NativeSegmentDeleter : NativeObjectBase67
+    public unsafe abstract partial class NativeSegmentDeleter : NativeObjectBase67
     {
         protected override void DeleteInstance()
         {

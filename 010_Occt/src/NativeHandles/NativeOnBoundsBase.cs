@@ -192,7 +192,7 @@ namespace NativeHandles
     /// Frees through Module1.MGD_IntPatch_TheSOnBounds_delete. The pointer is nulled afterwards so
     /// a second call does nothing.
     /// </summary>
-    public unsafe abstract class NativeOnBoundsDeleter : NativeOnBoundsBase
+    public unsafe abstract partial class NativeOnBoundsDeleter : NativeOnBoundsBase
     {
         protected override void DeleteInstance()
         {

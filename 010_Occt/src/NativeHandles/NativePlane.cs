@@ -3,7 +3,7 @@ using System.Security;
 
 namespace NativeHandles
 {
-    public abstract class NativePlane : NativePlaneBase
+    public abstract partial class NativePlane : NativePlaneBase
     {
         /// <summary>
         /// Nulls the pointer after freeing so repeated calls through SetInstance cannot free the

@@ -32,7 +32,7 @@ namespace NativeHandles
 	///    radii are equal.
 	/// </code>
 	/// </summary>
-	public abstract class NativePrincipalPropsOwner : NativePrincipalPropsHandle
+	public abstract partial class NativePrincipalPropsOwner : NativePrincipalPropsHandle
 	{
 		/// <summary>
 		/// Frees the native object with a single call; does nothing when the pointer is already

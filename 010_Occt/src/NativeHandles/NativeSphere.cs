@@ -3,7 +3,7 @@ using System.Security;
 
 namespace NativeHandles
 {
-    public abstract class NativeSphere : NativeSphereBase
+    public abstract partial class NativeSphere : NativeSphereBase
     {
         /// <summary>
         /// The null check makes this a no-op on an empty wrapper; the pointer is cleared after

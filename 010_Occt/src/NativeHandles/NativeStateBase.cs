@@ -1,11 +1,10 @@
 using System.Xml.Serialization;
 
-using NativeHandles.OCC.EnumDic;
 using NativeHandles.OCC.FormatManager;
 
 namespace NativeHandles
 {
-    public abstract class NativeStateBase : NativeStateInterfaceBase
+    public abstract partial class NativeStateBase : NativeStateInterfaceBase
     {
         /// <summary>
         /// Frees the state object with a size of 4 bytes and clears the pointer, so a second call

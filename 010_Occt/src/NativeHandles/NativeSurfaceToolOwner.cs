@@ -10,7 +10,7 @@ namespace NativeHandles
     /// <summary>
     /// BRepApprox_SurfaceTool 对象类
     /// </summary>
-    public abstract class NativeSurfaceToolOwner : NativeSurfaceToolHandle
+    public abstract partial class NativeSurfaceToolOwner : NativeSurfaceToolHandle
     {
         #region virtual methods
         /// <summary>

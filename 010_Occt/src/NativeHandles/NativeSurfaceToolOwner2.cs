@@ -12,7 +12,7 @@ namespace NativeHandles
 	/// Warning: To be adaptated to the
 	/// cone case. 
 	/// </summary>
-	public abstract class NativeSurfaceToolOwner2 : NativeSurfaceToolHandle2
+	public abstract partial class NativeSurfaceToolOwner2 : NativeSurfaceToolHandle2
 	{
 		/// <summary>
 		/// Does nothing when the pointer is already null, so disposing twice does not free it

@@ -181,7 +181,7 @@ namespace NativeHandles
 		}
 	}
 
-	public abstract class SizedNativeObject2 : NativeValueObject
+	public abstract partial class SizedNativeObject2 : NativeValueObject
 	{
 		protected override unsafe void DeleteInstance()
 		{

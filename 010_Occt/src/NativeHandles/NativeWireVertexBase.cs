@@ -4,7 +4,7 @@ namespace NativeHandles
     /// Supplies deletion for ShapeFix_WireVertex: bkha runs on the object viewed as
     /// ShapeAnalysis_WireVertex, then bpiv runs on the same pointer.
     /// </summary>
-    public abstract class NativeWireVertexBase : NativeVertexBase
+    public abstract partial class NativeWireVertexBase : NativeVertexBase
     {
         /// <summary>
         /// 销毁资源

@@ -4,7 +4,7 @@ using System.Security.Permissions;
 
 namespace NativeHandles
 {
-    public abstract class NetworkNativeObject : NetworkNativeBase
+    public abstract partial class NetworkNativeObject : NetworkNativeBase
     {
         /// <summary>
         /// Frees the pointer if one is set and nulls it, so a second call does nothing.

@@ -4,7 +4,7 @@ using System.Runtime.ExceptionServices;
 
 namespace NativeHandles
 {
-public abstract unsafe class OBBBase : OrientedBoxBase
+public abstract unsafe partial class OBBBase : OrientedBoxBase
 {
     
     /// <summary>

@@ -246,7 +246,7 @@ namespace NativeHandles
     /// Handle that frees its measurement natively and clears the pointer so the release happens
     /// only once.
     /// </summary>
-    public abstract unsafe class NativeOwnedHandle2 : NativeHandle39
+    public abstract unsafe partial class NativeOwnedHandle2 : NativeHandle39
     {
         protected override void DeleteInstance()
         {

@@ -3,7 +3,7 @@ namespace NativeHandles
     /// <summary>
     /// Supplies deletion for ShapeProcessAPI_ApplySequence through a single bktv call.
     /// </summary>
-    public abstract class OwnedApplySequenceBase : NativeApplySequenceBase
+    public abstract partial class OwnedApplySequenceBase : NativeApplySequenceBase
     {
         /// <summary>
         /// 销毁资源

@@ -5,7 +5,7 @@ namespace NativeHandles
     /// <summary>
     /// Owning wrapper that destroys the native mesh and then frees its 48-byte block.
     /// </summary>
-    public unsafe abstract class OwnedNativeMesh:NativeMeshBase
+    public unsafe abstract partial class OwnedNativeMesh:NativeMeshBase
     {
 
         protected override void DeleteInstance()

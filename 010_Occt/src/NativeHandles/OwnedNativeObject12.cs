@@ -5,7 +5,7 @@ namespace NativeHandles
     /// <summary>
     /// Owning wrapper that frees the Draco parameter block with a sized delete of 32 bytes.
     /// </summary>
-    public unsafe abstract class OwnedNativeObject12:NativeObjectBase78
+    public unsafe abstract partial class OwnedNativeObject12:NativeObjectBase78
     {
 
         protected override void DeleteInstance()

@@ -227,7 +227,7 @@ namespace NativeHandles
     /// <summary>
     /// Frees the native pick result, which takes 56 bytes.
     /// </summary>
-    public abstract class PickResultHandle: PickResultHandleBase
+    public abstract partial class PickResultHandle: PickResultHandleBase
     {
         protected override unsafe void DeleteInstance()
         {

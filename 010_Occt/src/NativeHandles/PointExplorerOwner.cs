@@ -1,5 +1,5 @@
 namespace NativeHandles {
-	public abstract class PointExplorerOwner : NativeHandles.PointExplorerHandleBase	{
+	public abstract partial class PointExplorerOwner : NativeHandles.PointExplorerHandleBase	{
 		/// <summary>
 		/// Frees the native object through Module1.bpiv and clears the pointer so a second call
 		/// does nothing.

@@ -1,5 +1,5 @@
 namespace NativeHandles {
-	public abstract class ReducerOwner : NativeHandles.ReducerHandleBase	{
+	public abstract partial class ReducerOwner : NativeHandles.ReducerHandleBase	{
 		/// <summary>
 		/// Two native calls are made in this order, Module1.awlw and then Module1.bpiv; the pointer
 		/// is cleared so a repeat call is a no-op.

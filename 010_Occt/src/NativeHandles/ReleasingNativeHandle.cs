@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public abstract class ReleasingNativeHandle : NativeHandle10
+    public abstract partial class ReleasingNativeHandle : NativeHandle10
     {
         protected override unsafe void DeleteInstance()
         {

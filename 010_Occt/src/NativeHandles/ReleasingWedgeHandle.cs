@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public abstract class ReleasingWedgeHandle : NativeWedgeHandle
+    public abstract partial class ReleasingWedgeHandle : NativeWedgeHandle
     {
         /// <summary>
         /// Does nothing for a null pointer. The pointer is cleared afterwards so it is not released

@@ -2,7 +2,7 @@ using System;
 
 namespace NativeHandles
 {
-    public abstract class RenderingParamsBase : RenderingParamsHandle
+    public abstract partial class RenderingParamsBase : RenderingParamsHandle
     {
         /// <summary>
         ///  Deletes the instance of the Graphic3d_RenderingParams object
@@ -14,7 +14,7 @@ namespace NativeHandles
             {
                 // The field is cleared after freeing so a second delete finds nothing to free.
                 Module1.aptx(instance, 1);
-                _NativeInstance = 0;
+                _NativeInstance = (global::RenderingParamsBase*)(0);
             }
         }
     }

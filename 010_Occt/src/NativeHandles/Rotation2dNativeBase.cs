@@ -6,7 +6,7 @@ namespace NativeHandles
     /// Frees the gce_MakeRotation2d pointer through the native call and zeroes it, so calling again
     /// does nothing.
     /// </summary>
-    public abstract class Rotation2dNativeBase : Rotation2dObjectBase
+    public abstract partial class Rotation2dNativeBase : Rotation2dObjectBase
     {
         protected override unsafe void DeleteInstance()
         {

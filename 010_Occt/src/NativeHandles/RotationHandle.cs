@@ -268,7 +268,7 @@ namespace NativeHandles
 		}
 	};
 
-	public abstract class RotationHandle : RotationHandleBase
+	public abstract partial class RotationHandle : RotationHandleBase
 	{
         protected override void DeleteInstance()
         {

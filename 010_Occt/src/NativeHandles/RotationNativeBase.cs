@@ -6,7 +6,7 @@ namespace NativeHandles
     /// Frees the gce_MakeRotation pointer through the native call and zeroes it, so a repeated call
     /// does nothing.
     /// </summary>
-    public abstract class RotationNativeBase : RotationObjectBase
+    public abstract partial class RotationNativeBase : RotationObjectBase
     {
         protected override unsafe void DeleteInstance()
         {

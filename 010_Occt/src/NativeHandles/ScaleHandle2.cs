@@ -269,7 +269,7 @@ namespace NativeHandles
 		}
 	};
 
-	public abstract class ScaleHandle2 : ScaleHandleBase2
+	public abstract partial class ScaleHandle2 : ScaleHandleBase2
 	{
         protected override void DeleteInstance()
         {

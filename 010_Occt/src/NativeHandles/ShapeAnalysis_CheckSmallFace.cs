@@ -416,7 +416,7 @@ namespace Occt
             NativeDataMap3 * __dereference_MapParam = __var_MapParam_var.NativeInstance;
             var __var_MapEdges_var = __var_MapEdges;
             if (object.ReferenceEquals(__var_MapEdges_var, null)) throw new global::System.NullReferenceException();
-            NativeShapeListMap * __dereference_MapEdges = __var_MapEdges_var.NativeInstance;
+            NativeShapeListMap * __dereference_MapEdges = (global::NativeShapeListMap*)(__var_MapEdges_var.NativeInstance);
             if (object.ReferenceEquals(F, null)) throw new global::System.NullReferenceException();
             global::TopoDS_Face * __dereference_F = F.NativeInstance;
 

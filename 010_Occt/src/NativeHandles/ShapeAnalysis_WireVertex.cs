@@ -195,7 +195,7 @@ namespace NativeHandles
         #endregion
     }
 
-    public abstract unsafe class WireVertexHandleBase : NativeHandleBase56
+    public abstract unsafe partial class WireVertexHandleBase : NativeHandleBase56
     {
         protected override void DeleteInstance()
         {

@@ -184,7 +184,7 @@ namespace NativeHandles
         #endregion
     }
 
-    public abstract unsafe class EdgeHandleBase : NativeEdgeHandle3
+    public abstract unsafe partial class EdgeHandleBase : NativeEdgeHandle3
     {
         protected override void DeleteInstance()
         {

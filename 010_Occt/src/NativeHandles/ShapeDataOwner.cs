@@ -1,5 +1,5 @@
 namespace NativeHandles {
-	public abstract class ShapeDataOwner : NativeHandles.ShapeDataHandleBase	{
+	public abstract partial class ShapeDataOwner : NativeHandles.ShapeDataHandleBase	{
 		/// <summary>
 		/// Frees through Module1.bnwi with argument 1 and clears the pointer so a second call does
 		/// nothing.

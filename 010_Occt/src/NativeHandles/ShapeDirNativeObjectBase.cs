@@ -214,7 +214,7 @@ namespace NativeHandles
 		}
 	}
 
-	public abstract class ShapeDirNativeObject : ShapeDirNativeObjectBase
+	public abstract partial class ShapeDirNativeObject : ShapeDirNativeObjectBase
     {
 		/// <summary>
 		/// Passes the pointer to Module1.bpiv and nulls the field. A null pointer is skipped, so

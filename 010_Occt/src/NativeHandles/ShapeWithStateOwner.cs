@@ -1,5 +1,5 @@
 namespace NativeHandles {
-	public abstract class ShapeWithStateOwner : NativeHandles.ShapeWithStateHandleBase	{
+	public abstract partial class ShapeWithStateOwner : NativeHandles.ShapeWithStateHandleBase	{
 		/// <summary>
 		/// Frees through Module1.bnwk with argument 1 and clears the pointer so a second call does
 		/// nothing.

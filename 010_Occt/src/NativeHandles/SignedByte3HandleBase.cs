@@ -228,7 +228,7 @@ namespace NativeHandles
     /// <summary>
     /// Frees the native signed-byte vector that this wrapper owns.
     /// </summary>
-    public abstract class SignedByte3Handle: SignedByte3HandleBase
+    public abstract partial class SignedByte3Handle: SignedByte3HandleBase
     {
         protected override unsafe void DeleteInstance()
         {

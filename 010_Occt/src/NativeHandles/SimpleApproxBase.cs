@@ -2,7 +2,6 @@ using System.Runtime.InteropServices;
 using Occt;
 namespace NativeHandles
 {
-    using NativeSimpleApproxBase = NativeHandles.NativeSimpleApproxBase;
 
     /// <summary>
     /// Wrapper kind whose DeleteInstance frees an AdvApprox_SimpleApprox through Module1.

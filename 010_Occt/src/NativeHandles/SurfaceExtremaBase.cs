@@ -128,7 +128,6 @@ namespace NativeHandles
 
         public virtual bool IsDisposed
         {
-            [CLSCompliant(false)]
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {

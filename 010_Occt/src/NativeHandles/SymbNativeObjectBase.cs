@@ -214,7 +214,7 @@ namespace NativeHandles
 		}
 	}
 
-	public abstract class SymbNativeObject : SymbNativeObjectBase
+	public abstract partial class SymbNativeObject : SymbNativeObjectBase
     {
 		/// <summary>
 		/// Passes the pointer to Module1.bpiv and nulls the field. A null pointer is skipped, so

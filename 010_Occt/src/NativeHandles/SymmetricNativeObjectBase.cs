@@ -214,7 +214,7 @@ namespace NativeHandles
 		}
 	}
 
-	public abstract class SymmetricNativeObject : SymmetricNativeObjectBase
+	public abstract partial class SymmetricNativeObject : SymmetricNativeObjectBase
     {
 		/// <summary>
 		/// Passes the pointer to Module1.bpiv and nulls the field. A null pointer is skipped, so

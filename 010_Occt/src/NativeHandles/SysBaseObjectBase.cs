@@ -2,7 +2,6 @@ using System.Runtime.InteropServices;
 using Occt;
 namespace NativeHandles
 {
-    using NativeObjectBase98 = NativeHandles.NativeObjectBase98;
 
     /// <summary>
     /// Wrapper kind whose DeleteInstance frees an AdvApp2Var_SysBase through Module1.

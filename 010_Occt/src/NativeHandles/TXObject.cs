@@ -194,7 +194,7 @@ namespace NativeHandles
 
     }
 
-    public abstract unsafe class OwnedNativeObject19 : NativeObject79
+    public abstract unsafe partial class OwnedNativeObject19 : NativeObject79
     {
         /// <summary>
         /// Subclass that owns its pointer: both native release calls run and the pointer is zeroed,

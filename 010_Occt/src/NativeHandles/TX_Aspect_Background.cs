@@ -210,7 +210,7 @@ namespace NativeHandles
     /// Supplies the native free call for Aspect_Background and nulls the pointer so it is not freed
     /// twice.
     /// </summary>
-    public abstract class DeletableNativeObject8 : NativeObject76
+    public abstract partial class DeletableNativeObject8 : NativeObject76
     {
         protected override unsafe void DeleteInstance()
         {

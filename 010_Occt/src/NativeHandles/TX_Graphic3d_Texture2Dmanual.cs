@@ -184,7 +184,7 @@ namespace NativeHandles
     /// Frees the tile through the native delete with a size of 28 bytes and clears the pointer so
     /// it is never freed twice.
     /// </summary>
-    public abstract class DeletableNativeTileObject : NativeTileObject
+    public abstract partial class DeletableNativeTileObject : NativeTileObject
     {
         protected override unsafe void DeleteInstance()
         {

@@ -214,7 +214,7 @@ namespace NativeHandles
 		}
 	}
 
-	public abstract class TangentNativeObject : TangentNativeObjectBase
+	public abstract partial class TangentNativeObject : TangentNativeObjectBase
     {
 		/// <summary>
 		/// Passes the pointer to Module1.bpiv and nulls the field. A null pointer is skipped, so

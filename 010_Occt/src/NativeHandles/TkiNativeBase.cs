@@ -2,7 +2,7 @@ using global::System;
 
 namespace NativeHandles
 {
-	public abstract class TkiNativeBase : TkiBase
+	public abstract partial class TkiNativeBase : TkiBase
 	{
 		/// <summary>
 		/// Frees the native TKI object and clears the pointer, so it cannot be freed twice.

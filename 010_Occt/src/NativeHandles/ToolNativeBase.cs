@@ -2,7 +2,7 @@ using global::System;
 
 namespace NativeHandles
 {
-	public abstract class ToolNativeBase : ToolBase
+	public abstract partial class ToolNativeBase : ToolBase
 	{
 		/// <summary>
 		/// Frees the native object and nulls the pointer so it is never freed twice.

@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public abstract class ShapeClassifierBase : NativeHandles.NativeClassifierBase3
+    public abstract partial class ShapeClassifierBase : NativeHandles.NativeClassifierBase3
     {
         protected override unsafe void DeleteInstance()
         {

@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public abstract class ShapeToolBase2 : NativeHandles.NativeShapeToolBase
+    public abstract partial class ShapeToolBase2 : NativeHandles.NativeShapeToolBase
     {
         protected override unsafe void DeleteInstance()
         {

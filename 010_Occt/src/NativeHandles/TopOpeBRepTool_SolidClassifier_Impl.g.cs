@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public abstract class SolidClassifierBase : NativeHandles.NativeSolidClassifierBase
+    public abstract partial class SolidClassifierBase : NativeHandles.NativeSolidClassifierBase
     {
         protected override unsafe void DeleteInstance()
         {

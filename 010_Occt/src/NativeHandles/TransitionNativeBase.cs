@@ -2,7 +2,7 @@ using global::System;
 
 namespace NativeHandles
 {
-	public abstract class TransitionNativeBase : TransitionBase
+	public abstract partial class TransitionNativeBase : TransitionBase
 	{
 		/// <summary>
 		/// Frees the native transition and nulls the pointer to prevent a second free.

@@ -4,7 +4,7 @@ namespace NativeHandles
     /// Frees the native GC_MakeTranslation in two steps: first the embedded record, then the
     /// allocation itself.
     /// </summary>
-    public abstract class TranslationWrapper : TranslationWrapperBase
+    public abstract partial class TranslationWrapper : TranslationWrapperBase
     {
         protected override unsafe void DeleteInstance()
         {

@@ -3,7 +3,7 @@ namespace NativeHandles
     /// <summary>
     /// Frees a native GC_MakeTrimmedCone: releases its component, then the allocation itself.
     /// </summary>
-    public abstract class TrimmedConeWrapper : TrimmedConeWrapperBase
+    public abstract partial class TrimmedConeWrapper : TrimmedConeWrapperBase
     {
         protected override unsafe void DeleteInstance()
         {

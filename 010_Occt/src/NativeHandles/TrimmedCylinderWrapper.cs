@@ -3,7 +3,7 @@ namespace NativeHandles
     /// <summary>
     /// Frees a native GC_MakeTrimmedCylinder: releases its component, then the allocation itself.
     /// </summary>
-    public abstract class TrimmedCylinderWrapper : TrimmedCylinderWrapperBase
+    public abstract partial class TrimmedCylinderWrapper : TrimmedCylinderWrapperBase
     {
         protected override unsafe void DeleteInstance()
         {

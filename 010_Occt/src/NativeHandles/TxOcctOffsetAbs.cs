@@ -169,18 +169,3 @@ namespace NativeHandles
 	}
 }
 
-namespace Occt
-{
-	public partial class BRepOffset_Offset : NativeHandles.OffsetOwnedBase
-	{
-
-	  public static unsafe global::BRepOffset_Offset* To(IntPtr instancePtr) { return instancePtr != IntPtr.Zero ? (global::BRepOffset_Offset*)instancePtr.ToPointer() : null;}
-
-		public static unsafe BRepOffset_Offset Cast(IntPtr instance, [MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize) { return instance == IntPtr.Zero ? null : new BRepOffset_Offset((global::BRepOffset_Offset*)instance.ToPointer(), deleteOnFinalize);}
-
-		public static unsafe BRepOffset_Offset Cast(IntPtr instance) { return instance == IntPtr.Zero ? null : new BRepOffset_Offset((global::BRepOffset_Offset*)instance.ToPointer());}
-		
-		public override unsafe object Clone() {
-		return new BRepOffset_Offset(NativeInstance);}
-	}
-}

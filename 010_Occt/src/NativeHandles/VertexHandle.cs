@@ -9,7 +9,7 @@ namespace NativeHandles
     /// <summary>
     /// Describe a 2D point used by the triangulation
     /// </summary>
-    unsafe public abstract class VertexHandle : NativeHandles.VertexNativeBase
+    unsafe public abstract partial class VertexHandle : NativeHandles.VertexNativeBase
     {
         /// <summary>
         /// Frees the native vertex and nulls the pointer, which makes a repeated call harmless.

@@ -17,7 +17,7 @@ namespace NativeHandles
                 Module1.aqsa(instance);
                 Module1.delete(instance, 80);
                 // Clearing the field makes a repeated DeleteInstance call do nothing.
-                _NativeInstance = 0;
+                _NativeInstance = (global::ZLayerSettingsBase*)(0);
             }
         }
     }

@@ -279,7 +279,7 @@ namespace NativeHandles
     /// <summary>
     /// Concrete least-squares handle that supplies the freeing step the base leaves open.
     /// </summary>
-    public abstract unsafe class LeastSquareHandle2 : LeastSquareHandleBase2
+    public abstract unsafe partial class LeastSquareHandle2 : LeastSquareHandleBase2
     {
         /// <summary>
         /// A null pointer makes this a no-op, so repeated calls do nothing.

@@ -273,7 +273,7 @@ namespace NativeHandles
     /// <summary>
     /// Concrete B-spline gradient handle that supplies the freeing step the base leaves open.
     /// </summary>
-    public abstract unsafe class BSplGradientHandle2 : BSplGradientHandleBase2
+    public abstract unsafe partial class BSplGradientHandle2 : BSplGradientHandleBase2
     {
         protected override void DeleteInstance()
         {

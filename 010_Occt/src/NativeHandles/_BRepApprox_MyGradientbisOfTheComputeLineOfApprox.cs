@@ -274,7 +274,7 @@ namespace NativeHandles
     /// Concrete gradient handle for the bis variant, which frees with a single Destruct call
     /// instead of the two-step release used by the other handles.
     /// </summary>
-    public abstract unsafe class GradientBisHandle : GradientBisHandleBase
+    public abstract unsafe partial class GradientBisHandle : GradientBisHandleBase
     {
         protected override void DeleteInstance()
         {

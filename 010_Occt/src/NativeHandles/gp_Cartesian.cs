@@ -206,7 +206,7 @@ namespace NativeHandles
     /// Base for wrappers that own their native GProp_PEquation. It frees through one native call
     /// and then clears the pointer so it cannot be freed twice.
     /// </summary>
-    public abstract class PEquationOwnedBase : PEquationNativeBase
+    public abstract partial class PEquationOwnedBase : PEquationNativeBase
     {
         protected override unsafe void DeleteInstance()
         {

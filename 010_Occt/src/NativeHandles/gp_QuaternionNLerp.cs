@@ -207,7 +207,7 @@ namespace NativeHandles
     /// Owning wrapper base. It frees the native object through a sized delete of 64 bytes and then
     /// nulls the pointer, so a later release does not free it twice.
     /// </summary>
-    public abstract class QuaternionNLerpOwnedBase : QuaternionNLerpNativeBase
+    public abstract partial class QuaternionNLerpOwnedBase : QuaternionNLerpNativeBase
     {
         protected override unsafe void DeleteInstance()
         {

@@ -237,7 +237,7 @@ namespace NativeHandles
     /// <summary>
     /// 带有DeleteInstance的
     /// </summary>
-    public abstract class OwnedNativeObject3 : NativeObject8
+    public abstract partial class OwnedNativeObject3 : NativeObject8
     {
         /// <summary>
         /// 销毁C++实例

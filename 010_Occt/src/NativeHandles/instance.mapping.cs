@@ -11,7 +11,7 @@ namespace NativeHandles
     /// <summary>
     /// Concrete deletion for the gp_Ax2 hierarchy. The base class throws unless this is overridden.
     /// </summary>
-    public abstract class DeletableNativeObject7 : NativeObject70
+    public abstract partial class DeletableNativeObject7 : NativeObject70
     {
         #region Miscellaneous
 

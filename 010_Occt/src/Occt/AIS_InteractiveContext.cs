@@ -9,7 +9,7 @@ namespace Occt
 	/// -   trihedra
 	/// -   point, axis, etc.
 	/// </summary>
-	public class AIS_InteractiveContext : Standard_Transient
+	public partial class AIS_InteractiveContext : Standard_Transient
 	{
 		public unsafe AIS_InteractiveContext(global::AIS_InteractiveContext* instance) : base((global::Standard_Transient*)instance)
 		{

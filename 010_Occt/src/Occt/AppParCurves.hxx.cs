@@ -57,7 +57,7 @@ namespace Occt
 		/// <summary>
 		/// 计算伯恩斯坦插值矩阵，单点，二次导
 		/// </summary>
-		public static void SecondDerivativeBernstein(double U, [Out] ref math_Vector DDA)
+		public static void SecondDerivativeBernstein(double U, [In, Out] ref math_Vector DDA)
 		{
 			math_Vector DDAget = DDA;
 			if (object.ReferenceEquals(DDAget, null))
@@ -73,7 +73,7 @@ namespace Occt
 		/// <summary>
 		/// 计算样条阶矩阵，批点，矩阵集
 		/// </summary>
-		public static void SplineFunction(Int32 NbPoles, Int32 Degree, math_Vector Parameters, math_Vector FlatKnots, ref math_Matrix A, ref math_Matrix DA, [Out] ref math_IntegerVector Index)
+		public static void SplineFunction(Int32 NbPoles, Int32 Degree, math_Vector Parameters, math_Vector FlatKnots, ref math_Matrix A, ref math_Matrix DA, [In, Out] ref math_IntegerVector Index)
 		{
 			math_Matrix Aget;
 			math_Matrix DAget;

@@ -4,9 +4,6 @@ using System.Runtime.ExceptionServices;
 using System.Xml.Serialization;
 
 
-using Standard;
-using TopoDS;
-using TopTools;
 
 
 namespace Occt

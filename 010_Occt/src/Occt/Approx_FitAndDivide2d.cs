@@ -4,8 +4,6 @@ using System.Runtime.ExceptionServices;
 using System.Xml.Serialization;
 
 
-using Standard;
-using gp;
 
 
 namespace Occt

@@ -4,10 +4,6 @@ using System.Runtime.ExceptionServices;
 using System.Xml.Serialization;
 
 
-using Standard;
-using Adaptor3d;
-using TopoDS;
-using TopTools;
 
 
 namespace Occt

@@ -6,7 +6,7 @@ namespace Occt
     /// Adds no members of its own; all behaviour comes from BOPAlgo_ToolsProvider and the native
     /// object.
     /// </summary>
-    public class BOPAlgo_Splitter : BOPAlgo_ToolsProvider
+    public partial class BOPAlgo_Splitter : BOPAlgo_ToolsProvider
     {
         public static unsafe global::BOPAlgo_Splitter* To(System.IntPtr instancePtr)
         {

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 namespace Occt
 {
-    public class BOPAlgo_WireEdgeSet : NativeHandles.NativeWireEdgeSetBase
+    public partial class BOPAlgo_WireEdgeSet : NativeHandles.NativeWireEdgeSetBase
     {
         /// <summary>
         /// Layout offsets of the face and the two shape lists in the native set; they must match

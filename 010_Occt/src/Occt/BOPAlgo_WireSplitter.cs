@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 namespace Occt
 {
-    public class BOPAlgo_WireSplitter : BOPAlgo_Algo
+    public partial class BOPAlgo_WireSplitter : BOPAlgo_Algo
     {
         public static unsafe global::BOPAlgo_WireSplitter* To(System.IntPtr instancePtr)
         {

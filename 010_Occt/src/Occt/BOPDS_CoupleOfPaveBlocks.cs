@@ -5,7 +5,7 @@ namespace Occt
     /// <summary>
     /// Only casting and cloning are exposed; ownership logic comes from NativeCoupleBase.
     /// </summary>
-    public class BOPDS_CoupleOfPaveBlocks : NativeHandles.NativeCoupleBase
+    public partial class BOPDS_CoupleOfPaveBlocks : NativeHandles.NativeCoupleBase
     {
         public static unsafe global::BOPDS_CoupleOfPaveBlocks* To(System.IntPtr instancePtr)
         {

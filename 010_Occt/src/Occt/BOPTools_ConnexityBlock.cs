@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 namespace Occt
 {
-    public class BOPTools_ConnexityBlock : NativeHandles.ConnexityBlockHandle
+    public partial class BOPTools_ConnexityBlock : NativeHandles.ConnexityBlockHandle
     {
         /// <summary>
         /// Byte offsets into the native object's memory layout; they must match the native build

@@ -6,7 +6,7 @@ namespace Occt
     /// <summary>
     /// Wrapper for a native BRepAdaptor_Curve, seen through its Adaptor3d_Curve base.
     /// </summary>
-    public unsafe class BRepAdaptor_Curve : Adaptor3d_Curve
+    public unsafe partial class BRepAdaptor_Curve : Adaptor3d_Curve
     {
         public BRepAdaptor_Curve(global::BRepAdaptor_Curve* instance) : base((global::Adaptor3d_Curve*)instance) { }
         public BRepAdaptor_Curve(NativeInit.InitMode init) : base(init)

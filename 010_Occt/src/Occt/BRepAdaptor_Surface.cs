@@ -8,7 +8,7 @@ namespace Occt
     /// <summary>
     /// Managed view of a native boundary-representation surface adaptor.
     /// </summary>
-    public class BRepAdaptor_Surface : Adaptor3d_Surface
+    public partial class BRepAdaptor_Surface : Adaptor3d_Surface
     {
         public unsafe BRepAdaptor_Surface(global::BRepAdaptor_Surface* instance)
             : base((global::Adaptor3d_Surface*)instance)

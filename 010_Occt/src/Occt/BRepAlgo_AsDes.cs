@@ -19,7 +19,7 @@ namespace Occt
     ///          
     ///          Some utilities are provided to work on the ascendants and descendants, to fuse,commonare and cut some shapes.
     /// </summary>
-    public class BRepAlgo_AsDes : Standard_Transient
+    public partial class BRepAlgo_AsDes : Standard_Transient
     {
         /// <summary>
         /// For internal use only!

@@ -16,7 +16,7 @@ namespace Occt
 
         public static new unsafe global::BRepAlgo_Loop* To(nint instancePtr)
         {
-            if (instancePtr == nint.Zero)
+            if (instancePtr == System.IntPtr.Zero)
                 return null;
             return (global::BRepAlgo_Loop*)instancePtr;
         }
@@ -24,12 +24,12 @@ namespace Occt
         public static unsafe BRepAlgo_Loop Cast(nint instance, bool deleteOnFinalize)
         {
             // Zero gives null, not an empty wrapper.
-            return instance == nint.Zero ? null : new BRepAlgo_Loop((global::BRepAlgo_Loop*)instance, deleteOnFinalize);
+            return instance == System.IntPtr.Zero ? null : new BRepAlgo_Loop((global::BRepAlgo_Loop*)instance, deleteOnFinalize);
         }
 
         public static unsafe BRepAlgo_Loop Cast(nint instance)
         {
-            return instance == nint.Zero ? null : new BRepAlgo_Loop((global::BRepAlgo_Loop*)instance);
+            return instance == System.IntPtr.Zero ? null : new BRepAlgo_Loop((global::BRepAlgo_Loop*)instance);
         }
 
         #endregion

@@ -16,7 +16,7 @@ namespace Occt
 
         public static new unsafe global::BRepAlgo_NormalProjection* To(nint instancePtr)
         {
-            if (instancePtr == nint.Zero)
+            if (instancePtr == System.IntPtr.Zero)
                 return null;
             return (global::BRepAlgo_NormalProjection*)instancePtr;
         }
@@ -24,12 +24,12 @@ namespace Occt
         public static unsafe BRepAlgo_NormalProjection Cast(nint instance, bool deleteOnFinalize)
         {
             // Zero gives null rather than an empty wrapper.
-            return instance == nint.Zero ? null : new BRepAlgo_NormalProjection((global::BRepAlgo_NormalProjection*)instance, deleteOnFinalize);
+            return instance == System.IntPtr.Zero ? null : new BRepAlgo_NormalProjection((global::BRepAlgo_NormalProjection*)instance, deleteOnFinalize);
         }
 
         public static unsafe BRepAlgo_NormalProjection Cast(nint instance)
         {
-            return instance == nint.Zero ? null : new BRepAlgo_NormalProjection((global::BRepAlgo_NormalProjection*)instance);
+            return instance == System.IntPtr.Zero ? null : new BRepAlgo_NormalProjection((global::BRepAlgo_NormalProjection*)instance);
         }
 
         #endregion

@@ -24,7 +24,7 @@ namespace Occt
         /// </summary>
         public static new unsafe global::BRepApprox_Approx* To(nint instancePtr)
         {
-            if (instancePtr == nint.Zero)
+            if (instancePtr == System.IntPtr.Zero)
                 return null;
             return (global::BRepApprox_Approx*)instancePtr;
         }
@@ -35,14 +35,14 @@ namespace Occt
         /// </summary>
         public static unsafe BRepApprox_Approx Cast(nint instance, bool deleteOnFinalize)
         {
-            return instance == nint.Zero ? null : new BRepApprox_Approx((global::BRepApprox_Approx*)instance, deleteOnFinalize);
+            return instance == System.IntPtr.Zero ? null : new BRepApprox_Approx((global::BRepApprox_Approx*)instance, deleteOnFinalize);
         }
 
         public static unsafe BRepApprox_Approx Cast(nint instance)
         {
             // Like the two-argument Cast, but the ownership is whatever the one-argument
             // constructor gives.
-            return instance == nint.Zero ? null : new BRepApprox_Approx((global::BRepApprox_Approx*)instance);
+            return instance == System.IntPtr.Zero ? null : new BRepApprox_Approx((global::BRepApprox_Approx*)instance);
         }
 
         #endregion

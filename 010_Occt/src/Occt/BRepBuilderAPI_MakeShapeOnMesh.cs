@@ -8,7 +8,7 @@ namespace Occt
     /// <summary>
     /// A shape builder that works from a mesh; only the pointer wrapping is exposed here.
     /// </summary>
-    public unsafe class BRepBuilderAPI_MakeShapeOnMesh : BRepBuilderAPI_MakeShape
+    public unsafe partial class BRepBuilderAPI_MakeShapeOnMesh : BRepBuilderAPI_MakeShape
     {
         public new static global::BRepBuilderAPI_MakeShapeOnMesh* To(IntPtr instancePtr)
         {

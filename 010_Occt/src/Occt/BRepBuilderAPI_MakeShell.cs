@@ -8,7 +8,7 @@ namespace Occt
     /// <summary>
     /// A builder for a shell, exposing its error state and its result.
     /// </summary>
-    public unsafe class BRepBuilderAPI_MakeShell : BRepBuilderAPI_MakeShape
+    public unsafe partial class BRepBuilderAPI_MakeShell : BRepBuilderAPI_MakeShape
     {
         public new static global::BRepBuilderAPI_MakeShell* To(IntPtr instancePtr)
         {

@@ -7,7 +7,7 @@ namespace Occt
 	/// Cone converter; it adds only typed pointer casts, wrapping and cloning on top of the shared
 	/// surface accessors.
 	/// </summary>
-	public class Convert_ConeToBSplineSurface : Convert_ElementarySurfaceToBSplineSurface
+	public partial class Convert_ConeToBSplineSurface : Convert_ElementarySurfaceToBSplineSurface
 	{
 		/// <summary>
 		/// The new modifier hides the base To so that callers get a cone-typed pointer; a zero

@@ -7,7 +7,7 @@ namespace Occt
 	/// Cylinder converter; it reuses all degree, pole and knot accessors of the elementary-surface
 	/// base.
 	/// </summary>
-	public class Convert_CylinderToBSplineSurface : Convert_ElementarySurfaceToBSplineSurface
+	public partial class Convert_CylinderToBSplineSurface : Convert_ElementarySurfaceToBSplineSurface
 	{
 		public new unsafe static global::Convert_CylinderToBSplineSurface* To(IntPtr instancePtr)
 		{

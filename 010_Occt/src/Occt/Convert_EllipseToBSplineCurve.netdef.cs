@@ -6,7 +6,7 @@ namespace Occt
 	/// <summary>
 	/// Ellipse converter; it adds only typed casts and cloning to the conic base.
 	/// </summary>
-	public class Convert_EllipseToBSplineCurve : Convert_ConicToBSplineCurve
+	public partial class Convert_EllipseToBSplineCurve : Convert_ConicToBSplineCurve
 	{
 		public new static unsafe global::Convert_EllipseToBSplineCurve* To(IntPtr instancePtr)
 		{

@@ -4,7 +4,7 @@ using NativeHandles;
 
 namespace Occt
 {
-    public class Draw_Text2D : Draw_Drawable2D
+    public partial class Draw_Text2D : Draw_Drawable2D
     {
         public unsafe Draw_Text2D( global::Draw_Text2D* instance ) : base( (global::Draw_Drawable2D*) instance ) { }
 

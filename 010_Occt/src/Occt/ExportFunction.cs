@@ -157,7 +157,7 @@ namespace Occt
         {
             return GetEnumerator();
         }
-		public class ChFiDS_SequenceOfSurfDataEnum: System.Collections.Generic.IEnumerator<ChFiDS_SurfData>
+		public partial class ChFiDS_SequenceOfSurfDataEnum: System.Collections.Generic.IEnumerator<ChFiDS_SurfData>
 		{
 			private unsafe NativeSequence2* _mixinVector;
 			private unsafe NativeSequence2.Iterator* _iterator;

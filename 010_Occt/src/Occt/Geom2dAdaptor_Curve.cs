@@ -8,7 +8,7 @@ namespace Occt
 /// <summary>
 /// Thin wrapper whose native pointer is stored through the Adaptor2d_Curve2d base.
 /// </summary>
-public class Geom2dAdaptor_Curve : global::Occt.Adaptor2d_Curve2d
+public partial class Geom2dAdaptor_Curve : global::Occt.Adaptor2d_Curve2d
 {
  /// <summary>
  /// 以本机对象的指针创建类.

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 
 using NativeHandles;
 using NativeHandles.Handle;
-using NativeHandles.Exceptions;
 
 
 namespace Occt

@@ -75,8 +75,8 @@ namespace Occt
             // false.
             Normals = new TColgp_SequenceOfVec() ;
             GeomPlate_SequenceOfAij __Native__Bset__ = Bset = new GeomPlate_SequenceOfAij();
-            VecSequenceNative* __Native__Normals__ = Normals != null ? Normals.NativeInstance : throw new System.NullReferenceException();
-            PlateSequenceNative* __Native__Bset__1 = __Native__Bset__ != null ? __Native__Bset__.NativeInstance : throw new System.NullReferenceException();
+            VecSequenceNative* __Native__Normals__ = (global::VecSequenceNative*)(Normals != null ? Normals.NativeInstance : throw new System.NullReferenceException());
+            PlateSequenceNative* __Native__Bset__1 = (global::PlateSequenceNative*)(__Native__Bset__ != null ? __Native__Bset__.NativeInstance : throw new System.NullReferenceException());
 
             return Module1.bwog((NewNormals != null ? NewNormals.NativeInstance : throw new System.NullReferenceException()), __Native__Normals__, __Native__Bset__1, LinTol, AngTol);
         }

@@ -444,7 +444,7 @@ namespace NativeHandles
 	
 	#pragma warning restore 1591
 	
-	public abstract class GeomPlate_MakeApproxOwner : GeomPlate_MakeApproxHandle
+	public abstract partial class GeomPlate_MakeApproxOwner : GeomPlate_MakeApproxHandle
 	{
 		/// <summary>
 		/// Clears the pointer after deleting it, so a second call finds null and does nothing.

@@ -280,7 +280,7 @@ namespace NativeHandles
 	
 	#pragma warning restore 1591
 	
-	public abstract class GeomTools_Curve2dSetOwner : GeomTools_Curve2dSetHandle
+	public abstract partial class GeomTools_Curve2dSetOwner : GeomTools_Curve2dSetHandle
 	{
 		/// <summary>
 		/// Deletion is two native calls on the same pointer in a fixed order, then the pointer is

@@ -275,7 +275,7 @@ namespace NativeHandles
 	
 	#pragma warning restore 1591
 	
-	public abstract class GeomTools_CurveSetOwner : GeomTools_CurveSetHandle
+	public abstract partial class GeomTools_CurveSetOwner : GeomTools_CurveSetHandle
 	{
 		/// <summary>
 		/// Two native calls on the same pointer in a fixed order, then the pointer is cleared so a

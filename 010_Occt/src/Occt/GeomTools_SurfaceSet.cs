@@ -338,7 +338,7 @@ namespace NativeHandles
 	
 	#pragma warning restore 1591
 	
-	public abstract class GeomTools_SurfaceSetOwner : GeomTools_SurfaceSetHandle
+	public abstract partial class GeomTools_SurfaceSetOwner : GeomTools_SurfaceSetHandle
 	{
 		/// <summary>
 		/// Two native calls on the same pointer in a fixed order, then the pointer is cleared so a

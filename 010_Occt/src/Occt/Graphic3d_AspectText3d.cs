@@ -94,7 +94,7 @@ namespace Occt
         {
             set
             {
-                global::Graphic3d_AspectText3d* transient = base.Transient;
+                global::Graphic3d_AspectText3d* transient = (global::Graphic3d_AspectText3d*)(base.Transient);
                 // A null font is rejected here before any native call is made.
                 if (object.ReferenceEquals(value, null))
                 {

@@ -177,7 +177,7 @@ namespace Occt
                     var __ret = theColor.NativeInstance;
                 // This overload passes false for de-linearization, so the color is written as
                 // given.
-                Occt.Module1.SetPixelColor(__arg0, theX, theY, __ret, false);
+                Occt.Module1.SetPixelColor((global::Image_PixMap*)(__arg0), theX, theY, __ret, false);
                 }
                      System.GC.KeepAlive(this);
                 }
@@ -194,7 +194,7 @@ namespace Occt
                 else
                 {
                     var __ret = theColor.NativeInstance;
-                Occt.Module1.SetPixelColor(__arg0, theX, theY, __ret, theToDeLinearize);
+                Occt.Module1.SetPixelColor((global::Image_PixMap*)(__arg0), theX, theY, __ret, theToDeLinearize);
                 }
                      System.GC.KeepAlive(this);
                 }

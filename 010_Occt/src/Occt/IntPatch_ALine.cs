@@ -6,7 +6,7 @@ using System.Runtime.ExceptionServices;
 using Occt;
 namespace Occt
 {
-    public class IntPatch_ALine : Occt.IntPatch_Line
+    public partial class IntPatch_ALine : Occt.IntPatch_Line
     {
         public unsafe IntPatch_ALine(IntPatch_ALine._Internal.InstanceType* instance) : base((Occt.IntPatch_Line._Internal.InstanceType*)instance)
         {

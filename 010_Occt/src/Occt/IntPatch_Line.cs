@@ -3,7 +3,6 @@ using System.Drawing.Design;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 using NativeHandles;
-using NativeHandles.Enum;
 
 namespace Occt
 {

@@ -2,7 +2,6 @@ using System;
 using System.Drawing.Design;
 using System.Xml.Serialization;
 using NativeHandles;
-using NativeHandles.Enum;
 
 namespace Occt
 {

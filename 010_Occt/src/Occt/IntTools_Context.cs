@@ -4,7 +4,7 @@ using NativeHandles;
 
 namespace Occt
 {
-    public class IntTools_Context : Standard_Transient
+    public partial class IntTools_Context : Standard_Transient
     {
         /// <summary>
         /// Passes the pointer to the transient base, which holds the handle.

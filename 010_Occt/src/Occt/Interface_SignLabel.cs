@@ -6,7 +6,7 @@ using System.Runtime.ExceptionServices;
 using Occt;
 namespace Occt
 {
-    public class Interface_SignLabel : MoniTool_SignText
+    public partial class Interface_SignLabel : MoniTool_SignText
     {
         public unsafe Interface_SignLabel(Interface_SignLabel._Internal.InstanceType* instance) : base((MoniTool_SignText._Internal.InstanceType*)instance)
         {

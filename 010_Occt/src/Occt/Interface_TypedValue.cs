@@ -6,7 +6,7 @@ using System.Runtime.ExceptionServices;
 using Occt;
 namespace Occt
 {
-    public class Interface_TypedValue : MoniTool_TypedValue
+    public partial class Interface_TypedValue : MoniTool_TypedValue
     {
         public unsafe Interface_TypedValue(Interface_TypedValue._Internal.InstanceType* instance) : base((MoniTool_TypedValue._Internal.InstanceType*)instance)
         {

@@ -6,7 +6,7 @@ using System.Runtime.ExceptionServices;
 using Occt;
 namespace Occt
 {
-    public class Interface_UndefinedContent : Standard_Transient
+    public partial class Interface_UndefinedContent : Standard_Transient
     {
         public unsafe Interface_UndefinedContent(Interface_UndefinedContent._Internal.InstanceType* instance) : base((Standard_Transient._Internal.InstanceType*)instance)
         {

@@ -13,7 +13,7 @@ namespace Occt {
                 base(((global::StepRepr_PropertyDefinitionRepresentation*)(instance))) {
         }
 
-        public MaterialPropertyRepresentation(global::Occt.NativeHandles.NativeInit.InitMode init) : 
+        public MaterialPropertyRepresentation(global::NativeHandles.NativeInit.InitMode init) : 
                 base(init) {
         }
 

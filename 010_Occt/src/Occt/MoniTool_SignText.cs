@@ -7,7 +7,7 @@ namespace Occt
     /// Wrapper over the native MoniTool_SignText, resolved to its most specific managed subclass on
     /// cast.
     /// </summary>
-    public class MoniTool_SignText : Standard_Transient
+    public partial class MoniTool_SignText : Standard_Transient
     {
         #region
         public unsafe MoniTool_SignText(global::MoniTool_SignText* instance)

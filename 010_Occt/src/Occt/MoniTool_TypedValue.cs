@@ -6,7 +6,7 @@ using System.Runtime.ExceptionServices;
 using Occt;
 namespace Occt
 {
-    public class MoniTool_TypedValue : Standard_Transient
+    public partial class MoniTool_TypedValue : Standard_Transient
     {
         public unsafe MoniTool_TypedValue(MoniTool_TypedValue._Internal.InstanceType* instance) : base((Standard_Transient._Internal.InstanceType*)instance)
         {

@@ -593,7 +593,7 @@ namespace NativeHandles
 namespace NativeHandles
 {
 	//NativeHandles.OwnedNativeHandle9
-	public abstract class OwnedNativeHandle9 : NativeHandleBase69
+	public abstract partial class OwnedNativeHandle9 : NativeHandleBase69
 	{
 		
 		/// <summary>

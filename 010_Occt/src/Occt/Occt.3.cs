@@ -246,7 +246,7 @@ namespace Occt
 }
 namespace Occt
 {
-    public class Transfer_FinderProcess : Transfer_ProcessForFinder
+    public partial class Transfer_FinderProcess : Transfer_ProcessForFinder
     {
         public unsafe Transfer_FinderProcess(global::Transfer_FinderProcess* instance) : base((global::Transfer_ProcessForFinder*)instance)
         {
@@ -861,7 +861,7 @@ namespace NativeHandles
 	/// Handle variant that frees its pointer through the native deleter rather than throwing from
 	/// DeleteInstance.
 	/// </summary>
-	public abstract class OwnedNativeHandle5 : NativeHandle28
+	public abstract partial class OwnedNativeHandle5 : NativeHandle28
 	{
 	        protected override unsafe void DeleteInstance ()
         {

@@ -1010,7 +1010,7 @@ namespace NativeHandles
  GC.KeepAlive(this);
  }
  }
- public abstract class OwnedNativeObject17 : NativeObject67
+ public abstract partial class OwnedNativeObject17 : NativeObject67
  {
  /// <summary>
  /// Frees the native instance with a native call and clears the pointer. A null pointer is skipped,

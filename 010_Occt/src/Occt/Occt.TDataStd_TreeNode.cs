@@ -9,7 +9,7 @@ namespace Occt
     /// <summary>
     /// Wrapper for the native tree node attribute.
     /// </summary>
-    public  class TDataStd_TreeNode : TDF_Attribute
+    public  partial class TDataStd_TreeNode : TDF_Attribute
     {
         public unsafe TDataStd_TreeNode(global::TDataStd_TreeNode* instance) : 
                 base(((global::TDF_Attribute*)(instance)))

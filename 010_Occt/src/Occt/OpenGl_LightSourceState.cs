@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using NativeHandles.OCC.FormatManager;
-using NativeHandles.Transfrom;
-using TK_OpenGl;
 
 namespace Occt
 {

@@ -1,11 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using System.Reflection;
-using NativeHandles.OCC.GeomInterfaceKit;
 using NativeHandles.OCC.FormatManager;
-using NativeHandles.OCC.EnumDic;
-using TK_Standard;
-using TK_OpenGl;
 using Occt;
 
 namespace Occt

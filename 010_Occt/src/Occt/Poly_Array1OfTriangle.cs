@@ -12,7 +12,7 @@ namespace Occt
     /// Array of triangles with native layout: lower bound at offset 4, length at 8, data pointer at
     /// 12 and a deletable flag at 16.
     /// </summary>
-    public sealed unsafe class Poly_Array1OfTriangle : NativeArray1Base, INCollection_Array1<Poly_Triangle>
+    public sealed unsafe partial class Poly_Array1OfTriangle : NativeArray1Base, INCollection_Array1<Poly_Triangle>
     {
         public new static aex* To(IntPtr instancePtr)
         {

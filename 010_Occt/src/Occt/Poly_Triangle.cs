@@ -8,7 +8,7 @@ namespace Occt
     /// Wraps a native triangle laid out as three consecutive 32-bit node indices at byte offsets 0,
     /// 4 and 8.
     /// </summary>
-    public unsafe class Poly_Triangle : TriangleHandle
+    public unsafe partial class Poly_Triangle : TriangleHandle
     {
         /// <summary>
         /// Returns null for a zero pointer instead of a pointer to address zero.

@@ -40,9 +40,9 @@ namespace Occt
             theUnitAngleNames = new TColStd_SequenceOfAsciiString();
             theUnitSolidAngleNames = new TColStd_SequenceOfAsciiString();
             global::STEPControl_Reader* _this = NativeInstance;
-            NativeHandle2* __theUnitLengthNames = theUnitLengthNames != null ? theUnitLengthNames.NativeInstance : throw new System.NullReferenceException();
-            NativeHandle2* __theUnitAngleNames = theUnitAngleNames != null ? theUnitAngleNames.NativeInstance : throw new System.NullReferenceException();
-            NativeHandle2* __theUnitSolidAngleNames = theUnitSolidAngleNames != null ? theUnitSolidAngleNames.NativeInstance : throw new System.NullReferenceException();
+            NativeHandle2* __theUnitLengthNames = (global::NativeHandle2*)(theUnitLengthNames != null ? theUnitLengthNames.NativeInstance : throw new System.NullReferenceException());
+            NativeHandle2* __theUnitAngleNames = (global::NativeHandle2*)(theUnitAngleNames != null ? theUnitAngleNames.NativeInstance : throw new System.NullReferenceException());
+            NativeHandle2* __theUnitSolidAngleNames = (global::NativeHandle2*)(theUnitSolidAngleNames != null ? theUnitSolidAngleNames.NativeInstance : throw new System.NullReferenceException());
             Module1.cbfd(_this, __theUnitLengthNames, __theUnitAngleNames, __theUnitSolidAngleNames);
             // Keeps this wrapper reachable until the native call returns, so finalization cannot
             // release the reader mid-call.

@@ -4,7 +4,6 @@ using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 using NativeHandles;
-using NativeHandles.Attributes;
 
 namespace Occt
 {

@@ -4,7 +4,7 @@ namespace Occt
 	/// Wrapper around the native message registrator; its native lifetime is handled by the
 	/// BasicMsgRegistrator base.
 	/// </summary>
-	public class ShapeExtend_MsgRegistrator : ShapeExtend_BasicMsgRegistrator
+	public partial class ShapeExtend_MsgRegistrator : ShapeExtend_BasicMsgRegistrator
 	{
 		public unsafe ShapeExtend_MsgRegistrator(global::ShapeExtend_MsgRegistrator* instance) : base((global::ShapeExtend_BasicMsgRegistrator*) instance)
 		{

@@ -5,7 +5,7 @@ namespace Occt
     /// <summary>
     /// Wraps a native ShapeUpgrade_EdgeDivide tool.
     /// </summary>
-    public class ShapeUpgrade_EdgeDivide : ShapeUpgrade_Tool
+    public partial class ShapeUpgrade_EdgeDivide : ShapeUpgrade_Tool
     {
         public unsafe ShapeUpgrade_EdgeDivide (_Occt.ShapeUpgrade_EdgeDivide* instance) : base ( ( _Occt.ShapeUpgrade_Tool* ) instance) { }
         

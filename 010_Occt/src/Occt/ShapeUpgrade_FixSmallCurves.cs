@@ -5,7 +5,7 @@ namespace Occt
     /// <summary>
     /// Wraps a native ShapeUpgrade_FixSmallCurves tool.
     /// </summary>
-    public class ShapeUpgrade_FixSmallCurves : ShapeUpgrade_Tool
+    public partial class ShapeUpgrade_FixSmallCurves : ShapeUpgrade_Tool
     {
         public unsafe ShapeUpgrade_FixSmallCurves (_Occt.ShapeUpgrade_FixSmallCurves* instance) : base ( ( _Occt.ShapeUpgrade_Tool* ) instance) { }
         

@@ -8,7 +8,7 @@ namespace Occt
 	/// <summary>
 	/// 2D-curve variant of the splitter; it inherits Init, Perform and status from the base.
 	/// </summary>
-	public class ShapeUpgrade_SplitCurve2d : ShapeUpgrade_SplitCurve
+	public partial class ShapeUpgrade_SplitCurve2d : ShapeUpgrade_SplitCurve
 	{
 		public unsafe ShapeUpgrade_SplitCurve2d(global::ShapeUpgrade_SplitCurve2d* instance) : base((global::ShapeUpgrade_SplitCurve*)instance)
 		{

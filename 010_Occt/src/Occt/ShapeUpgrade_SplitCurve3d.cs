@@ -6,7 +6,7 @@ namespace Occt
     /// Wraps a native ShapeUpgrade_SplitCurve3d object; the pointer passed in is upcast so the base
     /// wrapper holds it.
     /// </summary>
-    public class ShapeUpgrade_SplitCurve3d : ShapeUpgrade_SplitCurve
+    public partial class ShapeUpgrade_SplitCurve3d : ShapeUpgrade_SplitCurve
     {
         public unsafe ShapeUpgrade_SplitCurve3d (_Occt.ShapeUpgrade_SplitCurve3d* instance) : base ( ( _Occt.ShapeUpgrade_SplitCurve* ) instance) { }
         

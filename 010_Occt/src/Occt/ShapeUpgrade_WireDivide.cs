@@ -5,7 +5,7 @@ namespace Occt
     /// <summary>
     /// Wraps a native ShapeUpgrade_WireDivide tool.
     /// </summary>
-    public class ShapeUpgrade_WireDivide : ShapeUpgrade_Tool
+    public partial class ShapeUpgrade_WireDivide : ShapeUpgrade_Tool
     {
         public unsafe ShapeUpgrade_WireDivide (_Occt.ShapeUpgrade_WireDivide* instance) : base ( ( _Occt.ShapeUpgrade_Tool* ) instance) { }
         

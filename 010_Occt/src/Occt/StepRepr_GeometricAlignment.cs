@@ -14,7 +14,7 @@ namespace Occt {
                 base(((global::StepRepr_DerivedShapeAspect*)(instance))) {
         }
 
-        public StepRepr_GeometricAlignment(global::Occt.NativeHandles.NativeInit.InitMode init) : 
+        public StepRepr_GeometricAlignment(global::NativeHandles.NativeInit.InitMode init) : 
                 base(init) {
         }
 

@@ -13,7 +13,7 @@ namespace Occt {
                 base(((global::StepRepr_RepresentationContext*)(instance))) {
         }
 
-        public StepRepr_GlobalUncertaintyAssignedContext(global::Occt.NativeHandles.NativeInit.InitMode init) : 
+        public StepRepr_GlobalUncertaintyAssignedContext(global::NativeHandles.NativeInit.InitMode init) : 
                 base(init) {
         }
 

@@ -14,7 +14,7 @@ namespace Occt {
                 base(((global::StepRepr_RepresentationContext*)(instance))) {
         }
 
-        public StepRepr_GlobalUnitAssignedContext(global::Occt.NativeHandles.NativeInit.InitMode init) : 
+        public StepRepr_GlobalUnitAssignedContext(global::NativeHandles.NativeInit.InitMode init) : 
                 base(init) {
         }
 

@@ -13,7 +13,7 @@ namespace Occt {
                 base(((global::StepRepr_ProductDefinitionUsage*)(instance))) {
         }
 
-        public StepRepr_MakeFromUsageOption(global::Occt.NativeHandles.NativeInit.InitMode init) : 
+        public StepRepr_MakeFromUsageOption(global::NativeHandles.NativeInit.InitMode init) : 
                 base(init) {
         }
 

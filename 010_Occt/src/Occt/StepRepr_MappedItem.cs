@@ -13,7 +13,7 @@ namespace Occt {
                 base(((global::StepRepr_RepresentationItem*)(instance))) {
         }
 
-        public StepRepr_MappedItem(global::Occt.NativeHandles.NativeInit.InitMode init) : 
+        public StepRepr_MappedItem(global::NativeHandles.NativeInit.InitMode init) : 
                 base(init) {
         }
 

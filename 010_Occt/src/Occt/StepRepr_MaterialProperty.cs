@@ -15,7 +15,7 @@ namespace Occt {
                 base(((global::StepRepr_PropertyDefinition*)(instance))) {
         }
 
-        public StepRepr_MaterialProperty(global::Occt.NativeHandles.NativeInit.InitMode init) : 
+        public StepRepr_MaterialProperty(global::NativeHandles.NativeInit.InitMode init) : 
                 base(init) {
         }
 

@@ -13,7 +13,7 @@ namespace Occt {
                 base(((global::StepRepr_RepresentationItem*)(instance))) {
         }
 
-        public StepRepr_MeasureRepresentationItem(global::Occt.NativeHandles.NativeInit.InitMode init) : 
+        public StepRepr_MeasureRepresentationItem(global::NativeHandles.NativeInit.InitMode init) : 
                 base(init) {
         }
 

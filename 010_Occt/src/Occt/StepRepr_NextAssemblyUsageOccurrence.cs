@@ -13,7 +13,7 @@ namespace Occt {
                 base(((global::StepRepr_AssemblyComponentUsage*)(instance))) {
         }
 
-        public StepRepr_NextAssemblyUsageOccurrence(global::Occt.NativeHandles.NativeInit.InitMode init) : 
+        public StepRepr_NextAssemblyUsageOccurrence(global::NativeHandles.NativeInit.InitMode init) : 
                 base(init) {
         }
 

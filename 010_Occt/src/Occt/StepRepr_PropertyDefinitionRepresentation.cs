@@ -15,7 +15,7 @@ namespace Occt {
                 base(((global::Standard_Transient*)(instance))) {
         }
 
-        public StepRepr_PropertyDefinitionRepresentation(global::Occt.NativeHandles.NativeInit.InitMode init) : 
+        public StepRepr_PropertyDefinitionRepresentation(global::NativeHandles.NativeInit.InitMode init) : 
                 base(init) {
         }
 

@@ -14,7 +14,7 @@ namespace Occt {
                 base(((global::Standard_Transient*)(instance))) {
         }
 
-        public StepRepr_RepresentationContext(global::Occt.NativeHandles.NativeInit.InitMode init) : 
+        public StepRepr_RepresentationContext(global::NativeHandles.NativeInit.InitMode init) : 
                 base(init) {
         }
 

@@ -244,7 +244,7 @@ namespace Occt
         /// <summary>
         /// Walks the native sequence through a native iterator that is allocated and freed by hand.
         /// </summary>
-        public class TColgp_SequenceOfPntEnum : global::System.Collections.Generic.IEnumerator<gp_Pnt>
+        public partial class TColgp_SequenceOfPntEnum : global::System.Collections.Generic.IEnumerator<gp_Pnt>
         {
             
             private unsafe NativePointSequence* _mixinVector;

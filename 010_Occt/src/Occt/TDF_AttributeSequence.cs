@@ -9,7 +9,7 @@ namespace Occt
         /// <summary>
         /// Gets the native pointer from a nullable instance of TDF_AttributeSequence.
         /// </summary>
-        public static new NativeAttributeSequence* To(TDF_AttributeSequence instance) { return instance is null ? null : instance.NativeInstance; }
+        public static new NativeAttributeSequence* To(TDF_AttributeSequence instance) { return (global::NativeAttributeSequence*)(instance is null ? null : instance.NativeInstance); }
 
         /// <summary>
         /// Gets the native pointer from a nullable pointer to an instance of TDF_AttributeSequence.

@@ -6,7 +6,7 @@ namespace Occt
   /// Wrapper for the delta that records an attribute modification; it is resolved from
   /// TDF_AttributeDelta through the class tree.
   /// </summary>
-  public unsafe class TDF_DeltaOnModification : TDF_AttributeDelta
+  public unsafe partial class TDF_DeltaOnModification : TDF_AttributeDelta
   {
     public TDF_DeltaOnModification(global::TDF_DeltaOnModification* instance) : base((global::TDF_AttributeDelta*)instance) {}
 

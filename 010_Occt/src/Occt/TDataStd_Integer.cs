@@ -5,7 +5,7 @@ namespace Occt
 {
     using static MethGroupModule;
 
-    public unsafe class TDataStd_Integer : TDF_Attribute
+    public unsafe partial class TDataStd_Integer : TDF_Attribute
     {
         public unsafe TDataStd_Integer(global::TDataStd_Integer* instance) : base((global::TDF_Attribute*)instance)
         {

@@ -5,7 +5,7 @@ namespace Occt
   using global::System.Collections;
   using global::System.Collections.Generic;
 
-  public unsafe class TDataStd_Real : TDF_Attribute
+  public unsafe partial class TDataStd_Real : TDF_Attribute
   {
     public TDataStd_Real(global::TDataStd_Real* instance) : base((global::TDF_Attribute*)instance)
     {

@@ -6,7 +6,7 @@ namespace Occt
     /// Managed wrapper over the native named-shape attribute. It offers only the type descriptor
     /// and down-casting, with no static ID.
     /// </summary>
-    public unsafe class TNaming_NamedShape : TDF_Attribute
+    public unsafe partial class TNaming_NamedShape : TDF_Attribute
     {
         #region Constructors
 

@@ -12,7 +12,7 @@ namespace Occt
     /// Read-only view of a native float array; the field offsets are the same as for the triangle
     /// array.
     /// </summary>
-    public sealed unsafe class TShort_Array1OfShortReal : NativeShortArrayBase, INCollection_Array1<float>
+    public sealed unsafe partial class TShort_Array1OfShortReal : NativeShortArrayBase, INCollection_Array1<float>
     {
         public new static aev* To(IntPtr instancePtr)
         {

@@ -4,21 +4,21 @@ using global::System.Runtime.InteropServices;
 
 public partial class TopOpeBRepDS_FIR:NativeHandles.FirHandle{
 public static unsafe global::TopOpeBRepDS_FIR*To(nint instancePtr){
-if(instancePtr==nint.Zero){
+if(instancePtr==System.IntPtr.Zero){
 return null;
 }
-return(global::TopOpeBRepDS_FIR*)instancePtr.ToPointer();
+return(global::TopOpeBRepDS_FIR*)((System.IntPtr)instancePtr).ToPointer();
 }
 /// <summary>
 /// Returns null for a zero address; otherwise a wrapper whose ownership follows deleteOnFinalize.
 /// </summary>
 public static unsafe TopOpeBRepDS_FIR Cast(nint instance,[MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize){
 TopOpeBRepDS_FIR instance_1;
-if(instance==nint.Zero){
+if(instance==System.IntPtr.Zero){
 instance_1=null;
 }
 else{
-instance_1=new TopOpeBRepDS_FIR((global::TopOpeBRepDS_FIR*)instance.ToPointer(),deleteOnFinalize);
+instance_1=new TopOpeBRepDS_FIR((global::TopOpeBRepDS_FIR*)((System.IntPtr)instance).ToPointer(),deleteOnFinalize);
 }
 return instance_1;}
 /// <summary>
@@ -26,11 +26,11 @@ return instance_1;}
 /// </summary>
 public static unsafe TopOpeBRepDS_FIR Cast(nint instance){
 TopOpeBRepDS_FIR instance_1;
-if(instance==nint.Zero){
+if(instance==System.IntPtr.Zero){
 instance_1=null;
 }
 else{
-instance_1=new TopOpeBRepDS_FIR((global::TopOpeBRepDS_FIR*)instance.ToPointer());
+instance_1=new TopOpeBRepDS_FIR((global::TopOpeBRepDS_FIR*)((System.IntPtr)instance).ToPointer());
 }
 return instance_1;}
 /// <summary>

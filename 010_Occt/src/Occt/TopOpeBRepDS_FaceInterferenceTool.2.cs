@@ -7,10 +7,10 @@ public partial class TopOpeBRepDS_FaceInterferenceTool:NativeHandles.FaceInterfe
 /// Converts a raw address to a typed pointer, mapping a zero address to null instead of casting it.
 /// </summary>
 public static unsafe global::TopOpeBRepDS_FaceInterferenceTool*To(nint instancePtr){
-if(instancePtr==nint.Zero){
+if(instancePtr==System.IntPtr.Zero){
 return null;
 }
-return(global::TopOpeBRepDS_FaceInterferenceTool*)instancePtr.ToPointer();
+return(global::TopOpeBRepDS_FaceInterferenceTool*)((System.IntPtr)instancePtr).ToPointer();
 }
 /// <summary>
 /// Wraps a raw address, or returns null for zero; deleteOnFinalize decides whether disposing this
@@ -18,11 +18,11 @@ return(global::TopOpeBRepDS_FaceInterferenceTool*)instancePtr.ToPointer();
 /// </summary>
 public static unsafe TopOpeBRepDS_FaceInterferenceTool Cast(nint instance,[MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize){
 TopOpeBRepDS_FaceInterferenceTool instance_1;
-if(instance==nint.Zero){
+if(instance==System.IntPtr.Zero){
 instance_1=null;
 }
 else{
-instance_1=new TopOpeBRepDS_FaceInterferenceTool((global::TopOpeBRepDS_FaceInterferenceTool*)instance.ToPointer(),deleteOnFinalize);
+instance_1=new TopOpeBRepDS_FaceInterferenceTool((global::TopOpeBRepDS_FaceInterferenceTool*)((System.IntPtr)instance).ToPointer(),deleteOnFinalize);
 }
 return instance_1;}
 /// <summary>
@@ -30,11 +30,11 @@ return instance_1;}
 /// </summary>
 public static unsafe TopOpeBRepDS_FaceInterferenceTool Cast(nint instance){
 TopOpeBRepDS_FaceInterferenceTool instance_1;
-if(instance==nint.Zero){
+if(instance==System.IntPtr.Zero){
 instance_1=null;
 }
 else{
-instance_1=new TopOpeBRepDS_FaceInterferenceTool((global::TopOpeBRepDS_FaceInterferenceTool*)instance.ToPointer());
+instance_1=new TopOpeBRepDS_FaceInterferenceTool((global::TopOpeBRepDS_FaceInterferenceTool*)((System.IntPtr)instance).ToPointer());
 }
 return instance_1;}
 /// <summary>

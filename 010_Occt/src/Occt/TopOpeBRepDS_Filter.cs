@@ -4,27 +4,27 @@ using global::System.Runtime.InteropServices;
 
 public partial class TopOpeBRepDS_Filter:NativeHandles.FilterHandle{
 public static unsafe global::TopOpeBRepDS_Filter*To(nint instancePtr){
-if(instancePtr==nint.Zero){
+if(instancePtr==System.IntPtr.Zero){
 return null;
 }
-return(global::TopOpeBRepDS_Filter*)instancePtr.ToPointer();
+return(global::TopOpeBRepDS_Filter*)((System.IntPtr)instancePtr).ToPointer();
 }
 public static unsafe TopOpeBRepDS_Filter Cast(nint instance,[MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize){
 TopOpeBRepDS_Filter instance_1;
-if(instance==nint.Zero){
+if(instance==System.IntPtr.Zero){
 instance_1=null;
 }
 else{
-instance_1=new TopOpeBRepDS_Filter((global::TopOpeBRepDS_Filter*)instance.ToPointer(),deleteOnFinalize);
+instance_1=new TopOpeBRepDS_Filter((global::TopOpeBRepDS_Filter*)((System.IntPtr)instance).ToPointer(),deleteOnFinalize);
 }
 return instance_1;}
 public static unsafe TopOpeBRepDS_Filter Cast(nint instance){
 TopOpeBRepDS_Filter instance_1;
-if(instance==nint.Zero){
+if(instance==System.IntPtr.Zero){
 instance_1=null;
 }
 else{
-instance_1=new TopOpeBRepDS_Filter((global::TopOpeBRepDS_Filter*)instance.ToPointer());
+instance_1=new TopOpeBRepDS_Filter((global::TopOpeBRepDS_Filter*)((System.IntPtr)instance).ToPointer());
 }
 return instance_1;}
 /// <summary>

@@ -4,21 +4,21 @@ using global::System.Runtime.InteropServices;
 
 public partial class TopOpeBRepDS_GapFiller:NativeHandles.GapFillerHandle{
 public static unsafe global::TopOpeBRepDS_GapFiller*To(nint instancePtr){
-if(instancePtr==nint.Zero){
+if(instancePtr==System.IntPtr.Zero){
 return null;
 }
-return(global::TopOpeBRepDS_GapFiller*)instancePtr.ToPointer();
+return(global::TopOpeBRepDS_GapFiller*)((System.IntPtr)instancePtr).ToPointer();
 }
 /// <summary>
 /// Returns null for a zero address; otherwise a wrapper whose ownership follows deleteOnFinalize.
 /// </summary>
 public static unsafe TopOpeBRepDS_GapFiller Cast(nint instance,[MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize){
 TopOpeBRepDS_GapFiller instance_1;
-if(instance==nint.Zero){
+if(instance==System.IntPtr.Zero){
 instance_1=null;
 }
 else{
-instance_1=new TopOpeBRepDS_GapFiller((global::TopOpeBRepDS_GapFiller*)instance.ToPointer(),deleteOnFinalize);
+instance_1=new TopOpeBRepDS_GapFiller((global::TopOpeBRepDS_GapFiller*)((System.IntPtr)instance).ToPointer(),deleteOnFinalize);
 }
 return instance_1;}
 /// <summary>
@@ -26,11 +26,11 @@ return instance_1;}
 /// </summary>
 public static unsafe TopOpeBRepDS_GapFiller Cast(nint instance){
 TopOpeBRepDS_GapFiller instance_1;
-if(instance==nint.Zero){
+if(instance==System.IntPtr.Zero){
 instance_1=null;
 }
 else{
-instance_1=new TopOpeBRepDS_GapFiller((global::TopOpeBRepDS_GapFiller*)instance.ToPointer());
+instance_1=new TopOpeBRepDS_GapFiller((global::TopOpeBRepDS_GapFiller*)((System.IntPtr)instance).ToPointer());
 }
 return instance_1;}
 /// <summary>

@@ -33,4 +33,4 @@ return new TopOpeBRepDS_GapTool(val);}
 /// <summary>
 /// A zero address becomes null here, so this returns null too.
 /// </summary>
-public static unsafe TopOpeBRepDS_GapTool DownCast(nint val){return DownCast((global::TopOpeBRepDS_GapTool*)val.ToPointer());}}
+public static unsafe TopOpeBRepDS_GapTool DownCast(nint val){return DownCast((global::TopOpeBRepDS_GapTool*)((System.IntPtr)val).ToPointer());}}

@@ -124,7 +124,7 @@ namespace Occt
     /// This registry is shared by the whole hierarchy. DownCast looks up subclasses here by the key
     /// Standard_Transient.
     /// </summary>
-    protected static ClassTree classTree = new ClassTree(typeof(Standard_Transient));
+    protected internal static ClassTree classTree = new ClassTree(typeof(Standard_Transient));
   }
 }
 namespace NativeHandles

@@ -8,7 +8,7 @@ namespace Occt
     /// <summary>
     /// A managed wrapper for a compound-solid shape.
     /// </summary>
-    public unsafe class TopoDS_CompSolid : TopoDS_Shape
+    public unsafe partial class TopoDS_CompSolid : TopoDS_Shape
     {
         public new static global::TopoDS_CompSolid* To(IntPtr instancePtr)
         {

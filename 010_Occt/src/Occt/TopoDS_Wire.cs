@@ -5,7 +5,7 @@ namespace Occt
     /// <summary>
     /// Adds no native state; all storage and ownership come from TopoDS_Shape.
     /// </summary>
-    public class TopoDS_Wire : TopoDS_Shape
+    public partial class TopoDS_Wire : TopoDS_Shape
     {
         public static unsafe global::TopoDS_Wire* To(System.IntPtr instancePtr)
         {

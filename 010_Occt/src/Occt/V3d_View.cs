@@ -12,7 +12,7 @@ namespace Occt
   /// wrapper reachable until the native call returns, so a finalizer cannot release the native
   /// object while the call is still using it.
   /// </summary>
-  public class V3d_View : Standard_Transient
+  public partial class V3d_View : Standard_Transient
   {
     public unsafe V3d_View(global::V3d_View* instance) : base((global::Standard_Transient*)instance)
     {

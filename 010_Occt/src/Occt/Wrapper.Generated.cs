@@ -162,7 +162,7 @@ namespace NativeHandles {
    }
 }
 namespace NativeHandles {
-   public abstract class Inter2dNativeBase : NativeObjectBase26 {
+   public abstract partial class Inter2dNativeBase : NativeObjectBase26 {
       /// <summary>
       /// Frees memory only and runs no destructor, unlike the Inter3d version; the pointer is
       /// cleared so it is never freed twice.
@@ -321,7 +321,7 @@ namespace NativeHandles {
    }
 }
 namespace NativeHandles {
-   public abstract class Inter3dNativeBase : NativeObject3dBase {
+   public abstract partial class Inter3dNativeBase : NativeObject3dBase {
       /// <summary>
       /// Runs the native destructor first, then frees the memory; the order matters because the
       /// members have to be destroyed before their storage is released.
@@ -482,7 +482,7 @@ namespace NativeHandles {
    }
 }
 namespace NativeHandles {
-   public abstract class IntervalNativeBase : NativeObjectIntervalBase {
+   public abstract partial class IntervalNativeBase : NativeObjectIntervalBase {
       /// <summary>
       /// Frees memory without running a destructor, then clears the pointer so it is never freed
       /// twice.

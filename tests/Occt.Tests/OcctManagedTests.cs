@@ -1,0 +1,76 @@
+using System.Collections.Generic;
+using Occt;
+using Occt.SketchSolve;
+using Xunit;
+
+namespace Occt.Tests
+{
+    public class VersionTests
+    {
+        [Fact]
+        public void Version_IsTheWrappedOcctRelease()
+        {
+            Assert.Equal("7.9.0", $"{Version.Major}.{Version.Minor}.{Version.Maintenance}");
+            Assert.Equal("", Version.Development);
+        }
+    }
+
+    public class TriangulationDataTests
+    {
+        [Theory]
+        [InlineData(9, 3)]
+        [InlineData(10, 3)]
+        [InlineData(0, 0)]
+        public void TriangleCount_IsWholeTriplesOfIndices(int indexCount, int triangles)
+        {
+            var data = new TriangulationData(new int[indexCount], new gp_Pnt[0], new gp_Dir[0]);
+            Assert.Equal(triangles, data.TriangleCount);
+        }
+
+        [Fact]
+        public void TriangleCount_WithoutIndices_Throws()
+        {
+            var data = new TriangulationData(null, null, null);
+            Assert.Throws<System.NullReferenceException>(() => data.TriangleCount);
+        }
+    }
+
+    public class SketchSolveTests
+    {
+        [Fact]
+        public void NewParameter_IsAFreeVariableOnNoPoint()
+        {
+            var p = new Parameter();
+            Assert.Equal(0.0, p.Value);
+            Assert.Equal(Usage.Variable, p.Usage);
+            Assert.Equal(-1, p.PointKey);
+        }
+
+        [Fact]
+        public unsafe void PointToNative_CopiesTheParametersSlots()
+        {
+            double x = 1.5, y = -2.5, other = 9;
+            var parameters = new List<Parameter>
+            {
+                new Parameter { Pointer = &other },
+                new Parameter { Pointer = &y },
+                new Parameter { Pointer = &x },
+            };
+            var point = new Point { X = 2, Y = 1 };
+            global::point native;
+            global::point* result = point.ToNative(&native, parameters);
+            Assert.True(result == &native);
+            Assert.True(native.X == &x);
+            Assert.True(native.Y == &y);
+            Assert.Equal(1.5, *native.X);
+        }
+
+        [Fact]
+        public unsafe void PointToNative_IndexOutOfRange_Throws()
+        {
+            var point = new Point { X = 0, Y = 3 };
+            global::point native;
+            Assert.Throws<System.ArgumentOutOfRangeException>(() => { point.ToNative(&native, new List<Parameter> { new Parameter() }); });
+        }
+    }
+}
