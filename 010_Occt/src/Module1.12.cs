@@ -367,7 +367,7 @@ internal partial class Module1
     // A zero count returns null without allocating; requests of 4096 bytes or more go through the
     // separate large-block allocator, smaller ones through the plain allocator, so they must later
     // be freed by the matching path.
-    return size == 0U ? (std.ii*) null : (std.ii*) (size >= 4096U ? aoom(size) : @new(size));
+    return size == 0U ? (std.ii*) null : (std.ii*) (size >= 4096U ? (void*)aoom(size) : @new(size));
   }
 
   /// <summary>
@@ -1010,7 +1010,7 @@ internal partial class Module1
     if (_Count > 178956970U)
       aool();
     uint size = _Count * 24U;
-    return size == 0U ? (std.eon*) null : (std.eon*) (size >= 4096U ? aoom(size) : @new(size));
+    return size == 0U ? (std.eon*) null : (std.eon*) (size >= 4096U ? (void*)aoom(size) : @new(size));
   }
 
   /// <summary>
@@ -1022,7 +1022,7 @@ internal partial class Module1
     if (_Count > 214748364U)
       aool();
     uint size = _Count * 20U;
-    return size == 0U ? (std.eoe*) null : (std.eoe*) (size >= 4096U ? aoom(size) : @new(size));
+    return size == 0U ? (std.eoe*) null : (std.eoe*) (size >= 4096U ? (void*)aoom(size) : @new(size));
   }
 
   /// <summary>
@@ -1035,7 +1035,7 @@ internal partial class Module1
     if (_Count > 134217727U)
       aool();
     uint size = _Count * 32U;
-    return size == 0U ? (std.eos*) null : (std.eos*) (size >= 4096U ? aoom(size) : @new(size));
+    return size == 0U ? (std.eos*) null : (std.eos*) (size >= 4096U ? (void*)aoom(size) : @new(size));
   }
 
   /// <summary>
@@ -1048,7 +1048,7 @@ internal partial class Module1
     if (_Count > 153391689U)
       aool();
     uint size = _Count * 28U;
-    return size == 0U ? (std.eog*) null : (std.eog*) (size >= 4096U ? aoom(size) : @new(size));
+    return size == 0U ? (std.eog*) null : (std.eog*) (size >= 4096U ? (void*)aoom(size) : @new(size));
   }
 
   /// <summary>
@@ -1059,7 +1059,7 @@ internal partial class Module1
     if (_Count > 214748364U)
       aool();
     uint size = _Count * 20U;
-    return size == 0U ? (std.eoi*) null : (std.eoi*) (size >= 4096U ? aoom(size) : @new(size));
+    return size == 0U ? (std.eoi*) null : (std.eoi*) (size >= 4096U ? (void*)aoom(size) : @new(size));
   }
 
   /// <summary>

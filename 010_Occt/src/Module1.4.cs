@@ -377,7 +377,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static IMeshTools_ModelBuilder* _ToCPP( Occt.IMeshTools_ModelBuilder val )
 	{
-		return ReferenceEquals( val, null ) ? (IMeshTools_ModelBuilder*)null : val.Transient;
+		return ReferenceEquals( val, null ) ? (IMeshTools_ModelBuilder*)null : (IMeshTools_ModelBuilder*)val.Transient;
 	}
 
 	/// <summary>
@@ -405,7 +405,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static IMeshTools_Context* _ToCPP( Occt.IMeshTools_Context val )
 	{
-		return ReferenceEquals( val, null ) ? (IMeshTools_Context*)null : val.Transient;
+		return ReferenceEquals( val, null ) ? (IMeshTools_Context*)null : (IMeshTools_Context*)val.Transient;
 	}
 
 	internal unsafe static void ReleaseEntity8( opencascade.bsi* a )

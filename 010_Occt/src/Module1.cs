@@ -269,7 +269,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe string MarshalStdString(std.ek* _from_obj) {
         uint length = (uint)(*(int*)((nint)_from_obj + 16));
-        return aoib(chrw((std.mj*)_from_obj), length);
+        return aoib((sbyte*)(chrw((std.mj*)_from_obj)), length);
     }
 
     internal static unsafe void DestroyStream(std.fb* stream) {

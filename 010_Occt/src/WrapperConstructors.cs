@@ -9076,8 +9076,8 @@ namespace Occt
 		public SelectMgr_SelectingVolumeManager(global::SelectMgr_SelectingVolumeManager* instance, bool deleteOnFinalize) : base((global::SelectBasics_SelectingVolumeManager*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class SelectMgr_SensitiveEntitySet {
-		public SelectMgr_SensitiveEntitySet(global::SelectMgr_SensitiveEntitySet* instance) : base((global::BVH_PrimitiveSet3d*)instance) { }
-		public SelectMgr_SensitiveEntitySet(global::SelectMgr_SensitiveEntitySet* instance, bool deleteOnFinalize) : base((global::BVH_PrimitiveSet3d*)instance, deleteOnFinalize) { }
+		public SelectMgr_SensitiveEntitySet(global::SelectMgr_SensitiveEntitySet* instance) : base((global::NativeHandleStruct*)instance) { }
+		public SelectMgr_SensitiveEntitySet(global::SelectMgr_SensitiveEntitySet* instance, bool deleteOnFinalize) : base((global::NativeHandleStruct*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class SelectMgr_SequenceOfOwner {
 		public SelectMgr_SequenceOfOwner(global::NativeSequenceOfOwner* instance) : base((global::NCollection_BaseSequence*)instance) { }

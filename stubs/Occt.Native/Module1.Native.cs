@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using static System.Runtime.InteropServices.CallingConvention;
 unsafe partial class MethGroupModule
 {
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* bmpc();
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Standard_Type* bmpc();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bmqe(global::TDataStd_ListOfExtendedString* p0, global::TCollection_ExtendedString* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bmqf(global::TDataStd_ListOfExtendedString* p0, global::TCollection_ExtendedString* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool bmtb(global::TDataStd_DataMapOfStringReal* p0, global::TCollection_ExtendedString* p1);
@@ -17,21 +17,21 @@ unsafe partial class MethGroupModule
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void cbvc(global::ExtStringBlock* p0, int p1, global::TCollection_ExtendedString* p2);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* cbvd(global::ExtStringBlock* p0, int p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Standard_GUID* cbvl();
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* cbvm();
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Standard_Type* cbvm();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* cbvp(global::TDataStd_ListOfExtendedString* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* cbvq(global::TDataStd_ListOfExtendedString* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Standard_GUID* cbwd();
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* cbwe();
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Standard_Type* cbwe();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Standard_GUID* cbwj();
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* cbwk();
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Standard_Type* cbwk();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Standard_GUID* cbwt();
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* cbwu();
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Standard_Type* cbwu();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Standard_GUID* cbxl();
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* cbxm();
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Standard_Type* cbxm();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Standard_GUID* cbxu();
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* cbxv();
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Standard_Type* cbxv();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Standard_GUID* cbxy();
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* cbxz();
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Standard_Type* cbxz();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern double* cbyf(global::TDataStd_DataMapOfStringReal* p0, global::TCollection_ExtendedString* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int* cbyg(global::TColStd_DataMapOfStringInteger* p0, global::TCollection_ExtendedString* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern double* cbyx(global::TDataStd_DataMapOfStringReal* p0, global::TCollection_ExtendedString* p1);
@@ -449,7 +449,7 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void ChamferApiInit(global::ChFi2d_ChamferAPI* p0, global::TopoDS_Wire* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool ChamferApiPerform(global::ChFi2d_ChamferAPI* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int* ChangeValue(global::IndexArray* p0, int p1);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int* ChangeValue(global::TColStd_SequenceOfBoolean* p0, int p1);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool* ChangeValue(global::TColStd_SequenceOfBoolean* p0, int p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void CheckSolidImages(global::BRepFeat_Builder* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Occt.IntImp_ConstIsoparametric ChoixRef(int p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void CircleD1(double p0, global::gp_Ax22d* p1, double p2, global::gp_Pnt2d* p3, global::gp_Vec2d* p4);
@@ -772,13 +772,13 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void Extrema_ExtCC2d_Destroy(global::Extrema_ExtCC2d* p0, uint p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void Extrema_ExtCS_Destroy(global::Extrema_ExtCS* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void Extrema_ExtElCS_Destroy(global::Extrema_ExtElCS* p0, uint p1);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* FEmTool_Curve_get_type_descriptor();
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* FEmTool_ElementaryCriterion_get_type_descriptor();
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* FEmTool_LinearFlexion_get_type_descriptor();
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* FEmTool_LinearJerk_get_type_descriptor();
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* FEmTool_LinearTension_get_type_descriptor();
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* FEmTool_ProfileMatrix_get_type_descriptor();
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* FEmTool_SparseMatrix_get_type_descriptor();
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* FEmTool_Curve_get_type_descriptor();
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* FEmTool_ElementaryCriterion_get_type_descriptor();
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* FEmTool_LinearFlexion_get_type_descriptor();
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* FEmTool_LinearJerk_get_type_descriptor();
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* FEmTool_LinearTension_get_type_descriptor();
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* FEmTool_ProfileMatrix_get_type_descriptor();
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* FEmTool_SparseMatrix_get_type_descriptor();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void FaceUntil(global::TopoDS_Shape* p0, global::TopoDS_Face* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void FillRemoved(global::BRepFeat_Builder* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void FilletAlgoDestroy(global::ChFi2d_FilletAlgo* p0);
@@ -796,7 +796,7 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* First(global::NativeList* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* FirstShape(global::BRepFeat_Form* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* FixRelationTypeDescriptor();
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* Font_SystemFont_get_type_descriptor();
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* Font_SystemFont_get_type_descriptor();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* GLineTypeDescriptor();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void Geom2dGcc_Circ2dTanCenGeo__Destroy(global::Geom2dGcc_Circ2dTanCenGeo* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void Geom2dGcc_Circ2dTanCen__Destroy(global::Geom2dGcc_Circ2dTanCen* p0);
@@ -865,7 +865,7 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void Geom_Line_SetLocation(global::Standard_Transient* p0, global::gp_Pnt* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void Geom_Line_SetPosition(global::Standard_Transient* p0, global::gp_Ax1* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* Geom_Line_get_type_descriptor();
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* Geometry(global::Draft_VertexInfo* p0);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.PntRef Geometry(global::Draft_VertexInfo* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::ArrayHandle2* GetArrayHandle2();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void GetDimensions(global::XCAFDimTolObjects_Tool* p0, global::NativeDimensionSequence* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void GetGeomTolerances(global::XCAFDimTolObjects_Tool* p0, global::NativeGeomToleranceSequence* p1, global::NativeDatumSequence* p2, global::NativeToleranceDatumMap* p3);
@@ -1602,7 +1602,7 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void ShapeAnalysis_Shell_DeletingDestructor(global::ShapeAnalysis_Shell* p0, uint p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void ShapeAssign(global::TopoDS_Shape* p0, global::TopoDS_Shape* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int* ShapeConstruct_ProjectCurveOnSurface_AdjustOverDegenMode(global::Standard_Transient* p0);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern byte* ShapeConstruct_ProjectCurveOnSurface_BuildCurveMode(global::Standard_Transient* p0);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool* ShapeConstruct_ProjectCurveOnSurface_BuildCurveMode(global::Standard_Transient* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void ShapeConstruct_ProjectCurveOnSurface_SetPrecision(global::Standard_Transient* p0, double p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool ShapeConstruct_ProjectCurveOnSurface_Status(global::Standard_Transient* p0, global::ShapeExtend_Status p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* ShapeConstruct_ProjectCurveOnSurface_type_descriptor();
@@ -1727,7 +1727,7 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool TColStd_PackedMapOfInteger_Unite(global::TColStd_PackedMapOfInteger* p0, global::TColStd_PackedMapOfInteger* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void TColStd_SequenceOfHExtendedString_Append(global::NativeSequence4* p0, global::NativeSequence4* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ha* TColStd_SequenceOfHExtendedString_Value(global::NativeSequence4* p0, int p1);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int* TColStd_SequenceOfReal_ChangeValue(global::NativeDistanceArray* p0, int p1);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern double* TColStd_SequenceOfReal_ChangeValue(global::NativeDistanceArray* p0, int p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern double* TColStd_SequenceOfReal_Value(global::NativeDistanceArray* p0, int p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void TColgp_Array1OfDir_Resize(global::NativeArrayHandle* p0, int p1, int p2, bool p3);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void TColgp_Array1OfDir_SetValue(global::NativeArrayHandle* p0, int p1, global::gp_Dir* p2);
@@ -2010,7 +2010,7 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void __Append(global::NativeAsciiStringSequence* p0, global::TColStd_SequenceOfHAsciiString* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void __Append(global::IndexArray* p0, global::IndexArray* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void __Append(global::NativeTransientSequence* p0, global::TColStd_SequenceOfTransient* p1);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* __ChangeValue(global::IndexArray* p0, int p1);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int* __ChangeValue(global::IndexArray* p0, int p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void __ClearItems(global::Standard_Transient* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool __ComputeGraph(global::Standard_Transient* p0, bool p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void __Destruct(global::Interface_CheckIterator* p0);
@@ -2027,7 +2027,7 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* __TColStd_HSequenceOfHAsciiString_Type();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* __TColStd_HSequenceOfInteger_Type();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* __TColStd_HSequenceOfTransient_Type();
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* __Value(global::IndexArray* p0, int p1);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int* __Value(global::IndexArray* p0, int p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.HAsciiStringHandle* __Wrapped__Value(global::NativeAsciiStringSequence* p0, int p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.NativeObject2* __Wrapped__Value(global::TColStd_SequenceOfTransient* p0, int p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.NativeObject2* __Wrapped__Value(global::NativeTransientSequence* p0, int p1);
@@ -4134,7 +4134,7 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bpaf(global::XCAFView_Object* p0, int p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bpag(global::XCAFView_Object* p0, int p1, global::gp_Pnt* p2);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bpar(global::XSControl_Controller* p0);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int* bpeu(global::gp_Mat2d* p0, int p1, int p2);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern double* bpeu(global::gp_Mat2d* p0, int p1, int p2);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern double* bpew(global::gp_Mat* p0, int p1, int p2);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bpex(global::gp_Dir2d* p0, double p1, double p2);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bpfb(global::gp_Circ2d* p0, double p1);
@@ -4215,7 +4215,7 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bpmr(global::gp_Torus* p0, double p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bpmw(global::NativeArray2Data2* p0, int p1, int p2, int p3, int p4, bool p5);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bpmx(global::NativeArray2* p0, int p1, int p2, int p3, int p4, bool p5);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int* bpmy(global::NativeRealArray* p0, uint p1);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern double* bpmy(global::NativeRealArray* p0, uint p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* bpnf();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* bpng();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int bpnh();
@@ -4790,7 +4790,7 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::TopoDS_Shape* broj(global::NativeListOfShape* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* brok(global::BOPAlgo_ArgumentAnalyzer* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool brol(global::BOPAlgo_ArgumentAnalyzer* p0);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern byte* brom(global::BOPAlgo_ArgumentAnalyzer* p0);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool* brom(global::BOPAlgo_ArgumentAnalyzer* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int* bron(global::BOPAlgo_ArgumentAnalyzer* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void broo(global::BOPAlgo_ArgumentAnalyzer* p0, global::TopoDS_Shape* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::TopoDS_Shape* brop(global::BOPAlgo_ArgumentAnalyzer* p0);
@@ -6110,9 +6110,9 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* bvfc();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* bvfe();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* bvfg();
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern byte* bvfh();
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern byte* bvfi();
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern byte* bvfj();
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool* bvfh();
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool* bvfi();
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool* bvfj();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* bvfr();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* bvfs();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::gp_Pnt2d* bvfu(global::Draw_Drawable3D* p0);
@@ -6327,14 +6327,14 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bwfp(global::Geom2d_VectorWithMagnitude* p0, double p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bwfq(global::Geom2d_VectorWithMagnitude* p0, global::gp_Vec2d* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bwfr(global::Geom2d_VectorWithMagnitude* p0, double p1, double p2);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* bwft();
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* bwft();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bwfw(global::Geom2d_VectorWithMagnitude* p0, double p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bwfy(global::Geom2d_VectorWithMagnitude* p0, double p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bwgg(global::GeomAdaptor_SurfaceOfLinearExtrusion* p0, global::gp_Dir* p1);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* bwgh();
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* bwgh();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bwgj(global::GeomAdaptor_SurfaceOfRevolution* p0, global::gp_Ax1* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::gp_Ax3* bwgk(global::GeomAdaptor_SurfaceOfRevolution* p0);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* bwgl();
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* bwgl();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool bwgp(global::GeomAPI_ExtremaCurveCurve* p0, global::gp_Pnt* p1, global::gp_Pnt* p2);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bwgr(global::GeomAPI_ExtremaCurveCurve* p0, global::gp_Pnt* p1, global::gp_Pnt* p2);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern double bwgs(global::GeomAPI_ExtremaCurveCurve* p0, int p1);
@@ -6603,10 +6603,10 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern double bxjp(global::HLRAlgo_Projector* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::HLRAlgo_Interference* bxka(global::NativeInterferenceList* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::HLRAlgo_Interference* bxkb(global::NativeInterferenceList* p0);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* bxkc(global::NativeMapOfShapeTool* p0, global::TopoDS_Shape* p1);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::BRepTopAdaptor_Tool* bxkc(global::NativeMapOfShapeTool* p0, global::TopoDS_Shape* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bxkf(global::NativeFDataArray* p0, global::NativeFDataArray* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bxkg(global::NativeEDataArray* p0, global::NativeEDataArray* p1);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* bxkh(global::NativeMapOfShapeTool* p0, global::TopoDS_Shape* p1);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::BRepTopAdaptor_Tool* bxkh(global::NativeMapOfShapeTool* p0, global::TopoDS_Shape* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::TopAbs_State bxkk(global::HLRBRep_Data* p0, int p1, global::HLRBRep_EdgeData* p2, int p3, double p4, double p5);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::TopAbs_State bxkl(global::HLRBRep_Data* p0, int p1, global::HLRBRep_EdgeData* p2);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int bxkm(global::HLRBRep_Data* p0, int p1, global::HLRBRep_EdgeData* p2, global::NativeInterferenceList* p3);
@@ -6767,8 +6767,8 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bxyt(global::IntAna2d_AnaIntersection* p0, global::gp_Circ2d* p1, global::gp_Circ2d* p2);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bxyt(global::IntAna2d_AnaIntersection* p0, global::gp_Lin2d* p1, global::gp_Lin2d* p2);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern double bxyz(global::IntAna2d_Conic* p0, double p1, double p2);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* bxza(global::NativeListOfReal* p0);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* bxzb(global::NativeListOfReal* p0);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern double* bxza(global::NativeListOfReal* p0);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern double* bxzb(global::NativeListOfReal* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bxzc(global::IntAna_Curve* p0, double p1, double p2);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bxzd(global::IntAna_Curve* p0, global::gp_Pnt* p1, global::NativeListOfReal* p2);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool bxze(global::IntAna_Curve* p0, double p1, global::gp_Pnt* p2, global::gp_Vec* p3);
@@ -8969,56 +8969,56 @@ namespace Occt
 {
 	unsafe partial class AIS_RubberBand
 	{
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* _AIS_RubberBand_type_descriptorNative();
+		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* _AIS_RubberBand_type_descriptorNative();
 	}
 }
 namespace Occt
 {
 	unsafe partial class AIS_SignatureFilter
 	{
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* _AIS_SignatureFilter_type_descriptorNative();
+		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* _AIS_SignatureFilter_type_descriptorNative();
 	}
 }
 namespace Occt
 {
 	unsafe partial class AIS_TextLabel
 	{
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* _AIS_TextLabel_type_descriptorNative();
+		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* _AIS_TextLabel_type_descriptorNative();
 	}
 }
 namespace Occt
 {
 	unsafe partial class AIS_TexturedShape
 	{
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* _AIS_TexturedShape_type_descriptorNative();
+		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* _AIS_TexturedShape_type_descriptorNative();
 	}
 }
 namespace Occt
 {
 	unsafe partial class AIS_Triangulation
 	{
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* _AIS_Triangulation_type_descriptorNative();
+		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* _AIS_Triangulation_type_descriptorNative();
 	}
 }
 namespace Occt
 {
 	unsafe partial class AIS_Trihedron
 	{
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* _AIS_Trihedron_type_descriptorNative();
+		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* _AIS_Trihedron_type_descriptorNative();
 	}
 }
 namespace Occt
 {
 	unsafe partial class AIS_TrihedronOwner
 	{
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* _AIS_TrihedronOwner_type_descriptorNative();
+		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* _AIS_TrihedronOwner_type_descriptorNative();
 	}
 }
 namespace Occt
 {
 	unsafe partial class AIS_TypeFilter
 	{
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* _AIS_TypeFilter_type_descriptorNative();
+		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* _AIS_TypeFilter_type_descriptorNative();
 	}
 }
 namespace Occt
@@ -9028,32 +9028,32 @@ namespace Occt
 		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool _AIS_ViewCube_isBoxCornerNative(global::Occt.V3d_TypeOfOrientation p0);
 		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool _AIS_ViewCube_isBoxEdgeNative(global::Occt.V3d_TypeOfOrientation p0);
 		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool _AIS_ViewCube_isBoxSideNative(global::Occt.V3d_TypeOfOrientation p0);
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* _AIS_ViewCube_type_descriptorNative();
+		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* _AIS_ViewCube_type_descriptorNative();
 	}
 }
 namespace Occt
 {
 	unsafe partial class AIS_ViewCubeEx
 	{
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* _AIS_ViewCubeEx_type_descriptorNative();
+		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* _AIS_ViewCubeEx_type_descriptorNative();
 	}
 }
 namespace Occt
 {
 	unsafe partial class AIS_ViewCubeOwner
 	{
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* _AIS_ViewCubeOwner_type_descriptorNative();
+		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* _AIS_ViewCubeOwner_type_descriptorNative();
 	}
 }
 namespace Occt
 {
 	internal unsafe partial class CSharpForCPlusPlusHelper
 	{
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* BRepFill_Evolved__Bottom_91e5502(global::BRepFill_Evolved* p0);
+		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::TopoDS_Shape* BRepFill_Evolved__Bottom_91e5502(global::BRepFill_Evolved* p0);
 		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool BRepFill_Evolved__IsDone_6bfbce6(global::BRepFill_Evolved* p0);
 		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Occt.GeomAbs_JoinType BRepFill_Evolved__JoinType_89175e9(global::BRepFill_Evolved* p0);
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* BRepFill_Evolved__Shape_0d1ce27(global::BRepFill_Evolved* p0);
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* BRepFill_Evolved__Top_91e5502(global::BRepFill_Evolved* p0);
+		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::TopoDS_Shape* BRepFill_Evolved__Shape_0d1ce27(global::BRepFill_Evolved* p0);
+		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::TopoDS_Shape* BRepFill_Evolved__Top_91e5502(global::BRepFill_Evolved* p0);
 		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int BRepFill_Filling__Add_4c966ae(global::BRepFill_Filling* p0, global::TopoDS_Edge* p1, global::TopoDS_Face* p2, global::GeomAbs_Shape p3, bool p4);
 		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int BRepFill_Filling__Add_50dbdac(global::BRepFill_Filling* p0, global::TopoDS_Face* p1, global::GeomAbs_Shape p2);
 		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int BRepFill_Filling__Add_a56591f(global::BRepFill_Filling* p0, global::TopoDS_Edge* p1, global::GeomAbs_Shape p2, bool p3);
@@ -9083,23 +9083,19 @@ namespace Occt
 {
 	unsafe partial class Font_TextFormatter
 	{
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* _Font_TextFormatter_type_descriptorNative();
+		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* _Font_TextFormatter_type_descriptorNative();
 	}
 }
 namespace Occt
 {
 	unsafe partial class gp_Mat
 	{
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Occt.gp_XYZ Column(int p0);
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Occt.gp_XYZ Row(int p0);
 	}
 }
 namespace Occt
 {
 	unsafe partial class gp_Mat2d
 	{
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Occt.gp_XY Column(int p0);
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Occt.gp_XY Row(int p0);
 	}
 }
 namespace Occt
@@ -9156,31 +9152,31 @@ namespace Occt
 		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int bpfe_ShapeAnalysis_WireVertex_Status(global::ShapeAnalysis_WireVertex* p0, int p1);
 		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern double bpfe_ShapeAnalysis_WireVertex_UFollowing(global::ShapeAnalysis_WireVertex* p0, int p1);
 		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern double bpfe_ShapeAnalysis_WireVertex_UPrevious(global::ShapeAnalysis_WireVertex* p0, int p1);
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* bpfe_ShapeAnalysis_WireVertex_WireData(global::ShapeAnalysis_WireVertex* p0);
+		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.WireDataHandle bpfe_ShapeAnalysis_WireVertex_WireData(global::ShapeAnalysis_WireVertex* p0);
 		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bpfe_ShapeAnalysis_WireVertex_destructor_9(global::ShapeAnalysis_WireVertex* p0);
 		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bpfe_TColStd_HSequenceOfReal_Append(global::NativeDistanceArray* p0, global::NativeDistanceArray* p1);
 		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bpfe_TColStd_HSequenceOfReal_Exchange(global::NCollection_BaseSequence* p0, int p1, int p2);
 		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bpfe_TColStd_HSequenceOfReal_Reverse(global::NCollection_BaseSequence* p0);
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int* bpfe_TColStd_HSequenceOfReal_operator_1(global::NativeDistanceArray* p0, int p1);
+		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern double* bpfe_TColStd_HSequenceOfReal_operator_1(global::NativeDistanceArray* p0, int p1);
 		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern double* bpfe_TColStd_HSequenceOfReal_operator_2(global::NativeDistanceArray* p0, int p1);
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* bpgj_ShapeAnalysis_TransferParametersProj_get_type_descriptor();
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* bpgj_ShapeAnalysis_TransferParameters_get_type_descriptor();
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* bpgj_TColStd_HSequenceOfReal_get_type_descriptor();
+		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.TypeHandle bpgj_ShapeAnalysis_TransferParametersProj_get_type_descriptor();
+		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.TypeHandle bpgj_ShapeAnalysis_TransferParameters_get_type_descriptor();
+		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.TypeHandle bpgj_TColStd_HSequenceOfReal_get_type_descriptor();
 		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bpiv(global::ShapeBuild_Edge* p0);
 		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bpiv(global::ShapeAnalysis_WireVertex* p0);
 		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bpiv(global::BRepFill_Filling* p0);
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* bwla();
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* bwlc();
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* bwle();
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* bwlg();
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* bwlj();
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* bwlk();
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* bwlm();
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* bwlo();
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* bwlq();
+		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Standard_Type* bwla();
+		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Standard_Type* bwlc();
+		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Standard_Type* bwle();
+		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Standard_Type* bwlg();
+		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Standard_Type* bwlj();
+		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Standard_Type* bwlk();
+		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Standard_Type* bwlm();
+		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Standard_Type* bwlo();
+		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Standard_Type* bwlq();
 		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void ccnr(global::TopoDS_Shape* p0, global::Bnd_Box* p1, bool p2);
 		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void cdzi(global::XSControl_Writer* p0, int p1, int p2);
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* cdzn();
+		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Standard_Type* cdzn();
 		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void cdzo(global::TopoDS_Shape* p0, global::Bnd_OBB* p1, bool p2, bool p3, bool p4);
 		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void cdzp(global::TopoDS_Shape* p0, global::Bnd_Box* p1, bool p2, bool p3);
 		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void cdzq(global::TopoDS_Shape* p0, global::Bnd_Box* p1);
@@ -9190,6 +9186,6 @@ namespace Occt
 {
 	unsafe partial class TopOpeBRepDS_GapTool
 	{
-		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* TopOpeBRepDS_GapTool_get_type_descriptor0();
+		[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Standard_Type* TopOpeBRepDS_GapTool_get_type_descriptor0();
 	}
 }

@@ -799,24 +799,24 @@ public struct ExprIntrp_GenRel { }
 public struct ExprIntrp_Generator { }
 public struct ExprIntrp_SyntaxError { }
 public struct Expr_BinaryExpression { }
-public struct Expr_Exponential { }
-public struct Expr_Exponentiate { }
-public struct Expr_ExprFailure { }
-public struct Expr_FunctionDerivative { }
+public partial struct Expr_Exponential { }
+public partial struct Expr_Exponentiate { }
+public partial struct Expr_ExprFailure { }
+public partial struct Expr_FunctionDerivative { }
 public struct Expr_GeneralExpression { }
-public struct Expr_GeneralFunction { }
+public partial struct Expr_GeneralFunction { }
 public struct Expr_GeneralRelation { }
-public struct Expr_GreaterThan { }
-public struct Expr_GreaterThanOrEqual { }
-public struct Expr_InvalidAssignment { }
-public struct Expr_InvalidFunction { }
-public struct Expr_InvalidOperand { }
-public struct Expr_LessThan { }
-public struct Expr_LessThanOrEqual { }
-public struct Expr_LogOf10 { }
-public struct Expr_LogOfe { }
+public partial struct Expr_GreaterThan { }
+public partial struct Expr_GreaterThanOrEqual { }
+public partial struct Expr_InvalidAssignment { }
+public partial struct Expr_InvalidFunction { }
+public partial struct Expr_InvalidOperand { }
+public partial struct Expr_LessThan { }
+public partial struct Expr_LessThanOrEqual { }
+public partial struct Expr_LogOf10 { }
+public partial struct Expr_LogOfe { }
 public struct Expr_MapOfNamedUnknown { }
-public struct Expr_NamedExpression { }
+public partial struct Expr_NamedExpression { }
 public struct Expr_NamedFunction { }
 public struct Expr_NamedUnknown { }
 public struct Expr_NotEvaluable { }
@@ -1282,8 +1282,8 @@ public struct Graphic3d_AspectText3d { }
 public struct Graphic3d_Aspects { }
 public unsafe struct Graphic3d_Attribute
 {
-	public global::Occt.Graphic3d_TypeOfAttribute Id;
-	public global::Occt.Graphic3d_TypeOfData DataType;
+	public int Id;
+	public int DataType;
 }
 public struct Graphic3d_BSDF { }
 public struct Graphic3d_BndBox3d { }
@@ -1300,9 +1300,9 @@ public struct Graphic3d_CStructure { }
 public struct Graphic3d_CView { }
 public unsafe struct Graphic3d_Camera
 {
-	public struct FocusType { }
-	public struct IODType { }
-	public struct Projection { }
+	public enum FocusType { }
+	public enum IODType { }
+	public enum Projection { }
 }
 public struct Graphic3d_CameraTile { }
 public struct Graphic3d_ClipPlane { }
@@ -2781,6 +2781,9 @@ public unsafe struct Standard_Transient
 	public int Length;
 	public int Lower;
 	public int Upper;
+	public global::NCollection_BaseSequence _Sequence;
+	public void* WndProc;
+	public void* Instance;
 	public struct Standard_Type { }
 }
 public struct Standard_Type { }
@@ -3705,6 +3708,7 @@ public struct gp_Ax22d { }
 public struct gp_Ax2d { }
 public unsafe struct gp_Ax3
 {
+	public global::gp_XYZ loc;
 	public global::gp_XYZ _xDirection;
 	public global::gp_XYZ _yDirection;
 }

@@ -5,7 +5,7 @@
 #pragma warning disable CS0169, CS0649
 namespace _Occt
 {
-	public struct ShapeExtend_Status { }
+	public enum ShapeExtend_Status { }
 	public struct ShapeUpgrade_ClosedEdgeDivide { }
 	public struct ShapeUpgrade_ClosedFaceDivide { }
 	public struct ShapeUpgrade_ConvertCurve2dToBezier { }
@@ -243,16 +243,16 @@ namespace native
 	public struct AIS_GlobalStatus { }
 	public struct AIS_InteractiveObject { }
 	public struct AIS_Line { }
-	public unsafe struct Aspect_ASequenceOfColor
+	public unsafe partial struct Aspect_ASequenceOfColor
 	{
-		public struct Iterator { }
+		public partial struct Iterator { }
 	}
 	public struct Geom_Geometry { }
 	public struct Geom_Point { }
 	public struct SelectMgr_Filter { }
 	public struct Standard_Transient { }
-	public unsafe struct TColStd_ASequenceOfExtendedString
+	public unsafe partial struct TColStd_ASequenceOfExtendedString
 	{
-		public struct Iterator { }
+		public partial struct Iterator { }
 	}
 }

@@ -34,12 +34,12 @@ namespace opencascade
 	public struct ExtStringListHandle { }
 	public struct FaceHandle { }
 	public struct FnBase { }
-	public struct Geom2dConvert_BSplineCurveToBezierCurve { }
-	public struct Geom2dConvert_CompCurveToBSplineCurve { }
-	public struct Geom2dEvaluator_Curve { }
-	public struct Geom2dEvaluator_OffsetCurve { }
-	public struct Geom2dGcc_Circ2d2TanOn { }
-	public struct Geom2dGcc_Circ2d2TanOnGeo { }
+	public partial struct Geom2dConvert_BSplineCurveToBezierCurve { }
+	public partial struct Geom2dConvert_CompCurveToBSplineCurve { }
+	public partial struct Geom2dEvaluator_Curve { }
+	public partial struct Geom2dEvaluator_OffsetCurve { }
+	public partial struct Geom2dGcc_Circ2d2TanOn { }
+	public partial struct Geom2dGcc_Circ2d2TanOnGeo { }
 	public struct Geometry2dHandle { }
 	public struct GeometryHandle { }
 	public struct HAsciiStringHandle { }
@@ -96,7 +96,7 @@ namespace opencascade
 	public struct NativeEwHandle { }
 	public struct NativeEzHandle { }
 	public struct NativeFinderProcess { }
-	public struct NativeFmHandle { }
+	public partial struct NativeFmHandle { }
 	public struct NativeGeomSurface { }
 	public struct NativeGeometryHandle { }
 	public struct NativeGgHandle { }
@@ -397,7 +397,6 @@ namespace opencascade
 	public struct ha { }
 	public struct ia { }
 	public struct it { }
-	public enum native { AIS_ColorScale, AIS_ConnectedInteractive, AIS_ExclusionFilter, AIS_GlobalStatus, AIS_Line, Geom_Point }
 	public struct pd { }
 	public struct qh { }
 	public struct zp { }

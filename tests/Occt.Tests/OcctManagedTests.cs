@@ -70,7 +70,10 @@ namespace Occt.Tests
         {
             var point = new Point { X = 0, Y = 3 };
             global::point native;
-            Assert.Throws<System.ArgumentOutOfRangeException>(() => { point.ToNative(&native, new List<Parameter> { new Parameter() }); });
+            bool thrown = false;
+            try { point.ToNative(&native, new List<Parameter> { new Parameter() }); }
+            catch (System.ArgumentOutOfRangeException) { thrown = true; }
+            Assert.True(thrown);
         }
     }
 }

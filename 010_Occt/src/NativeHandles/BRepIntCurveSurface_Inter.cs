@@ -251,7 +251,7 @@ namespace Occt
         public void Init(GeomAdaptor_Curve theCurve)
         {
             var __this = NativeInstance;
-            var arg_0_0 = ReferenceEquals(theCurve, null) ? (global::GeomAdaptor_Curve*)0 : theCurve.Transient;
+            var arg_0_0 = ReferenceEquals(theCurve, null) ? (global::GeomAdaptor_Curve*)0 : (global::GeomAdaptor_Curve*)theCurve.Transient;
             Module1.btoa(__this, arg_0_0);
             GC.KeepAlive(this);
         }
@@ -277,7 +277,7 @@ namespace Occt
         public void Init(TopoDS_Shape theShape, GeomAdaptor_Curve theCurve, double theTol)
         {
             var __this = NativeInstance;
-            var arg_1_0 = ReferenceEquals(theCurve, null) ? (global::GeomAdaptor_Curve*)0 : theCurve.Transient;
+            var arg_1_0 = ReferenceEquals(theCurve, null) ? (global::GeomAdaptor_Curve*)0 : (global::GeomAdaptor_Curve*)theCurve.Transient;
             var  arg_0 = Module1._ToCPP(theShape);
             Module1.btoa(__this, arg_0, arg_1_0, theTol);
             GC.KeepAlive(this);

@@ -40,7 +40,7 @@ public unsafe void SetInstance(TopOpeBRepDS_Filter* instance){DeleteInstance();_
 [Browsable(false)]
 public unsafe nint NativeInstancePtr{
 get{
-var result=new nint(_NativeInstance);
+var result=new IntPtr(_NativeInstance);
 // Keeps this wrapper reachable until the address is read, so a finalizer cannot free the native
 // object mid-read.
 GC.KeepAlive(this);

@@ -36,7 +36,7 @@ public unsafe void SetInstance(TopOpeBRepDS_FIR* instance){DeleteInstance();_Nat
 [Browsable(false)]
 public unsafe nint NativeInstancePtr{
 get{
-var result=new nint(_NativeInstance);
+var result=new IntPtr(_NativeInstance);
 GC.KeepAlive(this);
 return result;}
 set{

@@ -38,7 +38,7 @@ public unsafe void SetInstance(TopOpeBRepDS_GapFiller* instance){DeleteInstance(
 [Browsable(false)]
 public unsafe nint NativeInstancePtr{
 get{
-var result=new nint(_NativeInstance);
+var result=new IntPtr(_NativeInstance);
 GC.KeepAlive(this);
 return result;}
 set{

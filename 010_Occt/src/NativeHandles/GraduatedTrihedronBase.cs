@@ -2,7 +2,7 @@ using System;
 
 namespace NativeHandles
 {
-    public abstract class GraduatedTrihedronBase : GraduatedTrihedronHandle
+    public abstract partial class GraduatedTrihedronBase : GraduatedTrihedronHandle
     {
         /// <summary>
         ///  Deletes the instance of the Graphic3d_GraduatedTrihedron object

@@ -56,6 +56,12 @@ namespace NativeHandles {
 			}
 		}
 
+		[Browsable(false), XmlIgnore]
+		public unsafe T* NativeInstance
+		{
+			get { return _NativeInstance; }
+		}
+
 		public unsafe void SetInstance(T* instance)
 		{
 			DeleteInstance();

@@ -18,7 +18,7 @@ namespace NativeHandles
             {
       var instance = (global::Expr_RUIterator*) _NativeInstance;
       // The two native calls run in this order on the same pointer before it is cleared.
-      global::Module1.banu((global::NativeHandles.NativeStruct*) instance);
+      global::Module1.banu((global::NativeStruct*) instance);
       global::Module1.bpiv(instance);
       // Cleared here so a later BaseDestruct or SetInstance cannot free the same object again.
       _NativeInstance = (null);

@@ -484,7 +484,7 @@ namespace Occt
         {
             // Each enumerator holds the raw list pointer and not this wrapper, so the list must
             // stay alive while it is enumerated.
-            return new V3d_ListOfView.V3d_ListOfViewEnum(this.NativeInstance);
+            return new V3d_ListOfView.V3d_ListOfViewEnum((global::NCollectionBaseListHandle*)this.NativeInstance);
         }
 
         public new global::System.Collections.IEnumerator GetEnumerator1()
@@ -532,7 +532,7 @@ namespace Occt
                 get
                 {
                     // getting value
-                    V3d_View __ret = Module1._ToNET(*(((int*)_iterator)) + 4);
+                    V3d_View __ret = Module1._ToNET((global::V3d_View*)*(int*)(*(((int*)_iterator)) + 4));
                     System.GC.KeepAlive(this);
                     return __ret;
                 }
@@ -546,7 +546,7 @@ namespace Occt
                 get
                 {
                     // getting value
-                    V3d_View __ret = Module1._ToNET(*(((int*)_iterator)) + 4);
+                    V3d_View __ret = Module1._ToNET((global::V3d_View*)*(int*)(*(((int*)_iterator)) + 4));
                     System.GC.KeepAlive(this);
                     return __ret;
                 }

@@ -603,7 +603,7 @@ public partial class NCollection_BaseList : NativeHandles.NativeCollectionBase9 
 				NCollection_BaseAllocator NCollection_BaseAllocator;
 				// Passes the address at offset 4 of the native list, not the value stored there,
 				// so _ToNET receives a pointer to the allocator slot.
-				NCollection_BaseAllocator = Module1._ToNET((global::NativeAllocator*)((byte*)this.NativeInstance + 4));
+				NCollection_BaseAllocator = Module1._ToNET((global::opencascade.NativeAllocator*)((byte*)this.NativeInstance + 4));
 				GC.KeepAlive(this);
 				return NCollection_BaseAllocator;
             }
@@ -695,7 +695,7 @@ public sealed partial class V3d_ListOfLight : NCollection_BaseList, INCollection
 		{
 			// The enumerator holds only the raw native pointer, so the list must stay alive and
 			// unchanged while it is enumerated.
-			return new V3d_ListOfLightEnum(this.NativeInstance);
+			return new V3d_ListOfLightEnum((global::NativeLightList*)this.NativeInstance);
         }
 		public IEnumerator GetEnumerator1()
 		{
@@ -743,7 +743,7 @@ public sealed partial class V3d_ListOfLight : NCollection_BaseList, INCollection
 				// Reads the int at the start of the native iterator and adds 4 to get the item
 				// address passed to _ToNET; the iterator must be non-null, so this is only valid
 				// after MoveNext has set it.
-				Graphic3d_CLight = Module1._ToNET(*(int*)this._iterator + 4);
+				Graphic3d_CLight = Module1._ToNET((global::opencascade.NativeLightHandle*)(*(int*)this._iterator + 4));
 				GC.KeepAlive(this);
 				return Graphic3d_CLight;
             }
@@ -754,7 +754,7 @@ public sealed partial class V3d_ListOfLight : NCollection_BaseList, INCollection
 			{
 				Graphic3d_CLight Graphic3d_CLight;
 				// Same item address as the generic Current: the first int of the iterator plus 4.
-				Graphic3d_CLight = Module1._ToNET(*(int*)this._iterator + 4);
+				Graphic3d_CLight = Module1._ToNET((global::opencascade.NativeLightHandle*)(*(int*)this._iterator + 4));
 				GC.KeepAlive(this);
 				return Graphic3d_CLight;
             }

@@ -2,7 +2,7 @@ using System;
 
 namespace NativeHandles
 {
-    public abstract class ZLayerSettingsBase : ZLayerSettingsHandle
+    public abstract partial class ZLayerSettingsBase : ZLayerSettingsHandle
     {
         /// <summary>
         ///  Deletes the instance of the Graphic3d_ZLayerSettings object

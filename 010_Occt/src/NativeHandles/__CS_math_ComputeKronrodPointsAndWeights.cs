@@ -218,7 +218,7 @@ namespace Occt
 		}
 
 
-		public override System.Object Clone()
+		public override unsafe System.Object Clone()
 		{
 			return new math_ComputeKronrodPointsAndWeights(NativeInstance) ;
 		}

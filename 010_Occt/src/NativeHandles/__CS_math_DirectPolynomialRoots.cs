@@ -219,7 +219,7 @@ namespace Occt
 		}
 
 
-		public override System.Object Clone()
+		public override unsafe System.Object Clone()
 		{
 			return new math_DirectPolynomialRoots(NativeInstance) ;
 		}

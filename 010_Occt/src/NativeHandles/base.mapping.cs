@@ -285,7 +285,7 @@ namespace NativeHandles
     /// <summary>
     /// Gives the quaternion hierarchy the deletion that the base class requires.
     /// </summary>
-    public abstract class DeletableNativeQuaternionObject : NativeQuaternionObject
+    public abstract partial class DeletableNativeQuaternionObject : NativeQuaternionObject
     {
         #region Miscellaneous
 

@@ -111,7 +111,7 @@ namespace Occt
 			{
 				// The same field at offset 280 is read as the context reference before it is
 				// wrapped.
-				AIS_InteractiveContext result = Module1._ToNET(*(int*)((long)this.Transient + 280L));
+				AIS_InteractiveContext result = Module1._ToNET((global::AIS_InteractiveContext*)(*(int*)((long)this.Transient + 280L)));
 				GC.KeepAlive(this);
 				return result;
 			}

@@ -151,7 +151,7 @@ namespace Occt
 					// Reads the node address from the iterator and skips 4 bytes to reach the item
 					// stored in that node.
 					var item = *(int*)_iterator + 4;
-					AIS_InteractiveObject __ret = Module1._ToNET(item);
+					AIS_InteractiveObject __ret = Module1._ToNET((global::AIS_InteractiveObject*)*(int*)(item));
 					GC.KeepAlive(this);
 					return __ret;
 				}
@@ -162,7 +162,7 @@ namespace Occt
 				get
 				{
 					var item = *(int*)_iterator + 4;
-					AIS_InteractiveObject __ret = Module1._ToNET(item);
+					AIS_InteractiveObject __ret = Module1._ToNET((global::AIS_InteractiveObject*)*(int*)(item));
 					GC.KeepAlive(this);
 					return __ret;
 				}

@@ -134,7 +134,7 @@ namespace Occt
 			// Offset 12 holds the pointer to the element storage; the first element is read
 			// through it.
 			var item = (byte*)NativeInstance + 12;
-			SelectMgr_EntityOwner __ret = Module1._ToNET(*(int*)item);
+			SelectMgr_EntityOwner __ret = Module1._ToNET((global::opencascade.NativeEntityOwner*)(*(int*)item));
 			GC.KeepAlive(this);
 			return __ret;
 			}
@@ -149,7 +149,7 @@ namespace Occt
 			// Each element slot is 4 bytes, so the last slot is base + length*4 - 4; with length 3
 			// that is base + 8.
 			var item = *(int*)((byte*)__instance + 8) * 4 + *(int*)((byte*)__instance + 12) - 4;
-			SelectMgr_EntityOwner __ret = Module1._ToNET(item);
+			SelectMgr_EntityOwner __ret = Module1._ToNET((global::opencascade.NativeEntityOwner*)(item));
 			GC.KeepAlive(this);
 			return __ret;
 			}

@@ -106,7 +106,7 @@ namespace Occt
         /// </summary>
         public unsafe System.Collections.Generic.IEnumerator<SelectMgr_EntityOwner> GetEnumerator()
         {
-            return new AIS_NListOfEntityOwnerEnum(this.NativeInstance);
+            return new AIS_NListOfEntityOwnerEnum((global::NativeBaseList*)this.NativeInstance);
         }
 
         public System.Collections.IEnumerator GetEnumerator1()
@@ -155,7 +155,7 @@ namespace Occt
                 {
                     SelectMgr_EntityOwner tempRet;
                     tempRet =
-                        global::Occt.Module1._ToNET((global::SelectMgr_EntityOwner**) ((nint) (*((void**) this._iterator)) + 4));
+                        global::Occt.Module1._ToNET((global::opencascade.NativeEntityOwner*) ((nint) (*((void**) this._iterator)) + 4));
                     GC.KeepAlive(this);
                     return tempRet;
                 }
@@ -168,7 +168,7 @@ namespace Occt
                 {
                     SelectMgr_EntityOwner tempRet;
                     tempRet =
-                        global::Occt.Module1._ToNET((global::SelectMgr_EntityOwner**) ((nint) (*((void**) this._iterator)) + 4));
+                        global::Occt.Module1._ToNET((global::opencascade.NativeEntityOwner*) ((nint) (*((void**) this._iterator)) + 4));
                     GC.KeepAlive(this);
                     return tempRet;
                 }

@@ -2,6 +2,7 @@ using System;
 using System.Security;
 using System.Runtime.ExceptionServices;
 using System.Xml.Serialization;
+using static global::Module1;
 
 
 
@@ -24,7 +25,7 @@ namespace Occt
 			get
 			{
 				void* ret = Approx_CurvlinFunc_type_descriptor();
-				Standard_Type result_wrapper = _ToNET(ret);
+				Standard_Type result_wrapper = _ToNET((global::Standard_Type*)ret);
 				return result_wrapper;
 			}
 		}

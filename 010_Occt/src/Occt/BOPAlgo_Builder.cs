@@ -43,7 +43,7 @@ namespace Occt
 			{
 				// Views the list stored 112 bytes into the native object, so it depends on the
 				// native class layout and has to be redone if that layout changes.
-				var result = new TopTools_ListOfShape((NativeListOfShape*)((System.IntPtr)(this.NativeInstance) + (System.IntPtr)(int)112));
+				var result = new TopTools_ListOfShape((NativeListOfShape*)((System.IntPtr)(this.NativeInstance) + (int)112));
 				// Keeps this wrapper alive until the pointer has been read, so the finalizer
 				// cannot free the native object in the middle of the read.
 				System.GC.KeepAlive(this);
@@ -59,7 +59,7 @@ namespace Occt
 			{
 				// Reads one byte at offset 308; the I1 marshalling matches the one-byte native
 				// bool.
-				var result = *(bool*)((System.IntPtr)(this.NativeInstance) + (System.IntPtr)(int)308);
+				var result = *(bool*)((System.IntPtr)(this.NativeInstance) + (int)308);
 				System.GC.KeepAlive(this);
 				
 				return result;
@@ -67,7 +67,7 @@ namespace Occt
 			[param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			set 
 			{
-				*(bool*)((System.IntPtr)(this.NativeInstance) + (System.IntPtr)(int)308) = value;
+				*(bool*)((System.IntPtr)(this.NativeInstance) + (int)308) = value;
 				System.GC.KeepAlive(this);
 			}
 		}
@@ -78,14 +78,14 @@ namespace Occt
 			{
 				// The glue mode is stored as a 4-byte int at offset 312 and is cast to the enum
 				// without any range check.
-				var result = *(int*)((System.IntPtr)(this.NativeInstance) + (System.IntPtr)(int)312);
+				var result = *(int*)((System.IntPtr)(this.NativeInstance) + (int)312);
 				System.GC.KeepAlive(this);
 				
 				return (BOPAlgo_GlueEnum)(result);
 			}
 			set 
 			{
-				*(int*)((System.IntPtr)(this.NativeInstance) + (System.IntPtr)(int)312) = (int)(value);
+				*(int*)((System.IntPtr)(this.NativeInstance) + (int)312) = (int)(value);
 				System.GC.KeepAlive(this);
 			}
 		}
@@ -97,7 +97,7 @@ namespace Occt
 			{
 				// The one-byte flag at offset 316 sits right after the 4-byte glue field (312 +
 				// 4).
-				var result = *(bool*)((System.IntPtr)(this.NativeInstance) + (System.IntPtr)(int)316);
+				var result = *(bool*)((System.IntPtr)(this.NativeInstance) + (int)316);
 				System.GC.KeepAlive(this);
 				
 				return result;
@@ -105,7 +105,7 @@ namespace Occt
 			[param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			set 
 			{
-				*(bool*)((System.IntPtr)(this.NativeInstance) + (System.IntPtr)(int)316) = value;
+				*(bool*)((System.IntPtr)(this.NativeInstance) + (int)316) = value;
 				System.GC.KeepAlive(this);
 			}
 		}

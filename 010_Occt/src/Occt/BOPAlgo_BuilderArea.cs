@@ -32,7 +32,7 @@ namespace Occt
 			{
 				// The input shapes are at offset 44, and the getter returns a view into the native
 				// object, not a copy.
-				var result = new TopTools_ListOfShape((NativeListOfShape*)((System.IntPtr)(this.NativeInstance) + (System.IntPtr)(int)44));
+				var result = new TopTools_ListOfShape((NativeListOfShape*)((System.IntPtr)(this.NativeInstance) + (int)44));
 				System.GC.KeepAlive(this);
 				
 				return result;
@@ -51,7 +51,7 @@ namespace Occt
 				
 				// Assigns into the embedded list at offset 44 in place, so the list view from the
 				// getter sees the new contents.
-				Module1.aqjs((NativeListOfShape*)((System.IntPtr)(instancePtr) + (System.IntPtr)(int)44), arg0Ptr);
+				Module1.aqjs((NativeListOfShape*)((System.IntPtr)(instancePtr) + (int)44), arg0Ptr);
 				System.GC.KeepAlive(this);
 			}
 		}
@@ -62,7 +62,7 @@ namespace Occt
 			{
 				// Loops (offset 64) and areas (offset 104) have no setter and are exposed as
 				// read-only views.
-				var result = new TopTools_ListOfShape((NativeListOfShape*)((System.IntPtr)(this.NativeInstance) + (System.IntPtr)(int)64));
+				var result = new TopTools_ListOfShape((NativeListOfShape*)((System.IntPtr)(this.NativeInstance) + (int)64));
 				System.GC.KeepAlive(this);
 				
 				return result;
@@ -73,7 +73,7 @@ namespace Occt
 		{
 			get
 			{
-				var result = new TopTools_ListOfShape((NativeListOfShape*)((System.IntPtr)(this.NativeInstance) + (System.IntPtr)(int)104));
+				var result = new TopTools_ListOfShape((NativeListOfShape*)((System.IntPtr)(this.NativeInstance) + (int)104));
 				System.GC.KeepAlive(this);
 				
 				return result;
@@ -86,7 +86,7 @@ namespace Occt
 			get
 			{
 				// One-byte flag at offset 156.
-				var result = *(bool*)((System.IntPtr)(this.NativeInstance) + (System.IntPtr)(int)156);
+				var result = *(bool*)((System.IntPtr)(this.NativeInstance) + (int)156);
 				System.GC.KeepAlive(this);
 				
 				return result;
@@ -94,7 +94,7 @@ namespace Occt
 			[param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			set 
 			{
-				*(bool*)((System.IntPtr)(this.NativeInstance) + (System.IntPtr)(int)156) = value;
+				*(bool*)((System.IntPtr)(this.NativeInstance) + (int)156) = value;
 				System.GC.KeepAlive(this);
 			}
 		}

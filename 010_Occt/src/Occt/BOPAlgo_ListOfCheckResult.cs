@@ -110,7 +110,7 @@ namespace Occt
         public unsafe IEnumerator<global::Occt.BOPAlgo_CheckResult> GetEnumerator()
         {
             // The enumerator starts before the first element with no native iterator.
-            return new BOPAlgo_ListOfCheckResultEnum(this.NativeInstance);
+            return new BOPAlgo_ListOfCheckResultEnum((global::ate*)this.NativeInstance);
         }
         
         public System.Collections.IEnumerator GetEnumerator1()

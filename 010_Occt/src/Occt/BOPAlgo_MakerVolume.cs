@@ -36,7 +36,7 @@ namespace Occt
 				// This flag reuses offset 320, the slot that holds the tools list in the
 				// tools-provider branch, which is valid because this type derives straight from
 				// the builder.
-				var result = *(bool*)((System.IntPtr)(this.NativeInstance) + (System.IntPtr)(int)320);
+				var result = *(bool*)((System.IntPtr)(this.NativeInstance) + (int)320);
 				System.GC.KeepAlive(this);
 				
 				return result;
@@ -44,7 +44,7 @@ namespace Occt
 			[param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			set 
 			{
-				*(bool*)((System.IntPtr)(this.NativeInstance) + (System.IntPtr)(int)320) = value;
+				*(bool*)((System.IntPtr)(this.NativeInstance) + (int)320) = value;
 				System.GC.KeepAlive(this);
 			}
 		}
@@ -55,7 +55,7 @@ namespace Occt
 			{
 				// Wraps the solid embedded at offset 392 in place, so the wrapper lives only as
 				// long as this object does.
-				var result = new TopoDS_Solid((global::TopoDS_Solid*)((System.IntPtr)(this.NativeInstance) + (System.IntPtr)(int)392));
+				var result = new TopoDS_Solid((global::TopoDS_Solid*)((System.IntPtr)(this.NativeInstance) + (int)392));
 				System.GC.KeepAlive(this);
 				
 				return result;
@@ -67,7 +67,7 @@ namespace Occt
 			get
 			{
 				// Faces are at offset 404, which is 392 plus the 12-byte embedded solid.
-				var result = new TopTools_ListOfShape((NativeListOfShape*)((System.IntPtr)(this.NativeInstance) + (System.IntPtr)(int)404));
+				var result = new TopTools_ListOfShape((NativeListOfShape*)((System.IntPtr)(this.NativeInstance) + (int)404));
 				System.GC.KeepAlive(this);
 				
 				return result;
@@ -81,7 +81,7 @@ namespace Occt
 			{
 				// This flag is at offset 424, not the 156 used by the area builder, because each
 				// native class has its own layout.
-				var result = *(bool*)((System.IntPtr)(this.NativeInstance) + (System.IntPtr)(int)424);
+				var result = *(bool*)((System.IntPtr)(this.NativeInstance) + (int)424);
 				System.GC.KeepAlive(this);
 				
 				return result;
@@ -89,7 +89,7 @@ namespace Occt
 			[param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			set 
 			{
-				*(bool*)((System.IntPtr)(this.NativeInstance) + (System.IntPtr)(int)424) = value;
+				*(bool*)((System.IntPtr)(this.NativeInstance) + (int)424) = value;
 				System.GC.KeepAlive(this);
 			}
 		}

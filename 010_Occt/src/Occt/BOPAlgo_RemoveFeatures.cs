@@ -33,7 +33,7 @@ namespace Occt
 			get
 			{
 				// Converts the shape embedded at offset 112 with _ToNET.
-				var result = Module1._ToNET((global::TopoDS_Shape*)((System.IntPtr)(this.NativeInstance) + (System.IntPtr)(int)112));
+				var result = Module1._ToNET((global::TopoDS_Shape*)((System.IntPtr)(this.NativeInstance) + (int)112));
 				System.GC.KeepAlive(this);
 				
 				return result;
@@ -45,7 +45,7 @@ namespace Occt
 				// depends on that conversion.
 				var arg0Ptr = Module1._ToCPP(value);
 				
-				Module1.aqmb((global::TopoDS_Shape*)((System.IntPtr)(instancePtr) + (System.IntPtr)(int)112), arg0Ptr);
+				Module1.aqmb((global::TopoDS_Shape*)((System.IntPtr)(instancePtr) + (int)112), arg0Ptr);
 				System.GC.KeepAlive(this);
 			}
 		}
@@ -56,7 +56,7 @@ namespace Occt
 			var theFacePtr = Module1._ToCPP(theFace);
 			
 			// Appends to the list at offset 124, the same list FacesToRemove exposes.
-			Module1.asxz((NativeListOfShape*)((System.IntPtr)(instancePtr) + (System.IntPtr)(int)124), theFacePtr);
+			Module1.asxz((NativeListOfShape*)((System.IntPtr)(instancePtr) + (int)124), theFacePtr);
 			System.GC.KeepAlive(this);
 		}
 		
@@ -83,7 +83,7 @@ namespace Occt
 			get
 			{
 				// A live view of the offset-124 list, so faces added later appear in it.
-				var result = new TopTools_ListOfShape((NativeListOfShape*)((System.IntPtr)(this.NativeInstance) + (System.IntPtr)(int)124));
+				var result = new TopTools_ListOfShape((NativeListOfShape*)((System.IntPtr)(this.NativeInstance) + (int)124));
 				System.GC.KeepAlive(this);
 				
 				return result;

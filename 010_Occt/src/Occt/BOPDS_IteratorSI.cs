@@ -31,7 +31,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Occt.BOPDS_IteratorSI(base.NativeInstance);
+            return new Occt.BOPDS_IteratorSI((global::BOPDS_IteratorSI*)base.NativeInstance);
         }
     }
 }

@@ -332,7 +332,7 @@ namespace Occt {
         get {
           // The element sits at offset 4 from the iterator's value here, compared with offset 8 in
           // the pave list, because list nodes store handles rather than pave values.
-          BOPDS_PaveBlock ret = Module1._ToNET(*(int*)_iterator + 4);
+          BOPDS_PaveBlock ret = Module1._ToNET((global::BOPDS_PaveBlock*)*(int*)(*(int*)_iterator + 4));
           GC.KeepAlive(this);
           return ret;
         }
@@ -340,7 +340,7 @@ namespace Occt {
 
       unsafe object global::System.Collections.IEnumerator.Current {
         get {
-          BOPDS_PaveBlock ret = Module1._ToNET(*(int*)_iterator + 4);
+          BOPDS_PaveBlock ret = Module1._ToNET((global::BOPDS_PaveBlock*)*(int*)(*(int*)_iterator + 4));
           GC.KeepAlive(this);
           return ret;
         }

@@ -282,7 +282,7 @@ namespace Occt
                     NativeListOfShape* v = value.NativeInstance;
                     // The value's contents are copied into the shared list, which stays at the
                     // same address.
-                    Module1.aqjs(Module1.bsbt(), v);
+                    Module1.aqjs((global::NativeListOfShape*)(Module1.bsbt()), v);
                 }
             }
         }
@@ -313,7 +313,7 @@ namespace Occt
                     NativeListOfShape* v = value.NativeInstance;
                     // The value's contents are copied into the shared tools list rather than
                     // replacing it.
-                    Module1.aqjs(Module1.bsbs(), v);
+                    Module1.aqjs((global::NativeListOfShape*)(Module1.bsbs()), v);
                 }
             }
         }

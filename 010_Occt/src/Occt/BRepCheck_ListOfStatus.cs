@@ -73,7 +73,7 @@ namespace Occt
         {
             // Each call creates a new enumerator over the same native list, with no iterator
             // allocated yet.
-            return new BRepCheck_ListOfStatusEnum(this.NativeInstance);
+            return new BRepCheck_ListOfStatusEnum((global::NativeStatusList*)this.NativeInstance);
         }
         public System.Collections.IEnumerator GetEnumerator1()
         {

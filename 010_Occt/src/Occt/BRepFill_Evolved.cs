@@ -7,6 +7,7 @@ using System.Xml.Serialization;
 using NativeHandles;
 using static Occt.CSharpForCPlusPlusHelper;
 using static Occt.Module1;
+using static global::Module1;
 
 /// <summary>
 /// generates an evolved between two faces or a wire and a profile by performing the LocFace algorithm
@@ -69,7 +70,7 @@ public unsafe partial class BRepFill_Evolved : EvolvedWrapper
         var Profile_ = Profile.NativeInstance;
         var AxeProf_ = AxeProf._ToCPP();
         // Shorter overloads default to the Arc join and a non-solid result.
-        BRepFill_Evolved__Perform_cb0102d(Self_, Spine_, Profile_, AxeProf_, (global::GeomAbs_JoinType)GeomAbs_JoinType.Arc, false);
+        BRepFill_Evolved__Perform_cb0102d(Self_, Spine_, Profile_, AxeProf_, (global::GeomAbs_JoinType)GeomAbs_JoinType.GeomAbs_Arc, false);
         GC.KeepAlive(this);
     }
     /// <summary>
@@ -107,7 +108,7 @@ public unsafe partial class BRepFill_Evolved : EvolvedWrapper
         var AxeProf_ = AxeProf._ToCPP();
         // The wire-spine overloads use a separate native entry point from the face-spine ones but
         // apply the same Arc and non-solid defaults.
-        BRepFill_Evolved__Perform_98d1562(Self_, Spine_, Profile_, AxeProf_, (global::GeomAbs_JoinType)GeomAbs_JoinType.Arc, false);
+        BRepFill_Evolved__Perform_98d1562(Self_, Spine_, Profile_, AxeProf_, (global::GeomAbs_JoinType)GeomAbs_JoinType.GeomAbs_Arc, false);
         GC.KeepAlive(this);
     }
     /// <summary>

@@ -7,6 +7,7 @@ using System.Xml.Serialization;
 using NativeHandles;
 using static Occt.CSharpForCPlusPlusHelper;
 using static Occt.Module1;
+using static global::Module1;
 
 /// <summary>
 /// Describes functions for constructing a filling surface. To use this filled surface algorithm you specify boundary

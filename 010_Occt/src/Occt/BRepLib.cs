@@ -52,12 +52,12 @@ namespace Occt
 		public static unsafe Boolean BuildCurve3d(TopoDS_Edge E)
 		{
 			// Defaults: C1 continuity, maximum degree 14, and 0 for the segment count.
-			return Module1.brepLib_buildCurve3d(E.NativeInstance, 1e-5, (global::GeomAbs_Shape)Occt.GeomAbs_Shape.C1, 14, 0);
+			return Module1.brepLib_buildCurve3d(E.NativeInstance, 1e-5, (global::GeomAbs_Shape)Occt.GeomAbs_Shape.GeomAbs_C1, 14, 0);
 		}
 
 		public static unsafe Boolean BuildCurve3d(TopoDS_Edge E, Double Tolerance)
 		{
-			return Module1.brepLib_buildCurve3d(E.NativeInstance, Tolerance, (global::GeomAbs_Shape)Occt.GeomAbs_Shape.C1, 14, 0);
+			return Module1.brepLib_buildCurve3d(E.NativeInstance, Tolerance, (global::GeomAbs_Shape)Occt.GeomAbs_Shape.GeomAbs_C1, 14, 0);
 		}
 
 		public static unsafe Boolean BuildCurve3d(TopoDS_Edge E, Double Tolerance, Occt.GeomAbs_Shape Continuity)
@@ -83,7 +83,7 @@ namespace Occt
 		}
 		public static unsafe Boolean BuildCurves3d(TopoDS_Shape S, Double Tolerance)
 		{
-			return Module1.brepLib_buildCurves3d(Module1._ToCPP(S), Tolerance, (global::GeomAbs_Shape)Occt.GeomAbs_Shape.C1, 14, 0);
+			return Module1.brepLib_buildCurves3d(Module1._ToCPP(S), Tolerance, (global::GeomAbs_Shape)Occt.GeomAbs_Shape.GeomAbs_C1, 14, 0);
 		}
 		public static unsafe Boolean BuildCurves3d(TopoDS_Shape S, Double Tolerance, Occt.GeomAbs_Shape Continuity)
 		{

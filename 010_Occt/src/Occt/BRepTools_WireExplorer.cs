@@ -45,7 +45,7 @@ namespace Occt
 			base((global::BRepTools_WireExplorer*)null)
 		{
 			// Turns the mode into the integer handed to the constructor found below.
-			nint num = NativeHandles.NativeInit.bturytow(init);
+			nint num = NativeHandles.NativeInit.bturytow((NativeHandles.NativeInit.InitMode)init);
 			bool b = true;
 			System.Type type = base.GetType();
 			System.Type type2 = typeof(BRepTools_WireExplorer);

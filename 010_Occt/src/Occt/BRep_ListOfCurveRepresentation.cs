@@ -79,7 +79,7 @@ namespace Occt
         /// </summary>
         public IEnumerator<BRep_CurveRepresentation> GetEnumerator()
         {
-            return new BRep_ListOfCurveRepresentationEnum(NativeInstance);
+            return new BRep_ListOfCurveRepresentationEnum((global::NativeCurveRepresentationList*)NativeInstance);
         }
 
         public IEnumerator GetEnumerator1()
@@ -124,7 +124,7 @@ namespace Occt
                 {
                     // Dereferences the iterator pointer, so this must only be read after an
                     // iterator has been created.
-                    var ret = Module1._ToNET(*(int*)_iterator + 4);
+                    var ret = Module1._ToNET((global::BRep_CurveRepresentation*)*(int*)(*(int*)_iterator + 4));
                     GC.KeepAlive(this);
                     return ret;
                 }
@@ -134,7 +134,7 @@ namespace Occt
         { 
         get
         {
-            var ret = Module1._ToNET(*(int*)_iterator + 4);
+            var ret = Module1._ToNET((global::BRep_CurveRepresentation*)*(int*)(*(int*)_iterator + 4));
             GC.KeepAlive(this);
             return ret;
         }

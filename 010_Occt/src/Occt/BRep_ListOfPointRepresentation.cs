@@ -131,7 +131,7 @@ namespace Occt
 				{
 					// Reads through the native iterator, so this needs a live iterator; it is null
 					// before iteration starts and after Reset.
-					var ret_val = NativeMethods._ToNET((*(int*)(_iterator + 0) + 4));
+					var ret_val = NativeMethods._ToNET(((global::BRep_PointRepresentation*)*(int*)(*(int*)(_iterator + 0) + 4)));
 					GC.KeepAlive(this);
 					return ret_val;
 				}
@@ -161,7 +161,7 @@ namespace Occt
 			{
 				get
 				{
-					var ret_val = NativeMethods._ToNET((*(int*)(_iterator + 0) + 4));
+					var ret_val = NativeMethods._ToNET(((global::BRep_PointRepresentation*)*(int*)(*(int*)(_iterator + 0) + 4)));
 					GC.KeepAlive(this);
 					return ret_val;
 				}
@@ -183,7 +183,7 @@ namespace Occt
 		{
 			// Each call makes a new enumerator over the same native list, so enumerations do not
 			// share position.
-			return new BRep_ListOfPointRepresentationEnum(NativeInstance);
+			return new BRep_ListOfPointRepresentationEnum((global::NativeList2*)NativeInstance);
 		}
 
 		public System.Collections.IEnumerator GetEnumerator1()

@@ -28,7 +28,7 @@ namespace Occt
 			return instance == System.IntPtr.Zero ? null : new ChFi2d_Builder ((global::ChFi2d_Builder*)instance.ToPointer ());
 		}
 
-		public override object Clone() {
+		public override unsafe object Clone() {
 			// The clone wraps the same native pointer through the one-argument constructor, so two
 			// wrappers can end up owning one object.
 			return new ChFi2d_Builder (NativeInstance);

@@ -24,7 +24,7 @@ namespace Occt
 			return instance == System.IntPtr.Zero ? null : new ChFi2d_FilletAPI ((global::ChFi2d_FilletAPI*)instance.ToPointer ());
 		}
 
-		public override object Clone() {
+		public override unsafe object Clone() {
 			return new ChFi2d_FilletAPI (NativeInstance);
 		}
 

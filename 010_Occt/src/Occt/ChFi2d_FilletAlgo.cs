@@ -24,7 +24,7 @@ namespace Occt
 			return instance == System.IntPtr.Zero ? null : new ChFi2d_FilletAlgo ((global::ChFi2d_FilletAlgo*)instance.ToPointer ());
 		}
 
-		public override object Clone() {
+		public override unsafe object Clone() {
 			return new ChFi2d_FilletAlgo (NativeInstance);
 		}
 

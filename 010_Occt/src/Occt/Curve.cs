@@ -34,7 +34,7 @@ namespace Occt
         /// Runtime type descriptor of the native class, fetched on every access. It hides the base
         /// descriptor so each wrapper reports its own native type.
         /// </summary>
-        public new static unsafe Standard_Transient.Standard_Type type_descriptor {
+        public new static unsafe Occt.Standard_Type type_descriptor {
             get {
                 return Module1._ToNET(Module1.FEmTool_Curve_get_type_descriptor());
             }
@@ -105,7 +105,7 @@ namespace Occt
         {
         }
         
-        public new static unsafe Standard_Transient.Standard_Type type_descriptor {
+        public new static unsafe Occt.Standard_Type type_descriptor {
             get {
                 return Module1._ToNET(Module1.FEmTool_ElementaryCriterion_get_type_descriptor());
             }
@@ -208,7 +208,7 @@ namespace Occt
         {
         }
         
-        public new static unsafe Standard_Transient.Standard_Type type_descriptor {
+        public new static unsafe Occt.Standard_Type type_descriptor {
             get {
                 return Module1._ToNET(Module1.FEmTool_LinearFlexion_get_type_descriptor());
             }
@@ -258,7 +258,7 @@ namespace Occt
         {
         }
         
-        public new static unsafe Standard_Transient.Standard_Type type_descriptor {
+        public new static unsafe Occt.Standard_Type type_descriptor {
             get {
                 return Module1._ToNET(Module1.FEmTool_LinearJerk_get_type_descriptor());
             }
@@ -306,7 +306,7 @@ namespace Occt
         {
         }
         
-        public new static unsafe Standard_Transient.Standard_Type type_descriptor {
+        public new static unsafe Occt.Standard_Type type_descriptor {
             get {
                 return Module1._ToNET(Module1.FEmTool_LinearTension_get_type_descriptor());
             }
@@ -357,7 +357,7 @@ namespace Occt
         {
         }
         
-        public new static unsafe Standard_Transient.Standard_Type type_descriptor {
+        public new static unsafe Occt.Standard_Type type_descriptor {
             get {
                 return Module1._ToNET(Module1.FEmTool_SparseMatrix_get_type_descriptor());
             }
@@ -411,7 +411,7 @@ namespace Occt
         {
         }
         
-        public new static unsafe Standard_Transient.Standard_Type type_descriptor {
+        public new static unsafe Occt.Standard_Type type_descriptor {
             get {
                 return Module1._ToNET(Module1.FEmTool_ProfileMatrix_get_type_descriptor());
             }

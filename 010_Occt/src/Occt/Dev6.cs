@@ -257,7 +257,7 @@ namespace Occt
         {
             // Each call makes a fresh enumerator over the same native sequence. It starts before
             // the first item.
-            return new TColStd_SequenceOfExtendedStringEnum(NativeInstance);
+            return new TColStd_SequenceOfExtendedStringEnum((global::native.TColStd_ASequenceOfExtendedString*)NativeInstance);
         }
         /// <summary>
         /// A non-generic route to the same enumerator, for callers that need the plain IEnumerator.
@@ -570,7 +570,7 @@ namespace Occt
 
         public IEnumerator<Quantity_Color> GetEnumerator()
         {
-            return new Aspect_SequenceOfColorEnum(NativeInstance);
+            return new Aspect_SequenceOfColorEnum((global::native.Aspect_ASequenceOfColor*)NativeInstance);
         }
         public System.Collections.IEnumerator GetEnumerator1()
         {
@@ -661,7 +661,7 @@ namespace Occt
     public unsafe class AIS_ColorScale : AIS_InteractiveObject //class
     {
         //constructor
-        public AIS_ColorScale(native.AIS_ColorScale* instance) : base((native.AIS_InteractiveObject*)instance)
+        public AIS_ColorScale(native.AIS_ColorScale* instance) : base((global::AIS_InteractiveObject*)instance)
         {
         }
         
@@ -678,7 +678,7 @@ namespace Occt
             {
                 Standard_Type __result0;
                 var __ret = opencascade.native.AIS_ColorScale.get_type_descriptor();
-                __result0 = Standard_Type._ToNET(__ret);
+                __result0 = Module1._ToNET(__ret);
                 
                 return __result0;
             }
@@ -836,7 +836,7 @@ namespace Occt
     public unsafe class AIS_ConnectedInteractive : AIS_InteractiveObject //class
     {
         //constructor
-        public AIS_ConnectedInteractive(native.AIS_ConnectedInteractive* instance) : base((native.AIS_InteractiveObject*)instance)
+        public AIS_ConnectedInteractive(native.AIS_ConnectedInteractive* instance) : base((global::AIS_InteractiveObject*)instance)
         {
         }
         
@@ -850,7 +850,7 @@ namespace Occt
             {
                 Standard_Type __result0;
                 var __ret = opencascade.native.AIS_ConnectedInteractive.get_type_descriptor();
-                __result0 = Standard_Type._ToNET(__ret);
+                __result0 = Module1._ToNET(__ret);
                 
                 return __result0;
             }
@@ -908,7 +908,7 @@ namespace Occt
     public unsafe class AIS_ExclusionFilter : SelectMgr_Filter //class
     {
         //constructor
-        public AIS_ExclusionFilter(native.AIS_ExclusionFilter* instance) : base((native.SelectMgr_Filter*)instance)
+        public AIS_ExclusionFilter(native.AIS_ExclusionFilter* instance) : base((global::SelectMgr_Filter*)instance)
         {
         }
         
@@ -922,7 +922,7 @@ namespace Occt
             {
                 Standard_Type __result0;
                 var __ret = opencascade.native.AIS_ExclusionFilter.get_type_descriptor();
-                __result0 = Standard_Type._ToNET(__ret);
+                __result0 = Module1._ToNET(__ret);
                 
                 return __result0;
             }
@@ -994,7 +994,7 @@ namespace Occt
             {
                 Standard_Type __result0;
                 var __ret = opencascade.native.AIS_GlobalStatus.get_type_descriptor();
-                __result0 = Standard_Type._ToNET(__ret);
+                __result0 = Module1._ToNET(__ret);
                 
                 return __result0;
             }
@@ -1088,7 +1088,7 @@ namespace Occt
                 // The drawer is wrapped through _ToNET and may be null when no highlight style is
                 // set natively.
                 var __ret = NativeInstance->HilightStyle();
-                __result0 = Prs3d_Drawer._ToNET(__ret);
+                __result0 = Prs3d_Drawer.DownCast(__ret);
                 
                 GC.KeepAlive(this);
                 return __result0;
@@ -1156,7 +1156,7 @@ namespace Occt
     public unsafe class Geom_Point : Geom_Geometry
     {
         //constructor
-        public Geom_Point(native.Geom_Point* instance) : base((native.Geom_Geometry*)instance)
+        public Geom_Point(native.Geom_Point* instance) : base((global::Geom_Geometry*)instance)
         {
         }
         
@@ -1170,7 +1170,7 @@ namespace Occt
             {
                 Standard_Type __result0;
                 var __ret = opencascade.native.Geom_Point.get_type_descriptor();
-                __result0 = Standard_Type._ToNET(__ret);
+                __result0 = Module1._ToNET(__ret);
                 
                 return __result0;
             }
@@ -1228,7 +1228,7 @@ namespace Occt
     public unsafe class AIS_Line : AIS_InteractiveObject //class
     {
         //constructor
-        public AIS_Line(native.AIS_Line* instance) : base((native.AIS_InteractiveObject*)instance)
+        public AIS_Line(native.AIS_Line* instance) : base((global::AIS_InteractiveObject*)instance)
         {
         }
         
@@ -1242,7 +1242,7 @@ namespace Occt
             {
                 Standard_Type __result0;
                 var __ret = opencascade.native.AIS_Line.get_type_descriptor();
-                __result0 = Standard_Type._ToNET(__ret);
+                __result0 = Module1._ToNET(__ret);
                 
                 return __result0;
             }

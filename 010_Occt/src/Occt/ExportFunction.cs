@@ -147,7 +147,7 @@ namespace Occt
 		{
 			// The enumerator holds the raw native pointer, not this wrapper, so the sequence must
 			// stay alive for as long as it is enumerated.
-			return new ChFiDS_SequenceOfSurfDataEnum(NativeInstance);
+			return new ChFiDS_SequenceOfSurfDataEnum((global::NativeSequence2*)NativeInstance);
 		}
 		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
         {
@@ -184,7 +184,7 @@ namespace Occt
 			{
 				get
 				{
-					ChFiDS_SurfData returnVal = Module1._ToNET(((int*)_iterator)[0]+8);
+					ChFiDS_SurfData returnVal = Module1._ToNET((global::ChFiDS_SurfData*)*(int*)(((int*)_iterator)[0]+8));
 					System.GC.KeepAlive(this);
 					return returnVal;
 				}
@@ -193,7 +193,7 @@ namespace Occt
             {
 				get
 				{
-					ChFiDS_SurfData returnVal = Module1._ToNET(((int*)_iterator)[0]+8);
+					ChFiDS_SurfData returnVal = Module1._ToNET((global::ChFiDS_SurfData*)*(int*)(((int*)_iterator)[0]+8));
 					System.GC.KeepAlive(this);
 					return returnVal;
 				}

@@ -25,7 +25,7 @@ namespace Occt
         {
         }
         
-        public new static unsafe Standard_Transient.Standard_Type type_descriptor {
+        public new static unsafe Occt.Standard_Type type_descriptor {
             get {
                 return Module1._ToNET(Module1.Font_SystemFont_get_type_descriptor());
             }
@@ -140,7 +140,7 @@ namespace Occt
         {
 			// The enumerator holds the raw list pointer, not this wrapper. The wrapper must
 			// outlive the enumeration.
-			return new Font_NListOfSystemFontEnum(this.NativeInstance);
+			return new Font_NListOfSystemFontEnum((global::NativeSystemFontList*)this.NativeInstance);
 		}
 		
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
@@ -195,7 +195,7 @@ namespace Occt
                 {
                     // Treats the iterator's first field as an int and adds 4, giving the current
                     // node's item slot. This assumes 32-bit pointers and a valid iterator.
-                    var result = Module1._ToNET(*(int*)_iterator + 4);
+                    var result = Module1._ToNET((global::Font_SystemFont*)*(int*)(*(int*)_iterator + 4));
                     GC.KeepAlive(this);
                     return result;
                 }
@@ -205,7 +205,7 @@ namespace Occt
             {
                 get
                 {
-                    var result = Module1._ToNET(*(int*)_iterator + 4);
+                    var result = Module1._ToNET((global::Font_SystemFont*)*(int*)(*(int*)_iterator + 4));
                     GC.KeepAlive(this);
                     return result;
                 }
@@ -358,7 +358,7 @@ namespace Occt
         
         public new IEnumerator<TCollection_HAsciiString> GetEnumerator()
         {
-			return new TColStd_SequenceOfHAsciiStringEnum(this.NativeInstance);
+			return new TColStd_SequenceOfHAsciiStringEnum((global::NativeAsciiStringSequence*)this.NativeInstance);
 		}
 		
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
@@ -406,7 +406,7 @@ namespace Occt
                 {
                     // The sequence iterator keeps its item 8 bytes past the node address held in
                     // its first field, unlike the list's offset of 4.
-                    var result = Module1._ToNET(*(int*)_iterator + 8);
+                    var result = Module1._ToNET((global::opencascade.HAsciiStringHandle*)(*(int*)_iterator + 8));
                     GC.KeepAlive(this);
                     return result;
                 }
@@ -416,7 +416,7 @@ namespace Occt
             {
                 get
                 {
-                    var result = Module1._ToNET(*(int*)_iterator + 8);
+                    var result = Module1._ToNET((global::opencascade.HAsciiStringHandle*)(*(int*)_iterator + 8));
                     GC.KeepAlive(this);
                     return result;
                 }

@@ -128,7 +128,7 @@ namespace Occt
 
         public unsafe IEnumerator<Standard_Transient> GetEnumerator()
         {
-            var _enumerator = new TColStd_SequenceOfTransientEnum(NativeInstance);
+            var _enumerator = new TColStd_SequenceOfTransientEnum((global::NativeTransientSequence*)NativeInstance);
             return _enumerator;
         }
         
@@ -183,7 +183,7 @@ namespace Occt
                     // added to it to reach the item slot. This assumes 32-bit pointers and a node
                     // layout with the item at offset 8, so a 64-bit build would read the wrong
                     // address.
-                    Standard_Transient ret = Module1._ToNET(*(int*)_iterator + 8);
+                    Standard_Transient ret = Module1._ToNET((global::opencascade.NativeObject2*)(*(int*)_iterator + 8));
                     GC.KeepAlive(this);
                     return ret;
                 }
@@ -193,7 +193,7 @@ namespace Occt
             {
                 get
                 {
-                    Standard_Transient ret = Module1._ToNET(*(int*)_iterator + 8);
+                    Standard_Transient ret = Module1._ToNET((global::opencascade.NativeObject2*)(*(int*)_iterator + 8));
                     GC.KeepAlive(this);
                     return ret;
                 }

@@ -7,6 +7,7 @@ using Object = System.Object;
 namespace Occt
 {
     using static Module1;
+    using static global::Module1;
     /// <summary>
     /// Managed wrapper over a native fixed trihedron law, based on GeomFill_TrihedronLaw.
     /// </summary>

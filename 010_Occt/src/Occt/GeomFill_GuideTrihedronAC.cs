@@ -7,6 +7,7 @@ using Object = System.Object;
 namespace Occt
 {
     using static Module1;
+    using static global::Module1;
     /// <summary>
     /// Wrapper over a native guide trihedron AC law, based on the TrihedronWithGuide wrapper.
     /// </summary>

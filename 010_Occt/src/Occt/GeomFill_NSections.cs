@@ -7,6 +7,7 @@ using Object = System.Object;
 namespace Occt
 {
     using static Module1;
+    using static global::Module1;
     public class GeomFill_NSections:GeomFill_SectionLaw
     {
         /// <summary>

@@ -7,6 +7,7 @@ using Object = System.Object;
 namespace Occt
 {
     using static Module1;
+    using static global::Module1;
     /// <summary>
     /// Wrapper for guide-driven trihedron laws; guide subclasses such as GuideTrihedronAC and
     /// GuideTrihedronPlan derive from it.

@@ -6,7 +6,7 @@ namespace Occt
 	public partial class Geom_CartesianPoint : Occt.Geom_Point
 	{
         /// <public/>
-		public unsafe Geom_CartesianPoint(global::Geom_CartesianPoint* instance) : base((global::Geom_Point*) instance)
+		public unsafe Geom_CartesianPoint(global::Geom_CartesianPoint* instance) : base((global::native.Geom_Point*)instance)
 		{ }
 		
         /// <summary>

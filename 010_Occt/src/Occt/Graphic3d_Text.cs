@@ -141,7 +141,7 @@ namespace Occt
 		}
 		public unsafe Graphic3d_HorizontalTextAlignment HorizontalAlignment {
 			get {
-				var result = (Graphic3d_HorizontalTextAlignment)*(Graphic3d_HorizontalTextAlignment *)(((byte*)Transient) + 124);
+				var result = (Graphic3d_HorizontalTextAlignment)(*(Graphic3d_HorizontalTextAlignment *)(((byte*)Transient) + 124));
 				System.GC.KeepAlive(this);
 				return result;
 			}
@@ -152,7 +152,7 @@ namespace Occt
 		}
 		public unsafe Graphic3d_VerticalTextAlignment VerticalAlignment {
 			get {
-				var result = (Graphic3d_VerticalTextAlignment)*(Graphic3d_VerticalTextAlignment *)(((byte*)Transient) + 128);
+				var result = (Graphic3d_VerticalTextAlignment)(*(Graphic3d_VerticalTextAlignment *)(((byte*)Transient) + 128));
 				System.GC.KeepAlive(this);
 				return result;
 			}

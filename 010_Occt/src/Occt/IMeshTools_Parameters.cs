@@ -48,7 +48,7 @@ namespace Occt
         {
             get
             {
-                return (IMeshTools_MeshAlgoType)*(int*)NativeInstance;
+                return (IMeshTools_MeshAlgoType)(*(int*)NativeInstance);
             }
             set
             {

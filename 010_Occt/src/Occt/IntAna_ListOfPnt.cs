@@ -121,7 +121,7 @@ public sealed partial class IntAna_ListOfPnt : NCollection_BaseList, INCollectio
 	{
 		get
 		{
-			gp_Pnt ret = Module1._ToNET(*(Int32*)_iterator+8);
+			gp_Pnt ret = Module1._ToNET((global::gp_Pnt*)(*(Int32*)_iterator+8));
 			GC.KeepAlive(this);
 			return ret;
 		}
@@ -134,7 +134,7 @@ public sealed partial class IntAna_ListOfPnt : NCollection_BaseList, INCollectio
 	{
 		get
 		{
-			gp_Pnt ret = Module1._ToNET(*(Int32*)_iterator+8);
+			gp_Pnt ret = Module1._ToNET((global::gp_Pnt*)(*(Int32*)_iterator+8));
 			GC.KeepAlive(this);
 			return ret;
 		}
@@ -165,7 +165,7 @@ public sealed partial class IntAna_ListOfPnt : NCollection_BaseList, INCollectio
 	public unsafe IEnumerator< gp_Pnt> GetEnumerator()
 	{
 		// A new enumerator over the shared native list.
-		return new IntAna_ListOfPnt.IntAna_ListOfPntEnum(NativeInstance);
+		return new IntAna_ListOfPnt.IntAna_ListOfPntEnum((global::NativePntList*)NativeInstance);
 	}
 	IEnumerator IEnumerable.GetEnumerator()
 	{

@@ -8,7 +8,7 @@ namespace Occt
 {
     public partial class IntPatch_ALine : Occt.IntPatch_Line
     {
-        public unsafe IntPatch_ALine(IntPatch_ALine._Internal.InstanceType* instance) : base((Occt.IntPatch_Line._Internal.InstanceType*)instance)
+        public unsafe IntPatch_ALine(IntPatch_ALine._Internal.InstanceType* instance) : base((global::IntPatch_Line*)instance)
         {
         }
         public IntPatch_ALine(NativeHandles.NativeInit.InitMode init) : base(init)

@@ -15,7 +15,7 @@ namespace Occt
 		public	Interface_CopyMap(NativeHandles.NativeInit.InitMode init) : base(init) 
 		{
 		}
-		static public new Standard_Type type_descriptor
+		static public new unsafe Standard_Type type_descriptor
 		{
 			get
 			{

@@ -8,7 +8,7 @@ namespace Occt
 {
     public partial class Interface_SignLabel : MoniTool_SignText
     {
-        public unsafe Interface_SignLabel(Interface_SignLabel._Internal.InstanceType* instance) : base((MoniTool_SignText._Internal.InstanceType*)instance)
+        public unsafe Interface_SignLabel(Interface_SignLabel._Internal.InstanceType* instance) : base((global::MoniTool_SignText*)instance)
         {
         }
         public Interface_SignLabel(NativeHandles.NativeInit.InitMode init) : base(init)

@@ -108,7 +108,7 @@ namespace Occt
         {
             // Each call creates a new enumerator over the native list. The list wrapper has to
             // stay alive while the enumeration runs.
-            return new Message_ListOfAlertEnum(this.NativeInstance);
+            return new Message_ListOfAlertEnum((global::NativeAlertList*)this.NativeInstance);
         }
 
         //---------------------------------------------------------------------
@@ -174,7 +174,7 @@ namespace Occt
                 {
                     // Reads the node address from the iterator and adds 4 to reach the stored
                     // item. This assumes 32-bit pointers.
-                    var result = Module1._ToNET(*(int*)(_iterator) + 4);
+                    var result = Module1._ToNET((global::Message_Alert*)*(int*)(*(int*)(_iterator) + 4));
                     GC.KeepAlive(this);
                     return result;
                 }
@@ -184,7 +184,7 @@ namespace Occt
             {
                 get
                 {
-                    var result = Module1._ToNET(*(int*)(_iterator) + 4);
+                    var result = Module1._ToNET((global::Message_Alert*)*(int*)(*(int*)(_iterator) + 4));
                     GC.KeepAlive(this);
                     return result;
                 }

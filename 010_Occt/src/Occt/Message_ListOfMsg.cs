@@ -100,7 +100,7 @@ namespace Occt
       	{
         	// Each call creates its own enumerator over the same native list; the list has to stay
         	// alive while the enumerator is in use.
-        	return new Message_ListOfMsgEnum(NativeInstance); 
+        	return new Message_ListOfMsgEnum((global::NativeMessageList*)NativeInstance); 
       	}
 
 		public System.Collections.IEnumerator GetEnumerator1()

@@ -308,17 +308,17 @@ public class Graphic3d_ClipPlane : Standard_Transient {
 			throw new NullReferenceException();
 		
 		// The sign of the value returned by the native call decides the state: negative is Out,
-		// exactly zero is Undecided, positive is In. The equation is read at offset 128, the same
+		// exactly zero is On, positive is In. The equation is read at offset 128, the same
 		// field the Equation property wraps.
 		var amin =  Module1.bdst((NativeDouble4*)((IntPtr)base.Transient + 128), thePoint.NativeInstance);
 	
 		global::Occt.Graphic3d_ClipState ret;
-		if (amin < 0) ret = global::Occt.Graphic3d_ClipState.Out;
+		if (amin < 0) ret = global::Occt.Graphic3d_ClipState.Graphic3d_ClipState_Out;
 		else
 		{
 			if (amin == 0)
-				ret = global::Occt.Graphic3d_ClipState.Undecided;
-			else ret = global::Occt.Graphic3d_ClipState.In;
+				ret = global::Occt.Graphic3d_ClipState.Graphic3d_ClipState_On;
+			else ret = global::Occt.Graphic3d_ClipState.Graphic3d_ClipState_In;
 		}
 		
 		GC.KeepAlive(this);
@@ -330,12 +330,12 @@ public class Graphic3d_ClipPlane : Standard_Transient {
 		
 		var aBox = theBox.NativeInstance;
 		// The full-out test runs first, so a box that is both out and in reports Out. If neither
-		// test holds, the box crosses the plane and the result is Undecided.
+		// test holds, the box crosses the plane and the result is On.
 		var __ret = Module1.bdsm((global::Graphic3d_ClipPlane*)base.Transient, aBox)
-						? global::Occt.Graphic3d_ClipState.Out
+						? global::Occt.Graphic3d_ClipState.Graphic3d_ClipState_Out
 						: (Module1.bdso((global::Graphic3d_ClipPlane*)base.Transient, aBox)
-						? global::Occt.Graphic3d_ClipState.In
-						: global::Occt.Graphic3d_ClipState.Undecided);
+						? global::Occt.Graphic3d_ClipState.Graphic3d_ClipState_In
+						: global::Occt.Graphic3d_ClipState.Graphic3d_ClipState_On);
 		
 		GC.KeepAlive(this);
 		return __ret;

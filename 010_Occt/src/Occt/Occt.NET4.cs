@@ -63,7 +63,7 @@ namespace Occt {
             get {
                 // ShapeType is the int at offset 20, cast to TopAbs_ShapeEnum without a range
                 // check.
-                TopAbs_ShapeEnum __ret = (TopAbs_ShapeEnum) *(int*) (((byte*) NativeInstance) + 20);
+                TopAbs_ShapeEnum __ret = (TopAbs_ShapeEnum) (*(int*) (((byte*) NativeInstance) + 20));
                 System.GC.KeepAlive(this);
                 return __ret;
             }            set {

@@ -98,7 +98,7 @@ namespace Occt
         {
             // The enumerator borrows the native list, so the list has to stay alive while it is
             // used.
-            return new TDataStd_ListOfByteEnum(NativeInstance);
+            return new TDataStd_ListOfByteEnum((global::NativeByteList*)NativeInstance);
         }
         
         public System.Collections.IEnumerator GetEnumerator1()

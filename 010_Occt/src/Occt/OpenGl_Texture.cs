@@ -45,9 +45,9 @@ namespace Occt
             Type Key = typeof( OpenGl_Texture );
             // When no subclass is registered, or none accepts the pointer, a plain OpenGl_Texture
             // wrapper is returned.
-            if( TK_Standard.Standard_Transient.classTree.subclassMap.ContainsKey( Key ) )
+            if( Standard_Transient.classTree.subclassMap.ContainsKey( Key ) )
             {
-                foreach( Type cur in TK_Standard.Standard_Transient.classTree.subclassMap[Key] )
+                foreach( Type cur in Standard_Transient.classTree.subclassMap[Key] )
                 {
                     object[] arguments = new object[1];
                     IntPtr _val = new IntPtr( val );

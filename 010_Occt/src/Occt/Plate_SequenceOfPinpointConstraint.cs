@@ -164,7 +164,7 @@ namespace Occt
         /// </summary>
         public unsafe System.Collections.Generic.IEnumerator<Plate_PinpointConstraint> GetEnumerator()
         {
-            return new Plate_SequenceOfPinpointConstraintEnum(NativeInstance);
+            return new Plate_SequenceOfPinpointConstraintEnum((global::NativeSequence3*)NativeInstance);
         }
 
         public System.Collections.IEnumerator GetEnumerator1()

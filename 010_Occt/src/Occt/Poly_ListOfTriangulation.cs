@@ -64,7 +64,7 @@ namespace Occt
 
         public IEnumerator<Poly_Triangulation> GetEnumerator()
         {
-            return new Poly_ListOfTriangulationEnum(NativeInstance);
+            return new Poly_ListOfTriangulationEnum((global::NativeTriangulationList*)NativeInstance);
         }
 
         public IEnumerator GetEnumerator1()
@@ -108,7 +108,7 @@ namespace Occt
                 get
                 {
                     // Requires a live iterator; reading this with no iterator dereferences null.
-                    var ret = Module1._ToNET(*(int*)_iterator + 4);
+                    var ret = Module1._ToNET((global::opencascade.aeu*)(*(int*)_iterator + 4));
                     GC.KeepAlive(this);
                     return ret;
                 }
@@ -118,7 +118,7 @@ namespace Occt
         { 
         get
         {
-            var ret = Module1._ToNET(*(int*)_iterator + 4);
+            var ret = Module1._ToNET((global::opencascade.aeu*)(*(int*)_iterator + 4));
             GC.KeepAlive(this);
             return ret;
         }

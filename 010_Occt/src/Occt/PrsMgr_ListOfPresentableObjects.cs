@@ -68,7 +68,7 @@ GC.KeepAlive(this);
         public unsafe System.Collections.Generic.IEnumerator<PrsMgr_PresentableObject> GetEnumerator()
         {
             // The enumerator borrows the native list pointer and does not own it.
-            return new PrsMgr_ListOfPresentableObjectsEnum(NativeInstance);
+            return new PrsMgr_ListOfPresentableObjectsEnum((global::NativeChildList*)NativeInstance);
         }
         public System.Collections.IEnumerator GetEnumerator1() => GetEnumerator();
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator ()
@@ -106,12 +106,12 @@ GC.KeepAlive(this);
         {
             // The item is read at offset 4 of the iterator's node, where the sequence enumerator
             // uses offset 8.
-            var __ret = Module1._ToNET(*(int*)(this._iterator) + 4);
+            var __ret = Module1._ToNET((global::PrsMgr_PresentableObject*)*(int*)(*(int*)(this._iterator) + 4));
             ; GC.KeepAlive(this); return __ret; }}
 
             unsafe object System.Collections.IEnumerator.Current{get
         {
-            var __ret = Module1._ToNET(*(int*)(this._iterator) + 4);
+            var __ret = Module1._ToNET((global::PrsMgr_PresentableObject*)*(int*)(*(int*)(this._iterator) + 4));
             ; GC.KeepAlive(this); return __ret; }}
             private unsafe void NCollection_BaseListIteratorDestroy()
             {

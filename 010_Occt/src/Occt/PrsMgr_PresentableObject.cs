@@ -503,7 +503,7 @@ namespace Occt
                 Occt.PrsMgr_PresentableObject __result0;
                 // The int at offset 8 is a native pointer, which assumes a 32-bit process; parent
                 // may be null.
-                __result0 = Module1._ToNET(*(int*)((byte*)Transient + 8));
+                __result0 = Module1._ToNET((global::PrsMgr_PresentableObject*)(*(int*)((byte*)Transient + 8)));
                 GC.KeepAlive(this);				
                 return __result0;
             }

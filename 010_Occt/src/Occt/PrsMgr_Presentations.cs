@@ -142,12 +142,12 @@ GC.KeepAlive(this);
         {
             // Reads the current item through the native iterator, which must already be
             // positioned.
-            var __ret = Module1._ToNET(*(int*)(this._iterator) + 8);
+            var __ret = Module1._ToNET((global::PrsMgr_Presentation*)*(int*)(*(int*)(this._iterator) + 8));
             ; GC.KeepAlive(this); return __ret; }}
 
             unsafe object System.Collections.IEnumerator.Current{get
         {
-            var __ret = Module1._ToNET(*(int*)(this._iterator) + 8);
+            var __ret = Module1._ToNET((global::PrsMgr_Presentation*)*(int*)(*(int*)(this._iterator) + 8));
             ; GC.KeepAlive(this); return __ret; }}
             private unsafe void NCollection_BaseSequenceIteratorDestroy()
             {

@@ -133,7 +133,7 @@ namespace Occt
                 global::TCollection_AsciiString* _pKey = key.NativeInstance;
                 // Assigns into the slot returned by the native lookup for key. The key must
                 // already be bound.
-                Module1.bqjq(Module1.brfr(_this, _pKey), _pNewValue);
+                Module1.bqjq((global::TCollection_AsciiString*)(Module1.brfr(_this, _pKey)), _pNewValue);
                 GC.KeepAlive(this);
             }
         }

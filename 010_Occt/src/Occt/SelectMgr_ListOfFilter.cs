@@ -104,7 +104,7 @@ namespace Occt
 
         public unsafe IEnumerator<SelectMgr_Filter> GetEnumerator() {
             // The enumerator holds the raw native list pointer, so it must not outlive this list.
-            return new SelectMgr_ListOfFilterEnum(NativeInstance);
+            return new SelectMgr_ListOfFilterEnum((global::NativeListOfFilter*)NativeInstance);
         }
 
         public unsafe IEnumerator GetEnumerator1() {
@@ -146,7 +146,7 @@ namespace Occt
                 get {
                     // The list iterator reads its item at +4, whereas the sequence iterators use
                     // +8.
-                    SelectMgr_Filter ret = SelectMgrModule._ToNET(*(int*)(_iterator) + 4);
+                    SelectMgr_Filter ret = SelectMgrModule._ToNET((global::opencascade.NativeSelectionFilterHandle*)(*(int*)(_iterator) + 4));
                     GC.KeepAlive(this);
                     return ret;
                 }
@@ -154,7 +154,7 @@ namespace Occt
 
             unsafe object System.Collections.IEnumerator.Current {
                 get {
-                    SelectMgr_Filter ret = SelectMgrModule._ToNET(*(int*)(_iterator) + 4);
+                    SelectMgr_Filter ret = SelectMgrModule._ToNET((global::opencascade.NativeSelectionFilterHandle*)(*(int*)(_iterator) + 4));
                     GC.KeepAlive(this);
                     return ret;
                 }

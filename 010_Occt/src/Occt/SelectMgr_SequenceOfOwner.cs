@@ -145,7 +145,7 @@ namespace Occt
 
         public unsafe IEnumerator<SelectMgr_EntityOwner> GetEnumerator() {
             // The enumerator holds the raw native pointer, so it must not outlive this sequence.
-            return new SelectMgr_SequenceOfOwnerEnum(NativeInstance);
+            return new SelectMgr_SequenceOfOwnerEnum((global::NativeSequenceOfOwner*)NativeInstance);
         }
 
         public unsafe IEnumerator GetEnumerator1() {
@@ -187,7 +187,7 @@ namespace Occt
                 get {
                     // Current is valid only while the iterator exists; reading it when the
                     // iterator is null dereferences a null pointer.
-                    SelectMgr_EntityOwner ret = SelectMgrModule._ToNET(*(int*)(_iterator) + 8);
+                    SelectMgr_EntityOwner ret = SelectMgrModule._ToNET((global::opencascade.NativeEntityOwner*)(*(int*)(_iterator) + 8));
                     GC.KeepAlive(this);
                     return ret;
                 }
@@ -195,7 +195,7 @@ namespace Occt
 
             unsafe object System.Collections.IEnumerator.Current {
                 get {
-                    SelectMgr_EntityOwner ret = SelectMgrModule._ToNET(*(int*)(_iterator) + 8);
+                    SelectMgr_EntityOwner ret = SelectMgrModule._ToNET((global::opencascade.NativeEntityOwner*)(*(int*)(_iterator) + 8));
                     GC.KeepAlive(this);
                     return ret;
                 }

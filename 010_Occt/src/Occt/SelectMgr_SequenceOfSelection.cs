@@ -145,7 +145,7 @@ namespace Occt
 
         public unsafe IEnumerator<SelectMgr_Selection> GetEnumerator() {
             // The enumerator holds the raw native pointer, so it must not outlive this sequence.
-            return new SelectMgr_SequenceOfSelectionEnum(NativeInstance);
+            return new SelectMgr_SequenceOfSelectionEnum((global::NativeSequenceOfSelection*)NativeInstance);
         }
 
         public unsafe IEnumerator GetEnumerator1() {
@@ -193,7 +193,7 @@ namespace Occt
                 get {
                     // Current is valid only while the iterator exists; reading it when the
                     // iterator is null dereferences a null pointer.
-                    SelectMgr_Selection ret = SelectMgrModule._ToNET(*(int*)(_iterator) + 8);
+                    SelectMgr_Selection ret = SelectMgrModule._ToNET((global::opencascade.NativeSelectionHandleRef*)(*(int*)(_iterator) + 8));
                     GC.KeepAlive(this);
                     return ret;
                 }
@@ -201,7 +201,7 @@ namespace Occt
 
             unsafe object System.Collections.IEnumerator.Current {
                 get {
-                    SelectMgr_Selection ret = SelectMgrModule._ToNET(*(int*)(_iterator) + 8);
+                    SelectMgr_Selection ret = SelectMgrModule._ToNET((global::opencascade.NativeSelectionHandleRef*)(*(int*)(_iterator) + 8));
                     GC.KeepAlive(this);
                     return ret;
                 }

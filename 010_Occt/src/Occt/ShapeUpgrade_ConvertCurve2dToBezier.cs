@@ -7,7 +7,7 @@ namespace Occt
     /// </summary>
     public class ShapeUpgrade_ConvertCurve2dToBezier : ShapeUpgrade_SplitCurve2d
     {
-        public unsafe ShapeUpgrade_ConvertCurve2dToBezier (_Occt.ShapeUpgrade_ConvertCurve2dToBezier* instance) : base ( ( _Occt.ShapeUpgrade_SplitCurve2d* ) instance) { }
+        public unsafe ShapeUpgrade_ConvertCurve2dToBezier (_Occt.ShapeUpgrade_ConvertCurve2dToBezier* instance) : base ( (global::ShapeUpgrade_SplitCurve2d*)instance) { }
         
         public ShapeUpgrade_ConvertCurve2dToBezier (NativeHandles.NativeInit.InitMode init) : base(init) { }
         

@@ -7,7 +7,7 @@ namespace Occt
     /// </summary>
     public partial class ShapeUpgrade_EdgeDivide : ShapeUpgrade_Tool
     {
-        public unsafe ShapeUpgrade_EdgeDivide (_Occt.ShapeUpgrade_EdgeDivide* instance) : base ( ( _Occt.ShapeUpgrade_Tool* ) instance) { }
+        public unsafe ShapeUpgrade_EdgeDivide (_Occt.ShapeUpgrade_EdgeDivide* instance) : base ( (global::ShapeUpgrade_Tool*)instance) { }
         
         public ShapeUpgrade_EdgeDivide (NativeHandles.NativeInit.InitMode init) : base(init) { }
         

@@ -7,7 +7,7 @@ namespace Occt
     /// </summary>
     public class ShapeUpgrade_FaceDivide : ShapeUpgrade_Tool
     {
-        public unsafe ShapeUpgrade_FaceDivide (_Occt.ShapeUpgrade_FaceDivide* instance) : base ( ( _Occt.ShapeUpgrade_Tool* ) instance) { }
+        public unsafe ShapeUpgrade_FaceDivide (_Occt.ShapeUpgrade_FaceDivide* instance) : base ( (global::ShapeUpgrade_Tool*)instance) { }
         
         public ShapeUpgrade_FaceDivide (NativeHandles.NativeInit.InitMode init) : base(init) { }
         

@@ -7,7 +7,7 @@ namespace Occt
     /// </summary>
     public partial class ShapeUpgrade_FixSmallCurves : ShapeUpgrade_Tool
     {
-        public unsafe ShapeUpgrade_FixSmallCurves (_Occt.ShapeUpgrade_FixSmallCurves* instance) : base ( ( _Occt.ShapeUpgrade_Tool* ) instance) { }
+        public unsafe ShapeUpgrade_FixSmallCurves (_Occt.ShapeUpgrade_FixSmallCurves* instance) : base ( (global::ShapeUpgrade_Tool*)instance) { }
         
         public ShapeUpgrade_FixSmallCurves (NativeHandles.NativeInit.InitMode init) : base(init) { }
         

@@ -7,7 +7,7 @@ namespace Occt
     /// </summary>
     public class ShapeUpgrade_RemoveInternalWires : Occt.ShapeUpgrade_Tool
     {
-        public unsafe ShapeUpgrade_RemoveInternalWires (_Occt.ShapeUpgrade_RemoveInternalWires* instance) : base ( ( _Occt.ShapeUpgrade_Tool* ) instance) { }
+        public unsafe ShapeUpgrade_RemoveInternalWires (_Occt.ShapeUpgrade_RemoveInternalWires* instance) : base ( (global::ShapeUpgrade_Tool*)instance) { }
         
         public ShapeUpgrade_RemoveInternalWires (NativeHandles.NativeInit.InitMode init) : base(init) { }
         

@@ -8,7 +8,7 @@ namespace Occt
     /// </summary>
     public partial class ShapeUpgrade_SplitCurve3d : ShapeUpgrade_SplitCurve
     {
-        public unsafe ShapeUpgrade_SplitCurve3d (_Occt.ShapeUpgrade_SplitCurve3d* instance) : base ( ( _Occt.ShapeUpgrade_SplitCurve* ) instance) { }
+        public unsafe ShapeUpgrade_SplitCurve3d (_Occt.ShapeUpgrade_SplitCurve3d* instance) : base ( (global::ShapeUpgrade_SplitCurve*)instance) { }
         
         public ShapeUpgrade_SplitCurve3d (NativeHandles.NativeInit.InitMode init) : base(init) { }
         

@@ -4,7 +4,7 @@ namespace Occt
 {
     public unsafe partial class ShapeUpgrade_SplitCurve3dContinuity : ShapeUpgrade_SplitCurve3d
     {
-        public ShapeUpgrade_SplitCurve3dContinuity(global::ShapeUpgrade_SplitCurve3dContinuity* instance) : base((global::ShapeUpgrade_SplitCurve3d*)instance)
+        public ShapeUpgrade_SplitCurve3dContinuity(global::ShapeUpgrade_SplitCurve3dContinuity* instance) : base((global::_Occt.ShapeUpgrade_SplitCurve3d*)instance)
         {
         }
 

@@ -4,7 +4,7 @@ namespace Occt
 {
     public unsafe class ShapeUpgrade_SplitSurfaceAngle : ShapeUpgrade_SplitSurface
     {
-        public ShapeUpgrade_SplitSurfaceAngle(global::ShapeUpgrade_SplitSurfaceAngle* instance) : base((global::ShapeUpgrade_SplitSurface*)instance)
+        public ShapeUpgrade_SplitSurfaceAngle(global::ShapeUpgrade_SplitSurfaceAngle* instance) : base((global::_Occt.ShapeUpgrade_SplitSurface*)instance)
         {
         }
 

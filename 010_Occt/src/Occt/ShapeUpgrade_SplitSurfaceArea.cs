@@ -4,7 +4,7 @@ namespace Occt
 {
     public unsafe class ShapeUpgrade_SplitSurfaceArea : ShapeUpgrade_SplitSurface
     {
-        public ShapeUpgrade_SplitSurfaceArea(global::ShapeUpgrade_SplitSurfaceArea* instance) : base((global::ShapeUpgrade_SplitSurface*)instance)
+        public ShapeUpgrade_SplitSurfaceArea(global::ShapeUpgrade_SplitSurfaceArea* instance) : base((global::_Occt.ShapeUpgrade_SplitSurface*)instance)
         {
         }
 

@@ -4,7 +4,7 @@ namespace Occt
 {
     public unsafe class ShapeUpgrade_SplitSurfaceContinuity : ShapeUpgrade_SplitSurface
     {
-        public ShapeUpgrade_SplitSurfaceContinuity(global::ShapeUpgrade_SplitSurfaceContinuity* instance) : base((global::ShapeUpgrade_SplitSurface*)instance)
+        public ShapeUpgrade_SplitSurfaceContinuity(global::ShapeUpgrade_SplitSurfaceContinuity* instance) : base((global::_Occt.ShapeUpgrade_SplitSurface*)instance)
         {
         }
 

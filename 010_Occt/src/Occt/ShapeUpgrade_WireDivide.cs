@@ -7,7 +7,7 @@ namespace Occt
     /// </summary>
     public partial class ShapeUpgrade_WireDivide : ShapeUpgrade_Tool
     {
-        public unsafe ShapeUpgrade_WireDivide (_Occt.ShapeUpgrade_WireDivide* instance) : base ( ( _Occt.ShapeUpgrade_Tool* ) instance) { }
+        public unsafe ShapeUpgrade_WireDivide (_Occt.ShapeUpgrade_WireDivide* instance) : base ( (global::ShapeUpgrade_Tool*)instance) { }
         
         public ShapeUpgrade_WireDivide (NativeHandles.NativeInit.InitMode init) : base(init) { }
         

@@ -199,7 +199,7 @@ namespace Occt {
             {
                 // The int at offset 12 is handed to _ToNET as the slot address of the first
                 // element.
-                global::Occt.Geom2d_Curve ret = Module1._ToNET(*(int*)((byte*)Transient+12));
+                global::Occt.Geom2d_Curve ret = Module1._ToNET((global::Geom2d_Curve*)*(int*)(*(int*)((byte*)Transient+12)));
                 GC.KeepAlive(this);
                 return ret;
             }
@@ -216,7 +216,7 @@ namespace Occt {
                 // Slot address = length * 4 + base - 4, with 4-byte slots. For example, base 1000
                 // and length 3 give 1008, the third slot. With length 0 this points before the
                 // base, so it must not be read on an empty array.
-                global::Occt.Geom2d_Curve ret = Module1._ToNET(*(int*)((byte*)__nativeThis+8)*4+*(int*)((byte*)__nativeThis+12)-4);
+                global::Occt.Geom2d_Curve ret = Module1._ToNET((global::Geom2d_Curve*)*(int*)(*(int*)((byte*)__nativeThis+8)*4+*(int*)((byte*)__nativeThis+12)-4));
                 GC.KeepAlive(this);
                 return ret;
             }

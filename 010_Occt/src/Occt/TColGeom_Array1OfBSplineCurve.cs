@@ -127,7 +127,7 @@ namespace Occt
                 NativeStruct2* instancePtr = this.NativeInstance;
                 // First is taken from the data address stored at offset 12, without checking the
                 // index against the bounds.
-                Geom_BSplineCurve _result = Module1._ToNET(*(int*)((byte*)instancePtr + 12));
+                Geom_BSplineCurve _result = Module1._ToNET((global::Geom_BSplineCurve*)*(int*)(*(int*)((byte*)instancePtr + 12)));
                 GC.KeepAlive(this);
                 return _result;
             }
@@ -140,7 +140,7 @@ namespace Occt
                 NativeStruct2* instancePtr = this.NativeInstance;
                 // Last is the data address plus (count - 1) * 4, assuming 4-byte elements; an
                 // empty array gives an address before the data.
-                Geom_BSplineCurve _result = Module1._ToNET(*(int*)((byte*)instancePtr + 8) * 4 + *(int*)((byte*)instancePtr + 12) - 4);
+                Geom_BSplineCurve _result = Module1._ToNET((global::Geom_BSplineCurve*)*(int*)(*(int*)((byte*)instancePtr + 8) * 4 + *(int*)((byte*)instancePtr + 12) - 4));
                 GC.KeepAlive(this);
                 return _result;
             }

@@ -148,7 +148,7 @@ namespace Occt
 		{
 			get
 			{
-				Geom_Curve result = Module1._ToNET(*(int*)((byte*)this.NativeInstance + 12));
+				Geom_Curve result = Module1._ToNET((global::opencascade.OcctWrapper*)(*(int*)((byte*)this.NativeInstance + 12)));
 				GC.KeepAlive(this);
 				return result;
 			}
@@ -163,7 +163,7 @@ namespace Occt
 			get
 			{
 				NativeArray1Struct* nativeInstance = this.NativeInstance;
-				Geom_Curve result = Module1._ToNET(*(int*)((byte*)nativeInstance + 8) * 4 + *(int*)((byte*)nativeInstance + 12) - 4);
+				Geom_Curve result = Module1._ToNET((global::opencascade.OcctWrapper*)(*(int*)((byte*)nativeInstance + 8) * 4 + *(int*)((byte*)nativeInstance + 12) - 4));
 				GC.KeepAlive(this);
 				return result;
 			}

@@ -171,7 +171,7 @@ namespace Occt
             get
             {
                 NativeStruct2* instancePtr = (NativeStruct2*)this.Transient;
-                Geom_BSplineCurve _result = Module1._ToNET(*(int*)((byte*)instancePtr + 12));
+                Geom_BSplineCurve _result = Module1._ToNET((global::Geom_BSplineCurve*)*(int*)(*(int*)((byte*)instancePtr + 12)));
                 GC.KeepAlive(this);
                 return _result;
             }
@@ -185,7 +185,7 @@ namespace Occt
 
                 // Same element arithmetic as the plain array: data address plus (count - 1) * 4,
                 // with no empty-array check.
-                Geom_BSplineCurve _result = Module1._ToNET(*(int*)((byte*)instancePtr + 8) * 4 + *(int*)((byte*)instancePtr + 12) - 4);
+                Geom_BSplineCurve _result = Module1._ToNET((global::Geom_BSplineCurve*)*(int*)(*(int*)((byte*)instancePtr + 8) * 4 + *(int*)((byte*)instancePtr + 12) - 4));
 
                 GC.KeepAlive(this);
                 return _result;

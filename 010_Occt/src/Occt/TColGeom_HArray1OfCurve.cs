@@ -157,7 +157,7 @@ namespace Occt
 		{
 			get
 			{
-				Geom_Curve result = Module1._ToNET(*(int*)((byte*)this.Transient + 12));
+				Geom_Curve result = Module1._ToNET((global::opencascade.OcctWrapper*)(*(int*)((byte*)this.Transient + 12)));
 				GC.KeepAlive(this);
 				return result;
 			}
@@ -171,7 +171,7 @@ namespace Occt
 			get
 			{
 				NativeArray1Struct* transient = (NativeArray1Struct*)this.Transient;
-				Geom_Curve result = Module1._ToNET(*(int*)((byte*)transient + 8) * 4 + *(int*)((byte*)transient + 12) - 4);
+				Geom_Curve result = Module1._ToNET((global::opencascade.OcctWrapper*)(*(int*)((byte*)transient + 8) * 4 + *(int*)((byte*)transient + 12) - 4));
 				GC.KeepAlive(this);
 				return result;
 			}

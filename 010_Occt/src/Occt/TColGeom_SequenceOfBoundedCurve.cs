@@ -191,7 +191,7 @@ namespace Occt
                 {
                     // Dereferences _iterator, so it must already exist. Calling this before
                     // iteration has begun is not valid.
-                    var __result0 = Occt.Module1._ToNET(*(int*)_iterator + 8);
+                    var __result0 = Occt.Module1._ToNET((global::opencascade.pd*)(*(int*)_iterator + 8));
                     System.GC.KeepAlive(this);
                     return __result0;
                 }
@@ -201,7 +201,7 @@ namespace Occt
             {
                 get
                 {
-                    var __result0 = Occt.Module1._ToNET(*(int*)_iterator + 8);
+                    var __result0 = Occt.Module1._ToNET((global::opencascade.pd*)(*(int*)_iterator + 8));
                     System.GC.KeepAlive(this);
                     return __result0;
                 }

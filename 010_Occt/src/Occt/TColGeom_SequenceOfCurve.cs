@@ -191,7 +191,7 @@ namespace Occt
                 {
                     // Reads through the native iterator. It must be non-null, so reading Current
                     // before iteration has started is not valid.
-                    var __result0 = Occt.Module1._ToNET(*(int*)_iterator + 8);
+                    var __result0 = Occt.Module1._ToNET((global::opencascade.OcctWrapper*)(*(int*)_iterator + 8));
                     System.GC.KeepAlive(this);
                     return __result0;
                 }
@@ -201,7 +201,7 @@ namespace Occt
             {
                 get
                 {
-                    var __result0 = Occt.Module1._ToNET(*(int*)_iterator + 8);
+                    var __result0 = Occt.Module1._ToNET((global::opencascade.OcctWrapper*)(*(int*)_iterator + 8));
                     System.GC.KeepAlive(this);
                     return __result0;
                 }

@@ -5,6 +5,7 @@ using System.Runtime.InteropServices;
 namespace Occt
 {
     using static MethGroupModule;
+    using static global::Module1;
 
     public unsafe partial class TColStd_HArray1OfExtendedString : Standard_Transient, INCollection_Array1<TCollection_ExtendedString>
     {

@@ -230,7 +230,7 @@ namespace Occt
                 _value = value.NativeInstance;
                 // The element slot at theIndex is fetched, then the value is assigned into that
                 // slot.
-                Occt.Module1.bqjq(Occt.Module1.brfq((ann*)__instance, theIndex), _value);
+                Occt.Module1.bqjq((global::TCollection_AsciiString*)(Occt.Module1.brfq((ann*)__instance, theIndex)), _value);
                 GC.KeepAlive(this);
             }
         }

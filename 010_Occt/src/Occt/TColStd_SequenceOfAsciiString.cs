@@ -208,7 +208,7 @@ namespace Occt
                 var __arg1 = value.NativeInstance;
                 // Assigns into the native element at theIndex, so the string stored in the
                 // sequence is changed in place.
-                Module1.bqjq(Module1.brfq(_this, theIndex), __arg1);
+                Module1.bqjq((global::TCollection_AsciiString*)(Module1.brfq(_this, theIndex)), __arg1);
                 GC.KeepAlive(this);
             }
         }

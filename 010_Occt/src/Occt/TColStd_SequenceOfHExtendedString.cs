@@ -168,7 +168,7 @@ namespace Occt
                 {
                     // Reads the node pointer stored in the iterator and takes the element handle 8
                     // bytes into that node; a null iterator cannot be dereferenced.
-                    var __nativeret = (global::TCollection_HExtendedString**)(*(nint*)_iterator + 8);
+                    var __nativeret = (global::opencascade.ha*)(*(nint*)_iterator + 8);
                     var __netret = Module1._ToNET(__nativeret);
                     GC.KeepAlive(this);
                     return __netret;
@@ -179,7 +179,7 @@ namespace Occt
             {
                 get
                 {
-                    var __nativeret = (global::TCollection_HExtendedString**)(*(nint*)_iterator + 8);
+                    var __nativeret = (global::opencascade.ha*)(*(nint*)_iterator + 8);
                     var __netret = Module1._ToNET(__nativeret);
                     GC.KeepAlive(this);
                     return __netret;

@@ -133,7 +133,7 @@ namespace Occt
         /// </summary>
         public System.Collections.Generic.IEnumerator<TDF_Attribute> GetEnumerator()
         {
-            return new TDF_AttributeSequenceEnum(NativeInstance);
+            return new TDF_AttributeSequenceEnum((global::NativeAttributeSequence*)NativeInstance);
         }
 
         /// <summary>

@@ -83,7 +83,7 @@ namespace Occt
 		{
 			// The enumerator keeps only the raw list pointer and does not keep this wrapper alive,
 			// so the list must outlive the enumeration.
-			return new TDF_DeltaListEnum(this.NativeInstance);
+			return new TDF_DeltaListEnum((global::anl*)this.NativeInstance);
 		}
 
 		#region IEnumerator Members
@@ -125,12 +125,12 @@ namespace Occt
 			{
 				// Reads the element through the native iterator, so it is valid only after an
 				// iterator has been created.
-				get { var __retVal = Module1._ToNET(*(int*)this._iterator + 4); GC.KeepAlive(this); return __retVal; }
+				get { var __retVal = Module1._ToNET((global::TDF_Delta*)*(int*)(*(int*)this._iterator + 4)); GC.KeepAlive(this); return __retVal; }
 			}
 
 			unsafe object IEnumerator.Current
 			{
-				get { var __retVal = Module1._ToNET(*(int*)this._iterator + 4); GC.KeepAlive(this); return __retVal; }
+				get { var __retVal = Module1._ToNET((global::TDF_Delta*)*(int*)(*(int*)this._iterator + 4)); GC.KeepAlive(this); return __retVal; }
 			}
 
 #region Dispose Pattern

@@ -47,7 +47,7 @@ namespace Occt
         public unsafe void Reverse() => Module1.BaseListReverse((global::NCollection_BaseList*)NativeInstance);
 
         /// <summary>Gets the enumerator</summary>
-        public unsafe IEnumerator<TDF_Label> GetEnumerator() => new TDF_LabelListEnum(NativeInstance);
+        public unsafe IEnumerator<TDF_Label> GetEnumerator() => new TDF_LabelListEnum((global::LabelListNative*)NativeInstance);
 
         /// <summary>Gets the enumerator1</summary>
         public System.Collections.IEnumerator GetEnumerator1() => GetEnumerator();

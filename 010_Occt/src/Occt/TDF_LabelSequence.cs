@@ -146,7 +146,7 @@ namespace Occt
     /// </summary>
     public IEnumerator<TDF_Label> GetEnumerator()
     {
-      return new TDF_LabelSequenceEnum(NativeInstance);
+      return new TDF_LabelSequenceEnum((global::NativeLabelSequence*)NativeInstance);
     }
 
     public IEnumerator GetEnumerator1()

@@ -636,7 +636,7 @@ namespace Occt
                 {
                     // The current attribute is read from 4 bytes past the address held in the
                     // iterator's first field; this needs a live iterator.
-                    TDF_Attribute currentInstance = global::Module1._ToNET(*(Int32*) _iterator + 4);
+                    TDF_Attribute currentInstance = global::Module1._ToNET((global::opencascade.AttributeHandle*)(*(Int32*) _iterator + 4));
                     GC.KeepAlive(this);
                     return currentInstance;
                 }
@@ -650,7 +650,7 @@ namespace Occt
                get
                {
                     // Same read as the typed Current, returned as object.
-                    TDF_Attribute currentInstance = global::Module1._ToNET(*(Int32*) _iterator + 4);
+                    TDF_Attribute currentInstance = global::Module1._ToNET((global::opencascade.AttributeHandle*)(*(Int32*) _iterator + 4));
                     GC.KeepAlive(this);
                     return currentInstance;
                }
@@ -815,7 +815,7 @@ namespace Occt
         {
             // Each call makes a new enumerator over the same native list; disposing it frees its
             // own iterator only.
-            return new TDF_AttributeList.TDF_AttributeListEnum(NativeInstance);
+            return new TDF_AttributeList.TDF_AttributeListEnum((global::AttributeListBlock*)NativeInstance);
         }
 
         public System.Collections.IEnumerator GetEnumerator1()

@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 namespace Occt
 {
     using static MethGroupModule;
+    using static global::Module1;
 
     public unsafe class TDataStd_ExtStringList : TDF_Attribute
     {

@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 namespace Occt
 {
     using static MethGroupModule;
+    using static global::Module1;
 
     public unsafe partial class TDataStd_Integer : TDF_Attribute
     {

@@ -105,7 +105,7 @@ namespace Occt
         {
             // Each enumerator keeps the raw list pointer but not this wrapper, so this list must
             // stay alive while enumeration runs.
-            return new TDataStd_ListOfExtendedStringEnum(NativeInstance);
+            return new TDataStd_ListOfExtendedStringEnum((global::ExtStringListBlock*)NativeInstance);
         }
 
         public System.Collections.IEnumerator GetEnumerator1()

@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 namespace Occt
 {
     using static MethGroupModule;
+    using static global::Module1;
 
     /// <summary>
     /// The name attribute inherits its string handling from the generic string attribute.

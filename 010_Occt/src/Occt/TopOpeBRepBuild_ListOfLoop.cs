@@ -71,7 +71,7 @@ namespace Occt
 		{
 			// Each enumerator holds the raw list pointer and does not keep this wrapper alive; the
 			// list must outlive the enumeration.
-			return new TopOpeBRepBuild_ListOfLoopEnum (NativeInstance);
+			return new TopOpeBRepBuild_ListOfLoopEnum ((global::fas*)NativeInstance);
 		}
 		
 		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
@@ -114,7 +114,7 @@ namespace Occt
 				{
 					// Dereferences the iterator, so reading Current before an iterator exists
 					// dereferences null.
-					var ret = Module1._ToNET(*((int*)(_iterator)) + 4);
+					var ret = Module1._ToNET((global::opencascade.LoopHandle*)(*((int*)(_iterator)) + 4));
 					GC.KeepAlive(this);
 					return ret;
 				}
@@ -124,7 +124,7 @@ namespace Occt
 			{
 				get
 				{
-					var ret = Module1._ToNET(*((int*)(_iterator)) + 4);
+					var ret = Module1._ToNET((global::opencascade.LoopHandle*)(*((int*)(_iterator)) + 4));
 					GC.KeepAlive(this);
 					return ret;
 				}

@@ -2,6 +2,7 @@ namespace Occt;
 
 using global::System;
 using global::System.Reflection;
+using static global::Module1;
 
 public partial class TopOpeBRepDS_GapTool:Standard_Transient{
 public unsafe TopOpeBRepDS_GapTool(global::TopOpeBRepDS_GapTool* instance):base((global::Standard_Transient*)instance){}
@@ -20,7 +21,7 @@ var t=typeof(TopOpeBRepDS_GapTool);
 if(classTree.subclassMap.ContainsKey(t)){
 foreach(var subclass in classTree.subclassMap[t]){
 // The address is passed as nint because reflection cannot box a raw pointer.
-object[]parameters={new nint(val)};
+object[]parameters={new IntPtr(val)};
 result=subclass.InvokeMember("DownCast",BindingFlags.InvokeMethod|BindingFlags.Static|BindingFlags.Public,null,null,parameters);
 if(result!=null){
 return(TopOpeBRepDS_GapTool)result;

@@ -247,7 +247,7 @@ namespace Occt
 				// The shape is converted before the index is worked out; the element slot is then
 				// assigned in place, not replaced by pointer.
 				uint index = FlatIndex(array, theRow, theCol);
-				Module1.aqmb(Module1.btkr((NativeArrayStruct*)array, index), shape);
+				Module1.aqmb((global::TopoDS_Shape*)(Module1.btkr((NativeArrayStruct*)array, index)), shape);
 				GC.KeepAlive(this);
 			}
 		}

@@ -278,7 +278,7 @@ namespace Occt
 				NativeArray2Struct* array = (NativeArray2Struct*)Transient;
 				global::TopoDS_Shape* shape = Module1._ToCPP(value);
 				uint index = TopTools_Array2OfShape.FlatIndex(array, theRow, theCol);
-				Module1.aqmb(Module1.btkr((NativeArrayStruct*)array, index), shape);
+				Module1.aqmb((global::TopoDS_Shape*)(Module1.btkr((NativeArrayStruct*)array, index)), shape);
 				GC.KeepAlive(this);
 			}
 		}

@@ -223,7 +223,7 @@ namespace Occt
                 global::TopoDS_Shape* _addr_item = Module1._ToCPP(value);
                 // The setter assigns into the existing slot in place rather than replacing the
                 // node.
-                Module1.aqmb(Module1.bsys((NativeSequence*)(_Transient), theIndex),
+                Module1.aqmb((global::TopoDS_Shape*)(Module1.bsys((NativeSequence*)(_Transient), theIndex)),
                         _addr_item);
                 GC.KeepAlive(this);
             }

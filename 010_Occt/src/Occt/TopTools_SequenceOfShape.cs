@@ -177,7 +177,7 @@ namespace Occt
         global::TopoDS_Shape* __tmp475 = Module1._ToCPP(value);
         global::TopoDS_Shape* __arg1 = __tmp475;
         // Assigns into the native slot at the index instead of replacing the slot itself.
-        Module1.aqmb(Module1.bsys(__this, theIndex), __arg1);
+        Module1.aqmb((global::TopoDS_Shape*)(Module1.bsys(__this, theIndex)), __arg1);
         GC.KeepAlive(this);
       }
     }

@@ -232,7 +232,7 @@ namespace Occt
 
 		public unsafe IEnumerator<XCAFDimTolObjects_DatumSingleModif> GetEnumerator()
 		{
-			return new XCAFDimTolObjects_DatumModifiersSequenceEnum(NativeInstance);
+			return new XCAFDimTolObjects_DatumModifiersSequenceEnum((global::fln*)NativeInstance);
         }
         
 		public IEnumerator GetEnumerator1()

@@ -232,7 +232,7 @@ namespace Occt
                 get
                 {
                     Occt.XCAFDimTolObjects_DatumObject __result0;
-                    __result0 = Module1._ToNET((*((int*)(this._iterator)) + 8));
+                    __result0 = Module1._ToNET(((global::XCAFDimTolObjects_DatumObject*)*(int*)(*((int*)(this._iterator)) + 8)));
                     GC.KeepAlive(this);
                     return __result0;
                 }
@@ -243,7 +243,7 @@ namespace Occt
                 get
                 {
                     Occt.XCAFDimTolObjects_DatumObject __result0;
-                    __result0 = Module1._ToNET((*((int*)(this._iterator)) + 8));
+                    __result0 = Module1._ToNET(((global::XCAFDimTolObjects_DatumObject*)*(int*)(*((int*)(this._iterator)) + 8)));
                     GC.KeepAlive(this);
                     return __result0;
                 }

@@ -232,7 +232,7 @@ namespace Occt
                 get
                 {
                     Occt.XCAFDimTolObjects_DimensionObject __result0;
-                    __result0 = Module1._ToNET((*((int*)(this._iterator)) + 8));
+                    __result0 = Module1._ToNET(((global::XCAFDimTolObjects_DimensionObject*)*(int*)(*((int*)(this._iterator)) + 8)));
                     GC.KeepAlive(this);
                     return __result0;
                 }
@@ -246,7 +246,7 @@ namespace Occt
                 get
                 {
                     Occt.XCAFDimTolObjects_DimensionObject __result0;
-                    __result0 = Module1._ToNET((*((int*)(this._iterator)) + 8));
+                    __result0 = Module1._ToNET(((global::XCAFDimTolObjects_DimensionObject*)*(int*)(*((int*)(this._iterator)) + 8)));
                     GC.KeepAlive(this);
                     return __result0;
                 }

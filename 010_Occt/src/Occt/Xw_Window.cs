@@ -7,6 +7,7 @@ namespace Occt
     using System.Runtime.ExceptionServices;
 
     using static Module1;
+    using static global::Module1;
 
     /// <summary>
     /// Class defining a window the LBR (Local Badaboum Rendering) <br></br>visualization mechanism (derived from Aspect_Window)

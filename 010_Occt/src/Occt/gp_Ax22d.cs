@@ -41,6 +41,12 @@ namespace Occt
 
         public unsafe gp_Ax2d XAxis
         {
+            get
+            {
+                var result = Module1._ToNET(Module1.gp_Ax22d_XAxis(NativeInstance));
+                GC.KeepAlive(this);
+                return result;
+            }
             set
             {
                 var _this = NativeInstance;
@@ -52,6 +58,12 @@ namespace Occt
 
         public unsafe gp_Ax2d YAxis
         {
+            get
+            {
+                var result = Module1._ToNET(Module1.gp_Ax22d_YAxis(NativeInstance));
+                GC.KeepAlive(this);
+                return result;
+            }
             set
             {
                 var _this = NativeInstance;
