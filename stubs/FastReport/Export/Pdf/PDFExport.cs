@@ -1,5 +1,8 @@
-// Stands in for FastReport.Export.Pdf.PDFExport: one PDF page of text per prepared page, written by PDFsharp.
+// Stands in for FastReport.Export.Pdf.PDFExport: one PDF page of text per prepared page, written by PDFsharp
+// in a font of the machine it runs on.
+using System;
 using System.IO;
+using System.Linq;
 using PdfSharp.Drawing;
 using PdfSharp.Fonts;
 using PdfSharp.Pdf;
@@ -10,7 +13,35 @@ namespace FastReport.Export.Pdf
     {
         static PDFExport()
         {
-            GlobalFontSettings.UseWindowsFontsUnderWindows = true;
+            GlobalFontSettings.FontResolver = new MachineFontResolver();
+        }
+
+        /// <summary>
+        /// PDFsharp's Core build finds no font by itself: this hands it the .ttf files of the Windows font
+        /// folder or of Linux's font folders. A family is the file named after it (Arial: arial.ttf); one
+        /// that has no file gets DejaVuSans.ttf (Debian's fonts-dejavu-core).
+        /// </summary>
+        class MachineFontResolver : IFontResolver
+        {
+            static readonly string[] Folders = { Environment.GetFolderPath(Environment.SpecialFolder.Fonts), "/usr/share/fonts", "/usr/local/share/fonts" };
+
+            public FontResolverInfo ResolveTypeface(string familyName, bool bold, bool italic)
+            {
+                string file = Find(familyName.Replace(" ", "") + ".ttf") ?? Find("DejaVuSans.ttf");
+                return file == null ? null : new FontResolverInfo(file);
+            }
+
+            public byte[] GetFont(string faceName)
+            {
+                return File.ReadAllBytes(faceName);
+            }
+
+            static string Find(string fileName)
+            {
+                return Folders.Where(Directory.Exists)
+                    .SelectMany(folder => Directory.EnumerateFiles(folder, "*.ttf", SearchOption.AllDirectories))
+                    .FirstOrDefault(file => string.Equals(Path.GetFileName(file), fileName, StringComparison.OrdinalIgnoreCase));
+            }
         }
 
         internal override string Filter { get { return "(*.pdf)|*.pdf"; } }
