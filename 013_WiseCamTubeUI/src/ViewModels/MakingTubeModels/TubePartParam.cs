@@ -330,8 +330,11 @@ namespace WiseCamTubeUI.ViewModels.MakingTubeModels
         }
         void OnCopyPart(FrameworkElement fe)
         {
-            // The copy is added as a separate part, placed through the given element.
+            // The copy is added as a separate part, placed through the given element. It has no
+            // owner while it is cloned, so its setters skip their side effects.
+            UIConfigurations.IsDeserializing = true;
             var part = XmlHelper.Clone(this);
+            UIConfigurations.IsDeserializing = false;
             var shape = Owner.TubeShape;
             shape.OnAddPart(part, fe);
         }
