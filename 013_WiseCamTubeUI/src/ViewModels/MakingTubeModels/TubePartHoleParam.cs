@@ -64,9 +64,10 @@ namespace WiseCamTubeUI.ViewModels.MakingTubeModels {
         public double Width {
             get => m_Width;
             set {
-                // Widths above the current MaxWidth are dropped silently. CalcMaxWidth clamps an
-                // existing width down through this setter.
-                if (value < 0 || value > MaxWidth) {
+                // Widths above the current MaxWidth are dropped silently, except while loading, when
+                // MaxWidth is read after Width. CalcMaxWidth clamps an existing width down through
+                // this setter.
+                if (value < 0 || value > MaxWidth && !UIConfigurations.IsDeserializing) {
                     return;
                 }
                 if (!Set(ref m_Width, value)) {
