@@ -1,13 +1,17 @@
 // Stand-in for the native CAM engine: the CAD/CAM host (document, views, machining, rendering) that
 // the NcEditor bridge (NcEditorAdapter, NcEditorNet) hands its messages to. That engine can't be had,
-// so this plain replacement lets the program's code run: every message is answered 0, global
-// parameters and authentication info are kept in memory so that what is set is read back, and the
-// file messages raise the engine's callbacks that the bridge registers (post-new, pre-open,
-// post-open, pre-save). It draws nothing and writes no file; it names its configuration folder.
+// so this plain replacement lets the program's code run: a command (target 0) and a Lua request are
+// answered 1 as handled, other messages 0; global parameters and authentication info are kept in
+// memory so that what is set is read back, and the file messages raise the engine's callbacks that
+// the bridge registers (post-new, pre-open, post-open, pre-save). It nests and draws nothing; it
+// names its configuration folder, keeps the chosen language there and opens the 3D part editor on
+// "Nest.EditPart3d". Every licence check stays refused.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using Bravevia.NcEditor.Localization;
 
 namespace NcEditorEngine
 {
@@ -32,6 +36,11 @@ namespace NcEditorEngine
 		private static Func<nuint, int, int> preOpenFile;
 		private static Action<nuint, int> preSaveFile;
 		private static string currentFile;
+		private static string part3dFile;
+		private static readonly Dictionary<string, IntPtr> ansiTexts = new Dictionary<string, IntPtr>();
+
+		/// <summary>The answer to every Lua request: handled, no error, no parameters.</summary>
+		private const string RequestAnswer = "answer={header={},verify={},content={err_code=0,err_msg=[==[]==],notify_event=[==[]==],param={},},}";
 
 		/// <summary>The last message received, as the bridge handed it on.</summary>
 		public static EngineMessage LastMessage { get; private set; }
@@ -55,8 +64,10 @@ namespace NcEditorEngine
 
 		/// <summary>
 		/// Takes one message. The file messages drive the document callbacks ("OpenFileWithPath" takes
-		/// a UTF-16 path in wParam), "GetActiveConfigDir" writes the per-user configuration folder
-		/// into wParam; every message is answered 0.
+		/// a UTF-16 path in wParam, "EditorMsgShowAndAddEditor" an ANSI one), "GetActiveConfigDir"
+		/// writes the per-user configuration folder into wParam. A command (target 0) and a Lua
+		/// request are answered 1 as handled; the GL query, which the stand-in can't answer, and
+		/// every other message 0, except the report's data (0, or 5 when there is none).
 		/// </summary>
 		public static int SendMessage(int id, string key, int target, IntPtr wParam, IntPtr lParam)
 		{
@@ -64,6 +75,7 @@ namespace NcEditorEngine
 			switch (key)
 			{
 				case "NewFile":
+				case "EditorMsgNewBlankEditor":
 					currentFile = null;
 					postNewFile?.Invoke(0, 0);
 					break;
@@ -71,6 +83,12 @@ namespace NcEditorEngine
 					if (wParam != IntPtr.Zero)
 					{
 						OpenFile(Marshal.PtrToStringUni(wParam));
+					}
+					break;
+				case "EditorMsgShowAndAddEditor":
+					if (wParam != IntPtr.Zero)
+					{
+						OpenFile(Marshal.PtrToStringAnsi(wParam));
 					}
 					break;
 				case "GetActiveConfigDir":
@@ -91,8 +109,63 @@ namespace NcEditorEngine
 						WithPath(currentFile, p => preSaveFile?.Invoke(p, 0));
 					}
 					break;
+				case "RequestMessage":
+					// wParam: the ANSI request; lParam: where the pointer to the ANSI answer goes.
+					string request = wParam != IntPtr.Zero ? Marshal.PtrToStringAnsi(wParam) : string.Empty;
+					if (request.Contains("group=[==[Nest]==],") && request.Contains("name=[==[EditPart3d]==],"))
+					{
+						EditPart3d();
+					}
+					if (lParam != IntPtr.Zero)
+					{
+						Marshal.WriteIntPtr(lParam, Ansi(RequestAnswer));
+					}
+					return 1;
+				case "GetLanguags":
+					// wParam: the count; lParam: room for 32 pointers to ANSI culture names.
+					List<string> languages = Languages();
+					int count = Math.Min(languages.Count, 32);
+					for (int i = 0; i < count && lParam != IntPtr.Zero; i++)
+					{
+						Marshal.WriteIntPtr(lParam, i * IntPtr.Size, Ansi(languages[i]));
+					}
+					if (wParam != IntPtr.Zero)
+					{
+						Marshal.WriteInt32(wParam, count);
+					}
+					break;
+				case "GetCurrentCultrue":
+					if (wParam != IntPtr.Zero)
+					{
+						Marshal.WriteIntPtr(wParam, Ansi(CurrentCulture));
+					}
+					break;
+				case "SetCurrentCultrue":
+					if (wParam != IntPtr.Zero)
+					{
+						Directory.CreateDirectory(UserConfigDir);
+						File.WriteAllText(CultureFile, Marshal.PtrToStringAnsi(wParam));
+					}
+					break;
+				case "GetNestReportInfo":
+					// The engine writes Tmp\Reportinfo.xml from its nest result; the stand-in nests
+					// nothing, so it answers 0 only where one has been placed, else 5 (no nested parts).
+					string tmp = Path.Combine(UserConfigDir, "NestReport", "Tmp");
+					Directory.CreateDirectory(tmp);
+					return File.Exists(Path.Combine(tmp, "Reportinfo.xml")) ? 0 : 5;
+				case "GetNestReportInfoDetect":
+					return 1;
+				case "EditorMsgGetGLConfiguration":
+					return 0;
 			}
-			return 0;
+			return target == 0 ? 1 : 0;
+		}
+
+		/// <summary>Every grouped command ("Nest.DeleteZone", ...) is handled and enabled.</summary>
+		public static bool UpdateCommandUI(string group, string name, out bool enable)
+		{
+			enable = true;
+			return true;
 		}
 
 		/// <summary>Every known command is handled and enabled.</summary>
@@ -147,6 +220,71 @@ namespace NcEditorEngine
 		/// <summary>The thumbnails are rendered by the engine; the stand-in renders none.</summary>
 		public static void GenerateBmp(uint[] zoneIds)
 		{
+		}
+
+		/// <summary>zh-CN (the program's default texts) and each Languages\&lt;lang&gt;.lang beside the program.</summary>
+		private static List<string> Languages()
+		{
+			var languages = new List<string> { "zh-CN" };
+			if (Directory.Exists(Localizer.LanguageDirectory))
+			{
+				foreach (string file in Directory.GetFiles(Localizer.LanguageDirectory, "*.lang"))
+				{
+					string lang = Path.GetFileNameWithoutExtension(file);
+					if (!languages.Contains(lang))
+					{
+						languages.Add(lang);
+					}
+				}
+			}
+			return languages;
+		}
+
+		private static string CultureFile => Path.Combine(UserConfigDir, "Culture.txt");
+
+		/// <summary>The language last set, kept in the configuration folder; zh-CN before any.</summary>
+		private static string CurrentCulture
+		{
+			get
+			{
+				string culture = File.Exists(CultureFile) ? File.ReadAllText(CultureFile).Trim() : string.Empty;
+				return culture.Length > 0 ? culture : "zh-CN";
+			}
+		}
+
+		/// <summary>An ANSI copy of the text that stays alive for the caller to read.</summary>
+		private static IntPtr Ansi(string text)
+		{
+			lock (sync)
+			{
+				IntPtr p;
+				if (!ansiTexts.TryGetValue(text, out p))
+				{
+					p = Marshal.StringToHGlobalAnsi(text);
+					ansiTexts[text] = p;
+				}
+				return p;
+			}
+		}
+
+		/// <summary>
+		/// The engine's part of "Nest.EditPart3d": the 3D tube part editor, on a new part in the
+		/// configuration folder, then on the part it last handed back. A method of its own, so that
+		/// the editor's WPF assemblies load only here.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static void EditPart3d()
+		{
+			// The section types that the editor can make; import and drawing are the engine's own.
+			const string partNames = "Rect=Rect;Circle=Circle;Waist=Waist;Oval=Oval;Angle=Angle;Channel=Channel;TSteel=TSteel;ISteel=ISteel";
+			Directory.CreateDirectory(UserConfigDir);
+			string file = part3dFile == null
+				? Tube3DPartEditor.N3dprtFile.NewN3dprtFile(UserConfigDir, partNames, true)
+				: Tube3DPartEditor.N3dprtFile.OpenN3dprtFile(part3dFile, true, partNames, true);
+			if (!string.IsNullOrEmpty(file))
+			{
+				part3dFile = file;
+			}
 		}
 
 		private static void OpenFile(string path)

@@ -22,9 +22,14 @@ namespace NcEditorWPF.Tests
         {
             var cmd = NcCommandHelper.SendCommand<CommandGetPartInfoParam>("Nest.GetPartInfo", p => p.Parts = new List<int> { 3, 5 });
 
-            // The engine stand-in takes the request but gives no answer text, so the send fails.
+            // The engine takes the request and answers it in its Lua form, into the command's own param.
             Assert.Equal("RequestMessage", Engine.LastMessage.Key);
-            Assert.False(cmd.Success);
+            Assert.True(cmd.Success);
+            Assert.Same(cmd.Param, cmd.Answer.Content.Param);
+            Assert.Equal(0, cmd.Answer.Content.ErrCode);
+            Assert.Equal("", cmd.Answer.Content.NotifyEventName);
+            // The stand-in nests nothing: no part comes back.
+            Assert.Empty(cmd.Param.PartsInfo);
 
             string request = MessageParse.GetCmdMsgRequest(cmd.Command);
             Assert.Equal(0, CLuaDLL.DoString(MessageParse.Lua.LuaState, request));
@@ -32,17 +37,19 @@ namespace NcEditorWPF.Tests
             Assert.Contains("group=[==[Nest]==],", request);
             Assert.Contains("name=[==[GetPartInfo]==],", request);
             Assert.Contains("parts={[0]=3,[1]=5,}", request);
+        }
 
-            // The engine's answer is read into the command's own param.
-            string answer = "answer={header={guid=[==[g]==],},verify={},content={err_code=0,err_msg=[==[]==],notify_event=[==[]==]," +
-                "param={partsinfo={[0]=" + Part3 + ",},},},}";
-            Assert.True(MessageParse.ParseAnswer(cmd.Answer, answer));
-            Assert.Same(cmd.Param, cmd.Answer.Content.Param);
-            PartInfo part = Assert.Single(cmd.Param.PartsInfo);
-            Assert.Equal(3, part.ID);
-            Assert.Equal("A", part.Name);
-            Assert.Equal(2.5, part.Thickness);
-            Assert.False(part.IsLegalPart);
+        [Fact]
+        public void GroupedCommandStateComesFromTheEngine()
+        {
+            // The zone lists ask for "Nest.<name>": the bridge hands the grouped command to the engine.
+            var cmdUI = new NcEditor.CNcCmdUI();
+            Assert.True(CommandMessage.OnUpdateCmdMsg("Nest.DeleteZone", cmdUI));
+            Assert.True(cmdUI.bEnable);
+            // Without a group the name is one of the bridge's own messages, and this one is none.
+            cmdUI = new NcEditor.CNcCmdUI();
+            Assert.False(CommandMessage.OnUpdateCmdMsg("DeleteZone", cmdUI));
+            Assert.False(cmdUI.bEnable);
         }
 
         [Fact]
@@ -58,7 +65,11 @@ namespace NcEditorWPF.Tests
             answer.Content.Param = param;
             Assert.True(MessageParse.ParseAnswer(answer, "answer={header={},verify={},content={err_code=0,err_msg=[==[]==],notify_event=[==[]==]," +
                 "param={partsinfo={[0]=" + Part3 + ",[1]={part_id=4,},},},},}"));
-            Assert.Equal(3, Assert.Single(param.PartsInfo).ID);
+            PartInfo part = Assert.Single(param.PartsInfo);
+            Assert.Equal(3, part.ID);
+            Assert.Equal("A", part.Name);
+            Assert.Equal(2.5, part.Thickness);
+            Assert.False(part.IsLegalPart);
         }
 
         private static string Notify(string name, string param)

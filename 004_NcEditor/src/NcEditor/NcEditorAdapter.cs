@@ -77,10 +77,20 @@ namespace NcEditor
 			return OnUpdateCmdMsg(msg, cmdUI);
 		}
 
-		/// <summary>Keys are unique across NcEditorMsg, so the group does not change the command.</summary>
+		/// <summary>
+		/// An NcEditorMsg key is its own command; any other key is the engine's grouped command
+		/// ("Nest.DeleteZone"), asked for with its group.
+		/// </summary>
 		public bool OnUpdateCmdMsg(string group, string key, CNcCmdUI cmdUI)
 		{
-			return OnUpdateCmdMsg(key, cmdUI);
+			if (key == null || msgByKey.ContainsKey(key))
+			{
+				return OnUpdateCmdMsg(key, cmdUI);
+			}
+			bool enable;
+			bool handled = Engine.UpdateCommandUI(group, key, out enable);
+			cmdUI.bEnable = handled && enable;
+			return handled;
 		}
 
 		public bool OnUpdateCmdMsg(NcEditorMsg msg, CNcCmdUI cmdUI)
