@@ -51,7 +51,9 @@ namespace NcEditorWPF
             Closing += (s, e) => viewModel.MainWindowClosingCommand.Execute(e);
 
             var menu = viewModel.MenuViewModel;
-            recentFiles.SubmenuOpened += (s, e) => menu.RefreshRencentFilesCommand.Execute(null);
+            // The recent files are read as the application menu drops down: their item opens only
+            // when it already has items.
+            appMenu.DropDownOpened += (s, e) => menu.RefreshRencentFilesCommand.Execute(null);
             undoList.DropDownOpened += (s, e) => menu.RefreshUndoListCommand.Execute(null);
             redoList.DropDownOpened += (s, e) => menu.RefreshRedoListCommand.Execute(null);
             animationSpeed.ThumbDragStarted += (s, e) => menu.AnimationSpeedThumbDragStarted.Execute(null);

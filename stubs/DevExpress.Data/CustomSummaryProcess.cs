@@ -1,4 +1,5 @@
-// Stand-in for DevExpress.Data's CustomSummaryProcess (not served here): the phases of a custom summary.
+// Stand-in for DevExpress.Data's CustomSummaryProcess and SummaryItemType (not served here): the phases of a custom
+// summary, and the kind of a summary (Custom: computed by the grid's CustomSummary handlers).
 namespace DevExpress.Data
 {
     public enum CustomSummaryProcess
@@ -6,5 +7,11 @@ namespace DevExpress.Data
         Start,
         Calculate,
         Finalize,
+    }
+
+    public enum SummaryItemType
+    {
+        None,
+        Custom,
     }
 }

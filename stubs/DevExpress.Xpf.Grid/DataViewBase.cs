@@ -1,5 +1,7 @@
 // Stand-in for DevExpress.Xpf.Grid's views (not served here): a plain WPF control that lists its grid's rows in a
-// ListBox; the focused row is the ListBox's selected row. Cells are shown, not edited, so no editor is ever open.
+// ListBox, each row showing the values of the grid's columns; the focused row is the ListBox's selected row. Cells
+// are shown, not edited, so no editor is ever open and CellValueChanged is never raised; rows are not grouped, so
+// GroupValueTemplate is kept, not used.
 using System;
 using System.Linq;
 using System.Windows;
@@ -22,6 +24,8 @@ namespace DevExpress.Xpf.Grid
 
         public static readonly DependencyProperty AllowEditingProperty =
             DependencyProperty.Register("AllowEditing", typeof(bool), typeof(DataViewBase), new FrameworkPropertyMetadata(true));
+
+        private static readonly DataTemplate ImageCellTemplate = CreateImageCellTemplate();
 
         private ListBox rowsList;
 
@@ -142,8 +146,21 @@ namespace DevExpress.Xpf.Grid
             base.OnApplyTemplate();
             rowsList = GetTemplateChild("PART_Rows") as ListBox;
             if (rowsList != null)
+            {
                 rowsList.SelectionChanged += RowsList_SelectionChanged;
+                rowsList.Resources[new DataTemplateKey(typeof(ImageSource))] = ImageCellTemplate;
+            }
+            ConnectColumns();
             ConnectRows();
+        }
+
+        /// <summary>
+        /// Shows each row as the values of the grid's columns.
+        /// </summary>
+        internal void ConnectColumns()
+        {
+            if (rowsList != null)
+                rowsList.ItemTemplate = (DataControl as GridControl)?.CreateRowTemplate(this is CardView ? Orientation.Vertical : Orientation.Horizontal);
         }
 
         internal void ConnectRows()
@@ -199,6 +216,17 @@ namespace DevExpress.Xpf.Grid
                 view.DataControl.SelectedItem = view.DataControl.GetRow((int)e.NewValue);
         }
 
+        /// <summary>
+        /// An image value (a thumbnail) shows as the image.
+        /// </summary>
+        private static DataTemplate CreateImageCellTemplate()
+        {
+            var image = new FrameworkElementFactory(typeof(Image));
+            image.SetBinding(Image.SourceProperty, new System.Windows.Data.Binding());
+            image.SetValue(HeightProperty, 48.0);
+            return new DataTemplate(typeof(ImageSource)) { VisualTree = image };
+        }
+
         private static ScrollViewer FindScrollViewer(DependencyObject parent)
         {
             for (int i = 0; i < VisualTreeHelper.GetChildrenCount(parent); i++)
@@ -218,6 +246,16 @@ namespace DevExpress.Xpf.Grid
         {
             get { return DataControl as GridControl; }
         }
+
+        /// <summary>
+        /// The template of a group row's value (its data a GridGroupValueData).
+        /// </summary>
+        public DataTemplate GroupValueTemplate { get; set; }
+
+        /// <summary>
+        /// Raised when an edited cell's value is posted to its row.
+        /// </summary>
+        public event EventHandler<CellValueChangedEventArgs> CellValueChanged;
     }
 
     public partial class TableView : GridViewBase

@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.Xpf.Grid's GridControl (not served here): a plain WPF control whose view lists the rows of
-// ItemsSource in a ListBox, sorted by SortInfo and filtered by FilterCriteria and the view's search text. Rows are
-// flat: there are no group rows, so a row handle is the row's visible index.
+// ItemsSource in a ListBox, showing the values of its columns, sorted by SortInfo and filtered by FilterCriteria and
+// the view's search text. Rows are flat: there are no group rows, so a row handle is the row's visible index, group
+// indexes and group summaries are kept, not used, and CustomSummary and a column's Validate are never raised.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -164,6 +165,16 @@ namespace DevExpress.Xpf.Grid
         public GridControl()
         {
             Columns = new GridColumnCollection();
+            // The columns are the grid's logical children, so that they take its data context.
+            Columns.CollectionChanged += (s, e) =>
+            {
+                foreach (GridColumn column in e.OldItems ?? new GridColumn[0])
+                    RemoveLogicalChild(column);
+                foreach (GridColumn column in e.NewItems ?? new GridColumn[0])
+                    AddLogicalChild(column);
+                View?.ConnectColumns();
+            };
+            GroupSummary = new GridSummaryItemCollection();
             SortInfo = new GridSortInfoCollection();
             SortInfo.Changed += (s, e) =>
             {
@@ -173,6 +184,21 @@ namespace DevExpress.Xpf.Grid
         }
 
         public GridColumnCollection Columns { get; }
+
+        /// <summary>
+        /// The summaries of each group of rows.
+        /// </summary>
+        public GridSummaryItemCollection GroupSummary { get; }
+
+        /// <summary>
+        /// Raised for each step of a summary whose SummaryType is Custom.
+        /// </summary>
+        public event EventHandler<CustomSummaryEventArgs> CustomSummary;
+
+        protected override IEnumerator LogicalChildren
+        {
+            get { return Columns.GetEnumerator(); }
+        }
 
         /// <summary>
         /// The sort of the rows, first entry first.
@@ -272,6 +298,24 @@ namespace DevExpress.Xpf.Grid
             return InvalidRowHandle;
         }
 
+        /// <summary>
+        /// A row shows the value of each visible column, in a row (table) or a column (card).
+        /// </summary>
+        internal DataTemplate CreateRowTemplate(Orientation orientation)
+        {
+            var panel = new FrameworkElementFactory(typeof(StackPanel));
+            panel.SetValue(StackPanel.OrientationProperty, orientation);
+            foreach (var column in Columns.Where(c => c.Visible && !string.IsNullOrEmpty(c.FieldName)))
+            {
+                var cell = new FrameworkElementFactory(typeof(ContentPresenter));
+                cell.SetBinding(ContentPresenter.ContentProperty, new Binding(column.FieldName) { Mode = BindingMode.OneWay });
+                cell.SetValue(MarginProperty, new Thickness(4, 1, 4, 1));
+                cell.SetValue(ToolTipProperty, column.Header);
+                panel.AppendChild(cell);
+            }
+            return new DataTemplate { VisualTree = panel };
+        }
+
         internal override bool FitsFilter(object row)
         {
             return (FilterCriteria == null || FilterCriteria.Fit(row)) && base.FitsFilter(row);
@@ -306,6 +350,20 @@ namespace DevExpress.Xpf.Grid
         public int VisibleIndex { get; set; } = -1;
 
         public DataTemplateSelector CellTemplateSelector { get; set; }
+
+        /// <summary>
+        /// The column's place among the grouping columns; -1 when the rows are not grouped by it.
+        /// </summary>
+        public int GroupIndex { get; set; } = -1;
+
+        /// <summary>
+        /// Raised to check a value typed in a cell of the column before it is posted.
+        /// </summary>
+        public event EventHandler<GridCellValidationEventArgs> Validate;
+    }
+
+    public partial class GridSummaryItemCollection : ObservableCollection<GridSummaryItem>
+    {
     }
 
     /// <summary>

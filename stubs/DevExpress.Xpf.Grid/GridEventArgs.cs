@@ -44,6 +44,8 @@ namespace DevExpress.Xpf.Grid
     public partial class GridSummaryItem
     {
         public string FieldName { get; set; }
+
+        public SummaryItemType SummaryType { get; set; }
     }
 
     /// <summary>
@@ -79,5 +81,10 @@ namespace DevExpress.Xpf.Grid
     public partial class GridGroupValueData
     {
         public RowData RowData { get; set; }
+
+        /// <summary>
+        /// The value that the group's rows share.
+        /// </summary>
+        public object Value { get; set; }
     }
 }

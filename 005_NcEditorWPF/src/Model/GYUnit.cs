@@ -1,12 +1,13 @@
+using System;
 using System.Globalization;
 
 namespace NcEditorWPF.Model
 {
     /// <summary>
     /// A length kept in metres (Value, the engine's unit) and shown in the current display unit
-    /// (ValueOfCurUnit).
+    /// (ValueOfCurUnit); lengths compare by value, so that a list sorts by them.
     /// </summary>
-    public class GYUnit
+    public class GYUnit : IComparable
     {
         /// <param name="value">the length in <paramref name="unit"/></param>
         public GYUnit(double value, Unit unit)
@@ -20,6 +21,11 @@ namespace NcEditorWPF.Model
         {
             get { return UnitHelpers.MeterToDisplay(Value, UnitHelpers.UnitType); }
             set { Value = UnitHelpers.ToField(value); }
+        }
+
+        public int CompareTo(object obj)
+        {
+            return obj is GYUnit other ? Value.CompareTo(other.Value) : 1;
         }
 
         public override string ToString()
