@@ -10,6 +10,9 @@ namespace NcEditorWPF.ResourceDictionary.Converters
         public object Convert(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
             int tv = 0, pv = 0;
+            // An enum compares by its number, e.g. AutoMicroConnectType.ByInterval with "1".
+            if (value is System.Enum)
+                value = System.Convert.ToInt32(value);
             // Both sides are parsed from text, so a bound int and a string parameter such as "2"
             // compare by number.
             if (value != null && int.TryParse(value.ToString(), out tv) && parameter != null && int.TryParse(parameter.ToString(), out pv))
@@ -28,7 +31,7 @@ namespace NcEditorWPF.ResourceDictionary.Converters
             // DoNothing, so the other button's check sets the value.
             if (parameter != null && int.TryParse(parameter.ToString(), out tv) && value != null && bool.TryParse(value.ToString(), out pv) && pv)
             {
-                return tv;
+                return targetType.IsEnum ? System.Enum.ToObject(targetType, tv) : tv;
             }
             return Binding.DoNothing;
         }

@@ -34,6 +34,7 @@ namespace NcEditorWPF.View.Dialog
             LCWeldCrcViewModel weldCrcViewModel = ServiceLocator.Current.GetInstance<LCWeldCrcViewModel>();
             if (weldCrcViewModel != null)
                 weldCrcViewModel.InitializeParams();
+            DataContext = weldCrcViewModel;
         }
 
         /// <summary>

@@ -3,6 +3,8 @@ using System.Windows.Controls;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using Bravevia.NcEditor.Localization;
+using CommonServiceLocator;
+using NcEditorWPF.ViewModel;
 
 namespace NcEditorWPF.View.Dialog
 {
@@ -26,6 +28,9 @@ namespace NcEditorWPF.View.Dialog
             // The token must match the message sent to close this dialog; Close(object) is the
             // registered handler, not the parameterless Window.Close.
             GalaSoft.MvvmLight.Messaging.Messenger.Default.Register<object>(this, "LargeSmallWeldDialog", Close);
+            // Set after InitializeComponent: the radio buttons bound to the view model's flags then
+            // override the unbound ones' defaults.
+            DataContext = ServiceLocator.Current.GetInstance<LargeSmallWeldViewModel>();
         }
 
         /// <summary>

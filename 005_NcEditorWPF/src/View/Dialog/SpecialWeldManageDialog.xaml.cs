@@ -42,9 +42,10 @@ namespace NcEditorWPF.View.Dialog
             // model must parse it the same way.
             tb_WeldThick.Text = thickaccount.ToString();
             var viewModel = ServiceLocator.Current.GetInstance<SpecialWeldViewModel>();
-            // The view model is not bound to the text box here, so it is seeded by hand with the
-            // same string shown to the user.
+            // The view model is seeded by hand with the same string shown to the user before it
+            // becomes the DataContext, so the text box's binding keeps that suggestion.
             viewModel.weldThickStr = tb_WeldThick.Text;
+            DataContext = viewModel;
         }
 
         /// <summary>
