@@ -46,6 +46,18 @@ namespace NcEditorWPF.Logic
             MainViewHost = new NcEditorMainViewHost(ApplicationType);
             // Replaces the LaserPlane initializer with the adapter's reported type.
             ActiveSoftType = (SoftType)NcEditorAdapter.GetActiveSoftType();
+
+            // TubePart2DEditViewModel sends "Show2DEditDialog" when the engine shows its 2D edit
+            // dialog; the payload is not used.
+            GalaSoft.MvvmLight.Messaging.Messenger.Default.Register<ViewModel.TubePart2DEditType>(
+                this, "Show2DEditDialog", ShowPart2DEditDialog);
+        }
+
+        private void ShowPart2DEditDialog(ViewModel.TubePart2DEditType obj)
+        {
+            View.TubePart2DCadCamEditWindow cadcamEditWindow = new View.TubePart2DCadCamEditWindow();
+            cadcamEditWindow.Owner = Application.Current.MainWindow;
+            cadcamEditWindow.ShowDialog();
         }
 
         /// <summary>

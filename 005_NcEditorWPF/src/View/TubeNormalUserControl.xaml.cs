@@ -1,6 +1,7 @@
 using DevExpress.Xpf.Grid;
 using GalaSoft.MvvmLight.Ioc;
 using NcEditorWPF.Logic;
+using NcEditorWPF.ViewModel;
 using System;
 using System.Linq;
 using System.Windows;
@@ -25,6 +26,7 @@ namespace NcEditorWPF.View
         public TubeNormalUserControl()
         {
             this.InitializeComponent();
+            DataContext = SimpleIoc.Default.GetInstance<TubeNormalEditViewModel>();
             this.Loaded += TubeNormalUserControl_Loaded;
         }
 

@@ -25,6 +25,8 @@ namespace NcEditorWPF.View
             Messenger.Default.Register<object>(this, "UIClose2DEditDialog", Close);
             SourceInitialized += TubePart2DCadCamEditWindow_SourceInitialized;
             Closing += TubePart2DCadCamEditWindow_Closing;
+            // Once the window is drawn, the engine refreshes the cut lines (or the repair cut) and the dialog.
+            ContentRendered += (sender, e) => _viewModel.ContentRenderd();
             Unloaded += delegate
             {
                 Messenger.Default.Unregister<object>(this, "UIClose2DEditDialog");
