@@ -1,5 +1,8 @@
+using System;
 using System.Diagnostics;
+using System.Runtime.InteropServices;
 using System.Windows;
+using Bravevia.NcEditor.Localization;
 using GalaSoft.MvvmLight.Ioc;
 using GalaSoft.MvvmLight.Messaging;
 using NcEditor;
@@ -23,7 +26,21 @@ namespace NcEditorWPF
 
             // 013's UIManager takes the adapter from CreatedEvent only once it is first touched; the
             // engine host creates the adapter inside Init, so UIManager is handed it from here.
-            NcEditorAdapter.CreatedEvent += adapter => WiseCamTubeUI.UIManager.Adapter = adapter;
+            // The texts take the engine's current language: the one the language menu set before the
+            // restart ("takes effect after restart").
+            NcEditorAdapter.CreatedEvent += adapter =>
+            {
+                WiseCamTubeUI.UIManager.Adapter = adapter;
+                IntPtr culture = IntPtr.Zero;
+                unsafe
+                {
+                    adapter.SendNcEditorMsg(NcEditorMsg.GetCurrentCultrue, (IntPtr)(&culture), IntPtr.Zero);
+                }
+                if (culture != IntPtr.Zero)
+                {
+                    Localizer.InitializeByLang(Marshal.PtrToStringAnsi(culture));
+                }
+            };
             // The automatic sign-in that Init starts reads this machine's identity through 014's
             // MachineInfoHelper, which reports its failures through IoC.Get<ILogService>().
             if (!SimpleIoc.Default.IsRegistered<NcCamUI.ILogService>())
