@@ -3,14 +3,19 @@
 // so this plain replacement lets the program's code run: a command (target 0) and a Lua request are
 // answered 1 as handled, other messages 0; global parameters and authentication info are kept in
 // memory so that what is set is read back, and the file messages raise the engine's callbacks that
-// the bridge registers (post-new, pre-open, post-open, pre-save). It nests and draws nothing; it
-// names its configuration folder, keeps the chosen language there and opens the 3D part editor on
-// "Nest.EditPart3d". Every licence check stays refused.
+// the bridge registers (post-new, pre-open, post-open, pre-save). The parts of a tube made by
+// parameters are kept and answered to "Nest.GetPartInfo", with the engine's notify; the 2D part
+// edit raises the show and close dialog callbacks; the opened files make the recent files list.
+// It nests and draws nothing; it names its configuration folder, keeps the chosen language there
+// and opens the 3D part editor on "Nest.EditPart3d". Every licence check stays refused.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using System.Text.RegularExpressions;
+using System.Xml.Linq;
 using Bravevia.NcEditor.Localization;
 
 namespace NcEditorEngine
@@ -35,12 +40,23 @@ namespace NcEditorEngine
 		private static Action<nuint, int> postOpenFile;
 		private static Func<nuint, int, int> preOpenFile;
 		private static Action<nuint, int> preSaveFile;
+		private static Action<string> notifyMessage;
+		private static Action<int, int, ValueType> showDialog;
+		private static Action<int> closeDialog;
 		private static string currentFile;
 		private static string part3dFile;
 		private static readonly Dictionary<string, IntPtr> ansiTexts = new Dictionary<string, IntPtr>();
+		/// <summary>The document's parts by id, each as its Lua table of the part answer.</summary>
+		private static readonly SortedDictionary<int, string> parts = new SortedDictionary<int, string>();
+		private static int lastPartId;
+		/// <summary>The paths that an open accepted, newest first.</summary>
+		private static readonly List<string> recentFiles = new List<string>();
+		private static int dialogCount;
+		private static int openDialog;
 
-		/// <summary>The answer to every Lua request: handled, no error, no parameters.</summary>
-		private const string RequestAnswer = "answer={header={},verify={},content={err_code=0,err_msg=[==[]==],notify_event=[==[]==],param={},},}";
+		/// <summary>The answer to every Lua request: handled, no error, the request's parameters.</summary>
+		private static string RequestAnswer(string param) =>
+			"answer={header={},verify={},content={err_code=0,err_msg=[==[]==],notify_event=[==[]==],param={" + param + "},},}";
 
 		/// <summary>The last message received, as the bridge handed it on.</summary>
 		public static EngineMessage LastMessage { get; private set; }
@@ -52,14 +68,19 @@ namespace NcEditorEngine
 
 		/// <summary>
 		/// The bridge's callbacks. The path travels in wParam as a pointer to a null-terminated
-		/// UTF-16 string, pointer-sized so that it survives a 64-bit process.
+		/// UTF-16 string, pointer-sized so that it survives a 64-bit process. The notify takes the
+		/// engine's Lua notify, show the edit mode, the dialog id and the boxed native window, close the id.
 		/// </summary>
-		public static void RegisterCallbacks(Action<nuint, int> postNew, Action<nuint, int> postOpen, Func<nuint, int, int> preOpen, Action<nuint, int> preSave)
+		public static void RegisterCallbacks(Action<nuint, int> postNew, Action<nuint, int> postOpen, Func<nuint, int, int> preOpen, Action<nuint, int> preSave,
+			Action<string> notify, Action<int, int, ValueType> show, Action<int> close)
 		{
 			postNewFile = postNew;
 			postOpenFile = postOpen;
 			preOpenFile = preOpen;
 			preSaveFile = preSave;
+			notifyMessage = notify;
+			showDialog = show;
+			closeDialog = close;
 		}
 
 		/// <summary>
@@ -77,6 +98,7 @@ namespace NcEditorEngine
 				case "NewFile":
 				case "EditorMsgNewBlankEditor":
 					currentFile = null;
+					parts.Clear();
 					postNewFile?.Invoke(0, 0);
 					break;
 				case "OpenFileWithPath":
@@ -89,6 +111,37 @@ namespace NcEditorEngine
 					if (wParam != IntPtr.Zero)
 					{
 						OpenFile(Marshal.PtrToStringAnsi(wParam));
+					}
+					break;
+				case string recent when recent.StartsWith("OpenRecentFile"):
+					// "OpenRecentFile1" ... "OpenRecentFile9": the Nth of the recent files.
+					int n = recent[recent.Length - 1] - '1';
+					if (n < recentFiles.Count)
+					{
+						OpenFile(recentFiles[n]);
+					}
+					break;
+				case "GetRecentFiles":
+					// wParam: 9 slots for pointers to the ANSI paths, newest first.
+					for (int i = 0; i < recentFiles.Count && wParam != IntPtr.Zero; i++)
+					{
+						Marshal.WriteIntPtr(wParam, i * IntPtr.Size, Ansi(recentFiles[i]));
+					}
+					break;
+				case "MakeTubeByParam":
+					// wParam: the ANSI XML of the tube made by parameters (013's MakeTubeParams).
+					if (wParam != IntPtr.Zero)
+					{
+						MakeTube(XElement.Parse(Marshal.PtrToStringAnsi(wParam)));
+					}
+					break;
+				case "CloseCollisionDetection":
+					// The 2D edit window's OK and Cancel send this first: the open dialog ends.
+					if (openDialog != 0)
+					{
+						int dialog = openDialog;
+						openDialog = 0;
+						closeDialog?.Invoke(dialog);
 					}
 					break;
 				case "GetActiveConfigDir":
@@ -112,13 +165,27 @@ namespace NcEditorEngine
 				case "RequestMessage":
 					// wParam: the ANSI request; lParam: where the pointer to the ANSI answer goes.
 					string request = wParam != IntPtr.Zero ? Marshal.PtrToStringAnsi(wParam) : string.Empty;
+					string param = string.Empty;
 					if (request.Contains("group=[==[Nest]==],") && request.Contains("name=[==[EditPart3d]==],"))
 					{
 						EditPart3d();
 					}
+					if (request.Contains("group=[==[Nest]==],") && request.Contains("name=[==[EditPart2d]==],"))
+					{
+						// The 2D edit of a part (edit mode 0), with no native window of its own.
+						openDialog = ++dialogCount;
+						showDialog?.Invoke(0, openDialog, IntPtr.Zero);
+					}
+					if (request.Contains("group=[==[Nest]==],") && request.Contains("name=[==[GetPartInfo]==],"))
+					{
+						// The parts asked for ("parts={[0]=3,...}"), or every part.
+						List<string> asked = Regex.Matches(Regex.Match(request, @"[{,]parts=\{([^}]*)\}").Groups[1].Value, @"\]=(\d+)")
+							.Cast<Match>().Select(m => m.Groups[1].Value).ToList();
+						param = "partsinfo=" + LuaArray(parts.Where(p => asked.Count == 0 || asked.Contains(p.Key.ToString())).Select(p => p.Value)) + ",";
+					}
 					if (lParam != IntPtr.Zero)
 					{
-						Marshal.WriteIntPtr(lParam, Ansi(RequestAnswer));
+						Marshal.WriteIntPtr(lParam, Ansi(RequestAnswer(param)));
 					}
 					return 1;
 				case "GetLanguags":
@@ -287,6 +354,40 @@ namespace NcEditorEngine
 			}
 		}
 
+		/// <summary>
+		/// "MakeTubeByParam": each part of the tube becomes a part of the document on the tube's
+		/// section (Type 0 rectangular, 1 round: 005's PartType TUBE_RECT, TUBE_CIRCLE), and the part
+		/// list is notified of the added ids. The stand-in nests none of them.
+		/// </summary>
+		private static void MakeTube(XElement tube)
+		{
+			XElement shape = tube.Element("TubeParam");
+			bool round = (int)shape.Attribute("Type") == 1;
+			double width = (double)shape.Attribute("Width");
+			double height = (double)shape.Attribute("Height");
+			double thickness = (double)shape.Attribute("Thickness");
+			string size = FormattableString.Invariant($"{width}*{height}*{thickness}");
+			var added = new List<int>();
+			foreach (XElement part in tube.Element("Parts").Elements("Part"))
+			{
+				int id = ++lastPartId;
+				double length = (double)part.Attribute("Length");
+				double area = (round ? Math.PI * width : 2 * (width + height)) * length;
+				parts[id] = FormattableString.Invariant($"{{part_id={id},part_type={(round ? 0x2002 : 0x2003)},part_name=[==[{(string)part.Attribute("Name")}]==],") +
+					FormattableString.Invariant($"total_count={(int)part.Attribute("Count")},nest_count=0,priority=0,rotate_style=0,size=[==[{size}]==],thickness={thickness},") +
+					FormattableString.Invariant($"leg_thickness=0,length={length},width={width},height={height},area={area},id=[==[{id}]==],description=[==[{size}]==],message=[==[]==],}}");
+				added.Add(id);
+			}
+			notifyMessage?.Invoke("notify={header={},verify={},content={err_code=0,err_msg=[==[]==],notify_event=[==[PartListChangeDetail]==],param={add_partids=" +
+				LuaArray(added) + ",remove_partids={},edit_partids={},onlyedit_partinfo=0,},},}");
+		}
+
+		/// <summary>A Lua array as the program's messages write it, from index 0.</summary>
+		private static string LuaArray<T>(IEnumerable<T> items)
+		{
+			return "{" + string.Concat(items.Select((item, i) => $"[{i}]={item},")) + "}";
+		}
+
 		private static void OpenFile(string path)
 		{
 			bool allowed = false;
@@ -294,6 +395,12 @@ namespace NcEditorEngine
 			if (allowed)
 			{
 				currentFile = path;
+				recentFiles.Remove(path);
+				recentFiles.Insert(0, path);
+				if (recentFiles.Count > 9)
+				{
+					recentFiles.RemoveAt(9);
+				}
 				WithPath(path, p => postOpenFile?.Invoke(p, 0));
 			}
 		}

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.InteropServices;
 using LuaNet;
 using NcEditorEngine;
 using NcEditorWPF.Message;
@@ -37,6 +38,36 @@ namespace NcEditorWPF.Tests
             Assert.Contains("group=[==[Nest]==],", request);
             Assert.Contains("name=[==[GetPartInfo]==],", request);
             Assert.Contains("parts={[0]=3,[1]=5,}", request);
+        }
+
+        [Fact]
+        public void TubeMadeByParamReachesThePartListByNotifyAndPartAnswer()
+        {
+            // 013 sends the tube's XML; the engine's notify goes to NotifyMessage as ViewModelLocator.Init joins it.
+            var tube = new WiseCamTubeUI.Models.MakingTubeModels.MakeTubeParams
+            {
+                TubeShape = new WiseCamTubeUI.Models.MakingTubeModels.TubeShapeParam { Width = 60, Height = 40, Thickness = 2.5 },
+                Parts = new List<WiseCamTubeUI.Models.MakingTubeModels.TubePartParam> { new WiseCamTubeUI.Models.MakingTubeModels.TubePartParam { Name = "A", Length = 600, Count = 4 } },
+            };
+            List<int> added = null;
+            NotifyPartListChangeDetailParam.PartListChangeDetailNotifyHandle onChange = (s, e) => added = new List<int>(e.AddParts);
+            NotifyPartListChangeDetailParam.PartListChangeDetailNotifyEvent += onChange;
+            NcEditor.NcEditorNetEvent.NotifyMessageEvent += NotifyMessage.OnNotifyMessage;
+            IntPtr xml = Marshal.StringToHGlobalAnsi(WiseCamTubeUI.Helpers.XmlHelper.Serialize(tube));
+            try
+            {
+                Program.DataService.Adapter.SendNcEditorMsg("MakeTubeByParam", xml);
+                var cmd = NcCommandHelper.SendCommand<CommandGetPartInfoParam>("Nest.GetPartInfo", p => p.Parts = added);
+                PartInfo part = Assert.Single(cmd.Param.PartsInfo);
+                Assert.Equal(Assert.Single(added), part.ID);
+                Assert.Equal(("A", 4, 600.0, 2.5, 60.0, 40.0), (part.Name, part.TotalCount, part.Length, part.Thickness, part.Width, part.Height));
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(xml);
+                NcEditor.NcEditorNetEvent.NotifyMessageEvent -= NotifyMessage.OnNotifyMessage;
+                NotifyPartListChangeDetailParam.PartListChangeDetailNotifyEvent -= onChange;
+            }
         }
 
         [Fact]

@@ -32,8 +32,9 @@ namespace NcEditor
 					msgByKey[key.Key] = msg;
 				}
 			}
-			// The engine reports document events through these, into NcEditorNetEvent.
-			Engine.RegisterCallbacks(Module1.DealPostNewFile, Module1.DealPostOpenFile, Module1.DealPreOpenFile, Module1.DealPreSaveFile);
+			// The engine reports document events, its notifies and its dialogs through these, into NcEditorNetEvent.
+			Engine.RegisterCallbacks(Module1.DealPostNewFile, Module1.DealPostOpenFile, Module1.DealPreOpenFile, Module1.DealPreSaveFile,
+				NcEditorNetEvent.OnNotifyMessageEvent, NcEditorNetEvent.OnShowWPFDialog, NcEditorNetEvent.OnCloseWPFDialog);
 		}
 
 		/// <summary>
