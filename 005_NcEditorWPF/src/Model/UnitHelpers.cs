@@ -12,7 +12,7 @@ namespace NcEditorWPF.Model
     {
         public static Unit UnitType
         {
-            get { return (Unit)Infrastructure.UnitHelpers.UnitType; }
+            get { return Infrastructure.UnitHelpers.UnitType == Infrastructure.Unit.UNIT_INCH ? Unit.UNIT_INCH : Unit.UNIT_METRIC; }
             set { Infrastructure.UnitHelpers.UnitType = (Infrastructure.Unit)value; }
         }
 
