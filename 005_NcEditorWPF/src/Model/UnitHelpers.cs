@@ -62,7 +62,7 @@ namespace NcEditorWPF.Model
 
         public static T TempSwitchToMetric<T>(Func<T> func)
         {
-            var saved = UnitType;
+            var saved = Infrastructure.UnitHelpers.UnitType;
             UnitType = Unit.UNIT_METRIC;
             try
             {
@@ -70,7 +70,7 @@ namespace NcEditorWPF.Model
             }
             finally
             {
-                UnitType = saved;
+                Infrastructure.UnitHelpers.UnitType = saved;
             }
         }
     }
