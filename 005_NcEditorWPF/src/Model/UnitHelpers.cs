@@ -12,7 +12,7 @@ namespace NcEditorWPF.Model
     {
         public static Unit UnitType
         {
-            get { return (Unit)Infrastructure.UnitHelpers.UnitType; }
+            get { return Infrastructure.UnitHelpers.UnitType == Infrastructure.Unit.UNIT_INCH ? Unit.UNIT_INCH : Unit.UNIT_METRIC; }
             set { Infrastructure.UnitHelpers.UnitType = (Infrastructure.Unit)value; }
         }
 
@@ -62,7 +62,7 @@ namespace NcEditorWPF.Model
 
         public static T TempSwitchToMetric<T>(Func<T> func)
         {
-            var saved = UnitType;
+            var saved = Infrastructure.UnitHelpers.UnitType;
             UnitType = Unit.UNIT_METRIC;
             try
             {
@@ -70,7 +70,7 @@ namespace NcEditorWPF.Model
             }
             finally
             {
-                UnitType = saved;
+                Infrastructure.UnitHelpers.UnitType = saved;
             }
         }
     }
