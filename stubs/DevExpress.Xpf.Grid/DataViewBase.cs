@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.Xpf.Grid's views (not served here): a plain WPF control that lists its grid's rows in a
-// ListBox, each row showing the values of the grid's columns; the focused row is the ListBox's selected row. Cells
-// are shown, not edited, so no editor is ever open and CellValueChanged is never raised; rows are not grouped, so
-// GroupValueTemplate is kept, not used.
+// ListBox, each row showing the cells of the grid's columns (GridCell); the focused row is the ListBox's selected row.
+// The open editor is the cell editor that has the keyboard focus; CommitEditing posts it, HideEditor drops its edit,
+// and a posted value raises CellValueChanged. Rows are not grouped, so GroupValueTemplate is kept, not used.
 using System;
 using System.Linq;
 using System.Windows;
@@ -66,9 +66,14 @@ namespace DevExpress.Xpf.Grid
 
         public bool EnableImmediatePosting { get; set; }
 
+        /// <summary>
+        /// The cell whose editor has the keyboard focus; null when no editor is open.
+        /// </summary>
+        internal GridCell EditingCell { get; set; }
+
         public bool IsEditing
         {
-            get { return false; }
+            get { return EditingCell != null; }
         }
 
         public object ValidationError
@@ -93,17 +98,25 @@ namespace DevExpress.Xpf.Grid
             return CommitEditing(false);
         }
 
+        /// <summary>
+        /// Posts the open editor's changed value; false when the edit was dropped.
+        /// </summary>
         public bool CommitEditing(bool forceCommit)
         {
-            return true;
+            return EditingCell == null || EditingCell.Commit();
         }
 
         public void PostEditor()
         {
+            EditingCell?.Commit();
         }
 
+        /// <summary>
+        /// Drops the open editor's edit; called from a column's Validate, the value is not written.
+        /// </summary>
         public void HideEditor()
         {
+            EditingCell?.Drop();
         }
 
         public void ScrollIntoView(int rowHandle)
@@ -256,6 +269,11 @@ namespace DevExpress.Xpf.Grid
         /// Raised when an edited cell's value is posted to its row.
         /// </summary>
         public event EventHandler<CellValueChangedEventArgs> CellValueChanged;
+
+        internal void RaiseCellValueChanged(CellValueChangedEventArgs e)
+        {
+            CellValueChanged?.Invoke(this, e);
+        }
     }
 
     public partial class TableView : GridViewBase

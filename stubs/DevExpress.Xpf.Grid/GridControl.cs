@@ -1,7 +1,8 @@
 // Stand-in for DevExpress.Xpf.Grid's GridControl (not served here): a plain WPF control whose view lists the rows of
 // ItemsSource in a ListBox, showing the values of its columns, sorted by SortInfo and filtered by FilterCriteria and
 // the view's search text. Rows are flat: there are no group rows, so a row handle is the row's visible index, group
-// indexes and group summaries are kept, not used, and CustomSummary and a column's Validate are never raised.
+// indexes and group summaries are kept, not used, and CustomSummary is never raised. A cell (GridCell) edits its
+// field and raises its column's Validate.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -299,7 +300,7 @@ namespace DevExpress.Xpf.Grid
         }
 
         /// <summary>
-        /// A row shows the value of each visible column, in a row (table) or a column (card).
+        /// A row shows the cell of each visible column, in a row (table) or a column (card).
         /// </summary>
         internal DataTemplate CreateRowTemplate(Orientation orientation)
         {
@@ -307,8 +308,8 @@ namespace DevExpress.Xpf.Grid
             panel.SetValue(StackPanel.OrientationProperty, orientation);
             foreach (var column in Columns.Where(c => c.Visible && !string.IsNullOrEmpty(c.FieldName)))
             {
-                var cell = new FrameworkElementFactory(typeof(ContentPresenter));
-                cell.SetBinding(ContentPresenter.ContentProperty, new Binding(column.FieldName) { Mode = BindingMode.OneWay });
+                var cell = new FrameworkElementFactory(typeof(GridCell));
+                cell.SetValue(GridCell.FieldNameProperty, column.FieldName);
                 cell.SetValue(MarginProperty, new Thickness(4, 1, 4, 1));
                 cell.SetValue(ToolTipProperty, column.Header);
                 panel.AppendChild(cell);
@@ -360,6 +361,11 @@ namespace DevExpress.Xpf.Grid
         /// Raised to check a value typed in a cell of the column before it is posted.
         /// </summary>
         public event EventHandler<GridCellValidationEventArgs> Validate;
+
+        internal void RaiseValidate(GridCellValidationEventArgs e)
+        {
+            Validate?.Invoke(this, e);
+        }
     }
 
     public partial class GridSummaryItemCollection : ObservableCollection<GridSummaryItem>
