@@ -1,7 +1,8 @@
 // Stands in for FastReport.Report, the engine's report: a template file (.frx, XML) filled from
 // registered data into plain text pages. Text attributes of the template's objects are printed in
 // document order; a band whose DataSource attribute names an enabled data source repeats its objects
-// once per row. [Table.Column], [Parameter] and [Function(args)] are replaced by their values.
+// once per row (nested in a band of a related data source, once per related row). [Table.Column],
+// [Parameter] and [Function(args)] are replaced by their values.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -111,7 +112,7 @@ namespace FastReport
                 {
                     if (source != null && source.Enabled)
                     {
-                        foreach (DataRow bandRow in source.Table.Rows)
+                        foreach (DataRow bandRow in source.Table.Rows.Cast<DataRow>().Where(r => IsDetailOf(r, row)))
                         {
                             PrintText(item, bandRow, lines);
                             PrintObjects(item, bandRow, lines);
@@ -122,6 +123,26 @@ namespace FastReport
                 PrintText(item, row, lines);
                 PrintObjects(item, row, lines);
             }
+        }
+
+        /// <summary>
+        /// A band nested in a band of another data source prints the rows that a Relation of the template's
+        /// Dictionary (ParentDataSource, ChildDataSource, ParentColumns, ChildColumns) joins to the outer row;
+        /// with no such Relation, every row.
+        /// </summary>
+        bool IsDetailOf(DataRow child, DataRow master)
+        {
+            foreach (XElement relation in template.Root.Descendants().Where(e => e.Name.LocalName == "Relation"))
+            {
+                if (master != null && GetDataSource((string)relation.Attribute("ParentDataSource") ?? "")?.Table == master.Table
+                    && GetDataSource((string)relation.Attribute("ChildDataSource") ?? "")?.Table == child.Table)
+                {
+                    string[] parentColumns = ((string)relation.Attribute("ParentColumns") ?? "").Split(new[] { '\r', '\n', ',' }, StringSplitOptions.RemoveEmptyEntries);
+                    string[] childColumns = ((string)relation.Attribute("ChildColumns") ?? "").Split(new[] { '\r', '\n', ',' }, StringSplitOptions.RemoveEmptyEntries);
+                    return parentColumns.Zip(childColumns, (p, c) => Convert.ToString(master[p.Trim()], CultureInfo.InvariantCulture) == Convert.ToString(child[c.Trim()], CultureInfo.InvariantCulture)).All(equal => equal);
+                }
+            }
+            return true;
         }
 
         void PrintText(XElement item, DataRow row, List<string> lines)
