@@ -112,7 +112,7 @@ namespace FastReport
                 {
                     if (source != null && source.Enabled)
                     {
-                        foreach (DataRow bandRow in source.Table.Rows.Cast<DataRow>().Where(r => IsDetailOf(r, row)))
+                        foreach (DataRow bandRow in DetailRows(source.Table, row))
                         {
                             PrintText(item, bandRow, lines);
                             PrintObjects(item, bandRow, lines);
@@ -128,21 +128,22 @@ namespace FastReport
         /// <summary>
         /// A band nested in a band of another data source prints the rows that a Relation of the template's
         /// Dictionary (ParentDataSource, ChildDataSource, ParentColumns, ChildColumns) joins to the outer row;
-        /// with no such Relation, every row.
+        /// with no such Relation, every row. The Relation is looked up once for the band.
         /// </summary>
-        bool IsDetailOf(DataRow child, DataRow master)
+        IEnumerable<DataRow> DetailRows(DataTable table, DataRow master)
         {
-            foreach (XElement relation in template.Root.Descendants().Where(e => e.Name.LocalName == "Relation"))
+            IEnumerable<DataRow> rows = table.Rows.Cast<DataRow>();
+            XElement relation = master == null ? null : template.Root.Descendants().FirstOrDefault(e => e.Name.LocalName == "Relation"
+                && GetDataSource((string)e.Attribute("ParentDataSource") ?? "")?.Table == master.Table
+                && GetDataSource((string)e.Attribute("ChildDataSource") ?? "")?.Table == table);
+            if (relation == null)
             {
-                if (master != null && GetDataSource((string)relation.Attribute("ParentDataSource") ?? "")?.Table == master.Table
-                    && GetDataSource((string)relation.Attribute("ChildDataSource") ?? "")?.Table == child.Table)
-                {
-                    string[] parentColumns = ((string)relation.Attribute("ParentColumns") ?? "").Split(new[] { '\r', '\n', ',' }, StringSplitOptions.RemoveEmptyEntries);
-                    string[] childColumns = ((string)relation.Attribute("ChildColumns") ?? "").Split(new[] { '\r', '\n', ',' }, StringSplitOptions.RemoveEmptyEntries);
-                    return parentColumns.Zip(childColumns, (p, c) => Convert.ToString(master[p.Trim()], CultureInfo.InvariantCulture) == Convert.ToString(child[c.Trim()], CultureInfo.InvariantCulture)).All(equal => equal);
-                }
+                return rows;
             }
-            return true;
+            char[] separators = { '\r', '\n', ',' };
+            string[] parentColumns = ((string)relation.Attribute("ParentColumns") ?? "").Split(separators, StringSplitOptions.RemoveEmptyEntries);
+            string[] childColumns = ((string)relation.Attribute("ChildColumns") ?? "").Split(separators, StringSplitOptions.RemoveEmptyEntries);
+            return rows.Where(child => parentColumns.Zip(childColumns, (p, c) => Convert.ToString(master[p.Trim()], CultureInfo.InvariantCulture) == Convert.ToString(child[c.Trim()], CultureInfo.InvariantCulture)).All(equal => equal));
         }
 
         void PrintText(XElement item, DataRow row, List<string> lines)

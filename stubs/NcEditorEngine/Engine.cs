@@ -166,17 +166,17 @@ namespace NcEditorEngine
 					// wParam: the ANSI request; lParam: where the pointer to the ANSI answer goes.
 					string request = wParam != IntPtr.Zero ? Marshal.PtrToStringAnsi(wParam) : string.Empty;
 					string param = string.Empty;
-					if (request.Contains("group=[==[Nest]==],") && request.Contains("name=[==[EditPart3d]==],"))
+					if (IsNestRequest(request, "EditPart3d"))
 					{
 						EditPart3d();
 					}
-					if (request.Contains("group=[==[Nest]==],") && request.Contains("name=[==[EditPart2d]==],"))
+					if (IsNestRequest(request, "EditPart2d"))
 					{
 						// The 2D edit of a part (edit mode 0), with no native window of its own.
 						openDialog = ++dialogCount;
 						showDialog?.Invoke(0, openDialog, IntPtr.Zero);
 					}
-					if (request.Contains("group=[==[Nest]==],") && request.Contains("name=[==[GetPartInfo]==],"))
+					if (IsNestRequest(request, "GetPartInfo"))
 					{
 						// The parts asked for ("parts={[0]=3,...}"), or every part.
 						List<string> asked = Regex.Matches(Regex.Match(request, @"[{,]parts=\{([^}]*)\}").Groups[1].Value, @"\]=(\d+)")
@@ -380,6 +380,12 @@ namespace NcEditorEngine
 			}
 			notifyMessage?.Invoke("notify={header={},verify={},content={err_code=0,err_msg=[==[]==],notify_event=[==[PartListChangeDetail]==],param={add_partids=" +
 				LuaArray(added) + ",remove_partids={},edit_partids={},onlyedit_partinfo=0,},},}");
+		}
+
+		/// <summary>Whether the Lua request is the "Nest" group's request of that name.</summary>
+		private static bool IsNestRequest(string request, string name)
+		{
+			return request.Contains("group=[==[Nest]==],") && request.Contains("name=[==[" + name + "]==],");
 		}
 
 		/// <summary>A Lua array as the program's messages write it, from index 0.</summary>
