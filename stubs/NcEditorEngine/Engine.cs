@@ -4,8 +4,9 @@
 // answered 1 as handled, other messages 0; global parameters and authentication info are kept in
 // memory so that what is set is read back, and the file messages raise the engine's callbacks that
 // the bridge registers (post-new, pre-open, post-open, pre-save). The parts of a tube made by
-// parameters are kept and answered to "Nest.GetPartInfo", with the engine's notify; the 2D part
-// edit raises the show and close dialog callbacks; the opened files make the recent files list.
+// parameters are kept and answered to "Nest.GetPartInfo", edited and deleted, with the engine's notify;
+// the 2D part edit raises the show and close dialog callbacks; the opened files make the recent files
+// list, kept in the configuration folder.
 // It nests and draws nothing; it names its configuration folder, keeps the chosen language there
 // and opens the 3D part editor on "Nest.EditPart3d". Every licence check stays refused.
 using System;
@@ -49,8 +50,8 @@ namespace NcEditorEngine
 		/// <summary>The document's parts by id, each as its Lua table of the part answer.</summary>
 		private static readonly SortedDictionary<int, string> parts = new SortedDictionary<int, string>();
 		private static int lastPartId;
-		/// <summary>The paths that an open accepted, newest first.</summary>
-		private static readonly List<string> recentFiles = new List<string>();
+		/// <summary>The paths that an open accepted, newest first, as the last start left them.</summary>
+		private static readonly List<string> recentFiles = File.Exists(RecentFilesFile) ? File.ReadAllLines(RecentFilesFile).Take(9).ToList() : new List<string>();
 		private static int dialogCount;
 		private static int openDialog;
 
@@ -179,9 +180,23 @@ namespace NcEditorEngine
 					if (IsNestRequest(request, "GetPartInfo"))
 					{
 						// The parts asked for ("parts={[0]=3,...}"), or every part.
-						List<string> asked = Regex.Matches(Regex.Match(request, @"[{,]parts=\{([^}]*)\}").Groups[1].Value, @"\]=(\d+)")
-							.Cast<Match>().Select(m => m.Groups[1].Value).ToList();
-						param = "partsinfo=" + LuaArray(parts.Where(p => asked.Count == 0 || asked.Contains(p.Key.ToString())).Select(p => p.Value)) + ",";
+						List<int> asked = RequestIds(request, "parts");
+						param = "partsinfo=" + LuaArray(parts.Where(p => asked.Count == 0 || asked.Contains(p.Key)).Select(p => p.Value)) + ",";
+					}
+					if (IsNestRequest(request, "DeleteZone"))
+					{
+						// "zone_ids={[0]=3,...}": the kept parts among them go.
+						List<int> removed = RequestIds(request, "zone_ids").Where(parts.Remove).ToList();
+						if (removed.Count > 0)
+						{
+							NotifyPartListChange(new List<int>(), removed, new List<int>(), 0);
+						}
+					}
+					if (IsNestRequest(request, "EditPartInfo") && request.Contains("showdialog=0,"))
+					{
+						// The part list's cell edit: "editparts={[0]={part_id=3,name=[==[A]==],totalcount=8,...},...}".
+						// With showdialog=1 the engine edits in a dialog of its own, which the stand-in lacks.
+						EditParts(request);
 					}
 					if (lParam != IntPtr.Zero)
 					{
@@ -309,6 +324,9 @@ namespace NcEditorEngine
 
 		private static string CultureFile => Path.Combine(UserConfigDir, "Culture.txt");
 
+		/// <summary>The recent files, one path a line, newest first.</summary>
+		private static string RecentFilesFile => Path.Combine(UserConfigDir, "RecentFiles.txt");
+
 		/// <summary>The language last set, kept in the configuration folder; zh-CN before any.</summary>
 		private static string CurrentCulture
 		{
@@ -364,7 +382,8 @@ namespace NcEditorEngine
 			XElement shape = tube.Element("TubeParam");
 			bool round = (int)shape.Attribute("Type") == 1;
 			double width = (double)shape.Attribute("Width");
-			double height = (double)shape.Attribute("Height");
+			// A round tube's diameter is its Width; its Height is what the last rectangular tube left.
+			double height = round ? width : (double)shape.Attribute("Height");
 			double thickness = (double)shape.Attribute("Thickness");
 			string size = FormattableString.Invariant($"{width}*{height}*{thickness}");
 			var added = new List<int>();
@@ -378,8 +397,50 @@ namespace NcEditorEngine
 					FormattableString.Invariant($"leg_thickness=0,length={length},width={width},height={height},area={area},id=[==[{id}]==],description=[==[{size}]==],message=[==[]==],}}");
 				added.Add(id);
 			}
+			NotifyPartListChange(added, new List<int>(), new List<int>(), 0);
+		}
+
+		/// <summary>
+		/// "Nest.EditPartInfo": each kept part among the entries takes its new name (where one is
+		/// sent) and total count, and the part list is notified of the edited ids, its info only.
+		/// </summary>
+		private static void EditParts(string request)
+		{
+			var edited = new List<int>();
+			foreach (Match entry in Regex.Matches(request, @"\[\d+\]=\{((?:\[==\[.*?\]==\]|[^{}])*)\}"))
+			{
+				// The fields come in any order; the name, which may hold anything, is taken out first.
+				Match name = Regex.Match(entry.Groups[1].Value, @"(?<![^,])name=\[==\[(.*?)\]==\],");
+				string rest = entry.Groups[1].Value.Remove(name.Index, name.Length);
+				Match id = Regex.Match(rest, @"(?<![^,])part_id=(\d+),");
+				Match count = Regex.Match(rest, @"(?<![^,])totalcount=(-?\d+),");
+				int partId = id.Success ? int.Parse(id.Groups[1].Value) : 0;
+				string part;
+				if (count.Success && parts.TryGetValue(partId, out part))
+				{
+					parts[partId] = Regex.Replace(part, @"part_name=\[==\[(.*?)\]==\],total_count=\d+,", m =>
+						"part_name=[==[" + (name.Success ? name.Groups[1].Value : m.Groups[1].Value) + "]==],total_count=" + count.Groups[1].Value + ",");
+					edited.Add(partId);
+				}
+			}
+			if (edited.Count > 0)
+			{
+				NotifyPartListChange(new List<int>(), new List<int>(), edited, 1);
+			}
+		}
+
+		/// <summary>The engine's notify "PartListChangeDetail", through the bridge's notify callback.</summary>
+		private static void NotifyPartListChange(List<int> added, List<int> removed, List<int> edited, int onlyEditInfo)
+		{
 			notifyMessage?.Invoke("notify={header={},verify={},content={err_code=0,err_msg=[==[]==],notify_event=[==[PartListChangeDetail]==],param={add_partids=" +
-				LuaArray(added) + ",remove_partids={},edit_partids={},onlyedit_partinfo=0,},},}");
+				LuaArray(added) + ",remove_partids=" + LuaArray(removed) + ",edit_partids=" + LuaArray(edited) + $",onlyedit_partinfo={onlyEditInfo},}},}},}}");
+		}
+
+		/// <summary>The ids of the request's array of that key ("parts={[0]=3,[1]=5,}").</summary>
+		private static List<int> RequestIds(string request, string key)
+		{
+			return Regex.Matches(Regex.Match(request, "[{,]" + key + @"=\{([^}]*)\}").Groups[1].Value, @"\]=(\d+)")
+				.Cast<Match>().Select(m => int.Parse(m.Groups[1].Value)).ToList();
 		}
 
 		/// <summary>Whether the Lua request is the "Nest" group's request of that name.</summary>
@@ -407,6 +468,8 @@ namespace NcEditorEngine
 				{
 					recentFiles.RemoveAt(9);
 				}
+				Directory.CreateDirectory(UserConfigDir);
+				File.WriteAllLines(RecentFilesFile, recentFiles);
 				WithPath(path, p => postOpenFile?.Invoke(p, 0));
 			}
 		}

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using LuaNet;
 using NcEditorEngine;
+using NcEditorWPF.Helper;
 using NcEditorWPF.Message;
 using Xunit;
 
@@ -41,7 +42,7 @@ namespace NcEditorWPF.Tests
         }
 
         [Fact]
-        public void TubeMadeByParamReachesThePartListByNotifyAndPartAnswer()
+        public void TubeMadeByParamReachesThePartListByNotifyAndPartAnswerAndIsEditedAndDeleted()
         {
             // 013 sends the tube's XML; the engine's notify goes to NotifyMessage as ViewModelLocator.Init joins it.
             var tube = new WiseCamTubeUI.Models.MakingTubeModels.MakeTubeParams
@@ -49,8 +50,11 @@ namespace NcEditorWPF.Tests
                 TubeShape = new WiseCamTubeUI.Models.MakingTubeModels.TubeShapeParam { Width = 60, Height = 40, Thickness = 2.5 },
                 Parts = new List<WiseCamTubeUI.Models.MakingTubeModels.TubePartParam> { new WiseCamTubeUI.Models.MakingTubeModels.TubePartParam { Name = "A", Length = 600, Count = 4 } },
             };
-            List<int> added = null;
-            NotifyPartListChangeDetailParam.PartListChangeDetailNotifyHandle onChange = (s, e) => added = new List<int>(e.AddParts);
+            // The args hold the param's own lists, which the next notify clears: copied as the handlers must.
+            List<int> added = null, removed = null, edited = null;
+            bool onlyInfo = false;
+            NotifyPartListChangeDetailParam.PartListChangeDetailNotifyHandle onChange = (s, e) =>
+                (added, removed, edited, onlyInfo) = (new List<int>(e.AddParts), new List<int>(e.RemoveParts), new List<int>(e.EditParts), e.IsOnlyEditPartInfo);
             NotifyPartListChangeDetailParam.PartListChangeDetailNotifyEvent += onChange;
             NcEditor.NcEditorNetEvent.NotifyMessageEvent += NotifyMessage.OnNotifyMessage;
             IntPtr xml = Marshal.StringToHGlobalAnsi(WiseCamTubeUI.Helpers.XmlHelper.Serialize(tube));
@@ -61,6 +65,21 @@ namespace NcEditorWPF.Tests
                 PartInfo part = Assert.Single(cmd.Param.PartsInfo);
                 Assert.Equal(Assert.Single(added), part.ID);
                 Assert.Equal(("A", 4, 600.0, 2.5, 60.0, 40.0), (part.Name, part.TotalCount, part.Length, part.Thickness, part.Width, part.Height));
+
+                // A cell edit of the part list (ZonePartListViewModel.EditPart): the edited id, its info only.
+                var edit = new EditPartInfo { ID = part.ID.ToString(), Name = "B", TotalCount = 8 };
+                NcCommandHelper.SendCommand<CommandEditPartInfoParam>("Nest.EditPartInfo", p => p.PartsInfo = new List<EditPartInfo> { edit });
+                Assert.Empty(removed);
+                Assert.Equal(part.ID, Assert.Single(edited));
+                Assert.True(onlyInfo);
+                part = Assert.Single(NcCommandHelper.SendCommand<CommandGetPartInfoParam>("Nest.GetPartInfo", p => p.Parts = edited).Param.PartsInfo);
+                Assert.Equal(("B", 8), (part.Name, part.TotalCount));
+
+                ZoneManagerHelper.DeleteZonesByIDs(new List<string> { part.ID.ToString() });
+                Assert.Equal(part.ID, Assert.Single(removed));
+                Assert.Empty(edited);
+                Assert.False(onlyInfo);
+                Assert.Empty(NcCommandHelper.SendCommand<CommandGetPartInfoParam>("Nest.GetPartInfo", p => p.Parts = removed).Param.PartsInfo);
             }
             finally
             {
