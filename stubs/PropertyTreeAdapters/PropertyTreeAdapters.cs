@@ -167,7 +167,7 @@ public class PropertyTreeAdapter
     }
 
     /// <summary>Gives the node with the id the values and children of the given node; it keeps its id.</summary>
-    public int ModifyNode(int id, PropertyNodeAdapter node)
+    public virtual int ModifyNode(int id, PropertyNodeAdapter node)
     {
         var target = FindNode(id);
         if (target == null || node == null) return -1;

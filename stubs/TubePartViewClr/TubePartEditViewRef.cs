@@ -33,7 +33,7 @@ namespace TubePartViewClr
         public TubePartEditViewRef()
         {
             m_ModelPropTree = new PropertyTreeAdapter(modelHandle);
-            m_PreViewModelPropTree = new PropertyTreeAdapter(previewHandle);
+            m_PreViewModelPropTree = new PreviewTree(previewHandle);
             saved = Snapshot();
             history.Add(saved);
         }
@@ -95,7 +95,37 @@ namespace TubePartViewClr
             ModelRoot.PropertyNodeListClear();
             saved = Snapshot();
             history.Clear(); history.Add(saved); historyPos = 0;
-            return NewAction("主管", Choice("TubeType", type, tubeTypes), Length("Length", 1000), Length("Width", 50), Length("Height", 30), Length("Thickness", 2));
+            return NewAction("主管", new[] { Choice("TubeType", type, tubeTypes), Length("Length", 1000) }.Concat(Sizes(type)).ToArray());
+        }
+
+        /// <summary>A main tube's sizes under the names that the editor's checks read for its section;
+        /// the oval's radii stay third and fourth of the action's values, after the type and the length.</summary>
+        static PropertyNodeAdapter[] Sizes(int type)
+        {
+            switch (type)
+            {
+                case 8195: return new[] { Length("Diameter", 50), Length("Thickness", 2) };
+                case 8197: return new[] { Length("LongRadius", 25), Length("ShortRadius", 15), Length("Thickness", 2) };
+                case 8199: return new[] { Length("Width", 50), Length("Height", 30), Length("WaistThickness", 2), Length("LegThickness", 2) };
+                case 8200: return new[] { Length("Width", 50), Length("Height", 30), Length("TSteelThickness", 2), Length("LegThickness", 2) };
+                case 8201: return new[] { Length("Width", 50), Length("Height", 30), Length("ISteelThickness", 2), Length("LegThickness", 2) };
+                default: return new[] { Length("Width", 50), Length("Height", 30), Length("Thickness", 2) };
+            }
+        }
+
+        /// <summary>The preview tree: a main tube given another section gets that section's sizes,
+        /// a size of the same name keeping its value.</summary>
+        class PreviewTree : PropertyTreeAdapter
+        {
+            public PreviewTree(IntPtr handle) : base(handle) { }
+
+            public override int ModifyNode(int id, PropertyNodeAdapter node)
+            {
+                var param = (node as PropertyGroupNodeAdapter)?.Children.OfType<PropertyGroupNodeAdapter>().FirstOrDefault();
+                if (param?.Children.FirstOrDefault(n => n.Custom == "TubeType")?.Value is int type)
+                    param.Children = param.Children.Take(2).Concat(Sizes(type).Select(s => param.Children.FirstOrDefault(n => n.Custom == s.Custom) ?? s)).ToList();
+                return base.ModifyNode(id, node);
+            }
         }
 
         public bool AddTruncate(bool saveConf)

@@ -38,6 +38,14 @@ namespace Tube3DPartEditor.Tests
         }
 
         [Fact]
+        public void RoundTubeThicknessFromTheRadiusUp()
+        {
+            // A thickness of 25.4 on a 48 diameter is refused, and so is the radius itself.
+            Assert.True(Refused("圆管", "Diameter", "Thickness", "Thickness", 25.4, 48, 2.5));
+            Assert.True(Refused("圆管", "Diameter", "Thickness", "Thickness", 24, 48, 2.5));
+        }
+
+        [Fact]
         public void SectionSteels()
         {
             Assert.True(Refused("角钢", "Thickness", "Width", "Width", 3, 3, 10));
