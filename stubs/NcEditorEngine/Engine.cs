@@ -8,7 +8,8 @@
 // the 2D part edit raises the show and close dialog callbacks; the opened files make the recent files
 // list, kept in the configuration folder.
 // It nests and draws nothing; it names its configuration folder, keeps the chosen language there
-// and opens the 3D part editor on "Nest.EditPart3d". Every licence check stays refused.
+// and opens the 3D part editor on the part of "Nest.EditPart3d", whose file it writes at the part's
+// first 3D edit. Every licence check stays refused.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -45,11 +46,15 @@ namespace NcEditorEngine
 		private static Action<int, int, ValueType> showDialog;
 		private static Action<int> closeDialog;
 		private static string currentFile;
-		private static string part3dFile;
 		private static readonly Dictionary<string, IntPtr> ansiTexts = new Dictionary<string, IntPtr>();
 		/// <summary>The document's parts by id, each as its Lua table of the part answer.</summary>
 		private static readonly SortedDictionary<int, string> parts = new SortedDictionary<int, string>();
 		private static int lastPartId;
+		/// <summary>Each kept part's tube as it was made, by the part's id.</summary>
+		private static readonly Dictionary<int, (bool Round, double Width, double Height, double Thickness, double Length)> tubes =
+			new Dictionary<int, (bool Round, double Width, double Height, double Thickness, double Length)>();
+		/// <summary>The 3D part file of each part that the 3D editor was opened on, by the part's id.</summary>
+		private static readonly Dictionary<int, string> part3dFiles = new Dictionary<int, string>();
 		/// <summary>The paths that an open accepted, newest first, as the last start left them.</summary>
 		private static readonly List<string> recentFiles = File.Exists(RecentFilesFile) ? File.ReadAllLines(RecentFilesFile).Take(9).ToList() : new List<string>();
 		private static int dialogCount;
@@ -100,6 +105,8 @@ namespace NcEditorEngine
 				case "EditorMsgNewBlankEditor":
 					currentFile = null;
 					parts.Clear();
+					tubes.Clear();
+					part3dFiles.Clear();
 					postNewFile?.Invoke(0, 0);
 					break;
 				case "OpenFileWithPath":
@@ -169,7 +176,12 @@ namespace NcEditorEngine
 					string param = string.Empty;
 					if (IsNestRequest(request, "EditPart3d"))
 					{
-						EditPart3d();
+						// "zone_ids={[0]=3,}": the part list's chosen part; an id that is no kept part opens nothing.
+						int partId = RequestIds(request, "zone_ids").FirstOrDefault();
+						if (tubes.ContainsKey(partId))
+						{
+							EditPart3d(partId);
+						}
 					}
 					if (IsNestRequest(request, "EditPart2d"))
 					{
@@ -187,6 +199,11 @@ namespace NcEditorEngine
 					{
 						// "zone_ids={[0]=3,...}": the kept parts among them go.
 						List<int> removed = RequestIds(request, "zone_ids").Where(parts.Remove).ToList();
+						foreach (int partId in removed)
+						{
+							tubes.Remove(partId);
+							part3dFiles.Remove(partId);
+						}
 						if (removed.Count > 0)
 						{
 							NotifyPartListChange(new List<int>(), removed, new List<int>(), 0);
@@ -353,22 +370,56 @@ namespace NcEditorEngine
 		}
 
 		/// <summary>
-		/// The engine's part of "Nest.EditPart3d": the 3D tube part editor, on a new part in the
-		/// configuration folder, then on the part it last handed back. A method of its own, so that
-		/// the editor's WPF assemblies load only here.
+		/// The engine's part of "Nest.EditPart3d": the 3D tube part editor on the part's own file, which
+		/// the part's first 3D edit writes in the configuration folder; after that, on the file that the
+		/// editor last handed back for the part. A method of its own, so that the editor's WPF
+		/// assemblies load only here.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private static void EditPart3d()
+		private static void EditPart3d(int id)
 		{
 			// The section types that the editor can make; import and drawing are the engine's own.
 			const string partNames = "Rect=Rect;Circle=Circle;Waist=Waist;Oval=Oval;Angle=Angle;Channel=Channel;TSteel=TSteel;ISteel=ISteel";
-			Directory.CreateDirectory(UserConfigDir);
-			string file = part3dFile == null
-				? Tube3DPartEditor.N3dprtFile.NewN3dprtFile(UserConfigDir, partNames, true)
-				: Tube3DPartEditor.N3dprtFile.OpenN3dprtFile(part3dFile, true, partNames, true);
+			string file;
+			if (!part3dFiles.TryGetValue(id, out file))
+			{
+				// Until the editor hands a file back (it does when it ends with OK), the part's file
+				// is written as the part was made.
+				Directory.CreateDirectory(UserConfigDir);
+				file = Path.Combine(UserConfigDir, $"Part{id}.n3dPrt");
+				WritePart3d(tubes[id], file);
+			}
+			file = Tube3DPartEditor.N3dprtFile.OpenN3dprtFile(file, true, partNames, true);
 			if (!string.IsNullOrEmpty(file))
 			{
-				part3dFile = file;
+				part3dFiles[id] = file;
+			}
+		}
+
+		/// <summary>
+		/// A part file of one main tube of the tube's section, sizes and length, through the 3D view's
+		/// own calls: the tube is added (the view's round 8195, rectangular 8194), its values set in the
+		/// preview, applied to the model as the editor applies an action, and saved.
+		/// </summary>
+		private static void WritePart3d((bool Round, double Width, double Height, double Thickness, double Length) tube, string file)
+		{
+			using (var view = new TubePartViewClr.TubePartEditViewRef())
+			{
+				view.AddTube(tube.Round ? 8195 : 8194);
+				var action = (PropertyGroupNodeAdapter)((PropertyGroupNodeAdapter)view.m_PreViewModelPropTree.GetRoot()).PropertyNodeListGetAt(0);
+				var param = (PropertyGroupNodeAdapter)action.PropertyNodeListGetAt(0);
+				// A round tube's diameter is its width; the view names the sizes of its section only.
+				var values = new Dictionary<string, double> { ["Length"] = tube.Length, ["Diameter"] = tube.Width, ["Width"] = tube.Width, ["Height"] = tube.Height, ["Thickness"] = tube.Thickness };
+				for (int i = 0; i < param.PropertyNodeListCount(); i++)
+				{
+					PropertyNodeAdapter value = param.PropertyNodeListGetAt(i);
+					if (values.ContainsKey(value.Custom))
+					{
+						value.Value = values[value.Custom];
+					}
+				}
+				view.m_ModelPropTree.AddNode(action);
+				view.SaveFile(file);
 			}
 		}
 
@@ -395,6 +446,7 @@ namespace NcEditorEngine
 				parts[id] = FormattableString.Invariant($"{{part_id={id},part_type={(round ? 0x2002 : 0x2003)},part_name=[==[{(string)part.Attribute("Name")}]==],") +
 					FormattableString.Invariant($"total_count={(int)part.Attribute("Count")},nest_count=0,priority=0,rotate_style=0,size=[==[{size}]==],thickness={thickness},") +
 					FormattableString.Invariant($"leg_thickness=0,length={length},width={width},height={height},area={area},id=[==[{id}]==],description=[==[{size}]==],message=[==[]==],}}");
+				tubes[id] = (round, width, height, thickness, length);
 				added.Add(id);
 			}
 			NotifyPartListChange(added, new List<int>(), new List<int>(), 0);
