@@ -47,12 +47,9 @@ namespace NcEditorEngine
 		private static Action<int> closeDialog;
 		private static string currentFile;
 		private static readonly Dictionary<string, IntPtr> ansiTexts = new Dictionary<string, IntPtr>();
-		/// <summary>The document's parts by id, each as its Lua table of the part answer.</summary>
-		private static readonly SortedDictionary<int, string> parts = new SortedDictionary<int, string>();
+		/// <summary>The document's parts by id.</summary>
+		private static readonly SortedDictionary<int, KeptPart> parts = new SortedDictionary<int, KeptPart>();
 		private static int lastPartId;
-		/// <summary>Each kept part's tube as it was made, by the part's id.</summary>
-		private static readonly Dictionary<int, (bool Round, double Width, double Height, double Thickness, double Length)> tubes =
-			new Dictionary<int, (bool Round, double Width, double Height, double Thickness, double Length)>();
 		/// <summary>The 3D part file of each part that the 3D editor was opened on, by the part's id.</summary>
 		private static readonly Dictionary<int, string> part3dFiles = new Dictionary<int, string>();
 		/// <summary>The paths that an open accepted, newest first, as the last start left them.</summary>
@@ -105,7 +102,6 @@ namespace NcEditorEngine
 				case "EditorMsgNewBlankEditor":
 					currentFile = null;
 					parts.Clear();
-					tubes.Clear();
 					part3dFiles.Clear();
 					postNewFile?.Invoke(0, 0);
 					break;
@@ -178,7 +174,7 @@ namespace NcEditorEngine
 					{
 						// "zone_ids={[0]=3,}": the part list's chosen part; an id that is no kept part opens nothing.
 						int partId = RequestIds(request, "zone_ids").FirstOrDefault();
-						if (tubes.ContainsKey(partId))
+						if (parts.ContainsKey(partId))
 						{
 							EditPart3d(partId);
 						}
@@ -193,17 +189,13 @@ namespace NcEditorEngine
 					{
 						// The parts asked for ("parts={[0]=3,...}"), or every part.
 						List<int> asked = RequestIds(request, "parts");
-						param = "partsinfo=" + LuaArray(parts.Where(p => asked.Count == 0 || asked.Contains(p.Key)).Select(p => p.Value)) + ",";
+						param = "partsinfo=" + LuaArray(parts.Where(p => asked.Count == 0 || asked.Contains(p.Key)).Select(p => p.Value.ToLua(p.Key))) + ",";
 					}
 					if (IsNestRequest(request, "DeleteZone"))
 					{
 						// "zone_ids={[0]=3,...}": the kept parts among them go.
 						List<int> removed = RequestIds(request, "zone_ids").Where(parts.Remove).ToList();
-						foreach (int partId in removed)
-						{
-							tubes.Remove(partId);
-							part3dFiles.Remove(partId);
-						}
+						removed.ForEach(partId => part3dFiles.Remove(partId));
 						if (removed.Count > 0)
 						{
 							NotifyPartListChange(new List<int>(), removed, new List<int>(), 0);
@@ -387,7 +379,7 @@ namespace NcEditorEngine
 				// is written as the part was made.
 				Directory.CreateDirectory(UserConfigDir);
 				file = Path.Combine(UserConfigDir, $"Part{id}.n3dPrt");
-				WritePart3d(tubes[id], file);
+				WritePart3d(parts[id], file);
 			}
 			file = Tube3DPartEditor.N3dprtFile.OpenN3dprtFile(file, true, partNames, true);
 			if (!string.IsNullOrEmpty(file))
@@ -401,15 +393,15 @@ namespace NcEditorEngine
 		/// own calls: the tube is added (the view's round 8195, rectangular 8194), its values set in the
 		/// preview, applied to the model as the editor applies an action, and saved.
 		/// </summary>
-		private static void WritePart3d((bool Round, double Width, double Height, double Thickness, double Length) tube, string file)
+		private static void WritePart3d(KeptPart part, string file)
 		{
 			using (var view = new TubePartViewClr.TubePartEditViewRef())
 			{
-				view.AddTube(tube.Round ? 8195 : 8194);
+				view.AddTube(part.Round ? 8195 : 8194);
 				var action = (PropertyGroupNodeAdapter)((PropertyGroupNodeAdapter)view.m_PreViewModelPropTree.GetRoot()).PropertyNodeListGetAt(0);
 				var param = (PropertyGroupNodeAdapter)action.PropertyNodeListGetAt(0);
 				// A round tube's diameter is its width; the view names the sizes of its section only.
-				var values = new Dictionary<string, double> { ["Length"] = tube.Length, ["Diameter"] = tube.Width, ["Width"] = tube.Width, ["Height"] = tube.Height, ["Thickness"] = tube.Thickness };
+				var values = new Dictionary<string, double> { ["Length"] = part.Length, ["Diameter"] = part.Width, ["Width"] = part.Width, ["Height"] = part.Height, ["Thickness"] = part.Thickness };
 				for (int i = 0; i < param.PropertyNodeListCount(); i++)
 				{
 					PropertyNodeAdapter value = param.PropertyNodeListGetAt(i);
@@ -436,17 +428,15 @@ namespace NcEditorEngine
 			// A round tube's diameter is its Width; its Height is what the last rectangular tube left.
 			double height = round ? width : (double)shape.Attribute("Height");
 			double thickness = (double)shape.Attribute("Thickness");
-			string size = FormattableString.Invariant($"{width}*{height}*{thickness}");
 			var added = new List<int>();
 			foreach (XElement part in tube.Element("Parts").Elements("Part"))
 			{
 				int id = ++lastPartId;
-				double length = (double)part.Attribute("Length");
-				double area = (round ? Math.PI * width : 2 * (width + height)) * length;
-				parts[id] = FormattableString.Invariant($"{{part_id={id},part_type={(round ? 0x2002 : 0x2003)},part_name=[==[{(string)part.Attribute("Name")}]==],") +
-					FormattableString.Invariant($"total_count={(int)part.Attribute("Count")},nest_count=0,priority=0,rotate_style=0,size=[==[{size}]==],thickness={thickness},") +
-					FormattableString.Invariant($"leg_thickness=0,length={length},width={width},height={height},area={area},id=[==[{id}]==],description=[==[{size}]==],message=[==[]==],}}");
-				tubes[id] = (round, width, height, thickness, length);
+				parts[id] = new KeptPart
+				{
+					Name = (string)part.Attribute("Name"), Count = (int)part.Attribute("Count"),
+					Round = round, Width = width, Height = height, Thickness = thickness, Length = (double)part.Attribute("Length"),
+				};
 				added.Add(id);
 			}
 			NotifyPartListChange(added, new List<int>(), new List<int>(), 0);
@@ -467,17 +457,37 @@ namespace NcEditorEngine
 				Match id = Regex.Match(rest, @"(?<![^,])part_id=(\d+),");
 				Match count = Regex.Match(rest, @"(?<![^,])totalcount=(-?\d+),");
 				int partId = id.Success ? int.Parse(id.Groups[1].Value) : 0;
-				string part;
+				KeptPart part;
 				if (count.Success && parts.TryGetValue(partId, out part))
 				{
-					parts[partId] = Regex.Replace(part, @"part_name=\[==\[(.*?)\]==\],total_count=\d+,", m =>
-						"part_name=[==[" + (name.Success ? name.Groups[1].Value : m.Groups[1].Value) + "]==],total_count=" + count.Groups[1].Value + ",");
+					part.Name = name.Success ? name.Groups[1].Value : part.Name;
+					part.Count = int.Parse(count.Groups[1].Value);
 					edited.Add(partId);
 				}
 			}
 			if (edited.Count > 0)
 			{
 				NotifyPartListChange(new List<int>(), new List<int>(), edited, 1);
+			}
+		}
+
+		/// <summary>A part of the document: its name and total count, and the tube it was made of.</summary>
+		private sealed class KeptPart
+		{
+			public string Name;
+			public int Count;
+			public bool Round;
+			public double Width, Height, Thickness, Length;
+
+			/// <summary>The part's Lua table in the answer to "Nest.GetPartInfo" (size and description "W*H*T",
+			/// the area the tube's surface).</summary>
+			public string ToLua(int id)
+			{
+				string size = FormattableString.Invariant($"{Width}*{Height}*{Thickness}");
+				double area = (Round ? Math.PI * Width : 2 * (Width + Height)) * Length;
+				return FormattableString.Invariant($"{{part_id={id},part_type={(Round ? 0x2002 : 0x2003)},part_name=[==[{Name}]==],") +
+					FormattableString.Invariant($"total_count={Count},nest_count=0,priority=0,rotate_style=0,size=[==[{size}]==],thickness={Thickness},") +
+					FormattableString.Invariant($"leg_thickness=0,length={Length},width={Width},height={Height},area={area},id=[==[{id}]==],description=[==[{size}]==],message=[==[]==],}}");
 			}
 		}
 
