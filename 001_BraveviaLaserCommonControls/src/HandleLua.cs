@@ -37,9 +37,11 @@ namespace Bravevia.Laser.CommonControls
                 {
                     double d;
                     bool b;
+                    int a;
+                    string key = int.TryParse(dictElement.Key.ToString(), out a) ? string.Format("[{0}]", dictElement.Key.ToString()) : dictElement.Key.ToString();
                     // Numbers and booleans are written unquoted and lowercased, so True becomes
                     // true; every other value is wrapped in [[ ]] long brackets.
-                    luaString.Append((double.TryParse(dictElement.Value.ToString(), out d) || bool.TryParse(dictElement.Value.ToString(), out b)) ? string.Format("\r\n\t{0}{1}={2},", dseeph, dictElement.Key.ToString(), dictElement.Value.ToString().ToLower()) : string.Format("\r\n\t{0}{1}=[[{2}]],", dseeph, dictElement.Key.ToString(), dictElement.Value.ToString()));
+                    luaString.Append((double.TryParse(dictElement.Value.ToString(), out d) || bool.TryParse(dictElement.Value.ToString(), out b)) ? string.Format("\r\n\t{0}{1}={2},", dseeph, key, dictElement.Value.ToString().ToLower()) : string.Format("\r\n\t{0}{1}=[[{2}]],", dseeph, key, dictElement.Value.ToString()));
                 }
             }
             luaString.AppendFormat("\r\n{0}{1},", dseeph, "}");

@@ -32,5 +32,23 @@ namespace CommonControls.Tests
                 Assert.Equal("x", lua.DoString("return r[2].v")[0]);
             }
         }
+
+        [Fact]
+        public void LuaTableToString_ArrayOfPlainValues_LuaReadsBack()
+        {
+            using (var lua = new Lua())
+            {
+                lua.DoString("t = { 4, 'a' }");
+                var sb = new StringBuilder();
+                using (var t = lua.GetTable("t"))
+                {
+                    HandleLua.LuaTableToString(lua, t, sb);
+                }
+
+                lua.DoString("r = " + sb.ToString().TrimEnd(','));
+                Assert.Equal(4L, lua.DoString("return r[1]")[0]);
+                Assert.Equal("a", lua.DoString("return r[2]")[0]);
+            }
+        }
     }
 }
