@@ -850,6 +850,7 @@ namespace LuaNet
             bool bRet = ParsePath(path, ref ps);
             if (!bRet)
             {
+                CLuaDLL.Pop(LuaState, 1);
                 return false;
             }
             int nCount = ps.Count;
@@ -872,12 +873,19 @@ namespace LuaNet
             // itself.
             string name2 = ps[nCount - 1].ToString();
             int index2 = -1;
-            bool ret2 = System.Int32.TryParse(name2, out index2) ? Read(ref value, index2) : Read(ref value, name2);
-            for (int i = 0; i < indent; i++)
+            bool ret2;
+            try
             {
-                Leave();
+                ret2 = System.Int32.TryParse(name2, out index2) ? Read(ref value, index2) : Read(ref value, name2);
             }
-            CLuaDLL.Pop(LuaState, 1);
+            finally
+            {
+                for (int i = 0; i < indent; i++)
+                {
+                    Leave();
+                }
+                CLuaDLL.Pop(LuaState, 1);
+            }
             return ret2;
         }
 
@@ -893,6 +901,7 @@ namespace LuaNet
             bool bRet = ParsePath(path, ref ps);
             if (!bRet)
             {
+                CLuaDLL.Pop(LuaState, 1);
                 return false;
             }
             int nCount = ps.Count;
@@ -908,12 +917,19 @@ namespace LuaNet
             }
             string name2 = ps[nCount - 1].ToString();
             int index2 = -1;
-            bool ret2 = System.Int32.TryParse(name2, out index2) ? Read(ref value, index2) : Read(ref value, name2);
-            for (int i = 0; i < indent; i++)
+            bool ret2;
+            try
             {
-                Leave();
+                ret2 = System.Int32.TryParse(name2, out index2) ? Read(ref value, index2) : Read(ref value, name2);
             }
-            CLuaDLL.Pop(LuaState, 1);
+            finally
+            {
+                for (int i = 0; i < indent; i++)
+                {
+                    Leave();
+                }
+                CLuaDLL.Pop(LuaState, 1);
+            }
             return ret2;
         }
 
@@ -929,6 +945,7 @@ namespace LuaNet
             bool bRet = ParsePath(path, ref ps);
             if (!bRet)
             {
+                CLuaDLL.Pop(LuaState, 1);
                 return false;
             }
             int nCount = ps.Count;
@@ -944,12 +961,19 @@ namespace LuaNet
             }
             string name2 = ps[nCount - 1].ToString();
             int index2 = -1;
-            bool ret2 = Int32.TryParse(name2, out index2) ? Read(ref value, index2) : Read(ref value, name2);
-            for (int i = 0; i < indent; i++)
+            bool ret2;
+            try
             {
-                Leave();
+                ret2 = Int32.TryParse(name2, out index2) ? Read(ref value, index2) : Read(ref value, name2);
             }
-            CLuaDLL.Pop(LuaState, 1);
+            finally
+            {
+                for (int i = 0; i < indent; i++)
+                {
+                    Leave();
+                }
+                CLuaDLL.Pop(LuaState, 1);
+            }
             return ret2;
         }
 
@@ -965,6 +989,7 @@ namespace LuaNet
             bool bRet = ParsePath(path, ref ps);
             if (!bRet)
             {
+                CLuaDLL.Pop(LuaState, 1);
                 return false;
             }
             int nCount = ps.Count;
@@ -1002,6 +1027,7 @@ namespace LuaNet
             bool bRet = ParsePath(path, ref ps);
             if (!bRet)
             {
+                CLuaDLL.Pop(LuaState, 1);
                 return false;
             }
             int nCount = ps.Count;
@@ -1018,12 +1044,19 @@ namespace LuaNet
             string name2 = ps[nCount - 1].ToString();
             int index2 = -1;
             // size -1 means no length limit.
-            bool ret2 = Int32.TryParse(name2, out index2) ? Read(ref value, size, index2) : Read(ref value, size, name2);
-            for (int i = 0; i < indent; i++)
+            bool ret2;
+            try
             {
-                Leave();
+                ret2 = Int32.TryParse(name2, out index2) ? Read(ref value, size, index2) : Read(ref value, size, name2);
             }
-            CLuaDLL.Pop(LuaState, 1);
+            finally
+            {
+                for (int i = 0; i < indent; i++)
+                {
+                    Leave();
+                }
+                CLuaDLL.Pop(LuaState, 1);
+            }
             return ret2;
         }        
 
@@ -1040,13 +1073,19 @@ namespace LuaNet
                 if (key is int)
                 {
                     if (!Enter((int)key))
+                    {
+                        Leave();
                         return false;
+                    }
                 }
                 else
                 {
                     string name = key.ToString();
                     if (!Enter(name))
+                    {
+                        Leave();
                         return false;
+                    }
                 }
 
                 indent++;
@@ -1068,6 +1107,7 @@ namespace LuaNet
             bool bRet = ParsePath(path, ref ps);
             if (!bRet)
             {
+                CLuaDLL.Pop(LuaState, 1);
                 return false;
             }
             int nCount = ps.Count;
@@ -1105,6 +1145,7 @@ namespace LuaNet
             bool bRet = ParsePath(path, ref ps);
             if (!bRet)
             {
+                CLuaDLL.Pop(LuaState, 1);
                 return false;
             }
             int nCount = ps.Count;
@@ -1144,6 +1185,7 @@ namespace LuaNet
             bool bRet = ParsePath(path, ref ps);
             if (!bRet)
             {
+                CLuaDLL.Pop(LuaState, 1);
                 return false;
             }
             int nCount = ps.Count;
@@ -1181,6 +1223,7 @@ namespace LuaNet
             bool bRet = ParsePath(path, ref ps);
             if (!bRet)
             {
+                CLuaDLL.Pop(LuaState, 1);
                 return false;
             }
             int nCount = ps.Count;
@@ -1218,6 +1261,7 @@ namespace LuaNet
             bool bRet = ParsePath(path, ref ps);
             if (!bRet)
             {
+                CLuaDLL.Pop(LuaState, 1);
                 return false;
             }
             int nCount = ps.Count;

@@ -42,6 +42,19 @@ namespace LuaNet.Tests
         }
 
         [Fact]
+        public void GetValue_MissingTableWithoutAllWrite_KeepsStackBalanced()
+        {
+            using (var lua = new CLua())
+            {
+                lua.m_bAllWrite = false;
+                double d = 0;
+                for (int i = 0; i < 20; i++)
+                    Assert.False(lua.GetValue("cfg.none.x", ref d));
+                Assert.Equal(0, CLuaDLL.LuaGetTop(lua.LuaState));
+            }
+        }
+
+        [Fact]
         public void Indexer_ReadsAndWritesByFlag()
         {
             using (var lua = new CLua())
