@@ -38,6 +38,7 @@ namespace LuaNet
             startinfo.WorkingDirectory = Path.GetDirectoryName(fileName);
             startinfo.Arguments = args;
             startinfo.CreateNoWindow = !showWindow;
+            startinfo.WindowStyle = showWindow ? ProcessWindowStyle.Normal : ProcessWindowStyle.Hidden;
             return Process.Start(startinfo);
         }
 
