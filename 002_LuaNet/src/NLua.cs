@@ -384,11 +384,17 @@ namespace LuaNet
 		/// </summary>
 		public void Tick()
 		{
-		    lua.Tick();
+		    lock (syncObject)
+		    {
+		        lua.Tick();
+		    }
 		}
 		public void GcCollect()
 		{
-		    lua.GcCollect();
+		    lock (syncObject)
+		    {
+		        lua.GcCollect();
+		    }
 		}
 		/// <summary>
 		/// 内存消耗，单位为K
