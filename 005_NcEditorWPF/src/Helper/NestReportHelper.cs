@@ -187,6 +187,7 @@ namespace NcEditorWPF.Helper
             {
                 LogHelper.LogMsg(LogLevel.Warn, e.ToString());
                 MessageBox.Show(Localizer.LS("NcEditorWPF.NestReport.OpenNestReportFailed", "打开排样报告失败！"));
+                result = -1;
             }
 
             return result;
@@ -410,6 +411,7 @@ namespace NcEditorWPF.Helper
                             if (reportProcessWindow == null)
                             {
                                 MessageBox.Show(Localizer.LS("NcEditorWPF.NestReport.ExistAnotherExe", "存在其他套料进程！"));
+                                NestReportExit();
                                 break;
                             }
                             reportProcessWindow.Owner = Application.Current.MainWindow;
