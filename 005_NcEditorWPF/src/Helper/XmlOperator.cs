@@ -48,10 +48,11 @@ namespace NcEditorWPF.Helper
             foreach (var prop in persistpropes)
             {
                 var tmpValue = prop.GetValue(value);
+                if (tmpValue == null) continue;
                 var tmptype = tmpValue.GetType();
                 // Only direct subclasses of ObservableObject are recursed into; deeper hierarchies
-                // fall through to the value branch. A null property value throws an exception
-                // here.
+                // fall through to the value branch. A null property value is skipped and not
+                // persisted.
                 if (tmptype.BaseType.Name == "ObservableObject")
                 {
                     var childNode = el.CreateElement(prop.Name);
@@ -97,9 +98,10 @@ namespace NcEditorWPF.Helper
                 {
                     if (dataNode.ChildNodes[j].Name == subprop.Name)
                     {
-                        // A null current value throws an exception, so only properties that are
+                        // A null current value is skipped, so only properties that are
                         // already initialized can be loaded.
-                        var tmpType = subprop.GetValue(value).GetType();//获得属性，转换为属性类型，=ObservableObject型，则递归
+                        var tmpType = subprop.GetValue(value)?.GetType();//获得属性，转换为属性类型，=ObservableObject型，则递归
+                        if (tmpType == null) break;
 
                         if (tmpType.BaseType.Name == "ObservableObject")//基类
                         {
