@@ -42,6 +42,24 @@ namespace NcEditorWPF.Tests
         }
 
         [Fact]
+        public void RequestWritesNumbersWithAPointUnderACommaCulture()
+        {
+            // The part list's cell edit sends the part's thickness; a comma would split the field in two.
+            var culture = System.Globalization.CultureInfo.CurrentCulture;
+            System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                var edit = new EditPartInfo { ID = "3", Name = "A", TotalCount = 4, Thickness = 2.5 };
+                var cmd = new PCommand("Nest.EditPartInfo") { Param = new CommandEditPartInfoParam { PartsInfo = new List<EditPartInfo> { edit } } };
+                Assert.Contains("thickness=2.5,", MessageParse.GetCmdMsgRequest(cmd));
+            }
+            finally
+            {
+                System.Globalization.CultureInfo.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void TubeMadeByParamReachesThePartListByNotifyAndPartAnswerAndIsEditedAndDeleted()
         {
             // 013 sends the tube's XML; the engine's notify goes to NotifyMessage as ViewModelLocator.Init joins it.

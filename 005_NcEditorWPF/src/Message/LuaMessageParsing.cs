@@ -2,6 +2,7 @@ using LuaNet;
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Reflection;
 using NcEditorWPF.Model;
 
@@ -110,13 +111,15 @@ namespace NcEditorWPF.Message
             stream += valueAttri.Name;
             stream += "=";
             // GYUnit writes its Value, bools become Lua's lowercase true/false, and enums become
-            // their int value. Everything else uses ToString under the current culture.
+            // their int value. Formattable values use the invariant culture; the rest use ToString.
             if (obj is GYUnit)
-                stream += ((GYUnit)obj).Value.ToString();
+                stream += ((GYUnit)obj).Value.ToString(CultureInfo.InvariantCulture);
             else if (obj.GetType() == typeof(bool))
                 stream += obj.ToString().ToLower();
             else if (obj.GetType().IsEnum)
                 stream += ((int)obj).ToString();
+            else if (obj is IFormattable)
+                stream += ((IFormattable)obj).ToString(null, CultureInfo.InvariantCulture);
             else
                 stream += obj.ToString();
             // Every entry ends with a comma, which Lua table constructors accept.
@@ -344,7 +347,7 @@ namespace NcEditorWPF.Message
                 double val = 0.0;
                 ret = Lua.Read(ref val, valAttri.Name);
                 if (ret)
-                    prop.SetValue(data, val);
+                    prop.SetValue(data, prop.PropertyType == typeof(float) ? (object)(float)val : val);
             }
             // The bool is read as an int: 0 is false and any other value is true.
             if (prop.PropertyType == typeof(bool))
@@ -399,17 +402,28 @@ namespace NcEditorWPF.Message
 
         private bool Deserializer(PropertyInfo prop, object data)
         {
-            PropertyInfo[] props = prop.GetValue(data).GetType().GetProperties();
+            object obj = prop.GetValue(data);
+            DeserializeLuaTableAttribute tableAttri = prop.GetCustomAttribute<DeserializeLuaTableAttribute>();
+            if (!Lua.Enter(tableAttri.Name))
+            {
+                Lua.Leave();
+                return prop.GetCustomAttribute<OptionalAttribute>() != null;
+            }
+            PropertyInfo[] props = obj.GetType().GetProperties();
             foreach (var sProp in props)
             {
                 LuaElementAttribute sElementAttri = sProp.GetCustomAttribute(typeof(LuaElementAttribute), false) as LuaElementAttribute;
                 if (sElementAttri == null)
                     continue;
 
-                if (!DoDeserialize(sElementAttri, sProp, data))
+                if (!DoDeserialize(sElementAttri, sProp, obj))
+                {
+                    Lua.Leave();
                     return false;
+                }
             }
 
+            Lua.Leave();
             return true;
         }
 
