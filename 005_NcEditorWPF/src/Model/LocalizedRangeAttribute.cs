@@ -40,8 +40,8 @@ namespace NcEditorWPF.Model
             string msg =  string.IsNullOrEmpty(ErrorMessageKey) ? this.ErrorMessage : Localizer.LS(ErrorMessageKey, this.ErrorMessage);
             if (useCurUnit)
             {
-                return string.Format(CultureInfo.CurrentCulture, msg, name, UnitHelpers.MeterToDisplay((double)Minimum, useCurUnit? UnitHelpers.UnitType : Unit.UNIT_METRIC, true),
-                                    UnitHelpers.MeterToDisplay((double)Maximum, useCurUnit ? UnitHelpers.UnitType : Unit.UNIT_METRIC, true));
+                return string.Format(CultureInfo.CurrentCulture, msg, name, UnitHelpers.MeterToDisplay(Convert.ToDouble(Minimum, CultureInfo.InvariantCulture), useCurUnit? UnitHelpers.UnitType : Unit.UNIT_METRIC, true),
+                                    UnitHelpers.MeterToDisplay(Convert.ToDouble(Maximum, CultureInfo.InvariantCulture), useCurUnit ? UnitHelpers.UnitType : Unit.UNIT_METRIC, true));
             }
             else
                 return string.Format(CultureInfo.CurrentCulture, msg, name, Minimum, Maximum);
@@ -63,8 +63,8 @@ namespace NcEditorWPF.Model
                 // which unit the last check used.
                 useCurUnit = true;
                 GYUnit gyunit = value as GYUnit;
-                var  min = UnitHelpers.MeterToDisplay((double)Minimum, UnitHelpers.UnitType, true);
-                var  max = UnitHelpers.MeterToDisplay((double)Maximum, UnitHelpers.UnitType, true);
+                var  min = UnitHelpers.MeterToDisplay(Convert.ToDouble(Minimum, CultureInfo.InvariantCulture), UnitHelpers.UnitType, true);
+                var  max = UnitHelpers.MeterToDisplay(Convert.ToDouble(Maximum, CultureInfo.InvariantCulture), UnitHelpers.UnitType, true);
                 IComparable minimum = min;
                 IComparable maximum = max;
                 if ((minimum.CompareTo(gyunit.ValueOfCurUnit) <= 0) && maximum.CompareTo(gyunit.ValueOfCurUnit) >= 0)
