@@ -93,7 +93,7 @@ namespace NcEditorWPF.Model
 
         /// <summary>
         /// Copies counts, sizes, type, description and message from a PartInfo. ThicknessGYUnit is
-        /// always set to 0.5 metric here, not taken from partInfo.Thickness.
+        /// set from partInfo.Thickness in the metric unit.
         /// </summary>
         public TubePart(PartInfo partInfo)
         {
@@ -109,7 +109,7 @@ namespace NcEditorWPF.Model
             Thickness = partInfo.Thickness;
             LegThickness = partInfo.LegThickness;
             Type = partInfo.Type;
-            ThicknessGYUnit = new GYUnit(0.5, Unit.UNIT_METRIC);
+            ThicknessGYUnit = new GYUnit(partInfo.Thickness, Unit.UNIT_METRIC);
             StrDesCription = partInfo.StrDesCription;
             Length = new GYUnit(partInfo.Length, Unit.UNIT_METRIC);
             this.Message = partInfo.Message;
