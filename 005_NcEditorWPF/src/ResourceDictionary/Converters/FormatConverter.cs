@@ -23,7 +23,7 @@ namespace NcEditorWPF.ResourceDictionary.Converters
                 return value;
 
             //如果不是浮点数，返回原值
-            if (string.IsNullOrEmpty(floatStr) || !floatStr.Contains('.'))
+            if (string.IsNullOrEmpty(floatStr) || !floatStr.Contains('.') || floatStr.IndexOfAny(new char[] { 'E', 'e' }) >= 0)
                 return value;
 
             //如果不是浮点数，返回原值
