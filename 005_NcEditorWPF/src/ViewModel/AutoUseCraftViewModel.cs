@@ -544,10 +544,8 @@ namespace NcEditorWPF.ViewModel
             // Collision detection is sent with fixed settings: adjust on, normal reset off and
             // jiggle off with zero radius and ratio. Only the height varies.
             autoNormalAdjustParams.CollisionDetection.Type                 = 1;
-            // The height is read from the container's TubeNormalEditViewModel, not from this
-            // dialog's TubeNormalEditViewModel property. The two can differ when they are separate
-            // instances.
-            autoNormalAdjustParams.CollisionDetection.Height               = SimpleIoc.Default.GetInstance<TubeNormalEditViewModel>().Height;
+            // The height is read from this dialog's TubeNormalEditViewModel property.
+            autoNormalAdjustParams.CollisionDetection.Height               = TubeNormalEditViewModel.Height;
             autoNormalAdjustParams.CollisionDetection.IsAdjust             = true;
             autoNormalAdjustParams.CollisionDetection.CanResetNormal       = false;
             autoNormalAdjustParams.CollisionDetection.IsJiggleTakeEffect   = false;
