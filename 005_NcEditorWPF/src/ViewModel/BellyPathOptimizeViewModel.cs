@@ -8,6 +8,7 @@ using Bravevia.NcEditor.Localization;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Windows;
@@ -519,22 +520,22 @@ namespace NcEditorWPF.ViewModel
             return UnitHelpers.TempSwitchToMetric(() =>
              {
                  StringBuilder stringBuilder = new StringBuilder();
-                 stringBuilder.Append(DisToWing.ToString() + ",");
-                 stringBuilder.Append(DisToTrunct.ToString() + ",");
+                 stringBuilder.Append(DisToWing.ToString(CultureInfo.InvariantCulture) + ",");
+                 stringBuilder.Append(DisToTrunct.ToString(CultureInfo.InvariantCulture) + ",");
                  stringBuilder.Append((IsCompleteTruncat ? 1 : 0).ToString() + ",");
                  // Goes straight to the meter field through ToField rather than the
                  // ClearRootOffset property, so it does not pass through the display getter.
-                 stringBuilder.Append(UnitHelpers.ToField(_clearRootOffset).ToString() + ",");
+                 stringBuilder.Append(Convert.ToString(UnitHelpers.ToField(_clearRootOffset), CultureInfo.InvariantCulture) + ",");
                  stringBuilder.Append(((int)RootCleanApplyTo).ToString() + ",");
-                 stringBuilder.Append(RootCleanRatio.ToString() + ",");
+                 stringBuilder.Append(RootCleanRatio.ToString(CultureInfo.InvariantCulture) + ",");
                  stringBuilder.Append(((int)LeaveRootType).ToString() + ",");
-                 stringBuilder.Append(LeaveRootHeight.ToString() + ",");
+                 stringBuilder.Append(LeaveRootHeight.ToString(CultureInfo.InvariantCulture) + ",");
                  stringBuilder.Append((IsNormalAutoAdjust ? 1 : 0).ToString() + ",");
                  stringBuilder.Append((IsOpenRootCleaning ? 1 : 0).ToString() + ",");
                  stringBuilder.Append((WingsCutLast ? 1 : 0).ToString() + ",");
                  // Compensation flag, size and hole-cut flag are written together as three fields;
                  // keep their order.
-                 stringBuilder.Append($"{(IsCrcActive ? 1:0)},{CutCrc},{(IsHoleCutAll?1:0)},");
+                 stringBuilder.Append($"{(IsCrcActive ? 1:0)},{CutCrc.ToString(CultureInfo.InvariantCulture)},{(IsHoleCutAll?1:0)},");
                  stringBuilder.Append((EnableRootClearOptimization ? 1 : 0).ToString() + ",");
                  return stringBuilder.ToString();
              });
