@@ -154,15 +154,15 @@ namespace NcEditorWPF.ViewModel
             }
             else
             {
-                // The accepted value is kept and sent in the display unit. In inch mode the engine
-                // receives inches.
+                // The accepted value is kept in the display unit. In inch mode it is converted
+                // back to metric before it goes to the engine.
                 weldThick = str;
                 LargeSmallStruct lss = new LargeSmallStruct
                 {
                     WeldType = Type ? 0 : 1,
                     WeldLocation = -1,
                     IsStrightCut = IsStrightCut,
-                    WeldThick = weldThick,
+                    WeldThick = UnitHelpers.UnitType == Unit.UNIT_INCH ? UnitHelpers.InchToMeter(weldThick, false) : weldThick,
                     IsWeldSelect = IsWeldSelect,
                     CustomParam1 = 0,
                     CustomParam2 = 0
