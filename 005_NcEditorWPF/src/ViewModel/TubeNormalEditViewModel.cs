@@ -329,7 +329,7 @@ namespace NcEditorWPF.ViewModel
         bool OnUpdateState(NcEditorMsg cmd)
         {
             var cmdui = new NcEditor.CNcCmdUI();
-            return _dataService.Adapter.OnUpdateCmdMsg(cmd, cmdui) && cmdui.bEnable;
+            return _dataService.Adapter != null && _dataService.Adapter.OnUpdateCmdMsg(cmd, cmdui) && cmdui.bEnable;
         }
 
         /// <summary>
