@@ -83,9 +83,9 @@ namespace NcEditorWPF.ViewModel
             // Zero bytes from the unused tail of the buffer are removed before parsing so they are
             // not read as part of the XML.
             xml = xml.Replace("\0", "");
-            // Returns only when the call returns 0 and no text came back; any other empty reply
-            // still reaches LoadXml.
-            if (rtn == 0 && string.IsNullOrEmpty(xml))
+            // Returns when no text came back, whatever the call returned, so an empty reply
+            // never reaches LoadXml.
+            if (string.IsNullOrEmpty(xml))
                 return;
             XmlDocument xmlDocument = new XmlDocument();
             // With no resolver, external entities and DTDs in the reply are not fetched.
