@@ -5,6 +5,7 @@ using GalaSoft.MvvmLight.Messaging;
 using NcEditorWPF.Logic;
 using NcEditorWPF.View.Dialog;
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text;
@@ -687,7 +688,7 @@ namespace NcEditorWPF.ViewModel
             // root-cleaning type, ratio, use range, clearance offset, cut-off, wings-last, CRC
             // enabled, CRC radius, cut-all. Each field, including the last, ends with a comma.
             StringBuilder sendstring = new StringBuilder();
-            sendstring.Append(UnitHelpers.ToField(_nPathRadius) + ",");
+            sendstring.Append(UnitHelpers.ToField(_nPathRadius).ToString(CultureInfo.InvariantCulture) + ",");
             // The trimming-side flag is a bit pair: 1 is lower only, 2 is upper only, 3 is both.
             // The IsLowerTrunct and IsUpperTrunct setters keep at least one side on, so the final
             // 0 branch does not happen through those setters.
@@ -701,19 +702,19 @@ namespace NcEditorWPF.ViewModel
             else
                 nHaveTruncat = 0;
             sendstring.Append(nHaveTruncat.ToString() + ",");
-            sendstring.Append(UnitHelpers.ToField(_nDisToWing) + ",");
-            sendstring.Append(UnitHelpers.ToField(_nDisToTrunct) + ",");
+            sendstring.Append(UnitHelpers.ToField(_nDisToWing).ToString(CultureInfo.InvariantCulture) + ",");
+            sendstring.Append(UnitHelpers.ToField(_nDisToTrunct).ToString(CultureInfo.InvariantCulture) + ",");
             sendstring.Append(((int)RootCleanType).ToString() + ",");
-            // The ratio is written with plain ToString instead of UnitHelpers.ToField because it
-            // is a unitless value in the range 0 to 100, not a length.
-            sendstring.Append(_nRootCleanRatio.ToString() + ",");
+            // The ratio is written with invariant-culture ToString instead of UnitHelpers.ToField
+            // because it is a unitless value in the range 0 to 100, not a length.
+            sendstring.Append(_nRootCleanRatio.ToString(CultureInfo.InvariantCulture) + ",");
             sendstring.Append(((int)HoleUseRange).ToString() + ",");
-            sendstring.Append(UnitHelpers.ToField(_nClearRootOffset) + ",");
+            sendstring.Append(UnitHelpers.ToField(_nClearRootOffset).ToString(CultureInfo.InvariantCulture) + ",");
             sendstring.Append((IsCutOff ? 1 : 0).ToString() + ",");
             sendstring.Append((WingsCutLast ? 1 : 0).ToString() + ",");
             // The compensation flag sent here is CanSetCrcParam, which combines IsCrcActive and
             // IsRootCleaningOpen. It is not IsCrcActive alone.
-            sendstring.Append($"{(CanSetCrcParam ? 1 : 0)},{UnitHelpers.ToField(m_CutCrc)},{(IsHoleCutAll ? 1 : 0)},");
+            sendstring.Append($"{(CanSetCrcParam ? 1 : 0)},{UnitHelpers.ToField(m_CutCrc).ToString(CultureInfo.InvariantCulture)},{(IsHoleCutAll ? 1 : 0)},");
             // Both buffers are unmanaged ANSI copies that the native side reads during
             // SendNcEditorMsg; the finally block below frees them whether the send succeeds or
             // throws, so the native side must not keep these pointers after the call returns.
