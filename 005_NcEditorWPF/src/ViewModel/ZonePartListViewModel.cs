@@ -885,7 +885,7 @@ namespace NcEditorWPF.ViewModel
 
         private void OnCustomPartSummary(object obj)
         {
-            if (!(obj is CustomSummaryEventArgs args) || !(args.Row is TubePartModel row))
+            if (!(obj is CustomSummaryEventArgs args))
                 return;
 
             if (args.SummaryProcess == CustomSummaryProcess.Start)
@@ -894,7 +894,7 @@ namespace NcEditorWPF.ViewModel
                 // 3/5 and 2/4 give "5/9".
                 args.TotalValue = "0/0";
             }
-            if (args.SummaryProcess == CustomSummaryProcess.Calculate)
+            if (args.SummaryProcess == CustomSummaryProcess.Calculate && args.Row is TubePartModel row)
             {
                 var value = args.TotalValue.ToString().Split('/');
                 // A malformed accumulator leaves the value as it is for this row.
@@ -977,9 +977,8 @@ namespace NcEditorWPF.ViewModel
                     part.TubePartData.RemainCount = partInfo.TotalCount - partInfo.NestCount;
                     part.TubePartData.NestedCount = partInfo.NestCount;
                     part.TubePartData.Thickness = partInfo.Thickness;
-                    // Thickness is set to a fixed 0.5 metric here, whatever value partInfo
-                    // carries.
-                    part.TubePartData.ThicknessGYUnit = new GYUnit(0.5, Unit.UNIT_METRIC);
+                    // Thickness is taken from partInfo as a metric value.
+                    part.TubePartData.ThicknessGYUnit = new GYUnit(partInfo.Thickness, Unit.UNIT_METRIC);
                     part.TubePartData.StrDesCription = partInfo.StrDesCription;
                     part.TubePartData.Length = new GYUnit(partInfo.Length, Unit.UNIT_METRIC);
                     part.TubePartData.Message = partInfo.Message;
