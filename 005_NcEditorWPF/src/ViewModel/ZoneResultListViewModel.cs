@@ -488,9 +488,9 @@ namespace NcEditorWPF.ViewModel
         private void OnCustomResultSummary(object obj)
         {
             CustomSummaryEventArgs args = obj as CustomSummaryEventArgs;
-            // Rows that are not TubeResultModel are skipped in every phase, including Start, so
-            // the total is only set up when the row is a result.
-            if (args == null || args.Row as TubeResultModel == null) return;
+            // Rows that are not TubeResultModel are skipped in every phase except Start, so the
+            // total is always set up even when the Start phase carries no row.
+            if (args == null || (args.SummaryProcess != CustomSummaryProcess.Start && args.Row as TubeResultModel == null)) return;
             GridSummaryItem summaryItem = args.Item as GridSummaryItem;
             switch (args.SummaryProcess)
             {
