@@ -28,12 +28,12 @@ namespace Bravevia.NetHttpClient.Utils
             if (url.StartsWith("https")) {
                 ServicePointManager.SecurityProtocol =SecurityProtocolType.Tls12;
             }
-            httpClient.DefaultRequestHeaders.Clear();
-            httpClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
+            var request = new HttpRequestMessage(HttpMethod.Get, url);
+            request.Headers.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
             if(!string.IsNullOrEmpty(jwtToken)){
-                httpClient.DefaultRequestHeaders.Add("token", jwtToken);
+                request.Headers.Add("token", jwtToken);
             }
-            var response = await httpClient.GetAsync(url);
+            var response = await httpClient.SendAsync(request);
                 
             var result = await response.EnsureSuccessStatusCode().Content.ReadAsStringAsync();            
             return result;
@@ -46,13 +46,13 @@ namespace Bravevia.NetHttpClient.Utils
             if (url.StartsWith("https")) {
                 ServicePointManager.SecurityProtocol =SecurityProtocolType.Tls12;
             }
-            httpClient.DefaultRequestHeaders.Clear();
+            var request = new HttpRequestMessage(HttpMethod.Get, url);
             
-            httpClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
+            request.Headers.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
             if(!string.IsNullOrEmpty(jwtToken)){
-                httpClient.DefaultRequestHeaders.Add("token", jwtToken);
+                request.Headers.Add("token", jwtToken);
             }
-            var response = await httpClient.GetAsync(url);
+            var response = await httpClient.SendAsync(request);
             var httpResponse = await JsonUtils.DeSerialize<HttpResponse>(response.EnsureSuccessStatusCode());
             if(httpResponse.Result.CompareTo("success")==0) {
                 if(httpResponse.Data!=null) {
@@ -70,13 +70,13 @@ namespace Bravevia.NetHttpClient.Utils
             if (url.StartsWith("https")) {
                 ServicePointManager.SecurityProtocol =SecurityProtocolType.Tls12;
             }
-            httpClient.DefaultRequestHeaders.Clear();
+            var request = new HttpRequestMessage(HttpMethod.Get, url);
             
-            httpClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
+            request.Headers.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
             if(!string.IsNullOrEmpty(jwtToken)){
-                httpClient.DefaultRequestHeaders.Add("token", jwtToken);
+                request.Headers.Add("token", jwtToken);
             }
-            var response = await httpClient.GetAsync(url);
+            var response = await httpClient.SendAsync(request);
             var httpResponse = await JsonUtils.DeSerialize<HttpContentResponse>(response.EnsureSuccessStatusCode());
             string result="";
             if(httpResponse.Result.CompareTo("success")==0) {
@@ -93,14 +93,14 @@ namespace Bravevia.NetHttpClient.Utils
             if (url.StartsWith("https")) {
                 ServicePointManager.SecurityProtocol =SecurityProtocolType.Tls12;
             }
-            httpClient.DefaultRequestHeaders.Clear();
             HttpContent httpContent = new StringContent(postData, Encoding.UTF8, "application/json");
+            var request = new HttpRequestMessage(HttpMethod.Post, url) { Content = httpContent };
             
-            httpClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
+            request.Headers.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
             if(!string.IsNullOrEmpty(jwtToken)){
-                httpClient.DefaultRequestHeaders.Add("token", jwtToken);
+                request.Headers.Add("token", jwtToken);
             }
-            var response = await httpClient.PostAsync(url, httpContent);
+            var response = await httpClient.SendAsync(request);
             var result = await response.EnsureSuccessStatusCode().Content.ReadAsStringAsync();
             
             return result;
@@ -113,14 +113,14 @@ namespace Bravevia.NetHttpClient.Utils
             if (url.StartsWith("https")) {
                 ServicePointManager.SecurityProtocol =SecurityProtocolType.Tls12;
             }
-            httpClient.DefaultRequestHeaders.Clear();
             HttpContent httpContent = new StringContent(postData, Encoding.UTF8, "application/json");
+            var request = new HttpRequestMessage(HttpMethod.Post, url) { Content = httpContent };
             
-            httpClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
+            request.Headers.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
             if(!string.IsNullOrEmpty(jwtToken)){
-                httpClient.DefaultRequestHeaders.Add("token", jwtToken);
+                request.Headers.Add("token", jwtToken);
             }
-            var response = await httpClient.PostAsync(url, httpContent);
+            var response = await httpClient.SendAsync(request);
             var httpResponse = await JsonUtils.DeSerialize<HttpResponse>(response.EnsureSuccessStatusCode());
             if(httpResponse.Result.CompareTo("success")==0) {
                 if(httpResponse.Data!=null) {
@@ -138,12 +138,12 @@ namespace Bravevia.NetHttpClient.Utils
             if (url.StartsWith("https")) {
                 ServicePointManager.SecurityProtocol =SecurityProtocolType.Tls12;
             }
-            httpClient.DefaultRequestHeaders.Clear();
-            httpClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("multipart/form-data"));
+            var request = new HttpRequestMessage(HttpMethod.Get, url);
+            request.Headers.Accept.Add(new MediaTypeWithQualityHeaderValue("multipart/form-data"));
             if(!string.IsNullOrEmpty(jwtToken)){
-                httpClient.DefaultRequestHeaders.Add("token", jwtToken);
+                request.Headers.Add("token", jwtToken);
             }
-            var response = await httpClient.GetAsync(url);
+            var response = await httpClient.SendAsync(request);
             
             using (Stream stream = await response.Content.ReadAsStreamAsync()) {
                     using(FileStream fileStream=new FileStream(dir+"/"+filename,FileMode.Create)) {
