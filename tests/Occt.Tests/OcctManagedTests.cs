@@ -76,4 +76,15 @@ namespace Occt.Tests
             Assert.True(thrown);
         }
     }
+
+    public class WrapperOwnershipTests
+    {
+        [Fact]
+        public unsafe void SetInstance_OnABorrowingWrapper_LeavesTheOldObjectToItsOwner()
+        {
+            var fix = new SWDRAW_ShapeFix((global::SWDRAW_ShapeFix*)0x1000, false);
+            fix.SetInstance((global::SWDRAW_ShapeFix*)0x2000);
+            Assert.Equal(new System.IntPtr(0x2000), fix.NativeInstancePtr);
+        }
+    }
 }
