@@ -40,6 +40,10 @@ namespace NativeHandles
 
 
         // Methods
+        ~PSNativeHandleBase()
+        {
+            Cleanup();
+        }
         unsafe private void Cleanup()
         {
             ReleaseNative();
@@ -70,9 +74,9 @@ namespace NativeHandles
         /// </summary>
         unsafe public void SetInstance(Extrema_GenLocateExtPS* instance)
         {
-            // The current object is freed through DeleteInstance before the new one is adopted,
-            // whatever DeleteOnFinalize says.
-            DeleteInstance();
+            // The current object is freed through DeleteInstance before a different one is adopted,
+            // when DeleteOnFinalize is set.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -105,8 +109,8 @@ namespace NativeHandles
                     value2 = (Extrema_GenLocateExtPS*)callResult.ToPointer();
                 }
 
-                // As in SetInstance, the old object is freed even on a non-owning wrapper.
-                DeleteInstance();
+                // As in SetInstance, the old object is freed only when this wrapper owns it and it is replaced.
+                if (_DeleteOnFinalize && value2 != _NativeInstance) DeleteInstance();
                 _NativeInstance = value2;
                 System.GC.KeepAlive(this);
             }//set
