@@ -40,6 +40,10 @@ namespace NativeHandles
 
 
         // Methods
+        ~PCNativeHandleBase()
+        {
+            Cleanup();
+        }
         unsafe private void Cleanup()
         {
             ReleaseNative();
@@ -70,9 +74,12 @@ namespace NativeHandles
         /// </summary>
         unsafe public void SetInstance(Extrema_LocateExtPC* instance)
         {
-            // The current object is freed through DeleteInstance before the new one is adopted,
-            // whatever DeleteOnFinalize says.
-            DeleteInstance();
+            // The current object is freed through DeleteInstance before a different one is adopted,
+            // when DeleteOnFinalize says this wrapper owns it.
+            if (_DeleteOnFinalize && instance != _NativeInstance)
+            {
+                DeleteInstance();
+            }
             _NativeInstance = instance;
         }
 
@@ -105,8 +112,11 @@ namespace NativeHandles
                     value2 = (Extrema_LocateExtPC*)callResult.ToPointer();
                 }
 
-                // As in SetInstance, the old object is freed even on a non-owning wrapper.
-                DeleteInstance();
+                // As in SetInstance, the old object is freed only on an owning wrapper, when replaced.
+                if (_DeleteOnFinalize && value2 != _NativeInstance)
+                {
+                    DeleteInstance();
+                }
                 _NativeInstance = value2;
                 System.GC.KeepAlive(this);
             }//set
@@ -330,7 +340,7 @@ namespace Occt//Occt namespace
         // Methods
         unsafe override public object Clone()
         {
-            return new Occt.Extrema_LocateExtPC(NativeInstance);
+            return new Occt.Extrema_LocateExtPC(NativeInstance, false);
         }//Clone method
     }//Extrema_LocateExtPC class
 }//Occt namespace
