@@ -26,6 +26,10 @@ namespace NativeHandles {
             this._DeleteOnFinalize = true;
         }
 
+        ~ShapeSetWrapperBase() {
+            this.OnFinalize();
+        }
+
         private void OnFinalize() {
             this.ReleaseInstance();
         }
@@ -45,7 +49,9 @@ namespace NativeHandles {
         }
 
         public unsafe void SetInstance(global::TopTools_ShapeSet* instance) {
-            this.DeleteInstance();
+            if(this._DeleteOnFinalize && instance != this._NativeInstance) {
+                this.DeleteInstance();
+            }
             this._NativeInstance = instance;
         }
 
@@ -66,8 +72,10 @@ namespace NativeHandles {
                 } else {
                     __unused__instance = ((global::TopTools_ShapeSet*)(val.ToPointer()));
                 }
-                // Deletes the old set no matter who owns it before storing the new pointer.
-                this.DeleteInstance();
+                // Deletes an owned old set that is being replaced, before storing the new pointer.
+                if(this._DeleteOnFinalize && __unused__instance != this._NativeInstance) {
+                    this.DeleteInstance();
+                }
                 this._NativeInstance = __unused__instance;
                 GC.KeepAlive(this);
             }
@@ -215,7 +223,7 @@ namespace Occt {
 
         public override unsafe object Clone() {
             // Shares the native pointer rather than copying the set.
-            return new TopTools_ShapeSet(NativeInstance);
+            return new TopTools_ShapeSet(NativeInstance, false);
         }
 
         public unsafe int FormatNb {
@@ -271,10 +279,9 @@ namespace Occt {
         /// </summary>
         public unsafe TopTools_LocationSet Locations {
             get {
-                // This wrapper uses the single-argument constructor and so owns the embedded
-                // location set. Disposing it frees memory that belongs to this shape set, so
-                // ChangeLocations is the borrowing accessor.
-                TopTools_LocationSet ret = new TopTools_LocationSet(Module1.buio(NativeInstance));
+                // This wrapper borrows the embedded location set: disposing it leaves the set
+                // alone, and it is valid only while this shape set lives.
+                TopTools_LocationSet ret = new TopTools_LocationSet(Module1.buio(NativeInstance), false);
                 GC.KeepAlive(this);
                 return ret;
             }
@@ -377,7 +384,7 @@ namespace Occt {
         }
 
         public override unsafe object Clone() {
-            return new BRepTools_ShapeSet(NativeInstance);
+            return new BRepTools_ShapeSet(NativeInstance, false);
         }
 
         public unsafe bool IsWithTriangles {
