@@ -81,12 +81,15 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// The current pointer goes through DeleteInstance before the new one is stored, so the old
-		/// native object is released rather than simply overwritten.
+		/// When this wrapper owns it, the current pointer goes through DeleteInstance before a different
+		/// one is stored, so the old native object is released rather than simply overwritten.
 		/// </summary>
 		public unsafe void SetInstance(SWDRAW_ShapeProcessAPI* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance)
+			{
+				DeleteInstance();
+			}
 			_NativeInstance = instance;
 		}
 
@@ -104,10 +107,13 @@ namespace NativeHandles
 			}
 			set
 			{
-				// The pointer is converted before the old instance is deleted. IntPtr.Zero leaves
-				// the wrapper empty.
+				// The pointer is converted before an owned, different old instance is deleted.
+				// IntPtr.Zero leaves the wrapper empty.
 				SWDRAW_ShapeProcessAPI* tmp = (value == IntPtr.Zero ? null : (SWDRAW_ShapeProcessAPI*) value.ToPointer());
-				DeleteInstance();
+				if (_DeleteOnFinalize && tmp != _NativeInstance)
+				{
+					DeleteInstance();
+				}
 				_NativeInstance = tmp;
 				GC.KeepAlive(this);
 			}
@@ -296,7 +302,7 @@ namespace Occt
 
 		public override unsafe object Clone()
 		{
-			return new SWDRAW_ShapeProcessAPI(NativeInstance);
+			return new SWDRAW_ShapeProcessAPI(NativeInstance, false);
 		}
 	}
 }
