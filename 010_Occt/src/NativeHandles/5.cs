@@ -80,12 +80,13 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// The current pointer goes through DeleteInstance before the new one is stored, so the old
+		/// An owned current pointer goes through DeleteInstance before a different one is stored, so the old
 		/// native object is released rather than simply overwritten.
 		/// </summary>
 		public unsafe void SetInstance(SWDRAW_ShapeUpgrade* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance)
+				DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -103,10 +104,11 @@ namespace NativeHandles
 			}
 			set
 			{
-				// The pointer is converted before the old instance is deleted. IntPtr.Zero leaves
-				// the wrapper empty.
+				// The pointer is converted before an owned, different old instance is deleted.
+				// IntPtr.Zero leaves the wrapper empty.
 				SWDRAW_ShapeUpgrade* tmp = (value == IntPtr.Zero ? null : (SWDRAW_ShapeUpgrade*) value.ToPointer());
-				DeleteInstance();
+				if (_DeleteOnFinalize && _NativeInstance != tmp)
+					DeleteInstance();
 				_NativeInstance = tmp;
 				GC.KeepAlive(this);
 			}
@@ -295,7 +297,7 @@ namespace Occt
 
 		public override unsafe object Clone()
 		{
-			return new SWDRAW_ShapeUpgrade(NativeInstance);
+			return new SWDRAW_ShapeUpgrade(NativeInstance, false);
 		}
 	}
 }
