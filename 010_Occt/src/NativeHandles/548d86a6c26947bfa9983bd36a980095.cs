@@ -26,6 +26,10 @@ namespace NativeHandles {
             this._DeleteOnFinalize = true;
         }
 
+        ~LocationSetWrapperBase() {
+            this.OnFinalize();
+        }
+
         private void OnFinalize() {
             this.ReleaseInstance();
         }
@@ -45,11 +49,13 @@ namespace NativeHandles {
         }
 
         /// <summary>
-        /// Deletes the current set even if it is borrowed, and keeps the old ownership flag for the
-        /// new pointer.
+        /// Deletes the current set only if it is owned and replaced, and keeps the old ownership flag
+        /// for the new pointer.
         /// </summary>
         public unsafe void SetInstance(global::TopTools_LocationSet* instance) {
-            this.DeleteInstance();
+            if(this._DeleteOnFinalize && instance != this._NativeInstance) {
+                this.DeleteInstance();
+            }
             this._NativeInstance = instance;
         }
 
@@ -70,9 +76,11 @@ namespace NativeHandles {
                 } else {
                     __unused__instance = ((global::TopTools_LocationSet*)(val.ToPointer()));
                 }
-                // Deleting here ignores DeleteOnFinalize, so assigning to a wrapper that borrows
-                // its set frees the owner's memory.
-                this.DeleteInstance();
+                // Deleting here honours DeleteOnFinalize, so assigning to a wrapper that borrows
+                // its set leaves the owner's memory alone; assigning the same pointer deletes nothing.
+                if(this._DeleteOnFinalize && __unused__instance != this._NativeInstance) {
+                    this.DeleteInstance();
+                }
                 this._NativeInstance = __unused__instance;
                 GC.KeepAlive(this);
             }
@@ -234,9 +242,8 @@ namespace Occt {
         }
 
         public sealed override unsafe object Clone() {
-            // Shares the pointer; with two owning wrappers the second disposal would free memory
-            // twice.
-            return new TopTools_LocationSet(NativeInstance);
+            // Shares the pointer; the clone does not own it, so only the original frees it.
+            return new TopTools_LocationSet(NativeInstance, false);
         }
 
         // 清除数据.
