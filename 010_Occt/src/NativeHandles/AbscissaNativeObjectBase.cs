@@ -77,9 +77,10 @@ namespace NativeHandles
         /// <param name="instance">指向舞台上的对象的指针</param>
 		public void SetInstance(global::CPnts_AbscissaPoint*instance)
         {
-            // The previous pointer is freed whatever the value of DeleteOnFinalize, then the new
-            // one is adopted.
-            DeleteInstance();
+            // The previous pointer is freed only when DeleteOnFinalize is set and a different one
+            // comes in, then the new one is adopted.
+            if (_DeleteOnFinalize && instance != _NativeInstance)
+                DeleteInstance();
             _NativeInstance = instance;
         }
         #region 属性
@@ -98,9 +99,9 @@ namespace NativeHandles
                     pv = null;
                 else
                     pv = (global::CPnts_AbscissaPoint*)vPtr.ToPointer();
-                // Assigning a pointer frees the current object first, so reassigning the same
-                // pointer leaves a freed address in the field.
-                DeleteInstance();
+                // Assigning a different pointer frees the current object first when it is owned.
+                if (_DeleteOnFinalize && pv != _NativeInstance)
+                    DeleteInstance();
                 _NativeInstance = pv;
                 // Keeps the wrapper reachable until the write finishes, so the finalizer cannot
                 // run mid-assignment.
