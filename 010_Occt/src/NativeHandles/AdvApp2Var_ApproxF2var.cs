@@ -35,12 +35,13 @@ namespace NativeHandles
     }
 
     /// <summary>
-    /// This deletes the held object without consulting DeleteOnFinalize, and the flag carries over
-    /// to the new pointer.
+    /// This deletes the held object only when DeleteOnFinalize is set and it is replaced; the flag
+    /// carries over to the new pointer.
     /// </summary>
     public void SetInstance(global::AdvApp2Var_ApproxF2var* instance)
     {
-      DeleteInstance();
+      if(_DeleteOnFinalize && instance!=_NativeInstance)
+        DeleteInstance();
       _NativeInstance=instance;
     }
 
@@ -57,9 +58,10 @@ namespace NativeHandles
       set
       {
         IntPtr intPtr=value;
-        // Zero maps to null, and the old object is released before the new pointer is stored.
+        // Zero maps to null; an owned old object is released before a different pointer is stored.
         global::AdvApp2Var_ApproxF2var* ptr=(intPtr==IntPtr.Zero?null:(global::AdvApp2Var_ApproxF2var*)intPtr.ToPointer());            
-        DeleteInstance();
+        if(_DeleteOnFinalize && ptr!=_NativeInstance)
+          DeleteInstance();
         _NativeInstance=ptr;
         GC.KeepAlive(this);
       }
@@ -234,7 +236,7 @@ namespace Occt
     }
     public override unsafe object Clone()
     {
-      return new AdvApp2Var_ApproxF2var(NativeInstance);
+      return new AdvApp2Var_ApproxF2var(NativeInstance,false);
     }
   }
 }
