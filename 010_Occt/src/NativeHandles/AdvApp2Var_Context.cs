@@ -35,12 +35,13 @@ namespace NativeHandles
     }
 
     /// <summary>
-    /// Release happens through DeleteInstance regardless of ownership, and the existing flag then
-    /// applies to the new pointer.
+    /// Release happens through DeleteInstance only when owned and replaced, and the existing flag
+    /// then applies to the new pointer.
     /// </summary>
     public void SetInstance(global::AdvApp2Var_Context* instance)
     {
-      DeleteInstance();
+      if(_DeleteOnFinalize && instance!=_NativeInstance)
+        DeleteInstance();
       _NativeInstance=instance;
     }
 
@@ -57,10 +58,11 @@ namespace NativeHandles
       set
       {
         IntPtr intPtr=value;
-        // Converted first so that IntPtr.Zero becomes null, and then the old object is deleted
-        // before replacement.
+        // Converted first so that IntPtr.Zero becomes null, and then an owned old object is deleted
+        // before a different pointer replaces it.
         global::AdvApp2Var_Context* ptr=(intPtr==IntPtr.Zero?null:(global::AdvApp2Var_Context*)intPtr.ToPointer());            
-        DeleteInstance();
+        if(_DeleteOnFinalize && ptr!=_NativeInstance)
+          DeleteInstance();
         _NativeInstance=ptr;
         GC.KeepAlive(this);
       }
@@ -236,7 +238,7 @@ namespace Occt
     }
     public override unsafe object Clone()
     {
-      return new AdvApp2Var_Context(NativeInstance);
+      return new AdvApp2Var_Context(NativeInstance,false);
     }
   }
 }
