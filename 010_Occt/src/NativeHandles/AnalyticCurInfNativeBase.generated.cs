@@ -35,6 +35,11 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
 
+        ~AnalyticCurInfNativeBase()
+        {
+            Dispose_simple();
+        }
+
         private void Dispose_simple()
         {
             genInit3Dispose();
@@ -64,9 +69,12 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(global::LProp_AnalyticCurInf* instance)
         {
-            // The old object is freed whether or not this wrapper owned it, and DeleteOnFinalize
-            // is left unchanged for the new pointer.
-            DeleteInstance();
+            // The old object is freed only if this wrapper owned it and it is replaced, and
+            // DeleteOnFinalize is left unchanged for the new pointer.
+            if (_DeleteOnFinalize && instance != _NativeInstance)
+            {
+                DeleteInstance();
+            }
             _NativeInstance = instance;
         }
 
@@ -84,11 +92,14 @@ namespace NativeHandles
             }
             set
             {
-                // Any previous object is freed before the new address is stored, whatever
-                // DeleteOnFinalize says.
+                // A previous object is freed before a different address is stored, but only when
+                // DeleteOnFinalize says this wrapper owns it.
                 global::LProp_AnalyticCurInf* val = value == IntPtr.Zero ? null : 
                     (global::LProp_AnalyticCurInf*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && val != _NativeInstance)
+                {
+                    DeleteInstance();
+                }
                 _NativeInstance = val;
                 GC.KeepAlive(this);
             }
