@@ -60,12 +60,15 @@ namespace NativeHandles
 		}
 		
 		/// <summary>
-		/// Frees the current native object without checking deleteOnFinalize, then adopts the new
-		/// pointer. The flag itself stays as it was.
+		/// Frees the current native object when deleteOnFinalize is set and it is replaced, then
+		/// adopts the new pointer. The flag itself stays as it was.
 		/// </summary>
 		public void SetInstance(AppDef_Variational* instance)
 		{
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance)
+			{
+				this.DeleteInstance();
+			}
 			this._NativeInstance = instance;
 		}
 		
@@ -97,9 +100,9 @@ namespace NativeHandles
 				{
 					NativeInstancePtrset = ((AppDef_Variational*)(ValueLocal.ToPointer()));
 				}
-				// Frees the previous object before the new pointer replaces it, whatever
-				// deleteOnFinalize says.
-				this.DeleteInstance();
+				// Frees the previous object before a different pointer replaces it, when
+				// deleteOnFinalize says this wrapper owns it.
+				if (this._DeleteOnFinalize && NativeInstancePtrset != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = NativeInstancePtrset;
 				GC.KeepAlive(this);
 			}
