@@ -21,6 +21,7 @@ namespace NativeHandles {
         /// </summary>
         public unsafe MultiLineHandleBase(AppDef_MultiLine* instance) { _NativeInstance = instance; _DeleteOnFinalize = true; }
 
+        ~MultiLineHandleBase() { Destroy(); }
         private void Destroy() { ReleaseNativeInstance(); }
         /// <summary>
         /// This is idempotent. The flag is cleared and the pointer nulled, so a second call sees
@@ -30,17 +31,17 @@ namespace NativeHandles {
         private unsafe void ReleaseNativeInstance() { if (!IsDisposed) { if(_DeleteOnFinalize) { DeleteInstance(); } _DeleteOnFinalize = false; _NativeInstance = null;}}
 
         /// <summary>
-        /// DeleteInstance runs before the new pointer is stored, whatever _DeleteOnFinalize says,
-        /// so the previous object is freed even if it was borrowed.
+        /// DeleteInstance runs before a different pointer is stored only when _DeleteOnFinalize is true,
+        /// so a borrowed previous object is left alive.
         /// </summary>
-        public unsafe void SetInstance(AppDef_MultiLine* instance) { DeleteInstance(); _NativeInstance = instance; }
+        public unsafe void SetInstance(AppDef_MultiLine* instance) { if (_DeleteOnFinalize && instance != _NativeInstance) { DeleteInstance(); } _NativeInstance = instance; }
         /// <summary>
         /// KeepAlive keeps the wrapper from being collected while the raw address is read. The
-        /// setter frees the current object through DeleteInstance before adopting the new address,
+        /// setter frees an owned current object through DeleteInstance before adopting another address,
         /// and a zero IntPtr leaves the wrapper empty.
         /// </summary>
         [System.Xml.Serialization.XmlIgnore][System.ComponentModel.Browsable(false)]
-        public unsafe System.IntPtr NativeInstancePtr { get { System.IntPtr retMarshalled = new System.IntPtr(_NativeInstance); System.GC.KeepAlive(this); return retMarshalled; } set { AppDef_MultiLine* instance; var __p = value; if (__p == System.IntPtr.Zero) instance = null; else instance = (AppDef_MultiLine*)__p.ToPointer(); DeleteInstance(); _NativeInstance = instance; System.GC.KeepAlive(this); } }
+        public unsafe System.IntPtr NativeInstancePtr { get { System.IntPtr retMarshalled = new System.IntPtr(_NativeInstance); System.GC.KeepAlive(this); return retMarshalled; } set { AppDef_MultiLine* instance; var __p = value; if (__p == System.IntPtr.Zero) instance = null; else instance = (AppDef_MultiLine*)__p.ToPointer(); if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance(); _NativeInstance = instance; System.GC.KeepAlive(this); } }
 
         /// <summary>
         /// IntPtr.Zero maps to a null pointer, and any other value is reinterpreted with no check
@@ -148,6 +149,6 @@ namespace Occt
         /// <summary>
         /// 注:本接口适用于類型 Occt.AppDef_MultiLine.
         /// </summary>
-        public override unsafe object Clone() { return new AppDef_MultiLine(NativeInstance); }
+        public override unsafe object Clone() { return new AppDef_MultiLine(NativeInstance, false); }
     }
 }
