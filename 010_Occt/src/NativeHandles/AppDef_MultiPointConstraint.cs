@@ -21,6 +21,7 @@ namespace NativeHandles {
         /// </summary>
         public unsafe MultiPointConstraintHandleBase(AppDef_MultiPointConstraint* instance) { _NativeInstance = instance; _DeleteOnFinalize = true; }
 
+        ~MultiPointConstraintHandleBase() { Destroy(); }
         private void Destroy() { ReleaseNativeInstance(); }
         /// <summary>
         /// A repeated call is a no-op because the pointer is nulled on the first call. An object
@@ -29,16 +30,16 @@ namespace NativeHandles {
         private unsafe void ReleaseNativeInstance() { if (!IsDisposed) { if(_DeleteOnFinalize) { DeleteInstance(); } _DeleteOnFinalize = false; _NativeInstance = null;}}
 
         /// <summary>
-        /// DeleteInstance is called on the current object before the new pointer is stored,
-        /// regardless of _DeleteOnFinalize.
+        /// DeleteInstance is called on the current object before a different pointer is stored,
+        /// when _DeleteOnFinalize is true.
         /// </summary>
-        public unsafe void SetInstance(AppDef_MultiPointConstraint* instance) { DeleteInstance(); _NativeInstance = instance; }
+        public unsafe void SetInstance(AppDef_MultiPointConstraint* instance) { if (_DeleteOnFinalize && instance != _NativeInstance) { DeleteInstance(); } _NativeInstance = instance; }
         /// <summary>
         /// KeepAlive stops the wrapper from being collected while the address is read. The setter
-        /// frees the held object first, and IntPtr.Zero leaves the wrapper empty.
+        /// frees an owned held object first when it is replaced, and IntPtr.Zero leaves the wrapper empty.
         /// </summary>
         [System.Xml.Serialization.XmlIgnore][System.ComponentModel.Browsable(false)]
-        public unsafe System.IntPtr NativeInstancePtr { get { System.IntPtr retMarshalled = new System.IntPtr(_NativeInstance); System.GC.KeepAlive(this); return retMarshalled; } set { AppDef_MultiPointConstraint* instance; var __p = value; if (__p == System.IntPtr.Zero) instance = null; else instance = (AppDef_MultiPointConstraint*)__p.ToPointer(); DeleteInstance(); _NativeInstance = instance; System.GC.KeepAlive(this); } }
+        public unsafe System.IntPtr NativeInstancePtr { get { System.IntPtr retMarshalled = new System.IntPtr(_NativeInstance); System.GC.KeepAlive(this); return retMarshalled; } set { AppDef_MultiPointConstraint* instance; var __p = value; if (__p == System.IntPtr.Zero) instance = null; else instance = (AppDef_MultiPointConstraint*)__p.ToPointer(); if (_DeleteOnFinalize && instance != _NativeInstance) { DeleteInstance(); } _NativeInstance = instance; System.GC.KeepAlive(this); } }
 
         /// <summary>
         /// Zero gives null. Other values are cast as they are, with no check on the type.
@@ -133,6 +134,6 @@ namespace Occt
         /// <summary>
         /// 注:本接口适用于類型 Occt.AppDef_MultiPointConstraint.
         /// </summary>
-        public override unsafe object Clone() { return new AppDef_MultiPointConstraint(NativeInstance); }
+        public override unsafe object Clone() { return new AppDef_MultiPointConstraint(NativeInstance, false); }
     }
 }
