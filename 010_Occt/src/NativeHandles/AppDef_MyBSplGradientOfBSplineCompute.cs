@@ -20,6 +20,7 @@ namespace NativeHandles {
         /// </summary>
         public unsafe BSplGradientHandleBase(AppDef_MyBSplGradientOfBSplineCompute* instance) { _NativeInstance = instance; _DeleteOnFinalize = true; }
 
+        ~BSplGradientHandleBase() { Destroy(); }
         private void Destroy() { ReleaseNativeInstance(); }
         /// <summary>
         /// Calling this twice is harmless, because the first call nulls the pointer and clears the
@@ -28,16 +29,16 @@ namespace NativeHandles {
         private unsafe void ReleaseNativeInstance() { if (!IsDisposed) { if(_DeleteOnFinalize) { DeleteInstance(); } _DeleteOnFinalize = false; _NativeInstance = null;}}
 
         /// <summary>
-        /// The current object is passed to DeleteInstance before replacement, even when the wrapper
-        /// does not own it.
+        /// The current object is passed to DeleteInstance before replacement by a different pointer,
+        /// only when the wrapper owns it.
         /// </summary>
-        public unsafe void SetInstance(AppDef_MyBSplGradientOfBSplineCompute* instance) { DeleteInstance(); _NativeInstance = instance; }
+        public unsafe void SetInstance(AppDef_MyBSplGradientOfBSplineCompute* instance) { if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance(); _NativeInstance = instance; }
         /// <summary>
         /// KeepAlive prevents the wrapper from being collected during the address read. Assigning
-        /// frees the held object first, and zero leaves the wrapper empty.
+        /// a different pointer frees the held object first when owned, and zero leaves the wrapper empty.
         /// </summary>
         [System.Xml.Serialization.XmlIgnore][System.ComponentModel.Browsable(false)]
-        public unsafe System.IntPtr NativeInstancePtr { get { System.IntPtr retMarshalled = new System.IntPtr(_NativeInstance); System.GC.KeepAlive(this); return retMarshalled; } set { AppDef_MyBSplGradientOfBSplineCompute* instance; var __p = value; if (__p == System.IntPtr.Zero) instance = null; else instance = (AppDef_MyBSplGradientOfBSplineCompute*)__p.ToPointer(); DeleteInstance(); _NativeInstance = instance; System.GC.KeepAlive(this); } }
+        public unsafe System.IntPtr NativeInstancePtr { get { System.IntPtr retMarshalled = new System.IntPtr(_NativeInstance); System.GC.KeepAlive(this); return retMarshalled; } set { AppDef_MyBSplGradientOfBSplineCompute* instance; var __p = value; if (__p == System.IntPtr.Zero) instance = null; else instance = (AppDef_MyBSplGradientOfBSplineCompute*)__p.ToPointer(); if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance(); _NativeInstance = instance; System.GC.KeepAlive(this); } }
 
         /// <summary>
         /// Zero gives null, and any other value is cast with no check on the type.
@@ -142,6 +143,6 @@ namespace Occt
         /// <summary>
         /// 注:本接口适用于類型 Occt.AppDef_MyBSplGradientOfBSplineCompute.
         /// </summary>
-        public override unsafe object Clone() { return new AppDef_MyBSplGradientOfBSplineCompute(NativeInstance); }
+        public override unsafe object Clone() { return new AppDef_MyBSplGradientOfBSplineCompute(NativeInstance, false); }
     }
 }
