@@ -20,6 +20,7 @@ namespace NativeHandles {
         /// </summary>
         public unsafe GradientHandleBase(AppDef_MyGradientOfCompute* instance) { _NativeInstance = instance; _DeleteOnFinalize = true; }
 
+        ~GradientHandleBase() { Destroy(); }
         private void Destroy() { ReleaseNativeInstance(); }
         /// <summary>
         /// The first call clears the pointer and flag, so later calls do nothing. An object that is
@@ -28,16 +29,16 @@ namespace NativeHandles {
         private unsafe void ReleaseNativeInstance() { if (!IsDisposed) { if(_DeleteOnFinalize) { DeleteInstance(); } _DeleteOnFinalize = false; _NativeInstance = null;}}
 
         /// <summary>
-        /// DeleteInstance runs on the held object before replacement, whatever the ownership flag
-        /// says.
+        /// DeleteInstance runs on the held object before replacement by a different pointer only when
+        /// the ownership flag is set.
         /// </summary>
-        public unsafe void SetInstance(AppDef_MyGradientOfCompute* instance) { DeleteInstance(); _NativeInstance = instance; }
+        public unsafe void SetInstance(AppDef_MyGradientOfCompute* instance) { if (_DeleteOnFinalize && instance != _NativeInstance) { DeleteInstance(); } _NativeInstance = instance; }
         /// <summary>
-        /// KeepAlive guards the wrapper during the read. Assignment frees the held object first,
-        /// and zero leaves the wrapper empty.
+        /// KeepAlive guards the wrapper during the read. Assigning a different pointer frees the held
+        /// object first when owned, and zero leaves the wrapper empty.
         /// </summary>
         [System.Xml.Serialization.XmlIgnore][System.ComponentModel.Browsable(false)]
-        public unsafe System.IntPtr NativeInstancePtr { get { System.IntPtr retMarshalled = new System.IntPtr(_NativeInstance); System.GC.KeepAlive(this); return retMarshalled; } set { AppDef_MyGradientOfCompute* instance; var __p = value; if (__p == System.IntPtr.Zero) instance = null; else instance = (AppDef_MyGradientOfCompute*)__p.ToPointer(); DeleteInstance(); _NativeInstance = instance; System.GC.KeepAlive(this); } }
+        public unsafe System.IntPtr NativeInstancePtr { get { System.IntPtr retMarshalled = new System.IntPtr(_NativeInstance); System.GC.KeepAlive(this); return retMarshalled; } set { AppDef_MyGradientOfCompute* instance; var __p = value; if (__p == System.IntPtr.Zero) instance = null; else instance = (AppDef_MyGradientOfCompute*)__p.ToPointer(); if (_DeleteOnFinalize && instance != _NativeInstance) { DeleteInstance(); } _NativeInstance = instance; System.GC.KeepAlive(this); } }
 
         /// <summary>
         /// Zero gives null, and any other value is cast with no check on the type.
@@ -140,6 +141,6 @@ namespace Occt
         /// <summary>
         /// 注:本接口适用于類型 Occt.AppDef_MyGradientOfCompute.
         /// </summary>
-        public override unsafe object Clone() { return new AppDef_MyGradientOfCompute(NativeInstance); }
+        public override unsafe object Clone() { return new AppDef_MyGradientOfCompute(NativeInstance, false); }
     }
 }
