@@ -54,9 +54,10 @@ namespace NativeHandles
 			set
 			{
 				Approx_FitAndDivide2d* instanceCasted = (value == System.IntPtr.Zero) ? null : (Approx_FitAndDivide2d*)value;
-				// The previous native object is deleted before replacement, even if this wrapper
-				// never owned it.
-				DeleteInstance();
+				// The previous native object is deleted before replacement only if this wrapper
+				// owns it and it is actually being replaced.
+				if (this._DeleteOnFinalize && this._NativeInstance != instanceCasted)
+					DeleteInstance();
 				this._NativeInstance = instanceCasted;
 				GC.KeepAlive(this);
 			}
@@ -130,7 +131,8 @@ namespace NativeHandles
 		
 		public unsafe void SetInstance(Approx_FitAndDivide2d* instance)
 		{
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && this._NativeInstance != instance)
+				this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
 		
