@@ -52,9 +52,10 @@ namespace NativeHandles
 			set
 			{
 				Approx_MCurvesToBSpCurve* instanceCasted = (value == System.IntPtr.Zero) ? null : (Approx_MCurvesToBSpCurve*)value;
-				// Deletes the old native object before storing the new pointer, ignoring the
-				// ownership flag.
-				DeleteInstance();
+				// Deletes the old native object before storing a different pointer, when the
+				// wrapper owns it.
+				if (this._DeleteOnFinalize && this._NativeInstance != instanceCasted)
+					DeleteInstance();
 				this._NativeInstance = instanceCasted;
 				GC.KeepAlive(this);
 			}
@@ -128,7 +129,8 @@ namespace NativeHandles
 		
 		public unsafe void SetInstance(Approx_MCurvesToBSpCurve* instance)
 		{
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && this._NativeInstance != instance)
+				this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
 		
