@@ -53,9 +53,9 @@ namespace NativeHandles
 			set
 			{
 				Approx_SameParameter* instanceCasted = (value == System.IntPtr.Zero) ? null : (Approx_SameParameter*)value;
-				// Deletes the old native object before storing the new pointer, ignoring the
-				// ownership flag.
-				DeleteInstance();
+				// Deletes the old native object, when owned, before storing a different pointer.
+				if (this._DeleteOnFinalize && this._NativeInstance != instanceCasted)
+					DeleteInstance();
 				this._NativeInstance = instanceCasted;
 				GC.KeepAlive(this);
 			}
@@ -128,7 +128,8 @@ namespace NativeHandles
 		
 		public unsafe void SetInstance(Approx_SameParameter* instance)
 		{
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && this._NativeInstance != instance)
+				this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
 		
