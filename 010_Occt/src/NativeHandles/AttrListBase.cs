@@ -33,8 +33,13 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
 
+        ~AttrListBase()
+        {
+            this.WhyAreTwoForFinalizeDispose();
+        }
+
         /// <summary>
-        /// Only forwards to ReleaseNative, and nothing shown calls it.
+        /// Only forwards to ReleaseNative; the finalizer calls it.
         /// </summary>
         private void WhyAreTwoForFinalizeDispose()
         {
@@ -62,12 +67,13 @@ namespace NativeHandles
         #region 公开的成员方法
 
         /// <summary>
-        /// DeleteInstance runs whatever the DeleteOnFinalize setting, so a borrowed list is
-        /// released here as well.
+        /// DeleteInstance runs only when DeleteOnFinalize is set and a different list comes in, so a
+        /// borrowed list is left alive here.
         /// </summary>
         public void SetInstance(global::MoniTool_AttrList* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance)
+                DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -90,11 +96,12 @@ namespace NativeHandles
             }
 
             // A zero value stores null. The current list is deleted before the new pointer is
-            // stored, again ignoring DeleteOnFinalize.
+            // stored, only when it is owned and differs from the new pointer.
             set
             {
                 global::MoniTool_AttrList * temp = (value == IntPtr.Zero) ? null : (global::MoniTool_AttrList*)((IntPtr)value).ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && temp != _NativeInstance)
+                    DeleteInstance();
                 _NativeInstance = temp;
                 GC.KeepAlive(this);
             }
