@@ -70,13 +70,13 @@ namespace NativeHandles
         }
 
         ///<summary>
-        /// Deletes the current native instance and replaces it with the given one.
+        /// Deletes the current native instance when this wrapper owns it and replaces it with a different one.
         /// </summary>
         public unsafe void SetInstance(gp_Ax2d* instance)
         {
-            // Frees the current instance through DeleteInstance before taking the new pointer, so
-            // do not pass the pointer this wrapper already holds.
-            DeleteInstance();
+            // Frees the current instance through DeleteInstance, when owned and different from the
+            // new pointer, before taking the new pointer.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -100,8 +100,8 @@ namespace NativeHandles
                 if (tempValue == IntPtr.Zero) v1 = null;
                 else v1 = (gp_Ax2d*)tempValue.ToPointer();
 
-                // Setting this frees the old instance first, the same way SetInstance does.
-                DeleteInstance();
+                // Setting this frees the old instance first when owned and different from the new one.
+                if (_DeleteOnFinalize && v1 != _NativeInstance) DeleteInstance();
                 _NativeInstance = v1;
                 GC.KeepAlive(this);
             }
