@@ -38,7 +38,7 @@ namespace Occt {
     }
 
     public override unsafe object Clone() {
-      return new BOPDS_Pave(NativeInstance);
+      return new BOPDS_Pave(NativeInstance, false);
     }
 
     //!< Index of pave
@@ -151,7 +151,7 @@ namespace Occt {
     }
 
     public sealed override unsafe object Clone() {
-      return new BOPDS_ListOfPave(NativeInstance);
+      return new BOPDS_ListOfPave(NativeInstance, false);
     }
 
     public unsafe int Size {
@@ -238,8 +238,8 @@ namespace Occt {
       public virtual unsafe BOPDS_Pave Current {
         get {
           // Reads the current item through the iterator without a null check, so it must not be
-          // read before an iterator exists.
-          BOPDS_Pave ret = new BOPDS_Pave(*(int*)_iterator + 8);
+          // read before an iterator exists. The item belongs to the list, so the wrapper borrows it.
+          BOPDS_Pave ret = new BOPDS_Pave((global::BOPDS_Pave*)(*(byte**)_iterator + 8), false);
           GC.KeepAlive(this);
           return ret;
         }
@@ -247,7 +247,7 @@ namespace Occt {
 
       unsafe object global::System.Collections.IEnumerator.Current {
         get {
-          BOPDS_Pave ret = new BOPDS_Pave(*(int*)_iterator + 8);
+          BOPDS_Pave ret = new BOPDS_Pave((global::BOPDS_Pave*)(*(byte**)_iterator + 8), false);
           GC.KeepAlive(this);
           return ret;
         }
@@ -255,9 +255,10 @@ namespace Occt {
 
       private unsafe void ReleaseIterator() {
         NativeListOfPaveIterator* __iter = _iterator;
-        // This does not set the field to null, so Reset after Dispose would free the same iterator
+        // This sets the field to null, so Reset after Dispose does not free the same iterator
         // again.
         if(__iter != null) Module1.delete(__iter, 8U);
+        _iterator = null;
         GC.KeepAlive(this);
       }
 
