@@ -62,9 +62,10 @@ namespace NativeHandles
 
     	public void SetInstance(BRepAlgo_Loop* instance)
     	{
-			// The held loop is freed before the new pointer is stored, whatever DeleteOnFinalize
-			// says.
-			this.DeleteInstance();
+			// When DeleteOnFinalize is true, the held loop is freed before a different pointer is
+			// stored.
+			if (_DeleteOnFinalize && instance != _NativeInstance)
+				this.DeleteInstance();
 
     		_NativeInstance = instance;
     	}
@@ -90,9 +91,10 @@ namespace NativeHandles
 						instance = (BRepAlgo_Loop*)ptr;
 					}
 				}
-				// A zero value becomes null. The old loop is freed before the new pointer is
-				// stored.
-				this.DeleteInstance();
+				// A zero value becomes null. An owned old loop is freed before a different pointer
+				// is stored.
+				if (_DeleteOnFinalize && instance != _NativeInstance)
+					this.DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}
