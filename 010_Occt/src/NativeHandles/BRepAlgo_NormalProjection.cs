@@ -58,9 +58,12 @@ namespace NativeHandles
 
     	public void SetInstance(BRepAlgo_NormalProjection* instance)
     	{
-			// The held projection is freed before the new pointer is stored, whatever
-			// DeleteOnFinalize says.
-			this.DeleteInstance();
+			// The held projection is freed before a different pointer is stored, if
+			// DeleteOnFinalize is set.
+			if (_DeleteOnFinalize && instance != _NativeInstance)
+			{
+				this.DeleteInstance();
+			}
 
     		_NativeInstance = instance;
     	}
@@ -86,9 +89,10 @@ namespace NativeHandles
 						instance = (BRepAlgo_NormalProjection*)ptr;
 					}
 				}
-				// A zero value becomes null. The old projection is freed before the new pointer is
-				// stored.
-				this.DeleteInstance();
+				// A zero value becomes null. An owned old projection is freed before a different
+				// pointer is stored.
+				if (_DeleteOnFinalize && instance != _NativeInstance)
+					this.DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}
