@@ -94,12 +94,15 @@ namespace NativeHandles
 		}
 		
 		/// <summary>
-		/// The old object is deleted unconditionally before the new pointer goes in; the ownership
-		/// flag is left as it was.
+		/// The old object is deleted before a different pointer goes in only when this wrapper owns
+		/// it; the ownership flag is left as it was.
 		/// </summary>
 		public unsafe void SetInstance(global::BRepBlend_CSWalking* instance)
 		{
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance)
+			{
+				this.DeleteInstance();
+			}
 			this._NativeInstance = instance;
 		}
 		
@@ -119,12 +122,14 @@ namespace NativeHandles
 				GC.KeepAlive(this);
 				return rnptr;
 			}
-			// The held object is deleted before the assignment, so never assign the pointer this
-			// wrapper already holds.
+			// An owned held object is deleted before a different pointer is assigned.
 			set
 			{
 				var nptr =  (global::BRepBlend_CSWalking*) value.ToPointer();
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && nptr != this._NativeInstance)
+                {
+                    this.DeleteInstance();
+                }
 				this._NativeInstance = nptr;
 				GC.KeepAlive(this);
 			}
@@ -286,9 +291,9 @@ namespace Occt
         
         public override unsafe System.Object Clone()
         {
-            // The clone shares and owns the same native pointer, so disposing one leaves the other
-            // holding a freed object.
-            var val = new BRepBlend_CSWalking(this.NativeInstance);
+            // The clone shares the same native pointer without owning it, so only the original
+            // frees it; the clone must not outlive the original.
+            var val = new BRepBlend_CSWalking(this.NativeInstance, false);
 	        return val;
         }
 	}
