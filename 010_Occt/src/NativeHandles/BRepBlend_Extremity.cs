@@ -90,12 +90,13 @@ namespace NativeHandles
 		}
 		
 		/// <summary>
-		/// Frees the held object even when DeleteOnFinalize is false, then stores the new pointer
-		/// without changing ownership.
+		/// Frees the held object only when DeleteOnFinalize is true and the new pointer differs,
+		/// then stores the new pointer without changing ownership.
 		/// </summary>
 		public unsafe void SetInstance(global::BRepBlend_Extremity* instance)
 		{
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance)
+				this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
 		
@@ -115,12 +116,13 @@ namespace NativeHandles
 				GC.KeepAlive(this);
 				return rnptr;
 			}
-			// Deletes the old object before storing the new one, so setting zero releases it and
-			// leaves the wrapper disposed.
+			// Deletes the old object, when owned and replaced, before storing the new one, so setting
+			// zero releases it and leaves the wrapper disposed.
 			set
 			{
 				var nptr =  (global::BRepBlend_Extremity*) value.ToPointer();
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && nptr != this._NativeInstance)
+                    this.DeleteInstance();
 				this._NativeInstance = nptr;
 				GC.KeepAlive(this);
 			}
@@ -283,9 +285,9 @@ namespace Occt
         
         public override unsafe System.Object Clone()
         {
-            // Both the clone and this wrapper own the same pointer; whichever is released first
-            // invalidates the other.
-            var val = new BRepBlend_Extremity(this.NativeInstance);
+            // The clone shares this wrapper's pointer without owning it; releasing this wrapper
+            // invalidates the clone.
+            var val = new BRepBlend_Extremity(this.NativeInstance, false);
 	        return val;
         }
 	}
