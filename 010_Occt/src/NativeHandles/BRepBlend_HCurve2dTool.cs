@@ -88,12 +88,12 @@ namespace NativeHandles
 		}
 		
 		/// <summary>
-		/// Deletes the current object before taking the new one, whatever DeleteOnFinalize says;
-		/// pass a pointer this wrapper may own.
+		/// Deletes the current object before taking a different one, only when DeleteOnFinalize says
+		/// this wrapper owns it.
 		/// </summary>
 		public unsafe void SetInstance(global::BRepBlend_HCurve2dTool* instance)
 		{
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
 		
@@ -113,12 +113,11 @@ namespace NativeHandles
 				GC.KeepAlive(this);
 				return rnptr;
 			}
-			// The old object is deleted first, so assigning the same pointer back would leave the
-			// wrapper holding a freed object.
+			// An owned old object is deleted first, unless the same pointer is assigned back.
 			set
 			{
 				var nptr =  (global::BRepBlend_HCurve2dTool*) value.ToPointer();
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && nptr != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = nptr;
 				// Keeps the wrapper reachable until the new pointer is stored, so the finalizer
 				// cannot run in the middle of the swap.
@@ -286,9 +285,9 @@ namespace Occt
         
         public override unsafe System.Object Clone()
         {
-            // The copy shares the same pointer and owns it too, so disposing either one leaves the
-            // other holding a freed object.
-            var val = new BRepBlend_HCurve2dTool(this.NativeInstance);
+            // The copy shares the same pointer but does not own it, so it must not be used after
+            // this wrapper has released the object.
+            var val = new BRepBlend_HCurve2dTool(this.NativeInstance, false);
 	        return val;
         }
 	}
