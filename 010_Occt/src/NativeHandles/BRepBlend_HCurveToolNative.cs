@@ -46,12 +46,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current object regardless of the ownership flag before taking the new pointer,
-        /// which the flag then covers.
+        /// Frees the current object, when the ownership flag covers it, before taking a different
+        /// pointer, which the flag then covers.
         /// </summary>
         public unsafe void SetInstance(global::BRepBlend_HCurveTool* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -65,8 +65,7 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 return ptr;
             }
-            // The old native object is freed before the new pointer is stored; assigning the same
-            // pointer frees it.
+            // An owned old native object is freed before a different pointer is stored.
             set
             {
                 global::BRepBlend_HCurveTool* instance;
@@ -78,7 +77,7 @@ namespace NativeHandles
                 {
                     instance = (global::BRepBlend_HCurveTool*)value.ToPointer();
                 }
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }
@@ -188,6 +187,11 @@ namespace NativeHandles
             Dispose(true);
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
+        }
+
+        ~NativeObjectBase15()
+        {
+            Dispose(false);
         }
 
         public enum InitMode : int
