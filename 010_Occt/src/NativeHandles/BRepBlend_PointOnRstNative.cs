@@ -45,11 +45,11 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current object whatever the ownership flag, then adopts the new pointer.
+        /// Frees the current object when owned and replaced, then adopts the new pointer.
         /// </summary>
         public unsafe void SetInstance(global::BRepBlend_PointOnRst* instance)
         {
-            DeleteInstance();
+            if (instance != _NativeInstance && _DeleteOnFinalize) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -63,8 +63,8 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 return ptr;
             }
-            // The old object is freed before the new pointer is stored, so setting the same
-            // pointer leaves a freed one.
+            // An owned old object is freed before the new pointer is stored, unless the same
+            // pointer is set again.
             set
             {
                 global::BRepBlend_PointOnRst* instance;
@@ -76,7 +76,10 @@ namespace NativeHandles
                 {
                     instance = (global::BRepBlend_PointOnRst*)value.ToPointer();
                 }
-                DeleteInstance();
+                if (instance != _NativeInstance && _DeleteOnFinalize)
+                {
+                    DeleteInstance();
+                }
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }
