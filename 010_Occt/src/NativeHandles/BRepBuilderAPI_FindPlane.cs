@@ -54,12 +54,15 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Frees the current instance whatever _DeleteOnFinalize says, so passing in a pointer this
-		/// wrapper does not own will free memory held elsewhere.
+		/// Frees the current instance only when _DeleteOnFinalize says this wrapper owns it and a
+		/// different pointer comes in.
 		/// </summary>
 		public unsafe void SetInstance(BRepBuilderAPI_FindPlane* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance)
+			{
+				DeleteInstance();
+			}
 			_NativeInstance = instance;
 		}
 
@@ -75,8 +78,7 @@ namespace NativeHandles
 			}
 			set
 			{
-				// A zero value clears the wrapper, but the old instance is deleted first either
-				// way.
+				// A zero value clears the wrapper; an owned old instance is deleted first.
 				BRepBuilderAPI_FindPlane* native;
 				var newNativeInstance = value;
 				if (newNativeInstance == IntPtr.Zero)
@@ -87,8 +89,7 @@ namespace NativeHandles
 				{
 					native = (BRepBuilderAPI_FindPlane*) newNativeInstance.ToPointer();
 				}
-				// Deletes the old instance without checking ownership, just like SetInstance.
-				DeleteInstance();
+				if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();
 				_NativeInstance = native;
 				GC.KeepAlive(this);
 			}
@@ -282,8 +283,8 @@ namespace Occt
 
 		public override unsafe object Clone()
 		{
-			// The clone shares this object's native pointer rather than copying it.
-			return new BRepBuilderAPI_FindPlane(NativeInstance);
+			// The clone shares this object's native pointer without owning it.
+			return new BRepBuilderAPI_FindPlane(NativeInstance, false);
 		}
 
 		/// <summary>
