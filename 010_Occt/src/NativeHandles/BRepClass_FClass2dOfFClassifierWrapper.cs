@@ -74,13 +74,16 @@ namespace NativeHandles
 
 	
 			/// <summary>
-			/// Deletes the current object regardless of DeleteOnFinalize, then keeps the new
-			/// pointer.
+			/// Deletes the current object when DeleteOnFinalize is set and the pointer changes, then
+			/// keeps the new pointer.
 			/// </summary>
 			public unsafe void SetInstance(global::BRepClass_FClass2dOfFClassifier* 
  instance)
             {
-                this.DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance)
+                {
+                    this.DeleteInstance();
+                }
                 _NativeInstance = instance;
             }
 
@@ -107,9 +110,12 @@ namespace NativeHandles
                     {
                         tempInstance = (global::BRepClass_FClass2dOfFClassifier*)((void*)(nativeInstanceIntPtr));
                     }
-                    // The old object is freed before the new pointer is stored, so assigning the
-                    // same pointer leaves a freed one behind.
-                    this.DeleteInstance();
+                    // An owned old object is freed before the new pointer is stored, unless the
+                    // same pointer is assigned again.
+                    if (_DeleteOnFinalize && tempInstance != _NativeInstance)
+                    {
+                        this.DeleteInstance();
+                    }
                     _NativeInstance = tempInstance;
                     GC.KeepAlive(this);
                 }
@@ -301,9 +307,9 @@ namespace Occt
         public override unsafe object Clone()
         {
             
-            // The clone shares the native pointer and owns it, so disposing both copies frees it
-            // twice.
-            return new BRepClass_FClass2dOfFClassifier ( this.NativeInstance );
+            // The clone shares the native pointer without owning it, so only the original
+            // frees it.
+            return new BRepClass_FClass2dOfFClassifier ( this.NativeInstance, false );
         }
 
         #region 方法
