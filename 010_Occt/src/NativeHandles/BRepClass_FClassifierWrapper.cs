@@ -84,13 +84,16 @@ namespace NativeHandles
 
 	
 			/// <summary>
-			/// Deletes the current native object through DeleteInstance whatever DeleteOnFinalize
-			/// says, then adopts the new pointer without changing the ownership flag.
+			/// Deletes the current native object through DeleteInstance when DeleteOnFinalize is
+			/// set and the pointer changes, then adopts the new pointer without changing the flag.
 			/// </summary>
 			public unsafe void SetInstance(global::BRepClass_FClassifier* 
  instance)
             {
-                this.DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance)
+                {
+                    this.DeleteInstance();
+                }
                 _NativeInstance = instance;
             }
 
@@ -119,10 +122,12 @@ namespace NativeHandles
                     {
                         tempInstance = (global::BRepClass_FClassifier*)((void*)(nativeInstanceIntPtr));
                     }
-                    // Assigning through this property deletes the old native object first, even
-                    // when the new value is zero, so do not set it to the same pointer it already
-                    // holds.
-                    this.DeleteInstance();
+                    // Assigning through this property deletes the old native object first when
+                    // this wrapper owns it and the new value differs, even when that value is zero.
+                    if (_DeleteOnFinalize && tempInstance != _NativeInstance)
+                    {
+                        this.DeleteInstance();
+                    }
                     _NativeInstance = tempInstance;
                     GC.KeepAlive(this);
                 }
@@ -325,13 +330,13 @@ namespace Occt
 
 
         /// <summary>
-        /// The clone shares the same native pointer and owns it by default, so disposing both
-        /// copies destroys it twice; keep only one owner.
+        /// The clone shares the same native pointer without owning it, so only the original
+        /// destroys it.
         /// </summary>
         public override unsafe object Clone()
         {
             
-            return new BRepClass_FClassifier ( this.NativeInstance );
+            return new BRepClass_FClassifier ( this.NativeInstance, false );
         }
 
         #region 方法
@@ -405,9 +410,9 @@ namespace Occt
             get
             {
                 global::BRepClass_Edge* callResult = Module1.BRepClass_FClassifier_Edge_Edge_const ( NativeInstance  ); 
-                // The result wraps a pointer returned by the native accessor, using the
-                // constructor that owns by default.
-                BRepClass_Edge result = new BRepClass_Edge(callResult);
+                // The result wraps a pointer returned by the native accessor, without taking
+                // ownership of it.
+                BRepClass_Edge result = new BRepClass_Edge(callResult, false);
 
                
                 GC.KeepAlive(this);
@@ -477,7 +482,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             
-            return new BRepClass_FaceClassifier ( this.NativeInstance );
+            return new BRepClass_FaceClassifier ( this.NativeInstance, false );
         }
 
         #region 方法
@@ -571,7 +576,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             
-            return new Geom2dInt_IntConicCurveOfGInter ( this.NativeInstance );
+            return new Geom2dInt_IntConicCurveOfGInter ( this.NativeInstance, false );
         }
 
         /// <summary>
@@ -636,7 +641,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             
-            return new BRepClass_Intersector ( this.NativeInstance );
+            return new BRepClass_Intersector ( this.NativeInstance, false );
         }
 
         #region 方法
