@@ -74,12 +74,15 @@ namespace NativeHandles
 
 	
 			/// <summary>
-			/// The old object is deleted even when this wrapper does not own it.
+			/// The old object is deleted only when this wrapper owns it and the pointer changes.
 			/// </summary>
 			public unsafe void SetInstance(global::BRepClass_FacePassiveClassifier* 
  instance)
             {
-                this.DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance)
+                {
+                    this.DeleteInstance();
+                }
                 _NativeInstance = instance;
             }
 
@@ -106,9 +109,12 @@ namespace NativeHandles
                     {
                         tempInstance = (global::BRepClass_FacePassiveClassifier*)((void*)(nativeInstanceIntPtr));
                     }
-                    // The old object is deleted before the new pointer is stored, so setting the
-                    // same pointer leaves this wrapper holding freed memory.
-                    this.DeleteInstance();
+                    // The old object is deleted before the new pointer is stored, when this wrapper
+                    // owns it and the new pointer differs.
+                    if (_DeleteOnFinalize && tempInstance != _NativeInstance)
+                    {
+                        this.DeleteInstance();
+                    }
                     _NativeInstance = tempInstance;
                     GC.KeepAlive(this);
                 }
@@ -302,9 +308,9 @@ namespace Occt
         public override unsafe object Clone()
         {
             
-            // The copy wraps the same native pointer and also takes ownership, so only one of the
-            // two may end up freeing it.
-            return new BRepClass_FacePassiveClassifier ( this.NativeInstance );
+            // The copy wraps the same native pointer without taking ownership, so only the
+            // original frees it.
+            return new BRepClass_FacePassiveClassifier ( this.NativeInstance, false );
         }
 
         #region 方法
