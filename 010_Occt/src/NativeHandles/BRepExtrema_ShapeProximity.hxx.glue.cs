@@ -51,9 +51,12 @@ namespace NativeHandles
 
         public void SetInstance(global::BRepExtrema_ShapeProximity* instance)
         {
-            // Frees the current instance before attaching a new one, whatever DeleteOnFinalize
-            // says.
-            DeleteInstance();
+            // Frees the current instance before attaching a different one when DeleteOnFinalize
+            // says the wrapper owns it.
+            if (_DeleteOnFinalize && instance != _NativeInstance)
+            {
+                DeleteInstance();
+            }
             _NativeInstance = instance;
         }
 
@@ -78,9 +81,12 @@ namespace NativeHandles
                 {
                     instance = (global::BRepExtrema_ShapeProximity*)value.ToPointer();
                 }
-                // Setting the pointer frees the old native instance first, so never assign an
-                // address the wrapper still depends on.
-                DeleteInstance();
+                // Setting a different pointer frees the old native instance first when the wrapper
+                // owns it.
+                if (_DeleteOnFinalize && instance != _NativeInstance)
+                {
+                    DeleteInstance();
+                }
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }
