@@ -70,8 +70,9 @@ public abstract class OffsetAncestorsBase : IDisposable, ICloneable
 		
 		public unsafe void SetInstance (BRepFill_OffsetAncestors* instance)
 		{
-		    // Frees the held object whether or not this handle owns it.
-		    DeleteInstance();
+		    // Frees the held object only when this handle owns it and the pointer changes.
+		    if (this._DeleteOnFinalize && instance != this._NativeInstance)
+		        DeleteInstance();
 		    this._NativeInstance = instance;
 		}
 		
@@ -98,8 +99,9 @@ public abstract class OffsetAncestorsBase : IDisposable, ICloneable
 		        instance =  (BRepFill_OffsetAncestors*)0;
 		        else
 		        instance = (BRepFill_OffsetAncestors*)value.ToPointer();
-		        // Replacing the pointer deletes the old native object first.
-		        DeleteInstance();
+		        // Replacing the pointer deletes the old native object first when this handle owns it.
+		        if (this._DeleteOnFinalize && instance != this._NativeInstance)
+		            DeleteInstance();
 		       this._NativeInstance = instance;
 		       GC.KeepAlive(this);
 		    }
@@ -307,8 +309,8 @@ public unsafe partial class BRepFill_OffsetAncestors : OffsetAncestorsOwner
 		public override unsafe object Clone()
 		{
 		  global::BRepFill_OffsetAncestors* instance = this.NativeInstance;
-		  // Both wrappers end up owning one native object.
-		  return (object) new BRepFill_OffsetAncestors(instance);
+		  // The clone shares the pointer without owning it; only the original frees it.
+		  return (object) new BRepFill_OffsetAncestors(instance, false);
 		}
 		
 		
