@@ -70,8 +70,9 @@ public abstract class OffsetWireBase : IDisposable, ICloneable
 		
 		public unsafe void SetInstance (BRepFill_OffsetWire* instance)
 		{
-		    // Deletes the current native object unconditionally before taking the new pointer.
-		    DeleteInstance();
+		    // Deletes the current native object, if owned, before taking a different pointer.
+		    if (this._DeleteOnFinalize && instance != this._NativeInstance)
+		        DeleteInstance();
 		    this._NativeInstance = instance;
 		}
 		
@@ -98,8 +99,9 @@ public abstract class OffsetWireBase : IDisposable, ICloneable
 		        instance =  (BRepFill_OffsetWire*)0;
 		        else
 		        instance = (BRepFill_OffsetWire*)value.ToPointer();
-		        // The previous native object is freed before the new pointer is stored.
-		        DeleteInstance();
+		        // The previous native object, if owned, is freed before a different pointer is stored.
+		        if (this._DeleteOnFinalize && instance != this._NativeInstance)
+		            DeleteInstance();
 		       this._NativeInstance = instance;
 		       GC.KeepAlive(this);
 		    }
@@ -308,8 +310,8 @@ public unsafe partial class BRepFill_OffsetWire : OffsetWireOwner
 		public override unsafe object Clone()
 		{
 		  global::BRepFill_OffsetWire* instance = this.NativeInstance;
-		  // Both wrappers own the same pointer, so disposing each frees it twice.
-		  return (object) new BRepFill_OffsetWire(instance);
+		  // The clone shares the pointer without owning it; only the original frees it.
+		  return (object) new BRepFill_OffsetWire(instance, false);
 		}
 		
 		
