@@ -63,12 +63,13 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// DeleteInstance is called whatever _DeleteOnFinalize says, so a borrowed pointer is freed
-        /// here as well.
+        /// DeleteInstance is called only when the wrapper owns the pointer, so a borrowed pointer is
+        /// left alone.
         /// </summary>
         public void SetInstance(BRepFill_Pipe* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance)
+                DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -101,9 +102,10 @@ namespace NativeHandles
                 {
                     pipe = (BRepFill_Pipe*) ptr.ToPointer();
                 }
-                // The current pointer is deleted before the new one is stored, even when the new
-                // value equals the old one.
-                this.DeleteInstance();
+                // The current pointer is deleted before the new one is stored, unless the new
+                // value equals the old one or the wrapper only borrows it.
+                if (this._DeleteOnFinalize && pipe != this._NativeInstance)
+                    this.DeleteInstance();
                 this._NativeInstance = pipe;
                 GC.KeepAlive((object) this);
             }
@@ -306,12 +308,12 @@ namespace Occt
         
         #region Methods
         /// <summary>
-        /// The clone shares the same native pointer and takes ownership of it, so disposing both
-        /// frees it twice.
+        /// The clone shares the same native pointer but only borrows it, so disposing both
+        /// frees it once.
         /// </summary>
         public override object Clone()
         {
-            return new BRepFill_Pipe(NativeInstance);
+            return new BRepFill_Pipe(NativeInstance, false);
         }
         public void Perform(TopoDS_Wire Spine, TopoDS_Shape Profile)
         {
