@@ -51,8 +51,11 @@ namespace NativeHandles
 
         public void SetInstance(BRepFill_Section* instance)
         {
-            // Frees the current pointer whatever the ownership flag says.
-            DeleteInstance();
+            // Frees the current pointer only when this wrapper owns it and the pointer changes.
+            if (_DeleteOnFinalize && instance != _NativeInstance)
+            {
+                DeleteInstance();
+            }
             _NativeInstance = instance;
         }
 
@@ -83,7 +86,10 @@ namespace NativeHandles
                 {
                     section = (BRepFill_Section*) ptr.ToPointer();
                 }
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && section != this._NativeInstance)
+                {
+                    this.DeleteInstance();
+                }
                 this._NativeInstance = section;
                 GC.KeepAlive((object) this);
             }
@@ -277,8 +283,8 @@ namespace Occt
         #region Methods
         public override object Clone()
         {
-            // Shares the native pointer and takes ownership of it; disposing both frees it twice.
-            return new BRepFill_Section(NativeInstance);
+            // Shares the native pointer without taking ownership of it; the original keeps ownership.
+            return new BRepFill_Section(NativeInstance, false);
         }
 
         public TopoDS_Shape OriginalShape
