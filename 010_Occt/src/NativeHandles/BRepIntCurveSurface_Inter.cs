@@ -35,12 +35,13 @@ public unsafe abstract class NativeInterObject : IDisposable, ICloneable
                     GC.KeepAlive(this);
                     return result;
                 }
-                // The old instance is released regardless of DeleteOnFinalize before the new
+                // The old instance is released, when DeleteOnFinalize is set, before a different
                 // pointer is stored.
                 set
                 {
                     global::BRepIntCurveSurface_Inter* temp = value == IntPtr.Zero ? null : (global::BRepIntCurveSurface_Inter*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && temp != _NativeInstance)
+                    DeleteInstance();
                     _NativeInstance = temp;
                     GC.KeepAlive(this);
                 }
@@ -133,12 +134,12 @@ public unsafe abstract class NativeInterObject : IDisposable, ICloneable
             }
 
             /// <summary>
-            /// This always frees the current instance first. Do not pass the pointer this wrapper
-            /// already holds, or it will be freed and then stored.
+            /// This frees the current instance first only when DeleteOnFinalize is set and a
+            /// different pointer is passed.
             /// </summary>
             public void SetInstance(global::BRepIntCurveSurface_Inter* instance)
             {
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
             }
         
@@ -238,11 +239,11 @@ namespace Occt
         }
     
         /// <summary>
-        /// The clone shares the native pointer and is created as an owner.
+        /// The clone shares the native pointer and is created without ownership.
         /// </summary>
         public override object Clone()
         {
-            return new BRepIntCurveSurface_Inter(NativeInstance);
+            return new BRepIntCurveSurface_Inter(NativeInstance, false);
         }
         
         /// <summary>
