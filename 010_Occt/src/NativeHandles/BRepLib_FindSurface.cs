@@ -68,12 +68,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// The current instance is freed whatever DeleteOnFinalize says, so passing a borrowed
-        /// pointer here frees memory this wrapper does not own.
+        /// The current instance is freed only when DeleteOnFinalize says this wrapper owns it and
+        /// a different pointer is passed.
         /// </summary>
         public unsafe void SetInstance(global::BRepLib_FindSurface * instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -95,9 +95,12 @@ namespace NativeHandles
                 {
                     intPtr = (global::BRepLib_FindSurface *)value.ToPointer();
                 }
-                // Assigning frees the old native object first; assigning IntPtr.Zero leaves the
-                // wrapper disposed.
-                DeleteInstance();
+                // Assigning a different pointer frees the old native object first when this wrapper
+                // owns it; assigning IntPtr.Zero leaves the wrapper disposed.
+                if (_DeleteOnFinalize && intPtr != _NativeInstance)
+                {
+                    DeleteInstance();
+                }
                 _NativeInstance = intPtr;
                 GC.KeepAlive(this);
             }
