@@ -66,9 +66,8 @@ namespace NativeHandles
        
        public unsafe void SetInstance(global::BRepMAT2d_Explorer* instance)
        {
-            // The old instance is destroyed before the new one is stored, whatever the ownership
-            // flag says.
-            DeleteInstance();
+            // The old instance is destroyed before the new one is stored when this wrapper owns it.
+            if (_DeleteOnFinalize && instance != this._NativeInstance) DeleteInstance();
            this._NativeInstance = instance;
        }
        
@@ -77,8 +76,8 @@ namespace NativeHandles
        public unsafe IntPtr NativeInstancePtr
        {
            get { IntPtr __ret = new IntPtr(this._NativeInstance); GC.KeepAlive(this); return __ret; }
-           // Assigning a new pointer destroys the current instance first; zero stores null.
-           set { var __dummy = value == IntPtr.Zero ? null : (global::BRepMAT2d_Explorer*)value.ToPointer(); DeleteInstance(); this._NativeInstance = __dummy; GC.KeepAlive(this); }
+           // Assigning a new pointer destroys the current owned instance first; zero stores null.
+           set { var __dummy = value == IntPtr.Zero ? null : (global::BRepMAT2d_Explorer*)value.ToPointer(); if (_DeleteOnFinalize && __dummy != this._NativeInstance) DeleteInstance(); this._NativeInstance = __dummy; GC.KeepAlive(this); }
        }
        
        public static unsafe global::BRepMAT2d_Explorer* To(IntPtr intPtr)
