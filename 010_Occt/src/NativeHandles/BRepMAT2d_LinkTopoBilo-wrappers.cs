@@ -73,9 +73,9 @@ public abstract class NativeHandleBase17 : IDisposable, ICloneable
 		
 		public unsafe void SetInstance (BRepMAT2d_LinkTopoBilo* instance)
 		{
-		    // The current object is deleted regardless of DeleteOnFinalize, so passing a pointer
-		    // this handle does not own will free it.
-		    DeleteInstance();
+		    // The current object is deleted only when this handle owns it and it is being replaced.
+		    if (this._DeleteOnFinalize && instance != this._NativeInstance)
+		        DeleteInstance();
 		    this._NativeInstance = instance;
 		}
 		
@@ -102,9 +102,10 @@ public abstract class NativeHandleBase17 : IDisposable, ICloneable
 		        instance =  (BRepMAT2d_LinkTopoBilo*)0;
 		        else
 		        instance = (BRepMAT2d_LinkTopoBilo*)value.ToPointer();
-		        // Assigning a new pointer first deletes the old native object, even when the new
-		        // value is the same pointer.
-		        DeleteInstance();
+		        // Assigning a different pointer first deletes the old native object when this
+		        // handle owns it.
+		        if (this._DeleteOnFinalize && instance != this._NativeInstance)
+		            DeleteInstance();
 		       this._NativeInstance = instance;
 		       GC.KeepAlive(this);
 		    }
@@ -330,9 +331,9 @@ public unsafe partial class BRepMAT2d_LinkTopoBilo : LinkTopoBiloOwner
 		public override unsafe object Clone()
 		{
 		  global::BRepMAT2d_LinkTopoBilo* instance = this.NativeInstance;
-		  // The new wrapper shares the same native pointer and also owns it, so disposing both
-		  // frees it twice.
-		  return (object) new BRepMAT2d_LinkTopoBilo(instance);
+		  // The new wrapper shares the same native pointer but does not own it, so only the
+		  // original frees it.
+		  return (object) new BRepMAT2d_LinkTopoBilo(instance, false);
 		}
 		
 		/// <summary>
