@@ -56,12 +56,12 @@ namespace NativeHandles
 		}
 		
 		/// <summary>
-		/// Deletes the current triangle without checking _DeleteOnFinalize before taking the new
+		/// Deletes the current triangle, only when _DeleteOnFinalize is set, before taking a different
 		/// pointer.
 		/// </summary>
 		public unsafe void SetInstance(Poly_Triangle* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		
@@ -87,8 +87,11 @@ namespace NativeHandles
 				{
 					native = (Poly_Triangle*) newNativeInstance.ToPointer();
 				}
-				// The old instance is freed here whether or not this wrapper owned it.
-				DeleteInstance();
+				// The old instance is freed here only when this wrapper owns it and it is replaced.
+				if (_DeleteOnFinalize && native != _NativeInstance)
+				{
+					DeleteInstance();
+				}
 				_NativeInstance = native;
 				GC.KeepAlive(this);
 			}
