@@ -49,9 +49,10 @@ namespace NativeHandles{
 		}
 		/// <summary>设置实例指针</summary>
 		public unsafe void SetInstance(BRepSweep_Iterator* instance){
-			// Frees the current native object whatever DeleteOnFinalize says, then adopts the new
-			// pointer. A caller that does not own the old object must detach it first.
-			DeleteInstance();
+			// Frees the current native object only when DeleteOnFinalize is true and the pointer
+			// changes, then adopts the new pointer.
+			if(_DeleteOnFinalize && instance != _NativeInstance){
+				DeleteInstance();}
 			_NativeInstance = instance; }
 		/// <summary>C++实例指针[BRepSweep_Iterator*]</summary>
 		[Browsable(false)]
@@ -63,9 +64,9 @@ namespace NativeHandles{
 				if(value == IntPtr.Zero){
 					 instance = null;
 				} else {
-					 // The old instance is freed before the new pointer is stored. Setting
-					 // IntPtr.Zero therefore frees the object and leaves the handle disposed.
-					 instance = (BRepSweep_Iterator*)value.ToPointer();}				DeleteInstance();
+					 // An owned old instance is freed before a different pointer is stored. Setting
+					 // IntPtr.Zero therefore frees an owned object and leaves the handle disposed.
+					 instance = (BRepSweep_Iterator*)value.ToPointer();}				if(_DeleteOnFinalize && instance != _NativeInstance){ DeleteInstance();}
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}
@@ -169,7 +170,7 @@ namespace Occt{
 			return new BRepSweep_Iterator((global::BRepSweep_Iterator*)(void*)instance);}
 		/// <summary>复制一份本实例</summary>
 		public override unsafe object Clone() {
-			return new BRepSweep_Iterator(NativeInstance);
+			return new BRepSweep_Iterator(NativeInstance, false);
 }
 		///<summary>成员函数</summary>
 		public unsafe void Init( TopoDS_Shape aShape) {
