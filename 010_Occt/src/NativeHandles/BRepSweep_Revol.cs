@@ -59,12 +59,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the current native object through DeleteInstance, without checking
-        /// DeleteOnFinalize, before adopting the new pointer.
+        /// Deletes the current native object through DeleteInstance, only when DeleteOnFinalize is
+        /// set and the pointer changes, before adopting the new pointer.
         /// </summary>
         public unsafe void SetInstance(global::BRepSweep_Revol* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -82,8 +82,8 @@ namespace NativeHandles
                 return intPtr;
             }
 
-            // Setting deletes the current native object first; IntPtr.Zero leaves the wrapper in
-            // the disposed state.
+            // Setting a different pointer deletes the current native object first when owned;
+            // IntPtr.Zero leaves the wrapper in the disposed state.
             set
             {
                 global::BRepSweep_Revol* instance;
@@ -97,7 +97,7 @@ namespace NativeHandles
                     instance = (global::BRepSweep_Revol*)intPtr.ToPointer();
                 }
 
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && instance != _NativeInstance) this.DeleteInstance();
                 _NativeInstance = instance;
                 System.GC.KeepAlive(this);
             }
@@ -278,12 +278,12 @@ namespace Occt
         }
 
         /// <summary>
-        /// The copy wraps the same native pointer, so disposing either copy frees memory the other
-        /// still refers to.
+        /// The copy wraps the same native pointer without owning it, so only the original frees
+        /// that memory.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new global::Occt.BRepSweep_Revol(NativeInstance);
+            return new global::Occt.BRepSweep_Revol(NativeInstance, false);
         }
 
         public unsafe double Angle
