@@ -49,8 +49,8 @@ namespace NativeHandles
 
         public void SetInstance(global::BRepTopAdaptor_FClass2d* instance)
         {
-            // The previous native instance is always destroyed here, even when it is not owned.
-            DeleteInstance();
+            // The previous native instance is destroyed here only when it is owned and replaced.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -75,9 +75,9 @@ namespace NativeHandles
                 {
                     instance = (global::BRepTopAdaptor_FClass2d*)value.ToPointer();
                 }
-                // Assigning NativeInstancePtr destroys the current native object before storing
-                // the new address.
-                DeleteInstance();
+                // Assigning NativeInstancePtr destroys the current native object, when owned, before storing
+                // a different address.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }
