@@ -51,11 +51,15 @@ public abstract unsafe class BSplGradientHandleBase3 : IDisposable, ICloneable
     }
 
     /// <summary>
-    /// Deletes the current object whatever the ownership flag says, then takes the new pointer.
+    /// Deletes the current object when the wrapper owns it and the pointer changes, then takes
+    /// the new pointer.
     /// </summary>
     public void SetInstance(global::GeomInt_MyBSplGradientOfTheComputeLineOfWLApprox* instance)
     {
-        DeleteInstance();
+        if (_DeleteOnFinalize && instance != _NativeInstance)
+        {
+            DeleteInstance();
+        }
         _NativeInstance = instance;
     }
 
@@ -80,8 +84,11 @@ public abstract unsafe class BSplGradientHandleBase3 : IDisposable, ICloneable
             {
                 instance = (global::GeomInt_MyBSplGradientOfTheComputeLineOfWLApprox*)value.ToPointer();
             }
-            // The previous native object is deleted before the new address is stored.
-            DeleteInstance();
+            // The previous native object, when owned, is deleted before a different address is stored.
+            if (_DeleteOnFinalize && instance != _NativeInstance)
+            {
+                DeleteInstance();
+            }
             _NativeInstance = instance;
             GC.KeepAlive(this);
         }
