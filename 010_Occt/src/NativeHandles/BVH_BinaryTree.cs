@@ -64,12 +64,15 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The old instance is deleted whatever DeleteOnFinalize says, and the ownership flag is
-        /// left as it was for the new pointer.
+        /// The old instance is deleted only when DeleteOnFinalize is set and it differs from the new
+        /// pointer; the ownership flag is left as it was for the new pointer.
         /// </summary>
         public unsafe void SetInstance(BVH_BinaryTree* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance)
+            {
+                DeleteInstance();
+            }
             _NativeInstance = instance;
         }
 
@@ -98,9 +101,12 @@ namespace NativeHandles
                 {
                     native = (BVH_BinaryTree*)intPtr.ToPointer();
                 }
-                // Assigning the pointer the wrapper already holds deletes it and then stores a
-                // dangling pointer.
-                DeleteInstance();
+                // The old pointer is deleted only when this wrapper owns it and it differs from
+                // the new one.
+                if (_DeleteOnFinalize && native != _NativeInstance)
+                {
+                    DeleteInstance();
+                }
                 _NativeInstance = native;
                 GC.KeepAlive(this);
             }
@@ -290,12 +296,12 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone wraps the same native pointer with ownership taken, so disposing both the
-        /// clone and the original frees that tree twice.
+        /// The clone wraps the same native pointer without taking ownership, so only the original
+        /// frees that tree.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BVH_BinaryTree(NativeInstance);
+            return new BVH_BinaryTree(NativeInstance, false);
         }
     }
 }
