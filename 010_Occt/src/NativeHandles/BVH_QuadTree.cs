@@ -64,12 +64,15 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The old instance is deleted whatever DeleteOnFinalize says, and the ownership flag is
-        /// left as it was for the new pointer.
+        /// The old instance is deleted only when DeleteOnFinalize is set and it differs from the new
+        /// pointer; the ownership flag is left as it was for the new pointer.
         /// </summary>
         public unsafe void SetInstance(BVH_QuadTree* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance)
+            {
+                DeleteInstance();
+            }
             _NativeInstance = instance;
         }
 
@@ -98,9 +101,11 @@ namespace NativeHandles
                 {
                     native = (BVH_QuadTree*)intPtr.ToPointer();
                 }
-                // Assigning the pointer already held deletes it and then stores a dangling
-                // pointer.
-                DeleteInstance();
+                // The old pointer is deleted only when owned and different from the new one.
+                if (_DeleteOnFinalize && native != _NativeInstance)
+                {
+                    DeleteInstance();
+                }
                 _NativeInstance = native;
                 GC.KeepAlive(this);
             }
@@ -290,12 +295,12 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares the native pointer and also owns it, so disposing both frees the same
-        /// tree twice.
+        /// The clone shares the native pointer without owning it, so only the original frees the
+        /// tree.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BVH_QuadTree(NativeInstance);
+            return new BVH_QuadTree(NativeInstance, false);
         }
     }
 }
