@@ -176,5 +176,8 @@ public unsafe abstract class BezierCurveHandleBase : object, IDisposable, IClone
 		// Finalization is suppressed once the instance has been released.
 		GC.KeepAlive(this);
 	}
+	~BezierCurveHandleBase () {
+		Dispose(false);
+	}
 }
 } // NativeHandles
