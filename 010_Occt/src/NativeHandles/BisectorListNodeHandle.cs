@@ -80,9 +80,10 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(MAT_TListNodeOfListOfBisector* instance)
 		{
-			// DeleteInstance runs whatever DeleteOnFinalize says, so a non-owning handle still
-			// destroys the object it held before the new pointer is stored.
-			this.DeleteInstance();
+			// DeleteInstance runs only when DeleteOnFinalize is set and the address differs, so a
+			// non-owning handle leaves the object it held alone before the new pointer is stored.
+			if (_DeleteOnFinalize && instance != _NativeInstance)
+				this.DeleteInstance();
 			this._NativeInstance = instance;
 		}     
 		#endregion
@@ -113,9 +114,10 @@ namespace NativeHandles
 				{
 					instance = (MAT_TListNodeOfListOfBisector*)p.ToPointer();
 				}
-				// The old object is destroyed before the new pointer is stored, so assigning the
-				// same address leaves this handle pointing at freed memory.
-				DeleteInstance();
+				// The old object is destroyed before the new pointer is stored, only when this
+				// handle owns it and a different address is assigned.
+				if (_DeleteOnFinalize && instance != _NativeInstance)
+					DeleteInstance();
 				this._NativeInstance = instance;
 				GC.KeepAlive(this);
 			}
