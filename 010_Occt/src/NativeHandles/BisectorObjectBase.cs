@@ -55,11 +55,15 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current object whatever the ownership flag says, then takes the new pointer.
+        /// Frees the current object if the ownership flag is set and the pointer differs, then takes
+        /// the new pointer.
         /// </summary>
         public unsafe void SetInstance(global::Bisector_PointOnBis* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance)
+            {
+                this.DeleteInstance();
+            }
             this._NativeInstance = instance;
         }
 
@@ -88,8 +92,8 @@ namespace NativeHandles
                 {
                     instance = ((global::Bisector_PointOnBis*)pointer.ToPointer());
                 }
-                // The old object is freed before the new pointer is stored.
-                this.DeleteInstance();
+                // An owned old object is freed before a different pointer is stored.
+                if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = instance;
                 System.GC.KeepAlive(this);
             }
