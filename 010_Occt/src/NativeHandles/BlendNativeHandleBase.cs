@@ -80,9 +80,10 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(BiTgte_Blend *instance)
         {
-            // DeleteInstance frees the current native object without checking _DeleteOnFinalize.
-            // Passing the pointer already held frees it and then stores it again.
-            DeleteInstance();
+            // DeleteInstance frees the current native object only when it is owned and differs
+            // from the new pointer.
+            if (_DeleteOnFinalize && instance != _NativeInstance)
+                DeleteInstance();
 
             _NativeInstance = instance;
         }
@@ -104,10 +105,11 @@ namespace NativeHandles
             }
             set
             {
-                // The new pointer is converted first, then the current one is freed whatever
-                // _DeleteOnFinalize holds. IntPtr.Zero leaves the wrapper empty.
+                // The new pointer is converted first, then the current one is freed when
+                // _DeleteOnFinalize is set and it differs. IntPtr.Zero leaves the wrapper empty.
                 BiTgte_Blend *ptr = (BiTgte_Blend *)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && ptr != _NativeInstance)
+                    DeleteInstance();
                 
                 _NativeInstance = ptr;
                 global::System.GC.KeepAlive(this);
