@@ -33,6 +33,10 @@ namespace NativeHandles {
 				_NativeInstance = instance;
 				_DeleteOnFinalize = true;
 			}
+			~BoxSortBase ()
+			{
+				_Finalize ();
+			}
 			private void _Finalize ()
 			{
 				_Dispose ();
@@ -53,12 +57,13 @@ namespace NativeHandles {
 				}
 			}
 			/// <summary>
-			/// Frees the current object even when borrowed, then stores the new pointer with the
-			/// ownership flag unchanged.
+			/// Frees the current object when owned and different, then stores the new pointer with
+			/// the ownership flag unchanged.
 			/// </summary>
 			public unsafe void SetInstance (global::TopOpeBRepTool_BoxSort* instance)
 			{
-				DeleteInstance ();
+				if (_DeleteOnFinalize && instance != _NativeInstance)
+					DeleteInstance ();
 				_NativeInstance = instance;
 			}
 			[Browsable (false)]
@@ -71,8 +76,9 @@ namespace NativeHandles {
 				}
 				set {
 					global::TopOpeBRepTool_BoxSort* instance = (global::TopOpeBRepTool_BoxSort*) value;
-					// The old instance is freed before the new pointer is stored.
-					DeleteInstance ();
+					// An owned, different old instance is freed before the new pointer is stored.
+					if (_DeleteOnFinalize && instance != _NativeInstance)
+						DeleteInstance ();
 					_NativeInstance = instance;
 					GC.KeepAlive (this);
 				}
