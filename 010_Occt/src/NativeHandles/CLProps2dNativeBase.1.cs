@@ -95,9 +95,12 @@ namespace NativeHandles
         /// </summary>
         public void SetInstance(global::Geom2dLProp_CLProps2d* instance)
         {
-            // The old instance is deleted whatever the ownership flag says, and the flag is left
-            // unchanged.
-            DeleteInstance();
+            // The old instance is deleted only when this wrapper owns it and it differs from the
+            // new one, and the flag is left unchanged.
+            if (_DeleteOnFinalize && instance != _NativeInstance)
+            {
+                DeleteInstance();
+            }
             _NativeInstance = instance;
         }
         #endregion
@@ -117,10 +120,10 @@ namespace NativeHandles
             }
             set
             {
-                // The pointer is converted before the old one is deleted. Setting the same pointer
-                // again leaves this wrapper holding a freed address.
+                // The pointer is converted before the old one is deleted, which happens only when
+                // this wrapper owns it and a different pointer is set.
                 var val = value == IntPtr.Zero ? null : (global::Geom2dLProp_CLProps2d*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && val != _NativeInstance) DeleteInstance();
                 _NativeInstance = val;
                 GC.KeepAlive(this);
             }
