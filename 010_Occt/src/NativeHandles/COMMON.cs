@@ -71,13 +71,13 @@ namespace NativeHandles
         }
 
 		/// <summary>
-		/// The current instance is deleted before the new pointer is stored, so the old native
-		/// object must not be used afterwards.
+		/// The current instance, when owned and different, is deleted before the new pointer is stored,
+		/// so the old native object must not be used afterwards.
 		/// </summary>
 		public unsafe void SetInstance(BRepOffset_Analyse* instance)
 		{
 		
-		    DeleteInstance();
+		    if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 		    
 		    _NativeInstance = instance;
 		}
@@ -86,7 +86,7 @@ namespace NativeHandles
         /// A zero value stores a null pointer, which marks the wrapper as disposed.
         /// </summary>
         [Browsable(false), XmlIgnore]
-		public unsafe IntPtr NativeInstancePtr { get { var p = new IntPtr(_NativeInstance); GC.KeepAlive(this); return p; } set { var instance = (value == IntPtr.Zero) ? null : (BRepOffset_Analyse*)value.ToPointer(); DeleteInstance(); _NativeInstance = instance; GC.KeepAlive(this); } }
+		public unsafe IntPtr NativeInstancePtr { get { var p = new IntPtr(_NativeInstance); GC.KeepAlive(this); return p; } set { var instance = (value == IntPtr.Zero) ? null : (BRepOffset_Analyse*)value.ToPointer(); if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance(); _NativeInstance = instance; GC.KeepAlive(this); } }
 		
         public static unsafe BRepOffset_Analyse* To(IntPtr intPtr)
 	    {
