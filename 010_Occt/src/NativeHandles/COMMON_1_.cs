@@ -70,18 +70,18 @@ namespace NativeHandles
         }
 
 		/// <summary>
-		/// The current instance is deleted before the replacement is stored.
+		/// The current instance, when owned and different, is deleted before the replacement is stored.
 		/// </summary>
 		public unsafe void SetInstance(BRepOffset_MakeOffset* instance)
 		{
 		
-		    DeleteInstance();
+		    if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 		    
 		    _NativeInstance = instance;
 		}
 				
         [Browsable(false), XmlIgnore]
-		public unsafe IntPtr NativeInstancePtr { get { var p = new IntPtr(_NativeInstance); GC.KeepAlive(this); return p; } set { var instance = (value == IntPtr.Zero) ? null : (BRepOffset_MakeOffset*)value.ToPointer(); DeleteInstance(); _NativeInstance = instance; GC.KeepAlive(this); } }
+		public unsafe IntPtr NativeInstancePtr { get { var p = new IntPtr(_NativeInstance); GC.KeepAlive(this); return p; } set { var instance = (value == IntPtr.Zero) ? null : (BRepOffset_MakeOffset*)value.ToPointer(); if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance(); _NativeInstance = instance; GC.KeepAlive(this); } }
 		
         public static unsafe BRepOffset_MakeOffset* To(IntPtr intPtr)
 	    {
