@@ -74,12 +74,15 @@ namespace NativeHandles
         #region 公共方法
 
         /// <summary>
-        /// The current object is freed before the new pointer is stored, even when DeleteOnFinalize
-        /// is false. Passing the same pointer back leaves a freed address stored.
+        /// The current object is freed before the new pointer is stored, only when DeleteOnFinalize
+        /// is true and the pointer differs.
         /// </summary>
         public void SetInstance(global::CPnts_UniformDeflection* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance)
+            {
+                DeleteInstance();
+            }
             _NativeInstance = instance;
         }
         #endregion
@@ -105,10 +108,13 @@ namespace NativeHandles
             }
             set
             {
-                // Zero becomes null so IsDisposed reports true. The previous instance is freed
-                // before the new one is stored.
+                // Zero becomes null so IsDisposed reports true. The previous instance, when owned
+                // and different, is freed before the new one is stored.
                 global::CPnts_UniformDeflection* p = value == System.IntPtr.Zero ? null : (global::CPnts_UniformDeflection*)(value.ToPointer());
-                DeleteInstance();
+                if (_DeleteOnFinalize && p != _NativeInstance)
+                {
+                    DeleteInstance();
+                }
                 _NativeInstance = p;
                 global::System.GC.KeepAlive(this);
             }
