@@ -74,12 +74,12 @@ namespace NativeHandles
         #region 公共方法
 
         /// <summary>
-        /// The current object is freed before the new pointer is stored, whatever DeleteOnFinalize
-        /// says.
+        /// The current object is freed before the new pointer is stored, only when DeleteOnFinalize
+        /// is true and the pointer differs.
         /// </summary>
         public void SetInstance(global::CSLib_Class2d* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         #endregion
@@ -105,10 +105,13 @@ namespace NativeHandles
             }
             set
             {
-                // Zero becomes null so IsDisposed reports true. The previous instance is freed
-                // before the new one is stored.
+                // Zero becomes null so IsDisposed reports true. A different, owned previous instance
+                // is freed before the new one is stored.
                 global::CSLib_Class2d* p = value == System.IntPtr.Zero ? null : (global::CSLib_Class2d*)(value.ToPointer());
-                DeleteInstance();
+                if (p != _NativeInstance && _DeleteOnFinalize)
+                {
+                    DeleteInstance();
+                }
                 _NativeInstance = p;
                 global::System.GC.KeepAlive(this);
             }
