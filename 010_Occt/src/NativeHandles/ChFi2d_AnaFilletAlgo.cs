@@ -61,12 +61,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The old algorithm is destroyed whatever DeleteOnFinalize says; the flag is kept for the
-        /// new pointer.
+        /// The old algorithm is destroyed only when DeleteOnFinalize is set and it differs from the
+        /// new pointer; the flag is kept for the new pointer.
         /// </summary>
         public unsafe void SetInstance(ChFi2d_AnaFilletAlgo* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -95,9 +95,12 @@ namespace NativeHandles
                 {
                     native = (ChFi2d_AnaFilletAlgo*)intPtr.ToPointer();
                 }
-                // Assigning the pointer already held destroys it and then keeps a dangling
+                // The old algorithm is destroyed only when it is owned and differs from the new
                 // pointer.
-                DeleteInstance();
+                if (native != _NativeInstance && _DeleteOnFinalize)
+                {
+                    DeleteInstance();
+                }
                 _NativeInstance = native;
                 GC.KeepAlive(this);
             }
@@ -289,12 +292,12 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares the native algorithm and also owns it, so disposing both destroys it
-        /// twice.
+        /// The clone shares the native algorithm but does not own it; the original still destroys
+        /// it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new ChFi2d_AnaFilletAlgo(NativeInstance);
+            return new ChFi2d_AnaFilletAlgo(NativeInstance, false);
         }
 
         /// <summary>
