@@ -61,12 +61,15 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The old builder is destroyed whatever DeleteOnFinalize says; the flag is kept for the
-        /// new pointer.
+        /// The old builder is destroyed only when DeleteOnFinalize is set and it differs from the
+        /// new pointer; the flag is kept for the new pointer.
         /// </summary>
         public unsafe void SetInstance(ChFi2d_Builder* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance)
+            {
+                DeleteInstance();
+            }
             _NativeInstance = instance;
         }
 
@@ -95,9 +98,11 @@ namespace NativeHandles
                 {
                     native = (ChFi2d_Builder*)intPtr.ToPointer();
                 }
-                // Assigning the pointer already held destroys it and then keeps a dangling
-                // pointer.
-                DeleteInstance();
+                // The old builder is destroyed only when owned and a different pointer is assigned.
+                if (_DeleteOnFinalize && native != _NativeInstance)
+                {
+                    DeleteInstance();
+                }
                 _NativeInstance = native;
                 GC.KeepAlive(this);
             }
