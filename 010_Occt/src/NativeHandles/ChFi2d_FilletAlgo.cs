@@ -45,8 +45,10 @@ namespace NativeHandles
 	  }
 
 	  public unsafe void SetInstance(ChFi2d_FilletAlgo * instance) {
-		// Deletes the current instance regardless of ownership before storing the new pointer.
-		DeleteInstance();
+		// Deletes the current instance, when owned and different, before storing the new pointer.
+		if (_DeleteOnFinalize && _NativeInstance != instance) {
+		  DeleteInstance();
+		}
 		_NativeInstance = instance;
 	  }
 
@@ -66,8 +68,10 @@ namespace NativeHandles
 		  }else {
 			instance = (ChFi2d_FilletAlgo *) value.ToPointer();
 		  }
-		  // Replacing the pointer frees the old object even when this wrapper does not own it.
-		  DeleteInstance();
+		  // Replacing the pointer frees the old object when this wrapper owns it and it differs.
+		  if (_DeleteOnFinalize && _NativeInstance != instance) {
+			DeleteInstance();
+		  }
 		  _NativeInstance = instance;
 		  GC.KeepAlive(this);
 		}
