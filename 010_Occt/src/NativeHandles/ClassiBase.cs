@@ -52,11 +52,13 @@ namespace NativeHandles {
 				}
 			}
 			/// <summary>
-			/// Frees the current object even if it is borrowed, then stores the new pointer.
+			/// Frees the current object if it is owned and differs, then stores the new pointer.
 			/// </summary>
 			public unsafe void SetInstance (global::TopOpeBRepTool_CLASSI* instance)
 			{
-				DeleteInstance ();
+				if (_DeleteOnFinalize && instance != _NativeInstance) {
+					DeleteInstance ();
+				}
 				_NativeInstance = instance;
 			}
 			[System.Xml.Serialization.XmlIgnore]
@@ -69,8 +71,10 @@ namespace NativeHandles {
 				}
 				set {
 					global::TopOpeBRepTool_CLASSI* instance = (global::TopOpeBRepTool_CLASSI*) value;
-					// The old instance is freed before it is replaced.
-					DeleteInstance ();
+					// An owned old instance is freed before a different pointer replaces it.
+					if (_DeleteOnFinalize && instance != _NativeInstance) {
+						DeleteInstance ();
+					}
 					_NativeInstance = instance;
 					GC.KeepAlive (this);
 				}
