@@ -43,9 +43,10 @@ namespace NativeHandles
 
         public unsafe void SetInstance(global::Poly_CoherentTriangle* instance)
         {
-            // The old instance is released regardless of DeleteOnFinalize, and ownership is not
-            // changed for the new one.
-            DeleteInstance();
+            // The old instance is released only when DeleteOnFinalize is set and it differs, and
+            // ownership is not changed for the new one.
+            if (_DeleteOnFinalize && instance != _NativeInstance)
+                DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -64,9 +65,9 @@ namespace NativeHandles
             set
             {
                 global::Poly_CoherentTriangle* instance = (value == IntPtr.Zero) ? null : (global::Poly_CoherentTriangle*)value.ToPointer();
-                // Assigning releases the current native instance first; assigning the same pointer
-                // back would leave a released pointer.
-                DeleteInstance();
+                // Assigning releases the current native instance first, only when it is owned and
+                // a different pointer is assigned.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }
