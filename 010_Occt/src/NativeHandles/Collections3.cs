@@ -55,12 +55,15 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// The old instance is deleted whatever _DeleteOnFinalize says, so it must not be shared
-		/// with other wrappers.
+		/// The old instance is deleted only when _DeleteOnFinalize is set and it differs from the new
+		/// one, so an owned instance must not be shared with other wrappers.
 		/// </summary>
 		public void SetInstance(global::ChFiDS_CircSection* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance)
+			{
+				DeleteInstance();
+			}
 			_NativeInstance = instance;
 		}
 
@@ -74,12 +77,12 @@ namespace NativeHandles
 				GC.KeepAlive(this);
 				return __ret;
 			}
-			// The previous instance is deleted before the new pointer is stored. Assigning the
-			// same pointer would leave a freed address.
+			// The previous instance is deleted before the new pointer is stored, only when it is
+			// owned and a different pointer is assigned.
 			set
 			{
 				global::ChFiDS_CircSection* __instance = (value == IntPtr.Zero) ? null : (global::ChFiDS_CircSection*) value.ToPointer();
-				DeleteInstance();
+				if (_DeleteOnFinalize && __instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = __instance;
 				GC.KeepAlive(this);
 			}
