@@ -99,9 +99,12 @@ namespace NativeHandles
         /// <param name='instance'>The new C++ instance.</param>
         public unsafe void SetInstance(ChFiKPart_ComputeData* instance)
         {
-            // The old pointer is released regardless of DeleteOnFinalize. The flag is then kept
-            // as-is for the new pointer.
-            DeleteInstance();
+            // The old pointer is released only when owned and different from the new one. The flag
+            // is then kept as-is for the new pointer.
+            if (_DeleteOnFinalize && _NativeInstance != instance)
+            {
+                DeleteInstance();
+            }
             _NativeInstance = instance;
         }
         
@@ -133,9 +136,12 @@ namespace NativeHandles
                 {
                     pointerInstance = (ChFiKPart_ComputeData*) intPtrInstance.ToPointer();
                 }
-                // The current pointer is released before being replaced, whether it was owned or
-                // borrowed.
-                DeleteInstance();
+                // The current pointer is released before being replaced, only when it is owned and
+                // differs from the new one.
+                if (_DeleteOnFinalize && _NativeInstance != pointerInstance)
+                {
+                    DeleteInstance();
+                }
                 _NativeInstance = pointerInstance;
                 GC.KeepAlive(this);
             }
