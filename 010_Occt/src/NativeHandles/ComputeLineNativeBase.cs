@@ -49,9 +49,10 @@ namespace NativeHandles
 		
 		public unsafe void SetInstance (GeomInt_TheComputeLineOfWLApprox* instance)
 		{
-			// The old pointer is freed regardless of the ownership flag, and the new pointer keeps
-			// the old flag.
-			this.DeleteInstance ();
+			// The old pointer is freed only when this wrapper owns it and it differs, and the new
+			// pointer keeps the old flag.
+			if (_DeleteOnFinalize && instance != _NativeInstance)
+				this.DeleteInstance ();
 			_NativeInstance = instance;
 		}
 		
@@ -71,9 +72,10 @@ namespace NativeHandles
 					gintptr = null;
 				else
 					gintptr = (GeomInt_TheComputeLineOfWLApprox*)intPtr.ToPointer ();
-				// Setting the same pointer that is already held frees it first and then stores the
-				// freed address.
-				this.DeleteInstance ();
+				// Setting the same pointer that is already held keeps it; a different owned pointer
+				// is freed first.
+				if (gintptr != _NativeInstance && _DeleteOnFinalize)
+					this.DeleteInstance ();
 				_NativeInstance = gintptr;
 				GC.KeepAlive (this);
 			}
