@@ -68,11 +68,14 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the current object even when it is borrowed, then stores the new pointer.
+        /// Deletes the current object only when it is owned and differs, then stores the new pointer.
         /// </summary>
         public unsafe void SetInstance(IntCurve_IConicTool* instance)
         {
-            this.DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance)
+            {
+                this.DeleteInstance();
+            }
             _NativeInstance = instance;
         }
 
@@ -100,9 +103,9 @@ namespace NativeHandles
                     pNativeInstance = (IntCurve_IConicTool*)pIntPtr.ToPointer();
                 }
 
-                // Delete happens before the store; setting the same address again leaves a freed
-                // pointer behind.
-                this.DeleteInstance();
+                // Delete happens before the store, only when the old object is owned and a
+                // different address is set.
+                if (_DeleteOnFinalize && pNativeInstance != _NativeInstance) this.DeleteInstance();
                 _NativeInstance = pNativeInstance;
                 GC.KeepAlive(this);
             }
