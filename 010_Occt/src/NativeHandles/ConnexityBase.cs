@@ -37,6 +37,10 @@ namespace NativeHandles {
 			{
 				_Dispose ();
 			}
+			~ConnexityBase ()
+			{
+				_Finalize ();
+			}
 			/// <summary>
 			/// Runs once, as the pointer is cleared afterwards. Borrowed pointers are not freed.
 			/// </summary>
