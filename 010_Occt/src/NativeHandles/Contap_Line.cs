@@ -73,9 +73,12 @@ namespace NativeHandles
         /// <param name="instance">Native instance pointer</param>
         public unsafe void SetInstance(global::Contap_Line* instance)
         {
-            // The current line is destroyed before the new pointer is stored, even when this
-            // wrapper does not own it.
-            this.DeleteInstance();
+            // The current line is destroyed before the new pointer is stored, when this
+            // wrapper owns it and the pointer differs.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance)
+            {
+                this.DeleteInstance();
+            }
             this._NativeInstance = instance;
         }
 
@@ -92,12 +95,15 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 return __retVal;
             }
-            // Zero leaves the wrapper disposed; the previous line is destroyed first regardless of
-            // ownership.
+            // Zero leaves the wrapper disposed; the previous line is destroyed first when this
+            // wrapper owns it and the pointer differs.
             set {
                 IntPtr val = value;
                 var rval = val == IntPtr.Zero ? null : (global::Contap_Line*)val.ToPointer();
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && rval != this._NativeInstance)
+                {
+                    this.DeleteInstance();
+                }
                 this._NativeInstance = rval;
                 GC.KeepAlive(this);
             }
