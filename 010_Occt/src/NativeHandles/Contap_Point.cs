@@ -73,8 +73,11 @@ namespace NativeHandles
         /// <param name="instance">Native instance pointer</param>
         public unsafe void SetInstance(global::Contap_Point* instance)
         {
-            // Destroys the current point before storing the new one, even when not owned.
-            this.DeleteInstance();
+            // Destroys the current point before storing the new one, only when owned and different.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance)
+            {
+                this.DeleteInstance();
+            }
             this._NativeInstance = instance;
         }
 
@@ -91,12 +94,12 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 return __retVal;
             }
-            // Zero leaves the wrapper disposed; the previous point is destroyed first regardless
-            // of ownership.
+            // Zero leaves the wrapper disposed; the previous point is destroyed first when owned
+            // and different.
             set {
                 IntPtr val = value;
                 var rval = val == IntPtr.Zero ? null : (global::Contap_Point*)val.ToPointer();
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && rval != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = rval;
                 GC.KeepAlive(this);
             }
