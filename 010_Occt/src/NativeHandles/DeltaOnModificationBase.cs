@@ -47,12 +47,15 @@ namespace NativeHandles
 			}
 		}
 		/// <summary>
-		/// The old instance is freed whatever the ownership flag says; the flag is kept for the new
-		/// pointer.
+		/// The old instance is freed only when this wrapper owns it and it differs; the flag is kept
+		/// for the new pointer.
 		/// </summary>
 		public unsafe void SetInstance(global::TNaming_DeltaOnModification* instance)
 		{
-			DeleteInstance();
+			if (this._DeleteOnFinalize && this._NativeInstance != instance)
+			{
+				DeleteInstance();
+			}
 			this._NativeInstance = instance;
 		}
 		[System.Xml.Serialization.XmlIgnore] [System.ComponentModel.Browsable(false)] public unsafe global::System.IntPtr NativeInstancePtr
@@ -76,9 +79,12 @@ namespace NativeHandles
 				{
 					ptr = (global::TNaming_DeltaOnModification*) value.ToPointer();
 				}
-				// The old object is freed before the new pointer is stored, so assigning the
-				// current pointer leaves a freed address.
-				DeleteInstance();
+				// The old object is freed before the new pointer is stored, unless it is borrowed
+				// or is the pointer being assigned.
+				if (this._DeleteOnFinalize && this._NativeInstance != ptr)
+				{
+					DeleteInstance();
+				}
 				this._NativeInstance = ptr;
 				GC.KeepAlive(this);
 			}
