@@ -46,12 +46,15 @@ namespace NativeHandles
 			}
 		}
 		/// <summary>
-		/// Frees the current object regardless of ownership, then stores the new pointer with the
-		/// old flag.
+		/// Frees the current object only when owned and different, then stores the new pointer with
+		/// the old flag.
 		/// </summary>
 		public unsafe void SetInstance(global::TNaming_DeltaOnRemoval* instance)
 		{
-			DeleteInstance();
+			if (this._DeleteOnFinalize && this._NativeInstance != instance)
+			{
+				DeleteInstance();
+			}
 			this._NativeInstance = instance;
 		}
 		[System.Xml.Serialization.XmlIgnore] [System.ComponentModel.Browsable(false)] public unsafe global::System.IntPtr NativeInstancePtr
@@ -74,9 +77,11 @@ namespace NativeHandles
 				{
 					ptr = (global::TNaming_DeltaOnRemoval*) value.ToPointer();
 				}
-				// Freeing happens before the store, so setting the same pointer again leaves it
-				// dangling.
-				DeleteInstance();
+				// Freeing happens before the store, only when owned and the pointer changes.
+				if (this._DeleteOnFinalize && this._NativeInstance != ptr)
+				{
+					DeleteInstance();
+				}
 				this._NativeInstance = ptr;
 				GC.KeepAlive(this);
 			}
