@@ -97,9 +97,10 @@ namespace NativeHandles
         /// <param name="instance">New native instance</param>
         public unsafe void SetInstance(BRepFill_CompatibleWires* instance)
         {
-            // The old instance is freed whatever DeleteOnFinalize says, so passing in a borrowed
-            // pointer and then replacing it frees memory this wrapper does not own.
-            DeleteInstance();
+            // The old instance is freed only when DeleteOnFinalize says this wrapper owns it and it
+            // differs from the new one, so a borrowed pointer is left to its owner.
+            if (_DeleteOnFinalize && instance != _NativeInstance)
+                DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -133,9 +134,10 @@ namespace NativeHandles
                     pntr = (BRepFill_CompatibleWires*)_value.ToPointer();
                 }
 
-                // Like SetInstance, this frees the current instance regardless of the ownership
-                // flag before storing the new pointer.
-                DeleteInstance();
+                // Like SetInstance, this frees the current instance only when it is owned and
+                // differs from the new pointer, before storing the new pointer.
+                if (_DeleteOnFinalize && pntr != _NativeInstance)
+                    DeleteInstance();
                 _NativeInstance = pntr;
 
                 GC.KeepAlive(this);
