@@ -49,12 +49,15 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current object through DeleteInstance even when _DeleteOnFinalize is false,
-        /// then stores the new pointer. The ownership flag keeps its old value.
+        /// Frees the current object through DeleteInstance only when _DeleteOnFinalize is true and
+        /// the new pointer differs, then stores the new pointer. The ownership flag keeps its old value.
         /// </summary>
         public unsafe void SetInstance(global::Extrema_ELPCOfLocateExtPC2d* instance)
         {
-            DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance)
+            {
+                DeleteInstance();
+            }
             this._NativeInstance = instance;
         }
 
@@ -84,9 +87,12 @@ namespace NativeHandles
                     ptr_val = (global::Extrema_ELPCOfLocateExtPC2d*)__val.ToPointer();
                 }
 
-                // The old object is freed before the new pointer is stored. Zero stores null,
-                // which leaves the wrapper reporting IsDisposed.
-                DeleteInstance();
+                // The old object is freed, if this wrapper owns it, before a different pointer is
+                // stored. Zero stores null, which leaves the wrapper reporting IsDisposed.
+                if (this._DeleteOnFinalize && ptr_val != this._NativeInstance)
+                {
+                    DeleteInstance();
+                }
                 this._NativeInstance = ptr_val;
                 System.GC.KeepAlive(this);
             }
@@ -294,12 +300,12 @@ namespace Occt
         }
 
         /// <summary>
-        /// Wraps the same native pointer with the one-argument constructor, which sets ownership to
-        /// true. No new native object is created.
+        /// Wraps the same native pointer without taking ownership, so the original wrapper still
+        /// frees it. No new native object is created.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Occt.Extrema_ELPCOfLocateExtPC2d((global::Extrema_ELPCOfLocateExtPC2d*)NativeInstance);
+            return new Occt.Extrema_ELPCOfLocateExtPC2d((global::Extrema_ELPCOfLocateExtPC2d*)NativeInstance, false);
         }
     }
 }
