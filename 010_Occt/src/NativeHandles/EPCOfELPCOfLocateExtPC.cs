@@ -49,12 +49,15 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current object through DeleteInstance even when _DeleteOnFinalize is false,
-        /// then stores the new pointer. The ownership flag keeps its old value.
+        /// Frees the current object through DeleteInstance only when _DeleteOnFinalize is true and
+        /// the new pointer differs, then stores the new pointer. The ownership flag keeps its old value.
         /// </summary>
         public unsafe void SetInstance(global::Extrema_EPCOfELPCOfLocateExtPC* instance)
         {
-            DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance)
+            {
+                DeleteInstance();
+            }
             this._NativeInstance = instance;
         }
 
@@ -84,9 +87,12 @@ namespace NativeHandles
                     ptr_val = (global::Extrema_EPCOfELPCOfLocateExtPC*)__val.ToPointer();
                 }
 
-                // The old object is freed before the new pointer is stored. Zero stores null,
+                // When owned, the old object is freed before a different pointer is stored. Zero stores null,
                 // which leaves the wrapper reporting IsDisposed.
-                DeleteInstance();
+                if (this._DeleteOnFinalize && ptr_val != this._NativeInstance)
+                {
+                    DeleteInstance();
+                }
                 this._NativeInstance = ptr_val;
                 System.GC.KeepAlive(this);
             }
