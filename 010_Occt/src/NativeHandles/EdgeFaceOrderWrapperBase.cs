@@ -72,12 +72,15 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current object through DeleteInstance whatever the ownership flag is, then
-        /// stores the new one.
+        /// Frees the current object through DeleteInstance when this wrapper owns it and the new
+        /// one differs, then stores the new one.
         /// </summary>
         public unsafe void SetInstance(BRepFill_EdgeFaceAndOrder* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance)
+            {
+                DeleteInstance();
+            }
             _NativeInstance = instance;
         }
 
@@ -96,7 +99,7 @@ namespace NativeHandles
             {
                 IntPtr num = value;
                 BRepFill_EdgeFaceAndOrder* instance = ((num == IntPtr.Zero) ? null : (BRepFill_EdgeFaceAndOrder*)(void*)num);
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }
