@@ -52,12 +52,15 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Any current instance is freed whatever the ownership flag says, before the new pointer
-        /// is stored.
+        /// Any current instance is freed when this wrapper owns it and the new pointer differs,
+        /// before the new pointer is stored.
         /// </summary>
         public void SetInstance(global::TopOpeBRepDS_EdgeInterferenceTool* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance)
+            {
+                DeleteInstance();
+            }
             _NativeInstance = instance;
         }
 
@@ -76,9 +79,12 @@ namespace NativeHandles
             set
             {
                 global::TopOpeBRepDS_EdgeInterferenceTool* instance = value == IntPtr.Zero ? null : (global::TopOpeBRepDS_EdgeInterferenceTool*)value.ToPointer();
-                // As with SetInstance, the old instance is freed without checking the ownership
-                // flag.
-                DeleteInstance();
+                // The old instance is freed only when this wrapper owns it and it differs from the
+                // new one.
+                if (_DeleteOnFinalize && instance != _NativeInstance)
+                {
+                    DeleteInstance();
+                }
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }
