@@ -79,9 +79,11 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(MAT_TListNodeOfListOfEdge* instance)
 		{
-			// DeleteInstance ignores DeleteOnFinalize, so the old object is destroyed even by a
-			// non-owning handle.
-			this.DeleteInstance();
+			// The old object is destroyed only when this handle owns it and the address changes.
+			if (_DeleteOnFinalize && _NativeInstance != instance)
+			{
+				this.DeleteInstance();
+			}
 			this._NativeInstance = instance;
 		}     
 		#endregion
@@ -111,9 +113,12 @@ namespace NativeHandles
 				{
 					instance = (MAT_TListNodeOfListOfEdge*)p.ToPointer();
 				}
-				// The old object is destroyed before the new pointer is stored, so assigning the
-				// same address leaves a dangling pointer.
-				DeleteInstance();
+				// The old object is destroyed before the new pointer is stored, only when this
+				// handle owns it and the address changes.
+				if (_DeleteOnFinalize && _NativeInstance != instance)
+				{
+					DeleteInstance();
+				}
 				this._NativeInstance = instance;
 				GC.KeepAlive(this);
 			}
