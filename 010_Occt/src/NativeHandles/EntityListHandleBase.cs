@@ -29,6 +29,10 @@ namespace NativeHandles
             _NativeInstance = instance;
 			_DeleteOnFinalize = true;
         }
+		~EntityListHandleBase()
+		{
+			Dispose(false);
+		}
 		//析构函数
 		private void Destroy()
 		{
@@ -49,12 +53,12 @@ namespace NativeHandles
 			_NativeInstance = null;
 		}
         /// <summary>
-        /// Deletes the current native object even if it is only borrowed, and keeps
+        /// Deletes the current native object only when owned and replaced, and keeps
         /// DeleteOnFinalize as it was.
         /// </summary>
         public void SetInstance(Interface_EntityList* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 		[System.ComponentModel.Browsable(false)]
@@ -77,9 +81,9 @@ namespace NativeHandles
                     p = null;
                 else p = (Interface_EntityList*)ptr.ToPointer();
 
-                // The old instance is deleted before the new pointer is stored, whether or not it
-                // was owned.
-                DeleteInstance();
+                // The old instance is deleted before the new pointer is stored, only when it is
+                // owned and replaced.
+                if (_DeleteOnFinalize && p != _NativeInstance) DeleteInstance();
                 _NativeInstance = p;
                 GC.KeepAlive(this);
             }
