@@ -50,6 +50,11 @@ namespace NativeHandles
             this.__ReleaseUnmanagedResourcesCore();
         }
 
+        ~ExtremaPC2dNativeBase()
+        {
+            this.Dispose(false);
+        }
+
         /// <summary>
         /// This runs at most once per pointer. Nulling the pointer makes IsDisposed true, so a
         /// second Dispose does nothing.
@@ -70,12 +75,12 @@ namespace NativeHandles
         }
         
         /// <summary>
-        /// This frees the current native object before storing the new one, whatever
-        /// DeleteOnFinalize says. Only call it when this wrapper owns the current pointer.
+        /// This frees the current native object before storing the new one, only when
+        /// DeleteOnFinalize says this wrapper owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(global::Extrema_ExtPC2d* instance)
         {
-            this.DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) this.DeleteInstance();
             _NativeInstance = instance;
         }
         
@@ -107,7 +112,7 @@ namespace NativeHandles
                 }
                 // The old native object is deleted before the new pointer is stored, just as in
                 // SetInstance.
-                this.DeleteInstance();
+                if (_DeleteOnFinalize && temporaryvalue_ != _NativeInstance) this.DeleteInstance();
                 _NativeInstance = temporaryvalue_;
                 System.GC.KeepAlive(this);
             }
