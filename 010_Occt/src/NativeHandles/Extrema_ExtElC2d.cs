@@ -59,9 +59,10 @@ namespace NativeHandles
         // Set native instance.
         public unsafe void SetInstance(global::Extrema_ExtElC2d* instance)
         {
-            // The held object is destroyed without consulting DeleteOnFinalize before the new one
-            // is adopted.
-            DeleteInstance();
+            // The held object is destroyed only when DeleteOnFinalize marks it as owned and it is
+            // replaced, before the new one is adopted.
+            if (_DeleteOnFinalize && instance != _NativeInstance)
+                DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -82,7 +83,8 @@ namespace NativeHandles
                 // Cast to the native type.
                 global::Extrema_ExtElC2d* native_value = value == IntPtr.Zero ? null : (global::Extrema_ExtElC2d*)(void*)value;
                 // Same replace rule as SetInstance. A zero value leaves the wrapper disposed.
-                DeleteInstance();
+                if (_DeleteOnFinalize && native_value != _NativeInstance)
+                    DeleteInstance();
                 _NativeInstance = native_value;
                 GC.KeepAlive(this);
             }
@@ -217,7 +219,7 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            return new Extrema_ExtElC2d(NativeInstance);
+            return new Extrema_ExtElC2d(NativeInstance, false);
         }
     }
 }
