@@ -60,8 +60,9 @@ namespace NativeHandles
         // Set native instance.
         public unsafe void SetInstance(global::Extrema_ExtElCS* instance)
         {
-            // Destroys the current object regardless of ownership before storing the new pointer.
-            DeleteInstance();
+            // Destroys the current object, if owned and replaced, before storing the new pointer.
+            if (_DeleteOnFinalize && instance != _NativeInstance)
+                DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -80,8 +81,9 @@ namespace NativeHandles
             {
                 // Cast to the native type.
                 global::Extrema_ExtElCS* native_value = value == IntPtr.Zero ? null : (global::Extrema_ExtElCS*)(void*)value;
-                // The old object is freed first. IntPtr.Zero results in a disposed wrapper.
-                DeleteInstance();
+                // The old object is freed first when owned and replaced. IntPtr.Zero results in a disposed wrapper.
+                if (_DeleteOnFinalize && native_value != _NativeInstance)
+                    DeleteInstance();
                 _NativeInstance = native_value;
                 GC.KeepAlive(this);
             }
@@ -212,7 +214,7 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            return new Extrema_ExtElCS(NativeInstance);
+            return new Extrema_ExtElCS(NativeInstance, false);
         }
     }
 }
