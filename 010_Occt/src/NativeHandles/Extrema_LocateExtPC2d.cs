@@ -28,7 +28,7 @@ namespace NativeHandles
             _NativeInstance = instance; _DeleteOnFinalize = true;
         }
 
-        private void Finalize()
+        ~NativeHandleBase23()
         {
             FinalizeNative();
         }
@@ -53,12 +53,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current pointer through DeleteInstance whatever the owner flag says, and the
-        /// flag is left as it was for the new pointer.
+        /// Frees the current pointer through DeleteInstance when the owner flag is set and it is
+        /// replaced, and the flag is left as it was for the new pointer.
         /// </summary>
         unsafe public void SetInstance(global::Extrema_LocateExtPC2d* instance)
         {
-            DeleteInstance(); _NativeInstance = instance;
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance(); _NativeInstance = instance;
         }
 
         [XmlIgnore()]
@@ -67,9 +67,8 @@ namespace NativeHandles
         {
             // KeepAlive stops the finalizer from freeing the pointer before the caller has it.
             get { IntPtr __retPtr = new IntPtr((void*)_NativeInstance); GC.KeepAlive(this); return __retPtr; }
-            // The old pointer is freed before the new one is stored, so never assign the pointer
-            // the wrapper already holds.
-            set { global::Extrema_LocateExtPC2d* __p = (global::Extrema_LocateExtPC2d*)value.ToPointer(); DeleteInstance(); _NativeInstance = __p; GC.KeepAlive(this); }
+            // As in SetInstance, the old pointer is freed first only when owned and replaced.
+            set { global::Extrema_LocateExtPC2d* __p = (global::Extrema_LocateExtPC2d*)value.ToPointer(); if (_DeleteOnFinalize && __p != _NativeInstance) DeleteInstance(); _NativeInstance = __p; GC.KeepAlive(this); }
         }
 
         unsafe public static global::Extrema_LocateExtPC2d* To(System.IntPtr intPtr)
