@@ -55,7 +55,8 @@ namespace NativeHandles {
 		/// </summary>
 		/// <param name="instance">实例对象</param>
 		public void SetInstance(Geom2dHatch_FClass2dOfClassifier* instance){
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance)
+				DeleteInstance();
 			_NativeInstance = instance;
 		}
 		
@@ -75,8 +76,9 @@ namespace NativeHandles {
 				var ptr = value;
 				// Zero becomes null, which empties the wrapper.
 				var r = ptr == IntPtr.Zero ? null : (Geom2dHatch_FClass2dOfClassifier*)ptr.ToPointer();
-				// The old instance is freed even if it is not owned.
-				DeleteInstance();
+				// The old instance is freed only if it is owned and replaced.
+				if (_DeleteOnFinalize && r != _NativeInstance)
+					DeleteInstance();
 				_NativeInstance = r;
 				GC.KeepAlive(this);
 			}
