@@ -57,12 +57,15 @@ public abstract unsafe class FaceAndOrderBase : IDisposable, ICloneable
     }
 
     /// <summary>
-    /// Deletes the current native object before storing the new pointer; passing the pointer
-    /// already held would leave a freed pointer stored.
+    /// Deletes the current native object before storing the new pointer, only when this wrapper
+    /// owns it and the new pointer differs.
     /// </summary>
     public void SetInstance(global::BRepFill_FaceAndOrder* instance)
     {
-        DeleteInstance();
+        if (_DeleteOnFinalize && instance != _NativeInstance)
+        {
+            DeleteInstance();
+        }
         _NativeInstance = instance;
     }
 
@@ -87,9 +90,12 @@ public abstract unsafe class FaceAndOrderBase : IDisposable, ICloneable
             {
                 instance = (global::BRepFill_FaceAndOrder*)value.ToPointer();
             }
-            // Unlike ReleaseInstance, this path does not check the ownership flag before deleting
-            // the old instance.
-            DeleteInstance();
+            // Like ReleaseInstance, this path checks the ownership flag before deleting the old
+            // instance, and keeps it when the same pointer is assigned again.
+            if (_DeleteOnFinalize && instance != _NativeInstance)
+            {
+                DeleteInstance();
+            }
             _NativeInstance = instance;
             GC.KeepAlive(this);
         }
