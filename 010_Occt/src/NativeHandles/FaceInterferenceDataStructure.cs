@@ -49,9 +49,11 @@ namespace NativeHandles {
 		/// Constructs <see cref="global::TopOpeBRep_EdgesFiller"/> instance from native pointer ,this method will release native instance first.
 		/// </summary>
 		public unsafe void SetInstance(global::TopOpeBRep_EdgesFiller* instance) {
-			// The current instance is freed without checking _DeleteOnFinalize; the ownership flag
+			// The current instance is freed only when owned and replaced; the ownership flag
 			// is left unchanged for the new pointer.
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) {
+				this.DeleteInstance();
+			}
 			this._NativeInstance = instance;
 		}
     
@@ -76,9 +78,11 @@ namespace NativeHandles {
 				} else {
 					managed = ((global::TopOpeBRep_EdgesFiller*)(ptr.ToPointer()));
 				}
-				// Setting the pointer frees the current instance first, the same as SetInstance;
+				// Setting the pointer frees the current instance first when owned, the same as SetInstance;
 				// zero leaves the wrapper disposed.
-				this.DeleteInstance();
+				if (this._DeleteOnFinalize && managed != this._NativeInstance) {
+					this.DeleteInstance();
+				}
 				this._NativeInstance = managed;
 				global::System.GC.KeepAlive(this);
 			}
