@@ -63,11 +63,14 @@ namespace NativeHandles
     
     
     /// <summary>
-    /// Frees the current instance whatever the ownership flag says, then stores the new pointer.
+    /// Frees the current instance when this wrapper owns it and it differs from the new one, then stores the new pointer.
     /// </summary>
     public unsafe void SetInstance(global::IntTools_BeanFaceIntersector* instance)
     {
-      DeleteInstance();
+      if (_DeleteOnFinalize && _NativeInstance != instance)
+      {
+        DeleteInstance();
+      }
       _NativeInstance = instance;
     }
 
@@ -97,9 +100,12 @@ namespace NativeHandles
         {
           p = (global::IntTools_BeanFaceIntersector*)value_.ToPointer();
         }
-        // The old native object is freed before the new address is stored, even when this wrapper
-        // does not own it.
-        DeleteInstance();
+        // The old native object is freed before the new address is stored, only when this wrapper
+        // owns it and the address changes.
+        if (_DeleteOnFinalize && _NativeInstance != p)
+        {
+          DeleteInstance();
+        }
         _NativeInstance = p;
         GC.KeepAlive(this);
       }
