@@ -49,12 +49,12 @@ public abstract class FrprBase : IDisposable, ICloneable
     }
 
     /// <summary>
-    /// Frees the current pointer through DeleteInstance, even when _DeleteOnFinalize is false,
-    /// before taking the new one.
+    /// Frees the current pointer through DeleteInstance, only when _DeleteOnFinalize is true and
+    /// the new one differs, before taking the new one.
     /// </summary>
     public unsafe void SetInstance(math_FRPR* instance)
     {
-        DeleteInstance();
+        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
         _NativeInstance = instance;
     }
 
@@ -78,9 +78,9 @@ public abstract class FrprBase : IDisposable, ICloneable
                 nativeInstance = (math_FRPR*)(void*)value;
             }
 
-            // Any pointer held before is freed whatever the ownership flag says; a zero IntPtr
+            // A pointer held before is freed only when owned and replaced; a zero IntPtr
             // leaves the wrapper empty.
-            DeleteInstance();
+            if (_DeleteOnFinalize && nativeInstance != _NativeInstance) DeleteInstance();
             _NativeInstance = nativeInstance;
             GC.KeepAlive(this);
         }
@@ -195,6 +195,11 @@ public abstract class FrprBase : IDisposable, ICloneable
         Dispose(true);
         GC.SuppressFinalize(this);
         GC.KeepAlive(this);
+    }
+
+    ~FrprBase()
+    {
+        Dispose(false);
     }
 
     public enum InitMode
