@@ -113,9 +113,10 @@ namespace NativeHandles
         /// <param name="instance">The instance.</param>
 		public void SetInstance(Geom2dGcc_FunctionTanCirCu* instance)
 		{
-			// Calls DeleteInstance whatever the ownership flag is, before the new pointer is
-			// stored.
-			DeleteInstance();
+			// Calls DeleteInstance only when this wrapper owns the current pointer and it is
+			// replaced, before the new pointer is stored.
+			if(_DeleteOnFinalize && instance != _NativeInstance)
+				DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -131,9 +132,9 @@ namespace NativeHandles
 			// KeepAlive stops the finalizer from freeing the native object while the pointer value
 			// is being read.
 			get { var dRetVal = new IntPtr(_NativeInstance); GC.KeepAlive(this); return dRetVal; }
-			// Assigning also calls DeleteInstance on the current instance first, regardless of the
-			// ownership flag; IntPtr.Zero stores null.
-			set { Geom2dGcc_FunctionTanCirCu* ptr = value == IntPtr.Zero ? null : (Geom2dGcc_FunctionTanCirCu*)value.ToPointer(); DeleteInstance();_NativeInstance = ptr; GC.KeepAlive(this); }
+			// Assigning also calls DeleteInstance on a replaced current instance first when
+			// this wrapper owns it; IntPtr.Zero stores null.
+			set { Geom2dGcc_FunctionTanCirCu* ptr = value == IntPtr.Zero ? null : (Geom2dGcc_FunctionTanCirCu*)value.ToPointer(); if(_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();_NativeInstance = ptr; GC.KeepAlive(this); }
 		} 
 		public static Geom2dGcc_FunctionTanCirCu* To(IntPtr intPtr)
 		{
