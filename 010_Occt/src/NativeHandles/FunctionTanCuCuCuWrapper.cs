@@ -107,9 +107,10 @@ namespace NativeHandles
         /// <param name="instance">The instance.</param>
 		public void SetInstance(Geom2dGcc_FunctionTanCuCuCu* instance)
 		{
-			// Deletes the current instance unconditionally, ignoring ownership, before storing the
-			// new pointer.
-			DeleteInstance();
+			// Deletes the current instance only when it is owned and replaced, before storing
+			// the new pointer.
+			if(_DeleteOnFinalize && instance != _NativeInstance)
+				DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -124,9 +125,9 @@ namespace NativeHandles
 		{
 			// KeepAlive prevents finalization from racing this read.
 			get { var dRetVal = new IntPtr(_NativeInstance); GC.KeepAlive(this); return dRetVal; }
-			// Assigning deletes the current instance first, even if it is not owned; IntPtr.Zero
-			// stores null.
-			set { Geom2dGcc_FunctionTanCuCuCu* ptr = value == IntPtr.Zero ? null : (Geom2dGcc_FunctionTanCuCuCu*)value.ToPointer(); DeleteInstance();_NativeInstance = ptr; GC.KeepAlive(this); }
+			// Assigning deletes the current instance first when it is owned and replaced;
+			// IntPtr.Zero stores null.
+			set { Geom2dGcc_FunctionTanCuCuCu* ptr = value == IntPtr.Zero ? null : (Geom2dGcc_FunctionTanCuCuCu*)value.ToPointer(); if(_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();_NativeInstance = ptr; GC.KeepAlive(this); }
 		} 
 		public static Geom2dGcc_FunctionTanCuCuCu* To(IntPtr intPtr)
 		{
