@@ -107,8 +107,9 @@ namespace NativeHandles
         /// <param name="instance">The instance.</param>
 		public void SetInstance(Geom2dGcc_FunctionTanCuCuOnCu* instance)
 		{
-			// DeleteInstance runs without checking ownership, before the new pointer is stored.
-			DeleteInstance();
+			// DeleteInstance runs only when this wrapper owns the instance and the new pointer differs, before it is stored.
+			if(_DeleteOnFinalize && instance != _NativeInstance)
+				DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -123,9 +124,9 @@ namespace NativeHandles
 		{
 			// KeepAlive guards the read against concurrent finalization.
 			get { var dRetVal = new IntPtr(_NativeInstance); GC.KeepAlive(this); return dRetVal; }
-			// Assigning deletes the old instance first regardless of ownership; IntPtr.Zero stores
+			// Assigning deletes the old instance first when this wrapper owns it and the address changes; IntPtr.Zero stores
 			// null.
-			set { Geom2dGcc_FunctionTanCuCuOnCu* ptr = value == IntPtr.Zero ? null : (Geom2dGcc_FunctionTanCuCuOnCu*)value.ToPointer(); DeleteInstance();_NativeInstance = ptr; GC.KeepAlive(this); }
+			set { Geom2dGcc_FunctionTanCuCuOnCu* ptr = value == IntPtr.Zero ? null : (Geom2dGcc_FunctionTanCuCuOnCu*)value.ToPointer(); if(_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();_NativeInstance = ptr; GC.KeepAlive(this); }
 		} 
 		public static Geom2dGcc_FunctionTanCuCuOnCu* To(IntPtr intPtr)
 		{
