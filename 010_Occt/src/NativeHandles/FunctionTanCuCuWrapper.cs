@@ -108,9 +108,10 @@ namespace NativeHandles
         /// <param name="instance">The instance.</param>
 		public void SetInstance(Geom2dGcc_FunctionTanCuCu* instance)
 		{
-			// DeleteInstance runs whatever the ownership flag is, before the new pointer is
-			// stored.
-			DeleteInstance();
+			// DeleteInstance runs only when this wrapper owns the pointer and the new pointer
+			// differs, before it is stored.
+			if(_DeleteOnFinalize && instance != _NativeInstance)
+				DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -125,9 +126,9 @@ namespace NativeHandles
 		{
 			// KeepAlive keeps the finalizer from freeing the object during the read.
 			get { var dRetVal = new IntPtr(_NativeInstance); GC.KeepAlive(this); return dRetVal; }
-			// Assigning also deletes the current instance first, regardless of ownership;
+			// Assigning also deletes the current instance first when this wrapper owns it and the address changes;
 			// IntPtr.Zero stores null.
-			set { Geom2dGcc_FunctionTanCuCu* ptr = value == IntPtr.Zero ? null : (Geom2dGcc_FunctionTanCuCu*)value.ToPointer(); DeleteInstance();_NativeInstance = ptr; GC.KeepAlive(this); }
+			set { Geom2dGcc_FunctionTanCuCu* ptr = value == IntPtr.Zero ? null : (Geom2dGcc_FunctionTanCuCu*)value.ToPointer(); if(_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();_NativeInstance = ptr; GC.KeepAlive(this); }
 		} 
 		public static Geom2dGcc_FunctionTanCuCu* To(IntPtr intPtr)
 		{
