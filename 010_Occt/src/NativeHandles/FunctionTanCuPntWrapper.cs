@@ -107,9 +107,10 @@ namespace NativeHandles
         /// <param name="instance">The instance.</param>
 		public void SetInstance(Geom2dGcc_FunctionTanCuPnt* instance)
 		{
-			// Deletes unconditionally, ignoring the ownership flag, before storing the new
+			// Deletes the old instance only when owned and different, before storing the new
 			// pointer.
-			DeleteInstance();
+			if(_DeleteOnFinalize && instance != _NativeInstance)
+				DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -124,9 +125,9 @@ namespace NativeHandles
 		{
 			// KeepAlive prevents finalization during the read.
 			get { var dRetVal = new IntPtr(_NativeInstance); GC.KeepAlive(this); return dRetVal; }
-			// Assigning deletes the old instance first regardless of ownership; IntPtr.Zero stores
+			// Assigning deletes the old instance first when owned and different; IntPtr.Zero stores
 			// null.
-			set { Geom2dGcc_FunctionTanCuPnt* ptr = value == IntPtr.Zero ? null : (Geom2dGcc_FunctionTanCuPnt*)value.ToPointer(); DeleteInstance();_NativeInstance = ptr; GC.KeepAlive(this); }
+			set { Geom2dGcc_FunctionTanCuPnt* ptr = value == IntPtr.Zero ? null : (Geom2dGcc_FunctionTanCuPnt*)value.ToPointer(); if(_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();_NativeInstance = ptr; GC.KeepAlive(this); }
 		} 
 		public static Geom2dGcc_FunctionTanCuPnt* To(IntPtr intPtr)
 		{
