@@ -55,12 +55,15 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Replaces the held pointer. DeleteInstance runs whatever the ownership flag is, and the
-		/// flag itself is left unchanged.
+		/// Replaces the held pointer. DeleteInstance runs only when the wrapper owns the pointer and the
+		/// new one differs, and the flag itself is left unchanged.
 		/// </summary>
 		public unsafe void SetInstance(Geom2dGcc_FunctionTanObl* instance)
 		{
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance)
+			{
+				this.DeleteInstance();
+			}
 			this._NativeInstance = instance;
 		}
 
@@ -90,8 +93,11 @@ namespace NativeHandles
 					instance = null;
 				}
 				// The previous instance goes through DeleteInstance before the new one is stored,
-				// regardless of ownership.
-				this.DeleteInstance();
+				// when owned and different.
+				if (this._DeleteOnFinalize && instance != this._NativeInstance)
+				{
+					this.DeleteInstance();
+				}
 				this._NativeInstance = instance;
 				GC.KeepAlive(this);
 			}
