@@ -56,12 +56,15 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current instance even when it is borrowed, then takes the new pointer without
-        /// changing ownership.
+        /// Frees the current instance only when it is owned and differs from the new one, then
+        /// takes the new pointer without changing ownership.
         /// </summary>
         public unsafe void SetInstance(global::Geom2dConvert_ApproxCurve* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && _NativeInstance != instance)
+            {
+                DeleteInstance();
+            }
             _NativeInstance = instance;
         }
 
@@ -88,9 +91,12 @@ namespace NativeHandles
                 {
                     __objectPointer0 = (global::Geom2dConvert_ApproxCurve*)((IntPtr)((void*)gchObjectPtr0)).ToPointer();
                 }
-                // Assigning a new pointer frees the old native object first, whatever the
-                // ownership flag says.
-                DeleteInstance();
+                // Assigning a new pointer frees the old native object first, when it is owned
+                // and differs from the new one.
+                if (_DeleteOnFinalize && _NativeInstance != __objectPointer0)
+                {
+                    DeleteInstance();
+                }
                 _NativeInstance = __objectPointer0;
                 GC.KeepAlive(this);
             }
