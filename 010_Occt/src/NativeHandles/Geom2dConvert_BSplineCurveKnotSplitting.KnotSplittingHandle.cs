@@ -53,11 +53,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current instance even if borrowed before adopting the new one.
+        /// Frees the current instance, when owned and different, before adopting the new one.
         /// </summary>
         public unsafe void SetInstance(global::Geom2dConvert_BSplineCurveKnotSplitting* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && _NativeInstance != instance)
+                DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -84,8 +85,9 @@ namespace NativeHandles
                 {
                     __objectPointer0 = (global::Geom2dConvert_BSplineCurveKnotSplitting*)((IntPtr)((void*)gchObjectPtr0)).ToPointer();
                 }
-                // Setting the pointer frees the previous native object first.
-                DeleteInstance();
+                // Setting the pointer frees the previous native object first when owned and different.
+                if (_DeleteOnFinalize && _NativeInstance != __objectPointer0)
+                    DeleteInstance();
                 _NativeInstance = __objectPointer0;
                 GC.KeepAlive(this);
             }
