@@ -66,13 +66,15 @@ namespace NativeHandles
 		#region Method
 
 		/// <summary>
-		/// The current object is deleted even when _DeleteOnFinalize is false, so a borrowed
-		/// pointer gets freed here too. Passing the same pointer again frees it and then stores the
-		/// freed address.
+		/// The current object is deleted only when _DeleteOnFinalize is set and the new pointer
+		/// differs from it. A borrowed pointer, or the same pointer passed again, is left alive.
 		/// </summary>
 		public void SetInstance(global::Geom2dInt_Geom2dCurveTool* instance)
 		{
-			DeleteInstance();
+			if(_DeleteOnFinalize && _NativeInstance != instance)
+			{
+				DeleteInstance();
+			}
 			_NativeInstance = instance;
 		}
 
@@ -111,9 +113,12 @@ namespace NativeHandles
 					p_ = (global::Geom2dInt_Geom2dCurveTool*)pTemp.ToPointer();
 				}
 
-				// Like SetInstance, the setter frees the current object whatever _DeleteOnFinalize
-				// says. Setting IntPtr.Zero frees the object and leaves the wrapper disposed.
-				DeleteInstance();
+				// Like SetInstance, the setter frees the current object only when _DeleteOnFinalize
+				// is set and the address changes. Setting IntPtr.Zero leaves the wrapper disposed.
+				if(_DeleteOnFinalize && _NativeInstance != p_)
+				{
+					DeleteInstance();
+				}
 				_NativeInstance = p_;
 				GC.KeepAlive(this);
 			}
