@@ -60,12 +60,14 @@ namespace NativeHandles
 		#region Method
 
 		/// <summary>
-		/// Frees the held object even for borrowed pointers, and even when the new pointer is the
-		/// same one, which leaves a freed address stored.
+		/// Frees the held object first only when it is owned and differs from the new pointer.
 		/// </summary>
 		public void SetInstance(global::Geom2dInt_TheCurveLocatorOfTheProjPCurOfGInter* instance)
 		{
-			DeleteInstance();
+			if(_DeleteOnFinalize && _NativeInstance != instance)
+			{
+				DeleteInstance();
+			}
 			_NativeInstance = instance;
 		}
 
@@ -104,9 +106,9 @@ namespace NativeHandles
 					p_ = (global::Geom2dInt_TheCurveLocatorOfTheProjPCurOfGInter*)pTemp.ToPointer();
 				}
 
-				// Assigning a new address frees the old object first whatever the ownership flag
-				// says. Assigning zero leaves the wrapper disposed.
-				DeleteInstance();
+				// Assigning a new address frees the old object first only when it is owned and
+				// differs. Assigning zero leaves the wrapper disposed.
+				if(_DeleteOnFinalize && _NativeInstance != p_) DeleteInstance();
 				_NativeInstance = p_;
 				GC.KeepAlive(this);
 			}
