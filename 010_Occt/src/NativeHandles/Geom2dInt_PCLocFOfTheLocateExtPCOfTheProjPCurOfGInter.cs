@@ -60,12 +60,15 @@ namespace NativeHandles
 		#region Method
 
 		/// <summary>
-		/// The held object is freed before the new pointer is stored, even when it was borrowed or
-		/// is the same pointer being passed in.
+		/// The held object is freed before the new pointer is stored, only when it is owned and
+		/// differs from the pointer being passed in.
 		/// </summary>
 		public void SetInstance(global::Geom2dInt_TheLocateExtPCOfTheProjPCurOfGInter* instance)
 		{
-			DeleteInstance();
+			if(_DeleteOnFinalize && instance != _NativeInstance)
+			{
+				DeleteInstance();
+			}
 			_NativeInstance = instance;
 		}
 
@@ -104,9 +107,9 @@ namespace NativeHandles
 					p_ = (global::Geom2dInt_TheLocateExtPCOfTheProjPCurOfGInter*)pTemp.ToPointer();
 				}
 
-				// Replacing the address frees the previous object regardless of ownership. Zero
-				// leaves the wrapper disposed.
-				DeleteInstance();
+				// Replacing the address frees the previous object only when it is owned and
+				// differs. Zero leaves the wrapper disposed.
+				if(_DeleteOnFinalize && p_ != _NativeInstance) DeleteInstance();
 				_NativeInstance = p_;
 				GC.KeepAlive(this);
 			}
