@@ -103,9 +103,10 @@ Uninitialized,
 		/// </summary>
 		public void SetInstance(GeomFill_CornerState* instance)
 		{
-			// The current instance is deleted regardless of ownership, and the flag carries over
+			// The current instance is deleted only if owned and different, and the flag carries over
 			// to the new one.
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance)
+				DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -129,8 +130,9 @@ Uninitialized,
 			{
 				// Zero becomes null, which leaves the wrapper disposed.
 				GeomFill_CornerState* native = (value == IntPtr.Zero ? (null) :  ((GeomFill_CornerState*)(value.ToPointer())));
-				// The old instance is deleted first, whatever the ownership flag says.
-				DeleteInstance();
+				// The old instance is deleted first if this wrapper owns it and it differs.
+				if (_DeleteOnFinalize && native != _NativeInstance)
+					DeleteInstance();
 				_NativeInstance = (native);
 				GC.KeepAlive(this);
 			}
