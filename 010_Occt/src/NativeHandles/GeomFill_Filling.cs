@@ -103,9 +103,10 @@ Uninitialized,
 		/// </summary>
 		public void SetInstance(GeomFill_Filling* instance)
 		{
-			// The current instance is deleted regardless of ownership, and the flag is not changed
+			// The current instance is deleted only when owned and different, and the flag is not changed
 			// for the new one.
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance)
+				DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -129,9 +130,10 @@ Uninitialized,
 			{
 				// Zero becomes null, which puts the wrapper into the disposed state.
 				GeomFill_Filling* native = (value == IntPtr.Zero ? (null) :  ((GeomFill_Filling*)(value.ToPointer())));
-				// The old instance is deleted before the new pointer is stored, whatever the
-				// ownership flag says.
-				DeleteInstance();
+				// The old instance is deleted before the new pointer is stored, only when the
+				// ownership flag says it is owned and the pointer changes.
+				if (_DeleteOnFinalize && native != _NativeInstance)
+					DeleteInstance();
 				_NativeInstance = (native);
 				GC.KeepAlive(this);
 			}
