@@ -43,11 +43,13 @@ namespace NativeHandles {
             }
         }
         /// <summary>
-        /// Frees the current object unconditionally before replacing it. Never pass a pointer that
-        /// is already held here, or it will be stored after being freed.
+        /// Frees the current object before replacing it when this wrapper owns it and the new
+        /// pointer differs; passing the pointer already held keeps it alive.
         /// </summary>
         unsafe public void SetInstance(GeomLib_Interpolate* instance) {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) {
+                DeleteInstance();
+            }
             _NativeInstance = instance;
         }
         [Browsable(false)]
@@ -69,8 +71,10 @@ namespace NativeHandles {
                 else {
                     p = (GeomLib_Interpolate*)(v.ToPointer());
                 }
-                // Any value, including zero, first frees the held object.
-                DeleteInstance();
+                // A different value, including zero, first frees the held object if this wrapper owns it.
+                if (_DeleteOnFinalize && p != _NativeInstance) {
+                    DeleteInstance();
+                }
                 _NativeInstance = p;
                 GC.KeepAlive(this);
             }
@@ -207,7 +211,7 @@ namespace Occt {
         /// Shares the native object rather than copying it.
         /// </summary>
         unsafe public override object Clone() {
-            return new GeomLib_Interpolate(NativeInstance);
+            return new GeomLib_Interpolate(NativeInstance, false);
         }
     }
 }
