@@ -202,7 +202,7 @@ namespace Occt {
         /// The clone shares the native object and compares equal to the original.
         /// </summary>
         unsafe public override object Clone() {
-            return new GeomLib_IsPlanarSurface(NativeInstance);
+            return new GeomLib_IsPlanarSurface(NativeInstance, false);
         }
         unsafe public bool IsPlanar {
             [return: MarshalAs(UnmanagedType.U1)]
