@@ -88,9 +88,12 @@ namespace NativeHandles
 		///</summary>
 		public unsafe void SetInstance(math_GlobOptMin* instance)
 		{
-			// Frees the current native object whether or not this wrapper owns it, then takes the
-			// new one.
-			DeleteInstance();
+			// Frees the current native object only if this wrapper owns it and it differs, then
+			// takes the new one.
+			if (_DeleteOnFinalize && instance != _NativeInstance)
+			{
+				DeleteInstance();
+			}
 			_NativeInstance = instance;
 		}
 	
@@ -121,9 +124,12 @@ namespace NativeHandles
 				{
 					result = (math_GlobOptMin*)value.ToPointer();
 				}
-				// The old object is freed before the new pointer is stored; setting the same
-				// pointer again stores a freed pointer.
-				DeleteInstance();
+				// An owned old object is freed before the new pointer is stored; setting the same
+				// pointer again keeps the object as it is.
+				if (_DeleteOnFinalize && result != _NativeInstance)
+				{
+					DeleteInstance();
+				}
 				_NativeInstance = result;
 				GC.KeepAlive(this);
 			}
@@ -327,9 +333,9 @@ namespace Occt
 		}
 		public override unsafe System.Object Clone()
 		{
-			// Wraps the same native object again and owns it, so both wrappers free the same
-			// pointer.
-			return new math_GlobOptMin(NativeInstance);
+			// Wraps the same native object again without owning it, so only the original
+			// wrapper frees the pointer.
+			return new math_GlobOptMin(NativeInstance, false);
 		}
 	}
 }
