@@ -190,6 +190,11 @@ public abstract unsafe class GradientBezierHandleBase : IDisposable, ICloneable
         GC.KeepAlive(this);
     }
 
+    ~GradientBezierHandleBase()
+    {
+        Dispose(false);
+    }
+
     public enum InitMode : int
     {
         Uninitialized = 0,
