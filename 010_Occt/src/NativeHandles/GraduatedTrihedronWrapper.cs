@@ -8,8 +8,8 @@ namespace NativeHandles
 {
     /// <summary>
     /// Holds at most one native Graphic3d_GraduatedTrihedron. DeleteInstance must be overridden:
-    /// the base throws, and it is called on dispose when DeleteOnFinalize is true and whenever the
-    /// pointer is replaced.
+    /// the base throws, and it is called when DeleteOnFinalize is true, on dispose and whenever the
+    /// pointer is replaced by a different one.
     /// </summary>
     public abstract class GraduatedTrihedronWrapper : IDisposable, ICloneable
     {
@@ -52,12 +52,13 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The old pointer goes to DeleteInstance regardless of DeleteOnFinalize, and the new
-        /// pointer keeps whatever flag is current.
+        /// The old pointer goes to DeleteInstance only when DeleteOnFinalize is true and it differs
+        /// from the new one, and the new pointer keeps whatever flag is current.
         /// </summary>
         public unsafe void SetInstance(global::Graphic3d_GraduatedTrihedron* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && _NativeInstance != instance)
+                DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -76,7 +77,8 @@ namespace NativeHandles
                 global::Graphic3d_GraduatedTrihedron* instance = value == IntPtr.Zero ? null : (global::Graphic3d_GraduatedTrihedron*)value.ToPointer();
                 // Like SetInstance, the previous instance is deleted before the new pointer is
                 // stored.
-                DeleteInstance();
+                if (_DeleteOnFinalize && _NativeInstance != instance)
+                    DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }
