@@ -52,9 +52,10 @@ namespace NativeHandles
 
         public void SetInstance(global::Graphic3d_BufferRange* instance)
         {
-            // Any pointer already held is deleted through DeleteInstance, even if the wrapper does
-            // not own it. Ownership is not changed by this call.
-            DeleteInstance();
+            // A pointer already held is deleted through DeleteInstance only if the wrapper owns it
+            // and it differs from the new one. Ownership is not changed by this call.
+            if (_DeleteOnFinalize && instance != _NativeInstance)
+                DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -76,9 +77,10 @@ namespace NativeHandles
                     _pointer = null;
                 else
                     _pointer = (global::Graphic3d_BufferRange*)_value.ToPointer();
-                // Same rule as SetInstance: the old native object is deleted before the new
-                // pointer is stored, even a pointer equal to the old one.
-                DeleteInstance();
+                // Same rule as SetInstance: an owned old native object is deleted before the new
+                // pointer is stored, unless the new pointer equals the old one.
+                if (_DeleteOnFinalize && _pointer != _NativeInstance)
+                    DeleteInstance();
                 _NativeInstance = _pointer;
                 GC.KeepAlive(this);
             }
