@@ -59,12 +59,15 @@ namespace NativeHandles
             }
 
             /// <summary>
-            /// Deletes the current native object without checking the ownership flag, then adopts
+            /// Deletes the current native object if this wrapper owns it and it differs, then adopts
             /// the new pointer under the existing flag.
             /// </summary>
             public unsafe void SetInstance(Graphic3d_WorldViewProjState* instance)
             {
-                  this.DeleteInstance();
+                  if (this._DeleteOnFinalize && instance != this._NativeInstance)
+                  {
+                        this.DeleteInstance();
+                  }
                   this._NativeInstance = instance;
             }
 
@@ -86,8 +89,11 @@ namespace NativeHandles
                         // as disposed.
                         Graphic3d_WorldViewProjState* instance = ((!(intPtr == IntPtr.Zero)) ? ((Graphic3d_WorldViewProjState*)intPtr.ToPointer()) : null);
                         // The previously held native object is deleted before the new pointer is
-                        // stored, regardless of the ownership flag.
-                        this.DeleteInstance();
+                        // stored, when this wrapper owns it and it differs.
+                        if (this._DeleteOnFinalize && instance != this._NativeInstance)
+                        {
+                              this.DeleteInstance();
+                        }
                         this._NativeInstance = instance;
                         GC.KeepAlive(this);
                   }
@@ -268,10 +274,9 @@ namespace Occt
 
             public override unsafe object Clone()
             {
-                  // The clone wraps the same native pointer and, using the single-argument
-                  // constructor, also owns it, so disposing both the original and the clone frees
-                  // the same memory twice.
-                  return new Graphic3d_WorldViewProjState(NativeInstance);
+                  // The clone wraps the same native pointer without owning it, so only the
+                  // original frees the memory.
+                  return new Graphic3d_WorldViewProjState(NativeInstance, false);
             }
 
             public unsafe bool IsValid
@@ -1014,10 +1019,9 @@ namespace Occt
                   get
                   {
                         // The returned wrapper points into the camera's own memory at offset 1740
-                        // and is built with delete-on-finalize set, so disposing it would pass an
-                        // interior pointer of the camera to the native delete; callers should read
-                        // from it without disposing it.
-                        Graphic3d_WorldViewProjState result = new Graphic3d_WorldViewProjState((global::Graphic3d_WorldViewProjState*)((IntPtr)Transient + 1740));
+                        // and is built without delete-on-finalize, so disposing it never passes an
+                        // interior pointer of the camera to the native delete.
+                        Graphic3d_WorldViewProjState result = new Graphic3d_WorldViewProjState((global::Graphic3d_WorldViewProjState*)((IntPtr)Transient + 1740), false);
                         GC.KeepAlive(this);
                         return result;
                   }
