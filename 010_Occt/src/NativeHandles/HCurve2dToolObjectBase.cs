@@ -54,12 +54,13 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// 切换本地实例的属性，注意该方法会先销毁本地实例
+		/// 切换本地实例的属性，注意该方法会先销毁所拥有且与新指针不同的本地实例
 		/// </summary>
 		/// <param name="instance"></param>
 		public unsafe void SetInstance(IntPatch_HCurve2dTool* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance)
+				DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -75,7 +76,7 @@ namespace NativeHandles
 				System.GC.KeepAlive(this);
 				return tmp;
 			}
-			// Setting a new pointer destroys the old object first.
+			// Setting a new pointer destroys the old object first when this wrapper owns it and it differs.
 			set
 			{
 				IntPatch_HCurve2dTool* tmp;
@@ -88,7 +89,8 @@ namespace NativeHandles
 				{
 					tmp = (IntPatch_HCurve2dTool*)value.ToPointer();
 				}
-				DeleteInstance();
+				if (_DeleteOnFinalize && tmp != _NativeInstance)
+					DeleteInstance();
 				_NativeInstance = tmp;
 				System.GC.KeepAlive(this);
 			}
