@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Configuration;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
@@ -1537,9 +1538,9 @@ namespace NcEditorWPF.ViewModel
                 viewModel.AngleLimitWindow = win;
                 if (win.ShowDialog() == true)
                 {
-                    string angleString = viewModel.BevelAngle.ToString();
-                    string bAxisLimit = viewModel.BAxisLimit.ToString();
-                    string cAxisLimit = viewModel.CAxisLimit.ToString();
+                    string angleString = viewModel.BevelAngle.ToString(CultureInfo.InvariantCulture);
+                    string bAxisLimit = viewModel.BAxisLimit.ToString(CultureInfo.InvariantCulture);
+                    string cAxisLimit = viewModel.CAxisLimit.ToString(CultureInfo.InvariantCulture);
                     string boxedRange = ((int)viewModel.ApplyItem).ToString();
                     string temp = string.Join(",", angleString, bAxisLimit, cAxisLimit);
                     IntPtr param3 = Marshal.StringToHGlobalAnsi(temp);
@@ -1594,7 +1595,7 @@ namespace NcEditorWPF.ViewModel
                         string angleString = viewModel.BevelAngle.ToString();
                         string boxedRange = ((int)viewModel.AdjustPolicy).ToString();
                         string VolleyCutNearWing = viewModel.VolleyCutNearWing ? "1" : "0";
-                        string WingDistance = viewModel.WingDistance.ToString();
+                        string WingDistance = viewModel.WingDistance.ToString(CultureInfo.InvariantCulture);
 
                         IntPtr param3 = Marshal.StringToHGlobalAnsi(angleString);
                         // The four fields are sent in this order: policy, a fixed 0, near-wing
@@ -1631,11 +1632,11 @@ namespace NcEditorWPF.ViewModel
                 int boxedRange = (int)viewModel.UseRange;
                 StringBuilder temp = new StringBuilder();
                 // 尾值范围 自动/所有
-                temp.Append(tailRange.ToString() + ",");
+                temp.Append(tailRange.ToString(CultureInfo.InvariantCulture) + ",");
                 // 尾值范围 有/无
                 temp.Append(boxedRange.ToString() + ",");
                 temp.Append(viewModel.MicroConnectCount.ToString() + ",");
-                temp.Append(viewModel.MicroConnectLength.ToString() + ",");
+                temp.Append(viewModel.MicroConnectLength.ToString(CultureInfo.InvariantCulture) + ",");
                 // When the flag is true only "1" is appended, with no trailing comma; when false,
                 // "0," is appended. The two cases therefore end the string differently.
                 temp.Append(viewModel.IsMicroConnectAngleMinLocation ? "1" : "0,");
