@@ -58,9 +58,9 @@ using System.Runtime.ExceptionServices; namespace NativeHandles {
 
 		public unsafe void SetInstance(NCollection_BaseSequence* instance)
 		{
-			// Frees the current pointer regardless of the ownership flag before taking the new
-			// one.
-			DeleteInstance();
+			// Frees the current pointer only when this wrapper owns it and the new pointer
+			// differs before taking the new one.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -87,7 +87,7 @@ using System.Runtime.ExceptionServices; namespace NativeHandles {
 				{
 					ptr = (NCollection_BaseSequence*)intPtr.ToPointer();
 				}
-				DeleteInstance();
+				if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
 				_NativeInstance = ptr;
 				GC.KeepAlive(this);
 			}

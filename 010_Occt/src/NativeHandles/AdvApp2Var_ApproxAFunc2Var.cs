@@ -35,12 +35,12 @@ namespace NativeHandles
     }
 
     /// <summary>
-    /// The current object goes through DeleteInstance whatever DeleteOnFinalize says, and the
-    /// ownership flag is left unchanged for the new pointer.
+    /// The current object goes through DeleteInstance only when this wrapper owns it and the
+    /// new pointer differs, and the ownership flag is left unchanged for the new pointer.
     /// </summary>
     public void SetInstance(global::AdvApp2Var_ApproxAFunc2Var* instance)
     {
-      DeleteInstance();
+      if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       _NativeInstance=instance;
     }
 
@@ -61,7 +61,7 @@ namespace NativeHandles
         // Convert before deleting, so that IntPtr.Zero leaves the wrapper empty (null) once the
         // old object is released.
         global::AdvApp2Var_ApproxAFunc2Var* ptr=(intPtr==IntPtr.Zero?null:(global::AdvApp2Var_ApproxAFunc2Var*)intPtr.ToPointer());            
-        DeleteInstance();
+        if(_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
         _NativeInstance=ptr;
         GC.KeepAlive(this);
       }

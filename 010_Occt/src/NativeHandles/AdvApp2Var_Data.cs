@@ -35,12 +35,12 @@ namespace NativeHandles
     }
 
     /// <summary>
-    /// The existing object is deleted unconditionally, and ownership is not reset for the incoming
-    /// pointer.
+    /// The existing object is deleted only when this wrapper owns it and the new pointer differs,
+    /// and ownership is not reset for the incoming pointer.
     /// </summary>
     public void SetInstance(global::AdvApp2Var_Data* instance)
     {
-      DeleteInstance();
+      if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       _NativeInstance=instance;
     }
 
@@ -59,7 +59,7 @@ namespace NativeHandles
         IntPtr intPtr=value;
         // Zero maps to null. The old instance is released before the new pointer is stored.
         global::AdvApp2Var_Data* ptr=(intPtr==IntPtr.Zero?null:(global::AdvApp2Var_Data*)intPtr.ToPointer());            
-        DeleteInstance();
+        if(_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
         _NativeInstance=ptr;
         GC.KeepAlive(this);
       }

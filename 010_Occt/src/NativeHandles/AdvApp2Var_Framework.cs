@@ -35,12 +35,12 @@ namespace NativeHandles
     }
 
     /// <summary>
-    /// Deletes whatever is held without reading DeleteOnFinalize, then keeps the old flag for the
-    /// new pointer.
+    /// Deletes whatever is held only when this wrapper owns it and the new pointer differs, then
+    /// keeps the old flag for the new pointer.
     /// </summary>
     public void SetInstance(global::AdvApp2Var_Framework* instance)
     {
-      DeleteInstance();
+      if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       _NativeInstance=instance;
     }
 
@@ -59,7 +59,7 @@ namespace NativeHandles
         IntPtr intPtr=value;
         // Zero becomes null before the current object is deleted and replaced.
         global::AdvApp2Var_Framework* ptr=(intPtr==IntPtr.Zero?null:(global::AdvApp2Var_Framework*)intPtr.ToPointer());            
-        DeleteInstance();
+        if(_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
         _NativeInstance=ptr;
         GC.KeepAlive(this);
       }

@@ -52,11 +52,11 @@ public unsafe abstract class ApproxCurveHandleBase : object, IDisposable, IClone
 		}
 	}
 	/// <summary>
-	/// The current instance goes through DeleteInstance before the new pointer is stored, whatever
-	/// DeleteOnFinalize says. The ownership flag keeps its value.
+	/// The current instance goes through DeleteInstance before the new pointer is stored, only
+	/// when this wrapper owns it and the new pointer differs. The ownership flag keeps its value.
 	/// </summary>
 	public void SetInstance (GeomConvert_ApproxCurve* instance) {
-		DeleteInstance();
+		if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 		_NativeInstance=instance;
 	} // public void SetInstance (GeomConvert_ApproxCurve* instance)
 	/// <summary>
@@ -82,7 +82,7 @@ public unsafe abstract class ApproxCurveHandleBase : object, IDisposable, IClone
 			}
 			// As in SetInstance, the old instance is freed before the new pointer is taken.
 			// Assigning IntPtr.Zero leaves the wrapper disposed.
-			DeleteInstance();
+			if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance=instance;
 			GC.KeepAlive(this);
 		}

@@ -50,11 +50,11 @@ public unsafe abstract class ApproxSurfaceHandleBase : object, IDisposable, IClo
 		}
 	}
 	/// <summary>
-	/// Frees the current instance before storing the new one, whatever the ownership flag. The flag
-	/// is left unchanged.
+	/// Frees the current instance before storing the new one, only when this wrapper owns it and
+	/// the new pointer differs. The flag is left unchanged.
 	/// </summary>
 	public void SetInstance (GeomConvert_ApproxSurface* instance) {
-		DeleteInstance();
+		if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 		_NativeInstance=instance;
 	} // public void SetInstance (GeomConvert_ApproxSurface* instance)
 	/// <summary>
@@ -80,7 +80,7 @@ public unsafe abstract class ApproxSurfaceHandleBase : object, IDisposable, IClo
 			}
 			// The old instance is freed before the new one is stored. Zero leaves the wrapper
 			// disposed.
-			DeleteInstance();
+			if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance=instance;
 			GC.KeepAlive(this);
 		}

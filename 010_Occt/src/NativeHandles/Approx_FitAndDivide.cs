@@ -54,9 +54,9 @@ namespace NativeHandles
 			set
 			{
 				Approx_FitAndDivide* instanceCasted = (value == System.IntPtr.Zero) ? null : (Approx_FitAndDivide*)value;
-				// The old native object is deleted before the new pointer is stored, even when
-				// ownership was never taken.
-				DeleteInstance();
+				// The old native object is deleted before the new pointer is stored, only when
+				// this wrapper owns it and the new pointer differs.
+				if (_DeleteOnFinalize && instanceCasted != _NativeInstance) DeleteInstance();
 				this._NativeInstance = instanceCasted;
 				GC.KeepAlive(this);
 			}
@@ -133,9 +133,9 @@ namespace NativeHandles
 		
 		public unsafe void SetInstance(Approx_FitAndDivide* instance)
 		{
-			// Frees the current native object before adopting the new one, regardless of the
-			// ownership flag.
-			this.DeleteInstance();
+			// Frees the current native object before adopting the new one, only when this
+			// wrapper owns it and the new pointer differs.
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
 		

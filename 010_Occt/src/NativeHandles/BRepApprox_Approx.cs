@@ -73,9 +73,9 @@ namespace NativeHandles
 		
     	public void SetInstance(BRepApprox_Approx* instance)
     	{
-			// The current native object is freed before the new pointer is adopted, whatever
-			// DeleteOnFinalize says.
-			this.DeleteInstance();
+			// The current native object is freed before the new pointer is adopted, only
+			// when this wrapper owns it and the new pointer differs.
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
     	
     		_NativeInstance = instance;
     	}
@@ -103,7 +103,7 @@ namespace NativeHandles
 				}
 				// A zero value becomes null. The old instance is freed before the new pointer is
 				// stored.
-				this.DeleteInstance();
+				if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

@@ -89,11 +89,12 @@ namespace NativeHandles
 		}
 		
 		/// <summary>
-		/// Frees the current object whatever the ownership flag says, then takes the new pointer.
+		/// Frees the current object only when this wrapper owns it and the new pointer differs,
+		/// then takes the new pointer.
 		/// </summary>
 		public unsafe void SetInstance(global::BRepBlend_BlendTool* instance)
 		{
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
 		
@@ -113,12 +114,12 @@ namespace NativeHandles
 				GC.KeepAlive(this);
 				return rnptr;
 			}
-			// Deletes before assigning: storing the current pointer again would leave the wrapper
-			// holding freed memory.
+			// Deletes before assigning, only when this wrapper owns it and the new pointer
+			// differs.
 			set
 			{
 				var nptr =  (global::BRepBlend_BlendTool*) value.ToPointer();
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && nptr != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = nptr;
 				GC.KeepAlive(this);
 			}

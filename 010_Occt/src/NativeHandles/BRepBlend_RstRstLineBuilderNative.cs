@@ -46,11 +46,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current object whatever the ownership flag, then adopts the new pointer.
+        /// Frees the current object only when this wrapper owns it and the new pointer
+        /// differs, then adopts the new pointer.
         /// </summary>
         public unsafe void SetInstance(global::BRepBlend_RstRstLineBuilder* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -64,8 +65,8 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 return ptr;
             }
-            // The old object is freed before the new pointer is stored, so assigning the same
-            // pointer leaves it freed.
+            // The old object is freed before the new pointer is stored, only when this
+            // wrapper owns it and the new pointer differs.
             set
             {
                 global::BRepBlend_RstRstLineBuilder* instance;
@@ -77,7 +78,7 @@ namespace NativeHandles
                 {
                     instance = (global::BRepBlend_RstRstLineBuilder*)value.ToPointer();
                 }
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

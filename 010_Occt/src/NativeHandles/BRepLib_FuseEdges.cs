@@ -63,11 +63,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// Frees the current instance before replacing it, even when it was borrowed.
+        /// Frees the current instance before replacing it, only when this wrapper
+        /// owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(global::BRepLib_FuseEdges * instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -89,7 +90,7 @@ namespace NativeHandles
                 {
                     intPtr = (global::BRepLib_FuseEdges *)value.ToPointer();
                 }
-                DeleteInstance();
+                if (_DeleteOnFinalize && intPtr != _NativeInstance) DeleteInstance();
                 _NativeInstance = intPtr;
                 GC.KeepAlive(this);
             }

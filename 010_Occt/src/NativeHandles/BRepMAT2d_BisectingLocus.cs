@@ -67,9 +67,9 @@ namespace NativeHandles
        
        public unsafe void SetInstance(global::BRepMAT2d_BisectingLocus* instance)
        {
-            // The old instance is destroyed before the new one is stored, whatever the ownership
-            // flag says.
-            DeleteInstance();
+            // The old instance is destroyed before the new one is stored, only when this wrapper
+            // owns it and the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
            this._NativeInstance = instance;
        }
        
@@ -79,7 +79,7 @@ namespace NativeHandles
        {
            get { IntPtr __ret = new IntPtr(this._NativeInstance); GC.KeepAlive(this); return __ret; }
            // Assigning a new pointer destroys the current instance first; zero stores null.
-           set { var __dummy = value == IntPtr.Zero ? null : (global::BRepMAT2d_BisectingLocus*)value.ToPointer(); DeleteInstance(); this._NativeInstance = __dummy; GC.KeepAlive(this); }
+           set { var __dummy = value == IntPtr.Zero ? null : (global::BRepMAT2d_BisectingLocus*)value.ToPointer(); if (_DeleteOnFinalize && __dummy != _NativeInstance) DeleteInstance(); this._NativeInstance = __dummy; GC.KeepAlive(this); }
        }
        
        public static unsafe global::BRepMAT2d_BisectingLocus* To(IntPtr intPtr)

@@ -37,9 +37,9 @@ namespace NativeHandles{
 		}
 		/// <summary>设置实例指针</summary>
 		public unsafe void SetInstance(BRepSweep_NumLinearRegularSweep* instance){
-			// Frees the current object whatever the ownership flag says before adopting the new
-			// one.
-			DeleteInstance();
+			// Frees the current object only when this wrapper owns it and the new pointer
+			// differs before adopting the new one.
+			if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance; }
 		/// <summary>C++实例指针[BRepSweep_NumLinearRegularSweep*]</summary>
 		[XmlIgnore]
@@ -53,7 +53,7 @@ namespace NativeHandles{
 				} else {
 					 // The previous instance is freed before the new pointer is stored, and a zero
 					 // value leaves the handle disposed.
-					 instance = (BRepSweep_NumLinearRegularSweep*)value.ToPointer();}				DeleteInstance();
+					 instance = (BRepSweep_NumLinearRegularSweep*)value.ToPointer();}				if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

@@ -52,9 +52,9 @@ namespace NativeHandles
 
 		unsafe public void SetInstance(GeomInt_ParLeastSquareOfMyGradientOfTheComputeLineBezierOfWLApprox* instance)
 		{
-			// Frees the current object whether or not it was owned, then keeps the ownership flag
-			// for the new pointer.
-			DeleteInstance();
+			// Frees the current object only when this wrapper owns it and the new pointer
+			// differs, then keeps the ownership flag for the new pointer.
+			if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		[Browsable(false)]
@@ -84,7 +84,7 @@ namespace NativeHandles
 				}
 				// The previous object is freed before the new address is stored; zero leaves the
 				// wrapper disposed.
-				DeleteInstance();
+				if(_DeleteOnFinalize && sptr != _NativeInstance) DeleteInstance();
 				_NativeInstance = sptr;
 				System.GC.KeepAlive(this);
 			}

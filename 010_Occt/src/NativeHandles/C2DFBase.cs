@@ -53,11 +53,12 @@ namespace NativeHandles {
 				}
 			}
 			/// <summary>
-			/// Frees the current object regardless of ownership before adopting the new one.
+			/// Frees the current object only when this wrapper owns it and the new pointer
+			/// differs before adopting the new one.
 			/// </summary>
 			public unsafe void SetInstance (global::TopOpeBRepTool_C2DF* instance)
 			{
-				DeleteInstance ();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance ();
 				_NativeInstance = instance;
 			}
 			[System.Xml.Serialization.XmlIgnore]
@@ -70,8 +71,9 @@ namespace NativeHandles {
 				}
 				set {
 					global::TopOpeBRepTool_C2DF* instance = (global::TopOpeBRepTool_C2DF*) value;
-					// The old instance is freed first, even when borrowed.
-					DeleteInstance ();
+					// The old instance is freed first, only when this
+					// wrapper owns it and the new pointer differs.
+					if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance ();
 					_NativeInstance = instance;
 					GC.KeepAlive (this);
 				}

@@ -49,9 +49,9 @@ namespace NativeHandles
 	  }
 
 	  public unsafe void SetInstance(ChFi2d_ChamferAPI * instance) {
-		// The current instance is freed even when _DeleteOnFinalize is false, so a borrowed
-		// pointer must not be replaced this way.
-		DeleteInstance();
+		// The current instance is freed only when this wrapper owns it and the new pointer
+		// differs.
+		if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 		_NativeInstance = instance;
 	  }
 
@@ -71,9 +71,9 @@ namespace NativeHandles
 		  }else {
 			instance = (ChFi2d_ChamferAPI *) value.ToPointer();
 		  }
-		  // The setter frees the old instance without checking ownership before adopting the new
-		  // pointer.
-		  DeleteInstance();
+		  // The setter frees the old instance only when this wrapper owns it and the new pointer
+		  // differs before adopting the new pointer.
+		  if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 		  _NativeInstance = instance;
 		  GC.KeepAlive(this);
 		}

@@ -58,12 +58,13 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Always frees the current object through DeleteInstance before storing the new pointer.
-        /// The ownership flag is unchanged.
+        /// Frees the current object through DeleteInstance before storing the new pointer, only
+        /// when this wrapper owns it and the new pointer differs. The ownership flag is
+        /// unchanged.
         /// </summary>
         public unsafe void SetInstance(global::GeomLib_CheckCurveOnSurface* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -89,8 +90,9 @@ namespace NativeHandles
                 {
                     instance = (global::GeomLib_CheckCurveOnSurface*)value.ToPointer();
                 }
-                // The old object is freed before replacement, regardless of _DeleteOnFinalize.
-                DeleteInstance();
+                // The old object is freed before replacement, only when this wrapper owns it
+                // and the new pointer differs.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -56,12 +56,12 @@ namespace NativeHandles
 		}
 		
 		/// <summary>
-		/// The current instance is deleted whatever the delete-on-finalize flag says, then the new
-		/// pointer is stored.
+		/// The current instance is deleted only when this wrapper owns it and the new pointer
+		/// differs, then the new pointer is stored.
 		/// </summary>
 		public unsafe void SetInstance(BOPAlgo_CheckResult* instance)
 		{
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
 		
@@ -87,9 +87,9 @@ namespace NativeHandles
 					p = (BOPAlgo_CheckResult*) value.ToPointer();
 				}
 				
-				// Assigning a pointer deletes the old native object first, even if the new value
-				// is the same address.
-				this.DeleteInstance();
+				// Assigning a pointer deletes the old native object first, only when this
+				// wrapper owns it and the new pointer differs.
+				if (this._DeleteOnFinalize && p != this._NativeInstance) this.DeleteInstance();
 				
 				this._NativeInstance = p;
 				GC.KeepAlive(this);

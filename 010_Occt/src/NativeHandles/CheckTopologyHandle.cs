@@ -79,9 +79,7 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(MeshTest_CheckTopology* instance)
 		{
-			// DeleteInstance does not check DeleteOnFinalize, so the previous object is destroyed
-			// even when this handle did not own it.
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}     
 		#endregion
@@ -111,9 +109,9 @@ namespace NativeHandles
 				{
 					instance = (MeshTest_CheckTopology*)p.ToPointer();
 				}
-				// The old object is destroyed first, so assigning the current address leaves a
-				// dangling pointer.
-				DeleteInstance();
+				// The old object is destroyed first, only when this wrapper owns it and the
+				// new pointer differs.
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				this._NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

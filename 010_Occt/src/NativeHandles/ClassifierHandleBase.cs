@@ -58,9 +58,9 @@ namespace NativeHandles
 		/// <summary> 设置另一个Geom2dHatch_Classifier对象实例。</summary>
 		public void SetInstance(Geom2dHatch_Classifier* instance)
 		{
-			// Frees the held classifier whatever DeleteOnFinalize says, then adopts the new
-			// pointer with the flag kept as is.
-			this.DeleteInstance();
+			// Frees the held classifier only when this wrapper owns it and the new pointer
+			// differs, then adopts the new pointer with the flag kept as is.
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
 		
@@ -71,10 +71,8 @@ namespace NativeHandles
 		{
 			set
 			{
-				// Passing in the pointer already held frees it and then stores the dangling
-				// address.
 				var tempNativeInstance = IntPtr.Zero == value ? null : (Geom2dHatch_Classifier*)value.ToPointer();
-				this.DeleteInstance();
+				if (this._DeleteOnFinalize && tempNativeInstance != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = tempNativeInstance;
 				// Keeps the handle alive until the swap has finished.
 				GC.KeepAlive(this);

@@ -43,9 +43,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance(global::Poly_CoherentLink* instance)
         {
-            // The old instance is released regardless of DeleteOnFinalize, and ownership is not
-            // changed for the new one.
-            DeleteInstance();
+            // The old instance is released only when this wrapper owns it and the new pointer
+            // differs, and ownership is not changed for the new one.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -64,9 +64,9 @@ namespace NativeHandles
             set
             {
                 global::Poly_CoherentLink* instance = (value == IntPtr.Zero) ? null : (global::Poly_CoherentLink*)value.ToPointer();
-                // Assigning releases the current native instance first; assigning the same pointer
-                // back would leave a released pointer.
-                DeleteInstance();
+                // Assigning releases the current native instance first, only when this wrapper
+                // owns it and the new pointer differs.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

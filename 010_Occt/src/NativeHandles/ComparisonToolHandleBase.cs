@@ -44,11 +44,12 @@ public abstract class ComparisonToolHandleBase : IDisposable, ICloneable
   }
 
   /// <summary>
-  /// Deletes the current instance regardless of ownership before storing the new one.
+  /// Deletes the current instance only when this wrapper owns it and the new pointer
+  /// differs before storing the new one.
   /// </summary>
   public unsafe void SetInstance( global::TDF_ComparisonTool* instance )
   {
-    DeleteInstance();
+    if (_DeleteOnFinalize && instance!=_NativeInstance) DeleteInstance();
     _NativeInstance = instance;
   }
 
@@ -67,8 +68,9 @@ public abstract class ComparisonToolHandleBase : IDisposable, ICloneable
       IntPtr intPtr = value;
       global::TDF_ComparisonTool* ptr =
       intPtr == IntPtr.Zero ? (global::TDF_ComparisonTool*) 0 : (global::TDF_ComparisonTool*)intPtr.ToPointer();
-      // Assigning deletes the old instance first, even one not owned.
-      DeleteInstance();
+      // Assigning deletes the old instance first, only when this
+      // wrapper owns it and the new pointer differs.
+      if (_DeleteOnFinalize && ptr!=_NativeInstance) DeleteInstance();
       _NativeInstance = ptr;
       GC.KeepAlive(this);
     }

@@ -50,12 +50,12 @@ namespace NativeHandles
 			_NativeInstance = null;
 		}
         /// <summary>
-        /// Frees the current native object even when the handle only borrows it, and leaves
-        /// DeleteOnFinalize unchanged for the new pointer.
+        /// Frees the current native object only when this wrapper owns it and the new
+        /// pointer differs, and leaves DeleteOnFinalize unchanged for the new pointer.
         /// </summary>
         public void SetInstance(Interface_CopyTool* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 		[System.Xml.Serialization.XmlIgnore]
@@ -78,9 +78,9 @@ namespace NativeHandles
                     p = null;
                 else p = (Interface_CopyTool*)ptr.ToPointer();
 
-                // The old instance is deleted before the new pointer is stored, regardless of
-                // ownership.
-                DeleteInstance();
+                // The old instance is deleted before the new pointer is stored, only when
+                // this wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && p != _NativeInstance) DeleteInstance();
                 _NativeInstance = p;
                 GC.KeepAlive(this);
             }

@@ -88,9 +88,9 @@ namespace NativeHandles
         /// </summary>
         public void SetInstance(global::LProp_CurAndInf* instance)
         {
-            // The old instance is deleted even if it was borrowed, and the ownership flag is left
-            // as it was.
-            DeleteInstance();
+            // The old instance is deleted only when this wrapper owns it and the new pointer
+            // differs, and the ownership flag is left as it was.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         #endregion
@@ -110,10 +110,9 @@ namespace NativeHandles
             }
             set
             {
-                // The conversion runs before the delete. Setting the same pointer again keeps a
-                // freed address.
+                // The conversion runs before the delete.
                 var val = value == IntPtr.Zero ? null : (global::LProp_CurAndInf*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && val != _NativeInstance) DeleteInstance();
                 _NativeInstance = val;
                 GC.KeepAlive(this);
             }

@@ -51,10 +51,11 @@ namespace NativeHandles
 	}
 
 	/// <summary>
-	/// Deletes the current pointer even if it is not owned.
+	/// Deletes the current pointer only when this wrapper owns
+	/// it and the new pointer differs.
 	/// </summary>
 	public void SetInstance(Extrema_Curve2dTool* instance){
-		this.DeleteInstance();
+		if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 		this._NativeInstance = instance;
 	}
 
@@ -82,8 +83,9 @@ namespace NativeHandles
 					ptrTmp200 = ((Extrema_Curve2dTool*)ptrSet);
 				}
 			}
-			// Frees the previous pointer whatever DeleteOnFinalize says.
-			this.DeleteInstance();
+			// Frees the previous pointer only when this wrapper owns it
+			// and the new pointer differs.
+			if (this._DeleteOnFinalize && ptrTmp200 != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = ptrTmp200;
 			GC.KeepAlive(this);
 			}

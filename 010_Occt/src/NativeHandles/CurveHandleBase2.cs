@@ -48,9 +48,9 @@ namespace NativeHandles
         }
         public void SetInstance(global::ShapeConstruct_Curve* instance)
         {
-            // Deletes unconditionally, even if the old object is not owned, and keeps the current
-            // ownership flag.
-            DeleteInstance();
+            // Deletes only when this wrapper owns it and the new pointer differs, and keeps the
+            // current ownership flag.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [Browsable(false)]
@@ -66,9 +66,7 @@ namespace NativeHandles
             set
             {
                 var instance = value == IntPtr.Zero ? null : (global::ShapeConstruct_Curve*)value.ToPointer();
-                // Assigning the same address again would delete the object and then keep its
-                // dangling pointer.
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -45,12 +45,12 @@ public abstract class CurveNativeBase : IDisposable, ICloneable
 	}
 
 	/// <summary>
-	/// Frees the current instance whether or not it is owned, then takes the new pointer; ownership
-	/// is not changed.
+	/// Frees the current instance only when this wrapper owns it and the new pointer differs, then
+	/// takes the new pointer; ownership is not changed.
 	/// </summary>
 	public unsafe void SetInstance(global::IntAna_Curve *instance)
 	{
-		DeleteInstance();
+		if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 		_NativeInstance = instance;
 	}
 
@@ -68,7 +68,7 @@ public abstract class CurveNativeBase : IDisposable, ICloneable
 		set
 		{
 			global::IntAna_Curve *ptmpInstance = (value == IntPtr.Zero) ? null : (global::IntAna_Curve*)value.ToPointer();
-			DeleteInstance();
+			if (_DeleteOnFinalize && ptmpInstance != _NativeInstance) DeleteInstance();
 			_NativeInstance = ptmpInstance;
 			GC.KeepAlive(this);
 		}

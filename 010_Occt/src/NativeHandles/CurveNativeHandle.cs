@@ -50,10 +50,11 @@ namespace NativeHandles
 	}
 
 	/// <summary>
-	/// Deletes the held pointer even when it is not owned.
+	/// Deletes the held pointer only when this wrapper owns it
+	/// and the new pointer differs.
 	/// </summary>
 	public void SetInstance(Extrema_CurveTool* instance){
-		this.DeleteInstance();
+		if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 		this._NativeInstance = instance;
 	}
 
@@ -81,8 +82,9 @@ namespace NativeHandles
 					ptrTmp200 = ((Extrema_CurveTool*)ptrSet);
 				}
 			}
-			// Frees the previous pointer whatever DeleteOnFinalize says.
-			this.DeleteInstance();
+			// Frees the previous pointer only when this wrapper owns it
+			// and the new pointer differs.
+			if (this._DeleteOnFinalize && ptrTmp200 != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = ptrTmp200;
 			GC.KeepAlive(this);
 			}

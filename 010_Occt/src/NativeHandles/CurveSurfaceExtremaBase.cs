@@ -64,14 +64,14 @@ namespace NativeHandles
 			}
 		}
 		/// <summary>
-		/// Releases the current pointer unconditionally, even if it was borrowed, before adopting
-		/// the new one.
+		/// Releases the current pointer only when this wrapper owns it and the new pointer
+		/// differs, before adopting the new one.
 		/// </summary>
 		[CLSCompliant(false)]
 		
 		public unsafe void SetInstance(global::GeomAPI_ExtremaCurveSurface* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		[XmlIgnore]
@@ -84,7 +84,8 @@ namespace NativeHandles
 				GC.KeepAlive(this);
 				return n;
 			}
-			// Setting a value deletes the current native object first, even when ownership is off.
+			// Setting a value deletes the current native object first, only when this wrapper owns
+			// it and the new pointer differs.
 			set
 			{
 				global::GeomAPI_ExtremaCurveSurface* v;
@@ -96,7 +97,7 @@ namespace NativeHandles
 				else
 					v = (global::GeomAPI_ExtremaCurveSurface*)n.ToPointer();
 
-				DeleteInstance();
+				if (_DeleteOnFinalize && v != _NativeInstance) DeleteInstance();
 				_NativeInstance=v;
 				GC.KeepAlive(this);
 			}

@@ -93,9 +93,9 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(global::MAT2d_CutCurve* instance)
         {
-            // DeleteInstance in the owner subclass frees the current object without checking
-            // _DeleteOnFinalize, so a non-owning wrapper still releases the old pointer here.
-            DeleteInstance();
+            // DeleteInstance in the owner subclass frees the current object only when this
+            // wrapper owns it and the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         #endregion
@@ -131,7 +131,7 @@ namespace NativeHandles
                 // Like SetInstance, this releases the old native object before adopting the new
                 // pointer. Assigning IntPtr.Zero therefore frees it and leaves the wrapper
                 // disposed.
-                DeleteInstance();
+                if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 GC.KeepAlive(this);
             }

@@ -68,11 +68,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the current object regardless of ownership before storing the new one.
+        /// Deletes the current object only when this wrapper owns it and the new pointer
+        /// differs before storing the new one.
         /// </summary>
         public unsafe void SetInstance(IntRes2d_Domain* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -99,9 +100,9 @@ namespace NativeHandles
                     pNativeInstance = (IntRes2d_Domain*)pIntPtr.ToPointer();
                 }
 
-                // The old instance is freed first; reassigning the same address leaves a freed
-                // pointer stored.
-                this.DeleteInstance();
+                // The old instance is freed first, only when this wrapper owns it and the new
+                // pointer differs.
+                if (this._DeleteOnFinalize && pNativeInstance != this._NativeInstance) this.DeleteInstance();
                 _NativeInstance = pNativeInstance;
                 GC.KeepAlive(this);
             }

@@ -49,11 +49,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The old object is always freed, even if this wrapper only borrows it.
+        /// The old object is freed, only when this wrapper owns it and the new
+        /// pointer differs.
         /// </summary>
         public unsafe void SetInstance(HatchGen_Domain* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -79,8 +80,7 @@ namespace NativeHandles
                 {
                     ptrPtr1 = (HatchGen_Domain*) 0;
                 }
-                // Setting the same pointer again frees it and leaves it dangling.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && ptrPtr1 != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = ptrPtr1;
                 GC.KeepAlive(this);
             }

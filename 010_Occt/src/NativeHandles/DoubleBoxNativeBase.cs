@@ -43,10 +43,9 @@ namespace NativeHandles
 				{
 					nativeInstance = (Bnd_B3d*)value.ToPointer();
 				}
-				// The old instance is deleted before the new pointer is stored, even when
-				// DeleteOnFinalize is false, so assigning a borrowed pointer's owner here frees
-				// it.
-				DeleteInstance();
+				// The old instance is deleted before the new pointer is stored, only when this
+				// wrapper owns it and the new pointer differs.
+				if (_DeleteOnFinalize && nativeInstance != _NativeInstance) DeleteInstance();
 				_NativeInstance = nativeInstance;
 				GC.KeepAlive(this);
 			}
@@ -137,8 +136,9 @@ namespace NativeHandles
 
 		public unsafe void SetInstance(Bnd_B3d* instance)
 		{
-			// SetInstance always frees the current box first, whatever DeleteOnFinalize says.
-			DeleteInstance();
+			// SetInstance frees the current box first, only when this wrapper owns it and the
+			// new pointer differs.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 

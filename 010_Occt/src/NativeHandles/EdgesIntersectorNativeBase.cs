@@ -45,8 +45,9 @@ namespace NativeHandles
 
 		public unsafe void SetInstance(global::TopOpeBRep_EdgesIntersector* instance)
 		{
-			// The old native intersector is deleted before replacement, even when not owned.
-			DeleteInstance();
+			// The old native intersector is deleted before replacement, only when this
+			// wrapper owns it and the new pointer differs.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -71,9 +72,9 @@ namespace NativeHandles
 				{
 					instance = (global::TopOpeBRep_EdgesIntersector*)value.ToPointer();
 				}
-				// Deletes the current instance before storing the new pointer, ignoring the
-				// ownership flag.
-				DeleteInstance();
+				// Deletes the current instance before storing the new pointer, only when
+				// this wrapper owns it and the new pointer differs.
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

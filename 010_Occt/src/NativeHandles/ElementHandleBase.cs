@@ -58,9 +58,9 @@ namespace NativeHandles
 		/// <summary> 设置另一个Geom2dHatch_Element对象实例。</summary>
 		public void SetInstance(Geom2dHatch_Element* instance)
 		{
-			// Frees the held element even if it is not owned, then takes the new pointer with the
-			// flag unchanged.
-			this.DeleteInstance();
+			// Frees the held element only when this wrapper owns it and the new pointer differs,
+			// then takes the new pointer with the flag unchanged.
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
 		
@@ -71,10 +71,8 @@ namespace NativeHandles
 		{
 			set
 			{
-				// Setting the same pointer that is already held frees it and keeps a dangling
-				// address.
 				var tempNativeInstance = IntPtr.Zero == value ? null : (Geom2dHatch_Element*)value.ToPointer();
-				this.DeleteInstance();
+				if (this._DeleteOnFinalize && tempNativeInstance != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = tempNativeInstance;
 				// Keeps the wrapper reachable until the swap has finished.
 				GC.KeepAlive(this);

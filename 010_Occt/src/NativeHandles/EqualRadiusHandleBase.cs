@@ -97,9 +97,10 @@ namespace NativeHandles
 
 		public unsafe void SetInstance(global::DsgPrs_EqualRadiusPresentation* instance)
 		{
-			// The current instance is deleted whether or not this wrapper owns it, then the new
-			// pointer is adopted. The ownership flag stays as it was.
-			DeleteInstance();
+			// The current instance is deleted only when this wrapper owns it and the new
+			// pointer differs, then the new pointer is adopted. The ownership flag stays as it
+			// was.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -121,7 +122,7 @@ namespace NativeHandles
 				global::DsgPrs_EqualRadiusPresentation* instance = ((!(value == IntPtr.Zero)) ? ((global::DsgPrs_EqualRadiusPresentation*)value.ToPointer()) : null);
 				// As with SetInstance, the old instance is released before the new address is
 				// stored.
-				DeleteInstance();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

@@ -70,12 +70,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the old object through DeleteInstance whatever the ownership flag is, then takes
-        /// the new one.
+        /// Frees the old object through DeleteInstance only when this wrapper owns it and the new
+        /// pointer differs, then takes the new one.
         /// </summary>
         public unsafe void SetInstance(BRepFill_Evolved* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -94,7 +94,7 @@ namespace NativeHandles
             {
                 IntPtr num = value;
                 BRepFill_Evolved* instance = ((num == IntPtr.Zero) ? null : (BRepFill_Evolved*)(void*)num);
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -61,7 +61,7 @@ namespace NativeHandles
         {
             {
                 
-                DeleteInstance();
+                if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
             }
         }
@@ -73,7 +73,7 @@ namespace NativeHandles
             // IntPtr.Zero is stored as a null pointer, leaving the wrapper disposed.
             set { global::Message_ExecStatus * temp0; var temp1=value; if(temp1==System.IntPtr.Zero) {temp0=(global::Message_ExecStatus *)0;}else{temp0=(global::Message_ExecStatus *)temp1.ToPointer();} {
                     
-                    DeleteInstance();
+                    if(_DeleteOnFinalize && temp0 != _NativeInstance) DeleteInstance();
                     _NativeInstance = temp0;
                 } GC.KeepAlive(this); }
         }

@@ -53,12 +53,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// The old instance is deleted even when DeleteOnFinalize is false, so do not pass a
-        /// pointer another owner frees.
+        /// The old instance is deleted only when this wrapper owns it and the new pointer
+        /// differs.
         /// </summary>
         public unsafe void SetInstance(global::Geom2dAPI_ExtremaCurveCurve* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
         [Browsable(false)]
@@ -86,8 +86,8 @@ namespace NativeHandles
                     instance = (global::Geom2dAPI_ExtremaCurveCurve*)((void*)zero);
                 }
                 // The previous native object is deleted before the new pointer is stored,
-                // regardless of DeleteOnFinalize.
-                this.DeleteInstance();
+                // only when this wrapper owns it and the new pointer differs.
+                if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -62,9 +62,9 @@ namespace NativeHandles
         // Set native instance.
         public unsafe void SetInstance(global::Extrema_ExtCC2d* instance)
         {
-            // The current object is destroyed whatever DeleteOnFinalize says, so call this only
-            // when the wrapper owns what it holds.
-            DeleteInstance();
+            // The current object is destroyed only when this wrapper owns it and the new
+            // pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -86,7 +86,7 @@ namespace NativeHandles
                 global::Extrema_ExtCC2d* native_value = value == IntPtr.Zero ? null : (global::Extrema_ExtCC2d*)(void*)value;
                 // As with SetInstance, the held object is freed before the new pointer is stored.
                 // IntPtr.Zero leaves the wrapper disposed.
-                DeleteInstance();
+                if (_DeleteOnFinalize && native_value != _NativeInstance) DeleteInstance();
                 _NativeInstance = native_value;
                 GC.KeepAlive(this);
             }

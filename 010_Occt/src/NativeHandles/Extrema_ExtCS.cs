@@ -60,9 +60,9 @@ namespace NativeHandles
         // Set native instance.
         public unsafe void SetInstance(global::Extrema_ExtCS* instance)
         {
-            // The held object is destroyed unconditionally, even when this wrapper does not own
-            // it.
-            DeleteInstance();
+            // The held object is destroyed only when this wrapper owns it and the new pointer
+            // differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -84,7 +84,7 @@ namespace NativeHandles
                 global::Extrema_ExtCS* native_value = value == IntPtr.Zero ? null : (global::Extrema_ExtCS*)(void*)value;
                 // Frees the old object before adopting the new one. Zero leaves the wrapper in the
                 // disposed state.
-                DeleteInstance();
+                if (_DeleteOnFinalize && native_value != _NativeInstance) DeleteInstance();
                 _NativeInstance = native_value;
                 GC.KeepAlive(this);
             }

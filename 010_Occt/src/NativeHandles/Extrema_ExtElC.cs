@@ -59,9 +59,9 @@ namespace NativeHandles
         // Set native instance.
         public unsafe void SetInstance(global::Extrema_ExtElC* instance)
         {
-            // Frees the current object even if DeleteOnFinalize is false. The new pointer is then
-            // stored unchecked.
-            DeleteInstance();
+            // Frees the current object only when this wrapper owns it and the new pointer
+            // differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -82,7 +82,7 @@ namespace NativeHandles
                 global::Extrema_ExtElC* native_value = value == IntPtr.Zero ? null : (global::Extrema_ExtElC*)(void*)value;
                 // The old object is released before replacement. IntPtr.Zero makes IsDisposed
                 // true.
-                DeleteInstance();
+                if (_DeleteOnFinalize && native_value != _NativeInstance) DeleteInstance();
                 _NativeInstance = native_value;
                 GC.KeepAlive(this);
             }

@@ -47,9 +47,9 @@ namespace NativeHandles {
 		/// Constructs <see cref="global::TopOpeBRep_FaceEdgeFiller"/> instance from native pointer ,this method will release native instance first.
 		/// </summary>
 		public unsafe void SetInstance(global::TopOpeBRep_FaceEdgeFiller* instance) {
-			// The current instance is freed regardless of _DeleteOnFinalize, and the flag carries
-			// over to the new pointer.
-			this.DeleteInstance();
+			// The current instance is freed only when this wrapper owns it and the new pointer
+			// differs, and the flag carries over to the new pointer.
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
     
@@ -76,7 +76,7 @@ namespace NativeHandles {
 				}
 				// Assigning frees the held instance first; assigning zero leaves the wrapper
 				// disposed.
-				this.DeleteInstance();
+				if (this._DeleteOnFinalize && managed != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = managed;
 				global::System.GC.KeepAlive(this);
 			}

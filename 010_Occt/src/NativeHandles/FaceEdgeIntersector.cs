@@ -49,9 +49,9 @@ namespace NativeHandles {
 		/// Constructs <see cref="global::TopOpeBRep_FaceEdgeIntersector"/> instance from native pointer ,this method will release native instance first.
 		/// </summary>
 		public unsafe void SetInstance(global::TopOpeBRep_FaceEdgeIntersector* instance) {
-			// The current instance is freed whatever _DeleteOnFinalize says, and the flag is kept
-			// for the new pointer.
-			this.DeleteInstance();
+			// The current instance is freed only when this wrapper owns it and the new pointer
+			// differs, and the flag is kept for the new pointer.
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
     
@@ -78,7 +78,7 @@ namespace NativeHandles {
 				}
 				// Assigning a pointer frees the held instance first; assigning zero leaves the
 				// wrapper disposed.
-				this.DeleteInstance();
+				if (this._DeleteOnFinalize && managed != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = managed;
 				global::System.GC.KeepAlive(this);
 			}

@@ -49,12 +49,12 @@ namespace NativeHandles
 			_NativeInstance = null;
 		}
         /// <summary>
-        /// Deletes the current native object even if it is borrowed; DeleteOnFinalize stays as it
-        /// was for the new pointer.
+        /// Deletes the current native object only when this wrapper owns it and the new pointer
+        /// differs; DeleteOnFinalize stays as it was for the new pointer.
         /// </summary>
         public void SetInstance(Interface_FileParameter* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 		[System.Xml.Serialization.XmlIgnore]
@@ -77,8 +77,9 @@ namespace NativeHandles
                     p = null;
                 else p = (Interface_FileParameter*)ptr.ToPointer();
 
-                // The old instance is deleted before storing the new pointer, ignoring ownership.
-                DeleteInstance();
+                // The old instance is deleted before storing the new pointer, only when this
+                // wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && p != _NativeInstance) DeleteInstance();
                 _NativeInstance = p;
                 GC.KeepAlive(this);
             }

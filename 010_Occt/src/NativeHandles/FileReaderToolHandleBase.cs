@@ -49,12 +49,12 @@ namespace NativeHandles
 			_NativeInstance = null;
 		}
         /// <summary>
-        /// Deletes the current native object even if it is borrowed; DeleteOnFinalize is not reset
-        /// for the new pointer.
+        /// Deletes the current native object only when this wrapper owns it and the new pointer
+        /// differs; DeleteOnFinalize is not reset for the new pointer.
         /// </summary>
         public void SetInstance(Interface_FileReaderTool* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 		[System.ComponentModel.Browsable(false)]
@@ -77,9 +77,9 @@ namespace NativeHandles
                     p = null;
                 else p = (Interface_FileReaderTool*)ptr.ToPointer();
 
-                // The old instance is deleted before storing the new pointer, regardless of
-                // ownership.
-                DeleteInstance();
+                // The old instance is deleted before storing the new pointer, only when
+                // this wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && p != _NativeInstance) DeleteInstance();
                 _NativeInstance = p;
                 GC.KeepAlive(this);
             }

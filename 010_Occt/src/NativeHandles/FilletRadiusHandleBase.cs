@@ -97,9 +97,9 @@ namespace NativeHandles
 
 		public unsafe void SetInstance(global::DsgPrs_FilletRadiusPresentation* instance)
 		{
-			// The current instance is deleted whatever the ownership flag, then the new pointer is
-			// adopted. The flag itself is left unchanged.
-			DeleteInstance();
+			// The current instance is deleted only when this wrapper owns it and the new pointer
+			// differs, then the new pointer is adopted. The flag itself is left unchanged.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -121,7 +121,7 @@ namespace NativeHandles
 				global::DsgPrs_FilletRadiusPresentation* instance = ((!(value == IntPtr.Zero)) ? ((global::DsgPrs_FilletRadiusPresentation*)value.ToPointer()) : null);
 				// As with SetInstance, the old instance is released before the new address is
 				// stored.
-				DeleteInstance();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

@@ -53,12 +53,12 @@ public abstract unsafe class FillingBase : IDisposable, ICloneable
     }
 
     /// <summary>
-    /// Frees the object currently held before adopting the new one, no matter what the ownership
-    /// flag says.
+    /// Frees the object currently held before adopting the new one, only when this wrapper owns
+    /// it and the new pointer differs.
     /// </summary>
     public void SetInstance(global::BRepFill_Filling* instance)
     {
-        DeleteInstance();
+        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
         _NativeInstance = instance;
     }
 
@@ -84,7 +84,7 @@ public abstract unsafe class FillingBase : IDisposable, ICloneable
                 instance = (global::BRepFill_Filling*)value.ToPointer();
             }
             // Assigning through the property also deletes whatever instance was held before.
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
             GC.KeepAlive(this);
         }

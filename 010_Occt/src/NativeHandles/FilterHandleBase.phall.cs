@@ -33,9 +33,10 @@ _NativeInstance=null;
 }
 }
 /// <summary>
-/// Frees the current pointer before adopting the new one, whatever the ownership flag says.
+/// Frees the current pointer before adopting the new one, only when this wrapper owns it
+/// and the new pointer differs.
 /// </summary>
-public unsafe void SetInstance(TopOpeBRepDS_Filter* instance){DeleteInstance();_NativeInstance=instance;}
+public unsafe void SetInstance(TopOpeBRepDS_Filter* instance){if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();_NativeInstance=instance;}
 [XmlIgnore]
 [Browsable(false)]
 public unsafe nint NativeInstancePtr{
@@ -54,9 +55,9 @@ instance=null;
 else{
 instance=(TopOpeBRepDS_Filter*)((System.IntPtr)value_0).ToPointer();
 }
-// The old instance is deleted before the new address is stored; assigning the same address frees
-// the object it then points to.
-DeleteInstance();
+// The old instance is deleted before the new address is stored, only when this wrapper owns it
+// and the new pointer differs.
+if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 _NativeInstance=instance;
 GC.KeepAlive(this);
 }

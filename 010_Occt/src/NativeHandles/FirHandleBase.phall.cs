@@ -29,9 +29,9 @@ _NativeInstance=null;
 }
 }
 /// <summary>
-/// Deletes the current pointer first; passing the pointer already held frees the object it keeps.
+/// Deletes the current pointer first, only when this wrapper owns it and the new pointer differs.
 /// </summary>
-public unsafe void SetInstance(TopOpeBRepDS_FIR* instance){DeleteInstance();_NativeInstance=instance;}
+public unsafe void SetInstance(TopOpeBRepDS_FIR* instance){if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();_NativeInstance=instance;}
 [XmlIgnore]
 [Browsable(false)]
 public unsafe nint NativeInstancePtr{
@@ -49,7 +49,7 @@ else{
 instance=(TopOpeBRepDS_FIR*)((System.IntPtr)value_0).ToPointer();
 }
 // The old instance is deleted before the new address is stored.
-DeleteInstance();
+if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 _NativeInstance=instance;
 GC.KeepAlive(this);
 }

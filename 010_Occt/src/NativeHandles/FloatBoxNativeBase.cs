@@ -43,9 +43,9 @@ namespace NativeHandles
 				{
 					nativeInstance = (Bnd_B3f*)value.ToPointer();
 				}
-				// The old instance is deleted before the new pointer is stored, whatever
-				// DeleteOnFinalize says.
-				DeleteInstance();
+				// The old instance is deleted before the new pointer is stored, only
+				// when this wrapper owns it and the new pointer differs.
+				if (_DeleteOnFinalize && nativeInstance != _NativeInstance) DeleteInstance();
 				_NativeInstance = nativeInstance;
 				GC.KeepAlive(this);
 			}
@@ -130,8 +130,9 @@ namespace NativeHandles
 
 		public unsafe void SetInstance(Bnd_B3f* instance)
 		{
-			// SetInstance always frees the current box first, whatever DeleteOnFinalize says.
-			DeleteInstance();
+			// SetInstance frees the current box first, only when this wrapper owns it and the
+			// new pointer differs.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 

@@ -54,11 +54,11 @@ namespace NativeHandles
 
         /// <summary>
         /// The current instance is released before the new pointer is stored. DeleteInstance runs
-        /// whatever the ownership flag says.
+        /// only when this wrapper owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(XSControl_FuncShape* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -88,7 +88,7 @@ namespace NativeHandles
                     instance = (XSControl_FuncShape*) local.ToPointer();
                 }
 
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = instance;
                 GC.KeepAlive((object) this);
             }

@@ -80,9 +80,9 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(math_FunctionSet *instance)
         {
-            // DeleteInstance frees the current native object without checking _DeleteOnFinalize.
-            // Passing the pointer already held frees it and then stores it again.
-            DeleteInstance();
+            // DeleteInstance frees the current native object only when this wrapper owns it and
+            // the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 
             _NativeInstance = instance;
         }
@@ -104,10 +104,11 @@ namespace NativeHandles
             }
             set
             {
-                // The new pointer is converted first, then the current one is freed whatever
-                // _DeleteOnFinalize holds. IntPtr.Zero leaves the wrapper empty.
+                // The new pointer is converted first, then the current one is freed only
+                // when this wrapper owns it and the new pointer differs. IntPtr.Zero leaves
+                // the wrapper empty.
                 math_FunctionSet *ptr = (math_FunctionSet *)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 
                 _NativeInstance = ptr;
                 global::System.GC.KeepAlive(this);

@@ -65,12 +65,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current native object whatever the DeleteOnFinalize value is, then stores the
-        /// new pointer. The ownership flag is left unchanged.
+        /// Frees the current native object only when this wrapper owns it and the new pointer
+        /// differs, then stores the new pointer. The ownership flag is left unchanged.
         /// </summary>
         public void SetInstance(GCPnts_QuasiUniformDeflection* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -99,9 +99,9 @@ namespace NativeHandles
                     _instance = (GCPnts_QuasiUniformDeflection*)_value.ToPointer();
                 }
 
-                // The old object is deleted before the new pointer is stored, regardless of
-                // ownership.
-                DeleteInstance();
+                // The old object is deleted before the new pointer is stored, only when
+                // this wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && _instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = _instance;
 
                 GC.KeepAlive(this);

@@ -61,11 +61,12 @@ namespace NativeHandles
     }
 
     /// <summary>
-    /// Frees the current instance whatever _DeleteOnFinalize says, then adopts the new pointer.
+    /// Frees the current instance only when this wrapper owns it and the new pointer differs,
+    /// then adopts the new pointer.
     /// </summary>
     public void SetInstance(global::gp_GTrsf2d* instance)
     {
-      DeleteInstance();
+      if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       _NativeInstance = instance;
     }
 
@@ -145,7 +146,7 @@ namespace NativeHandles
       set
       {
         global::gp_GTrsf2d* instance = To(value);
-        DeleteInstance();
+        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
         _NativeInstance = instance;
         GC.KeepAlive(this);
       }

@@ -30,10 +30,10 @@ _NativeInstance=null;
 }
 }
 /// <summary>
-/// Deletes the current pointer before storing the new one; the same pointer passed back would end
-/// up freed.
+/// Deletes the current pointer before storing the new one, only when this wrapper owns it and the
+/// new pointer differs.
 /// </summary>
-public unsafe void SetInstance(TopOpeBRepDS_GapFiller* instance){DeleteInstance();_NativeInstance=instance;}
+public unsafe void SetInstance(TopOpeBRepDS_GapFiller* instance){if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();_NativeInstance=instance;}
 [XmlIgnore]
 [Browsable(false)]
 public unsafe nint NativeInstancePtr{
@@ -51,7 +51,7 @@ else{
 instance=(TopOpeBRepDS_GapFiller*)((System.IntPtr)value_0).ToPointer();
 }
 // The old instance is deleted before the new address is stored.
-DeleteInstance();
+if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 _NativeInstance=instance;
 GC.KeepAlive(this);
 }

@@ -1,15 +1,15 @@
 namespace NativeHandles { public abstract class NativeHandleBase25 : System.IDisposable, System.ICloneable { [System.Xml.Serialization.XmlIgnore]
 protected unsafe GccAna_Circ2d3Tan* _NativeInstance;[System.Xml.Serialization.XmlIgnore]
-protected bool _DeleteOnFinalize;public unsafe NativeHandleBase25(GccAna_Circ2d3Tan* instance, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize) { _NativeInstance = instance;_DeleteOnFinalize = deleteOnFinalize; }public unsafe NativeHandleBase25(GccAna_Circ2d3Tan* instance) { _NativeInstance = instance; _DeleteOnFinalize = true;; }private void Destroy() { Release(); }private unsafe void Release() { if(!IsDisposed) { if(_DeleteOnFinalize) { DeleteInstance(); }; _DeleteOnFinalize = false;_NativeInstance = null;; }; }public unsafe void SetInstance(GccAna_Circ2d3Tan* instance) { DeleteInstance(); _NativeInstance = instance; }[System.ComponentModel.Browsable(false)]
+protected bool _DeleteOnFinalize;public unsafe NativeHandleBase25(GccAna_Circ2d3Tan* instance, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize) { _NativeInstance = instance;_DeleteOnFinalize = deleteOnFinalize; }public unsafe NativeHandleBase25(GccAna_Circ2d3Tan* instance) { _NativeInstance = instance; _DeleteOnFinalize = true;; }private void Destroy() { Release(); }private unsafe void Release() { if(!IsDisposed) { if(_DeleteOnFinalize) { DeleteInstance(); }; _DeleteOnFinalize = false;_NativeInstance = null;; }; }public unsafe void SetInstance(GccAna_Circ2d3Tan* instance) { if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance(); _NativeInstance = instance; }[System.ComponentModel.Browsable(false)]
 [System.Xml.Serialization.XmlIgnore]
 public unsafe System.IntPtr NativeInstancePtr { get { var ret = new System.IntPtr((void*)_NativeInstance); System.GC.KeepAlive(this); return ret; } set { var tmpValue = value;; GccAna_Circ2d3Tan* newInstance = null;; if(tmpValue == System.IntPtr.Zero) { newInstance = null; }
 else { newInstance = (GccAna_Circ2d3Tan*)tmpValue.ToPointer(); }
 // Setting NativeInstancePtr frees the currently held native object through DeleteInstance before
-// storing the new pointer, whatever DeleteOnFinalize says. Zero is stored as null, which leaves
-// the wrapper reporting IsDisposed. DeleteInstance here calls Module1.bbdr and then Module1.bpiv,
-// and clears the field before the new value is written. To only reinterprets the address: zero
-// gives null, and no ownership is taken or released.
-; DeleteInstance(); _NativeInstance = newInstance;; System.GC.KeepAlive(this); } }public static unsafe GccAna_Circ2d3Tan* To(System.IntPtr intPtr) { if(intPtr == System.IntPtr.Zero) { return null; }
+// storing the new pointer, only when this wrapper owns it and the new pointer differs. Zero is
+// stored as null, which leaves the wrapper reporting IsDisposed. DeleteInstance here calls
+// Module1.bbdr and then Module1.bpiv, and clears the field before the new value is written. To
+// only reinterprets the address: zero gives null, and no ownership is taken or released.
+; if(_DeleteOnFinalize && newInstance != _NativeInstance) DeleteInstance(); _NativeInstance = newInstance;; System.GC.KeepAlive(this); } }public static unsafe GccAna_Circ2d3Tan* To(System.IntPtr intPtr) { if(intPtr == System.IntPtr.Zero) { return null; }
 
 // The base Clone returns null, so derived types must override it. IsDisposed and IsNULL are true
 // whenever the pointer is null. Equals compares native addresses, and only when obj is an instance

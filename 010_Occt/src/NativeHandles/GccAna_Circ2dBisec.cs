@@ -1,15 +1,13 @@
 namespace NativeHandles { public abstract class NativeBisecHandleBase : System.IDisposable, System.ICloneable { [System.Xml.Serialization.XmlIgnore]
 protected unsafe GccAna_Circ2dBisec* _NativeInstance;[System.Xml.Serialization.XmlIgnore]
-protected bool _DeleteOnFinalize;public unsafe NativeBisecHandleBase(GccAna_Circ2dBisec* instance, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize) { _NativeInstance = instance;_DeleteOnFinalize = deleteOnFinalize; }public unsafe NativeBisecHandleBase(GccAna_Circ2dBisec* instance) { _NativeInstance = instance; _DeleteOnFinalize = true;; }private void Destroy() { Release(); }private unsafe void Release() { if(!IsDisposed) { if(_DeleteOnFinalize) { DeleteInstance(); }; _DeleteOnFinalize = false;_NativeInstance = null;; }; }public unsafe void SetInstance(GccAna_Circ2dBisec* instance) { DeleteInstance(); _NativeInstance = instance; }[System.ComponentModel.Browsable(false)]
+protected bool _DeleteOnFinalize;public unsafe NativeBisecHandleBase(GccAna_Circ2dBisec* instance, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize) { _NativeInstance = instance;_DeleteOnFinalize = deleteOnFinalize; }public unsafe NativeBisecHandleBase(GccAna_Circ2dBisec* instance) { _NativeInstance = instance; _DeleteOnFinalize = true;; }private void Destroy() { Release(); }private unsafe void Release() { if(!IsDisposed) { if(_DeleteOnFinalize) { DeleteInstance(); }; _DeleteOnFinalize = false;_NativeInstance = null;; }; }public unsafe void SetInstance(GccAna_Circ2dBisec* instance) { if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance(); _NativeInstance = instance; }[System.ComponentModel.Browsable(false)]
 [System.Xml.Serialization.XmlIgnore]
 public unsafe System.IntPtr NativeInstancePtr { get { var ret = new System.IntPtr((void*)_NativeInstance); System.GC.KeepAlive(this); return ret; } set { var tmpValue = value;; GccAna_Circ2dBisec* newInstance = null;; if(tmpValue == System.IntPtr.Zero) { newInstance = null; }
 else { newInstance = (GccAna_Circ2dBisec*)tmpValue.ToPointer(); }
-// The setter releases the native bisector already held through DeleteInstance before adopting the
-// new address, even when DeleteOnFinalize is false. A zero IntPtr becomes null, so the wrapper
-// then counts as disposed. For this type, DeleteInstance makes one call, Module1.bpiv, and then
-// nulls the field. To performs a plain cast: zero maps to null, and the result is not owned by any
-// wrapper.
-; DeleteInstance(); _NativeInstance = newInstance;; System.GC.KeepAlive(this); } }public static unsafe GccAna_Circ2dBisec* To(System.IntPtr intPtr) { if(intPtr == System.IntPtr.Zero) { return null; }
+// A zero IntPtr becomes null, so the wrapper then counts as disposed. For this type,
+// DeleteInstance makes one call, Module1.bpiv, and then nulls the field. To performs a plain cast:
+// zero maps to null.
+; if(_DeleteOnFinalize && newInstance != _NativeInstance) DeleteInstance(); _NativeInstance = newInstance;; System.GC.KeepAlive(this); } }public static unsafe GccAna_Circ2dBisec* To(System.IntPtr intPtr) { if(intPtr == System.IntPtr.Zero) { return null; }
 
 // Clone returns null unless a subclass overrides it. IsNULL mirrors IsDisposed, and both are true
 // exactly when the native pointer is null. Equality holds only for an object of this runtime type

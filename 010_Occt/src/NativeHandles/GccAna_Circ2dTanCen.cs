@@ -1,14 +1,15 @@
 namespace NativeHandles { public abstract class NativeTanCenHandleBase : System.IDisposable, System.ICloneable { [System.Xml.Serialization.XmlIgnore]
 protected unsafe GccAna_Circ2dTanCen* _NativeInstance;[System.Xml.Serialization.XmlIgnore]
-protected bool _DeleteOnFinalize;public unsafe NativeTanCenHandleBase(GccAna_Circ2dTanCen* instance, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize) { _NativeInstance = instance;_DeleteOnFinalize = deleteOnFinalize; }public unsafe NativeTanCenHandleBase(GccAna_Circ2dTanCen* instance) { _NativeInstance = instance; _DeleteOnFinalize = true;; }private void Destroy() { Release(); }private unsafe void Release() { if(!IsDisposed) { if(_DeleteOnFinalize) { DeleteInstance(); }; _DeleteOnFinalize = false;_NativeInstance = null;; }; }public unsafe void SetInstance(GccAna_Circ2dTanCen* instance) { DeleteInstance(); _NativeInstance = instance; }[System.Xml.Serialization.XmlIgnore]
+protected bool _DeleteOnFinalize;public unsafe NativeTanCenHandleBase(GccAna_Circ2dTanCen* instance, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize) { _NativeInstance = instance;_DeleteOnFinalize = deleteOnFinalize; }public unsafe NativeTanCenHandleBase(GccAna_Circ2dTanCen* instance) { _NativeInstance = instance; _DeleteOnFinalize = true;; }private void Destroy() { Release(); }private unsafe void Release() { if(!IsDisposed) { if(_DeleteOnFinalize) { DeleteInstance(); }; _DeleteOnFinalize = false;_NativeInstance = null;; }; }public unsafe void SetInstance(GccAna_Circ2dTanCen* instance) { if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance(); _NativeInstance = instance; }[System.Xml.Serialization.XmlIgnore]
 [System.ComponentModel.Browsable(false)]
 public unsafe System.IntPtr NativeInstancePtr { get { var ret = new System.IntPtr((void*)_NativeInstance); System.GC.KeepAlive(this); return ret; } set { var tmpValue = value;; GccAna_Circ2dTanCen* newInstance = null;; if(tmpValue == System.IntPtr.Zero) { newInstance = null; }
 else { newInstance = (GccAna_Circ2dTanCen*)tmpValue.ToPointer(); }
 // Assigning NativeInstancePtr first frees the current native object through DeleteInstance,
-// ignoring DeleteOnFinalize, and then stores the new address. Zero stores null, which makes
-// IsDisposed true. The override calls Module1.bbdv and then Module1.bpiv before clearing the
-// field. To converts an address without taking ownership, and returns null for zero.
-; DeleteInstance(); _NativeInstance = newInstance;; System.GC.KeepAlive(this); } }public static unsafe GccAna_Circ2dTanCen* To(System.IntPtr intPtr) { if(intPtr == System.IntPtr.Zero) { return null; }
+// only when this wrapper owns it and the new pointer differs, and then stores the new
+// address. Zero stores null, which makes IsDisposed true. The override calls Module1.bbdv
+// and then Module1.bpiv before clearing the field. To converts an address without taking
+// ownership, and returns null for zero.
+; if(_DeleteOnFinalize && newInstance != _NativeInstance) DeleteInstance(); _NativeInstance = newInstance;; System.GC.KeepAlive(this); } }public static unsafe GccAna_Circ2dTanCen* To(System.IntPtr intPtr) { if(intPtr == System.IntPtr.Zero) { return null; }
 
 // Without an override, Clone yields null. IsDisposed is defined as having a null pointer, and
 // IsNULL returns the same value. Two wrappers are equal only when the argument is an instance of

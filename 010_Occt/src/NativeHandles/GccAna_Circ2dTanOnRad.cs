@@ -1,15 +1,15 @@
 namespace NativeHandles { public abstract class NativeTanOnRadHandleBase : System.IDisposable, System.ICloneable { [System.Xml.Serialization.XmlIgnore]
 protected unsafe GccAna_Circ2dTanOnRad* _NativeInstance;[System.Xml.Serialization.XmlIgnore]
-protected bool _DeleteOnFinalize;public unsafe NativeTanOnRadHandleBase(GccAna_Circ2dTanOnRad* instance, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize) { _NativeInstance = instance;_DeleteOnFinalize = deleteOnFinalize; }public unsafe NativeTanOnRadHandleBase(GccAna_Circ2dTanOnRad* instance) { _NativeInstance = instance; _DeleteOnFinalize = true;; }private void Destroy() { Release(); }private unsafe void Release() { if(!IsDisposed) { if(_DeleteOnFinalize) { DeleteInstance(); }; _DeleteOnFinalize = false;_NativeInstance = null;; }; }public unsafe void SetInstance(GccAna_Circ2dTanOnRad* instance) { DeleteInstance(); _NativeInstance = instance; }[System.Xml.Serialization.XmlIgnore]
+protected bool _DeleteOnFinalize;public unsafe NativeTanOnRadHandleBase(GccAna_Circ2dTanOnRad* instance, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize) { _NativeInstance = instance;_DeleteOnFinalize = deleteOnFinalize; }public unsafe NativeTanOnRadHandleBase(GccAna_Circ2dTanOnRad* instance) { _NativeInstance = instance; _DeleteOnFinalize = true;; }private void Destroy() { Release(); }private unsafe void Release() { if(!IsDisposed) { if(_DeleteOnFinalize) { DeleteInstance(); }; _DeleteOnFinalize = false;_NativeInstance = null;; }; }public unsafe void SetInstance(GccAna_Circ2dTanOnRad* instance) { if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance(); _NativeInstance = instance; }[System.Xml.Serialization.XmlIgnore]
 [System.ComponentModel.Browsable(false)]
 public unsafe System.IntPtr NativeInstancePtr { get { var ret = new System.IntPtr((void*)_NativeInstance); System.GC.KeepAlive(this); return ret; } set { var tmpValue = value;; GccAna_Circ2dTanOnRad* newInstance = null;; if(tmpValue == System.IntPtr.Zero) { newInstance = null; }
 else { newInstance = (GccAna_Circ2dTanOnRad*)tmpValue.ToPointer(); }
-// The setter always destroys the native object currently held, through DeleteInstance, before
-// switching to the given address, regardless of DeleteOnFinalize. Passing zero leaves the pointer
-// null, so the wrapper reads as disposed. For this type, destruction is Module1.bbdy followed by
-// Module1.bpiv, and then the field is cleared. To maps zero to null and otherwise casts the
-// address, changing no ownership.
-; DeleteInstance(); _NativeInstance = newInstance;; System.GC.KeepAlive(this); } }public static unsafe GccAna_Circ2dTanOnRad* To(System.IntPtr intPtr) { if(intPtr == System.IntPtr.Zero) { return null; }
+// The setter destroys the native object currently held, through DeleteInstance, before switching
+// to the given address, only when this wrapper owns it and the new pointer differs. Passing zero
+// leaves the pointer null, so the wrapper reads as disposed. For this type, destruction is
+// Module1.bbdy followed by Module1.bpiv, and then the field is cleared. To maps zero to null and
+// otherwise casts the address, changing no ownership.
+; if(_DeleteOnFinalize && newInstance != _NativeInstance) DeleteInstance(); _NativeInstance = newInstance;; System.GC.KeepAlive(this); } }public static unsafe GccAna_Circ2dTanOnRad* To(System.IntPtr intPtr) { if(intPtr == System.IntPtr.Zero) { return null; }
 
 // Clone returns null here, and only an override yields a real copy. IsNULL and IsDisposed both
 // report whether the native pointer is null. Equals requires obj to be an instance of this

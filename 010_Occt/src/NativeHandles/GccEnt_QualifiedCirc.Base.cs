@@ -88,7 +88,7 @@ namespace NativeHandles
         {
             // The current native object is freed before the new pointer is stored. The base
             // DeleteInstance throws, so this works only through a subclass that overrides it.
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -111,7 +111,7 @@ namespace NativeHandles
                 // The incoming pointer is converted first and the old native object is freed
                 // before the new one is stored.
                 var val = value == IntPtr.Zero ? null : (global::GccEnt_QualifiedCirc *)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && val != _NativeInstance) DeleteInstance();
                 _NativeInstance = val;
                 GC.KeepAlive(this);
             }

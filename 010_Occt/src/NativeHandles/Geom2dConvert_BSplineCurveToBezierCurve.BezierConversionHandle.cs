@@ -52,11 +52,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current native object, even a borrowed one, before storing the new pointer.
+        /// Frees the current native object, only when this wrapper owns it and the new pointer
+        /// differs, before storing the new pointer.
         /// </summary>
         public unsafe void SetInstance(global::Geom2dConvert_BSplineCurveToBezierCurve* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -84,7 +85,7 @@ namespace NativeHandles
                     __objectPointer0 = (global::Geom2dConvert_BSplineCurveToBezierCurve*)((IntPtr)((void*)gchObjectPtr0)).ToPointer();
                 }
                 // The old native object is freed before the new address is stored.
-                DeleteInstance();
+                if (_DeleteOnFinalize && __objectPointer0 != _NativeInstance) DeleteInstance();
                 _NativeInstance = __objectPointer0;
                 GC.KeepAlive(this);
             }

@@ -37,11 +37,12 @@ namespace NativeHandles
 			}
 		}
 		/// <summary>
-		/// Frees the current object regardless of DeleteOnFinalize before taking the new pointer.
+		/// Frees the current object only when this wrapper owns it and the new pointer differs
+		/// before taking the new pointer.
 		/// </summary>
 		public void SetInstance(global::Geom2dGcc_Circ2d2TanOnIter* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		[System.ComponentModel.Browsable(false)]
@@ -57,7 +58,7 @@ namespace NativeHandles
 			set
 			{
 				var instance = value == System.IntPtr.Zero ? null : (global::Geom2dGcc_Circ2d2TanOnIter*) value.ToPointer();
-				DeleteInstance();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				System.GC.KeepAlive(this);
 			}

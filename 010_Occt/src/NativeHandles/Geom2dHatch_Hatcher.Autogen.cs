@@ -53,9 +53,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance(Geom2dHatch_Hatcher* instance)
         {
-            // The current instance is deleted without checking ownership, so a borrowed object is
-            // freed here as well.
-            DeleteInstance();
+            // The current instance is deleted only when this wrapper owns it and the new pointer
+            // differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -78,9 +78,9 @@ namespace NativeHandles
                     ptr = null;
                 else
                     ptr = (Geom2dHatch_Hatcher*)pointer.ToPointer();
-                // As in SetInstance, the old instance is deleted regardless of DeleteOnFinalize
-                // before the new pointer is stored.
-                DeleteInstance();
+                // As in SetInstance, the old instance is deleted only when this wrapper owns it
+                // and the new pointer differs before the new pointer is stored.
+                if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 GC.KeepAlive(this);
             }

@@ -110,9 +110,9 @@ Uninitialized,
 		/// </summary>
 		public void SetInstance(GeomFill_ConstrainedFilling* instance)
 		{
-			// The old instance is deleted whatever _DeleteOnFinalize says. Passing the pointer
-			// already held would leave it pointing at the deleted instance.
-			DeleteInstance();
+			// The old instance is deleted only when this wrapper owns it and the new pointer
+			// differs.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			// _DeleteOnFinalize keeps its previous value, so the new instance inherits the old
 			// ownership setting.
 			_NativeInstance = instance;
@@ -139,9 +139,9 @@ Uninitialized,
 				// IntPtr.Zero maps to a null pointer, which leaves the wrapper in the disposed
 				// state.
 				GeomFill_ConstrainedFilling* native = (value == IntPtr.Zero ? (null) :  ((GeomFill_ConstrainedFilling*)(value.ToPointer())));
-				// The held instance is deleted before the new pointer is stored, regardless of the
-				// ownership flag.
-				DeleteInstance();
+				// The held instance is deleted before the new pointer is stored, only when this
+				// wrapper owns it and the new pointer differs.
+				if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();
 				_NativeInstance = (native);
 				GC.KeepAlive(this);
 			}

@@ -51,11 +51,11 @@ namespace NativeHandles {
             }
         }
         /// <summary>
-        /// DeleteInstance runs whatever the ownership flag says, so the old object is freed even
-        /// when DeleteOnFinalize is false. The flag itself is left unchanged.
+        /// DeleteInstance runs only when this wrapper owns it and the new pointer differs, so
+        /// the old object is freed. The flag itself is left unchanged.
         /// </summary>
         unsafe public void SetInstance(GeomLib_DenominatorMultiplier* instance) {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [XmlIgnore()]
@@ -79,7 +79,7 @@ namespace NativeHandles {
                 }
                 // As in SetInstance, the current object is freed before the new pointer is stored.
                 // Assigning IntPtr.Zero therefore frees it and leaves the wrapper disposed.
-                DeleteInstance();
+                if (_DeleteOnFinalize && p != _NativeInstance) DeleteInstance();
                 _NativeInstance = p;
                 GC.KeepAlive(this);
             }

@@ -41,10 +41,11 @@ namespace NativeHandles {
             }
         }
         /// <summary>
-        /// Releases the current object unconditionally before storing the new pointer.
+        /// Releases the current object only when this wrapper owns it and the new
+        /// pointer differs before storing the new pointer.
         /// </summary>
         unsafe public void SetInstance(GeomLib_MakeCurvefromApprox* instance) {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [XmlIgnore()]
@@ -66,7 +67,7 @@ namespace NativeHandles {
                     p = (GeomLib_MakeCurvefromApprox*)(v.ToPointer());
                 }
                 // Writing zero releases the object and marks the wrapper as disposed.
-                DeleteInstance();
+                if (_DeleteOnFinalize && p != _NativeInstance) DeleteInstance();
                 _NativeInstance = p;
                 GC.KeepAlive(this);
             }

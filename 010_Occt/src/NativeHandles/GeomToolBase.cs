@@ -61,7 +61,7 @@ namespace NativeHandles
         {
             {
                 
-                DeleteInstance();
+                if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
             }
         }
@@ -73,7 +73,7 @@ namespace NativeHandles
             // A zero IntPtr is stored as a null pointer, so the wrapper then reports IsDisposed.
             set { global::BRepMesh_GeomTool * temp0; var temp1=value; if(temp1==System.IntPtr.Zero) {temp0=(global::BRepMesh_GeomTool *)0;}else{temp0=(global::BRepMesh_GeomTool *)temp1.ToPointer();} {
                     
-                    DeleteInstance();
+                    if(_DeleteOnFinalize && temp0 != _NativeInstance) DeleteInstance();
                     _NativeInstance = temp0;
                 } GC.KeepAlive(this); }
         }

@@ -53,9 +53,9 @@ namespace NativeHandles
 
 		unsafe public void SetInstance(GeomInt_ParameterAndOrientation* instance)
 		{
-			// The old object is freed whatever _DeleteOnFinalize says, and the ownership flag
-			// keeps its current value for the new pointer.
-			DeleteInstance();
+			// The old object is freed only when this wrapper owns it and the new pointer
+			// differs, and the ownership flag keeps its current value for the new pointer.
+			if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		[Browsable(false)]
@@ -85,7 +85,7 @@ namespace NativeHandles
 				}
 				// Like SetInstance, this frees the current native object before taking the new
 				// pointer; a zero value leaves the wrapper disposed.
-				DeleteInstance();
+				if(_DeleteOnFinalize && sptr != _NativeInstance) DeleteInstance();
 				_NativeInstance = sptr;
 				System.GC.KeepAlive(this);
 			}

@@ -50,11 +50,12 @@ public abstract unsafe class GradientbisHandleBase : IDisposable, ICloneable
     }
 
     /// <summary>
-    /// Deletes the current object whatever the ownership flag says, then stores the new pointer.
+    /// Deletes the current object only when this wrapper owns it and the new pointer differs,
+    /// then stores the new pointer.
     /// </summary>
     public void SetInstance(global::GeomInt_MyGradientbisOfTheComputeLineOfWLApprox* instance)
     {
-        DeleteInstance();
+        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
         _NativeInstance = instance;
     }
 
@@ -80,7 +81,7 @@ public abstract unsafe class GradientbisHandleBase : IDisposable, ICloneable
                 instance = (global::GeomInt_MyGradientbisOfTheComputeLineOfWLApprox*)value.ToPointer();
             }
             // The previous native object is released before the new address takes its place.
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
             GC.KeepAlive(this);
         }

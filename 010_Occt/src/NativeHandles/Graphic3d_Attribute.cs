@@ -51,9 +51,9 @@ namespace NativeHandles
 
         public void SetInstance(global::Graphic3d_Attribute* instance)
         {
-            // The current pointer is deleted through DeleteInstance even if the wrapper does not
-            // own it; ownership stays unchanged.
-            DeleteInstance();
+            // The current pointer is deleted through DeleteInstance only when this wrapper owns
+            // it and the new pointer differs; ownership stays unchanged.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -75,9 +75,9 @@ namespace NativeHandles
                     _pointer = null;
                 else
                     _pointer = (global::Graphic3d_Attribute*)_value.ToPointer();
-                // The old native object is deleted before the new pointer is stored, even when
-                // both pointers are the same.
-                DeleteInstance();
+                // The old native object is deleted before the new pointer is stored, only when
+                // this wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && _pointer != _NativeInstance) DeleteInstance();
                 _NativeInstance = _pointer;
                 GC.KeepAlive(this);
             }

@@ -60,7 +60,7 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance([In] global::HLRAlgo_Interference* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -88,9 +88,9 @@ namespace NativeHandles
                 {
                     pointer = (global::HLRAlgo_Interference*) ptr.ToPointer();
                 }
-                // The old instance is released before the new pointer is stored. Assigning the
-                // same pointer would therefore leave a released pointer in place.
-                this.DeleteInstance();
+                // The old instance is released before the new pointer is stored, only when
+                // this wrapper owns it and the new pointer differs.
+                if (this._DeleteOnFinalize && pointer != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = pointer;
                 GC.KeepAlive(this);
             }

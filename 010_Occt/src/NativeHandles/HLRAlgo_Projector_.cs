@@ -54,7 +54,7 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance([In] global::HLRAlgo_Projector* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -80,9 +80,9 @@ namespace NativeHandles
                 {
                     pointer = (global::HLRAlgo_Projector*) ptr.ToPointer();
                 }
-                // The previous projector is released before the new one is stored, so assigning
-                // the same pointer leaves it released.
-                this.DeleteInstance();
+                // The previous projector is released before the new one is stored, only when
+                // this wrapper owns it and the new pointer differs.
+                if (this._DeleteOnFinalize && pointer != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = pointer;
                 GC.KeepAlive(this);
             }

@@ -54,7 +54,7 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance([In] global::HLRBRep_EdgeData* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -80,9 +80,9 @@ namespace NativeHandles
                 {
                     pointer = (global::HLRBRep_EdgeData*) ptr.ToPointer();
                 }
-                // The old instance is released first, so assigning the same pointer leaves it
-                // released.
-                this.DeleteInstance();
+                // The old instance is released first, only when this wrapper owns it and the
+                // new pointer differs.
+                if (this._DeleteOnFinalize && pointer != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = pointer;
                 GC.KeepAlive(this);
             }

@@ -66,9 +66,9 @@ namespace NativeHandles
         public unsafe void SetInstance(AppDef_Compute* instance)
         {
 
-            // Frees the current native object before storing the new pointer. The
-            // _DeleteOnFinalize flag is not consulted here and keeps its old value.
-            DeleteInstance();
+            // Frees the current native object before storing the new pointer, only
+            // when this wrapper owns it and the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -97,7 +97,7 @@ namespace NativeHandles
             set
             {
                 AppDef_Compute* temp = value == IntPtr.Zero ? null : (AppDef_Compute*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && temp != _NativeInstance) DeleteInstance();
                 _NativeInstance = temp;
                 GC.KeepAlive(this);
             }

@@ -63,7 +63,7 @@ namespace NativeHandles
 
             // Frees the current native object before storing the new pointer; _DeleteOnFinalize
             // keeps its old value.
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -90,7 +90,7 @@ namespace NativeHandles
                 // IntPtr.Zero becomes null; the old native object is freed before the new pointer
                 // is stored.
                 AppDef_Gradient_BFGSOfMyGradientbisOfBSplineCompute* temp = value == IntPtr.Zero ? null : (AppDef_Gradient_BFGSOfMyGradientbisOfBSplineCompute*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && temp != _NativeInstance) DeleteInstance();
                 _NativeInstance = temp;
                 GC.KeepAlive(this);
             }

@@ -61,9 +61,9 @@ namespace NativeHandles
         public unsafe void SetInstance(AppDef_LinearCriteria* instance)
         {
 
-            // Frees the current native object before storing the new pointer. The
-            // _DeleteOnFinalize flag is not consulted and keeps its old value.
-            DeleteInstance();
+            // Frees the current native object before storing the new pointer,
+            // only when this wrapper owns it and the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -90,7 +90,7 @@ namespace NativeHandles
                 // IntPtr.Zero becomes null; the old native object is freed before the new pointer
                 // is stored.
                 AppDef_LinearCriteria* temp = value == IntPtr.Zero ? null : (AppDef_LinearCriteria*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && temp != _NativeInstance) DeleteInstance();
                 _NativeInstance = temp;
                 GC.KeepAlive(this);
             }

@@ -70,11 +70,11 @@ namespace NativeHandles
 
         /// <summary>
         /// Whatever is currently held is released through DeleteInstance before the new pointer is
-        /// stored, even when the wrapper does not own it.
+        /// stored, only when this wrapper owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(global::SelectMgr_SelectableObjectSet* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -100,9 +100,9 @@ namespace NativeHandles
                     tmpValue = null;
                 else
                     tmpValue = (global::SelectMgr_SelectableObjectSet*)val1.ToPointer();
-                // The previous instance is released before replacement, whatever DeleteOnFinalize
-                // says.
-                this.DeleteInstance();
+                // The previous instance is released before replacement, only when this wrapper
+                // owns it and the new pointer differs.
+                if (this._DeleteOnFinalize && tmpValue != this._NativeInstance) this.DeleteInstance();
                 _NativeInstance = tmpValue;
                 GC.KeepAlive(this);
             }
@@ -843,7 +843,7 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(global::TCollection_ExtendedString* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -868,8 +868,9 @@ namespace NativeHandles
                     tmpValue = null;
                 else
                     tmpValue = (global::TCollection_ExtendedString*)val1.ToPointer();
-                // The old string is released before replacement, regardless of ownership.
-                this.DeleteInstance();
+                // The old string is released before replacement, only when this wrapper
+                // owns it and the new pointer differs.
+                if (this._DeleteOnFinalize && tmpValue != this._NativeInstance) this.DeleteInstance();
                 _NativeInstance = tmpValue;
                 GC.KeepAlive(this);
             }

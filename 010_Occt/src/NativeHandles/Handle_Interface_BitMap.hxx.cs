@@ -41,12 +41,12 @@ namespace NativeHandles{
 			}
 		}
 		/// <summary>
-		/// The old instance is deleted whatever DeleteOnFinalize says, so passing a borrowed
-		/// pointer here frees memory this wrapper does not own.
+		/// The old instance is deleted only when this wrapper owns it and the new pointer
+		/// differs.
 		/// </summary>
 		public unsafe void SetInstance(Interface_BitMap *instance)
 		{
-			DeleteInstance();
+			if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		[System.Xml.Serialization.XmlIgnore]
@@ -69,9 +69,9 @@ namespace NativeHandles{
 				{
 					newInstance=(Interface_BitMap*)(p.ToPointer());
 				}
-				// The previous instance is deleted before the new pointer is stored; assigning the
-				// same pointer back therefore leaves a freed pointer in place.
-				DeleteInstance();
+				// The previous instance is deleted before the new pointer is stored, only when
+				// this wrapper owns it and the new pointer differs.
+				if(_DeleteOnFinalize && newInstance != _NativeInstance) DeleteInstance();
 				_NativeInstance=newInstance;
 				System.GC.KeepAlive(this);
 			}

@@ -54,7 +54,7 @@ namespace NativeHandles {
 		/// </summary>
 		/// <param name="instance">实例对象</param>
 		public void SetInstance(Geom2dHatch_Hatching* instance){
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		
@@ -74,8 +74,9 @@ namespace NativeHandles {
 				var ptr = value;
 				// Zero maps to null, which empties the wrapper.
 				var r = ptr == IntPtr.Zero ? null : (Geom2dHatch_Hatching*)ptr.ToPointer();
-				// Frees the previous instance regardless of ownership.
-				DeleteInstance();
+				// Frees the previous instance only when this wrapper
+				// owns it and the new pointer differs.
+				if (_DeleteOnFinalize && r != _NativeInstance) DeleteInstance();
 				_NativeInstance = r;
 				GC.KeepAlive(this);
 			}

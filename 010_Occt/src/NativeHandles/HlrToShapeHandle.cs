@@ -71,9 +71,9 @@ public unsafe abstract class HlrToShapeHandle : System.IDisposable, System.IClon
 	/// <param name="instance">The new instance</param>
 	public void SetInstance(global::HLRBRep_HLRToShape* instance)
 	{
-		// Deletes the current object regardless of _DeleteOnFinalize before storing the new
-		// pointer.
-		DeleteInstance();
+		// Deletes the current object only when this wrapper owns it and the new pointer
+		// differs before storing the new pointer.
+		if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 		_NativeInstance = instance;
 	}
 	
@@ -97,9 +97,9 @@ public unsafe abstract class HlrToShapeHandle : System.IDisposable, System.IClon
 			var ptr_value = value;
 			var ptr__NativeInstance = (ptr_value == System.IntPtr.Zero) ? null : (global::HLRBRep_HLRToShape*)ptr_value.ToPointer();
 			
-			// The previous object is deleted before replacement, even when the wrapper did not own
-			// it.
-			DeleteInstance();
+			// The previous object is deleted before replacement, only when this wrapper owns it
+			// and the new pointer differs.
+			if (_DeleteOnFinalize && ptr__NativeInstance != _NativeInstance) DeleteInstance();
 			_NativeInstance = (global::HLRBRep_HLRToShape*)ptr__NativeInstance;
 			
 			System.GC.KeepAlive(this);

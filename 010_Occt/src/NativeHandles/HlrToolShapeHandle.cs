@@ -50,11 +50,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Frees the current instance whatever the ownership flag says, then adopts the new one.
+		/// Frees the current instance only when this wrapper owns it and the new pointer
+		/// differs, then adopts the new one.
 		/// </summary>
 		public void SetInstance(StdPrs_HLRToolShape* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -77,9 +78,9 @@ namespace NativeHandles
 					newInstance = null;
 				else
 					newInstance = (StdPrs_HLRToolShape*)newPtr.ToPointer();
-				// The old instance is freed regardless of DeleteOnFinalize before the new pointer
-				// is stored.
-				DeleteInstance();
+				// The old instance is freed only when this wrapper owns it and the new pointer
+				// differs before the new pointer is stored.
+				if (_DeleteOnFinalize && newInstance != _NativeInstance) DeleteInstance();
 				_NativeInstance = newInstance;
 				GC.KeepAlive(this);
 			}

@@ -82,9 +82,9 @@ namespace NativeHandles
 		///</summary>
 		public unsafe void SetInstance(math_Householder* instance)
 		{
-			// Frees the current object whether or not this wrapper owns it, before storing the new
-			// pointer.
-			DeleteInstance();
+			// Frees the current object only when this wrapper owns it and the new pointer differs,
+			// before storing the new pointer.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		
@@ -115,9 +115,9 @@ namespace NativeHandles
 				{
 					result = (math_Householder*)value.ToPointer();
 				}
-				// Frees the old object first; setting the same pointer again leaves a freed one
-				// stored.
-				DeleteInstance();
+				// Frees the old object first, only when this wrapper owns it and the new
+				// pointer differs.
+				if (_DeleteOnFinalize && result != _NativeInstance) DeleteInstance();
 				_NativeInstance = result;
 				GC.KeepAlive(this);
 			}

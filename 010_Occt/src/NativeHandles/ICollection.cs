@@ -57,17 +57,17 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The current instance is deleted whatever the ownership flag says, so the caller must own
-        /// it before replacing it.
+        /// The current instance is deleted only when this wrapper owns it and the new pointer
+        /// differs.
         /// </summary>
         public unsafe void SetInstance(global::NativeArrayHandle* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [XmlIgnore]
         [System.ComponentModel.Browsable(false)]
-        public unsafe IntPtr NativeInstancePtr { get { IntPtr intPtr = (IntPtr)_NativeInstance; GC.KeepAlive(this); return intPtr; } set { global::NativeArrayHandle* instancePointer = (value == IntPtr.Zero ? null : (global::NativeArrayHandle*)value.ToPointer()); DeleteInstance(); _NativeInstance = instancePointer; GC.KeepAlive(this); } }
+        public unsafe IntPtr NativeInstancePtr { get { IntPtr intPtr = (IntPtr)_NativeInstance; GC.KeepAlive(this); return intPtr; } set { global::NativeArrayHandle* instancePointer = (value == IntPtr.Zero ? null : (global::NativeArrayHandle*)value.ToPointer()); if (_DeleteOnFinalize && instancePointer != _NativeInstance) DeleteInstance(); _NativeInstance = instancePointer; GC.KeepAlive(this); } }
 
         public static unsafe global::NativeArrayHandle* To(IntPtr intPtr)
         {
@@ -204,16 +204,17 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the old instance regardless of the ownership flag before storing the new one.
+        /// Deletes the old instance only when this wrapper owns it and the new pointer differs
+        /// before storing the new one.
         /// </summary>
         public unsafe void SetInstance(global::NativeObjectHandle* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [XmlIgnore]
         [System.ComponentModel.Browsable(false)]
-        public unsafe IntPtr NativeInstancePtr { get { IntPtr intPtr = (IntPtr)_NativeInstance; GC.KeepAlive(this); return intPtr; } set { global::NativeObjectHandle* instancePointer = (value == IntPtr.Zero ? null : (global::NativeObjectHandle*)value.ToPointer()); DeleteInstance(); _NativeInstance = instancePointer; GC.KeepAlive(this); } }
+        public unsafe IntPtr NativeInstancePtr { get { IntPtr intPtr = (IntPtr)_NativeInstance; GC.KeepAlive(this); return intPtr; } set { global::NativeObjectHandle* instancePointer = (value == IntPtr.Zero ? null : (global::NativeObjectHandle*)value.ToPointer()); if (_DeleteOnFinalize && instancePointer != _NativeInstance) DeleteInstance(); _NativeInstance = instancePointer; GC.KeepAlive(this); } }
 
         public static unsafe global::NativeObjectHandle* To(IntPtr intPtr)
         {

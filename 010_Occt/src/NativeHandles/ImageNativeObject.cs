@@ -54,7 +54,7 @@ namespace NativeHandles
         public unsafe void SetInstance(BRepAlgo_Image* instance)
         {
             // Any currently held image is freed before the new pointer is taken.
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         
@@ -79,7 +79,7 @@ namespace NativeHandles
                 else
                     _temp = (BRepAlgo_Image*)value.ToPointer();
                 // The old image is freed before the new address is stored.
-                DeleteInstance();
+                if (_DeleteOnFinalize && _temp != _NativeInstance) DeleteInstance();
                 _NativeInstance = _temp;
                 GC.KeepAlive(this);
             }

@@ -39,7 +39,7 @@ namespace NativeHandles
 		/// </summary>
 		public unsafe void SetInstance(Image_ColorBGR* instance)
 		{
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
 
@@ -67,8 +67,8 @@ namespace NativeHandles
 				{
 					ptr = (Image_ColorBGR*)value.ToPointer();
 				}
-				// Release precedes the store, so setting the same address keeps a freed pointer.
-				this.DeleteInstance();
+				// Release precedes the store.
+				if (this._DeleteOnFinalize && ptr != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = ptr;
 				GC.KeepAlive(this);
 			}

@@ -39,7 +39,7 @@ namespace NativeHandles
 		/// </summary>
 		public unsafe void SetInstance(Image_ColorBGR32* instance)
 		{
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
 
@@ -66,9 +66,7 @@ namespace NativeHandles
 				{
 					ptr = (Image_ColorBGR32*)value.ToPointer();
 				}
-				// Because release comes first, reassigning the current address retains freed
-				// memory.
-				this.DeleteInstance();
+				if (this._DeleteOnFinalize && ptr != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = ptr;
 				GC.KeepAlive(this);
 			}

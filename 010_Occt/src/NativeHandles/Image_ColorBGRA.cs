@@ -39,7 +39,7 @@ namespace NativeHandles
 		/// </summary>
 		public unsafe void SetInstance(Image_ColorBGRA* instance)
 		{
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
 
@@ -67,9 +67,8 @@ namespace NativeHandles
 				{
 					ptr = (Image_ColorBGRA*)value.ToPointer();
 				}
-				// Freeing comes before storing, so setting the same address keeps a pointer that
-				// has been freed.
-				this.DeleteInstance();
+				// Freeing comes before storing.
+				if (this._DeleteOnFinalize && ptr != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = ptr;
 				GC.KeepAlive(this);
 			}

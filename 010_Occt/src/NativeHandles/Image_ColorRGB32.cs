@@ -40,7 +40,7 @@ namespace NativeHandles
 		/// </summary>
 		public unsafe void SetInstance(Image_ColorRGB32* instance)
 		{
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
 
@@ -69,9 +69,9 @@ namespace NativeHandles
 				{
 					ptr = (Image_ColorRGB32*)value.ToPointer();
 				}
-				// The old pointer is released before the new one is stored, so assigning the same
-				// address frees memory that is then kept.
-				this.DeleteInstance();
+				// The old pointer is released before the new one is stored, only when this
+				// wrapper owns it and the new pointer differs.
+				if (this._DeleteOnFinalize && ptr != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = ptr;
 				GC.KeepAlive(this);
 			}

@@ -39,7 +39,7 @@ namespace NativeHandles
 		/// </summary>
 		public unsafe void SetInstance(Image_ColorRGBA* instance)
 		{
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
 
@@ -69,7 +69,7 @@ namespace NativeHandles
 				}
 				// The release happens first, so passing the current address stores a pointer that
 				// has just been freed.
-				this.DeleteInstance();
+				if (this._DeleteOnFinalize && ptr != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = ptr;
 				GC.KeepAlive(this);
 			}

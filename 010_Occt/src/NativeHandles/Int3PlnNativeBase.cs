@@ -45,11 +45,12 @@ public abstract class Int3PlnNativeBase : IDisposable, ICloneable
 	}
 
 	/// <summary>
-	/// Deletes the current instance whether or not it is owned, then keeps the new pointer.
+	/// Deletes the current instance only when this wrapper owns it and the new pointer
+	/// differs, then keeps the new pointer.
 	/// </summary>
 	public unsafe void SetInstance(global::IntAna_Int3Pln *instance)
 	{
-		DeleteInstance();
+		if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 		_NativeInstance = instance;
 	}
 
@@ -67,7 +68,7 @@ public abstract class Int3PlnNativeBase : IDisposable, ICloneable
 		set
 		{
 			global::IntAna_Int3Pln *ptmpInstance = (value == IntPtr.Zero) ? null : (global::IntAna_Int3Pln*)value.ToPointer();
-			DeleteInstance();
+			if (_DeleteOnFinalize && ptmpInstance != _NativeInstance) DeleteInstance();
 			_NativeInstance = ptmpInstance;
 			GC.KeepAlive(this);
 		}

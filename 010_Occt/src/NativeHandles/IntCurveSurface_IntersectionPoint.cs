@@ -37,12 +37,11 @@ public unsafe abstract class NativeObject20 : IDisposable, ICloneable
                     return result;
                 }
                 // The new pointer is read before the old one is released. The old instance is
-                // released even when DeleteOnFinalize is false, so only assign a pointer here when
-                // this wrapper owns the previous one.
+                // released only when this wrapper owns it and the new pointer differs.
                 set
                 {
                     global::IntCurveSurface_IntersectionPoint* temp = value == IntPtr.Zero ? null : (global::IntCurveSurface_IntersectionPoint*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && temp != _NativeInstance) DeleteInstance();
                     _NativeInstance = temp;
                     // Keeps the wrapper reachable until the field write completes, so it cannot be
                     // collected in the middle of the swap.
@@ -143,12 +142,12 @@ public unsafe abstract class NativeObject20 : IDisposable, ICloneable
             }
 
             /// <summary>
-            /// Releases the current instance unconditionally, ignoring DeleteOnFinalize, before
-            /// taking the new pointer.
+            /// Releases the current instance only when this wrapper owns it and the new pointer
+            /// differs, before taking the new pointer.
             /// </summary>
             public void SetInstance(global::IntCurveSurface_IntersectionPoint* instance)
             {
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
             }
         

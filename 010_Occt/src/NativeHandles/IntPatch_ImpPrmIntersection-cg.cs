@@ -71,12 +71,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current native object regardless of the ownership flag before adopting the new
-        /// pointer.
+        /// Frees the current native object only when this wrapper owns it and the new pointer
+        /// differs before adopting the new pointer.
         /// </summary>
         public void SetInstance(IntPatch_ImpPrmIntersection* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [Browsable(false), XmlIgnore]
@@ -95,9 +95,9 @@ namespace NativeHandles
                 // A zero handle stores null, leaving the wrapper in the disposed state after the
                 // old object is freed.
                 var instance = (value == IntPtr.Zero) ? null : (IntPatch_ImpPrmIntersection*)value.ToPointer();
-                // The old object is deleted before the replacement is stored; the ownership flag
-                // is not consulted or changed.
-                DeleteInstance();
+                // The old object is deleted before the replacement is stored, only when this
+                // wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

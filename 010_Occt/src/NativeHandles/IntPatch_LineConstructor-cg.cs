@@ -70,12 +70,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current native object regardless of the ownership flag before adopting the new
-        /// pointer.
+        /// Frees the current native object only when this wrapper owns it and the new pointer
+        /// differs before adopting the new pointer.
         /// </summary>
         public void SetInstance(IntPatch_LineConstructor* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [Browsable(false), XmlIgnore]
@@ -94,7 +94,7 @@ namespace NativeHandles
                 // A zero handle stores null, leaving the wrapper in the disposed state after the
                 // old object is freed.
                 var instance = (value == IntPtr.Zero) ? null : (IntPatch_LineConstructor*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

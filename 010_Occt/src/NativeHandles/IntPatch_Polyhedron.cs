@@ -64,12 +64,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// DeleteInstance runs without checking _DeleteOnFinalize, so the current native object is
-        /// freed even when this handle does not own it.
+        /// DeleteInstance runs only when this wrapper owns it and the new pointer differs, so the
+        /// current native object is freed.
         /// </summary>
         public unsafe void SetInstance(global::IntPatch_Polyhedron* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -88,9 +88,9 @@ namespace NativeHandles
             set
             {
                 global::IntPatch_Polyhedron* instance = value == IntPtr.Zero ? null : (global::IntPatch_Polyhedron*)value.ToPointer();
-                // The old object is freed before the new pointer is stored; assigning the same
-                // pointer that is already held frees it and then stores a dangling pointer.
-                DeleteInstance();
+                // The old object is freed before the new pointer is stored, only when this
+                // wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -60,12 +60,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The current object is freed whether or not this handle owns it, and before the new
-        /// pointer is stored.
+        /// The current object is freed only when this wrapper owns it and the new pointer
+        /// differs, and before the new pointer is stored.
         /// </summary>
         public unsafe void SetInstance(global::IntPatch_PolyhedronTool* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -84,9 +84,7 @@ namespace NativeHandles
             set
             {
                 global::IntPatch_PolyhedronTool* instance = value == IntPtr.Zero ? null : (global::IntPatch_PolyhedronTool*)value.ToPointer();
-                // Passing the pointer already held frees it and then stores that same freed
-                // address.
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

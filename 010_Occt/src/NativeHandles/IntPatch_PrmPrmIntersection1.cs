@@ -60,12 +60,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current object even if this handle does not own it, then stores the new
-        /// pointer.
+        /// Frees the current object only when this wrapper owns it and the new pointer
+        /// differs, then stores the new pointer.
         /// </summary>
         public unsafe void SetInstance(global::IntPatch_PrmPrmIntersection* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -84,9 +84,7 @@ namespace NativeHandles
             set
             {
                 global::IntPatch_PrmPrmIntersection* instance = value == IntPtr.Zero ? null : (global::IntPatch_PrmPrmIntersection*)value.ToPointer();
-                // Assigning the pointer already held frees it and leaves this handle holding a
-                // freed address.
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -59,11 +59,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The current object is freed regardless of ownership before the new pointer is stored.
+        /// The current object is freed only when this wrapper owns it and the new pointer
+        /// differs before the new pointer is stored.
         /// </summary>
         public unsafe void SetInstance(global::IntPatch_PrmPrmIntersection_T3Bits* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -81,8 +82,7 @@ namespace NativeHandles
             set
             {
                 global::IntPatch_PrmPrmIntersection_T3Bits* instance = value == IntPtr.Zero ? null : (global::IntPatch_PrmPrmIntersection_T3Bits*)value.ToPointer();
-                // Setting the same pointer again frees it and stores a freed address.
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -58,11 +58,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current object even when it is not owned, then stores the new pointer.
+        /// Frees the current object only when this wrapper owns it and the new pointer
+        /// differs, then stores the new pointer.
         /// </summary>
         public unsafe void SetInstance(global::IntPatch_RstInt* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -79,9 +80,7 @@ namespace NativeHandles
             set
             {
                 global::IntPatch_RstInt* instance = value == IntPtr.Zero ? null : (global::IntPatch_RstInt*)value.ToPointer();
-                // Assigning the pointer already held frees it and leaves a dangling pointer
-                // stored.
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

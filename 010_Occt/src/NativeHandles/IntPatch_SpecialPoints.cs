@@ -52,12 +52,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// Frees the current object through DeleteInstance before adopting the new one, regardless
-        /// of _DeleteOnFinalize, so a borrowed pointer replaced here is still deleted.
+        /// Frees the current object through DeleteInstance before adopting the new one, only when
+        /// this wrapper owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(IntPatch_SpecialPoints* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [XmlIgnore]
@@ -79,7 +79,7 @@ namespace NativeHandles
             set
             {
                 var p = (value == IntPtr.Zero) ? null : (IntPatch_SpecialPoints*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && p != _NativeInstance) DeleteInstance();
                 _NativeInstance = p;
                 GC.KeepAlive(this);
 

@@ -51,11 +51,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// Deletes the previous object unconditionally, then stores the new pointer.
+        /// Deletes the previous object only when this wrapper owns it and the new
+        /// pointer differs, then stores the new pointer.
         /// </summary>
         public unsafe void SetInstance(IntPatch_TheIWalking* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [XmlIgnore]
@@ -76,7 +77,7 @@ namespace NativeHandles
             set
             {
                 var p = (value == IntPtr.Zero) ? null : (IntPatch_TheIWalking*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && p != _NativeInstance) DeleteInstance();
                 _NativeInstance = p;
                 GC.KeepAlive(this);
 

@@ -50,11 +50,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// Frees the current object even when it is not owned, then adopts the new pointer.
+        /// Frees the current object only when this wrapper owns it and the new pointer
+        /// differs, then adopts the new pointer.
         /// </summary>
         public unsafe void SetInstance(IntPatch_ThePathPointOfTheSOnBounds* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [XmlIgnore]
@@ -74,7 +75,7 @@ namespace NativeHandles
             set
             {
                 var p = (value == IntPtr.Zero) ? null : (IntPatch_ThePathPointOfTheSOnBounds*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && p != _NativeInstance) DeleteInstance();
                 _NativeInstance = p;
                 GC.KeepAlive(this);
 

@@ -50,11 +50,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// The current object is deleted before the new one is stored, even when it is not owned.
+        /// The current object is deleted before the new one is stored, only when this wrapper
+        /// owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(IntPatch_TheSearchInside* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [XmlIgnore]
@@ -73,7 +74,7 @@ namespace NativeHandles
             set
             {
                 var p = (value == IntPtr.Zero) ? null : (IntPatch_TheSearchInside*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && p != _NativeInstance) DeleteInstance();
                 _NativeInstance = p;
                 GC.KeepAlive(this);
 

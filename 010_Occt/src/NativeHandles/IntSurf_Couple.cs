@@ -63,12 +63,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the old pair through DeleteInstance whatever the flag says, then stores the new
-        /// pointer.
+        /// Deletes the old pair through DeleteInstance only when this wrapper owns it and the new
+        /// pointer differs, then stores the new pointer.
         /// </summary>
         public unsafe void SetInstance(IntSurf_Couple* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -98,8 +98,9 @@ namespace NativeHandles
                     instance = (IntSurf_Couple*)intPtr.ToPointer();
                 }
 
-                // The old pair is freed before replacement even if this wrapper never owned it.
-                this.DeleteInstance();
+                // The old pair is freed before replacement only when this wrapper owns it and
+                // the new pointer differs.
+                if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -62,12 +62,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The current point is deleted unconditionally before the new pointer is stored; the flag
-        /// is kept.
+        /// The current point is deleted only when this wrapper owns it and the new pointer differs
+        /// before the new pointer is stored; the flag is kept.
         /// </summary>
         public unsafe void SetInstance(IntSurf_InteriorPoint* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -97,8 +97,9 @@ namespace NativeHandles
                     instance = (IntSurf_InteriorPoint*)intPtr.ToPointer();
                 }
 
-                // Deletes the previous point whatever the ownership flag says.
-                this.DeleteInstance();
+                // Deletes the previous point only when this wrapper owns it
+                // and the new pointer differs.
+                if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = instance;
                 GC.KeepAlive(this);
             }

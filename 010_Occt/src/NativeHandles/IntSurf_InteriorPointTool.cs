@@ -61,12 +61,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current tool regardless of ownership, then adopts the new pointer with the old
-        /// flag.
+        /// Frees the current tool only when this wrapper owns it and the new pointer differs, then
+        /// adopts the new pointer with the old flag.
         /// </summary>
         public unsafe void SetInstance(IntSurf_InteriorPointTool* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -95,8 +95,9 @@ namespace NativeHandles
                     instance = (IntSurf_InteriorPointTool*)intPtr.ToPointer();
                 }
 
-                // The old tool is deleted before the new pointer replaces it, whatever the flag.
-                this.DeleteInstance();
+                // The old tool is deleted before the new pointer replaces it, only when this
+                // wrapper owns it and the new pointer differs.
+                if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = instance;
                 GC.KeepAlive(this);
             }

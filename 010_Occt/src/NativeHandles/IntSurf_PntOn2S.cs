@@ -74,10 +74,9 @@ namespace NativeHandles
         /// <param name="instance">Native instance pointer</param>
         public unsafe void SetInstance(global::IntSurf_PntOn2S* instance)
         {
-            // The current object is freed before the new pointer is stored, whether or not this
-            // wrapper owns it, so SetInstance on a borrowed pointer frees memory that belongs
-            // elsewhere.
-            this.DeleteInstance();
+            // The current object is freed before the new pointer is stored, only when this
+            // wrapper owns it and the new pointer differs.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -97,11 +96,12 @@ namespace NativeHandles
                 return __retVal;
             }
             // Zero stores a null pointer, leaving the wrapper disposed; as with SetInstance, the
-            // old object is freed first regardless of the ownership flag.
+            // old object is freed first only when this wrapper owns it and the new pointer
+            // differs.
             set {
                 IntPtr val = value;
                 var rval = val == IntPtr.Zero ? null : (global::IntSurf_PntOn2S*)val.ToPointer();
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && rval != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = rval;
                 GC.KeepAlive(this);
             }

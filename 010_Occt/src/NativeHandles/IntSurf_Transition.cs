@@ -73,9 +73,9 @@ namespace NativeHandles
         /// <param name="instance">Native instance pointer</param>
         public unsafe void SetInstance(global::IntSurf_Transition* instance)
         {
-            // The old transition is freed before the new pointer is stored, whatever the ownership
-            // flag says.
-            this.DeleteInstance();
+            // The old transition is freed before the new pointer is stored, only when this wrapper
+            // owns it and the new pointer differs.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -92,12 +92,12 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 return __retVal;
             }
-            // Zero leaves the wrapper disposed; the previous object is freed first regardless of
-            // ownership.
+            // Zero leaves the wrapper disposed; the previous object is freed first only when
+            // this wrapper owns it and the new pointer differs.
             set {
                 IntPtr val = value;
                 var rval = val == IntPtr.Zero ? null : (global::IntSurf_Transition*)val.ToPointer();
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && rval != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = rval;
                 GC.KeepAlive(this);
             }

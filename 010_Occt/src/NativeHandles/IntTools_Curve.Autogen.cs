@@ -50,8 +50,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance(IntTools_Curve* instance)
         {
-            // Frees the current curve without checking DeleteOnFinalize.
-            DeleteInstance();
+            // Frees the current curve only when this wrapper owns it and
+            // the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -76,7 +77,7 @@ namespace NativeHandles
                 else
                     ptr = (IntTools_Curve*)pointer.ToPointer();
                 // The previous curve is deleted before the new pointer is stored.
-                DeleteInstance();
+                if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 GC.KeepAlive(this);
             }

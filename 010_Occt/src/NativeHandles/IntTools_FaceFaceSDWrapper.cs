@@ -53,12 +53,12 @@ namespace NativeHandles
 			}
 		}
 		/// <summary>
-		/// Any current instance is destroyed first, whatever _DeleteOnFinalize says, and then the
-		/// new pointer is stored.
+		/// Any current instance is destroyed first, only when this wrapper owns it and the new
+		/// pointer differs, and then the new pointer is stored.
 		/// </summary>
 		public unsafe void SetInstance(IntTools_FaceFace* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -85,7 +85,7 @@ namespace NativeHandles
 				else
 					newInstancePtr = (IntTools_FaceFace*)instancePtr.ToPointer();
 
-				DeleteInstance();
+				if (_DeleteOnFinalize && newInstancePtr != _NativeInstance) DeleteInstance();
 				_NativeInstance = newInstancePtr;
 				GC.KeepAlive(this);
 			}

@@ -53,12 +53,12 @@ namespace NativeHandles
 			}
 		}
 		/// <summary>
-		/// Always destroys the current set first, ignoring _DeleteOnFinalize, and then stores the
-		/// new pointer.
+		/// Destroys the current set first, only when this wrapper owns it and the new pointer
+		/// differs, and then stores the new pointer.
 		/// </summary>
 		public unsafe void SetInstance(IntTools_MarkedRangeSet* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -84,7 +84,7 @@ namespace NativeHandles
 				else
 					newInstancePtr = (IntTools_MarkedRangeSet*)instancePtr.ToPointer();
 
-				DeleteInstance();
+				if (_DeleteOnFinalize && newInstancePtr != _NativeInstance) DeleteInstance();
 				_NativeInstance = newInstancePtr;
 				GC.KeepAlive(this);
 			}

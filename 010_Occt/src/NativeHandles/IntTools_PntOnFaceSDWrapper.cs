@@ -52,12 +52,12 @@ namespace NativeHandles
 			}
 		}
 		/// <summary>
-		/// Always destroys the current point first, ignoring _DeleteOnFinalize, and then stores the
-		/// new pointer.
+		/// Destroys the current point first, only when this wrapper owns it and the new pointer
+		/// differs, and then stores the new pointer.
 		/// </summary>
 		public unsafe void SetInstance(IntTools_PntOnFace* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -83,7 +83,7 @@ namespace NativeHandles
 				else
 					newInstancePtr = (IntTools_PntOnFace*)instancePtr.ToPointer();
 
-				DeleteInstance();
+				if (_DeleteOnFinalize && newInstancePtr != _NativeInstance) DeleteInstance();
 				_NativeInstance = newInstancePtr;
 				GC.KeepAlive(this);
 			}

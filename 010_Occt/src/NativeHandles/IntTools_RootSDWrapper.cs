@@ -52,12 +52,12 @@ namespace NativeHandles
 			}
 		}
 		/// <summary>
-		/// Always frees the current root first, ignoring _DeleteOnFinalize, and then stores the new
-		/// pointer.
+		/// Frees the current root first, only when this wrapper owns it and the new pointer
+		/// differs, and then stores the new pointer.
 		/// </summary>
 		public unsafe void SetInstance(IntTools_Root* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -83,7 +83,7 @@ namespace NativeHandles
 				else
 					newInstancePtr = (IntTools_Root*)instancePtr.ToPointer();
 
-				DeleteInstance();
+				if (_DeleteOnFinalize && newInstancePtr != _NativeInstance) DeleteInstance();
 				_NativeInstance = newInstancePtr;
 				GC.KeepAlive(this);
 			}

@@ -58,12 +58,12 @@ namespace NativeHandles
 		}
 		
 		/// <summary>
-		/// Frees the current vector whatever deleteOnFinalize says, then adopts the new pointer.
-		/// The flag stays as it was.
+		/// Frees the current vector only when this wrapper owns it and the new pointer differs,
+		/// then adopts the new pointer. The flag stays as it was.
 		/// </summary>
 		public void SetInstance(math_IntegerVector* instance)
 		{
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
 		
@@ -92,9 +92,9 @@ namespace NativeHandles
 				{
 					NativeInstancePtrset = ((math_IntegerVector*)(ValueLocal.ToPointer()));
 				}
-				// Frees the previous vector before the new pointer replaces it, whatever
-				// deleteOnFinalize says.
-				this.DeleteInstance();
+				// Frees the previous vector before the new pointer replaces it, only
+				// when this wrapper owns it and the new pointer differs.
+				if (this._DeleteOnFinalize && NativeInstancePtrset != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = NativeInstancePtrset;
 				GC.KeepAlive(this);
 			}

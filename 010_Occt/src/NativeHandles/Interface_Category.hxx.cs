@@ -39,8 +39,9 @@ namespace NativeHandles{
 		}
 		public unsafe void SetInstance(Interface_Category *instance)
 		{
-			// Releases the current instance even if borrowed, then adopts the new one.
-			DeleteInstance();
+			// Releases the current instance only when this wrapper owns it and the new
+			// pointer differs, then adopts the new one.
+			if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		[System.Xml.Serialization.XmlIgnore]
@@ -61,9 +62,9 @@ namespace NativeHandles{
 				{
 					newInstance=(Interface_Category*)(p.ToPointer());
 				}
-				// The old object is freed first, so assigning its own address back leaves a
-				// dangling pointer.
-				DeleteInstance();
+				// The old object is freed first, only when this wrapper owns it and the new
+				// pointer differs.
+				if(_DeleteOnFinalize && newInstance != _NativeInstance) DeleteInstance();
 				_NativeInstance=newInstance;
 				System.GC.KeepAlive(this);
 			}

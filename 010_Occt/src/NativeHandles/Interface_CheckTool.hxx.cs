@@ -38,8 +38,9 @@ namespace NativeHandles{
 		}
 		public unsafe void SetInstance(Interface_CheckTool *instance)
 		{
-			// The existing instance is deleted even when the wrapper does not own it.
-			DeleteInstance();
+			// The existing instance is deleted only when this wrapper owns it and the
+			// new pointer differs.
+			if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		[System.Xml.Serialization.XmlIgnore]
@@ -60,9 +61,9 @@ namespace NativeHandles{
 				{
 					newInstance=(Interface_CheckTool*)(p.ToPointer());
 				}
-				// Frees the old instance before storing the new pointer, so a self-assignment
-				// dangles.
-				DeleteInstance();
+				// Frees the old instance before storing the new pointer, only when this
+				// wrapper owns it and the new pointer differs.
+				if(_DeleteOnFinalize && newInstance != _NativeInstance) DeleteInstance();
 				_NativeInstance=newInstance;
 				System.GC.KeepAlive(this);
 			}

@@ -39,8 +39,8 @@ namespace NativeHandles{
 		}
 		public unsafe void SetInstance(Interface_ShareTool *instance)
 		{
-			// Deletes unconditionally, even when this wrapper only borrows the current instance.
-			DeleteInstance();
+			// Deletes only when this wrapper owns it and the new pointer differs.
+			if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		[System.Xml.Serialization.XmlIgnore]
@@ -61,9 +61,9 @@ namespace NativeHandles{
 				{
 					newInstance=(Interface_ShareTool*)(p.ToPointer());
 				}
-				// Frees the old instance before storing the new one; reassigning the current
-				// pointer leaves it dangling.
-				DeleteInstance();
+				// Frees the old instance before storing the new one, only when this wrapper
+				// owns it and the new pointer differs.
+				if(_DeleteOnFinalize && newInstance != _NativeInstance) DeleteInstance();
 				_NativeInstance=newInstance;
 				System.GC.KeepAlive(this);
 			}

@@ -55,11 +55,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current object unconditionally before taking the new one.
+        /// Frees the current object only when this wrapper owns it and the new
+        /// pointer differs before taking the new one.
         /// </summary>
         public unsafe void SetInstance(global::IntRes2d_Intersection* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -89,7 +90,7 @@ namespace NativeHandles
                     instance = ((global::IntRes2d_Intersection*)pointer.ToPointer());
                 }
                 // The old object is freed before the new pointer is stored.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = instance;
                 System.GC.KeepAlive(this);
             }

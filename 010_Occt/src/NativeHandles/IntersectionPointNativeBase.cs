@@ -49,11 +49,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Always frees the old object first, even in a wrapper that does not own it.
+        /// Frees the old object first, only when this wrapper owns it and the new
+        /// pointer differs.
         /// </summary>
         public unsafe void SetInstance(HatchGen_IntersectionPoint* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -79,8 +80,7 @@ namespace NativeHandles
                 {
                     ptrPtr1 = (HatchGen_IntersectionPoint*) 0;
                 }
-                // Assigning the pointer it already holds frees it and keeps a dangling pointer.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && ptrPtr1 != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = ptrPtr1;
                 GC.KeepAlive(this);
             }

@@ -55,7 +55,7 @@ namespace NativeHandles {
 		/// </summary>
 		/// <param name="instance">实例对象</param>
 		public void SetInstance(Geom2dInt_ExactIntersectionPointOfTheIntPCurvePCurveOfGInter* instance){
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		
@@ -75,8 +75,9 @@ namespace NativeHandles {
 				var ptr = value;
 				// Zero becomes null, leaving the wrapper empty.
 				var r = ptr == IntPtr.Zero ? null : (Geom2dInt_ExactIntersectionPointOfTheIntPCurvePCurveOfGInter*)ptr.ToPointer();
-				// The previous instance is freed regardless of ownership.
-				DeleteInstance();
+				// The previous instance is freed only when this wrapper
+				// owns it and the new pointer differs.
+				if (_DeleteOnFinalize && r != _NativeInstance) DeleteInstance();
 				_NativeInstance = r;
 				GC.KeepAlive(this);
 			}

@@ -41,12 +41,12 @@ namespace NativeHandles
 			
 		}
 		/// <summary>
-		/// DeleteInstance runs before the swap whatever DeleteOnFinalize says, and the flag is left
-		/// as it was.
+		/// DeleteInstance runs before the swap only when this wrapper owns it and the new pointer
+		/// differs, and the flag is left as it was.
 		/// </summary>
 		public unsafe void SetInstance(GeomInt_IntSS* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		[Browsable(false), XmlIgnore]
@@ -63,7 +63,7 @@ namespace NativeHandles
 			// released.
 			set
 			{
-				DeleteInstance();
+				if (_DeleteOnFinalize && value.ToPointer() != _NativeInstance) DeleteInstance();
 				_NativeInstance = (IntPtr.Zero == value) ? (null) : ((GeomInt_IntSS*)value.ToPointer());
 				GC.KeepAlive(this);
 			}

@@ -70,8 +70,9 @@ public unsafe abstract class IntfToolHandle : System.IDisposable, System.IClonea
 	/// <param name="instance">The new instance</param>
 	public void SetInstance(global::Intf_Tool* instance)
 	{
-		// Deletes the current object before storing the new one, whatever _DeleteOnFinalize says.
-		DeleteInstance();
+		// Deletes the current object before storing the new one, only when this wrapper owns it
+		// and the new pointer differs.
+		if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 		_NativeInstance = instance;
 	}
 	
@@ -95,8 +96,9 @@ public unsafe abstract class IntfToolHandle : System.IDisposable, System.IClonea
 			var ptr_value = value;
 			var ptr__NativeInstance = (ptr_value == System.IntPtr.Zero) ? null : (global::Intf_Tool*)ptr_value.ToPointer();
 			
-			// The old object is deleted even if it was only borrowed.
-			DeleteInstance();
+			// The old object is deleted only when this wrapper owns
+			// it and the new pointer differs.
+			if (_DeleteOnFinalize && ptr__NativeInstance != _NativeInstance) DeleteInstance();
 			_NativeInstance = (global::Intf_Tool*)ptr__NativeInstance;
 			
 			System.GC.KeepAlive(this);

@@ -66,12 +66,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current object through DeleteInstance whatever the ownership flag says, then
-        /// adopts the new pointer with the flag unchanged.
+        /// Frees the current object through DeleteInstance only when this wrapper owns it and the
+        /// new pointer differs, then adopts the new pointer with the flag unchanged.
         /// </summary>
         public unsafe void SetInstance(Intrv_Intervals* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -101,9 +101,9 @@ namespace NativeHandles
                     instance = (Intrv_Intervals*)intPtr.ToPointer();
                 }
 
-                // Like SetInstance, the old object is freed regardless of _DeleteOnFinalize before
-                // the new pointer is stored.
-                this.DeleteInstance();
+                // Like SetInstance, the old object is freed only when this wrapper owns it and the
+                // new pointer differs before the new pointer is stored.
+                if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -64,12 +64,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the held object even when the wrapper does not own it, then keeps the ownership
-        /// flag for the new one.
+        /// Frees the held object only when this wrapper owns it and the new pointer differs,
+        /// then keeps the ownership flag for the new one.
         /// </summary>
         public unsafe void SetInstance(Intrv_Position* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -99,8 +99,9 @@ namespace NativeHandles
                     instance = (Intrv_Position*)intPtr.ToPointer();
                 }
 
-                // The previous object is deleted unconditionally before the new pointer is taken.
-                this.DeleteInstance();
+                // The previous object is deleted only when this wrapper owns it and the new
+                // pointer differs before the new pointer is taken.
+                if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -48,9 +48,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance(BOPDS_Iterator* instance)
         {
-            // The current pointer goes to DeleteInstance even when it is null or not owned, so
-            // overrides must cope with both.
-            this.DeleteInstance();
+            // The current pointer goes to DeleteInstance only when this wrapper owns it and
+            // the new pointer differs; it may be null then, so overrides must cope with that.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -132,7 +132,7 @@ namespace NativeHandles
                 IntPtr ptr = value;
                 // The previous pointer is handed to DeleteInstance before the new one is stored;
                 // IntPtr.Zero leaves the wrapper disposed.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && ptr.ToPointer() != this._NativeInstance) this.DeleteInstance();
                 BOPDS_Iterator* iteratorPtr = (ptr == IntPtr.Zero) ? null : ((BOPDS_Iterator*) ptr.ToPointer());
                 this._NativeInstance = iteratorPtr;
                 GC.KeepAlive(this);

@@ -80,9 +80,9 @@ namespace NativeHandles
 		///</summary>
 		public unsafe void SetInstance(math_Jacobi* instance)
 		{
-			// Frees the current object whether or not this wrapper owns it, then stores the new
-			// one.
-			DeleteInstance();
+			// Frees the current object only when this wrapper owns it and the new pointer
+			// differs, then stores the new one.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 				/// <summary>
@@ -111,9 +111,9 @@ namespace NativeHandles
 				{
 					result = (math_Jacobi*)value.ToPointer();
 				}
-				// Frees the old object before storing; setting the same pointer again stores a
-				// freed pointer.
-				DeleteInstance();
+				// Frees the old object before storing, only when this wrapper owns it and the
+				// new pointer differs.
+				if (_DeleteOnFinalize && result != _NativeInstance) DeleteInstance();
 				_NativeInstance = result;
 				GC.KeepAlive(this);
 			}

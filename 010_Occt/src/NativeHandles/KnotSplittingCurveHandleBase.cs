@@ -51,11 +51,11 @@ public unsafe abstract class KnotSplittingCurveHandleBase : object, IDisposable,
 		}
 	}
 	/// <summary>
-	/// Frees the current instance regardless of DeleteOnFinalize, then stores the new pointer. The
-	/// flag is not changed.
+	/// Frees the current instance only when this wrapper owns it and the new pointer differs, then
+	/// stores the new pointer. The flag is not changed.
 	/// </summary>
 	public void SetInstance (GeomConvert_BSplineCurveKnotSplitting* instance) {
-		DeleteInstance();
+		if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 		_NativeInstance=instance;
 	} // public void SetInstance (GeomConvert_BSplineCurveKnotSplitting* instance)
 	/// <summary>
@@ -80,7 +80,7 @@ public unsafe abstract class KnotSplittingCurveHandleBase : object, IDisposable,
 				instance=(GeomConvert_BSplineCurveKnotSplitting*)intPtr.ToPointer();
 			}
 			// Freeing comes before storing. Assigning zero leaves the wrapper disposed.
-			DeleteInstance();
+			if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance=instance;
 			GC.KeepAlive(this);
 		}

@@ -50,11 +50,11 @@ public unsafe abstract class KnotSplittingSurfaceHandleBase : object, IDisposabl
 		}
 	}
 	/// <summary>
-	/// Frees the current instance whatever DeleteOnFinalize says, then stores the new pointer with
-	/// the flag left as is.
+	/// Frees the current instance only when this wrapper owns it and the new pointer differs, then
+	/// stores the new pointer with the flag left as is.
 	/// </summary>
 	public void SetInstance (GeomConvert_BSplineSurfaceKnotSplitting* instance) {
-		DeleteInstance();
+		if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 		_NativeInstance=instance;
 	} // public void SetInstance (GeomConvert_BSplineSurfaceKnotSplitting* instance)
 	/// <summary>
@@ -80,7 +80,7 @@ public unsafe abstract class KnotSplittingSurfaceHandleBase : object, IDisposabl
 			}
 			// The old instance is freed before the new one is stored. Zero leaves the wrapper
 			// disposed.
-			DeleteInstance();
+			if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance=instance;
 			GC.KeepAlive(this);
 		}

@@ -95,9 +95,9 @@ namespace NativeHandles
 		///</summary>
 		public unsafe void SetInstance(math_KronrodSingleIntegration* instance)
 		{
-			// Frees the current object whether or not this wrapper owns it, then takes the new
-			// one.
-			DeleteInstance();
+			// Frees the current object only when this wrapper owns it and the new pointer
+			// differs, then takes the new one.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 	
@@ -128,9 +128,9 @@ namespace NativeHandles
 				{
 					result = (math_KronrodSingleIntegration*)value.ToPointer();
 				}
-				// The previous object is freed before the new pointer is stored, so reassigning
-				// the same pointer leaves it freed.
-				DeleteInstance();
+				// The previous object is freed before the new pointer is stored, only when this
+				// wrapper owns it and the new pointer differs.
+				if (_DeleteOnFinalize && result != _NativeInstance) DeleteInstance();
 				_NativeInstance = result;
 				GC.KeepAlive(this);
 			}

@@ -45,11 +45,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The held instance is deleted unconditionally, even when this wrapper does not own it.
+        /// The held instance is deleted only when this wrapper owns it and the new pointer
+        /// differs.
         /// </summary>
         public unsafe void SetInstance(LProp3d_CLProps* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -67,9 +68,8 @@ namespace NativeHandles
             set
             {
                 LProp3d_CLProps* instance = value == IntPtr.Zero ? null : (LProp3d_CLProps*)value.ToPointer();
-                // The deletion happens before the store, so reassigning the current address leaves
-                // a freed pointer in place.
-                DeleteInstance();
+                // The deletion happens before the store.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -45,12 +45,11 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Releases the held object without regard to ownership. Passing the current pointer would
-        /// leave it dangling.
+        /// Releases the held object only when this wrapper owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(LProp3d_CurveTool* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -69,7 +68,7 @@ namespace NativeHandles
             {
                 LProp3d_CurveTool* instance = value == IntPtr.Zero ? null : (LProp3d_CurveTool*)value.ToPointer();
                 // Zero becomes null. The old object is deleted before the new pointer replaces it.
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -51,9 +51,9 @@ namespace NativeHandles
 
 		unsafe public void SetInstance(GeomInt_ParLeastSquareOfMyGradientbisOfTheComputeLineOfWLApprox* instance)
 		{
-			// Frees the current object unconditionally before replacing it; ownership stays as it
-			// was.
-			DeleteInstance();
+			// Frees the current object only when this wrapper owns it and the new pointer differs
+			// before replacing it; ownership stays as it was.
+			if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		[Browsable(false)]
@@ -83,7 +83,7 @@ namespace NativeHandles
 				}
 				// Assigning a pointer frees the previous one first; assigning zero leaves the
 				// wrapper disposed.
-				DeleteInstance();
+				if(_DeleteOnFinalize && sptr != _NativeInstance) DeleteInstance();
 				_NativeInstance = sptr;
 				System.GC.KeepAlive(this);
 			}

@@ -95,9 +95,9 @@ namespace NativeHandles
 
 		public unsafe void SetInstance(global::DsgPrs_LengthPresentation* instance)
 		{
-			// The current instance is deleted whatever the ownership flag, then the new pointer is
-			// adopted. The flag is left unchanged.
-			DeleteInstance();
+			// The current instance is deleted only when this wrapper owns it and the new pointer
+			// differs, then the new pointer is adopted. The flag is left unchanged.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -118,7 +118,7 @@ namespace NativeHandles
 				// state.
 				global::DsgPrs_LengthPresentation* instance = ((!(value == IntPtr.Zero)) ? ((global::DsgPrs_LengthPresentation*)value.ToPointer()) : null);
 				// The old instance is released before the new address is stored.
-				DeleteInstance();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

@@ -54,12 +54,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// DeleteInstance runs before the new pointer is stored, ignoring ownership. The flag stays
-		/// as it was.
+		/// DeleteInstance runs before the new pointer is stored, only when this wrapper owns it and
+		/// the new pointer differs. The flag stays as it was.
 		/// </summary>
 		public unsafe void SetInstance(Geom2dGcc_Lin2d2Tan* instance)
 		{
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
 
@@ -89,7 +89,7 @@ namespace NativeHandles
 				}
 				// The old instance is released through DeleteInstance before replacement, owned or
 				// not.
-				this.DeleteInstance();
+				if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

@@ -54,12 +54,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// DeleteInstance runs before the new pointer is stored, ignoring ownership. The flag is
-		/// not changed.
+		/// DeleteInstance runs before the new pointer is stored, only when this wrapper owns it
+		/// and the new pointer differs. The flag is not changed.
 		/// </summary>
 		public unsafe void SetInstance(Geom2dGcc_Lin2d2TanIter* instance)
 		{
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
 
@@ -88,8 +88,8 @@ namespace NativeHandles
 					instance = null;
 				}
 				// The old instance is released through DeleteInstance before replacement,
-				// regardless of ownership.
-				this.DeleteInstance();
+				// only when this wrapper owns it and the new pointer differs.
+				if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

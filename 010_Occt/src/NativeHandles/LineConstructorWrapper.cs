@@ -41,12 +41,12 @@ namespace NativeHandles
 			
 		}
 		/// <summary>
-		/// DeleteInstance runs before the swap regardless of the ownership flag, and the flag is
-		/// kept.
+		/// DeleteInstance runs before the swap only when this wrapper owns it and the new
+		/// pointer differs, and the flag is kept.
 		/// </summary>
 		public unsafe void SetInstance(GeomInt_LineConstructor* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		[Browsable(false), XmlIgnore]
@@ -62,7 +62,7 @@ namespace NativeHandles
 			// The current pointer is deleted first. IntPtr.Zero leaves the wrapper released.
 			set
 			{
-				DeleteInstance();
+				if (_DeleteOnFinalize && value.ToPointer() != _NativeInstance) DeleteInstance();
 				_NativeInstance = (IntPtr.Zero == value) ? (null) : ((GeomInt_LineConstructor*)value.ToPointer());
 				GC.KeepAlive(this);
 			}

@@ -67,9 +67,9 @@ namespace NativeHandles {
         /// </summary>
         public unsafe void SetInstance(global::Plate_LinearXYZConstraint* instance)
         {
-            // Deletes the current constraint before storing the new one, ignoring the ownership
-            // flag.
-            DeleteInstance();
+            // Deletes the current constraint before storing the new one, only when this wrapper
+            // owns it and the new pointer differs.
+            if (_DeleteOnFinalize && instance!=_NativeInstance) DeleteInstance();
             this._NativeInstance = instance;
         }
         
@@ -98,9 +98,9 @@ namespace NativeHandles {
                 {
                     ptr = ((global::Plate_LinearXYZConstraint*)(val.ToPointer()));
                 }
-                // The old object is deleted before the new address is stored, even when it was not
-                // owned.
-                DeleteInstance();
+                // The old object is deleted before the new address is stored, only when this
+                // wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && ptr!=_NativeInstance) DeleteInstance();
                 this._NativeInstance = ptr;
                 GC.KeepAlive(this);
             }

@@ -44,12 +44,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// The current instance is deleted regardless of the ownership flag, then the new pointer
-        /// is taken.
+        /// The current instance is deleted only when this wrapper owns it and the new pointer
+        /// differs, then the new pointer is taken.
         /// </summary>
         public unsafe void SetInstance(global::GeomFill_LocFunction* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [Browsable(false), XmlIgnore]
@@ -68,7 +68,7 @@ namespace NativeHandles
                 var __ptr = ptr == IntPtr.Zero ? (global::GeomFill_LocFunction*)null : (global::GeomFill_LocFunction*)ptr.ToPointer();
                 // The old instance is deleted before the new pointer is stored; assigning zero
                 // just releases it.
-                DeleteInstance();
+                if (_DeleteOnFinalize && __ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = __ptr;
                 GC.KeepAlive(this);
             }

@@ -27,10 +27,9 @@ public abstract class NativeObject45: System.IDisposable, System.ICloneable
             } else {
                 __value = (LocOpe_CurveShapeIntersector*)value.ToPointer();
             }
-            // Any instance already held is released before the new address is stored, even if the
-            // new address is the same one. Assigning the current pointer back to itself therefore
-            // leaves a freed address in the field.
-            DeleteInstance();
+            // Any instance already held is released before the new address is stored, only when
+            // this wrapper owns it and the new pointer differs.
+            if (_DeleteOnFinalize && __value != _NativeInstance) DeleteInstance();
             _NativeInstance = __value;
             GC.KeepAlive(this);
         }
@@ -88,7 +87,7 @@ public abstract class NativeObject45: System.IDisposable, System.ICloneable
         // The old instance is released first, under the same rule as the NativeInstancePtr setter.
         // The ownership flag is left as it was, so the new pointer is freed later only if the flag
         // is still set.
-        DeleteInstance();
+        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
         _NativeInstance = instance;
     }
     protected virtual void DeleteInstance() {
@@ -236,9 +235,9 @@ public abstract class DPrismNative: System.IDisposable, System.ICloneable
             } else {
                 __value = (LocOpe_DPrism*)value.ToPointer();
             }
-            // The held instance is released before the replacement is stored, so assigning the
-            // same address back to itself leaves a freed pointer.
-            DeleteInstance();
+            // The held instance is released before the replacement is stored, only when this
+            // wrapper owns it and the new pointer differs.
+            if (_DeleteOnFinalize && __value != _NativeInstance) DeleteInstance();
             _NativeInstance = __value;
             GC.KeepAlive(this);
         }
@@ -279,7 +278,7 @@ public abstract class DPrismNative: System.IDisposable, System.ICloneable
         return (LocOpe_DPrism*)intPtr.ToPointer();
     }
     public unsafe void SetInstance(LocOpe_DPrism* instance) {
-        DeleteInstance();
+        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
         _NativeInstance = instance;
     }
     [XmlIgnore]
@@ -408,7 +407,7 @@ public abstract class FindEdgesNative: System.IDisposable, System.ICloneable
             } else {
                 __value = (LocOpe_FindEdges*)value.ToPointer();
             }
-            DeleteInstance();
+            if (_DeleteOnFinalize && __value != _NativeInstance) DeleteInstance();
             _NativeInstance = __value;
             GC.KeepAlive(this);
         }
@@ -449,7 +448,7 @@ public abstract class FindEdgesNative: System.IDisposable, System.ICloneable
         return (LocOpe_FindEdges*)intPtr.ToPointer();
     }
     public unsafe void SetInstance(LocOpe_FindEdges* instance) {
-        DeleteInstance();
+        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
         _NativeInstance = instance;
     }
     [XmlIgnore]
@@ -574,7 +573,7 @@ public abstract class FindEdgesInFaceNative: System.IDisposable, System.ICloneab
             } else {
                 __value = (LocOpe_FindEdgesInFace*)value.ToPointer();
             }
-            DeleteInstance();
+            if (_DeleteOnFinalize && __value != _NativeInstance) DeleteInstance();
             _NativeInstance = __value;
             GC.KeepAlive(this);
         }
@@ -615,7 +614,7 @@ public abstract class FindEdgesInFaceNative: System.IDisposable, System.ICloneab
         return (LocOpe_FindEdgesInFace*)intPtr.ToPointer();
     }
     public unsafe void SetInstance(LocOpe_FindEdgesInFace* instance) {
-        DeleteInstance();
+        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
         _NativeInstance = instance;
     }
     [XmlIgnore]
@@ -791,7 +790,7 @@ public abstract class GeneratorNative: System.IDisposable, System.ICloneable
                 __value = (LocOpe_Generator*)value.ToPointer();
             }
             // The held generator is released before the replacement is stored.
-            DeleteInstance();
+            if (_DeleteOnFinalize && __value != _NativeInstance) DeleteInstance();
             _NativeInstance = __value;
             GC.KeepAlive(this);
         }
@@ -833,7 +832,7 @@ public abstract class GeneratorNative: System.IDisposable, System.ICloneable
         return (LocOpe_Generator*)intPtr.ToPointer();
     }
     public unsafe void SetInstance(LocOpe_Generator* instance) {
-        DeleteInstance();
+        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
         _NativeInstance = instance;
     }
     [XmlIgnore]

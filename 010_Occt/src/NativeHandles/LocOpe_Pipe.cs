@@ -67,11 +67,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current object first, even when the flag says this wrapper does not own it.
+        /// Frees the current object first, only when this wrapper owns it and the new pointer
+        /// differs.
         /// </summary>
         public unsafe void SetInstance(LocOpe_Pipe* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -94,9 +95,9 @@ namespace NativeHandles
                 // Converts before releasing, so a zero value leaves the wrapper empty.
                 LocOpe_Pipe* newInstance = (value == IntPtr.Zero) ? null : (LocOpe_Pipe*)value.ToPointer();
 
-                // Frees the old object regardless of _DeleteOnFinalize. Assigning the current
-                // pointer back to itself would free it.
-                DeleteInstance();
+                // Frees the old object only when this wrapper owns it and the new pointer
+                // differs.
+                if (_DeleteOnFinalize && newInstance != _NativeInstance) DeleteInstance();
                 _NativeInstance = newInstance;
                 GC.KeepAlive(this);
             }

@@ -70,7 +70,7 @@ namespace NativeHandles
         
         public void SetInstance(LocOpe_Revol* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
         
@@ -102,7 +102,7 @@ namespace NativeHandles
                 }
                 // The old native object is freed before the new pointer is stored. The new pointer
                 // keeps the existing ownership flag.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && temp != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = temp;
                 System.GC.KeepAlive(this);
             }

@@ -46,12 +46,11 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the held object without checking ownership. This is only correct for owning
-        /// wrappers. Passing the pointer it already holds leaves it dangling.
+        /// Deletes the held object only when this wrapper owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(LocOpe_SplitShape* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -72,7 +71,7 @@ namespace NativeHandles
                 // A zero value becomes a null pointer, which leaves the wrapper disposed after the
                 // old instance is deleted.
                 LocOpe_SplitShape* instance = value == IntPtr.Zero ? null : (LocOpe_SplitShape*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -49,12 +49,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The current instance is released whatever the ownership flag says, so use this only on
-        /// wrappers that own their native object.
+        /// The current instance is released only when this wrapper owns it and the new pointer
+        /// differs.
         /// </summary>
         public unsafe void SetInstance(LocOpe_Spliter* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -73,9 +73,9 @@ namespace NativeHandles
             set
             {
                 LocOpe_Spliter* instance = value == IntPtr.Zero ? null : (LocOpe_Spliter*)value.ToPointer();
-                // The old instance is deleted before the new pointer is stored. Assigning the same
-                // address that is already held leaves a dangling pointer.
-                DeleteInstance();
+                // The old instance is deleted before the new pointer is stored, only when this
+                // wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -46,12 +46,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current object regardless of the ownership flag before storing the new one.
-        /// The same pointer must not be passed back in.
+        /// Frees the current object only when this wrapper owns it and the new pointer differs
+        /// before storing the new one.
         /// </summary>
         public unsafe void SetInstance(LocOpe_WiresOnShape* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -69,9 +69,8 @@ namespace NativeHandles
             set
             {
                 LocOpe_WiresOnShape* instance = value == IntPtr.Zero ? null : (LocOpe_WiresOnShape*)value.ToPointer();
-                // The old instance goes first. Setting the address already held deletes it and
-                // stores a dangling pointer.
-                DeleteInstance();
+                // The old instance goes first.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

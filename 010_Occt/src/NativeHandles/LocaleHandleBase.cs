@@ -51,7 +51,7 @@ namespace NativeHandles
         /// </summary>
         public void SetInstance(Standard_CLocaleSentry* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -70,7 +70,7 @@ namespace NativeHandles
                 // Zero maps to null; the previous instance is freed before the new pointer is
                 // stored.
                 Standard_CLocaleSentry* v = value == System.IntPtr.Zero ? null : (Standard_CLocaleSentry*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && v != _NativeInstance) DeleteInstance();
                 _NativeInstance = v;
                 GC.KeepAlive(this);
             }

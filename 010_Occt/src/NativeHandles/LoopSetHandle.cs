@@ -65,9 +65,9 @@ namespace NativeHandles
         /// <param name="instance">指向托管实例的指针.</param>
         public void SetInstance(TopOpeBRepBuild_LoopSet* instance)
         {
-            // Frees the current native object regardless of _DeleteOnFinalize, then adopts the new
-            // pointer. That is why the wrapper must not be set to auto-destroy.
-            DeleteInstance();
+            // Frees the current native object only when this wrapper owns it and the new pointer
+            // differs, then adopts the new pointer.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -83,9 +83,10 @@ namespace NativeHandles
         {
             // Returns IntPtr.Zero once the wrapper has been disposed.
             get { System.IntPtr ret = (System.IntPtr)_NativeInstance; GC.KeepAlive(this); return ret; }
-            // Assigning frees the current native object first, regardless of ownership.
-            // IntPtr.Zero leaves the wrapper empty.
-            set { TopOpeBRepBuild_LoopSet* ptr = null; if (value != System.IntPtr.Zero) ptr = (TopOpeBRepBuild_LoopSet*) value; DeleteInstance(); _NativeInstance = ptr; GC.KeepAlive(this); }
+            // Assigning frees the current native object first, only when this wrapper
+            // owns it and the new pointer differs. IntPtr.Zero leaves the wrapper
+            // empty.
+            set { TopOpeBRepBuild_LoopSet* ptr = null; if (value != System.IntPtr.Zero) ptr = (TopOpeBRepBuild_LoopSet*) value; if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance(); _NativeInstance = ptr; GC.KeepAlive(this); }
         }
 
         /// <summary>

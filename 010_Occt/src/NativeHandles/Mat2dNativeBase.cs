@@ -92,9 +92,7 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(global::MAT2d_Mat2d* instance)
         {
-            // The owner's DeleteInstance does not consult _DeleteOnFinalize, so the old object is
-            // released even by a non-owning wrapper.
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         #endregion
@@ -129,7 +127,7 @@ namespace NativeHandles
                 }
                 // The old native object is released before the new pointer is stored. Assigning
                 // IntPtr.Zero frees it and leaves the wrapper disposed.
-                DeleteInstance();
+                if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 GC.KeepAlive(this);
             }

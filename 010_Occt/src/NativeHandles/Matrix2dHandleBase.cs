@@ -61,12 +61,12 @@ namespace NativeHandles
     }
 
     /// <summary>
-    /// Frees the current native matrix whatever _DeleteOnFinalize says, then adopts the new
-    /// pointer.
+    /// Frees the current native matrix only when this wrapper owns it and the new pointer
+    /// differs, then adopts the new pointer.
     /// </summary>
     public void SetInstance(global::gp_Mat2d* instance)
     {
-      DeleteInstance();
+      if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       _NativeInstance = instance;
     }
 
@@ -144,12 +144,12 @@ namespace NativeHandles
         return __ret;
       }
 
-      // The old native matrix is freed before the new address is stored, even when this wrapper
-      // does not own it.
+      // The old native matrix is freed before the new address is stored, only when this wrapper
+      // owns it and the new pointer differs.
       set
       {
         global::gp_Mat2d* instance = To(value);
-        DeleteInstance();
+        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
         _NativeInstance = instance;
         GC.KeepAlive(this);
       }

@@ -58,12 +58,12 @@ namespace NativeHandles
 		}
 		
 		/// <summary>
-		/// Frees the current matrix whatever deleteOnFinalize says, then adopts the new pointer.
-		/// The flag stays as it was.
+		/// Frees the current matrix only when this wrapper owns it and the new pointer differs,
+		/// then adopts the new pointer. The flag stays as it was.
 		/// </summary>
 		public void SetInstance(math_Matrix* instance)
 		{
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
 		
@@ -92,9 +92,9 @@ namespace NativeHandles
 				{
 					NativeInstancePtrset = ((math_Matrix*)(ValueLocal.ToPointer()));
 				}
-				// Frees the previous matrix before the new pointer replaces it, whatever
-				// deleteOnFinalize says.
-				this.DeleteInstance();
+				// Frees the previous matrix before the new pointer replaces it, only
+				// when this wrapper owns it and the new pointer differs.
+				if (this._DeleteOnFinalize && NativeInstancePtrset != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = NativeInstancePtrset;
 				GC.KeepAlive(this);
 			}

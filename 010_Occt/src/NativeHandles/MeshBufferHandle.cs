@@ -79,8 +79,9 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(MeshVS_Buffer* instance)
 		{
-			// The previous buffer object is destroyed whatever DeleteOnFinalize says.
-			this.DeleteInstance();
+			// The previous buffer object is destroyed only when this wrapper owns it
+			// and the new pointer differs.
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}     
 		#endregion
@@ -110,9 +111,9 @@ namespace NativeHandles
 				{
 					instance = (MeshVS_Buffer*)p.ToPointer();
 				}
-				// The old object is destroyed first, so assigning the current address leaves a
-				// dangling pointer.
-				DeleteInstance();
+				// The old object is destroyed first, only when this wrapper owns it and the
+				// new pointer differs.
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				this._NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

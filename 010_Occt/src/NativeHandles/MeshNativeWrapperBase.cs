@@ -77,12 +77,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// Deletes the current converter regardless of the ownership flag before adopting the new
-        /// one.
+        /// Deletes the current converter only when this wrapper owns it and the new pointer
+        /// differs before adopting the new one.
         /// </summary>
         public unsafe void SetInstance(RWMesh_CoordinateSystemConverter* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [XmlIgnore]
@@ -109,7 +109,7 @@ namespace NativeHandles
                 {
                     p = (RWMesh_CoordinateSystemConverter*)value.ToPointer();
                 }
-                DeleteInstance();
+                if (_DeleteOnFinalize && p != _NativeInstance) DeleteInstance();
                 _NativeInstance = p;
                 GC.KeepAlive(this);
             }

@@ -66,12 +66,12 @@ namespace NativeHandles
         }
         
         /// <summary>
-        /// Deletes the current native object whatever DeleteOnFinalize says, then takes the new
-        /// pointer; the ownership flag stays as it was.
+        /// Deletes the current native object only when this wrapper owns it and the new pointer
+        /// differs, then takes the new pointer; the ownership flag stays as it was.
         /// </summary>
         public unsafe void SetInstance(Message_ProgressRange* instance) 
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -100,9 +100,9 @@ namespace NativeHandles
                 {
                     nativePtr = (Message_ProgressRange*)ptr.ToPointer();
                 }
-                // Assigning a new pointer deletes the old native object first, even if this
-                // wrapper did not own it.
-                this.DeleteInstance();
+                // Assigning a new pointer deletes the old native object first, only when
+                // this wrapper owns it and the new pointer differs.
+                if (this._DeleteOnFinalize && nativePtr != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = nativePtr;
                 GC.KeepAlive(this);
             }

@@ -77,9 +77,9 @@ namespace NativeHandles
 		/// <param name="instance">C++指针</param>
 		public unsafe void SetInstance(global::GC_MakeMirror * instance)
 		{
-			// The old pointer is deleted even when this handle does not own it, because the
-			// ownership flag is not checked here.
-			DeleteInstance();
+			// The old pointer is deleted only when this wrapper owns it and the new pointer
+			// differs.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			this._NativeInstance = instance;
 		}
 
@@ -109,8 +109,8 @@ namespace NativeHandles
 					T = (global::GC_MakeMirror*)ptr.ToPointer();
 				}
 				// Same as SetInstance: the previous object is deleted before the new pointer is
-				// stored, and the flag is not consulted.
-				DeleteInstance();
+				// stored, only when this wrapper owns it and the new pointer differs.
+				if (_DeleteOnFinalize && T != _NativeInstance) DeleteInstance();
 				this._NativeInstance = T;
 				GC.KeepAlive(this);
 			}

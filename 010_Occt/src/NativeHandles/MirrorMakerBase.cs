@@ -53,9 +53,9 @@ namespace NativeHandles
         // </summary>
         public unsafe void SetInstance(global::GCE2d_MakeMirror* instance)
         {
-            // Frees the old instance whatever DeleteOnFinalize says, so do not pass one the
-            // wrapper does not own.
-            DeleteInstance();
+            // Frees the old instance only when this wrapper owns it and the new pointer
+            // differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         
@@ -84,8 +84,9 @@ namespace NativeHandles
                 {
                     tempVar = ((global::GCE2d_MakeMirror*)(tempVar2.ToPointer()));
                 }
-                // Assigning a new pointer frees the current one first, even when it is not owned.
-                DeleteInstance();
+                // Assigning a new pointer frees the current one first, only when this wrapper
+                // owns it and the new pointer differs.
+                if (_DeleteOnFinalize && tempVar != _NativeInstance) DeleteInstance();
                 _NativeInstance = tempVar;
                 System.GC.KeepAlive(this);
             }

@@ -53,12 +53,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// The old pointer is freed whatever DeleteOnFinalize says, and the new one takes over the
-		/// previous ownership flag unchanged.
+		/// The old pointer is freed only when this wrapper owns it and the new pointer differs,
+		/// and the new one takes over the previous ownership flag unchanged.
 		/// </summary>
 		public unsafe void SetInstance(global::BRepFill_SectionPlacement* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -79,7 +79,7 @@ namespace NativeHandles
 				global::BRepFill_SectionPlacement* instance = value == IntPtr.Zero
 					? null
 					: (global::BRepFill_SectionPlacement*)value.ToPointer();
-				DeleteInstance();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}
@@ -267,12 +267,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Frees the current block even if this wrapper did not own it; ownership of the new block
-		/// follows the existing flag.
+		/// Frees the current block only when this wrapper owns it and the new pointer differs;
+		/// ownership of the new block follows the existing flag.
 		/// </summary>
 		public unsafe void SetInstance(NativeArray2Struct* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -291,7 +291,7 @@ namespace NativeHandles
 				NativeArray2Struct* instance = value == IntPtr.Zero
 					? null
 					: (NativeArray2Struct*)value.ToPointer();
-				DeleteInstance();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

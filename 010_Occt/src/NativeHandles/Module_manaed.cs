@@ -69,11 +69,12 @@ namespace NativeHandles
 
         /// <summary>
         /// Frees the current native object through DeleteInstance before adopting the new one,
-        /// whatever _DeleteOnFinalize says. The flag itself is left unchanged.
+        /// only when this wrapper owns it and the new pointer differs. The flag itself is left
+        /// unchanged.
         /// </summary>
         public unsafe void SetInstance(Approx_SweepApproximation* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -102,9 +103,10 @@ namespace NativeHandles
                     if (value == IntPtr.Zero) ptr = null;
                     else ptr = (Approx_SweepApproximation*)value.ToPointer();
 
-                    // The setter, like SetInstance, frees the previous object regardless of
-                    // ownership before storing the new pointer.
-                    this.DeleteInstance();
+                    // The setter, like SetInstance, frees the previous object only when
+                    // this wrapper owns it and the new pointer differs before storing the
+                    // new pointer.
+                    if (this._DeleteOnFinalize && ptr != this._NativeInstance) this.DeleteInstance();
                     this._NativeInstance = ptr;
 
                     GC.KeepAlive(this);

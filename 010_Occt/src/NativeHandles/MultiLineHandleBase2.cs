@@ -51,11 +51,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the old object without checking ownership before storing the new one.
+        /// Frees the old object only when this wrapper owns it and the new pointer
+        /// differs before storing the new one.
         /// </summary>
         public void SetInstance(GeomInt_TheMultiLineOfWLApprox* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -77,9 +78,8 @@ namespace NativeHandles
                     ptr = null;
                 else
                     ptr = (GeomInt_TheMultiLineOfWLApprox*)intPtr.ToPointer();
-                // Deletion happens before assignment, so setting the same address again leaves a
-                // freed pointer.
-                DeleteInstance();
+                // Deletion happens before assignment.
+                if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 GC.KeepAlive(this);
             }

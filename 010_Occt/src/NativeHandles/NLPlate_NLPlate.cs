@@ -47,12 +47,12 @@ namespace NativeHandles
         }
         
         /// <summary>
-        /// Calls DeleteInstance whatever _DeleteOnFinalize is, so the old pointer is freed even
-        /// when this wrapper was only borrowing it. The delete flag is left as it was.
+        /// Calls DeleteInstance only when this wrapper owns it and the new pointer differs, so
+        /// the old pointer is freed. The delete flag is left as it was.
         /// </summary>
         public unsafe void SetInstance(global::NLPlate_NLPlate* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
         
@@ -82,8 +82,8 @@ namespace NativeHandles
                     __ref1 = ((global::NLPlate_NLPlate*)(argptr1.ToPointer()));
                 }
                 // Like SetInstance, the setter frees the current native object before it takes the
-                // new pointer. Assigning the same pointer back would leave it dangling.
-                this.DeleteInstance();
+                // new pointer, only when this wrapper owns it and the new pointer differs.
+                if (this._DeleteOnFinalize && __ref1 != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = __ref1;
                 System.GC.KeepAlive(this);
             }

@@ -49,11 +49,11 @@ namespace NativeHandles {
         }
 
         /// <summary>
-        /// DeleteInstance runs here without checking _DeleteOnFinalize, so a held pointer is freed
-        /// even when this wrapper did not own it.
+        /// DeleteInstance runs here only when this wrapper owns it and the new pointer differs, so
+        /// a held pointer is freed.
         /// </summary>
         public unsafe void SetInstance(TNaming_Name* instance) {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -81,10 +81,10 @@ namespace NativeHandles {
                 } else {
                     _nativeInstance = (TNaming_Name*)__value.ToPointer();
                 }
-                // Whatever pointer is currently held is freed before the new one is stored,
-                // whatever the ownership flag says. Setting IntPtr.Zero therefore frees the object
-                // and leaves the wrapper disposed.
-                DeleteInstance();
+                // Whatever pointer is currently held is freed before the new one is stored, only
+                // when this wrapper owns it and the new pointer differs. Setting IntPtr.Zero
+                // therefore frees the object and leaves the wrapper disposed.
+                if (_DeleteOnFinalize && _nativeInstance != _NativeInstance) DeleteInstance();
                 _NativeInstance = _nativeInstance;
                 GC.KeepAlive(this);
             }

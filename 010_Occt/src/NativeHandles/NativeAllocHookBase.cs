@@ -64,8 +64,9 @@ namespace NativeHandles
         /// <param name="instance"></param>
         public void SetInstance(OSD_MAllocHook* instance)
         {
-            // The current object is freed whether or not this wrapper owns it.
-            DeleteInstance();
+            // The current object is freed only when this wrapper owns it and
+            // the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -88,7 +89,7 @@ namespace NativeHandles
                 OSD_MAllocHook* _ = value == IntPtr.Zero ? (OSD_MAllocHook*) 0 : (OSD_MAllocHook*) value.ToPointer();
 
                 // The old object is freed before the new pointer is stored.
-                DeleteInstance();
+                if (_DeleteOnFinalize && _ != _NativeInstance) DeleteInstance();
                 _NativeInstance = _;
                 GC.KeepAlive(this);
             }

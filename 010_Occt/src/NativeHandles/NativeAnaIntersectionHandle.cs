@@ -58,11 +58,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Frees the current object regardless of DeleteOnFinalize before storing the new one.
+		/// Frees the current object only when this wrapper owns it and the new pointer differs
+		/// before storing the new one.
 		/// </summary>
 		public void SetInstance(IntAna2d_AnaIntersection* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -83,7 +84,7 @@ namespace NativeHandles
 				else
 					ptr = (IntAna2d_AnaIntersection*) value;
 				// The old object is deleted first; assigning zero frees and clears it.
-				DeleteInstance();
+				if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
 				_NativeInstance = ptr;
 				GC.KeepAlive(this);
 			}

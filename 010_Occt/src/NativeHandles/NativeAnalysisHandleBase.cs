@@ -66,8 +66,9 @@ namespace NativeHandles
         /// <param name="instance"></param>
         public unsafe void SetInstance(global::ExprIntrp_Analysis* instance)
         {
-            // Frees the present instance even when it is borrowed, then adopts the new pointer.
-            DeleteInstance();
+            // Frees the present instance only when this wrapper owns it and the new pointer
+            // differs, then adopts the new pointer.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
     
@@ -86,7 +87,7 @@ namespace NativeHandles
             {
                 global::ExprIntrp_Analysis* ptr = (value == IntPtr.Zero) ? null : (global::ExprIntrp_Analysis*)value.ToPointer();
                 // The previous instance is freed before the new pointer is stored.
-                DeleteInstance();
+                if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 GC.KeepAlive(this);
             }

@@ -58,8 +58,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance( DsgPrs_AnglePresentation* instance )
         {
-            // Frees the current presentation regardless of ownership before replacing it.
-            DeleteInstance();
+            // Frees the current presentation only when this wrapper owns it and the new
+            // pointer differs before replacing it.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -77,9 +78,9 @@ namespace NativeHandles
             set
             {
                 DsgPrs_AnglePresentation* val = (DsgPrs_AnglePresentation*) value.ToPointer();
-                // The old presentation is freed first, so reassigning the same pointer leaves it
-                // dangling.
-                DeleteInstance();
+                // The old presentation is freed first, only when this wrapper owns it and the
+                // new pointer differs.
+                if (_DeleteOnFinalize && val != _NativeInstance) DeleteInstance();
                 _NativeInstance = val;
                 GC.KeepAlive( this );
             }

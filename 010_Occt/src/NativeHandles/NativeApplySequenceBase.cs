@@ -61,9 +61,9 @@ namespace NativeHandles
         /// <param name="instance">本机实例</param>
         public unsafe void SetInstance(ShapeProcessAPI_ApplySequence* instance)
         {
-            // The current object is deleted regardless of the ownership flag before the new
-            // pointer is stored.
-            this.DeleteInstance();
+            // The current object is deleted only when this wrapper owns it and the new
+            // pointer differs before the new pointer is stored.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
         /// <summary>
@@ -94,8 +94,9 @@ namespace NativeHandles
                 {
                     tool = (ShapeProcessAPI_ApplySequence*)ptr.ToPointer();
                 }
-                // The old object is deleted before replacement, whatever the ownership flag says.
-                this.DeleteInstance();
+                // The old object is deleted before replacement, only when this wrapper owns it
+                // and the new pointer differs.
+                if (this._DeleteOnFinalize && tool != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = tool;
                 GC.KeepAlive(this);
             }

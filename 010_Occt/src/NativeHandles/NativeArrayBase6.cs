@@ -52,12 +52,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The old instance is deleted whatever the ownership flag says, then the new one is
-        /// stored.
+        /// The old instance is deleted only when this wrapper owns it and the new pointer
+        /// differs, then the new one is stored.
         /// </summary>
         public unsafe void SetInstance(XyzArray2Native* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -84,7 +84,7 @@ namespace NativeHandles
                     pointer = (XyzArray2Native*)((void*)ptr);
                 }
                 // Assigning a pointer deletes the current native object first, whoever owns it.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && pointer != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = pointer;
                 GC.KeepAlive(this);
             }

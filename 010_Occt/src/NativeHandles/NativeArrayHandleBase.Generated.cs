@@ -68,9 +68,9 @@ namespace NativeHandles {
         /// </summary>
         public unsafe void SetInstance(global::NativePinpointArray* instance)
         {
-            // The current native array is freed before the replacement is stored, even when this
-            // wrapper does not own it.
-            DeleteInstance();
+            // The current native array is freed before the replacement is stored, only when this
+            // wrapper owns it and the new pointer differs.
+            if (_DeleteOnFinalize && instance!=_NativeInstance) DeleteInstance();
             this._NativeInstance = instance;
         }
         
@@ -101,7 +101,7 @@ namespace NativeHandles {
                 }
                 // Setting the pointer deletes the previous native array first, as SetInstance
                 // does.
-                DeleteInstance();
+                if (_DeleteOnFinalize && ptr!=_NativeInstance) DeleteInstance();
                 this._NativeInstance = ptr;
                 GC.KeepAlive(this);
             }

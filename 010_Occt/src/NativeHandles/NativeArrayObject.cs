@@ -51,9 +51,9 @@ namespace NativeHandles
 
         public void SetInstance(NativeArrayStruct2* instance)
         {
-            // The current array is deleted before the new pointer is stored, even when the wrapper
-            // does not own it.
-            DeleteInstance();
+            // The current array is deleted before the new pointer is stored, only when this
+            // wrapper owns it and the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -75,9 +75,9 @@ namespace NativeHandles
                     _pointer = null;
                 else
                     _pointer = (NativeArrayStruct2*)_value.ToPointer();
-                // The old pointer is deleted before the assignment, even if it equals the new
-                // value.
-                DeleteInstance();
+                // The old pointer is deleted before the assignment, only when this wrapper
+                // owns it and the new pointer differs.
+                if (_DeleteOnFinalize && _pointer != _NativeInstance) DeleteInstance();
                 _NativeInstance = _pointer;
                 GC.KeepAlive(this);
             }

@@ -53,18 +53,18 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the current native object first, even when the ownership flag is false, and then
-        /// adopts the new pointer.
+        /// Deletes the current native object first, only when this wrapper owns it and the new
+        /// pointer differs, and then adopts the new pointer.
         /// </summary>
         public unsafe void SetInstance(BRepPrim_OneAxis* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             _NativeInstance = instance;
         }
 
         /// <summary>
         /// Setting this property deletes the old native object before storing the new address,
-        /// whatever the ownership flag.
+        /// only when this wrapper owns it and the new pointer differs.
         /// </summary>
         [XmlIgnore]
         [Browsable(false)]
@@ -85,7 +85,7 @@ namespace NativeHandles
                 } else {
                     handle1 = (BRepPrim_OneAxis*) value2.ToPointer();
                 }
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && handle1 != this._NativeInstance) this.DeleteInstance();
                 _NativeInstance = handle1;
                 GC.KeepAlive(this);
             }

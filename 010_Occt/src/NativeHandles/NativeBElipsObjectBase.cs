@@ -89,9 +89,10 @@ namespace NativeHandles
         /// <param name="instance">本机对象指针</param>
         public unsafe void SetInstance(global::GccInt_BElips * instance)
         {
-            // The current native object is freed whatever the ownership flag says. The base
-            // version throws, so this needs an overriding subclass.
-            DeleteInstance();
+            // The current native object is freed only when this wrapper owns it and the new
+            // pointer differs. The base version throws, so this needs an overriding
+            // subclass.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -114,7 +115,7 @@ namespace NativeHandles
                 // The incoming pointer is converted first and the old native object is freed
                 // before the new one is stored.
                 var val = value == IntPtr.Zero ? null : (global::GccInt_BElips *)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && val != _NativeInstance) DeleteInstance();
                 _NativeInstance = val;
                 GC.KeepAlive(this);
             }

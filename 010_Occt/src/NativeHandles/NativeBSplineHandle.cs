@@ -67,9 +67,9 @@ namespace NativeHandles
         /// </summary>
         public void SetInstance(global::AppDef_BSplineCompute* instance)
         {
-            // Deletes the current instance even when this wrapper does not own it, and keeps the
-            // old ownership flag for the new pointer.
-            DeleteInstance();
+            // Deletes the current instance only when this wrapper owns it and the new pointer
+            // differs, and keeps the old ownership flag for the new pointer.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 
             _NativeInstance = instance;
         }
@@ -96,9 +96,9 @@ namespace NativeHandles
                 }
                 else
                     res = (global::AppDef_BSplineCompute*)intPtr.ToPointer();
-                // Deletes the old instance regardless of the ownership flag before storing the new
-                // one.
-                DeleteInstance();
+                // Deletes the old instance only when this wrapper owns it and the new pointer
+                // differs before storing the new one.
+                if (_DeleteOnFinalize && res != _NativeInstance) DeleteInstance();
 
                 _NativeInstance = res;
                 GC.KeepAlive(this);

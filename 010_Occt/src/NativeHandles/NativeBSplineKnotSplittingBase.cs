@@ -69,7 +69,7 @@ namespace NativeHandles
         /// </summary>
         public void SetInstance(Law_BSplineKnotSplitting* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -86,7 +86,7 @@ namespace NativeHandles
             set
             {
 				var intPtr = value;
-                DeleteInstance();
+                if (_DeleteOnFinalize && intPtr.ToPointer() != _NativeInstance) DeleteInstance();
 				// IntPtr.Zero is stored as a null pointer, which makes IsDisposed true.
 				this._NativeInstance = (intPtr == IntPtr.Zero) ? null : ((Law_BSplineKnotSplitting*)intPtr.ToPointer());
 				GC.KeepAlive(this);

@@ -59,12 +59,11 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// DeleteInstance runs regardless of DeleteOnFinalize, so call this only while this wrapper
-        /// owns the current pointer.
+        /// DeleteInstance runs only when this wrapper owns it and the new pointer differs.
         /// </summary>
         public void SetInstance(global::AIS_Manipulator.BehaviorOnTransform* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -84,7 +83,7 @@ namespace NativeHandles
             {
                 global::AIS_Manipulator.BehaviorOnTransform* instance =
                     value == IntPtr.Zero ? null : (global::AIS_Manipulator.BehaviorOnTransform*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -106,9 +106,9 @@ namespace NativeHandles
         /// <param name="instance"></param>
         unsafe public void SetInstance(BRepApprox_ResConstraintOfMyGradientOfTheComputeLineBezierOfApprox* instance)
         {
-	        // Deletes the current object first, whatever _DeleteOnFinalize says, so passing the
-	        // pointer already held leaves a freed one in place.
-	        DeleteInstance();
+	        // Deletes the current object first, only when this wrapper owns it and the new
+	        // pointer differs.
+	        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 	        // The ownership flag is left unchanged and applies to the new pointer.
 	        _NativeInstance = instance;
         }
@@ -141,9 +141,9 @@ namespace NativeHandles
 			        instance = (BRepApprox_ResConstraintOfMyGradientOfTheComputeLineBezierOfApprox*) value.ToPointer();	// without type safety
 		        }
 
-		        // Like SetInstance, this deletes the old object unconditionally before storing the
-		        // new one.
-		        DeleteInstance();
+		        // Like SetInstance, this deletes the old object only when this wrapper owns it and
+		        // the new pointer differs before storing the new one.
+		        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 		        _NativeInstance = instance;
 		        // Prevents finalization from running while the swap is still in progress.
 		        GC.KeepAlive(this);

@@ -58,12 +58,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The current native builder is deleted without checking DeleteOnFinalize before the new
-        /// pointer is adopted.
+        /// The current native builder is deleted only when this wrapper owns it and the new
+        /// pointer differs before the new pointer is adopted.
         /// </summary>
         public unsafe void SetInstance(global::BRepPrim_Builder* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -94,7 +94,7 @@ namespace NativeHandles
                     instance = (global::BRepPrim_Builder*)intPtr.ToPointer();
                 }
 
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
                 _NativeInstance = instance;
                 System.GC.KeepAlive(this);
             }

@@ -62,11 +62,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the current instance before adoption regardless of _DeleteOnFinalize.
+        /// Deletes the current instance before adoption only when this wrapper owns it
+        /// and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(global::TNaming_Builder* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -92,8 +93,8 @@ namespace NativeHandles
                     instance = (global::TNaming_Builder*)value.ToPointer();
                 }
                 // The same replacement rule as SetInstance: the previous instance is deleted
-                // whatever the ownership flag says.
-                DeleteInstance();
+                // only when this wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

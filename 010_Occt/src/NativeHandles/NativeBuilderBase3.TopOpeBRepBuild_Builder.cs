@@ -48,12 +48,12 @@ namespace NativeHandles
 		
 		
 		/// <summary>
-		/// Frees the current instance whether or not this wrapper owns it, so pass only pointers
-		/// owned by this wrapper.
+		/// Frees the current instance only when this wrapper owns it and the new pointer
+		/// differs.
 		/// </summary>
 		public unsafe void SetInstance(global::TopOpeBRepBuild_Builder* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		[XmlIgnore, Browsable(false)]
@@ -74,9 +74,9 @@ namespace NativeHandles
 				instance = null;
 				else
 				instance = (TopOpeBRepBuild_Builder*)__intPtr.ToPointer();
-				// Same as SetInstance: the old instance is deleted without checking the ownership
-				// flag, then the new address is stored.
-				DeleteInstance();
+				// Same as SetInstance: the old instance is deleted only when this wrapper owns it
+				// and the new pointer differs, then the new address is stored.
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

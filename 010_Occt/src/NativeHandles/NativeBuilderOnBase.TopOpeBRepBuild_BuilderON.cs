@@ -46,11 +46,12 @@ namespace NativeHandles
 		
 		
 		/// <summary>
-		/// Deletes the previous instance whatever the ownership flag says.
+		/// Deletes the previous instance only when this wrapper owns it
+		/// and the new pointer differs.
 		/// </summary>
 		public unsafe void SetInstance(global::TopOpeBRepBuild_BuilderON* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		[XmlIgnore, Browsable(false)]
@@ -71,8 +72,9 @@ namespace NativeHandles
 				instance = null;
 				else
 				instance = (TopOpeBRepBuild_BuilderON*)__intPtr.ToPointer();
-				// The old instance is deleted even if this wrapper did not own it.
-				DeleteInstance();
+				// The old instance is deleted only when this wrapper owns it and
+				// the new pointer differs.
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

@@ -58,8 +58,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance( DsgPrs_Chamf2dPresentation* instance )
         {
-            // Deletes the current presentation unconditionally before storing the new one.
-            DeleteInstance();
+            // Deletes the current presentation only when this wrapper owns it and the new
+            // pointer differs before storing the new one.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -78,7 +79,7 @@ namespace NativeHandles
             {
                 DsgPrs_Chamf2dPresentation* val = (DsgPrs_Chamf2dPresentation*) value.ToPointer();
                 // Frees the existing presentation before taking the new pointer.
-                DeleteInstance();
+                if (_DeleteOnFinalize && val != _NativeInstance) DeleteInstance();
                 _NativeInstance = val;
                 GC.KeepAlive( this );
             }

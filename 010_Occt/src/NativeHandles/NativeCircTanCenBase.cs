@@ -93,8 +93,9 @@ namespace NativeHandles
         public unsafe void SetInstance(Geom2dGcc_Circ2dTanCen* instance)
         {
             // The current native object is released before the new pointer is stored.
-            // DeleteInstance runs here whatever DeleteOnFinalize says.
-            DeleteInstance();
+            // DeleteInstance runs here only when this wrapper owns it and the new
+            // pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 		
@@ -127,7 +128,7 @@ namespace NativeHandles
     					tempptr = (Geom2dGcc_Circ2dTanCen*)ptr.ToPointer();
     			}
     			// The previous native object is released before the new address replaces it.
-    			this.DeleteInstance();
+    			if (this._DeleteOnFinalize && tempptr != this._NativeInstance) this.DeleteInstance();
     			this._NativeInstance = tempptr;
     			// Prevent this from getting garbage collected
     			GC.KeepAlive(this);

@@ -88,9 +88,9 @@ namespace NativeHandles
         /// <param name="instance"> Geom2dGcc_Circ2dTanCenGeo 的指针</param>
         public unsafe void SetInstance(Geom2dGcc_Circ2dTanCenGeo* instance)
         {
-            // The old native object is released whatever DeleteOnFinalize says, and only then is
-            // the new pointer stored.
-            DeleteInstance();
+            // The old native object is released only when this wrapper owns it and the new
+            // pointer differs, and only then is the new pointer stored.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 		
@@ -123,7 +123,7 @@ namespace NativeHandles
     					tempptr = (Geom2dGcc_Circ2dTanCenGeo*)ptr.ToPointer();
     			}
     			// The previous native object is released before the new address is taken.
-    			this.DeleteInstance();
+    			if (this._DeleteOnFinalize && tempptr != this._NativeInstance) this.DeleteInstance();
     			this._NativeInstance = tempptr;
     			// Prevent this from getting garbage collected
     			GC.KeepAlive(this);

@@ -87,9 +87,9 @@ namespace NativeHandles
         /// <param name="instance"> Geom2dGcc_Circ2dTanOnRad 的指针</param>
         public unsafe void SetInstance(Geom2dGcc_Circ2dTanOnRad* instance)
         {
-            // The old object is released regardless of DeleteOnFinalize before the new pointer is
-            // stored.
-            DeleteInstance();
+            // The old object is released only when this wrapper owns it and the new pointer
+            // differs before the new pointer is stored.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 		
@@ -122,7 +122,7 @@ namespace NativeHandles
     					tempptr = (Geom2dGcc_Circ2dTanOnRad*)ptr.ToPointer();
     			}
     			// The old native object is released before the new address is stored.
-    			this.DeleteInstance();
+    			if (this._DeleteOnFinalize && tempptr != this._NativeInstance) this.DeleteInstance();
     			this._NativeInstance = tempptr;
     			// Prevent this from getting garbage collected
     			GC.KeepAlive(this);

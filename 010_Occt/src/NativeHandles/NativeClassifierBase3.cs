@@ -67,9 +67,9 @@ namespace NativeHandles
         /// <remarks>销毁掉托管类之前包含的非托管实例的指针所指向的内存空间.</remarks>
         public unsafe void SetInstance(global::TopOpeBRepTool_ShapeClassifier* instance)
         {
-            // Deletes the previous instance even when this wrapper does not own it. The flag
-            // carries over to the new pointer.
-            DeleteInstance();
+            // Deletes the previous instance only when this wrapper owns it and the new
+            // pointer differs. The flag carries over to the new pointer.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 
             _NativeInstance = instance;
         }
@@ -101,7 +101,7 @@ namespace NativeHandles
                     tempInstance = (global::TopOpeBRepTool_ShapeClassifier*)tempValue.ToPointer();
 
                 // The old instance is freed before replacement, the same as SetInstance.
-                DeleteInstance();
+                if (_DeleteOnFinalize && tempInstance != _NativeInstance) DeleteInstance();
                 _NativeInstance = tempInstance;
                 System.GC.KeepAlive(this);
             }

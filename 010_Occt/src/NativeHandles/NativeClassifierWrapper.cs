@@ -49,9 +49,9 @@ namespace NativeHandles
         /// <param name="instance"></param>
         public unsafe void SetInstance(BRepClass3d_SClassifier* instance)
         {
-            // Frees the current instance before storing the new pointer, regardless of
-            // DeleteOnFinalize.
-            DeleteInstance();
+            // Frees the current instance before storing the new pointer, only when
+            // this wrapper owns it and the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 
             _NativeInstance = instance;
         }
@@ -73,7 +73,7 @@ namespace NativeHandles
                     : (BRepClass3d_SClassifier*)value.ToPointer();
 
                 // The old native object is freed even when the new value is IntPtr.Zero.
-                DeleteInstance();
+                if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();
 
                 _NativeInstance = native;
                 GC.KeepAlive(this);

@@ -56,12 +56,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current range through DeleteInstance before storing the new one, whatever
-        /// DeleteOnFinalize says.
+        /// Frees the current range through DeleteInstance before storing the new one, only
+        /// when this wrapper owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(global::SelectMgr_ViewClipRange* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -80,7 +80,7 @@ namespace NativeHandles
             {
                 // IntPtr.Zero is stored as null, which marks the wrapper disposed.
                 global::SelectMgr_ViewClipRange* instance = value == IntPtr.Zero ? null : (global::SelectMgr_ViewClipRange*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

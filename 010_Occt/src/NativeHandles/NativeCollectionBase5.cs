@@ -51,11 +51,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the existing array even when this wrapper does not own it.
+        /// Deletes the existing array only when this wrapper owns it and the
+        /// new pointer differs.
         /// </summary>
         public void SetInstance(Array1Native* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -75,7 +76,7 @@ namespace NativeHandles
             {
                 Array1Native* instance = value == IntPtr.Zero ? (Array1Native*)0 : (Array1Native*)value.ToPointer();
 
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

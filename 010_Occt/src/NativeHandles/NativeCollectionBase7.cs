@@ -178,9 +178,9 @@ namespace NativeHandles
         /// <param name="instance"><see cref="System.IntPtr"/></param>
         public unsafe void SetInstance(ExtStringBlock* instance)
         {
-            // The old instance is deleted whatever the ownership flag says, and the flag is left
-            // unchanged.
-            DeleteInstance();
+            // The old instance is deleted only when this wrapper owns it and the new pointer
+            // differs, and the flag is left unchanged.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -200,8 +200,9 @@ namespace NativeHandles
             {
                 // 只要进行赋值,则认为没有container构造,需要析构instance
                 ExtStringBlock* instance = value == IntPtr.Zero ? null : ( ExtStringBlock*)value.ToPointer();
-                // The previous instance is deleted even if this wrapper did not own it.
-                DeleteInstance();
+                // The previous instance is deleted only when this wrapper owns it and
+                // the new pointer differs.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -56,11 +56,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The existing colour is deleted before replacement regardless of ownership.
+        /// The existing colour is deleted before replacement only when this wrapper
+        /// owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(global::Quantity_Color* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -86,8 +87,9 @@ namespace NativeHandles
                 {
                     instance = (global::Quantity_Color*)value.ToPointer();
                 }
-                // The prior instance is deleted even when it was only borrowed.
-                DeleteInstance();
+                // The prior instance is deleted only when this wrapper owns it
+                // and the new pointer differs.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

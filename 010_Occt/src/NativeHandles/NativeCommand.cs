@@ -50,9 +50,9 @@ namespace NativeHandles
         }
         public void SetInstance(BRepBuilderAPI_Command* instance)
         {
-            // The old native object is freed whatever the delete flag says, so a borrowed pointer
-            // must not be replaced this way.
-            DeleteInstance();
+            // The old native object is freed only when this wrapper owns it and the new pointer
+            // differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [XmlIgnore(), Browsable(false)]
@@ -80,7 +80,7 @@ namespace NativeHandles
                 }
                 // The current native object is deleted before the new pointer is stored; a zero
                 // pointer leaves the wrapper disposed.
-                DeleteInstance();
+                if (_DeleteOnFinalize && res != _NativeInstance) DeleteInstance();
                 _NativeInstance = res;
                 GC.KeepAlive(this);
             }

@@ -101,8 +101,9 @@ namespace NativeHandles
         /// <param name="instance"></param>
         unsafe public void SetInstance(BRepApprox_TheComputeLineBezierOfApprox* instance)
         {
-	        // Deletes the held object before storing the new pointer, ignoring the ownership flag.
-	        DeleteInstance();
+	        // Deletes the held object before storing the new pointer, only when this wrapper owns
+	        // it and the new pointer differs.
+	        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 	        _NativeInstance = instance;
         }
 
@@ -133,8 +134,9 @@ namespace NativeHandles
 			        instance = (BRepApprox_TheComputeLineBezierOfApprox*) value.ToPointer();	// without type safety
 		        }
 
-		        // Unconditional delete of the old object before the new one is stored.
-		        DeleteInstance();
+		        // The old object is deleted before the new one is stored, only when
+		        // this wrapper owns it and the new pointer differs.
+		        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 		        _NativeInstance = instance;
 		        GC.KeepAlive(this);
 	        }

@@ -101,8 +101,9 @@ namespace NativeHandles
         /// <param name="instance"></param>
         unsafe public void SetInstance(BRepApprox_TheComputeLineOfApprox* instance)
         {
-	        // The old object is deleted regardless of the ownership flag.
-	        DeleteInstance();
+	        // The old object is deleted only when this wrapper owns it
+	        // and the new pointer differs.
+	        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 	        _NativeInstance = instance;
         }
 
@@ -133,8 +134,9 @@ namespace NativeHandles
 			        instance = (BRepApprox_TheComputeLineOfApprox*) value.ToPointer();	// without type safety
 		        }
 
-		        // Unconditional delete of the old object before the assignment.
-		        DeleteInstance();
+		        // The old object is deleted before the assignment, only when
+		        // this wrapper owns it and the new pointer differs.
+		        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 		        _NativeInstance = instance;
 		        GC.KeepAlive(this);
 	        }

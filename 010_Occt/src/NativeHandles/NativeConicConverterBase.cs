@@ -65,9 +65,9 @@ namespace NativeHandles
 		/// <param name="instance">An inner instance.</param>
 		public void SetInstance(Convert_ConicToBSplineCurve* instance)
 		{
-			// The previous converter is deleted regardless of the ownership flag; only swap
-			// pointers on a wrapper that owns its current one.
-			DeleteInstance();
+			// The previous converter is deleted only when this wrapper owns it and the new
+			// pointer differs.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		#region Property(NativeInstance7EE2E993CCE788CF)
@@ -102,7 +102,7 @@ namespace NativeHandles
 
 				// The setter releases the old converter first; assigning IntPtr.Zero leaves the
 				// wrapper empty.
-				DeleteInstance();
+				if (_DeleteOnFinalize && value_native != _NativeInstance) DeleteInstance();
 				_NativeInstance = value_native;
 				GC.KeepAlive(this);
 			}

@@ -60,12 +60,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Frees the current object first, even when the handle does not own it; DeleteOnFinalize
-		/// is not consulted here.
+		/// Frees the current object first, only when this wrapper owns it and the new pointer
+		/// differs.
 		/// </summary>
 		public void SetInstance(IntAna2d_Conic* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -86,7 +86,7 @@ namespace NativeHandles
 				else
 					ptr = (IntAna2d_Conic*) value;
 				// As with SetInstance, the old object is deleted before the new pointer is stored.
-				DeleteInstance();
+				if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
 				_NativeInstance = ptr;
 				GC.KeepAlive(this);
 			}

@@ -48,12 +48,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current native object even if DeleteOnFinalize is false, then adopts the new
-        /// pointer.
+        /// Frees the current native object only when this wrapper owns it and the new pointer
+        /// differs, then adopts the new pointer.
         /// </summary>
         public unsafe void SetInstance(global::IntAna_IntConicQuad* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -67,8 +67,8 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 return ret;
             }
-            // The setter frees the current object before adopting the new address; assigning the
-            // same address would leave a freed pointer.
+            // The setter frees the current object before adopting the new address, only when
+            // this wrapper owns it and the new pointer differs.
             set
             {
                 global::IntAna_IntConicQuad* instance;
@@ -76,7 +76,7 @@ namespace NativeHandles
                     instance = null;
                 else
                     instance = (global::IntAna_IntConicQuad*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -52,12 +52,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The current instance is deleted before the new one is stored, even if not owned, so
-        /// never pass the same pointer back.
+        /// The current instance is deleted before the new one is stored, only when this
+        /// wrapper owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(Plate_LinearScalarConstraint* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -83,9 +83,9 @@ namespace NativeHandles
                 {
                     pointer = (Plate_LinearScalarConstraint*)((void*)ptr);
                 }
-                // Setting the pointer deletes the old native object first, whatever the ownership
-                // flag says.
-                this.DeleteInstance();
+                // Setting the pointer deletes the old native object first, only when this wrapper
+                // owns it and the new pointer differs.
+                if (this._DeleteOnFinalize && pointer != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = pointer;
                 GC.KeepAlive(this);
             }

@@ -54,11 +54,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// Frees the current object even when it is not owned, then stores the new pointer.
+        /// Frees the current object only when this wrapper owns it and the new pointer
+        /// differs, then stores the new pointer.
         /// </summary>
         public void SetInstance(global::IFSelect_ContextModif* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [XmlIgnore]
@@ -85,9 +86,9 @@ namespace NativeHandles
                 {
                     temp = (global::IFSelect_ContextModif*)valPtr.ToPointer();
                 }
-                // The old object is freed whatever the ownership flag says, before the new pointer
-                // is stored.
-                DeleteInstance();
+                // The old object is freed only when this wrapper owns it and the new pointer
+                // differs, before the new pointer is stored.
+                if (_DeleteOnFinalize && temp != _NativeInstance) DeleteInstance();
                 _NativeInstance = temp;
                 GC.KeepAlive(this);
             }

@@ -46,11 +46,12 @@ namespace NativeHandles
 		
 		
 		/// <summary>
-		/// Deletes the old instance even when this wrapper only borrowed it.
+		/// Deletes the old instance only when this wrapper owns it and the
+		/// new pointer differs.
 		/// </summary>
 		public unsafe void SetInstance(global::TopOpeBRepBuild_CorrectFace2d* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		[XmlIgnore, Browsable(false)]
@@ -71,9 +72,9 @@ namespace NativeHandles
 				instance = null;
 				else
 				instance = (TopOpeBRepBuild_CorrectFace2d*)__intPtr.ToPointer();
-				// Deletes the previous instance without checking the ownership flag before storing
-				// the new address.
-				DeleteInstance();
+				// Deletes the previous instance only when this wrapper owns it and the new pointer
+				// differs before storing the new address.
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

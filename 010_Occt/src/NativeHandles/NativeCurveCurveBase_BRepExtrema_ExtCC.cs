@@ -64,7 +64,7 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(global::BRepExtrema_ExtCC* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         
@@ -75,7 +75,7 @@ namespace NativeHandles
             get { var __ret = new IntPtr(_NativeInstance); GC.KeepAlive(this); return __ret; }
             // Setting a zero pointer frees the current object and leaves the wrapper in the
             // disposed state.
-            set { var toPtr = value == IntPtr.Zero ? null : (global::BRepExtrema_ExtCC*)value.ToPointer(); DeleteInstance(); _NativeInstance = toPtr; GC.KeepAlive(this); }
+            set { var toPtr = value == IntPtr.Zero ? null : (global::BRepExtrema_ExtCC*)value.ToPointer(); if (_DeleteOnFinalize && toPtr != _NativeInstance) DeleteInstance(); _NativeInstance = toPtr; GC.KeepAlive(this); }
         }
         
         public static unsafe global::BRepExtrema_ExtCC* To(IntPtr intPtr)

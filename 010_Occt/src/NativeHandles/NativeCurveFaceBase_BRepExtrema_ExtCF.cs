@@ -59,12 +59,12 @@ namespace NativeHandles
         }
         
         /// <summary>
-        /// Frees the old object without checking the ownership flag, then adopts the new pointer
-        /// under the current flag.
+        /// Frees the old object only when this wrapper owns it and the new pointer differs, then
+        /// adopts the new pointer under the current flag.
         /// </summary>
         public unsafe void SetInstance(global::BRepExtrema_ExtCF* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         
@@ -74,7 +74,7 @@ namespace NativeHandles
         {
             get { var __ret = new IntPtr(_NativeInstance); GC.KeepAlive(this); return __ret; }
             // Assigning a zero pointer frees the current object and leaves the wrapper disposed.
-            set { var toPtr = value == IntPtr.Zero ? null : (global::BRepExtrema_ExtCF*)value.ToPointer(); DeleteInstance(); _NativeInstance = toPtr; GC.KeepAlive(this); }
+            set { var toPtr = value == IntPtr.Zero ? null : (global::BRepExtrema_ExtCF*)value.ToPointer(); if (_DeleteOnFinalize && toPtr != _NativeInstance) DeleteInstance(); _NativeInstance = toPtr; GC.KeepAlive(this); }
         }
         
         public static unsafe global::BRepExtrema_ExtCF* To(IntPtr intPtr)

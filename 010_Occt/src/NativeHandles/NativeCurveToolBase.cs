@@ -86,9 +86,9 @@ namespace NativeHandles
         /// <param name="instance"> Geom2dGcc_CurveTool 的指针</param>
         public unsafe void SetInstance(Geom2dGcc_CurveTool* instance)
         {
-            // The old object is released regardless of DeleteOnFinalize before the new pointer is
-            // stored.
-            DeleteInstance();
+            // The old object is released only when this wrapper owns it and the new pointer
+            // differs before the new pointer is stored.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 		
@@ -120,7 +120,7 @@ namespace NativeHandles
     					tempptr = (Geom2dGcc_CurveTool*)ptr.ToPointer();
     			}
     			// The previous object is released before the new address replaces it.
-    			this.DeleteInstance();
+    			if (this._DeleteOnFinalize && tempptr != this._NativeInstance) this.DeleteInstance();
     			this._NativeInstance = tempptr;
     			// Prevent this from getting garbage collected
     			GC.KeepAlive(this);

@@ -72,9 +72,9 @@ namespace NativeHandles
 		/// </summary>
 		public unsafe void SetInstance(global::Approx_CurvilinearParameter* instance)
 		{
-			// DeleteInstance is called whatever _DeleteOnFinalize says, and the flag is kept as it
-			// was for the new pointer.
-			this.DeleteInstance();
+			// DeleteInstance is called only when this wrapper owns it and the new pointer differs,
+			// and the flag is kept as it was for the new pointer.
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -98,7 +98,7 @@ namespace NativeHandles
 				// IntPtr.Zero becomes a null pointer, which leaves the wrapper reporting
 				// IsDisposed.
 				global::Approx_CurvilinearParameter* instance = value == IntPtr.Zero ? null : (global::Approx_CurvilinearParameter*)value.ToPointer();
-				this.DeleteInstance();
+				if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

@@ -49,9 +49,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance(global::HLRTopoBRep_Data* instance)
         {
-            // Deletes the current instance without regard to ownership before adopting the new
-            // one.
-            DeleteInstance();
+            // Deletes the current instance only when this wrapper owns it and the new pointer
+            // differs before adopting the new one.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -72,8 +72,9 @@ namespace NativeHandles
                     instance = null;
                 else
                     instance = (global::HLRTopoBRep_Data*)value.ToPointer();
-                // Deletes the old instance even when it is not owned.
-                DeleteInstance();
+                // Deletes the old instance only when this wrapper
+                // owns it and the new pointer differs.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 System.GC.KeepAlive(this);
             }

@@ -49,9 +49,9 @@ namespace NativeHandles
 
 		public void SetInstance(global::Prs3d_DimensionUnits* instance)
 		{
-			// The old instance is freed even when it is not owned, and the ownership flag is left
-			// as it was.
-			DeleteInstance();
+			// The old instance is freed only when this wrapper owns it and the new pointer
+			// differs, and the ownership flag is left as it was.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -72,7 +72,7 @@ namespace NativeHandles
 				global::Prs3d_DimensionUnits* instance = value == IntPtr.Zero ? null : (global::Prs3d_DimensionUnits*)value.ToPointer();
 				// The old instance is freed before the new pointer is stored; setting zero leaves
 				// the wrapper disposed.
-				DeleteInstance();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

@@ -81,12 +81,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// The current iterator is released before the new one is stored, whatever the ownership
-		/// flag says.
+		/// The current iterator is released before the new one is stored, only when this wrapper
+		/// owns it and the new pointer differs.
 		/// </summary>
 		public void SetInstance(OSD_DirectoryIterator* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -137,7 +137,7 @@ namespace NativeHandles
 					instance = (OSD_DirectoryIterator*)intPtr.ToPointer();
 				}
 				// Assigning releases the current iterator first, even for a zero address.
-				DeleteInstance();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

@@ -80,11 +80,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// The old object is released before the swap, whatever the ownership flag says.
+		/// The old object is released before the swap, only when this wrapper owns it
+		/// and the new pointer differs.
 		/// </summary>
 		public void SetInstance(OSD_Disk* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -134,7 +135,7 @@ namespace NativeHandles
 					instance = (OSD_Disk*)intPtr.ToPointer();
 				}
 				// Assigning releases the current object first, even when the new value is zero.
-				DeleteInstance();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

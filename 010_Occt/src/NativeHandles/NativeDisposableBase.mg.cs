@@ -79,9 +79,9 @@ namespace NativeHandles {
         /// </summary>
         /// <param name="instance"></param>
         public unsafe void SetInstance(global::BRepOffsetAPI_FindContigousEdges* instance) {
-            // The previous instance is deleted whether or not this wrapper owned it; only then is
-            // the new pointer stored.
-            DeleteInstance();
+            // The previous instance is deleted only when this wrapper owns it and the new pointer
+            // differs; only then is the new pointer stored.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         /// <summary>
@@ -110,7 +110,7 @@ namespace NativeHandles {
                 }
                 // Assigning a pointer, IntPtr.Zero included, frees the current native instance
                 // first.
-                DeleteInstance();
+                if (_DeleteOnFinalize && value2 != _NativeInstance) DeleteInstance();
                 _NativeInstance = value2;
                 GC.KeepAlive(this);
             }

@@ -51,12 +51,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Calls the delete with no ownership check before replacing the pointer; a borrowed
-        /// pointer held here would be freed.
+        /// Calls the delete only when this wrapper owns it and the new pointer differs
+        /// before replacing the pointer.
         /// </summary>
         public void SetInstance(BRepExtrema_DistShapeShape* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -74,7 +74,7 @@ namespace NativeHandles
             set
             {
                 BRepExtrema_DistShapeShape* instance = value == IntPtr.Zero ? null : (BRepExtrema_DistShapeShape*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

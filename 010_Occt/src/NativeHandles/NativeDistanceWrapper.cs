@@ -50,12 +50,11 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the held object even when it is not owned; only use this on wrappers that own
-        /// their pointer.
+        /// Deletes the held object only when this wrapper owns it and the new pointer differs.
         /// </summary>
         public void SetInstance(BRepExtrema_DistanceSS* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -74,7 +73,7 @@ namespace NativeHandles
             {
                 // IntPtr.Zero maps to null, which marks the wrapper as disposed.
                 BRepExtrema_DistanceSS* instance = value == IntPtr.Zero ? null : (BRepExtrema_DistanceSS*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

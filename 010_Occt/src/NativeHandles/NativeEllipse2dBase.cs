@@ -47,12 +47,12 @@ namespace NativeHandles
 		}
 		
 		/// <summary>
-		/// Deletes the current instance regardless of DeleteOnFinalize before storing the new
-		/// pointer.
+		/// Deletes the current instance only when this wrapper owns it and the new pointer
+		/// differs before storing the new pointer.
 		/// </summary>
 		public unsafe void SetInstance(gp_Elips2d* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		
@@ -70,7 +70,7 @@ namespace NativeHandles
 			{
 				var ptrTmp = value;
 				var instanceTmp = ptrTmp == IntPtr.Zero ? null : (gp_Elips2d*)ptrTmp.ToPointer();
-				DeleteInstance();
+				if (_DeleteOnFinalize && instanceTmp != _NativeInstance) DeleteInstance();
 				_NativeInstance = instanceTmp;
 				GC.KeepAlive(this);
 			}

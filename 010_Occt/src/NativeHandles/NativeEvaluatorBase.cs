@@ -67,12 +67,12 @@ namespace NativeHandles
 		#region Replace operations
 
 		/// <summary>
-		/// Deletes the current instance whatever DeleteOnFinalize says, so do not call this on a
-		/// pointer that is owned elsewhere.
+		/// Deletes the current instance only when this wrapper owns it and the new pointer
+		/// differs.
 		/// </summary>
 		public void SetInstance(BSplCLib_EvaluatorFunction* instance)
 		{
-			DeleteInstance();
+			if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		#endregion
@@ -91,8 +91,8 @@ namespace NativeHandles
 			{
 				var newValue = value == IntPtr.Zero ? null : (BSplCLib_EvaluatorFunction*)value.ToPointer();
 				// The old instance is deleted before the new pointer is stored, and this happens
-				// even when DeleteOnFinalize is false.
-				DeleteInstance();
+				// only when this wrapper owns it and the new pointer differs.
+				if(_DeleteOnFinalize && newValue != _NativeInstance) DeleteInstance();
 				_NativeInstance = newValue;
 				GC.KeepAlive(this);
 			}

@@ -70,12 +70,11 @@ namespace NativeHandles
       }
 
       /// <summary>
-      /// The old object is deleted even when the wrapper does not own it, so set DeleteOnFinalize
-      /// false first for borrowed memory.
+      /// The old object is deleted only when this wrapper owns it and the new pointer differs.
       /// </summary>
       public unsafe void SetInstance(Extrema_EPCOfExtPC2d* instance)
       {
-         DeleteInstance();
+         if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 
          _NativeInstance = instance;
       }
@@ -95,9 +94,9 @@ namespace NativeHandles
             GC.KeepAlive(this);
             return ret;
          }
-         // The setter deletes the current object regardless of ownership before storing the new
-         // address.
-         set { DeleteInstance(); _NativeInstance = (Extrema_EPCOfExtPC2d*)value.ToPointer(); GC.KeepAlive(this); }
+         // The setter deletes the current object only when this wrapper owns it and the new
+         // pointer differs before storing the new address.
+         set { if (_DeleteOnFinalize && value.ToPointer() != _NativeInstance) DeleteInstance(); _NativeInstance = (Extrema_EPCOfExtPC2d*)value.ToPointer(); GC.KeepAlive(this); }
       }
 
       public static unsafe new Extrema_EPCOfExtPC2d* To(IntPtr intPtr)

@@ -62,12 +62,12 @@ public abstract class NativeExtSurfaceObject:IDisposable, ICloneable
   }
 
   /// <summary>
-  /// Frees the current instance no matter what DeleteOnFinalize says; the replacement inherits the
-  /// flag.
+  /// Frees the current instance only when this wrapper owns it and the new pointer differs; the
+  /// replacement inherits the flag.
   /// </summary>
   public unsafe void SetInstance(global::Extrema_ExtPExtS* instance)
   {
-    DeleteInstance();
+    if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
     _NativeInstance = instance;
   }
 
@@ -86,7 +86,7 @@ public abstract class NativeExtSurfaceObject:IDisposable, ICloneable
     {
       // Zero maps to null, and the old pointer is freed first.
       global::Extrema_ExtPExtS* instance = ((value == IntPtr.Zero) ? null : (global::Extrema_ExtPExtS*)((IntPtr)value).ToPointer());
-      DeleteInstance();
+      if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       _NativeInstance = instance;
       GC.KeepAlive(this);
     }

@@ -75,9 +75,9 @@ namespace NativeHandles {
         /// </summary>
         /// <param name="instance"></param>
         public unsafe void SetInstance(global::NativeFDataArray* instance) {
-            // The old array is deleted before the new pointer is stored, without regard to the
-            // ownership flag.
-            this.DeleteInstance();
+            // The old array is deleted before the new pointer is stored, only when this
+            // wrapper owns it and the new pointer differs.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             _NativeInstance = instance;
         }
         
@@ -93,7 +93,7 @@ namespace NativeHandles {
             set {
                 global::NativeFDataArray* instancePtr = ((global::NativeFDataArray*)(value.ToPointer()));
                 // The old array is deleted before the new address is adopted.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && instancePtr != this._NativeInstance) this.DeleteInstance();
                 _NativeInstance = instancePtr;
                 GC.KeepAlive(this);
             }

@@ -58,11 +58,12 @@ namespace NativeHandles
         }
         
         /// <summary>
-        /// Frees the current object regardless of ownership before adopting the new pointer.
+        /// Frees the current object only when this wrapper owns it and the new pointer
+        /// differs before adopting the new pointer.
         /// </summary>
         public unsafe void SetInstance(global::BRepExtrema_ExtFF* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         
@@ -72,7 +73,7 @@ namespace NativeHandles
         {
             get { var __ret = new IntPtr(_NativeInstance); GC.KeepAlive(this); return __ret; }
             // Assigning a zero pointer frees the current object and leaves the wrapper disposed.
-            set { var toPtr = value == IntPtr.Zero ? null : (global::BRepExtrema_ExtFF*)value.ToPointer(); DeleteInstance(); _NativeInstance = toPtr; GC.KeepAlive(this); }
+            set { var toPtr = value == IntPtr.Zero ? null : (global::BRepExtrema_ExtFF*)value.ToPointer(); if (_DeleteOnFinalize && toPtr != _NativeInstance) DeleteInstance(); _NativeInstance = toPtr; GC.KeepAlive(this); }
         }
         
         public static unsafe global::BRepExtrema_ExtFF* To(IntPtr intPtr)

@@ -71,7 +71,7 @@ namespace NativeHandles
 		{
 			// The old instance is released before the new pointer is stored, so the new one is
 			// never passed to DeleteInstance.
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		#endregion
@@ -104,9 +104,9 @@ namespace NativeHandles
 					nativeValue = (TopOpeBRepDS_FaceInterferenceTool*)temp2.ToPointer();
 				}
 				
-				// The current instance goes through DeleteInstance before being replaced, whatever
-				// its ownership.
-				DeleteInstance();
+				// The current instance goes through DeleteInstance before being replaced, only
+				// when this wrapper owns it and the new pointer differs.
+				if (_DeleteOnFinalize && nativeValue != _NativeInstance) DeleteInstance();
 				_NativeInstance = nativeValue;
 				GC.KeepAlive(this);
 			}

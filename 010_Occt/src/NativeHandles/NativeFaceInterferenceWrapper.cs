@@ -60,12 +60,12 @@ namespace NativeHandles
 		
 		
         /// <summary>
-        /// The old object is deleted even when the flag is false, and the flag stays as it was for
-        /// the new pointer.
+        /// The old object is deleted only when this wrapper owns it and the new pointer differs,
+        /// and the flag stays as it was for the new pointer.
         /// </summary>
         public unsafe void SetInstance(global::ChFiDS_FaceInterference* instance)
         {
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -93,9 +93,9 @@ namespace NativeHandles
 				else
 					p = (global::ChFiDS_FaceInterference*)cs.ToPointer();
 
-				// The current object is deleted before the new address is stored, whatever the
-				// ownership flag says.
-				this.DeleteInstance();
+				// The current object is deleted before the new address is stored, only when
+				// this wrapper owns it and the new pointer differs.
+				if (this._DeleteOnFinalize && p != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = p;
 				GC.KeepAlive(this);
 			}

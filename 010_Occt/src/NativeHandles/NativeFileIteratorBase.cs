@@ -66,9 +66,9 @@ namespace NativeHandles
         /// <param name="instance"></param>
         public void SetInstance(OSD_FileIterator* instance)
         {
-            // The current object is freed whether or not this wrapper owns it, so a borrowed
-            // pointer must not be replaced this way.
-            DeleteInstance();
+            // The current object is freed only when this wrapper owns it and the new pointer
+            // differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -91,7 +91,7 @@ namespace NativeHandles
                 OSD_FileIterator* _ = value == IntPtr.Zero ? (OSD_FileIterator*) 0 : (OSD_FileIterator*) value.ToPointer();
 
                 // Like SetInstance, the old object is freed before the new pointer is stored.
-                DeleteInstance();
+                if (_DeleteOnFinalize && _ != _NativeInstance) DeleteInstance();
                 _NativeInstance = _;
                 GC.KeepAlive(this);
             }

@@ -81,12 +81,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// The old object is released before the new pointer is stored, regardless of the ownership
-		/// flag.
+		/// The old object is released before the new pointer is stored, only when this wrapper owns
+		/// it and the new pointer differs.
 		/// </summary>
 		public void SetInstance(OSD_FileNode* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -138,7 +138,7 @@ namespace NativeHandles
 				}
 				// Setting a new address releases the current object first, even when the new value
 				// is zero.
-				DeleteInstance();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

@@ -46,8 +46,9 @@ namespace NativeHandles
 	  }
 
 	  public unsafe void SetInstance(ChFi2d_FilletAPI * instance) {
-		// Deletes the current instance regardless of ownership before storing the new pointer.
-		DeleteInstance();
+		// Deletes the current instance only when this wrapper owns it and the new pointer
+		// differs before storing the new pointer.
+		if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 		_NativeInstance = instance;
 	  }
 
@@ -67,8 +68,9 @@ namespace NativeHandles
 		  }else {
 			instance = (ChFi2d_FilletAPI *) value.ToPointer();
 		  }
-		  // Replacing the pointer frees the old object even when this wrapper does not own it.
-		  DeleteInstance();
+		  // Replacing the pointer frees the old object only when this wrapper owns it and the
+		  // new pointer differs.
+		  if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 		  _NativeInstance = instance;
 		  GC.KeepAlive(this);
 		}

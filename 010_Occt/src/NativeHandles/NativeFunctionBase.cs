@@ -44,11 +44,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the current function without looking at ownership before replacing the pointer.
+        /// Deletes the current function only when this wrapper owns it and the new pointer differs
+        /// before replacing the pointer.
         /// </summary>
         public unsafe void SetInstance(math_Function* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -133,8 +134,9 @@ namespace NativeHandles
                 {
                     functionPtr = (math_Function*) ptr.ToPointer();
                 }
-                // The old function is deleted even when it was only borrowed.
-                this.DeleteInstance();
+                // The old function is deleted only when this wrapper owns it
+                // and the new pointer differs.
+                if (this._DeleteOnFinalize && functionPtr != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = functionPtr;
                 System.GC.KeepAlive(this);
             }

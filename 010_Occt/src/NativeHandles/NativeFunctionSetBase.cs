@@ -43,7 +43,7 @@ namespace NativeHandles
         /// </summary>
         public void SetInstance(math_FunctionSetRoot * instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -70,7 +70,8 @@ namespace NativeHandles
                 System.GC.KeepAlive(this);
                 return accessor_return_value;
             }
-            // Assigning a new pointer always deletes the old one first, even when it is borrowed.
+            // Assigning a new pointer deletes the old one first, only when this wrapper owns it
+            // and the new pointer differs.
             set
             {
                 math_FunctionSetRoot* local_ptr;
@@ -79,7 +80,7 @@ namespace NativeHandles
                     local_ptr = null;
                 else
                     local_ptr = (math_FunctionSetRoot*)ptrValue.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && local_ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = local_ptr;
                 System.GC.KeepAlive(this);
             }

@@ -89,7 +89,7 @@ namespace NativeHandles
 		/// </summary>
 		public unsafe void SetInstance(GProp_GProps* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			this._NativeInstance = instance;
 		}
 
@@ -110,7 +110,7 @@ namespace NativeHandles
 				// A zero IntPtr becomes a null pointer, which marks the wrapper as disposed.
 				GProp_GProps* valueN = value == IntPtr.Zero ? null : (GProp_GProps*)value.ToPointer();
 				// The old object is freed before the new address is stored.
-				this.DeleteInstance();
+				if (this._DeleteOnFinalize && valueN != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = valueN;
 				GC.KeepAlive(this);
 			}

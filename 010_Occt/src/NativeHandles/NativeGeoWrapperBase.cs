@@ -64,9 +64,9 @@ public unsafe abstract class NativeGeoWrapperBase : IDisposable, ICloneable
     /// <param name="instance"></param>
     public void SetInstance(global::Geom2dGcc_Circ2d2TanRadGeo*  instance)
     {
-        // The old object is freed whatever the ownership flag says; the flag itself carries over
-        // to the new pointer.
-        DeleteInstance();
+        // The old object is freed only when this wrapper owns it and the new pointer differs;
+        // the flag itself carries over to the new pointer.
+        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
         _NativeInstance = instance;
     }
 
@@ -87,7 +87,7 @@ public unsafe abstract class NativeGeoWrapperBase : IDisposable, ICloneable
             global::Geom2dGcc_Circ2d2TanRadGeo* newInstance = value == IntPtr.Zero ? null : (global::Geom2dGcc_Circ2d2TanRadGeo*)value.ToPointer();
             // The incoming value is converted first, and the old object is freed before the new
             // pointer is stored.
-            DeleteInstance();
+            if (_DeleteOnFinalize && newInstance != _NativeInstance) DeleteInstance();
             _NativeInstance = newInstance;
             GC.KeepAlive(this);
         }

@@ -69,9 +69,9 @@ namespace NativeHandles
         ///<param name="instance">instance</param>
         public void SetInstance(AppDef_ParFunctionOfTheGradient* instance)
         {
-            // This frees the current instance whether or not DeleteOnFinalize is set, so call it
-            // only when the wrapper may free what it holds.
-            DeleteInstance();
+            // This frees the current instance only when this wrapper owns it and the new pointer
+            // differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -106,7 +106,7 @@ namespace NativeHandles
                 }
 
                 //清空
-                DeleteInstance();
+                if (_DeleteOnFinalize && va != _NativeInstance) DeleteInstance();
 
                 //赋值
                 _NativeInstance = va;

@@ -51,12 +51,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The current instance is freed even when ownership is off, before the new pointer is
-        /// stored.
+        /// The current instance is freed only when this wrapper owns it and the new pointer
+        /// differs, before the new pointer is stored.
         /// </summary>
         public unsafe void SetInstance(BRepOffset_Tool* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -78,7 +78,7 @@ namespace NativeHandles
                 BRepOffset_Tool* offsetToolPtr = value == System.IntPtr.Zero
                     ? (BRepOffset_Tool*)null
                     : (BRepOffset_Tool*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && offsetToolPtr != _NativeInstance) DeleteInstance();
                 _NativeInstance = offsetToolPtr;
                 GC.KeepAlive(this);
             }

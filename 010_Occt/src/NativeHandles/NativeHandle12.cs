@@ -91,9 +91,9 @@ namespace NativeHandles
         /// <param name="instance">相应的非托管类指针</param>
         public unsafe void SetInstance(global::BRepTools_Substitution* instance)
         {
-            // The current instance is deleted whether or not it is owned, and the new pointer
-            // keeps the old ownership flag.
-            this.DeleteInstance();
+            // The current instance is deleted only when this wrapper owns it and the new
+            // pointer differs, and the new pointer keeps the old ownership flag.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -128,7 +128,7 @@ namespace NativeHandles
                 }
                 // As in SetInstance, the old instance is deleted before the new pointer is stored;
                 // setting Zero frees it and leaves the wrapper empty.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -56,9 +56,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance(NativeInstanceStruct* instance)
         {
-            // Deletes the current object unconditionally, even when this wrapper does not own it,
-            // before storing the new pointer.
-            DeleteInstance();
+            // Deletes the current object only when this wrapper owns it and the new pointer
+            // differs, before storing the new pointer.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -79,9 +79,9 @@ namespace NativeHandles
                 NativeInstanceStruct* instance;
                 var ptr = value;
                 instance = ptr == IntPtr.Zero ? null : (NativeInstanceStruct*)ptr.ToPointer();
-                // The same holds for the setter: the old object is deleted regardless of the
-                // delete-on-finalize flag.
-                DeleteInstance();
+                // The same holds for the setter: the old object is deleted only when this
+                // wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

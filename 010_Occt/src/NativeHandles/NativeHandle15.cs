@@ -80,9 +80,9 @@ namespace NativeHandles
         /// </summary>
         /// <param name="instance">本地C++类型的指针</param>
         public unsafe void SetInstance(global::OpenGl_StateCounter* instance) {
-            // The old object is deleted whatever the ownership flag says, and the ownership flag
-            // keeps its current value for the new pointer.
-            DeleteInstance();
+            // The old object is deleted only when this wrapper owns it and the new pointer
+            // differs, and the ownership flag keeps its current value for the new pointer.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -112,7 +112,7 @@ namespace NativeHandles
 
                 // The current native object is deleted before the new address is stored, exactly
                 // as SetInstance does.
-                DeleteInstance();
+                if (_DeleteOnFinalize && val != _NativeInstance) DeleteInstance();
                 _NativeInstance = val;
                 GC.KeepAlive(this);
             }

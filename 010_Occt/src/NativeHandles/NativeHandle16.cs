@@ -51,11 +51,10 @@ namespace NativeHandles
 	}
 
 	/// <summary>
-	/// Frees the current pointer regardless of _DeleteOnFinalize, so never use this on a borrowed
-	/// instance.
+	/// Frees the current pointer only when this wrapper owns it and the new pointer differs.
 	/// </summary>
 	public void SetInstance(Expr_UnknownIterator* instance){
-		this.DeleteInstance();
+		if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 		this._NativeInstance = instance;
 	}
 
@@ -83,8 +82,9 @@ namespace NativeHandles
 					ptrTmp200 = ((Expr_UnknownIterator*)ptrSet);
 				}
 			}
-			// Like SetInstance, this frees the old pointer even when this wrapper does not own it.
-			this.DeleteInstance();
+			// Like SetInstance, this frees the old pointer only when this wrapper owns it and the
+			// new pointer differs.
+			if (this._DeleteOnFinalize && ptrTmp200 != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = ptrTmp200;
 			GC.KeepAlive(this);
 			}

@@ -62,12 +62,12 @@ namespace NativeHandles
         #endregion
 
         /// <summary>
-        /// The current instance is deleted through DeleteInstance whether or not it is owned.
-        /// Passing the same pointer would free it and then store it again.
+        /// The current instance is deleted through DeleteInstance only when this wrapper owns
+        /// it and the new pointer differs.
         /// </summary>
         public  unsafe void SetInstance(FilletSurf_Builder* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance =instance;
         }
         
@@ -89,7 +89,7 @@ namespace NativeHandles
                     _value = (FilletSurf_Builder*)ptr.ToPointer();
                 // The setter frees the previous instance before storing the new one, just as
                 // SetInstance does.
-                DeleteInstance();
+                if (_DeleteOnFinalize && _value != _NativeInstance) DeleteInstance();
                 _NativeInstance = _value; 
                 GC.KeepAlive(this);
             }

@@ -84,9 +84,9 @@ namespace NativeHandles
         /// <param name="instance">A pointer ot a native instance to be set.</param>
         public unsafe void SetInstance(Buffer* instance)
         {
-            // The old instance is deleted whatever DeleteOnFinalize is, so a borrowed pointer must
-            // not be replaced this way.
-            this.DeleteInstance();
+            // The old instance is deleted only when this wrapper owns it and the new pointer
+            // differs.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -118,9 +118,8 @@ namespace NativeHandles
                     instance = (Buffer*)value.ToPointer();
                 }
 
-                // Deletion comes before assignment, so setting the current pointer again stores a
-                // freed address.
-                this.DeleteInstance();
+                // Deletion comes before assignment.
+                if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 
                 _NativeInstance = instance;
                 GC.KeepAlive(this);

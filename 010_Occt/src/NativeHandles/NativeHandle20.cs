@@ -104,9 +104,9 @@ namespace NativeHandles
         /// </summary>
         /// <param name="instance">The instance.</param>
         public unsafe void SetInstance(global::Geom2dAPI_ProjectPointOnCurve* instance) {
-            // The old native object is deleted regardless of _DeleteOnFinalize, so a non-owning
-            // wrapper would still free a pointer it does not own.
-            DeleteInstance();
+            // The old native object is deleted only when this wrapper owns it and the new
+            // pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             // Ownership stays as it was before; _DeleteOnFinalize is not changed here.
             _NativeInstance = instance;
         }
@@ -206,9 +206,9 @@ namespace NativeHandles
                     tmp = null;
                 else
                     tmp = (global::Geom2dAPI_ProjectPointOnCurve*)from.ToPointer();
-                // The current native object is deleted before the new pointer is stored, whatever
-                // the ownership flag says.
-                DeleteInstance();
+                // The current native object is deleted before the new pointer is stored, only
+                // when this wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && tmp != _NativeInstance) DeleteInstance();
                 // Assigning IntPtr.Zero leaves the wrapper in the disposed state.
                 _NativeInstance = tmp;
                 GC.KeepAlive(this);

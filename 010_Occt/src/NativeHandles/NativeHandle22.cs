@@ -50,7 +50,7 @@ namespace NativeHandles
 
         public unsafe void SetInstance (GeomFill_BezierCurves* instance)
         {
-            DeleteInstance ();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance ();
             _NativeInstance = instance;
         }
 
@@ -67,7 +67,7 @@ namespace NativeHandles
             }
             set {
                 GeomFill_BezierCurves* ptr = value == IntPtr.Zero ? null : (GeomFill_BezierCurves*)value.ToPointer ();
-                DeleteInstance ();
+                if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance ();
                 _NativeInstance = ptr;
                 GC.KeepAlive (this);
             }

@@ -54,12 +54,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// The current instance is deleted even when _DeleteOnFinalize is false, so this frees a
-        /// borrowed pointer as well.
+        /// The current instance is deleted only when this wrapper owns it and the new pointer
+        /// differs.
         /// </summary>
         public void SetInstance(global::IFGraph_SubPartsIterator* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [XmlIgnore]
@@ -86,9 +86,9 @@ namespace NativeHandles
                 {
                     temp = (global::IFGraph_SubPartsIterator*)valPtr.ToPointer();
                 }
-                // The old object is freed whatever the ownership flag says, before the new pointer
-                // is stored.
-                DeleteInstance();
+                // The old object is freed only when this wrapper owns it and the new pointer
+                // differs, before the new pointer is stored.
+                if (_DeleteOnFinalize && temp != _NativeInstance) DeleteInstance();
                 _NativeInstance = temp;
                 GC.KeepAlive(this);
             }

@@ -66,12 +66,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// The current instance is deleted regardless of _DeleteOnFinalize, so a borrowed pointer
-		/// must not be replaced this way.
+		/// The current instance is deleted only when this wrapper owns it and the new pointer
+		/// differs.
 		/// </summary>
 		public unsafe void SetInstance(IFSelect_SelectionIterator* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -96,7 +96,7 @@ namespace NativeHandles
 					pointer = (IFSelect_SelectionIterator*) tmp_value;
 				// The old instance is deleted before the new pointer is stored; IntPtr.Zero leaves
 				// the wrapper disposed.
-				DeleteInstance();
+				if (_DeleteOnFinalize && pointer != _NativeInstance) DeleteInstance();
 				_NativeInstance = pointer;
 				GC.KeepAlive(this);
 			}

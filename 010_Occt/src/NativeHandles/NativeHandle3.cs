@@ -62,12 +62,12 @@ namespace NativeHandles
 		}
 		
 		/// <summary>
-		/// The current instance is deleted whatever the delete-on-finalize flag says, then the new
-		/// pointer is stored.
+		/// The current instance is deleted only when this wrapper owns it and the new pointer
+		/// differs, then the new pointer is stored.
 		/// </summary>
 		public unsafe void SetInstance(global::BOPAlgo_Options* instance)
 		{
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
 		
@@ -95,9 +95,9 @@ namespace NativeHandles
 					p = (global::BOPAlgo_Options*) value.ToPointer();
 				}
 				
-				// Setting the pointer deletes the previous instance first, even when the new value
-				// is the same address.
-				this.DeleteInstance();
+				// Setting the pointer deletes the previous instance first, only when this wrapper
+				// owns it and the new pointer differs.
+				if (this._DeleteOnFinalize && p != this._NativeInstance) this.DeleteInstance();
 				
 				this._NativeInstance = p;
 				GC.KeepAlive(this);

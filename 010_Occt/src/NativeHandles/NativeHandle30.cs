@@ -71,9 +71,9 @@ public unsafe abstract class NativeHandle30 : System.IDisposable, System.IClonea
 	/// <param name="instance">The new instance</param>
 	public void SetInstance(global::gp_QuaternionSLerp* instance)
 	{
-		// Frees the current object before taking the new one, ignoring _DeleteOnFinalize, so a
-		// borrowed pointer gets deleted here too.
-		DeleteInstance();
+		// Frees the current object before taking the new one, only when this wrapper owns it
+		// and the new pointer differs.
+		if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 		_NativeInstance = instance;
 	}
 	
@@ -97,8 +97,9 @@ public unsafe abstract class NativeHandle30 : System.IDisposable, System.IClonea
 			var ptr_value = value;
 			var ptr__NativeInstance = (ptr_value == System.IntPtr.Zero) ? null : (global::gp_QuaternionSLerp*)ptr_value.ToPointer();
 			
-			// Like SetInstance, the old object is deleted whether or not this wrapper owned it.
-			DeleteInstance();
+			// Like SetInstance, the old object is deleted only when this wrapper owns it and
+			// the new pointer differs.
+			if (_DeleteOnFinalize && ptr__NativeInstance != _NativeInstance) DeleteInstance();
 			_NativeInstance = (global::gp_QuaternionSLerp*)ptr__NativeInstance;
 			
 			System.GC.KeepAlive(this);

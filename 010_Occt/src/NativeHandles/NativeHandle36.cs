@@ -45,11 +45,12 @@ public abstract class NativeHandle36 : IDisposable, ICloneable
   }
 
   /// <summary>
-  /// Deletes the current instance regardless of DeleteOnFinalize before storing the new one.
+  /// Deletes the current instance only when this wrapper owns it and the new pointer differs
+  /// before storing the new one.
   /// </summary>
   public unsafe void SetInstance( global::TDF_ChildIterator* instance )
   {
-    DeleteInstance();
+    if (_DeleteOnFinalize && instance!=_NativeInstance) DeleteInstance();
     _NativeInstance = instance;
   }
 
@@ -69,8 +70,9 @@ public abstract class NativeHandle36 : IDisposable, ICloneable
       IntPtr intPtr = value;
       global::TDF_ChildIterator* ptr =
       intPtr == IntPtr.Zero ? (global::TDF_ChildIterator*) 0 : (global::TDF_ChildIterator*)intPtr.ToPointer();
-      // Assigning a pointer deletes the old instance first, even one this wrapper does not own.
-      DeleteInstance();
+      // Assigning a pointer deletes the old instance first, only when this wrapper owns it and
+      // the new pointer differs.
+      if (_DeleteOnFinalize && ptr!=_NativeInstance) DeleteInstance();
       _NativeInstance = ptr;
       GC.KeepAlive(this);
     }

@@ -66,12 +66,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// DeleteInstance runs on the old pointer whatever DeleteOnFinalize holds. Ownership of the
-		/// new pointer follows the current flag.
+		/// DeleteInstance runs on the old pointer only when this wrapper owns it and the new
+		/// pointer differs. Ownership of the new pointer follows the current flag.
 		/// </summary>
 		public unsafe void SetInstance(global::Transfer_TransferInput* instance)
 		{
-			DeleteInstance();
+			if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -99,9 +99,9 @@ namespace NativeHandles
 				{
 					native = null;
 				}
-				// The old pointer goes to DeleteInstance before the new one is stored, whatever
-				// DeleteOnFinalize holds.
-				DeleteInstance();
+				// The old pointer goes to DeleteInstance before the new one is stored, only
+				// when this wrapper owns it and the new pointer differs.
+				if(_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();
 				_NativeInstance = native;
 				GC.KeepAlive(this);
 			}

@@ -61,7 +61,7 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(XCAFDimTolObjects_Tool* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
         
@@ -90,9 +90,8 @@ namespace NativeHandles
                 {
                     inst = ((XCAFDimTolObjects_Tool*)(intPtr.ToPointer()));
                 }
-                // The previous instance goes through DeleteInstance first, even when the same
-                // pointer is being set again.
-                this.DeleteInstance();
+                // The previous instance goes through DeleteInstance first.
+                if (this._DeleteOnFinalize && inst != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = inst;
                 global::System.GC.KeepAlive(this);
             }

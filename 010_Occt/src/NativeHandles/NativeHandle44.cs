@@ -60,12 +60,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Frees the current native vector whatever the ownership flag says before adopting the new
-		/// pointer.
+		/// Frees the current native vector only when this wrapper owns it and the new pointer
+		/// differs before adopting the new pointer.
 		/// </summary>
 		public void SetInstance(NativeDouble4* instance)
 		{
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -92,9 +92,9 @@ namespace NativeHandles
 					ptr = (NativeDouble4*)intPtr.ToPointer();
 				}
 
-				// The old instance is deleted before the new pointer is stored, so assigning the
-				// pointer already held frees the memory this object then points to.
-				DeleteInstance();
+				// The old instance is deleted before the new pointer is stored, only when this
+				// wrapper owns it and the new pointer differs.
+				if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
 				_NativeInstance = ptr;
 				GC.KeepAlive(this);
 			}

@@ -66,12 +66,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current native array whatever DeleteOnFinalize holds, then adopts the new
-        /// pointer.
+        /// Frees the current native array only when this wrapper owns it and the new pointer
+        /// differs, then adopts the new pointer.
         /// </summary>
         public unsafe void SetInstance(NativeArray1* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 
             _NativeInstance = instance;
         }
@@ -99,7 +99,7 @@ namespace NativeHandles
                     tempPtr = (NativeArray1*)(tempIntPtr.ToPointer());
                 }
                 // The old native array is freed before the new pointer is stored.
-                DeleteInstance();
+                if (_DeleteOnFinalize && tempPtr != _NativeInstance) DeleteInstance();
 
                 _NativeInstance = tempPtr;
                 GC.KeepAlive(this);

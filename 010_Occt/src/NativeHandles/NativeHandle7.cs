@@ -76,12 +76,12 @@ namespace NativeHandles
 			}
 		}
 		/// <summary>
-		/// Frees the current object before adopting the new one, whatever DeleteOnFinalize says;
-		/// ownership of the new pointer follows the existing flag.
+		/// Frees the current object before adopting the new one, only when this wrapper owns it
+		/// and the new pointer differs; ownership of the new pointer follows the existing flag.
 		/// </summary>
 		public unsafe void SetInstance(BRepFill_TrimShellCorner* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			this._NativeInstance = instance;
 		}
 
@@ -102,7 +102,7 @@ namespace NativeHandles
 				// A zero IntPtr becomes a null pointer, leaving the wrapper in the disposed state.
 				BRepFill_TrimShellCorner* valueN = value == IntPtr.Zero ? null : (BRepFill_TrimShellCorner*)value.ToPointer();
 				// The old object is deleted before the new pointer is stored.
-				this.DeleteInstance();
+				if (this._DeleteOnFinalize && valueN != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = valueN;
 				GC.KeepAlive(this);
 			}

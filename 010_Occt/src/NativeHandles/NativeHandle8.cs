@@ -52,9 +52,9 @@ namespace NativeHandles
         /// 设置类型的实例指针，此函数会先释放原先权利实例指针的内存，请小心调用
         public unsafe void SetInstance(global::BRepGProp_Domain* instance)
         {
-            // Frees the object currently held before taking the new one, so passing the pointer
-            // already held leaves a freed pointer behind.
-            DeleteInstance();
+            // Frees the object currently held before taking the new one, only when this wrapper
+            // owns it and the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 
             _NativeInstance = instance;
         }
@@ -78,7 +78,7 @@ namespace NativeHandles
                 // A zero IntPtr clears the wrapper after freeing the old instance.
                 global::BRepGProp_Domain* tmp = (value == IntPtr.Zero) ? default(global::BRepGProp_Domain*) : (global::BRepGProp_Domain*)value.ToPointer();
 
-                DeleteInstance();
+                if (_DeleteOnFinalize && tmp != _NativeInstance) DeleteInstance();
                 _NativeInstance = tmp ;
                 GC.KeepAlive(this);
             }

@@ -66,9 +66,9 @@ namespace NativeHandles
 		/// </summary>
 		public unsafe void SetInstance(global::BOPTools_ConnexityBlock* instance)
 		{
-			// The current instance is freed unconditionally, even when the object is not owned;
-			// passing the same pointer back in frees it and then stores a dangling pointer.
-			DeleteInstance();
+			// The current instance is freed only when this wrapper owns it and the new pointer
+			// differs.
+			if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		
@@ -100,8 +100,8 @@ namespace NativeHandles
 				}
 
 				// As in SetInstance, the old object is deleted before the new pointer is stored,
-				// whatever the ownership flag says.
-				DeleteInstance();
+				// only when this wrapper owns it and the new pointer differs.
+				if(_DeleteOnFinalize && intPtr != _NativeInstance) DeleteInstance();
 				_NativeInstance = intPtr;
 				System.GC.KeepAlive(this);
 			}

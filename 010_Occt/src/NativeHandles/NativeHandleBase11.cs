@@ -64,7 +64,7 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(global::BRepApprox_MyGradientOfTheComputeLineBezierOfApprox* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -89,7 +89,7 @@ namespace NativeHandles
                 {
                     instance = (global::BRepApprox_MyGradientOfTheComputeLineBezierOfApprox*)value.ToPointer();
                 }
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
             }
         }

@@ -52,11 +52,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the current instance even when this wrapper does not own it.
+        /// Deletes the current instance only when this wrapper owns it and the
+        /// new pointer differs.
         /// </summary>
         public unsafe void SetInstance(aev* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -81,9 +82,9 @@ namespace NativeHandles
                 {
                     native_ptr = (aev*)value.ToPointer();
                 }
-                // The setter frees the previous instance before storing the new pointer, whatever
-                // DeleteOnFinalize says.
-                this.DeleteInstance();
+                // The setter frees the previous instance before storing the new pointer, only
+                // when this wrapper owns it and the new pointer differs.
+                if (this._DeleteOnFinalize && native_ptr != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = native_ptr;
                 GC.KeepAlive(this);
             }

@@ -66,9 +66,9 @@ namespace NativeHandles
         /// <param name="instance"></param>
         public unsafe void SetInstance(global::DsgPrs_XYZAxisPresentation* instance)
         {
-            // The old instance is freed even when the flag is false, so borrowed pointers must not
-            // be replaced through this method.
-            DeleteInstance();
+            // The old instance is freed only when this wrapper owns it and the new pointer
+            // differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
     
@@ -89,7 +89,7 @@ namespace NativeHandles
                 global::DsgPrs_XYZAxisPresentation* ptr = (value == IntPtr.Zero) ? null : (global::DsgPrs_XYZAxisPresentation*)value.ToPointer();
                 // Setting the pointer frees the current instance first, the same way SetInstance
                 // does.
-                DeleteInstance();
+                if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 GC.KeepAlive(this);
             }

@@ -68,12 +68,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The current native object is freed before the new pointer is stored, so the previous one
-        /// must not be used after this call.
+        /// The current native object is freed before the new pointer is stored, only when this
+        /// wrapper owns it and the new pointer differs.
         /// </summary>
         public void SetInstance(global::Expr_RelationIterator* instance)
         {
-            DeleteInstance ();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance ();
             _NativeInstance = instance;
         }
 
@@ -94,7 +94,7 @@ namespace NativeHandles
             set 
             {
                 // Assigning frees the old native object first, just as SetInstance does.
-                DeleteInstance ();
+                if (_DeleteOnFinalize && value.ToPointer () != _NativeInstance) DeleteInstance ();
                 _NativeInstance = (global::Expr_RelationIterator*) value.ToPointer ();
                 GC.KeepAlive (this);
             }

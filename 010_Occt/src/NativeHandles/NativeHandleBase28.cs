@@ -60,9 +60,9 @@ namespace NativeHandles
 		/// <summary> 设置另一个Geom2dGcc_Lin2dTanOblIter对象实例。</summary>
 		public void SetInstance(Geom2dGcc_Lin2dTanOblIter* instance)
 		{
-			// The old pointer is freed even when DeleteOnFinalize is false, and the new one is
-			// adopted without changing that flag.
-			this.DeleteInstance();
+			// The old pointer is freed only when this wrapper owns it and the new pointer
+			// differs, and the new one is adopted without changing that flag.
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
 		
@@ -73,10 +73,10 @@ namespace NativeHandles
 		{
 			set
 			{
-				// The pointer is converted before the old instance is freed; assigning the current
-				// pointer to itself leaves a dangling pointer.
+				// The pointer is converted before the old instance is freed, only when this
+				// wrapper owns it and the new pointer differs.
 				var tempNativeInstance = IntPtr.Zero == value ? null : (Geom2dGcc_Lin2dTanOblIter*)value.ToPointer();
-				this.DeleteInstance();
+				if (this._DeleteOnFinalize && tempNativeInstance != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = tempNativeInstance;
 				// Keeps this wrapper reachable until the swap is done, so the finalizer cannot
 				// race with it.

@@ -52,12 +52,11 @@ public abstract unsafe class NativeHandleBase29 : IDisposable, ICloneable
     }
 
     /// <summary>
-    /// The old object is deleted whatever _DeleteOnFinalize says, so only pass a new pointer when
-    /// this wrapper owns the current one.
+    /// The old object is deleted only when this wrapper owns it and the new pointer differs.
     /// </summary>
     public void SetInstance(global::IntPatch_Point* instance)
     {
-        DeleteInstance();
+        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
         _NativeInstance = instance;
     }
 
@@ -84,7 +83,7 @@ public abstract unsafe class NativeHandleBase29 : IDisposable, ICloneable
             }
             // As in SetInstance, the previous native object is deleted before the new address is
             // stored.
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
             GC.KeepAlive(this);
         }

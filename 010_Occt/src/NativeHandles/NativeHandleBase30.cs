@@ -51,9 +51,9 @@ namespace NativeHandles
 		
 		public unsafe void SetInstance (GeomInt_ResConstraintOfMyGradientOfTheComputeLineBezierOfWLApprox* instance)
 		{
-			// The old pointer is freed regardless of the ownership flag, and the new pointer keeps
-			// the old flag.
-			this.DeleteInstance ();
+			// The old pointer is freed only when this wrapper owns it and the new pointer differs,
+			// and the new pointer keeps the old flag.
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance ();
 			_NativeInstance = instance;
 		}
 		
@@ -74,9 +74,7 @@ namespace NativeHandles
 					gintptr = null;
 				else
 					gintptr = (GeomInt_ResConstraintOfMyGradientOfTheComputeLineBezierOfWLApprox*)intPtr.ToPointer ();
-				// Setting the same pointer that is already held frees it first and then stores the
-				// freed address.
-				this.DeleteInstance ();
+				if (this._DeleteOnFinalize && gintptr != this._NativeInstance) this.DeleteInstance ();
 				_NativeInstance = gintptr;
 				GC.KeepAlive (this);
 			}

@@ -80,9 +80,10 @@ namespace NativeHandles {
         /// </summary>
         public unsafe void SetInstance(global::Plate_PinpointConstraint* instance)
         {
-            // Frees the current object first, whatever _DeleteOnFinalize says. The new pointer
-            // then keeps the ownership flag that was already in force.
-            DeleteInstance();
+            // Frees the current object first, only when this wrapper owns it and the new
+            // pointer differs. The new pointer then keeps the ownership flag that was already
+            // in force.
+            if (_DeleteOnFinalize && instance!=_NativeInstance) DeleteInstance();
             this._NativeInstance = instance;
         }
         
@@ -114,8 +115,9 @@ namespace NativeHandles {
                     ptr = ((global::Plate_PinpointConstraint*)(val.ToPointer()));
                 }
                 // As in SetInstance, the old native object is deleted before the new address is
-                // stored. This happens whether or not this wrapper owns it.
-                DeleteInstance();
+                // stored. This happens only when this wrapper owns it and the new pointer
+                // differs.
+                if (_DeleteOnFinalize && ptr!=_NativeInstance) DeleteInstance();
                 this._NativeInstance = ptr;
                 GC.KeepAlive(this);
             }

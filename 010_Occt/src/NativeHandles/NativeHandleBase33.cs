@@ -45,11 +45,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current object even when it is not owned, before taking the new pointer.
+        /// Frees the current object only when this wrapper owns it and the new pointer
+        /// differs, before taking the new pointer.
         /// </summary>
         public unsafe void SetInstance(global::Plate_LineConstraint* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -63,8 +64,8 @@ namespace NativeHandles
                 System.GC.KeepAlive(this);
                 return result;
             }
-            // A zero value leaves the wrapper disposed; the old object is freed first whatever the
-            // ownership flag.
+            // A zero value leaves the wrapper disposed; the old object is freed first only when
+            // this wrapper owns it and the new pointer differs.
             set
             {
                 global::Plate_LineConstraint* instance;
@@ -72,7 +73,7 @@ namespace NativeHandles
                     instance = null;
                 else
                     instance = (global::Plate_LineConstraint*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 System.GC.KeepAlive(this);
             }

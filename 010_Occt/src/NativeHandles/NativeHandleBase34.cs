@@ -52,9 +52,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance(global::HLRBRep_ShapeBounds* instance)
         {
-            // Frees the current object regardless of _DeleteOnFinalize, then adopts the new
-            // pointer; the ownership flag is left as it was.
-            DeleteInstance();
+            // Frees the current object only when this wrapper owns it and the new pointer
+            // differs, then adopts the new pointer; the ownership flag is left as it was.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -75,9 +75,9 @@ namespace NativeHandles
                     instance = null;
                 else
                     instance = (global::HLRBRep_ShapeBounds*)value.ToPointer();
-                // Same as SetInstance: the previous instance is deleted without checking
-                // ownership.
-                DeleteInstance();
+                // Same as SetInstance: the previous instance is deleted only when this
+                // wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 System.GC.KeepAlive(this);
             }

@@ -52,12 +52,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current native object regardless of DeleteOnFinalize before adopting the new
-        /// one.
+        /// Frees the current native object only when this wrapper owns it and the new pointer
+        /// differs before adopting the new one.
         /// </summary>
         public unsafe void SetInstance(global::IFSelect_SessionFile* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -80,9 +80,9 @@ namespace NativeHandles
                     instance = null;
                 else
                     instance = (global::IFSelect_SessionFile*)value.ToPointer();
-                // The old instance is deleted before replacement, even when the same pointer is
-                // assigned again.
-                DeleteInstance();
+                // The old instance is deleted before replacement, only when this wrapper owns
+                // it and the new pointer differs.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -73,12 +73,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current object through DeleteInstance whatever DeleteOnFinalize says, so
-        /// passing a borrowed pointer's wrapper here frees memory it does not own.
+        /// Frees the current object through DeleteInstance only when this wrapper owns it and
+        /// the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(IntCurveSurface_TheQuadCurvExactHInter* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -107,9 +107,9 @@ namespace NativeHandles
                     pNativeInstance = (IntCurveSurface_TheQuadCurvExactHInter*)pIntPtr.ToPointer();
                 }
 
-                // The old instance is deleted before the new pointer is stored; assigning the same
-                // pointer again leaves a freed pointer in place.
-                this.DeleteInstance();
+                // The old instance is deleted before the new pointer is stored, only when this
+                // wrapper owns it and the new pointer differs.
+                if (this._DeleteOnFinalize && pNativeInstance != this._NativeInstance) this.DeleteInstance();
                 _NativeInstance = pNativeInstance;
                 GC.KeepAlive(this);
             }

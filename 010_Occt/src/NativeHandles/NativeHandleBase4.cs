@@ -109,9 +109,9 @@ namespace NativeHandles
         /// <param name="instance">Native instance to be set to this wrapper.</param>
         public void SetInstance(global::Standard_GUID* instance)
         {
-            // The old instance is deleted even when DeleteOnFinalize is false, so do not use this
-            // on a borrowed pointer.
-            this.DeleteInstance();
+            // The old instance is deleted only when this wrapper owns it and the new pointer
+            // differs.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -137,9 +137,9 @@ namespace NativeHandles
                 IntPtr intPtr = (IntPtr)value;
                 if (intPtr == System.IntPtr.Zero) instance = null;
                 else instance = (global::Standard_GUID*)intPtr.ToPointer();
-                // Like SetInstance, this frees the current instance whether or not it is owned
-                // before storing the new one.
-                this.DeleteInstance();
+                // Like SetInstance, this frees the current instance only when this wrapper
+                // owns it and the new pointer differs before storing the new one.
+                if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = instance;
                 GC.KeepAlive(this);
             }

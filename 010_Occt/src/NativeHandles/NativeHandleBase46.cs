@@ -70,7 +70,7 @@ namespace NativeHandles
         /// </summary>
         public void SetInstance(IntWalk_TheInt2S* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -87,7 +87,7 @@ namespace NativeHandles
             set
             {
 				var intPtr = value;
-                DeleteInstance();
+                if (_DeleteOnFinalize && intPtr.ToPointer() != _NativeInstance) DeleteInstance();
 				// IntPtr.Zero is stored as a null pointer, which makes IsDisposed true.
 				this._NativeInstance = (intPtr == IntPtr.Zero) ? null : ((IntWalk_TheInt2S*)intPtr.ToPointer());
 				GC.KeepAlive(this);

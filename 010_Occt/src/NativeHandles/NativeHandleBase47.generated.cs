@@ -64,9 +64,9 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(global::LProp3d_SLProps* instance)
         {
-            // The old object is freed whether or not this wrapper owned it, and DeleteOnFinalize
-            // is left unchanged for the new pointer.
-            DeleteInstance();
+            // The old object is freed only when this wrapper owns it and the new pointer
+            // differs, and DeleteOnFinalize is left unchanged for the new pointer.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -84,11 +84,11 @@ namespace NativeHandles
             }
             set
             {
-                // Any previous object is freed before the new address is stored, whatever
-                // DeleteOnFinalize says.
+                // Any previous object is freed before the new address is stored, only
+                // when this wrapper owns it and the new pointer differs.
                 global::LProp3d_SLProps* val = value == IntPtr.Zero ? null : 
                     (global::LProp3d_SLProps*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && val != _NativeInstance) DeleteInstance();
                 _NativeInstance = val;
                 GC.KeepAlive(this);
             }

@@ -80,9 +80,9 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(Bisector_PolyBis *instance)
         {
-            // DeleteInstance frees the current native object without checking _DeleteOnFinalize.
-            // Passing the pointer already held frees it and then stores it again.
-            DeleteInstance();
+            // DeleteInstance frees the current native object only when this wrapper owns it and
+            // the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 
             _NativeInstance = instance;
         }
@@ -106,10 +106,10 @@ namespace NativeHandles
             set
             {
                 // The new pointer is converted first, then the current one is freed through
-                // DeleteInstance whatever _DeleteOnFinalize holds. IntPtr.Zero leaves the wrapper
-                // empty.
+                // DeleteInstance only when this wrapper owns it and the new pointer differs.
+                // IntPtr.Zero leaves the wrapper empty.
                 Bisector_PolyBis *ptr = (Bisector_PolyBis *)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 
                 _NativeInstance = ptr;
                 global::System.GC.KeepAlive(this);

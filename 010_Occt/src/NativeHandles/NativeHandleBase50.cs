@@ -101,9 +101,9 @@ namespace NativeHandles
 		///</summary>
 		public unsafe void SetInstance(math_GaussSingleIntegration* instance)
 		{
-			// The old native object is freed whether or not this wrapper owns it, before the new
-			// pointer is stored.
-			DeleteInstance();
+			// The old native object is freed only when this wrapper owns it and the new pointer
+			// differs, before the new pointer is stored.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 	
@@ -135,9 +135,9 @@ namespace NativeHandles
 				{
 					result = (math_GaussSingleIntegration*)value.ToPointer();
 				}
-				// The previous native object is freed before the new pointer is stored; assigning
-				// the same pointer again leaves a freed pointer in place.
-				DeleteInstance();
+				// The previous native object is freed before the new pointer is stored, only when
+				// this wrapper owns it and the new pointer differs.
+				if (_DeleteOnFinalize && result != _NativeInstance) DeleteInstance();
 				_NativeInstance = result;
 				GC.KeepAlive(this);
 			}

@@ -85,9 +85,9 @@ namespace NativeHandles
     /// <param name="instance">本地实例</param>
     public unsafe void SetInstance(math_NewtonFunctionRoot* instance)
     {
-      // The current object is freed here whatever DeleteOnFinalize says, before the new pointer is
-      // stored.
-      DeleteInstance();
+      // The current object is freed here only when this wrapper owns it and the new pointer
+      // differs, before the new pointer is stored.
+      if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       // The new pointer takes the ownership state that _DeleteOnFinalize already holds; the flag
       // is not reset.
       _NativeInstance = instance;
@@ -123,9 +123,9 @@ namespace NativeHandles
          {
                 tempInstance = (math_NewtonFunctionRoot*)((v).ToPointer());
          }
-         // As in SetInstance, the old object is freed before the replacement is stored, even for a
-         // borrowed object.
-         DeleteInstance();
+         // As in SetInstance, the old object is freed before the replacement is stored, only when
+         // this wrapper owns it and the new pointer differs.
+         if (_DeleteOnFinalize && tempInstance != _NativeInstance) DeleteInstance();
          _NativeInstance = tempInstance;
          // Keeps this wrapper reachable until the assignment has finished.
          GC.KeepAlive(this);

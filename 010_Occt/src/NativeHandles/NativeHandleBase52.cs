@@ -50,11 +50,11 @@ namespace NativeHandles {
         }
 
         /// <summary>
-        /// Frees the current instance whatever the ownership flag says, then adopts the new
-        /// pointer.
+        /// Frees the current instance only when this wrapper owns it and the new pointer
+        /// differs, then adopts the new pointer.
         /// </summary>
         public unsafe void SetInstance(global::math_SVD* instance) {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -73,8 +73,9 @@ namespace NativeHandles {
                 global::math_SVD* val;
                 if (value == IntPtr.Zero) val = null;
                 else val = (global::math_SVD*)value.ToPointer();
-                // Frees the old object even when it was borrowed.
-                DeleteInstance();
+                // Frees the old object only when this wrapper
+                // owns it and the new pointer differs.
+                if (_DeleteOnFinalize && val != _NativeInstance) DeleteInstance();
                 _NativeInstance = val;
                 GC.KeepAlive(this);
             }

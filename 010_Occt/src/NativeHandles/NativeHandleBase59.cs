@@ -69,9 +69,9 @@ namespace NativeHandles
         /// <param name="instance">本机实例</param>
         public unsafe void SetInstance(ShapeFix_SplitTool* instance)
         {
-            // The current native object is deleted whatever _DeleteOnFinalize says, and the flag
-            // is left as it was for the new pointer.
-            this.DeleteInstance();
+            // The current native object is deleted only when this wrapper owns it and the new
+            // pointer differs, and the flag is left as it was for the new pointer.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
         /// <summary>
@@ -104,8 +104,8 @@ namespace NativeHandles
                     tool = (ShapeFix_SplitTool*)ptr.ToPointer();
                 }
                 // As in SetInstance, the old object is deleted before the new pointer is stored,
-                // regardless of the ownership flag.
-                this.DeleteInstance();
+                // only when this wrapper owns it and the new pointer differs.
+                if (this._DeleteOnFinalize && tool != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = tool;
                 GC.KeepAlive(this);
             }

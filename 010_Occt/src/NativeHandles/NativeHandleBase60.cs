@@ -48,12 +48,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current instance whether or not it is owned, then keeps the new pointer with
-        /// the ownership flag unchanged.
+        /// Frees the current instance only when this wrapper owns it and the new pointer differs,
+        /// then keeps the new pointer with the ownership flag unchanged.
         /// </summary>
         public void SetInstance(ShapeUpgrade_ShellSewing* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -71,7 +71,7 @@ namespace NativeHandles
             {
                 // Setting a new pointer frees the old instance first, as SetInstance does.
                 ShapeUpgrade_ShellSewing* v = value == System.IntPtr.Zero ? null : (ShapeUpgrade_ShellSewing*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && v != _NativeInstance) DeleteInstance();
                 _NativeInstance = v;
                 GC.KeepAlive(this);
             }

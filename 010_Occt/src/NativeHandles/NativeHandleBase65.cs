@@ -51,12 +51,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Any current instance is freed whatever the ownership flag says, before the new pointer
-        /// is stored.
+        /// Any current instance is freed only when this wrapper owns it and the new pointer
+        /// differs, before the new pointer is stored.
         /// </summary>
         public void SetInstance(global::TopOpeBRepDS_DataStructure* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -75,9 +75,9 @@ namespace NativeHandles
             set
             {
                 global::TopOpeBRepDS_DataStructure* instance = value == IntPtr.Zero ? null : (global::TopOpeBRepDS_DataStructure*)value.ToPointer();
-                // As with SetInstance, the old instance is freed without checking the ownership
-                // flag.
-                DeleteInstance();
+                // As with SetInstance, the old instance is freed only when this wrapper owns it
+                // and the new pointer differs.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

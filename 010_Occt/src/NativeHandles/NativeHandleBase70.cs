@@ -58,12 +58,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// DeleteInstance runs on the current block regardless of the flag, and the flag is kept
-        /// unchanged.
+        /// DeleteInstance runs on the current block only when this wrapper owns it and the new
+        /// pointer differs, and the flag is kept unchanged.
         /// </summary>
         public void SetInstance(NativeVec2ubData* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         #region memory address handle
@@ -90,7 +90,7 @@ namespace NativeHandles
                     instance = (NativeVec2ubData*)intPtr.ToPointer();
                 }
                 // The old block is released before the new address is adopted.
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -58,11 +58,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current object first, whatever the ownership flag says.
+        /// Frees the current object first, only when this wrapper owns it
+        /// and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(global::NativeArrayData* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -84,9 +85,9 @@ namespace NativeHandles
                 if (valPtr == IntPtr.Zero) ptr = null;
                 else ptr = (global::NativeArrayData*)(valPtr.ToPointer());
 
-                // The old object is deleted before the pointer is replaced, regardless of
-                // ownership.
-                DeleteInstance();
+                // The old object is deleted before the pointer is replaced, only when
+                // this wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 GC.KeepAlive(this);
             }

@@ -47,12 +47,12 @@ public abstract class NativeHandleBase72 : IDisposable, ICloneable
 	}
 
 	/// <summary>
-	/// Deletes the current instance regardless of ownership, then stores the new pointer without
-	/// changing the flag.
+	/// Deletes the current instance only when this wrapper owns it and the new pointer differs,
+	/// then stores the new pointer without changing the flag.
 	/// </summary>
 	public unsafe void SetInstance(NativeVec4B* instance)
 	{
-		this.DeleteInstance();
+		if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 		this._NativeInstance = instance;
 	}
 
@@ -79,7 +79,7 @@ public abstract class NativeHandleBase72 : IDisposable, ICloneable
 			{
 				instance = (NativeVec4B*)value.ToPointer();
 			}
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 			GC.KeepAlive(this);
 		}

@@ -55,12 +55,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current matrix through DeleteInstance before storing the new one, whatever
-        /// DeleteOnFinalize says.
+        /// Frees the current matrix through DeleteInstance before storing the new one, only
+        /// when this wrapper owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(global::NativeMat4d* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -79,7 +79,7 @@ namespace NativeHandles
             {
                 // IntPtr.Zero is stored as null, which marks the wrapper disposed.
                 global::NativeMat4d* instance = value == IntPtr.Zero ? null : (global::NativeMat4d*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -43,9 +43,9 @@ namespace NativeHandles
 				{
 					nativeInstance = (NativeHandle*)value.ToPointer();
 				}
-				// The old instance is deleted before the new pointer is stored, even when the
-				// wrapper only borrows it.
-				DeleteInstance();
+				// The old instance is deleted before the new pointer is stored, only when
+				// this wrapper owns it and the new pointer differs.
+				if (_DeleteOnFinalize && nativeInstance != _NativeInstance) DeleteInstance();
 				_NativeInstance = nativeInstance;
 				GC.KeepAlive(this);
 			}
@@ -131,8 +131,9 @@ namespace NativeHandles
 
 		public unsafe void SetInstance(NativeHandle* instance)
 		{
-			// SetInstance always frees the current handle first, whatever DeleteOnFinalize says.
-			DeleteInstance();
+			// SetInstance frees the current handle first, only when this wrapper owns it and the
+			// new pointer differs.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 

@@ -63,10 +63,9 @@ namespace NativeHandles
         //---------------------------------------------------------------------
         public void SetInstance(Bnd_Range* instance)
         {
-            // The old instance is freed even when this handle does not own it, because
-            // DeleteOnFinalize is not checked here. The new pointer takes over the current
-            // ownership flag unchanged.
-            DeleteInstance();
+            // The old instance is freed only when this wrapper owns it and the new pointer
+            // differs. The new pointer takes over the current ownership flag unchanged.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -87,7 +86,7 @@ namespace NativeHandles
                 // IntPtr.Zero becomes null, which leaves the handle disposed once the old instance
                 // has been deleted.
                 Bnd_Range* instance = value == IntPtr.Zero ? null : (Bnd_Range*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -59,11 +59,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Deletes the current memory unconditionally, even when the wrapper was not its owner.
+		/// Deletes the current memory only when this wrapper owns it and the new pointer
+		/// differs.
 		/// </summary>
 		public void SetInstance(NativeInt4* instance)
 		{
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -90,9 +91,8 @@ namespace NativeHandles
 					ptr = (NativeInt4*)intPtr.ToPointer();
 				}
 
-				// Deletion happens before the store, so assigning the pointer already held leaves
-				// the object pointing at freed memory.
-				DeleteInstance();
+				// Deletion happens before the store.
+				if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
 				_NativeInstance = ptr;
 				GC.KeepAlive(this);
 			}

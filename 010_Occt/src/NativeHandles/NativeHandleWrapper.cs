@@ -63,11 +63,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Frees the old array unconditionally before replacing it, ignoring DeleteOnFinalize.
+		/// Frees the old array only when this wrapper owns it and the new pointer differs
+		/// before replacing it.
 		/// </summary>
 		public unsafe void SetInstance(NativeArray1Struct* instance)
 		{
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
 
@@ -87,7 +88,7 @@ namespace NativeHandles
 			set
 			{
 				NativeArray1Struct* pointer = (value == IntPtr.Zero) ? null : ((NativeArray1Struct*)value.ToPointer());
-				this.DeleteInstance();
+				if (this._DeleteOnFinalize && pointer != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = pointer;
 				GC.KeepAlive(this);
 			}

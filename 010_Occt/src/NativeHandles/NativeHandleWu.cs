@@ -58,11 +58,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Frees the existing memory regardless of ownership before storing the new pointer.
+		/// Frees the existing memory only when this wrapper owns it and the new pointer
+		/// differs before storing the new pointer.
 		/// </summary>
 		public void SetInstance(NativeUInt4* instance)
 		{
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -89,9 +90,9 @@ namespace NativeHandles
 					ptr = (NativeUInt4*)intPtr.ToPointer();
 				}
 
-				// The old vector is freed first, so setting the same address again leaves a
-				// dangling pointer.
-				DeleteInstance();
+				// The old vector is freed first, only when this wrapper owns it and the new
+				// pointer differs.
+				if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
 				_NativeInstance = ptr;
 				GC.KeepAlive(this);
 			}

@@ -65,12 +65,12 @@ public abstract class NativeObject30:IDisposable, ICloneable
   }
 
   /// <summary>
-  /// The old instance is freed whatever DeleteOnFinalize says, and the new pointer inherits the
-  /// current ownership flag.
+  /// The old instance is freed only when this wrapper owns it and the new pointer differs, and
+  /// the new pointer inherits the current ownership flag.
   /// </summary>
   public unsafe void SetInstance(global::Extrema_ExtPElC* instance)
   {
-    DeleteInstance();
+    if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
     _NativeInstance = instance;
   }
 
@@ -91,7 +91,7 @@ public abstract class NativeObject30:IDisposable, ICloneable
       // IntPtr.Zero maps to a null pointer, which leaves the wrapper disposed once the old
       // instance is freed.
       global::Extrema_ExtPElC* instance = ((value == IntPtr.Zero) ? null : (global::Extrema_ExtPElC*)((IntPtr)value).ToPointer());
-      DeleteInstance();
+      if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       _NativeInstance = instance;
       GC.KeepAlive(this);
     }

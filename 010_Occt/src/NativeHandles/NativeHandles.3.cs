@@ -54,9 +54,9 @@ namespace NativeHandles
 
 		public unsafe void SetInstance(Intf_SectionPoint* instance)
 		{
-			// The current instance is freed whatever _DeleteOnFinalize says, so a borrowed pointer
-			// is freed here too. The new pointer's ownership is not changed.
-			DeleteInstance();
+			// The current instance is freed only when this wrapper owns it and the new pointer
+			// differs. The new pointer's ownership is not changed.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -84,9 +84,9 @@ namespace NativeHandles
 				{
 					nativeInstance = null;
 				}
-				// Frees the old instance unconditionally, as SetInstance does. Setting IntPtr.Zero
-				// leaves the wrapper disposed.
-				DeleteInstance();
+				// Frees the old instance only when this wrapper owns it and the new pointer
+				// differs, as SetInstance does. Setting IntPtr.Zero leaves the wrapper disposed.
+				if (_DeleteOnFinalize && nativeInstance != _NativeInstance) DeleteInstance();
 				_NativeInstance = nativeInstance;
 				GC.KeepAlive(this);
 			}
@@ -436,7 +436,7 @@ namespace NativeHandles
 
 		public unsafe void SetInstance(Intf_SectionLine* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -462,7 +462,7 @@ namespace NativeHandles
 				{
 					nativeInstance = null;
 				}
-				DeleteInstance();
+				if (_DeleteOnFinalize && nativeInstance != _NativeInstance) DeleteInstance();
 				_NativeInstance = nativeInstance;
 				GC.KeepAlive(this);
 			}
@@ -835,7 +835,7 @@ namespace NativeHandles
 
 		public unsafe void SetInstance(Intf_TangentZone* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -861,7 +861,7 @@ namespace NativeHandles
 				{
 					nativeInstance = null;
 				}
-				DeleteInstance();
+				if (_DeleteOnFinalize && nativeInstance != _NativeInstance) DeleteInstance();
 				_NativeInstance = nativeInstance;
 				GC.KeepAlive(this);
 			}

@@ -56,12 +56,13 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current instance whatever DeleteOnFinalize says, then adopts the new pointer.
-        /// The flag is left as it was, so the new pointer is freed later only if the flag is true.
+        /// Frees the current instance only when this wrapper owns it and the new pointer differs,
+        /// then adopts the new pointer. The flag is left as it was, so the new pointer is freed
+        /// later only if the flag is true.
         /// </summary>
         public void SetInstance(global::TopTrans_CurveTransition* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -81,9 +82,9 @@ namespace NativeHandles
                 // IntPtr.Zero becomes a null pointer, which leaves the wrapper in the disposed
                 // state.
                 var instance = value == IntPtr.Zero ? null : (global::TopTrans_CurveTransition*) value.ToPointer();
-                // The old instance is freed before the new one is stored, even when both are the
-                // same address.
-                DeleteInstance();
+                // The old instance is freed before the new one is stored, only when this wrapper
+                // owns it and the new pointer differs.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }
@@ -236,11 +237,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current instance unconditionally before adopting the new pointer.
+        /// Frees the current instance only when this wrapper owns it and the new
+        /// pointer differs before adopting the new pointer.
         /// </summary>
         public void SetInstance(global::TopTrans_SurfaceTransition* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -258,7 +260,7 @@ namespace NativeHandles
             {
                 // IntPtr.Zero becomes null, which marks the wrapper disposed.
                 var instance = value == IntPtr.Zero ? null : (global::TopTrans_SurfaceTransition*) value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }
@@ -396,11 +398,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current instance unconditionally, then stores the new pointer.
+        /// Frees the current instance only when this wrapper owns it and the new
+        /// pointer differs, then stores the new pointer.
         /// </summary>
         public void SetInstance(global::TPrsStd_ConstraintTools* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -418,7 +421,7 @@ namespace NativeHandles
             {
                 // IntPtr.Zero becomes null, which leaves the wrapper disposed.
                 var instance = value == IntPtr.Zero ? null : (global::TPrsStd_ConstraintTools*) value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -84,9 +84,8 @@ namespace NativeHandles
         public unsafe void SetInstance(XSControl_Writer* instance)
         {
             // Replacing the pointer first frees the current object through DeleteInstance. This
-            // happens even when the flag says it is not owned, so an object this wrapper does not
-            // own must not be swapped out this way.
-            this.DeleteInstance();
+            // happens only when this wrapper owns it and the new pointer differs.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -125,7 +124,7 @@ namespace NativeHandles
 				}
                 // Same rule as SetInstance: the old native object is deleted before the new
                 // pointer is stored. A Zero value leaves the wrapper disposed.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && v != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = v;
                 GC.KeepAlive(this);
             }

@@ -58,12 +58,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// DeleteInstance frees the current pointer without consulting DeleteOnFinalize, so a
-        /// borrowed pointer is freed here too.
+        /// DeleteInstance frees the current pointer only when this wrapper owns it and the
+        /// new pointer differs.
         /// </summary>
         public unsafe void SetInstance(AppParCurves_ConstraintCouple* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -85,7 +85,7 @@ namespace NativeHandles
                 // Zero maps to null, which leaves the handle disposed. The old object is freed
                 // before the new pointer is stored.
                 AppParCurves_ConstraintCouple* ret = (value == IntPtr.Zero ? null : (AppParCurves_ConstraintCouple*)value.ToPointer());
-                DeleteInstance();
+                if (_DeleteOnFinalize && ret != _NativeInstance) DeleteInstance();
                 _NativeInstance = ret;
                 GC.KeepAlive(this);
             }

@@ -57,11 +57,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// DeleteInstance ignores DeleteOnFinalize, so a non-owned pointer is freed here as well.
+        /// Frees the current object only when this wrapper owns it and the new pointer differs,
+        /// then stores the new pointer.
         /// </summary>
         public unsafe void SetInstance(AppParCurves_MultiBSpCurve* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -81,7 +82,7 @@ namespace NativeHandles
             {
                 // Zero becomes null. The previous object is freed before the new one is stored.
                 AppParCurves_MultiBSpCurve* ret = (value == IntPtr.Zero ? null : (AppParCurves_MultiBSpCurve*)value.ToPointer());
-                DeleteInstance();
+                if (_DeleteOnFinalize && ret != _NativeInstance) DeleteInstance();
                 _NativeInstance = ret;
                 GC.KeepAlive(this);
             }

@@ -57,12 +57,11 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The old pointer is freed even when not owned, because DeleteInstance does not check the
-        /// flag.
+        /// The old pointer is freed only when this wrapper owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(AppParCurves_MultiPoint* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -83,7 +82,7 @@ namespace NativeHandles
                 // Zero becomes null; the previous object is freed before the new pointer is
                 // stored.
                 AppParCurves_MultiPoint* ret = (value == IntPtr.Zero ? null : (AppParCurves_MultiPoint*)value.ToPointer());
-                DeleteInstance();
+                if (_DeleteOnFinalize && ret != _NativeInstance) DeleteInstance();
                 _NativeInstance = ret;
                 GC.KeepAlive(this);
             }

@@ -45,9 +45,9 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(global::BRepSweep_Builder* instance)
         {
-            // Frees the current native object before storing the new pointer, whether or not this
-            // wrapper was marked as its owner.
-            DeleteInstance();
+            // Frees the current native object before storing the new pointer, only when this
+            // wrapper owns it and the new pointer differs.
+            if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         #region 实体NativeInstancePtr属性
@@ -55,7 +55,7 @@ namespace NativeHandles
         ///不要直接使用此属性,用于 对C++实例指针操作
         /// </summary>
         [System.ComponentModel.Browsable(false)][System.Xml.Serialization.XmlIgnore]
-        public unsafe System.IntPtr NativeInstancePtr { get{var __ret = new System.IntPtr(_NativeInstance); var ____ret = __ret; GC.KeepAlive(this); return ____ret; } set{var newInstance = value == System.IntPtr.Zero ? null : (global::BRepSweep_Builder *)value.ToPointer(); DeleteInstance();_NativeInstance = newInstance; GC.KeepAlive(this);} }       
+        public unsafe System.IntPtr NativeInstancePtr { get{var __ret = new System.IntPtr(_NativeInstance); var ____ret = __ret; GC.KeepAlive(this); return ____ret; } set{var newInstance = value == System.IntPtr.Zero ? null : (global::BRepSweep_Builder *)value.ToPointer(); if(_DeleteOnFinalize && newInstance != _NativeInstance) DeleteInstance();_NativeInstance = newInstance; GC.KeepAlive(this);} }       
         #endregion
 
         /// <summary>

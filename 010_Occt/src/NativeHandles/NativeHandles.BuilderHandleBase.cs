@@ -48,11 +48,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current builder regardless of ownership before adopting the new one.
+        /// Frees the current builder only when this wrapper owns it and the new pointer
+        /// differs before adopting the new one.
         /// </summary>
         public unsafe void SetInstance(global::TopoDS_Builder* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -75,7 +76,7 @@ namespace NativeHandles
                     valueLocal = null;
                 else
                     valueLocal = (global::TopoDS_Builder*) value2;
-                DeleteInstance();
+                if (_DeleteOnFinalize && valueLocal != _NativeInstance) DeleteInstance();
                 this._NativeInstance = valueLocal;
                 GC.KeepAlive(this);
             }

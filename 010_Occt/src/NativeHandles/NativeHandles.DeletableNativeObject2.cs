@@ -62,12 +62,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// The current native object is deleted whatever DeleteOnFinalize says, so a borrowed
-		/// pointer must not be replaced this way.
+		/// The current native object is deleted only when this wrapper owns it and the new
+		/// pointer differs.
 		/// </summary>
 		public void SetInstance(global::BRepLib_CheckCurveOnSurface* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -88,7 +88,7 @@ namespace NativeHandles
 				// IntPtr.Zero maps to null, which leaves the wrapper in the disposed state after
 				// the old object is deleted.
 				var instance = value == IntPtr.Zero ? null : (global::BRepLib_CheckCurveOnSurface*)value.ToPointer();
-				DeleteInstance();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

@@ -67,9 +67,9 @@ namespace NativeHandles
         /// <param name="instance"></param>
         public unsafe void SetInstance(global::ShapeFix_FreeBounds* instance)
         {
-            // The current object is freed whatever DeleteOnFinalize says. Passing the pointer that
-            // is already held frees it and then stores it again.
-            this.DeleteInstance();
+            // The current object is freed only when this wrapper owns it and the new pointer
+            // differs.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -91,9 +91,9 @@ namespace NativeHandles
                 // IntPtr.Zero stores a null pointer, which leaves the wrapper reporting
                 // IsDisposed.
                 global::ShapeFix_FreeBounds* _to_be_set = ((value == System.IntPtr.Zero) ? (global::ShapeFix_FreeBounds*)null : (global::ShapeFix_FreeBounds*)value.ToPointer());
-                // The old native object is freed before the new pointer is stored, regardless of
-                // ownership.
-                this.DeleteInstance();
+                // The old native object is freed before the new pointer is stored, only when
+                // this wrapper owns it and the new pointer differs.
+                if (this._DeleteOnFinalize && _to_be_set != this._NativeInstance) this.DeleteInstance();
                 _NativeInstance = _to_be_set;
                 System.GC.KeepAlive(this);
             }

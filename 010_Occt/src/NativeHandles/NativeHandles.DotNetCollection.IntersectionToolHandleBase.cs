@@ -67,9 +67,9 @@ namespace NativeHandles
         /// <param name="instance"></param>
         public unsafe void SetInstance(global::ShapeFix_IntersectionTool* instance)
         {
-            // The held object is freed before replacement whatever DeleteOnFinalize says. Passing
-            // the same pointer again frees it first.
-            this.DeleteInstance();
+            // The held object is freed before replacement only when this wrapper owns it and the
+            // new pointer differs.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -90,8 +90,9 @@ namespace NativeHandles
             {
                 // IntPtr.Zero stores null, leaving the wrapper disposed.
                 global::ShapeFix_IntersectionTool* _to_be_set = ((value == System.IntPtr.Zero) ? (global::ShapeFix_IntersectionTool*)null : (global::ShapeFix_IntersectionTool*)value.ToPointer());
-                // The old object is always freed first, independent of ownership.
-                this.DeleteInstance();
+                // The old object is freed first, only when this wrapper owns it
+                // and the new pointer differs.
+                if (this._DeleteOnFinalize && _to_be_set != this._NativeInstance) this.DeleteInstance();
                 _NativeInstance = _to_be_set;
                 System.GC.KeepAlive(this);
             }

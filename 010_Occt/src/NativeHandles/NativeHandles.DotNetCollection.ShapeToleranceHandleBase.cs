@@ -66,9 +66,9 @@ namespace NativeHandles
         /// <param name="instance"></param>
         public unsafe void SetInstance(global::ShapeFix_ShapeTolerance* instance)
         {
-            // The held object is freed before replacement regardless of ownership. Re-setting the
-            // same pointer frees it first.
-            this.DeleteInstance();
+            // The held object is freed before replacement only when this wrapper owns it and the
+            // new pointer differs.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -89,8 +89,10 @@ namespace NativeHandles
             {
                 // IntPtr.Zero stores null and leaves the wrapper disposed.
                 global::ShapeFix_ShapeTolerance* _to_be_set = ((value == System.IntPtr.Zero) ? (global::ShapeFix_ShapeTolerance*)null : (global::ShapeFix_ShapeTolerance*)value.ToPointer());
-                // The previous object is always freed first.
-                this.DeleteInstance();
+                // The previous object is freed first, only
+                // when this wrapper owns it and the new
+                // pointer differs.
+                if (this._DeleteOnFinalize && _to_be_set != this._NativeInstance) this.DeleteInstance();
                 _NativeInstance = _to_be_set;
                 System.GC.KeepAlive(this);
             }

@@ -98,12 +98,12 @@ namespace NativeHandles
         #region -------------------------------------------- Function -------------------------------------------
         #region InstancePtr
         /// <summary>
-        /// Frees the current native object first, whatever DeleteOnFinalize says, and then adopts
-        /// the new pointer.
+        /// Frees the current native object first, only when this wrapper owns it and the new
+        /// pointer differs, and then adopts the new pointer.
         /// </summary>
         public void SetInstance(global::GccAna_Lin2dTanPer* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [Browsable(false)]
@@ -132,7 +132,7 @@ namespace NativeHandles
                 {
                     ptr = ((global::GccAna_Lin2dTanPer*)ptr2.ToPointer());
                 }
-                DeleteInstance();
+                if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 GC.KeepAlive(this);
             }

@@ -93,12 +93,12 @@ namespace NativeHandles
         #region -------------------------------------------- Function -------------------------------------------
         #region InstancePtr
         /// <summary>
-        /// Releases the current object before storing the new pointer, even when DeleteOnFinalize
-        /// is false.
+        /// Releases the current object before storing the new pointer, only when this wrapper
+        /// owns it and the new pointer differs.
         /// </summary>
         public void SetInstance(global::GccAna_LinPnt2dBisec* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [Browsable(false)]
@@ -126,7 +126,7 @@ namespace NativeHandles
                 {
                     ptr = ((global::GccAna_LinPnt2dBisec*)ptr2.ToPointer());
                 }
-                DeleteInstance();
+                if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 GC.KeepAlive(this);
             }

@@ -82,11 +82,12 @@ namespace NativeHandles
         #region -------------------------------------------- Function -------------------------------------------
         #region InstancePtr
         /// <summary>
-        /// Releases the old object unconditionally, then adopts the new pointer.
+        /// Releases the old object only when this wrapper owns it and the new
+        /// pointer differs, then adopts the new pointer.
         /// </summary>
         public void SetInstance(global::GccAna_NoSolution* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [Browsable(false)]
@@ -114,7 +115,7 @@ namespace NativeHandles
                 {
                     ptr = ((global::GccAna_NoSolution*)ptr2.ToPointer());
                 }
-                DeleteInstance();
+                if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 GC.KeepAlive(this);
             }

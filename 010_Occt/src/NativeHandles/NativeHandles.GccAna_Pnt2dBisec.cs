@@ -81,11 +81,12 @@ namespace NativeHandles
         #region -------------------------------------------- Function -------------------------------------------
         #region InstancePtr
         /// <summary>
-        /// The previous object is released regardless of the ownership flag.
+        /// The previous object is released only when this wrapper owns it
+        /// and the new pointer differs.
         /// </summary>
         public void SetInstance(global::GccAna_Pnt2dBisec* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [Browsable(false)]
@@ -112,7 +113,7 @@ namespace NativeHandles
                 {
                     ptr = ((global::GccAna_Pnt2dBisec*)ptr2.ToPointer());
                 }
-                DeleteInstance();
+                if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 GC.KeepAlive(this);
             }

@@ -84,11 +84,12 @@ namespace NativeHandles
         #region -------------------------------------------- Function -------------------------------------------
         #region InstancePtr
         /// <summary>
-        /// Releases the old object even when it is not owned, then stores the new pointer.
+        /// Releases the old object only when this wrapper owns it and the new pointer
+        /// differs, then stores the new pointer.
         /// </summary>
         public void SetInstance(global::GccEnt_BadQualifier* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [Browsable(false)]
@@ -115,7 +116,7 @@ namespace NativeHandles
                 {
                     ptr = ((global::GccEnt_BadQualifier*)ptr2.ToPointer());
                 }
-                DeleteInstance();
+                if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 GC.KeepAlive(this);
             }

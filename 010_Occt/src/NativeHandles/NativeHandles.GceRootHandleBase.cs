@@ -15,11 +15,11 @@ namespace NativeHandles
     public abstract class GceRootHandleBase : IDisposable, ICloneable
     {
         /// <summary>
-        /// Setting deletes the held object first, so reassigning the current pointer leaves it
-        /// dangling.
+        /// Setting deletes the held object first, only when this wrapper owns it and the new
+        /// pointer differs.
         /// </summary>
         [XmlIgnore][Browsable(false)]
-        public unsafe IntPtr NativeInstancePtr { get { var ret = new IntPtr(_NativeInstance); GC.KeepAlive(this); return ret; } set { gce_Root * val = value == IntPtr.Zero ? null : (gce_Root *)value; DeleteInstance(); _NativeInstance = val; GC.KeepAlive(this); } }
+        public unsafe IntPtr NativeInstancePtr { get { var ret = new IntPtr(_NativeInstance); GC.KeepAlive(this); return ret; } set { gce_Root * val = value == IntPtr.Zero ? null : (gce_Root *)value; if (_DeleteOnFinalize && val != _NativeInstance) DeleteInstance(); _NativeInstance = val; GC.KeepAlive(this); } }
         
         public static unsafe gce_Root * To(IntPtr intPtr) => intPtr == IntPtr.Zero ? null : (gce_Root *)intPtr;
         [XmlIgnore]
@@ -80,9 +80,10 @@ _DeleteOnFinalize = false; _NativeInstance = null; } }
             Uninitialized = 0,
         }
         /// <summary>
-        /// Deletes the old object regardless of ownership and keeps the existing flag.
+        /// Deletes the old object only when this wrapper owns it and the new pointer
+        /// differs and keeps the existing flag.
         /// </summary>
-        public unsafe void SetInstance(gce_Root * instance) { DeleteInstance(); _NativeInstance = instance; }
+        public unsafe void SetInstance(gce_Root * instance) { if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance(); _NativeInstance = instance; }
         }
     
     public abstract partial class GceRootHandle : GceRootHandleBase

@@ -68,12 +68,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// The current native object is deleted even when DeleteOnFinalize is false. The new
-        /// pointer keeps the existing ownership flag.
+        /// The current native object is deleted only when this wrapper owns it and the new
+        /// pointer differs. The new pointer keeps the existing ownership flag.
         /// </summary>
         public void SetInstance(global::Interface_FloatWriter* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         /// <summary>
@@ -108,9 +108,9 @@ namespace NativeHandles
                 {
                     intPtr = (global::Interface_FloatWriter*)(intPtr1.ToPointer());
                 }
-                // The old native object is deleted before the new pointer is stored. Assigning the
-                // same pointer again would therefore delete it and keep a dangling pointer.
-                DeleteInstance();
+                // The old native object is deleted before the new pointer is stored, only when
+                // this wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && intPtr != _NativeInstance) DeleteInstance();
                 _NativeInstance = intPtr;
                 GC.KeepAlive(this);
             }
@@ -366,12 +366,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// The current native object is deleted regardless of DeleteOnFinalize before the new
-        /// pointer is stored.
+        /// The current native object is deleted only when this wrapper owns it and the new
+        /// pointer differs before the new pointer is stored.
         /// </summary>
         public void SetInstance(global::Interface_GeneralLib* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         /// <summary>
@@ -400,9 +400,9 @@ namespace NativeHandles
                 {
                     intPtr = (global::Interface_GeneralLib*)(intPtr1.ToPointer());
                 }
-                // The old object is deleted first. Reassigning the same pointer would leave it
-                // dangling.
-                DeleteInstance();
+                // The old object is deleted first, only when this wrapper owns it and the new
+                // pointer differs.
+                if (_DeleteOnFinalize && intPtr != _NativeInstance) DeleteInstance();
                 _NativeInstance = intPtr;
                 GC.KeepAlive(this);
             }

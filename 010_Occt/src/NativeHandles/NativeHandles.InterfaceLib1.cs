@@ -58,12 +58,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// The current native list is deleted regardless of DeleteOnFinalize before the new pointer
-        /// is stored.
+        /// The current native list is deleted only when this wrapper owns it and the new pointer
+        /// differs before the new pointer is stored.
         /// </summary>
         public void SetInstance(global::Interface_IntList* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         /// <summary>
@@ -92,9 +92,9 @@ namespace NativeHandles
                 {
                     intPtr = (global::Interface_IntList*)(intPtr1.ToPointer());
                 }
-                // The old object is deleted first. Reassigning the same pointer would leave it
-                // dangling.
-                DeleteInstance();
+                // The old object is deleted first, only when this wrapper owns it and the new
+                // pointer differs.
+                if (_DeleteOnFinalize && intPtr != _NativeInstance) DeleteInstance();
                 _NativeInstance = intPtr;
                 GC.KeepAlive(this);
             }

@@ -34,9 +34,9 @@ namespace NativeHandles {
             }
         }
         public unsafe void SetInstance(global::BOPDS_ShapeInfo* instance) {
-            // The current object is deleted whatever the ownership flag says, even when the new
-            // pointer is the same one.
-            DeleteInstance();
+            // The current object is deleted only when this wrapper owns it and the new pointer
+            // differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [System.ComponentModel.Browsable(false)]
@@ -54,9 +54,9 @@ namespace NativeHandles {
                 } else {
                     native= (global::BOPDS_ShapeInfo*) intPtr.ToPointer();
                 }
-                // Replacing the pointer also deletes the old object, without checking the
-                // ownership flag.
-                DeleteInstance();
+                // Replacing the pointer also deletes the old object, only when this
+                // wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();
                 _NativeInstance = native;
                 System.GC.KeepAlive(this);
             }

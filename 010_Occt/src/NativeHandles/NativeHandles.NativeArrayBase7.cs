@@ -74,9 +74,9 @@ namespace NativeHandles
         /// <param name="instance">Native instance pointer.</param>
         public unsafe void SetInstance( dkd* instance )
         {
-            // The old array is deleted whether or not it is owned, before the new pointer is
-            // stored.
-            DeleteInstance();
+            // The old array is deleted only when this wrapper owns it and the new pointer
+            // differs, before the new pointer is stored.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -109,7 +109,7 @@ namespace NativeHandles
                 }
                 // Setting the pointer deletes the previous array first, and the ownership flag is
                 // kept.
-                DeleteInstance();
+                if (_DeleteOnFinalize && _tmp_value_tmp_ != _NativeInstance) DeleteInstance();
                 _NativeInstance = _tmp_value_tmp_;
                 GC.KeepAlive(this);
             }

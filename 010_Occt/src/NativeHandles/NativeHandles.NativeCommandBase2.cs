@@ -56,12 +56,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Deletes the current native object unconditionally before taking ownership of the new
-		/// pointer.
+		/// Deletes the current native object only when this wrapper owns it and the new pointer
+		/// differs before taking ownership of the new pointer.
 		/// </summary>
 		public void SetInstance(global::BRepLib_Command* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -79,7 +79,7 @@ namespace NativeHandles
 			set
 			{
 				var instance = value == IntPtr.Zero ? null : (global::BRepLib_Command*)value.ToPointer();
-				DeleteInstance();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

@@ -49,9 +49,9 @@ private void ReleaseNativeInstance()
 
 public void SetInstance(IntTools_CommonPrt *instance)
 	{
-	// The old object is freed before the swap; ownership is not consulted, so it is freed even
-	// when not owned.
-	DeleteInstance();
+	// The old object is freed before the swap, only when this wrapper owns it and the new
+	// pointer differs.
+	if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 	_NativeInstance = instance;
 	}
 
@@ -72,9 +72,9 @@ public IntPtr NativeInstancePtr
 			var newptr = value == IntPtr.Zero
                 ? null
                 : (IntTools_CommonPrt*)value.ToPointer();
-			// Replacing the pointer frees the previous native object first, whatever
-			// DeleteOnFinalize says.
-			DeleteInstance();
+			// Replacing the pointer frees the previous native object first, only
+			// when this wrapper owns it and the new pointer differs.
+			if (_DeleteOnFinalize && newptr != _NativeInstance) DeleteInstance();
 			_NativeInstance = newptr;
 			GC.KeepAlive(this);
 		}

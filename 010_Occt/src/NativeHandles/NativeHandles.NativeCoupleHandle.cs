@@ -49,11 +49,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the old instance even if it is not owned before storing the new one.
+        /// Deletes the old instance only when this wrapper owns it and the new pointer
+        /// differs before storing the new one.
         /// </summary>
         unsafe public void SetInstance(global::BOPDS_CoupleOfPaveBlocks* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -73,7 +74,7 @@ namespace NativeHandles
             {
                 // Replaces the instance after deleting the old one; zero marks the handle
                 // disposed.
-                DeleteInstance();
+                if (_DeleteOnFinalize && value.ToPointer() != _NativeInstance) DeleteInstance();
                 _NativeInstance = value == IntPtr.Zero ? null : (global::BOPDS_CoupleOfPaveBlocks*)value.ToPointer();
                 GC.KeepAlive(this);
             }

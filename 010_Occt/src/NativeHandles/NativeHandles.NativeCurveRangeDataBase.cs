@@ -45,8 +45,9 @@ private void ReleaseNativeInstance()
 
 public void SetInstance(IntTools_CurveRangeLocalizeData *instance)
 	{
-	// Frees the current object regardless of ownership before storing the new pointer.
-	DeleteInstance();
+	// Frees the current object only when this wrapper owns it and the new pointer
+	// differs before storing the new pointer.
+	if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 	_NativeInstance = instance;
 	}
 
@@ -66,9 +67,9 @@ public IntPtr NativeInstancePtr
 			var newptr = value == IntPtr.Zero
                 ? null
                 : (IntTools_CurveRangeLocalizeData*)value.ToPointer();
-			// The previous object is freed before the new pointer is stored, even when it was not
-			// owned.
-			DeleteInstance();
+			// The previous object is freed before the new pointer is stored, only when this
+			// wrapper owns it and the new pointer differs.
+			if (_DeleteOnFinalize && newptr != _NativeInstance) DeleteInstance();
 			_NativeInstance = newptr;
 			GC.KeepAlive(this);
 		}

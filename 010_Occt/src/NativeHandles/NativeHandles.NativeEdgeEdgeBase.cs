@@ -47,8 +47,9 @@ private void ReleaseNativeInstance()
 
 public void SetInstance(IntTools_EdgeEdge *instance)
 	{
-	// Frees the old object before storing the new one, ignoring the ownership flag.
-	DeleteInstance();
+	// Frees the old object before storing the new one, only when this wrapper owns
+	// it and the new pointer differs.
+	if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 	_NativeInstance = instance;
 	}
 
@@ -68,8 +69,9 @@ public IntPtr NativeInstancePtr
 			var newptr = value == IntPtr.Zero
                 ? null
                 : (IntTools_EdgeEdge*)value.ToPointer();
-			// Deletes the old object first, even when it was not owned.
-			DeleteInstance();
+			// Deletes the old object first, only when this wrapper owns
+			// it and the new pointer differs.
+			if (_DeleteOnFinalize && newptr != _NativeInstance) DeleteInstance();
 			_NativeInstance = newptr;
 			GC.KeepAlive(this);
 		}

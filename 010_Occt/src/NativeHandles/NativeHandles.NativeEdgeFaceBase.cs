@@ -47,8 +47,9 @@ private void ReleaseNativeInstance()
 
 public void SetInstance(IntTools_EdgeFace *instance)
 	{
-	// The old object is freed before the swap, whatever the ownership flag says.
-	DeleteInstance();
+	// The old object is freed before the swap, only when this wrapper owns it
+	// and the new pointer differs.
+	if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 	_NativeInstance = instance;
 	}
 
@@ -68,8 +69,9 @@ public IntPtr NativeInstancePtr
 			var newptr = value == IntPtr.Zero
                 ? null
                 : (IntTools_EdgeFace*)value.ToPointer();
-			// Frees the previous object before storing the new one, even if not owned.
-			DeleteInstance();
+			// Frees the previous object before storing the new one, only when this
+			// wrapper owns it and the new pointer differs.
+			if (_DeleteOnFinalize && newptr != _NativeInstance) DeleteInstance();
 			_NativeInstance = newptr;
 			GC.KeepAlive(this);
 		}

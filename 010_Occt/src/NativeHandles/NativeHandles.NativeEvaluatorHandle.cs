@@ -60,9 +60,9 @@ namespace NativeHandles
         
         public unsafe void SetInstance(global::AdvApp2Var_EvaluatorFunc2Var* instance)
         {
-            // The current instance is deleted before the new pointer is stored, whatever the
-            // ownership flag says.
-            DeleteInstance();
+            // The current instance is deleted before the new pointer is stored, only when
+            // this wrapper owns it and the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         
@@ -84,7 +84,7 @@ namespace NativeHandles
                 // Reads the pointer-sized value out of the IntPtr's storage; the old instance is
                 // deleted before the new one is stored.
                 global::AdvApp2Var_EvaluatorFunc2Var* return_ = ((((global::AdvApp2Var_EvaluatorFunc2Var*)(System.Runtime.InteropServices.Marshal.ReadIntPtr(new IntPtr((void*)&value))))));
-                DeleteInstance();
+                if (_DeleteOnFinalize && return_ != _NativeInstance) DeleteInstance();
                 _NativeInstance = return_;
 
 				GC.KeepAlive(this);

@@ -66,11 +66,12 @@ namespace NativeHandles
         #region Methods
 
         /// <summary>
-        /// The old instance is deleted whatever the ownership flag says.
+        /// The old instance is deleted only when this wrapper owns it
+        /// and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(global::IFSelect_Functions* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -98,7 +99,7 @@ namespace NativeHandles
                     tptr = (global::IFSelect_Functions*)wrappedInstance.ToPointer();
                 }
                 // Assigning a pointer deletes the current instance before storing the new one.
-                DeleteInstance();
+                if (_DeleteOnFinalize && tptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = tptr;
                 GC.KeepAlive(this);
             }

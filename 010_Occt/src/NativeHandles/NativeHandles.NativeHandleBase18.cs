@@ -57,12 +57,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current native object even if this wrapper does not own it, then stores the
-        /// new pointer.
+        /// Frees the current native object only when this wrapper owns it and the new pointer
+        /// differs, then stores the new pointer.
         /// </summary>
         public unsafe void SetInstance(global::BRepPrim_FaceBuilder* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -85,7 +85,7 @@ namespace NativeHandles
                     valueLocal = null;
                 else
                     valueLocal = (global::BRepPrim_FaceBuilder*) value2;
-                DeleteInstance();
+                if (_DeleteOnFinalize && valueLocal != _NativeInstance) DeleteInstance();
                 this._NativeInstance = valueLocal;
                 GC.KeepAlive(this);
             }

@@ -55,12 +55,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current instance first without consulting _DeleteOnFinalize, then adopts the
-        /// new pointer under the existing flag.
+        /// Frees the current instance first only when this wrapper owns it and the new pointer
+        /// differs, then adopts the new pointer under the existing flag.
         /// </summary>
         public void SetInstance(global::Extrema_POnCurv2d* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -70,9 +70,9 @@ namespace NativeHandles
             // KeepAlive stops the collector from finalizing this wrapper, and freeing the
             // instance, before the pointer has been read.
             get { var ptr = new IntPtr(_NativeInstance); GC.KeepAlive(this); return ptr; }
-            // Zero is stored as null. The old instance is deleted regardless of the ownership flag
-            // before the new one is stored.
-            set { var ptr = value == IntPtr.Zero ? null : (global::Extrema_POnCurv2d*) value; DeleteInstance(); _NativeInstance = ptr; GC.KeepAlive(this); }
+            // Zero is stored as null. The old instance is deleted only when this wrapper owns it
+            // and the new pointer differs before the new one is stored.
+            set { var ptr = value == IntPtr.Zero ? null : (global::Extrema_POnCurv2d*) value; if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance(); _NativeInstance = ptr; GC.KeepAlive(this); }
         }
 
         public static global::Extrema_POnCurv2d* To(IntPtr intPtr)

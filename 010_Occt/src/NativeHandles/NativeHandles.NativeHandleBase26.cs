@@ -15,11 +15,11 @@ namespace NativeHandles
     public abstract class NativeHandleBase26 : IDisposable, ICloneable
     {
         /// <summary>
-        /// Setting frees the current native object first, so assigning the same pointer back leaves
-        /// a freed pointer.
+        /// Setting frees the current native object first, only when this wrapper owns it and the
+        /// new pointer differs.
         /// </summary>
         [XmlIgnore][Browsable(false)]
-        public unsafe IntPtr NativeInstancePtr { get { var ret = new IntPtr(_NativeInstance); GC.KeepAlive(this); return ret; } set { GCE2d_MakeTranslation * val = value == IntPtr.Zero ? null : (GCE2d_MakeTranslation *)value; DeleteInstance(); _NativeInstance = val; GC.KeepAlive(this); } }
+        public unsafe IntPtr NativeInstancePtr { get { var ret = new IntPtr(_NativeInstance); GC.KeepAlive(this); return ret; } set { GCE2d_MakeTranslation * val = value == IntPtr.Zero ? null : (GCE2d_MakeTranslation *)value; if (_DeleteOnFinalize && val != _NativeInstance) DeleteInstance(); _NativeInstance = val; GC.KeepAlive(this); } }
         
         public static unsafe GCE2d_MakeTranslation * To(IntPtr intPtr) => intPtr == IntPtr.Zero ? null : (GCE2d_MakeTranslation *)intPtr;
         [XmlIgnore]
@@ -80,10 +80,10 @@ _DeleteOnFinalize = false; _NativeInstance = null; } }
             Uninitialized = 0,
         }
         /// <summary>
-        /// Frees the previous object even when not owned, and keeps the current ownership flag for
-        /// the new pointer.
+        /// Frees the previous object only when this wrapper owns it and the new pointer differs,
+        /// and keeps the current ownership flag for the new pointer.
         /// </summary>
-        public unsafe void SetInstance(GCE2d_MakeTranslation * instance) { DeleteInstance(); _NativeInstance = instance; }
+        public unsafe void SetInstance(GCE2d_MakeTranslation * instance) { if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance(); _NativeInstance = instance; }
         }
     
     public abstract partial class TranslationHandleBase : NativeHandleBase26

@@ -85,9 +85,9 @@ namespace NativeHandles
         /// <param name="instance">Native instance pointer.</param>
         public unsafe void SetInstance( Intf_Interference* instance )
         {
-            // The current instance is deleted without checking _DeleteOnFinalize, so setting a new
-            // pointer also frees one this wrapper does not own.
-            DeleteInstance();
+            // The current instance is deleted only when this wrapper owns it and the new pointer
+            // differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -124,7 +124,7 @@ namespace NativeHandles
                 }
                 // Assigning a pointer first deletes the old instance; the new pointer takes over
                 // the existing DeleteOnFinalize setting.
-                DeleteInstance();
+                if (_DeleteOnFinalize && _tmp_value_tmp_ != _NativeInstance) DeleteInstance();
                 _NativeInstance = _tmp_value_tmp_;
                 GC.KeepAlive(this);
             }

@@ -54,8 +54,9 @@ namespace NativeHandles
         /// <param name="instance"></param>
         public unsafe void SetInstance(global::Standard_MMgrRoot* instance)
         {
-            // The old instance is deleted regardless of ownership.
-            this.DeleteInstance();
+            // The old instance is deleted only when this wrapper
+            // owns it and the new pointer differs.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -86,7 +87,7 @@ namespace NativeHandles
                     p = (global::Standard_MMgrRoot*)ipptr.ToPointer();
 
                 // The old instance is deleted before the new one is stored.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && p != this._NativeInstance) this.DeleteInstance();
 
                 this._NativeInstance = p;
                 System.GC.KeepAlive(this);

@@ -57,9 +57,9 @@ namespace NativeHandles
 
         public void SetInstance(NativeStruct* instance)
         {
-            // The old instance is deleted even when the flag is false, then the new one is
-            // adopted.
-            this.DeleteInstance();
+            // The old instance is deleted only when this wrapper owns it and the new
+            // pointer differs, then the new one is adopted.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -90,7 +90,7 @@ namespace NativeHandles
 
                 // The previous instance is deleted before the new pointer is stored; zero leaves
                 // the wrapper empty.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && tmp != this._NativeInstance) this.DeleteInstance();
                 _NativeInstance = tmp;
                 GC.KeepAlive(this);
             }

@@ -72,12 +72,12 @@ namespace NativeHandles
         #region Methods
 
         /// <summary>
-        /// The old instance is deleted even when the ownership flag is false, so do not pass a
-        /// borrowed pointer here if another holder still uses it.
+        /// The old instance is deleted only when this wrapper owns it and the new pointer
+        /// differs.
         /// </summary>
         public unsafe void SetInstance(global::IFSelect_ContextWrite* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -107,7 +107,7 @@ namespace NativeHandles
                 }
                 // Assigning a pointer deletes the current instance first, and the ownership flag
                 // stays as it was.
-                DeleteInstance();
+                if (_DeleteOnFinalize && tptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = tptr;
                 GC.KeepAlive(this);
             }

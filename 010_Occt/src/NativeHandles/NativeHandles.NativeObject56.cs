@@ -82,10 +82,10 @@ namespace NativeHandles
         public unsafe void SetInstance(ShapeUpgrade_ShapeDivide* instance)
         {
             // If current instance hasn't been previously deleted, let's delete it
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 
-            // The old instance is deleted before the new pointer is stored, whatever the ownership
-            // flag says.
+            // The old instance is deleted before the new pointer is stored, only when this wrapper
+            // owns it and the new pointer differs.
             _NativeInstance = instance;
         }
         /// <summary>
@@ -117,7 +117,7 @@ namespace NativeHandles
                 }
 
                 // If current instance hasn't been previously deleted, let's delete it
-                DeleteInstance();
+                if (_DeleteOnFinalize && newInstance != _NativeInstance) DeleteInstance();
 
                 _NativeInstance = newInstance;
                 System.GC.KeepAlive(this);

@@ -57,9 +57,9 @@ namespace NativeHandles
         /// <param name="instance"></param>
         public unsafe void SetInstance(global::Standard_ErrorHandler* instance)
         {
-            // Deletes the old instance whatever _DeleteOnFinalize says, so a borrowed pointer is
-            // freed here too.
-            this.DeleteInstance();
+            // Deletes the old instance only when this wrapper owns it and the new pointer
+            // differs.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -90,9 +90,9 @@ namespace NativeHandles
                 else
                     p = (global::Standard_ErrorHandler*)ipptr.ToPointer();
 
-                // The old instance is deleted before the new pointer is stored, even if the new
-                // one is the same pointer.
-                this.DeleteInstance();
+                // The old instance is deleted before the new pointer is stored, only when this
+                // wrapper owns it and the new pointer differs.
+                if (this._DeleteOnFinalize && p != this._NativeInstance) this.DeleteInstance();
 
                 this._NativeInstance = p;
                 System.GC.KeepAlive(this);

@@ -80,12 +80,13 @@ namespace NativeHandles
         }
         
         /// <summary>
-        /// Deletes the current instance through DeleteInstance, without checking DeleteOnFinalize,
-        /// before adopting the new pointer. The new pointer keeps the existing ownership flag.
+        /// Deletes the current instance through DeleteInstance, only when this wrapper owns it and
+        /// the new pointer differs, before adopting the new pointer. The new pointer keeps the
+        /// existing ownership flag.
         /// </summary>
         public unsafe void SetInstance(global::NativeFloat4* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -114,7 +115,7 @@ namespace NativeHandles
                 {
                     p = ((global::NativeFloat4*)(__val.ToPointer()));
                 }
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && p != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = p;
                 System.GC.KeepAlive(this);
             }

@@ -48,12 +48,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the current instance unconditionally before taking the new pointer. The
-        /// ownership flag is unchanged.
+        /// Deletes the current instance only when this wrapper owns it and the new pointer
+        /// differs before taking the new pointer. The ownership flag is unchanged.
         /// </summary>
         public void SetInstance(NativeRealArray* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -82,7 +82,7 @@ namespace NativeHandles
                     ptr = (NativeRealArray*)val.ToPointer();
                 }
 
-                DeleteInstance();
+                if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 this._NativeInstance = ptr;
                 GC.KeepAlive(this);
             }

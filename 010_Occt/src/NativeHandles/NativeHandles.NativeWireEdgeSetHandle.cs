@@ -58,12 +58,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the current instance without checking _DeleteOnFinalize, so a borrowed pointer
-        /// is deleted too.
+        /// Deletes the current instance only when this wrapper owns it and the new pointer
+        /// differs.
         /// </summary>
         unsafe public void SetInstance(global::BOPAlgo_WireEdgeSet* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -83,7 +83,7 @@ namespace NativeHandles
             // handle disposed.
             set
             {
-                DeleteInstance();
+                if (_DeleteOnFinalize && value.ToPointer() != _NativeInstance) DeleteInstance();
                 _NativeInstance = value == IntPtr.Zero ? null : (global::BOPAlgo_WireEdgeSet*)value.ToPointer();
                 GC.KeepAlive(this);
             }

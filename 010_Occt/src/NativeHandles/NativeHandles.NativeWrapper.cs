@@ -49,12 +49,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the current instance whatever DeleteOnFinalize says, then adopts the new
-        /// pointer. The ownership flag is left unchanged.
+        /// Deletes the current instance only when this wrapper owns it and the new pointer
+        /// differs, then adopts the new pointer. The ownership flag is left unchanged.
         /// </summary>
         public void SetInstance(NativeArray1Header* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -84,7 +84,7 @@ namespace NativeHandles
                     ptr = (NativeArray1Header*)val.ToPointer();
                 }
 
-                DeleteInstance();
+                if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 this._NativeInstance = ptr;
                 GC.KeepAlive(this);
             }

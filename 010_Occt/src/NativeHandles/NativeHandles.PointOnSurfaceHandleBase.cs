@@ -53,12 +53,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The previous instance is freed unconditionally, whatever the ownership flag says, and
-        /// the flag carries over to the new pointer.
+        /// The previous instance is freed only when this wrapper owns it and the new pointer
+        /// differs, and the flag carries over to the new pointer.
         /// </summary>
         public void SetInstance(global::Extrema_POnSurf* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -68,9 +68,9 @@ namespace NativeHandles
             // KeepAlive keeps the wrapper, and so the native memory, alive until the pointer has
             // been read.
             get { var ptr = new IntPtr(_NativeInstance); GC.KeepAlive(this); return ptr; }
-            // Zero is stored as null. The old instance is deleted regardless of ownership before
-            // it is replaced.
-            set { var ptr = value == IntPtr.Zero ? null : (global::Extrema_POnSurf*) value; DeleteInstance(); _NativeInstance = ptr; GC.KeepAlive(this); }
+            // Zero is stored as null. The old instance is deleted only when this wrapper owns it
+            // and the new pointer differs before it is replaced.
+            set { var ptr = value == IntPtr.Zero ? null : (global::Extrema_POnSurf*) value; if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance(); _NativeInstance = ptr; GC.KeepAlive(this); }
         }
 
         public static global::Extrema_POnSurf* To(IntPtr intPtr)

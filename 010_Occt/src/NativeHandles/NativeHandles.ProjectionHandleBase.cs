@@ -48,11 +48,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current object whatever the ownership flag, then adopts the new pointer.
+        /// Frees the current object only when this wrapper owns it and the new pointer
+        /// differs, then adopts the new pointer.
         /// </summary>
         public unsafe void SetInstance(global::BRepProj_Projection* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -75,7 +76,7 @@ namespace NativeHandles
                     valueLocal = null;
                 else
                     valueLocal = (global::BRepProj_Projection*) value2;
-                DeleteInstance();
+                if (_DeleteOnFinalize && valueLocal != _NativeInstance) DeleteInstance();
                 this._NativeInstance = valueLocal;
                 GC.KeepAlive(this);
             }

@@ -52,12 +52,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current instance regardless of ownership, then stores the new pointer with the
-        /// flag unchanged.
+        /// Frees the current instance only when this wrapper owns it and the new pointer differs,
+        /// then stores the new pointer with the flag unchanged.
         /// </summary>
         public void SetInstance(global::Extrema_POnSurfParams* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -66,9 +66,9 @@ namespace NativeHandles
         {
             // KeepAlive ensures finalization cannot free the memory before the pointer is read.
             get { var ptr = new IntPtr(_NativeInstance); GC.KeepAlive(this); return ptr; }
-            // Zero is stored as null. The prior instance is deleted unconditionally before
-            // replacement.
-            set { var ptr = value == IntPtr.Zero ? null : (global::Extrema_POnSurfParams*) value; DeleteInstance(); _NativeInstance = ptr; GC.KeepAlive(this); }
+            // Zero is stored as null. The prior instance is deleted only when this wrapper
+            // owns it and the new pointer differs before replacement.
+            set { var ptr = value == IntPtr.Zero ? null : (global::Extrema_POnSurfParams*) value; if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance(); _NativeInstance = ptr; GC.KeepAlive(this); }
         }
 
         public static global::Extrema_POnSurfParams* To(IntPtr intPtr)

@@ -78,9 +78,9 @@ public abstract class NativeObjectBase13: IDisposable , ICloneable
     /// <param name="instance"></param>
     unsafe public void SetInstance(Draw_Color* instance)
     {
-        // The current pointer is released whatever DeleteOnFinalize says, so a borrowed pointer
-        // would be freed here too. A null argument leaves the wrapper empty and disposed.
-        DeleteInstance();
+        // The current pointer is released only when this wrapper owns it and the new pointer
+        // differs. A null argument leaves the wrapper empty and disposed.
+        if (_DeleteOnFinalize && instance!=_NativeInstance) DeleteInstance();
         _NativeInstance = instance;
     }
 
@@ -106,7 +106,7 @@ public abstract class NativeObjectBase13: IDisposable , ICloneable
                 ptr = (Draw_Color*)nativeOcctPtr.ToPointer();
             // The previous instance is released before the new pointer is stored. Assigning
             // IntPtr.Zero therefore only frees the old object.
-            DeleteInstance();
+            if (_DeleteOnFinalize && ptr!=_NativeInstance) DeleteInstance();
             _NativeInstance = ptr;
             GC.KeepAlive(this);
         }
@@ -358,8 +358,9 @@ public abstract class DisplayNativeBase: IDisposable , ICloneable
     /// <param name="instance"></param>
     unsafe public void SetInstance(Draw_Display* instance)
     {
-        // Frees the current display regardless of DeleteOnFinalize before storing the new pointer.
-        DeleteInstance();
+        // Frees the current display only when this wrapper owns it and the new pointer differs
+        // before storing the new pointer.
+        if (_DeleteOnFinalize && instance!=_NativeInstance) DeleteInstance();
         _NativeInstance = instance;
     }
 
@@ -382,7 +383,7 @@ public abstract class DisplayNativeBase: IDisposable , ICloneable
             else
                 ptr = (Draw_Display*)nativeOcctPtr.ToPointer();
             // The old display is released before the new pointer is stored.
-            DeleteInstance();
+            if (_DeleteOnFinalize && ptr!=_NativeInstance) DeleteInstance();
             _NativeInstance = ptr;
             GC.KeepAlive(this);
         }
@@ -766,9 +767,9 @@ public abstract class InterpreterNativeBase: IDisposable , ICloneable
     /// <param name="instance"></param>
     unsafe public void SetInstance(Draw_Interpretor* instance)
     {
-        // Frees the current interpreter regardless of DeleteOnFinalize before storing the new
-        // pointer.
-        DeleteInstance();
+        // Frees the current interpreter only when this wrapper owns it and the new pointer
+        // differs before storing the new pointer.
+        if (_DeleteOnFinalize && instance!=_NativeInstance) DeleteInstance();
         _NativeInstance = instance;
     }
 
@@ -791,7 +792,7 @@ public abstract class InterpreterNativeBase: IDisposable , ICloneable
             else
                 ptr = (Draw_Interpretor*)nativeOcctPtr.ToPointer();
             // The old interpreter is released before the new pointer is stored.
-            DeleteInstance();
+            if (_DeleteOnFinalize && ptr!=_NativeInstance) DeleteInstance();
             _NativeInstance = ptr;
             GC.KeepAlive(this);
         }

@@ -64,12 +64,12 @@ public abstract class Native2dObject:IDisposable, ICloneable
   }
 
   /// <summary>
-  /// The previous instance is freed without regard to DeleteOnFinalize, and the new pointer keeps
-  /// the current flag.
+  /// The previous instance is freed only when this wrapper owns it and the new pointer differs,
+  /// and the new pointer keeps the current flag.
   /// </summary>
   public unsafe void SetInstance(global::Extrema_ExtPElC2d* instance)
   {
-    DeleteInstance();
+    if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
     _NativeInstance = instance;
   }
 
@@ -88,7 +88,7 @@ public abstract class Native2dObject:IDisposable, ICloneable
     {
       // Zero maps to null; the setter frees the old native object before storing the new one.
       global::Extrema_ExtPElC2d* instance = ((value == IntPtr.Zero) ? null : (global::Extrema_ExtPElC2d*)((IntPtr)value).ToPointer());
-      DeleteInstance();
+      if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       _NativeInstance = instance;
       GC.KeepAlive(this);
     }

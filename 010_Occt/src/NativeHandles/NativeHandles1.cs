@@ -62,12 +62,12 @@ public abstract class NativeSurfaceObject:IDisposable, ICloneable
   }
 
   /// <summary>
-  /// The old instance is freed even when this wrapper does not own it; the new pointer keeps the
-  /// current ownership flag.
+  /// The old instance is freed only when this wrapper owns it and the new pointer differs; the
+  /// new pointer keeps the current ownership flag.
   /// </summary>
   public unsafe void SetInstance(global::Extrema_ExtPElS* instance)
   {
-    DeleteInstance();
+    if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
     _NativeInstance = instance;
   }
 
@@ -86,7 +86,7 @@ public abstract class NativeSurfaceObject:IDisposable, ICloneable
     {
       // IntPtr.Zero becomes null; the old instance is freed before the swap.
       global::Extrema_ExtPElS* instance = ((value == IntPtr.Zero) ? null : (global::Extrema_ExtPElS*)((IntPtr)value).ToPointer());
-      DeleteInstance();
+      if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       _NativeInstance = instance;
       GC.KeepAlive(this);
     }

@@ -62,11 +62,12 @@ public abstract class NativeExtShapeObject:IDisposable, ICloneable
   }
 
   /// <summary>
-  /// Frees the old instance even when not owned, and the new pointer keeps the current flag.
+  /// Frees the old instance only when this wrapper owns it and the new pointer differs, and
+  /// the new pointer keeps the current flag.
   /// </summary>
   public unsafe void SetInstance(global::Extrema_ExtSS* instance)
   {
-    DeleteInstance();
+    if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
     _NativeInstance = instance;
   }
 
@@ -85,7 +86,7 @@ public abstract class NativeExtShapeObject:IDisposable, ICloneable
     {
       // Zero maps to null; the previous instance is freed before being replaced.
       global::Extrema_ExtSS* instance = ((value == IntPtr.Zero) ? null : (global::Extrema_ExtSS*)((IntPtr)value).ToPointer());
-      DeleteInstance();
+      if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       _NativeInstance = instance;
       GC.KeepAlive(this);
     }

@@ -76,9 +76,10 @@ namespace NativeHandles
 
         public unsafe void SetInstance(global::math_BissecNewton* instance)
 		{
-			// Deletes the current instance regardless of DeleteOnFinalize, then adopts the new
-			// pointer. The ownership flag itself is left unchanged.
-			DeleteInstance();
+			// Deletes the current instance only when this wrapper owns it and the new pointer
+			// differs, then adopts the new pointer. The ownership flag itself is left
+			// unchanged.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -104,7 +105,7 @@ namespace NativeHandles
 				__ptr_value = (global::math_BissecNewton*)__tempIntPtr1.ToPointer();
 			}
 			// As in SetInstance, the old instance is deleted before the new pointer is stored.
-			DeleteInstance();
+			if (_DeleteOnFinalize && __ptr_value != _NativeInstance) DeleteInstance();
 			_NativeInstance = __ptr_value;
 			GC.KeepAlive(this);}
 		}
@@ -282,9 +283,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance(global::math_BracketedRoot* instance)
 		{
-			// Deletes the current instance regardless of DeleteOnFinalize, then adopts the new
-			// pointer.
-			DeleteInstance();
+			// Deletes the current instance only when this wrapper owns it and the new pointer
+			// differs, then adopts the new pointer.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -308,7 +309,7 @@ namespace NativeHandles
 				__ptr_value = (global::math_BracketedRoot*)__tempIntPtr1.ToPointer();
 			}
 			// The old instance is deleted before the new pointer is stored.
-			DeleteInstance();
+			if (_DeleteOnFinalize && __ptr_value != _NativeInstance) DeleteInstance();
 			_NativeInstance = __ptr_value;
 			GC.KeepAlive(this);}
 		}
@@ -497,9 +498,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance(global::math_BracketMinimum* instance)
 		{
-			// Deletes the current instance regardless of DeleteOnFinalize, then adopts the new
-			// pointer.
-			DeleteInstance();
+			// Deletes the current instance only when this wrapper owns it and the new pointer
+			// differs, then adopts the new pointer.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -522,7 +523,7 @@ namespace NativeHandles
 			{
 				__ptr_value = (global::math_BracketMinimum*)__tempIntPtr1.ToPointer();
 			}
-			DeleteInstance();
+			if (_DeleteOnFinalize && __ptr_value != _NativeInstance) DeleteInstance();
 			_NativeInstance = __ptr_value;
 			GC.KeepAlive(this);}
 		}
@@ -708,9 +709,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance(global::math_BrentMinimum* instance)
 		{
-			// Deletes the current instance regardless of DeleteOnFinalize, then adopts the new
-			// pointer.
-			DeleteInstance();
+			// Deletes the current instance only when this wrapper owns it and the new pointer
+			// differs, then adopts the new pointer.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -733,7 +734,7 @@ namespace NativeHandles
 			{
 				__ptr_value = (global::math_BrentMinimum*)__tempIntPtr1.ToPointer();
 			}
-			DeleteInstance();
+			if (_DeleteOnFinalize && __ptr_value != _NativeInstance) DeleteInstance();
 			_NativeInstance = __ptr_value;
 			GC.KeepAlive(this);}
 		}

@@ -57,12 +57,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// The old instance is deleted whatever DeleteOnFinalize says, so do not call this on a
-        /// borrowed pointer you still need elsewhere.
+        /// The old instance is deleted only when this wrapper owns it and the new pointer
+        /// differs.
         /// </summary>
         public unsafe void SetInstance(IntImpParGen_ImpTool._Internal.InstanceType* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [XmlIgnore]
@@ -84,9 +84,10 @@ namespace NativeHandles
                     __instance = null;
                 else
                     __instance = (IntImpParGen_ImpTool._Internal.InstanceType*)value.ToPointer();
-                // The setter also deletes the current instance first, ignoring ownership; setting
-                // IntPtr.Zero just frees it and leaves the wrapper disposed.
-                DeleteInstance();
+                // The setter also deletes the current instance first, only when this wrapper owns
+                // it and the new pointer differs; setting IntPtr.Zero just frees it and leaves
+                // the wrapper disposed.
+                if (_DeleteOnFinalize && __instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = __instance;
                 GC.KeepAlive(this);
             }

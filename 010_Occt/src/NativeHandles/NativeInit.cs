@@ -71,7 +71,7 @@ namespace NativeHandles {
 
 		public unsafe void SetInstance(global::Standard_Transient* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -87,7 +87,7 @@ namespace NativeHandles {
 			set
 			{
 				global::Standard_Transient* ptr = ToNativePointer(value);
-				DeleteInstance();
+				if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
 				_NativeInstance = ptr;
 				GC.KeepAlive(this);
 			}

@@ -65,9 +65,9 @@ namespace NativeHandles
 		/// <param name="instance">An inner instance.</param>
 		public void SetInstance(Contap_TheSearchInside* instance)
 		{
-			// The previous object is deleted regardless of the ownership flag before the new
-			// pointer is stored.
-			DeleteInstance();
+			// The previous object is deleted only when this wrapper owns it and the new
+			// pointer differs before the new pointer is stored.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		#region Property(NativeInstance7EE2E993CCE788CF)
@@ -102,7 +102,7 @@ namespace NativeHandles
 
 				// The setter frees the object held before, then stores the new pointer; zero
 				// leaves the wrapper disposed.
-				DeleteInstance();
+				if (_DeleteOnFinalize && value_native != _NativeInstance) DeleteInstance();
 				_NativeInstance = value_native;
 				GC.KeepAlive(this);
 			}

@@ -59,11 +59,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Deletes the previous object without checking ownership before storing the new pointer.
+		/// Deletes the previous object only when this wrapper owns it and the new pointer differs
+		/// before storing the new pointer.
 		/// </summary>
 		public void SetInstance(IntAna2d_IntPoint* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -85,7 +86,7 @@ namespace NativeHandles
 					ptr = (IntAna2d_IntPoint*) value;
 				// The old object is freed before the new pointer is stored; setting zero just
 				// frees and clears.
-				DeleteInstance();
+				if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
 				_NativeInstance = ptr;
 				GC.KeepAlive(this);
 			}

@@ -62,9 +62,9 @@ public unsafe abstract class NativeIterWrapperBase : IDisposable, ICloneable
     /// <param name="instance"></param>
     public void SetInstance(global::Geom2dGcc_Circ2d3TanIter*  instance)
     {
-        // The old object is freed whatever the flag says; the flag itself is kept for the new
-        // pointer.
-        DeleteInstance();
+        // The old object is freed only when this wrapper owns it and the new pointer differs;
+        // the flag itself is kept for the new pointer.
+        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
         _NativeInstance = instance;
     }
 
@@ -84,7 +84,7 @@ public unsafe abstract class NativeIterWrapperBase : IDisposable, ICloneable
             global::Geom2dGcc_Circ2d3TanIter* newInstance = value == IntPtr.Zero ? null : (global::Geom2dGcc_Circ2d3TanIter*)value.ToPointer();
             // The incoming value is converted first, and the old object is freed before the new
             // pointer is stored.
-            DeleteInstance();
+            if (_DeleteOnFinalize && newInstance != _NativeInstance) DeleteInstance();
             _NativeInstance = newInstance;
             GC.KeepAlive(this);
         }

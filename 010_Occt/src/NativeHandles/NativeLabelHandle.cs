@@ -107,9 +107,9 @@ namespace NativeHandles
         /// <param name="instance">Native instance to be set to this wrapper.</param>
         public void SetInstance(global::TDF_Label* instance)
         {
-            // The current label is deleted even when it is not owned, so do not use this on a
-            // borrowed pointer.
-            this.DeleteInstance();
+            // The current label is deleted only when this wrapper owns it and the new pointer
+            // differs.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -135,9 +135,9 @@ namespace NativeHandles
                 IntPtr intPtr = (IntPtr)value;
                 if (intPtr == System.IntPtr.Zero) instance = null;
                 else instance = (global::TDF_Label*)intPtr.ToPointer();
-                // The current label is freed regardless of DeleteOnFinalize before the new pointer
-                // is stored.
-                this.DeleteInstance();
+                // The current label is freed only when this wrapper owns it and the new pointer
+                // differs before the new pointer is stored.
+                if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -60,7 +60,7 @@ namespace NativeHandles
 
         public unsafe void SetInstance(global::BRepApprox_ParLeastSquareOfMyGradientbisOfTheComputeLineOfApprox* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -85,7 +85,7 @@ namespace NativeHandles
                 {
                     instance = (global::BRepApprox_ParLeastSquareOfMyGradientbisOfTheComputeLineOfApprox*)value.ToPointer();
                 }
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
             }
         }

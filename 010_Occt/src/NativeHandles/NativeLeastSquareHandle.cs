@@ -67,9 +67,9 @@ namespace NativeHandles
         /// </summary>
         public void SetInstance(global::AppDef_BSpParLeastSquareOfMyBSplGradientOfBSplineCompute* instance)
         {
-            // Deletes the old instance even when it is not owned, and the ownership flag carries
-            // over to the new pointer.
-            DeleteInstance();
+            // Deletes the old instance only when this wrapper owns it and the new pointer
+            // differs, and the ownership flag carries over to the new pointer.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 
             _NativeInstance = instance;
         }
@@ -97,9 +97,9 @@ namespace NativeHandles
                 }
                 else
                     res = (global::AppDef_BSpParLeastSquareOfMyBSplGradientOfBSplineCompute*)intPtr.ToPointer();
-                // Deletes the previous instance without looking at the ownership flag before
-                // storing the new pointer.
-                DeleteInstance();
+                // Deletes the previous instance only when this wrapper owns it and the new
+                // pointer differs before storing the new pointer.
+                if (_DeleteOnFinalize && res != _NativeInstance) DeleteInstance();
 
                 _NativeInstance = res;
                 GC.KeepAlive(this);

@@ -96,12 +96,12 @@ public unsafe abstract class NativeLinBase : System.IDisposable
     }
 
     /// <summary>
-    /// The current instance is freed unconditionally before the replacement is stored, and the
-    /// ownership flag is left as it was.
+    /// The current instance is freed only when this wrapper owns it and the new pointer
+    /// differs before the replacement is stored, and the ownership flag is left as it was.
     /// </summary>
     public void SetInstance(gp_Lin* instance)
     {
-        DeleteInstance();
+        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
         _NativeInstance = instance;
     }
 
@@ -129,8 +129,9 @@ public unsafe abstract class NativeLinBase : System.IDisposable
             {
                 newNativeInstance = (gp_Lin*)(value.ToPointer());
             }
-            // The old object is released first, even if it was borrowed.
-            DeleteInstance();
+            // The old object is released first, only when this wrapper
+            // owns it and the new pointer differs.
+            if (_DeleteOnFinalize && newNativeInstance != _NativeInstance) DeleteInstance();
             _NativeInstance = newNativeInstance;
             GC.KeepAlive(this);
         }

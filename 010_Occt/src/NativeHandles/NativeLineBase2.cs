@@ -76,9 +76,9 @@ namespace NativeHandles
         /// <param name="instance"></param>
         public unsafe void SetInstance(GccInt_BLine* instance)
         {
-            // The old native object is deleted before the new address is stored, even when
-            // deleteOnFinalize is false.
-            DeleteInstance();
+            // The old native object is deleted before the new address is stored, only when
+            // this wrapper owns it and the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -101,7 +101,7 @@ namespace NativeHandles
             {
                 // Assigning deletes the current native object first; the new address is then owned
                 // as before.
-                DeleteInstance();
+                if (_DeleteOnFinalize && value.ToPointer() != _NativeInstance) DeleteInstance();
                 _NativeInstance = (GccInt_BLine*)value.ToPointer();
                 GC.KeepAlive(this);
             }

@@ -64,12 +64,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current pointer whatever DeleteOnFinalize says, then adopts the new one. The
-        /// ownership flag keeps its old value.
+        /// Frees the current pointer only when this wrapper owns it and the new pointer differs,
+        /// then adopts the new one. The ownership flag keeps its old value.
         /// </summary>
         public unsafe void SetInstance(Interface_LineBuffer* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -95,9 +95,9 @@ namespace NativeHandles
                 else
                     tmp = (Interface_LineBuffer*)instance.ToPointer();
 
-                // The old pointer is freed before the new one is stored, so assigning the same
-                // pointer again leaves the wrapper holding freed memory.
-                this.DeleteInstance();
+                // The old pointer is freed before the new one is stored, only when this
+                // wrapper owns it and the new pointer differs.
+                if (this._DeleteOnFinalize && tmp != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = tmp;
                 GC.KeepAlive(this);
             }

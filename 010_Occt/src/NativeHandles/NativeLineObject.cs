@@ -46,12 +46,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// The current native object is deleted regardless of _DeleteOnFinalize, so this frees even
-		/// a pointer the wrapper does not own.
+		/// The current native object is deleted only when this wrapper owns it and the new pointer
+		/// differs.
 		/// </summary>
 		public unsafe void SetInstance( Hatch_Line* instance )
 		{
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -75,7 +75,7 @@ namespace NativeHandles
 
 				// The previous native object is deleted before the new pointer is stored, even
 				// when the value is zero.
-				DeleteInstance();
+				if (_DeleteOnFinalize && newInstance != _NativeInstance) DeleteInstance();
 				_NativeInstance = newInstance;
 				System.GC.KeepAlive(this);
 			} 

@@ -59,7 +59,7 @@ namespace NativeHandles
 
 		public unsafe void SetInstance(HLRAppli_ReflectLines* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -69,7 +69,7 @@ namespace NativeHandles
 		public unsafe IntPtr NativeInstancePtr { get { IntPtr intPtr1 = new IntPtr((void*)_NativeInstance); IntPtr intPtr2 = intPtr1; GC.KeepAlive(this); return intPtr2; }
 			// IntPtr.Zero is stored as a null pointer. DeleteInstance runs on the old instance
 			// before the new one is stored.
-			set { HLRAppli_ReflectLines* intPtr; IntPtr intPtr1 = value; if (intPtr1 == IntPtr.Zero) { intPtr = (HLRAppli_ReflectLines*)0; } else { intPtr = (HLRAppli_ReflectLines*)intPtr1.ToPointer(); } this.DeleteInstance(); this._NativeInstance = intPtr; GC.KeepAlive(this); }
+			set { HLRAppli_ReflectLines* intPtr; IntPtr intPtr1 = value; if (intPtr1 == IntPtr.Zero) { intPtr = (HLRAppli_ReflectLines*)0; } else { intPtr = (HLRAppli_ReflectLines*)intPtr1.ToPointer(); } if (this._DeleteOnFinalize && intPtr != this._NativeInstance) this.DeleteInstance(); this._NativeInstance = intPtr; GC.KeepAlive(this); }
 		}
 		
 		public static unsafe HLRAppli_ReflectLines* To(IntPtr intPtr)

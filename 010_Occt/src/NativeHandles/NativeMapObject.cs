@@ -65,7 +65,7 @@ namespace NativeHandles
         public void SetInstance(global::NCollection_BaseMap* instance)
         {
             // DeleteInstance here is the virtual one, which throws unless a subclass overrides it.
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -85,9 +85,9 @@ namespace NativeHandles
                     ptr = (global::NCollection_BaseMap*)0;
                 else
                     ptr = (global::NCollection_BaseMap*)value.ToPointer();
-                // Assigning a pointer first releases the current one, so handing in a pointer
-                // owned elsewhere and then disposing frees it.
-                DeleteInstance();
+                // Assigning a pointer first releases the current one, only when this wrapper
+                // owns it and the new pointer differs.
+                if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 System.GC.KeepAlive(this);
             }

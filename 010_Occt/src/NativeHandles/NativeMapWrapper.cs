@@ -59,11 +59,12 @@ namespace NativeHandles
 		
 		
         /// <summary>
-        /// The old map is deleted even when the flag is false, and the flag stays as it was.
+        /// The old map is deleted only when this wrapper owns it and the new pointer
+        /// differs, and the flag stays as it was.
         /// </summary>
         public unsafe void SetInstance(global::ChFiDS_Map* instance)
         {
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -91,9 +92,9 @@ namespace NativeHandles
 				else
 					p = (global::ChFiDS_Map*)cs.ToPointer();
 
-				// The current map is deleted before the new address is stored, whatever the
-				// ownership flag says.
-				this.DeleteInstance();
+				// The current map is deleted before the new address is stored, only when
+				// this wrapper owns it and the new pointer differs.
+				if (this._DeleteOnFinalize && p != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = p;
 				GC.KeepAlive(this);
 			}

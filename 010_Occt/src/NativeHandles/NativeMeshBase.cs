@@ -48,12 +48,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// Frees the current mesh before taking the new pointer, even when _DeleteOnFinalize is
-        /// false.
+        /// Frees the current mesh before taking the new pointer, only when this wrapper owns it
+        /// and the new pointer differs.
         /// </summary>
         public void SetInstance(global::RWGltf_CafWriter.Mesh* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [Browsable(false), XmlIgnore]
@@ -69,9 +69,9 @@ namespace NativeHandles
             set
             {
                 global::RWGltf_CafWriter.Mesh* ptr = value == IntPtr.Zero ? null : (global::RWGltf_CafWriter.Mesh*)value.ToPointer();
-                // The old mesh is freed before the new pointer is stored, so setting the same
-                // address leaves a dangling pointer.
-                DeleteInstance();
+                // The old mesh is freed before the new pointer is stored, only when this
+                // wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 GC.KeepAlive(this);
             }

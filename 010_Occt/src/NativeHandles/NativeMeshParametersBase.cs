@@ -66,9 +66,9 @@ namespace NativeHandles
         // Public member(s)
         public unsafe void SetInstance(global::IMeshTools_Parameters* instance)
         {
-            // The current instance is released unconditionally, even if this wrapper does not own
-            // it.
-            this.DeleteInstance();
+            // The current instance is released only when this wrapper owns it and the new pointer
+            // differs.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -94,9 +94,9 @@ namespace NativeHandles
                 {
                     intPtr = (global::IMeshTools_Parameters*) __devirtualizedinstance.ToPointer();
                 }
-                // Replacing the pointer first releases the old instance whatever the ownership
-                // flag says.
-                this.DeleteInstance();
+                // Replacing the pointer first releases the old instance only when this wrapper
+                // owns it and the new pointer differs.
+                if (this._DeleteOnFinalize && intPtr != this._NativeInstance) this.DeleteInstance();
                 _NativeInstance = intPtr;
                 GC.KeepAlive(this);
             }    // public IntPtr NativeInstancePtr

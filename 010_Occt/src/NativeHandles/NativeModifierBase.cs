@@ -66,9 +66,9 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(BRepTools_Modifier* instance)
         {
-            // The old object is deleted regardless of ownership, so passing in a borrowed pointer
-            // earlier means this wrapper frees it here.
-            this.DeleteInstance();
+            // The old object is deleted only when this wrapper owns it and the new pointer
+            // differs.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -93,9 +93,9 @@ namespace NativeHandles
                     nativeValue = null;
                 else
                     nativeValue = (BRepTools_Modifier*)tmp.ToPointer();
-                // The previous object is deleted before the new address is stored, without
-                // checking the ownership flag.
-                this.DeleteInstance();
+                // The previous object is deleted before the new address is stored, only
+                // when this wrapper owns it and the new pointer differs.
+                if (this._DeleteOnFinalize && nativeValue != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = nativeValue;
                 GC.KeepAlive(this);
             }

@@ -62,12 +62,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The old pointer is freed even when DeleteOnFinalize is false, and the flag itself is
-        /// left unchanged.
+        /// The old pointer is freed only when this wrapper owns it and the new pointer differs,
+        /// and the flag itself is left unchanged.
         /// </summary>
         public unsafe void SetInstance(Interface_MSG* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -93,9 +93,9 @@ namespace NativeHandles
                 else
                     tmp = (Interface_MSG*)instance.ToPointer();
 
-                // The old pointer is freed before the new one is stored, so storing the same
-                // pointer again leaves a freed pointer behind.
-                this.DeleteInstance();
+                // The old pointer is freed before the new one is stored, only when this
+                // wrapper owns it and the new pointer differs.
+                if (this._DeleteOnFinalize && tmp != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = tmp;
                 GC.KeepAlive(this);
             }

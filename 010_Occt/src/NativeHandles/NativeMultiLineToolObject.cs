@@ -46,11 +46,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Frees the old instance regardless of the ownership flag before storing the new one.
+		/// Frees the old instance only when this wrapper owns it and the new pointer differs
+		/// before storing the new one.
 		/// </summary>
 		public unsafe void SetInstance(BRepApprox_TheMultiLineToolOfApprox* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -73,7 +74,7 @@ namespace NativeHandles
 				else
 					instance = (BRepApprox_TheMultiLineToolOfApprox*)value.ToPointer();
 				// Replaces the instance the same way SetInstance does, deleting the old one first.
-				DeleteInstance();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

@@ -58,9 +58,8 @@ namespace NativeHandles {
     /// </summary>
     /// <param name="instance">the instance!</param>
     public unsafe void SetInstance(global::TopTools_MutexForShapeProvider* instance) {
-      // The old object is freed even when this wrapper does not own it, because the ownership flag
-      // is ignored here.
-      this.DeleteInstance();
+      // The old object is freed only when this wrapper owns it and the new pointer differs.
+      if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
       this._NativeInstance = instance;
     }
     
@@ -83,9 +82,9 @@ namespace NativeHandles {
         } else {
           instancePtr = ((global::TopTools_MutexForShapeProvider*)(value.ToPointer()));
         }
-        // The current object is freed, ownership flag aside, before the new pointer is adopted.
-        // Setting the same pointer again leaves a freed pointer behind.
-        this.DeleteInstance();
+        // The current object is freed, only when this wrapper owns it and the new pointer
+        // differs, before the new pointer is adopted.
+        if (this._DeleteOnFinalize && instancePtr != this._NativeInstance) this.DeleteInstance();
         this._NativeInstance = instancePtr;
         global::System.GC.KeepAlive(this);
       }

@@ -57,9 +57,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance(global::BOPTools_CoupleOfShape* instance)
         {
-            // The old instance is freed even when this wrapper does not own it, and the ownership
-            // flag is left unchanged.
-            DeleteInstance();
+            // The old instance is freed only when this wrapper owns it and the new pointer
+            // differs, and the ownership flag is left unchanged.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -89,9 +89,9 @@ namespace NativeHandles
                     intPtr = (global::BOPTools_CoupleOfShape*)value.ToPointer();
                 }
 
-                // As with SetInstance, the old instance is deleted whether or not this wrapper
-                // owns it.
-                DeleteInstance();
+                // As with SetInstance, the old instance is deleted only when this wrapper owns
+                // it and the new pointer differs.
+                if (_DeleteOnFinalize && intPtr != _NativeInstance) DeleteInstance();
                 _NativeInstance = intPtr;
                 GC.KeepAlive(this);
             }

@@ -54,12 +54,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the currently held object before adopting the new one; pass a pointer this wrapper
-        /// may own, and never the same pointer it already holds.
+        /// Frees the currently held object before adopting the new one, only when this wrapper owns
+        /// it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(BRepAlgo_FaceRestrictor* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         
@@ -83,9 +83,10 @@ namespace NativeHandles
                     _temp = ((BRepAlgo_FaceRestrictor*)0);
                 else
                     _temp = (BRepAlgo_FaceRestrictor*)value.ToPointer();
-                // Setting the pointer frees the old native object first, whatever DeleteOnFinalize
-                // says, as long as the subclass override deletes it.
-                DeleteInstance();
+                // Setting the pointer frees the old native object first, only when this wrapper
+                // owns it and the new pointer differs, as long as the subclass override deletes
+                // it.
+                if (_DeleteOnFinalize && _temp != _NativeInstance) DeleteInstance();
                 _NativeInstance = _temp;
                 GC.KeepAlive(this);
             }

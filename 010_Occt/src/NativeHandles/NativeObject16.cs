@@ -46,12 +46,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Deletes the current instance whether or not it is owned, then takes the new pointer. The
-		/// ownership flag stays as it was.
+		/// Deletes the current instance only when this wrapper owns it and the new pointer differs,
+		/// then takes the new pointer. The ownership flag stays as it was.
 		/// </summary>
 		public unsafe void SetInstance(BRepApprox_TheInt2SOfThePrmPrmSvSurfacesOfApprox* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -75,7 +75,7 @@ namespace NativeHandles
 				else
 					instance = (BRepApprox_TheInt2SOfThePrmPrmSvSurfacesOfApprox*)value.ToPointer();
 				// Replaces the instance the same way SetInstance does, deleting the old one first.
-				DeleteInstance();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

@@ -47,10 +47,10 @@ namespace NativeHandles
         
         /// <summary>
         /// Any current native object is handed to DeleteInstance before the new pointer is stored,
-        /// whatever the ownership flag says.
+        /// only when this wrapper owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(global::BRepFill_ApproxSeewing* instance) {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
         
@@ -73,7 +73,7 @@ namespace NativeHandles
                 }
                 // Assigning the pointer also routes the old native object through DeleteInstance
                 // first.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = instance;
                 System.GC.KeepAlive(this);
             }

@@ -66,13 +66,13 @@ namespace NativeHandles
 		}
 		
 		/// <summary>
-		/// The old instance is deleted even when _DeleteOnFinalize is false, and the new pointer
-		/// takes its place without changing the ownership flag.
+		/// The old instance is deleted only when this wrapper owns it and the new pointer
+		/// differs, and the new pointer takes its place without changing the ownership flag.
 		/// </summary>
 		public void SetInstance(BRepFill_Sweep* instance)
 		{
 			// 销毁旧的
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			// 清除之前保存的数据
             _NativeInstance = instance;
 		}
@@ -104,7 +104,7 @@ namespace NativeHandles
 					intPtr = (BRepFill_Sweep*)val.ToPointer();
 				}
 				// 销毁旧的
-				DeleteInstance();
+				if (_DeleteOnFinalize && intPtr != _NativeInstance) DeleteInstance();
 				// 清除之前保存的数据
 				_NativeInstance = intPtr;
 				GC.KeepAlive(this);

@@ -67,9 +67,9 @@ namespace NativeHandles
         // Public member(s)
         public unsafe void SetInstance(global::Message_Msg* instance)
         {
-            // The current instance is released unconditionally, even when this wrapper does not
-            // own it.
-            this.DeleteInstance();
+            // The current instance is released only when this wrapper owns it and the new
+            // pointer differs.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -95,8 +95,9 @@ namespace NativeHandles
                 {
                     intPtr = (global::Message_Msg*) __devirtualizedinstance.ToPointer();
                 }
-                // Setting the pointer first releases the old instance regardless of ownership.
-                this.DeleteInstance();
+                // Setting the pointer first releases the old instance only when this wrapper
+                // owns it and the new pointer differs.
+                if (this._DeleteOnFinalize && intPtr != this._NativeInstance) this.DeleteInstance();
                 _NativeInstance = intPtr;
                 GC.KeepAlive(this);
             }    // public IntPtr NativeInstancePtr

@@ -51,12 +51,12 @@ namespace NativeHandles
 			}
 		}
 		/// <summary>
-		/// Frees the current instance regardless of _DeleteOnFinalize before adopting the new one,
-		/// so a borrowed pointer should not be replaced this way.
+		/// Frees the current instance only when this wrapper owns it and the new pointer differs
+		/// before adopting the new one.
 		/// </summary>
 		public void SetInstance(global::BRepMesh_PairOfIndex* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		[XmlIgnore]
@@ -74,9 +74,9 @@ namespace NativeHandles
 			set
 			{
 				global::BRepMesh_PairOfIndex* inPtr = (value == IntPtr.Zero) ? null : ((global::BRepMesh_PairOfIndex*)value.ToPointer());
-				// The old instance is deleted even when the new value is the same pointer, which
-				// would leave a freed address in place.
-				DeleteInstance();
+				// The old instance is deleted only when this wrapper owns it and the new pointer
+				// differs.
+				if (_DeleteOnFinalize && inPtr != _NativeInstance) DeleteInstance();
 				_NativeInstance = inPtr;
 				GC.KeepAlive(this);
 			}

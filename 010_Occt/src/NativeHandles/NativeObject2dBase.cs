@@ -58,12 +58,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// This frees the current instance even if DeleteOnFinalize is false, then adopts the new
-        /// pointer. The ownership flag stays as it was.
+        /// This frees the current instance only when this wrapper owns it and the new pointer
+        /// differs, then adopts the new pointer. The ownership flag stays as it was.
         /// </summary>
         public unsafe void SetInstance(gce_MakeMirror2d* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -77,8 +77,9 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 return result;
             }
-            // The old instance is always deleted before the new pointer is stored. Passing zero
-            // leaves the wrapper disposed.
+            // The old instance is deleted before the new pointer is stored, only when this
+            // wrapper owns it and the new pointer differs. Passing zero leaves the wrapper
+            // disposed.
             set
             {
                 gce_MakeMirror2d* instance;
@@ -91,7 +92,7 @@ namespace NativeHandles
                 {
                     instance = (gce_MakeMirror2d*)intPtr.ToPointer();
                 }
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

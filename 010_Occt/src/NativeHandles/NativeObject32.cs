@@ -62,7 +62,7 @@ namespace NativeHandles
         {
             // The old instance is deleted first, and ownership of the new one is left at its
             // current flag.
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -81,7 +81,7 @@ namespace NativeHandles
                 // A zero value stores a null pointer, which makes IsDisposed report true.
                 var ptr = value != IntPtr.Zero ? (global::gp_Ax22d*)value.ToPointer() : null;
                 // The previous native object is released before the new address replaces it.
-                DeleteInstance();
+                if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 GC.KeepAlive(this);
             }

@@ -89,10 +89,9 @@ namespace NativeHandles
         /// <param name="instance">A pointer ot a native instance to be set.</param>
         public unsafe void SetInstance(Geom2dAPI_InterCurveCurve* instance)
         {
-            // The old instance is deleted even when DeleteOnFinalize is false, so a borrowed
-            // pointer must not be replaced this way; passing the current pointer frees it and
-            // stores a dangling one.
-            this.DeleteInstance();
+            // The old instance is deleted only when this wrapper owns it and the new pointer
+            // differs.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -125,9 +124,7 @@ namespace NativeHandles
                     instance = (Geom2dAPI_InterCurveCurve*)value.ToPointer();
                 }
 
-                // Deleting first and assigning after means setting the same pointer again leaves a
-                // freed pointer in place.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 
                 _NativeInstance = instance;
                 GC.KeepAlive(this);

@@ -67,14 +67,13 @@ namespace NativeHandles
 			}
 		}
 		/// <summary>
-		/// Calls DeleteInstance even when _DeleteOnFinalize is false, so a borrowed pointer is
-		/// freed here as well.
+		/// Calls DeleteInstance only when this wrapper owns it and the new pointer differs.
 		/// </summary>
 		[CLSCompliant(false)]
 		
 		public unsafe void SetInstance(global::GeomAPI_ExtremaCurveCurve* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		[CLSCompliant(false)]
@@ -89,7 +88,7 @@ namespace NativeHandles
 				return n;
 			}
 			// Assigning a new pointer first releases the current one through DeleteInstance,
-			// whatever the ownership flag says.
+			// only when this wrapper owns it and the new pointer differs.
 			set
 			{
 				global::GeomAPI_ExtremaCurveCurve* v;
@@ -101,7 +100,7 @@ namespace NativeHandles
 				else
 					v = (global::GeomAPI_ExtremaCurveCurve*)n.ToPointer();
 
-				DeleteInstance();
+				if (_DeleteOnFinalize && v != _NativeInstance) DeleteInstance();
 				_NativeInstance=v;
 				GC.KeepAlive(this);
 			}

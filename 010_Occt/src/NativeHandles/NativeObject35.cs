@@ -52,12 +52,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the current instance unconditionally, whatever DeleteOnFinalize says, then
-        /// adopts the new pointer.
+        /// Deletes the current instance only when this wrapper owns it and the new pointer
+        /// differs, then adopts the new pointer.
         /// </summary>
         public unsafe void SetInstance(NativeStruct2* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 
             this._NativeInstance = instance;
         }
@@ -82,9 +82,9 @@ namespace NativeHandles
                 else
                     ptr = (NativeStruct2*)intPtr.ToPointer();
 
-                // Setting the pointer also deletes the old instance first, so never assign a
-                // pointer this wrapper does not own over one it does.
-                DeleteInstance();
+                // Setting the pointer also deletes the old instance first, only when this
+                // wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
 
                 this._NativeInstance = ptr;
 

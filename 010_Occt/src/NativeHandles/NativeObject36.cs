@@ -52,9 +52,9 @@ namespace NativeHandles
 
         public void SetInstance(NativeCurveArray* instance)
         {
-            // Deletes the current instance unconditionally, ignoring DeleteOnFinalize, before
-            // taking the new one.
-            DeleteInstance();
+            // Deletes the current instance only when this wrapper owns it and the new pointer
+            // differs, before taking the new one.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -66,9 +66,9 @@ namespace NativeHandles
             set
             {
                 NativeCurveArray* instance = value == IntPtr.Zero ? null : (NativeCurveArray*)value.ToPointer();
-                // Assigning frees the current instance first, regardless of ownership, then adopts
-                // the new pointer.
-                DeleteInstance();
+                // Assigning frees the current instance first, only when this wrapper owns it and
+                // the new pointer differs, then adopts the new pointer.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

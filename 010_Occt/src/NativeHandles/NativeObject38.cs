@@ -71,9 +71,9 @@ namespace NativeHandles
 		/// </summary>
 		public unsafe void SetInstance(global::gp_Mat* instance)
 		{
-			// The old native object is deleted before the new pointer is stored; passing the
-			// current pointer would leave a freed pointer in place.
-			DeleteInstance();
+			// The old native object is deleted before the new pointer is stored, only when
+			// this wrapper owns it and the new pointer differs.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -104,7 +104,7 @@ namespace NativeHandles
 				}
 				// Setting a new pointer first deletes the one held now, so the wrapper owns at
 				// most one native object.
-				DeleteInstance();
+				if (_DeleteOnFinalize && _ptr0 != _NativeInstance) DeleteInstance();
 				_NativeInstance = _ptr0;
 				System.GC.KeepAlive(this);
 			}

@@ -47,12 +47,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// The current native object is deleted whatever _DeleteOnFinalize says, so calling this on
-		/// a borrowed pointer frees memory the wrapper does not own.
+		/// The current native object is deleted only when this wrapper owns it and the new pointer
+		/// differs.
 		/// </summary>
 		public unsafe void SetInstance( Hatch_Hatcher* instance )
 		{
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -75,8 +75,8 @@ namespace NativeHandles
 				else newInstance = ( Hatch_Hatcher* )val.ToPointer();
 
 				// As with SetInstance, the old native object is deleted before the new pointer is
-				// stored, without checking _DeleteOnFinalize.
-				DeleteInstance();
+				// stored, only when this wrapper owns it and the new pointer differs.
+				if (_DeleteOnFinalize && newInstance != _NativeInstance) DeleteInstance();
 				_NativeInstance = newInstance;
 				System.GC.KeepAlive(this);
 			} 

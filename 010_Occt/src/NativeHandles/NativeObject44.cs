@@ -78,12 +78,12 @@ namespace NativeHandles
 		#endregion
  
 		/// <summary>
-		/// DeleteInstance runs whatever DeleteOnFinalize holds, so the previous pointer is released
-		/// before the new one is adopted.
+		/// DeleteInstance runs only when this wrapper owns it and the new pointer differs, so the
+		/// previous pointer is released before the new one is adopted.
 		/// </summary>
 		public unsafe void SetInstance(IntPolyh_Edge * instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		
@@ -105,7 +105,7 @@ namespace NativeHandles
 				IntPolyh_Edge * value2 = ((value == IntPtr.Zero) ? null : ((IntPolyh_Edge *)value.ToPointer()));
 				// The old object is released before the new pointer is stored, so the old pointer
 				// is never lost while it is still held.
-				DeleteInstance();
+				if (_DeleteOnFinalize && value2 != _NativeInstance) DeleteInstance();
 				_NativeInstance = value2;
 				GC.KeepAlive(this);
 			}

@@ -84,12 +84,12 @@ namespace NativeHandles {
         #region Private members
 
         /// <summary>
-        /// The current native object is deleted even when the wrapper does not own it, because
-        /// _DeleteOnFinalize is not checked here.
+        /// The current native object is deleted only when this wrapper owns it and the new
+        /// pointer differs.
         /// </summary>
         public unsafe void SetInstance( OpenGl_Material* instance )
         {
-            this.DeleteInstance();
+            if(this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
         #endregion
@@ -117,9 +117,9 @@ namespace NativeHandles {
                 {
                     var v = (OpenGl_Material*)(void*)value;
 
-                    // Assigning a new address deletes the old native object first, whatever the
-                    // ownership flag says.
-                    this.DeleteInstance();
+                    // Assigning a new address deletes the old native object first, only when
+                    // this wrapper owns it and the new pointer differs.
+                    if(this._DeleteOnFinalize && v != this._NativeInstance) this.DeleteInstance();
                     this._NativeInstance = v;
                     GC.KeepAlive( this );
                 }

@@ -84,12 +84,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// DeleteInstance runs before the swap, so the previous native object is released whatever
-		/// DeleteOnFinalize says.
+		/// DeleteInstance runs before the swap, so the previous native object is released only
+		/// when this wrapper owns it and the new pointer differs.
 		/// </summary>
 		public void SetInstance(OpenGl_TileSampler* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -145,7 +145,7 @@ namespace NativeHandles
 				}
 				// Assigning a new address first releases the object held now, even when the new
 				// address is zero.
-				DeleteInstance();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

@@ -62,8 +62,8 @@ namespace NativeHandles
         public void SetInstance(global::TDF_IDFilter* instance)
         {
             // The previous instance is freed through DeleteInstance before being replaced,
-            // regardless of _DeleteOnFinalize.
-            DeleteInstance();
+            // only when this wrapper owns it and the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -92,7 +92,7 @@ namespace NativeHandles
 
                 // Assigning frees the old instance first; IntPtr.Zero leaves the wrapper empty and
                 // therefore disposed.
-                DeleteInstance();
+                if (_DeleteOnFinalize && t != _NativeInstance) DeleteInstance();
                 _NativeInstance = t;
 
                 GC.KeepAlive(this);

@@ -67,9 +67,9 @@ namespace NativeHandles
         /// </summary>
         public void SetInstance(global::math_BFGS* instance)
         {
-            // The old instance is deleted whatever the ownership flag says, and the flag is left
-            // as it was for the new pointer.
-            DeleteInstance();
+            // The old instance is deleted only when this wrapper owns it and the new pointer
+            // differs, and the flag is left as it was for the new pointer.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 
             _NativeInstance = instance;
         }
@@ -97,9 +97,9 @@ namespace NativeHandles
                 }
                 else
                     res = (global::math_BFGS*)intPtr.ToPointer();
-                // Like SetInstance, this deletes the old instance without checking ownership
-                // before storing the new pointer.
-                DeleteInstance();
+                // Like SetInstance, this deletes the old instance only when this wrapper
+                // owns it and the new pointer differs before storing the new pointer.
+                if (_DeleteOnFinalize && res != _NativeInstance) DeleteInstance();
 
                 _NativeInstance = res;
                 GC.KeepAlive(this);

@@ -80,7 +80,7 @@ namespace NativeHandles
       /// <param name="instance">ptr</param>
       public unsafe void SetInstance(Select3D_TypeOfSensitivity * instance)
       {
-         this.DeleteInstance() ;
+         if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance() ;
          _NativeInstance = instance;
       } // SetInstance
 
@@ -109,7 +109,7 @@ namespace NativeHandles
             {
                valuePtr = (Select3D_TypeOfSensitivity*)tmp.ToPointer();
             }
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && valuePtr != this._NativeInstance) this.DeleteInstance();
             _NativeInstance = valuePtr;
             GC.KeepAlive(this);
          }

@@ -61,13 +61,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The old native object is freed before the new pointer is stored, whatever
-        /// DeleteOnFinalize says; a wrapper that does not own its pointer must not be reused this
-        /// way.
+        /// The old native object is freed before the new pointer is stored, only when this
+        /// wrapper owns it and the new pointer differs.
         /// </summary>
         public void SetInstance(NativeHandleStruct* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -87,7 +86,7 @@ namespace NativeHandles
             {
                 // A zero IntPtr is stored as a null pointer, which makes IsDisposed true.
                 NativeHandleStruct* n_value = value == IntPtr.Zero ? null : (NativeHandleStruct*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && n_value != _NativeInstance) DeleteInstance();
                 this._NativeInstance = n_value;
                 GC.KeepAlive(this);
             }

@@ -55,12 +55,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The current instance is released before the new pointer is stored, even if the new
-        /// pointer is the same one.
+        /// The current instance is released before the new pointer is stored, only when this
+        /// wrapper owns it and the new pointer differs.
         /// </summary>
         unsafe public void SetInstance(ShapeAnalysis_Edge* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -89,8 +89,9 @@ namespace NativeHandles
                 {
                     _NativeInstance = (ShapeAnalysis_Edge*)(intPtr.ToPointer());
                 }
-                // This deletes the old pointer whatever the DeleteOnFinalize flag says.
-                DeleteInstance();
+                // This deletes the old pointer only when this wrapper owns it and the
+                // new pointer differs.
+                if (_DeleteOnFinalize && _NativeInstance != this._NativeInstance) DeleteInstance();
                 this._NativeInstance = _NativeInstance;
                 GC.KeepAlive(this);
             }

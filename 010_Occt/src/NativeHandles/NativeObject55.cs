@@ -91,8 +91,9 @@ namespace NativeHandles
         /// <param name="instance">The instance.</param>
         public void SetInstance(ShapeCustom_Curve* instance)
         {
-            // The old native object is deleted before replacement, whatever DeleteOnFinalize says.
-            this.DeleteInstance();
+            // The old native object is deleted before replacement, only when this wrapper owns it
+            // and the new pointer differs.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -119,7 +120,7 @@ namespace NativeHandles
 
                 // Assigning a new pointer frees the current one first; assigning IntPtr.Zero frees
                 // it and leaves the wrapper disposed.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && temp != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = temp;
                 GC.KeepAlive(this);
             }

@@ -51,12 +51,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// DeleteInstance is called here regardless of _DeleteOnFinalize before the new pointer is
-        /// taken.
+        /// DeleteInstance is called here only when this wrapper owns it and the new pointer
+        /// differs before the new pointer is taken.
         /// </summary>
         public unsafe void SetInstance(STEPCAFControl_Reader* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [XmlIgnore] [System.ComponentModel.Browsable(false)] public unsafe nint NativeInstancePtr {
@@ -68,7 +68,7 @@ namespace NativeHandles
             set {
                 // IntPtr.Zero is stored as a null pointer, leaving the wrapper disposed.
                 var valNativeInstance = value == System.IntPtr.Zero ? null : (STEPCAFControl_Reader*) ((System.IntPtr)value).ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && valNativeInstance != _NativeInstance) DeleteInstance();
                 _NativeInstance = valNativeInstance;
                 GC.KeepAlive(this);
             }

@@ -59,12 +59,12 @@ namespace NativeHandles
         }
         
         /// <summary>
-        /// Calls DeleteInstance on the current pointer before replacing it, whatever the ownership
-        /// flag.
+        /// Calls DeleteInstance on the current pointer before replacing it, only when this wrapper
+        /// owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(StepData_SelectType* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         
@@ -85,7 +85,7 @@ namespace NativeHandles
                 // IntPtr.Zero maps to null, which leaves the wrapper reporting disposed.
                 var ptrValue = value == IntPtr.Zero ? null : (StepData_SelectType*)value.ToPointer();
                 // The old instance goes through DeleteInstance before the new pointer is stored.
-                DeleteInstance();
+                if (_DeleteOnFinalize && ptrValue != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptrValue;
                 GC.KeepAlive(this);
             }

@@ -61,9 +61,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance(StepRepr_ShapeDefinition* instance)
         {
-            // The previous instance is deleted before replacing it, even if this wrapper did not
-            // own it.
-            DeleteInstance();
+            // The previous instance is deleted before replacing it, only when this wrapper owns
+            // it and the new pointer differs.
+            if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -86,7 +86,7 @@ namespace NativeHandles
                 StepRepr_ShapeDefinition* instance = (StepRepr_ShapeDefinition*) value;
                 // Assigning a new pointer deletes the old one first, with the same rule as
                 // SetInstance.
-                DeleteInstance();
+                if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
 
                 global::System.GC.KeepAlive(this);

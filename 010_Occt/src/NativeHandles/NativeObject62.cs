@@ -58,9 +58,9 @@ namespace NativeHandles
 
     public void SetInstance(global::LabelBase* instance)
     {
-      // The old instance is deleted whatever the ownership flag says, and the flag is left
-      // unchanged for the new pointer.
-      DeleteInstance();
+      // The old instance is deleted only when this wrapper owns it and the new pointer
+      // differs, and the flag is left unchanged for the new pointer.
+      if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       _NativeInstance = instance;
     }
 
@@ -80,7 +80,7 @@ namespace NativeHandles
         if(valPtr == IntPtr.Zero)
           tmpStorage = null;
         else
-          tmpStorage = (global::LabelBase*)valPtr.ToPointer(); DeleteInstance();
+          tmpStorage = (global::LabelBase*)valPtr.ToPointer(); if(_DeleteOnFinalize && tmpStorage != _NativeInstance) DeleteInstance();
         _NativeInstance = tmpStorage;
         GC.KeepAlive(this);
       }

@@ -41,7 +41,7 @@ namespace NativeHandles
 		}
 		unsafe public void SetInstance(NativeStruct3* instance)
 		{
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
 		[XmlIgnore]
@@ -58,7 +58,7 @@ namespace NativeHandles
 			set
 			{
 				NativeStruct3* intPtr2 = (IntPtr.Zero == value) ? null : ((NativeStruct3*)((void*)value));
-				this.DeleteInstance();
+				if (this._DeleteOnFinalize && intPtr2 != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = intPtr2;
 				GC.KeepAlive(this);
 			}

@@ -43,11 +43,10 @@ namespace NativeHandles
     }
 
     /// <summary>
-    /// The old instance is deleted even when this wrapper does not own it, since DeleteOnFinalize
-    /// is not checked.
+    /// The old instance is deleted only when this wrapper owns it and the new pointer differs.
     /// </summary>
     public void SetInstance(global::XCAFDoc_AssemblyItemId* instance){
-      DeleteInstance();
+      if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       _NativeInstance = instance;
     }
 
@@ -62,7 +61,7 @@ namespace NativeHandles
       // Setting a zero handle deletes the current instance and leaves the wrapper disposed.
       set{
         global::XCAFDoc_AssemblyItemId* instance = value == global::System.IntPtr.Zero ? null : (global::XCAFDoc_AssemblyItemId*)value.ToPointer();
-        DeleteInstance();
+        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
         _NativeInstance = instance;
         global::System.GC.KeepAlive(this);
       }

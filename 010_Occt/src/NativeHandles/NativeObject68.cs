@@ -79,9 +79,8 @@ public abstract unsafe class NativeObject68 : global::System.IDisposable, global
 	/// <param name="instance">The new instance.</param>
 	public void SetInstance(gp_Elips* instance)
 	{
-		// The old instance is deleted even when DeleteOnFinalize is false, so call this only when
-		// this object owns the old instance.
-		DeleteInstance();
+		// The old instance is deleted only when this wrapper owns it and the new pointer differs.
+		if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 		_NativeInstance = instance;
 	}
 
@@ -102,7 +101,7 @@ public abstract unsafe class NativeObject68 : global::System.IDisposable, global
 			var intPtr = value;
 			// Setting the pointer first deletes the current instance, so the previous native
 			// memory must belong to this object.
-			DeleteInstance();
+			if (_DeleteOnFinalize && intPtr.ToPointer() != _NativeInstance) DeleteInstance();
 			_NativeInstance = 
 				intPtr == global::System.IntPtr.Zero
 					? null

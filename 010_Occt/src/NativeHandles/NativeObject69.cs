@@ -103,12 +103,11 @@ public unsafe abstract class NativeObject69 : System.IDisposable
     }
 
     /// <summary>
-    /// The old instance is deleted even when the flag says it is not owned, and the new pointer
-    /// keeps whatever flag was set before.
+    /// The old instance is deleted only when this wrapper owns it and the new pointer differs.
     /// </summary>
     public void SetInstance(gp_Hypr* instance)
     {
-        DeleteInstance();
+        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
         _NativeInstance = instance;
     }
 
@@ -137,9 +136,9 @@ public unsafe abstract class NativeObject69 : System.IDisposable
             {
                 newNativeInstance = (gp_Hypr*)(value.ToPointer());
             }
-            // The previous native object is released before the new pointer is stored, regardless
-            // of the ownership flag.
-            DeleteInstance();
+            // The previous native object is released before the new pointer is stored, only when
+            // this wrapper owns it and the new pointer differs.
+            if (_DeleteOnFinalize && newNativeInstance != _NativeInstance) DeleteInstance();
             _NativeInstance = newNativeInstance;
             GC.KeepAlive(this);
         }

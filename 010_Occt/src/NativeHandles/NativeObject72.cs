@@ -49,12 +49,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// The current instance is deleted whatever DeleteOnFinalize says, so only call this on a
-		/// wrapper that owns its memory.
+		/// The current instance is deleted only when this wrapper owns it and the new pointer
+		/// differs.
 		/// </summary>
 		public unsafe void SetInstance(global::Graphic3d_MaterialAspect* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -72,7 +72,7 @@ namespace NativeHandles
 				// Setting the pointer deletes the old instance first, with the same ownership rule
 				// as SetInstance.
 				global::Graphic3d_MaterialAspect* p = (value == IntPtr.Zero)? null: (global::Graphic3d_MaterialAspect*) value.ToPointer();
-				DeleteInstance();
+				if (_DeleteOnFinalize && p != _NativeInstance) DeleteInstance();
 				_NativeInstance =p;
 				GC.KeepAlive(this);
 			}

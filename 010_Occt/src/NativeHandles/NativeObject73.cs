@@ -59,9 +59,9 @@ namespace NativeHandles
         }
         public unsafe void SetInstance(global::Quantity_ColorRGBA* instance)
         {
-            // The old instance is always deleted, even when DeleteOnFinalize is false, so passing
-            // in a borrowed pointer here frees memory the wrapper does not own.
-            DeleteInstance();
+            // The old instance is deleted, only when this wrapper owns it and the new pointer
+            // differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -92,7 +92,7 @@ namespace NativeHandles
                 }
                 // Setting this property also deletes the previous native object first, with the
                 // same ownership caveat as SetInstance.
-                DeleteInstance();
+                if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 GC.KeepAlive(this);
             }

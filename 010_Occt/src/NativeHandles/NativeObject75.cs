@@ -67,9 +67,10 @@ namespace NativeHandles
         /// <param name="instance"></param>
         public unsafe void SetInstance(Bnd_Box* instance)
         {
-            // The previous pointer is released through DeleteInstance whatever DeleteOnFinalize
-            // says, and ownership of the new one then follows the current flag.
-            DeleteInstance();
+            // The previous pointer is released through DeleteInstance only when this wrapper
+            // owns it and the new pointer differs, and ownership of the new one then follows
+            // the current flag.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -103,7 +104,7 @@ namespace NativeHandles
                     instance = (Bnd_Box*)value2.ToPointer();
                 }
                 // Replacing the pointer releases the old one first, exactly as SetInstance does.
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

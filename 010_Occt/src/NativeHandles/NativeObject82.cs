@@ -48,9 +48,9 @@ namespace NativeHandles
         }
 
         public unsafe void SetInstance(SelectMgr_SortCriterion* instance) {
-            // The old instance is deleted whatever the ownership flag says, before the new one is
-            // taken.
-            DeleteInstance();
+            // The old instance is deleted only when this wrapper owns it and the new pointer
+            // differs, before the new one is taken.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -69,9 +69,9 @@ namespace NativeHandles
                 } else {
                     instance = (SelectMgr_SortCriterion*) value.ToPointer();
                 }
-                // Assigning deletes the current instance first, even when the same pointer is
-                // assigned again.
-                DeleteInstance();
+                // Assigning deletes the current instance first, only when this wrapper owns
+                // it and the new pointer differs.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -57,12 +57,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current instance through DeleteInstance before storing the new one, whatever
-        /// DeleteOnFinalize says.
+        /// Frees the current instance through DeleteInstance before storing the new one, only
+        /// when this wrapper owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(global::gp_GTrsf* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -82,7 +82,7 @@ namespace NativeHandles
             {
                 // IntPtr.Zero is stored as null, which leaves the wrapper in the disposed state.
                 global::gp_GTrsf* instance = value == IntPtr.Zero ? null : (global::gp_GTrsf*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

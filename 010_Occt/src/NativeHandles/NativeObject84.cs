@@ -52,17 +52,17 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current pointer before taking the new one; passing the pointer already held
-        /// frees it and leaves a dangling value.
+        /// Frees the current pointer before taking the new one, only when this wrapper owns it
+        /// and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(global::TopLoc_Location* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = (global::TopLoc_Location*)(instance);
         }
         [XmlIgnore]
         [Browsable(false)]
-        public unsafe System.IntPtr NativeInstancePtr { get { var ret_val = new System.IntPtr(_NativeInstance); GC.KeepAlive(this); return ret_val; } set { global::TopLoc_Location* __ValuePtr; { System.IntPtr __val = (value); __ValuePtr = (__val == System.IntPtr.Zero ? null : (global::TopLoc_Location*)(__val.ToPointer())); }; DeleteInstance(); _NativeInstance = __ValuePtr; GC.KeepAlive(this); } }
+        public unsafe System.IntPtr NativeInstancePtr { get { var ret_val = new System.IntPtr(_NativeInstance); GC.KeepAlive(this); return ret_val; } set { global::TopLoc_Location* __ValuePtr; { System.IntPtr __val = (value); __ValuePtr = (__val == System.IntPtr.Zero ? null : (global::TopLoc_Location*)(__val.ToPointer())); }; if (_DeleteOnFinalize && __ValuePtr != _NativeInstance) DeleteInstance(); _NativeInstance = __ValuePtr; GC.KeepAlive(this); } }
         public static unsafe global::TopLoc_Location* To(System.IntPtr intPtr)
         {
             return intPtr == System.IntPtr.Zero ? null : (global::TopLoc_Location*)(intPtr.ToPointer());

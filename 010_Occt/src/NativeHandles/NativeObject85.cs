@@ -66,12 +66,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current native object without checking DeleteOnFinalize, then adopts the new
-        /// pointer.
+        /// Frees the current native object only when this wrapper owns it and the new pointer
+        /// differs, then adopts the new pointer.
         /// </summary>
         public unsafe void SetInstance(TopoDS_Shape* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 
             _NativeInstance = instance;
         }
@@ -100,9 +100,9 @@ namespace NativeHandles
                 {
                     tempPtr = (TopoDS_Shape*)(tempIntPtr.ToPointer());
                 }
-                // The old native object is freed before the new pointer is stored, whatever
-                // DeleteOnFinalize holds.
-                DeleteInstance();
+                // The old native object is freed before the new pointer is stored, only
+                // when this wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && tempPtr != _NativeInstance) DeleteInstance();
 
                 _NativeInstance = tempPtr;
                 GC.KeepAlive(this);

@@ -62,7 +62,7 @@ namespace NativeHandles
 		/// </summary>
 		public unsafe void SetInstance(Hatch_Parameter* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -72,7 +72,7 @@ namespace NativeHandles
 		public unsafe IntPtr NativeInstancePtr { get { IntPtr intPtr1 = new IntPtr((void*)_NativeInstance); IntPtr intPtr2 = intPtr1; GC.KeepAlive(this); return intPtr2; }
 			// IntPtr.Zero becomes a null pointer. The previous instance is passed to
 			// DeleteInstance before it is replaced.
-			set { Hatch_Parameter* intPtr; IntPtr intPtr1 = value; if (intPtr1 == IntPtr.Zero) { intPtr = (Hatch_Parameter*)0; } else { intPtr = (Hatch_Parameter*)intPtr1.ToPointer(); } this.DeleteInstance(); this._NativeInstance = intPtr; GC.KeepAlive(this); }
+			set { Hatch_Parameter* intPtr; IntPtr intPtr1 = value; if (intPtr1 == IntPtr.Zero) { intPtr = (Hatch_Parameter*)0; } else { intPtr = (Hatch_Parameter*)intPtr1.ToPointer(); } if (this._DeleteOnFinalize && intPtr != this._NativeInstance) this.DeleteInstance(); this._NativeInstance = intPtr; GC.KeepAlive(this); }
 		}
 		
 		public static unsafe Hatch_Parameter* To(IntPtr intPtr)

@@ -54,9 +54,9 @@ namespace NativeHandles
 
 		public void SetInstance (global::Bisector_Bisec* instance)
 		{
-			// The old instance is freed regardless of DeleteOnFinalize, so a borrowed pointer must
-			// not be replaced this way.
-			DeleteInstance ();
+			// The old instance is freed only when this wrapper owns it and the new pointer
+			// differs.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance ();
 			_NativeInstance = instance;
 		}
 
@@ -77,7 +77,7 @@ namespace NativeHandles
 				global::Bisector_Bisec* native = value == IntPtr.Zero ? null : (global::Bisector_Bisec*) value.ToPointer ();
 				// Like SetInstance, the setter frees the current instance before taking the new
 				// one; IntPtr.Zero leaves the wrapper disposed.
-				DeleteInstance ();
+				if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance ();
 				_NativeInstance = native;
 				GC.KeepAlive (this);
 			}

@@ -61,12 +61,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The current instance is deleted whatever DeleteOnFinalize says. A borrowed pointer must
-        /// not be held here when this is called.
+        /// The current instance is deleted only when this wrapper owns it and the new pointer
+        /// differs.
         /// </summary>
         public void SetInstance(global::AIS_Manipulator.OptionsForAttach* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -87,7 +87,7 @@ namespace NativeHandles
                 // IntPtr.Zero maps to null, which leaves the wrapper reading as disposed.
                 global::AIS_Manipulator.OptionsForAttach* instance =
                     value == IntPtr.Zero ? null : (global::AIS_Manipulator.OptionsForAttach*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

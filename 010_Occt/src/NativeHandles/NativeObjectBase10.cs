@@ -54,12 +54,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The current instance is deleted whatever the ownership flag says, then replaced. The new
-        /// pointer keeps the existing flag.
+        /// The current instance is deleted only when this wrapper owns it and the new pointer
+        /// differs, then replaced. The new pointer keeps the existing flag.
         /// </summary>
         public void SetInstance(global::Extrema_ExtPS* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -77,9 +77,9 @@ namespace NativeHandles
             set
             {
                 // Zero becomes a null pointer. The old instance is deleted before the new one is
-                // stored, without regard to the ownership flag.
+                // stored, only when this wrapper owns it and the new pointer differs.
                 global::Extrema_ExtPS* instance = value == IntPtr.Zero ? null : (global::Extrema_ExtPS*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -59,12 +59,13 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// DeleteInstance is called on the current block before the new pointer is taken, whatever
-        /// the ownership flag says. The flag itself is left as it was.
+        /// DeleteInstance is called on the current block before the new pointer is taken, only
+        /// when this wrapper owns it and the new pointer differs. The flag itself is left as it
+        /// was.
         /// </summary>
         public void SetInstance(NativeVec2dData* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         #region memory address handle
@@ -93,7 +94,7 @@ namespace NativeHandles
                 }
                 // The old block goes through DeleteInstance before the new address is adopted. The
                 // ownership flag is not changed.
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

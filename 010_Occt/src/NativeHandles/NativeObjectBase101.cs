@@ -59,12 +59,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the current object before storing the new one, whatever the ownership flag says,
-        /// so a borrowed pointer gets deleted too.
+        /// Deletes the current object before storing the new one, only when this wrapper owns it
+        /// and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(global::Graphic3d_PolygonOffset* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -89,9 +89,9 @@ namespace NativeHandles
                 if (valPtr == IntPtr.Zero) ptr = null;
                 else ptr = (global::Graphic3d_PolygonOffset*)(valPtr.ToPointer());
 
-                // The old object is deleted before the new pointer is stored, ignoring the
-                // ownership flag.
-                DeleteInstance();
+                // The old object is deleted before the new pointer is stored, only when
+                // this wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 GC.KeepAlive(this);
             }

@@ -49,12 +49,12 @@ public abstract class NativeObjectBase102 : IDisposable, ICloneable
 	}
 
 	/// <summary>
-	/// The current instance is deleted whether or not this wrapper owns it. Ownership stays as it
-	/// was for the new pointer.
+	/// The current instance is deleted only when this wrapper owns it and the new pointer
+	/// differs. Ownership stays as it was for the new pointer.
 	/// </summary>
 	public unsafe void SetInstance(NativeVec4Ub* instance)
 	{
-		this.DeleteInstance();
+		if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 		this._NativeInstance = instance;
 	}
 
@@ -82,7 +82,7 @@ public abstract class NativeObjectBase102 : IDisposable, ICloneable
 			{
 				instance = (NativeVec4Ub*)value.ToPointer();
 			}
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 			GC.KeepAlive(this);
 		}

@@ -51,12 +51,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The old native object is freed here whatever DeleteOnFinalize says, so a non-owning
-        /// wrapper must not call this on memory it does not own.
+        /// The old native object is freed here only when this wrapper owns it and the new
+        /// pointer differs.
         /// </summary>
         public unsafe void SetInstance(Geom2dInt_GInter* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -84,9 +84,9 @@ namespace NativeHandles
                 {
                     ptrPtr1 = (Geom2dInt_GInter*) 0;
                 }
-                // Frees the current native object before taking the new pointer; setting the same
-                // pointer it already holds leaves it pointing at freed memory.
-                this.DeleteInstance();
+                // Frees the current native object before taking the new pointer, only when this
+                // wrapper owns it and the new pointer differs.
+                if (this._DeleteOnFinalize && ptrPtr1 != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = ptrPtr1;
                 GC.KeepAlive(this);
             }

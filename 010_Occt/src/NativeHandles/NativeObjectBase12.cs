@@ -48,12 +48,12 @@ namespace NativeHandles
 		}
 		
 		/// <summary>
-		/// Frees the current instance even when DeleteOnFinalize is false, so a borrowed pointer
-		/// must not be replaced this way.
+		/// Frees the current instance only when this wrapper owns it and the new pointer
+		/// differs.
 		/// </summary>
 		public unsafe void SetInstance(IntBuffer* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		
@@ -67,12 +67,12 @@ namespace NativeHandles
 				return result;
 			}
 			// Zero maps to null; the old instance is deleted before the new pointer is stored,
-			// whatever the ownership flag.
+			// only when this wrapper owns it and the new pointer differs.
 			set
 			{
 				var ptrTmp = value;
 				var instanceTmp = ptrTmp == IntPtr.Zero ? null : (IntBuffer*)ptrTmp.ToPointer();
-				DeleteInstance();
+				if (_DeleteOnFinalize && instanceTmp != _NativeInstance) DeleteInstance();
 				_NativeInstance = instanceTmp;
 				GC.KeepAlive(this);
 			}

@@ -55,12 +55,11 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Calls DeleteInstance unconditionally, even when this wrapper does not own the current
-        /// pointer or it is already zero.
+        /// Calls DeleteInstance only when this wrapper owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(aex* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -85,9 +84,9 @@ namespace NativeHandles
                 {
                     native_ptr = (aex*)value.ToPointer();
                 }
-                // Replacing the pointer deletes the old instance first, regardless of
-                // DeleteOnFinalize.
-                this.DeleteInstance();
+                // Replacing the pointer deletes the old instance first, only when
+                // this wrapper owns it and the new pointer differs.
+                if (this._DeleteOnFinalize && native_ptr != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = native_ptr;
                 GC.KeepAlive(this);
             }

@@ -63,12 +63,12 @@ namespace NativeHandles
 			}
 		}
 		/// <summary>
-		/// The current object is deleted whatever _DeleteOnFinalize says. Passing the pointer
-		/// already held would leave a dangling one.
+		/// The current object is deleted only when this wrapper owns it and the new pointer
+		/// differs.
 		/// </summary>
 		public unsafe void SetInstance(BRepGProp_EdgeTool* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		[Browsable(false)]
@@ -94,9 +94,9 @@ namespace NativeHandles
 				{
 					nativeInstance = (BRepGProp_EdgeTool*)(void*)value;
 				}
-				// The old native object is deleted before the new pointer is stored, even when it
-				// was not owned.
-				DeleteInstance();
+				// The old native object is deleted before the new pointer is stored, only when
+				// this wrapper owns it and the new pointer differs.
+				if (_DeleteOnFinalize && nativeInstance != _NativeInstance) DeleteInstance();
 				_NativeInstance = nativeInstance;
 				GC.KeepAlive(this);
 			}

@@ -53,12 +53,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// Frees the current pointer first regardless of DeleteOnFinalize, so passing the pointer
-        /// already held would leave a dangling one.
+        /// Frees the current pointer first only when this wrapper owns it and the new pointer
+        /// differs.
         /// </summary>
         public unsafe void SetInstance(BRepMesh_Circle* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -78,7 +78,7 @@ namespace NativeHandles
                     instance = (BRepMesh_Circle*)intPtr.ToPointer();
                 // Same rule as SetInstance: the old native object is released before the new
                 // pointer is stored.
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -83,9 +83,9 @@ namespace NativeHandles {
         /// </summary>
         /// <param name="instance"></param>
         public unsafe void SetInstance(global::BRepMesh_VertexTool* instance) {
-            // The old instance is deleted whatever _DeleteOnFinalize says, so handing in a pointer
-            // owned elsewhere still frees the old one here.
-            DeleteInstance();
+            // The old instance is deleted only when this wrapper owns it and the new pointer
+            // differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         /// <summary>
@@ -114,7 +114,7 @@ namespace NativeHandles {
                 }
                 // Like SetInstance, this frees the current instance before storing the new
                 // pointer, even when the new value is zero.
-                DeleteInstance();
+                if (_DeleteOnFinalize && value2 != _NativeInstance) DeleteInstance();
                 _NativeInstance = value2;
                 GC.KeepAlive(this);
             }

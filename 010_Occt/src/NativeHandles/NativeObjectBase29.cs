@@ -71,9 +71,9 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(BRepSweep_Tool* instance)
         {
-            // The current object is deleted even when _DeleteOnFinalize is false, so a borrowed
-            // pointer passed in here gets freed by this wrapper.
-            this.DeleteInstance();
+            // The current object is deleted only when this wrapper owns it and the new pointer
+            // differs.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -100,8 +100,9 @@ namespace NativeHandles
                     nativeValue = null;
                 else
                     nativeValue = (BRepSweep_Tool*)tmp.ToPointer();
-                // As in SetInstance, the old object is deleted whatever the ownership flag says.
-                this.DeleteInstance();
+                // As in SetInstance, the old object is deleted only when this wrapper owns it
+                // and the new pointer differs.
+                if (this._DeleteOnFinalize && nativeValue != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = nativeValue;
                 GC.KeepAlive(this);
             }

@@ -54,7 +54,7 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(global::AppDef_ParLeastSquareOfMyGradientOfCompute* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -72,7 +72,7 @@ namespace NativeHandles
                 global::AppDef_ParLeastSquareOfMyGradientOfCompute* instance = value == IntPtr.Zero ? null : (global::AppDef_ParLeastSquareOfMyGradientOfCompute*)value.ToPointer();
                 // The old object is freed before the new pointer is stored, so the wrapper never
                 // holds two objects at once.
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
             }
         }

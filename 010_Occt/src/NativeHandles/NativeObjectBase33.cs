@@ -100,9 +100,10 @@ namespace NativeHandles
         /// <param name='instance'>The new C++ instance.</param>
         public unsafe void SetInstance(ChFiDS_StripeMap* instance)
         {
-            // DeleteInstance runs whatever DeleteOnFinalize says, so the old pointer is released
-            // even when it was borrowed. The flag then carries over unchanged to the new pointer.
-            DeleteInstance();
+            // DeleteInstance runs only when this wrapper owns it and the new pointer differs, so
+            // the old pointer is released. The flag then carries over unchanged to the new
+            // pointer.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         
@@ -136,8 +137,8 @@ namespace NativeHandles
                     pointerInstance = (ChFiDS_StripeMap*) intPtrInstance.ToPointer();
                 }
                 // As in SetInstance, the current pointer is released before the new one is stored,
-                // whatever its ownership.
-                DeleteInstance();
+                // only when this wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && pointerInstance != _NativeInstance) DeleteInstance();
                 _NativeInstance = pointerInstance;
                 GC.KeepAlive(this);
             }

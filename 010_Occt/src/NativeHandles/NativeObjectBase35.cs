@@ -66,9 +66,9 @@ namespace NativeHandles
 		/// <param name="instance">An inner instance.</param>
 		public void SetInstance(Contap_TheSearch* instance)
 		{
-			// Whatever was held before is deleted even if DeleteOnFinalize is false, so only pass
-			// a new instance to a wrapper that owns its old one.
-			DeleteInstance();
+			// Whatever was held before is deleted only when this wrapper owns it and the new
+			// pointer differs.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		#region Property(NativeInstance7EE2E993CCE788CF)
@@ -105,7 +105,7 @@ namespace NativeHandles
 
 				// Assigning a pointer deletes the old native object first; assigning IntPtr.Zero
 				// leaves the wrapper disposed.
-				DeleteInstance();
+				if (_DeleteOnFinalize && value_native != _NativeInstance) DeleteInstance();
 				_NativeInstance = value_native;
 				GC.KeepAlive(this);
 			}

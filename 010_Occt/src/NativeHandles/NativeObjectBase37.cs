@@ -79,9 +79,10 @@ namespace NativeHandles
         /// <param name="instance">指向舞台上的对象的指针</param>
 		public void SetInstance(global::Convert_GridPolynomialToPoles*instance)
         {
-            // The old pointer is freed first by the subclass, whatever the value of
-            // DeleteOnFinalize, and the new one is adopted without changing ownership flags.
-            DeleteInstance();
+            // The old pointer is freed first by the subclass, only when this wrapper owns it
+            // and the new pointer differs, and the new one is adopted without changing
+            // ownership flags.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         #region 属性
@@ -100,9 +101,9 @@ namespace NativeHandles
                     pv = null;
                 else
                     pv = (global::Convert_GridPolynomialToPoles*)vPtr.ToPointer();
-                // Assigning a pointer frees the current native object first, so assigning the same
-                // pointer again leaves a freed address in the field.
-                DeleteInstance();
+                // Assigning a pointer frees the current native object first, only when this
+                // wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && pv != _NativeInstance) DeleteInstance();
                 _NativeInstance = pv;
                 // Keeps the wrapper reachable until the field is written, so the finalizer cannot
                 // free the object mid-assignment.

@@ -56,12 +56,12 @@ namespace NativeHandles
 			}
 		}
 		/// <summary>
-		/// Frees the current object first whether or not this wrapper owns it, then adopts the new
-		/// pointer.
+		/// Frees the current object first only when this wrapper owns it and the new pointer
+		/// differs, then adopts the new pointer.
 		/// </summary>
 		public unsafe void SetInstance(DBRep_HideData* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		[XmlIgnore]
@@ -78,7 +78,7 @@ namespace NativeHandles
 			{
 				// Like SetInstance, the old object is freed before the new pointer is stored.
 				var nativeValue = (DBRep_HideData*)((value) == IntPtr.Zero ? IntPtr.Zero : (IntPtr)(value));
-				DeleteInstance();
+				if (_DeleteOnFinalize && nativeValue != _NativeInstance) DeleteInstance();
 				_NativeInstance = nativeValue;
 				GC.KeepAlive(this);
 			}
@@ -214,7 +214,7 @@ namespace NativeHandles
 		}
 		public unsafe void SetInstance(Draft_EdgeInfo* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		[XmlIgnore]
@@ -230,7 +230,7 @@ namespace NativeHandles
 			set
 			{
 				var nativeValue = (Draft_EdgeInfo*)((value) == IntPtr.Zero ? IntPtr.Zero : (IntPtr)(value));
-				DeleteInstance();
+				if (_DeleteOnFinalize && nativeValue != _NativeInstance) DeleteInstance();
 				_NativeInstance = nativeValue;
 				GC.KeepAlive(this);
 			}
@@ -351,7 +351,7 @@ namespace NativeHandles
 		}
 		public unsafe void SetInstance(Draft_FaceInfo* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		[XmlIgnore]
@@ -367,7 +367,7 @@ namespace NativeHandles
 			set
 			{
 				var nativeValue = (Draft_FaceInfo*)((value) == IntPtr.Zero ? IntPtr.Zero : (IntPtr)(value));
-				DeleteInstance();
+				if (_DeleteOnFinalize && nativeValue != _NativeInstance) DeleteInstance();
 				_NativeInstance = nativeValue;
 				GC.KeepAlive(this);
 			}

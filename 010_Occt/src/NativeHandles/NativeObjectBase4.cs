@@ -57,12 +57,12 @@ namespace NativeHandles
 
 
         /// <summary>
-        /// Frees the current instance through DeleteInstance regardless of the ownership flag, so
-        /// pass a pointer this wrapper did not already hold.
+        /// Frees the current instance through DeleteInstance only when this wrapper owns it and
+        /// the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(AppDef_ResConstraintOfTheGradient* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -80,9 +80,9 @@ namespace NativeHandles
                 // IntPtr.Zero maps to a null pointer, which leaves the wrapper reporting
                 // IsDisposed.
                 AppDef_ResConstraintOfTheGradient* instance = intPtr == IntPtr.Zero ? null : (AppDef_ResConstraintOfTheGradient*)intPtr.ToPointer();
-                // The old instance is freed before the new pointer is stored, whatever
-                // DeleteOnFinalize says.
-                DeleteInstance();
+                // The old instance is freed before the new pointer is stored, only
+                // when this wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -58,12 +58,13 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Frees the current pointer through DeleteInstance even when DeleteOnFinalize is false,
-		/// then adopts the new pointer. The ownership flag is left as it was.
+		/// Frees the current pointer through DeleteInstance only when this wrapper owns it and
+		/// the new pointer differs, then adopts the new pointer. The ownership flag is left as
+		/// it was.
 		/// </summary>
 		public unsafe void SetInstance(global::DsgPrs_ShadedPlanePresentation* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -94,7 +95,7 @@ namespace NativeHandles
 				}
 				// The old pointer is freed before the new one is stored, in the same way as
 				// SetInstance.
-				DeleteInstance();
+				if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
 				_NativeInstance = ptr;
 				GC.KeepAlive(this);
 			}

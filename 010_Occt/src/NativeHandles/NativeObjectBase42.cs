@@ -57,12 +57,12 @@ namespace NativeHandles
 			}
 		}
 		/// <summary>
-		/// The current instance is deleted before the new address is stored, whatever the
-		/// DeleteOnFinalize flag says.
+		/// The current instance is deleted before the new address is stored, only when
+		/// this wrapper owns it and the new pointer differs.
 		/// </summary>
 		public unsafe void SetInstance(FairCurve_Batten* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		[XmlIgnore()]
@@ -91,7 +91,7 @@ namespace NativeHandles
 				FairCurve_Batten* __tr2 = __tr4;
 				// The old instance is deleted before the new address replaces it, in the same
 				// order as SetInstance.
-				DeleteInstance();
+				if (_DeleteOnFinalize && __tr2 != _NativeInstance) DeleteInstance();
 				_NativeInstance = __tr2;
 				GC.KeepAlive(this);
 			}

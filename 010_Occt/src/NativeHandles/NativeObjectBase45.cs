@@ -59,12 +59,13 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// This frees the current instance even when DeleteOnFinalize is false, and only then
-        /// adopts the new pointer. The ownership flag is left unchanged.
+        /// This frees the current instance only when this wrapper owns it and the new pointer
+        /// differs, and only then adopts the new pointer. The ownership flag is left
+        /// unchanged.
         /// </summary>
         public unsafe void SetInstance(gce_MakeMirror* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -78,8 +79,8 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 return result;
             }
-            // As with SetInstance, the old instance is deleted whatever the ownership flag says. A
-            // zero value leaves the wrapper disposed.
+            // As with SetInstance, the old instance is deleted only when this wrapper owns it and
+            // the new pointer differs. A zero value leaves the wrapper disposed.
             set
             {
                 gce_MakeMirror* instance;
@@ -92,7 +93,7 @@ namespace NativeHandles
                 {
                     instance = (gce_MakeMirror*)intPtr.ToPointer();
                 }
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -59,9 +59,9 @@ public unsafe abstract class NativeObjectBase47 : IDisposable , ICloneable
 
   public void SetInstance(Geom2dAPI_Interpolate* instance)
   {
-    // The current object is freed regardless of the ownership flag before the new pointer is
-    // taken.
-    DeleteInstance();
+    // The current object is freed only when this wrapper owns it and the new pointer differs
+    // before the new pointer is taken.
+    if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
     _NativeInstance = instance;
   }
 
@@ -98,9 +98,10 @@ public unsafe abstract class NativeObjectBase47 : IDisposable , ICloneable
     } 
     set
     { 
-      // A zero IntPtr stores null; the old instance is freed regardless of the ownership flag.
+      // A zero IntPtr stores null; the old instance is freed only when this wrapper owns it
+      // and the new pointer differs.
       Geom2dAPI_Interpolate* temp = value==IntPtr.Zero?null:(Geom2dAPI_Interpolate*)value;
-      DeleteInstance();
+      if (_DeleteOnFinalize && temp != _NativeInstance) DeleteInstance();
       _NativeInstance = temp;
       GC.KeepAlive(this);
     } 

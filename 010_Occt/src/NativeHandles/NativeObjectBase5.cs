@@ -59,12 +59,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current native object whatever DeleteOnFinalize says, then takes the new
-        /// pointer without changing the ownership flag.
+        /// Frees the current native object only when this wrapper owns it and the new pointer
+        /// differs, then takes the new pointer without changing the ownership flag.
         /// </summary>
         public unsafe void SetInstance(global::IntRes2d_IntersectionPoint* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -95,8 +95,8 @@ namespace NativeHandles
                     instance = ((global::IntRes2d_IntersectionPoint*)pointer.ToPointer());
                 }
                 // As in SetInstance, the old object is freed before the new pointer is stored,
-                // whether or not this wrapper owns it.
-                this.DeleteInstance();
+                // only when this wrapper owns it and the new pointer differs.
+                if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = instance;
                 System.GC.KeepAlive(this);
             }

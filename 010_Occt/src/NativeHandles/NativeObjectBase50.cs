@@ -43,11 +43,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Always calls DeleteInstance on the old pointer, even when this wrapper does not own it.
+        /// Calls DeleteInstance on the old pointer, only when this wrapper owns it and the new
+        /// pointer differs.
         /// </summary>
         public unsafe void SetInstance(global::GeomAPI_PointsToBSpline* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -72,9 +73,9 @@ namespace NativeHandles
                 {
                     instance = (global::GeomAPI_PointsToBSpline*)value.ToPointer();
                 }
-                // Setting the pointer frees the current one regardless of DeleteOnFinalize;
-                // setting the same pointer again would free it and then keep it.
-                DeleteInstance();
+                // Setting the pointer frees the current one only when this wrapper owns it
+                // and the new pointer differs.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 global::System.GC.KeepAlive(this);
             }

@@ -67,9 +67,9 @@ namespace NativeHandles
         /// </summary>
         public void SetInstance( GeomFill_Pipe* instance )
         {
-            // The current object is deleted whatever _DeleteOnFinalize says, so passing a pointer
-            // this wrapper does not own will free it.
-            DeleteInstance();
+            // The current object is deleted only when this wrapper owns it and the new pointer
+            // differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 
             _NativeInstance = instance;
         }
@@ -93,9 +93,9 @@ namespace NativeHandles
                     _value = ( GeomFill_Pipe*) ptr.ToPointer();
                 }
 
-                // The old instance is deleted before the new one is stored. Assigning the same
-                // pointer back frees it and leaves the wrapper holding a dead pointer.
-                DeleteInstance();
+                // The old instance is deleted before the new one is stored, only when this
+                // wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && _value != _NativeInstance) DeleteInstance();
 
                 _NativeInstance = _value;
                 GC.KeepAlive(this);

@@ -53,9 +53,9 @@ namespace NativeHandles
 		
 		public unsafe void SetInstance (GeomInt_ResConstraintOfMyGradientbisOfTheComputeLineOfWLApprox* instance)
 		{
-			// The old pointer is freed through DeleteInstance, which does not check the ownership
-			// flag, and the new pointer keeps whatever flag was set before.
-			this.DeleteInstance ();
+			// The old pointer is freed through DeleteInstance, only when this wrapper owns it and
+			// the new pointer differs.
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance ();
 			_NativeInstance = instance;
 		}
 		
@@ -76,9 +76,7 @@ namespace NativeHandles
 					gintptr = null;
 				else
 					gintptr = (GeomInt_ResConstraintOfMyGradientbisOfTheComputeLineOfWLApprox*)intPtr.ToPointer ();
-				// Setting the same pointer that is already held frees it first and then stores the
-				// freed address.
-				this.DeleteInstance ();
+				if (this._DeleteOnFinalize && gintptr != this._NativeInstance) this.DeleteInstance ();
 				_NativeInstance = gintptr;
 				GC.KeepAlive (this);
 			}

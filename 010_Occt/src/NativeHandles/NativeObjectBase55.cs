@@ -51,12 +51,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the current object even when _DeleteOnFinalize is false, then adopts the new
-        /// pointer. The ownership flag stays as it was.
+        /// Deletes the current object only when this wrapper owns it and the new pointer
+        /// differs, then adopts the new pointer. The ownership flag stays as it was.
         /// </summary>
         public void SetInstance(GeomInt_TheInt2SOfThePrmPrmSvSurfacesOfWLApprox* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -80,9 +80,9 @@ namespace NativeHandles
                     ptr = null;
                 else
                     ptr = (GeomInt_TheInt2SOfThePrmPrmSvSurfacesOfWLApprox*)intPtr.ToPointer();
-                // Setting a new pointer always deletes the old object first, whatever the
-                // ownership flag says. Assigning the same address again leaves a dangling pointer.
-                DeleteInstance();
+                // Setting a new pointer deletes the old object first, only when this wrapper owns
+                // it and the new pointer differs.
+                if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 GC.KeepAlive(this);
             }

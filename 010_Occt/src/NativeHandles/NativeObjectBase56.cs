@@ -61,12 +61,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current object through DeleteInstance, whatever _DeleteOnFinalize says, before
-        /// taking the new pointer. The ownership flag stays unchanged.
+        /// Frees the current object through DeleteInstance, only when this wrapper owns it and the
+        /// new pointer differs, before taking the new pointer. The ownership flag stays unchanged.
         /// </summary>
         public unsafe void SetInstance(global::GeomInt_WLApprox* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -92,9 +92,9 @@ namespace NativeHandles
                 {
                     instance = (global::GeomInt_WLApprox*)value.ToPointer();
                 }
-                // The old object is freed before the new pointer is stored, even when
-                // _DeleteOnFinalize is false.
-                DeleteInstance();
+                // The old object is freed before the new pointer is stored, only when
+                // this wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

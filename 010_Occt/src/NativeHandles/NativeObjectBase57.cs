@@ -53,12 +53,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current instance, whatever the ownership flag says, before taking the new one;
-        /// the flag stays as it was.
+        /// Frees the current instance, only when this wrapper owns it and the new pointer differs,
+        /// before taking the new one; the flag stays as it was.
         /// </summary>
         public void SetInstance(GeomPlate_BuildAveragePlane* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -72,13 +72,13 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 return ret;
             }
-            // Setting this also frees the old instance regardless of ownership; Zero leaves the
-            // wrapper disposed.
+            // Setting this also frees the old instance only when this wrapper owns it and the
+            // new pointer differs; Zero leaves the wrapper disposed.
             set
             {
                 GeomPlate_BuildAveragePlane* instance = value == IntPtr.Zero ? (GeomPlate_BuildAveragePlane*)0 : (GeomPlate_BuildAveragePlane*)value.ToPointer();
 
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

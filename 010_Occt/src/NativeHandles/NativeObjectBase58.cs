@@ -55,12 +55,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The current instance is deleted even when this wrapper does not own it, and before the
-        /// new pointer is stored. Passing the same pointer back leaves a dangling one.
+        /// The current instance is deleted only when this wrapper owns it and the new pointer
+        /// differs, and before the new pointer is stored.
         /// </summary>
         public unsafe void SetInstance(XyzArray1Native* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -88,9 +88,9 @@ namespace NativeHandles
                 {
                     pointer = (XyzArray1Native*)((void*)ptr);
                 }
-                // Like SetInstance, this deletes the old native object whatever DeleteOnFinalize
-                // says. Assigning IntPtr.Zero simply releases it.
-                this.DeleteInstance();
+                // Like SetInstance, this deletes the old native object only when this wrapper
+                // owns it and the new pointer differs. Assigning IntPtr.Zero simply releases it.
+                if (this._DeleteOnFinalize && pointer != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = pointer;
                 GC.KeepAlive(this);
             }

@@ -78,12 +78,12 @@ namespace NativeHandles
 			}
 		}
 		/// <summary>
-		/// Frees the current instance, even if this wrapper does not own it, before taking the new
-		/// one.
+		/// Frees the current instance, only when this wrapper owns it and the new pointer differs,
+		/// before taking the new one.
 		/// </summary>
 		public void SetInstance(NativeHandle24* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -101,7 +101,7 @@ namespace NativeHandles
 					ptr = (NativeHandle24 *)tt.ToPointer();
 				// Setting a new pointer also frees the old one first; IntPtr.Zero leaves the
 				// wrapper disposed.
-				DeleteInstance();
+				if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
 				_NativeInstance = ptr;
 				GC.KeepAlive(this);
 			}

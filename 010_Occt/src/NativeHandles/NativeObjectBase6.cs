@@ -47,8 +47,9 @@ this._NativeInstance = null;
 }
 public void SetInstance(Bnd_BoundSortBox* instance)
 {
-// Frees the current instance first, even if it is not owned, before taking the new pointer.
-this.DeleteInstance();
+// Frees the current instance first, only when this wrapper owns it and the new pointer
+// differs, before taking the new pointer.
+if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 this._NativeInstance = instance;
 }
 [Browsable(false), XmlIgnore]
@@ -69,7 +70,7 @@ Bnd_BoundSortBox_ = null;
 else
 Bnd_BoundSortBox_ = (Bnd_BoundSortBox*)intPtr.ToPointer();
 // Setting the pointer frees the previous instance before storing the new one.
-this.DeleteInstance();
+if (this._DeleteOnFinalize && Bnd_BoundSortBox_ != this._NativeInstance) this.DeleteInstance();
 this._NativeInstance = Bnd_BoundSortBox_;
 GC.KeepAlive(this);
 }

@@ -78,9 +78,10 @@ namespace NativeHandles {
         /// </summary>
         /// <param name="instance"></param>
         public unsafe void SetInstance(global::NativeEDataArray* instance) {
-            // The current native object is deleted before the new pointer is stored, whatever the
-            // ownership flag says; the flag itself is left as it was.
-            this.DeleteInstance();
+            // The current native object is deleted before the new pointer is stored, only when
+            // this wrapper owns it and the new pointer differs; the flag itself is left as it
+            // was.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             _NativeInstance = instance;
         }
         
@@ -97,7 +98,7 @@ namespace NativeHandles {
                 global::NativeEDataArray* instancePtr = ((global::NativeEDataArray*)(value.ToPointer()));
                 // Setting the property deletes the old native object first, as SetInstance does,
                 // and then adopts the new address.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && instancePtr != this._NativeInstance) this.DeleteInstance();
                 _NativeInstance = instancePtr;
                 GC.KeepAlive(this);
             }

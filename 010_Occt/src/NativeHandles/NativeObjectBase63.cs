@@ -44,7 +44,7 @@ namespace NativeHandles
         /// </summary>
         public void SetInstance(IntCurveSurface_ThePolyhedronOfHInter * instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -71,8 +71,8 @@ namespace NativeHandles
                 System.GC.KeepAlive(this);
                 return accessor_return_value;
             }
-            // Assigning a new pointer deletes the old object first, whether or not this wrapper
-            // owns it.
+            // Assigning a new pointer deletes the old object first, only when this wrapper owns
+            // it and the new pointer differs.
             set
             {
                 IntCurveSurface_ThePolyhedronOfHInter* local_ptr;
@@ -81,7 +81,7 @@ namespace NativeHandles
                     local_ptr = null;
                 else
                     local_ptr = (IntCurveSurface_ThePolyhedronOfHInter*)ptrValue.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && local_ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = local_ptr;
                 System.GC.KeepAlive(this);
             }

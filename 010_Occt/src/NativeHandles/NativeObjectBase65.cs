@@ -49,9 +49,9 @@ namespace NativeHandles
 
         public void SetInstance(global::IntCurve_PConic* instance)
         {
-            // The current native object is deleted whatever DeleteOnFinalize says, before the new
-            // pointer is adopted.
-            DeleteInstance();
+            // The current native object is deleted only when this wrapper owns it and the new
+            // pointer differs, before the new pointer is adopted.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -80,7 +80,7 @@ namespace NativeHandles
                 }
                 // Setting the property frees the previous native object first, just as SetInstance
                 // does.
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 System.GC.KeepAlive(this);
             }

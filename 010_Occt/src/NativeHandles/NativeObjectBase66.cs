@@ -59,7 +59,7 @@ namespace NativeHandles
 		/// <param name="instance"></param>
 		public unsafe void SetInstance(IntPatch_ALineToWLine* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -88,7 +88,7 @@ namespace NativeHandles
 				{
 					tmp = (IntPatch_ALineToWLine*)value.ToPointer();
 				}
-				DeleteInstance();
+				if (_DeleteOnFinalize && tmp != _NativeInstance) DeleteInstance();
 				_NativeInstance = tmp;
 				System.GC.KeepAlive(this);
 			}

@@ -27,9 +27,9 @@ namespace NativeHandles
         }
         public void SetInstance(IntPatch_TheSegmentOfTheSOnBounds* instance)
         {
-            // The current object is released before the new pointer is stored, whatever
-            // _DeleteOnFinalize says.
-            DeleteInstance();
+            // The current object is released before the new pointer is stored, only
+            // when this wrapper owns it and the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [System.Xml.Serialization.XmlIgnore]
@@ -58,7 +58,7 @@ namespace NativeHandles
                 }
                 // The old instance is released only after the new value is converted. Zero maps to
                 // null, which leaves the wrapper reporting IsDisposed.
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -39,9 +39,10 @@ namespace NativeHandles
                     ptrImpl = (LocalAnalysis_CurveContinuity*)value.ToPointer();
                 }
 
-                // The object held before is released first through the subclass, whatever
-                // DeleteOnFinalize says. Assigning zero only releases.
-                DeleteInstance();
+                // The object held before is released first through the subclass, only
+                // when this wrapper owns it and the new pointer differs. Assigning zero
+                // only releases.
+                if (_DeleteOnFinalize && ptrImpl != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptrImpl;
                 GC.KeepAlive(this);
             }
@@ -161,9 +162,9 @@ namespace NativeHandles
 
         public void SetInstance(LocalAnalysis_CurveContinuity* instance)
         {
-            // The current object is released whatever the ownership flag says, before the new
-            // pointer is adopted.
-            DeleteInstance();
+            // The current object is released only when this wrapper owns it and the new
+            // pointer differs, before the new pointer is adopted.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 

@@ -52,8 +52,8 @@ namespace NativeHandles
         public void SetInstance(global::BOPAlgo_SectionAttribute* instance)
         {
             // The current instance is released first so that swapping pointers leaks nothing,
-            // though DeleteInstance still runs even when the wrapper does not own it.
-            DeleteInstance();
+            // but only when this wrapper owns it and the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -81,7 +81,7 @@ namespace NativeHandles
                 }
                 // Setting the pointer releases the previous instance first; assigning zero leaves
                 // the wrapper disposed.
-                DeleteInstance();
+                if (_DeleteOnFinalize && __value != _NativeInstance) DeleteInstance();
                 _NativeInstance = __value;
                 GC.KeepAlive(this);
             }

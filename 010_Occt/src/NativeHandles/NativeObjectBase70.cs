@@ -57,9 +57,9 @@ namespace NativeHandles
     #region Property
     public unsafe void SetInstance(global::MeshVS_SymmetricPairHasher* instance)
     {
-      // The old instance is deleted whatever the owning flag says, before the new pointer is
-      // stored.
-      DeleteInstance();
+      // The old instance is deleted only when this wrapper owns it and the new pointer
+      // differs, before the new pointer is stored.
+      if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       this._NativeInstance = instance;
     }
 
@@ -73,9 +73,9 @@ namespace NativeHandles
       set
       {
         global::MeshVS_SymmetricPairHasher* nativeInstance = value == System.IntPtr.Zero ? null : (global::MeshVS_SymmetricPairHasher*)value.ToPointer();
-        // Setting replaces and deletes the previous object; assigning the same pointer would free
-        // it and then keep it.
-        DeleteInstance();
+        // Setting replaces and deletes the previous object, only when this wrapper owns it and
+        // the new pointer differs.
+        if (_DeleteOnFinalize && nativeInstance != _NativeInstance) DeleteInstance();
         this._NativeInstance = nativeInstance;
         GC.KeepAlive(this);
       }

@@ -49,12 +49,12 @@ public abstract class NativeObjectBase73 : IDisposable, ICloneable
     }
 
     /// <summary>
-    /// Frees the current pointer through DeleteInstance, even when _DeleteOnFinalize is false,
-    /// before taking the new one.
+    /// Frees the current pointer through DeleteInstance, only when this wrapper owns it and
+    /// the new pointer differs, before taking the new one.
     /// </summary>
     public unsafe void SetInstance(math_DoubleTab* instance)
     {
-        DeleteInstance();
+        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
         _NativeInstance = instance;
     }
 
@@ -78,9 +78,9 @@ public abstract class NativeObjectBase73 : IDisposable, ICloneable
                 nativeInstance = (math_DoubleTab*)(void*)value;
             }
 
-            // Any pointer held before is freed whatever the ownership flag says; a zero IntPtr
-            // leaves the wrapper empty.
-            DeleteInstance();
+            // Any pointer held before is freed only when this wrapper owns it and the new
+            // pointer differs; a zero IntPtr leaves the wrapper empty.
+            if (_DeleteOnFinalize && nativeInstance != _NativeInstance) DeleteInstance();
             _NativeInstance = nativeInstance;
             GC.KeepAlive(this);
         }

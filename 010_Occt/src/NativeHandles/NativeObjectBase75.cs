@@ -52,12 +52,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the current object first, whatever DeleteOnFinalize says, and then adopts the
-        /// new pointer.
+        /// Deletes the current object first, only when this wrapper owns it and the new pointer
+        /// differs, and then adopts the new pointer.
         /// </summary>
         public unsafe void SetInstance(global::OpenGl_RaytraceMaterial* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -77,7 +77,7 @@ namespace NativeHandles
             set
             {
                 global::OpenGl_RaytraceMaterial* instance = value == IntPtr.Zero ? null : (global::OpenGl_RaytraceMaterial*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

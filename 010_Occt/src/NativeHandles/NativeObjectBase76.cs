@@ -73,9 +73,9 @@ namespace NativeHandles
       //################################################################################
       public unsafe void SetInstance( global::OSD_SharedLibrary* instance )
       {
-         // The old pointer is released even when this wrapper does not own it, since
-         // DeleteOnFinalize is not checked.
-         this.DeleteInstance();
+         // The old pointer is released only when this wrapper owns it and the new
+         // pointer differs.
+         if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
          _NativeInstance = instance;
       }
       #endregion
@@ -103,9 +103,9 @@ namespace NativeHandles
             else
                ip = (global::OSD_SharedLibrary*) instancePtr.ToPointer();
 
-            // The current native object is released before the new pointer is stored, whatever the
-            // ownership flag says.
-            this.DeleteInstance();
+            // The current native object is released before the new pointer is stored, only when
+            // this wrapper owns it and the new pointer differs.
+            if (this._DeleteOnFinalize && ip != this._NativeInstance) this.DeleteInstance();
 
             _NativeInstance = ip;
             GC.KeepAlive( this );

@@ -43,9 +43,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance(global::PLib_DoubleJacobiPolynomial* instance)
         {
-            // The old instance is released even when DeleteOnFinalize is false, and ownership is
-            // not changed for the new one.
-            DeleteInstance();
+            // The old instance is released only when this wrapper owns it and the new pointer
+            // differs, and ownership is not changed for the new one.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -64,9 +64,9 @@ namespace NativeHandles
             set
             {
                 global::PLib_DoubleJacobiPolynomial* instance = (value == IntPtr.Zero) ? null : (global::PLib_DoubleJacobiPolynomial*)value.ToPointer();
-                // Assigning releases the current native instance first; assigning the same pointer
-                // back would leave a released pointer in place.
-                DeleteInstance();
+                // Assigning releases the current native instance first, only when this wrapper
+                // owns it and the new pointer differs.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

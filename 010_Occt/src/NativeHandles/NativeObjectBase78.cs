@@ -49,12 +49,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// Frees the current block before taking the new pointer, even when _DeleteOnFinalize is
-        /// false.
+        /// Frees the current block before taking the new pointer, only when this wrapper owns it
+        /// and the new pointer differs.
         /// </summary>
         public void SetInstance(global::RWGltf_DracoParameters* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [Browsable(false), XmlIgnore]
@@ -70,9 +70,9 @@ namespace NativeHandles
             set
             {
                 global::RWGltf_DracoParameters* ptr = value == IntPtr.Zero ? null : (global::RWGltf_DracoParameters*)value.ToPointer();
-                // The old block is freed before the new pointer is stored, so a setter given the
-                // same address leaves a dangling pointer.
-                DeleteInstance();
+                // The old block is freed before the new pointer is stored, only when this
+                // wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 GC.KeepAlive(this);
             }

@@ -44,7 +44,7 @@ namespace NativeHandles
                     _value = (ShapeAnalysis_FreeBounds*)instancePtr.ToPointer();
                 // The old native object is released before the new pointer is stored, so the
                 // setter takes over the new pointer and frees what it held before.
-                DeleteInstance();
+                if (_DeleteOnFinalize && _value != _NativeInstance) DeleteInstance();
                 _NativeInstance = _value; GC.KeepAlive(this);
             }
         }
@@ -97,9 +97,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance(ShapeAnalysis_FreeBounds* instance)
         {
-            // Unlike ReleaseInstance, this deletes the current instance even when the wrapper does
-            // not own it, and it leaves the ownership flag as it is.
-            DeleteInstance();
+            // This deletes the current instance only when this wrapper owns it and the new pointer
+            // differs, and it leaves the ownership flag as it is.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 

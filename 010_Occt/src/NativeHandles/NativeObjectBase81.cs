@@ -186,9 +186,9 @@ namespace NativeHandles
         /// <param name="instance"><see cref="System.IntPtr"/></param>
         public unsafe void SetInstance(TDataStd_ChildNodeIterator* instance)
         {
-            // The old instance is deleted whatever the ownership flag says, and the new pointer is
-            // adopted without changing that flag.
-            DeleteInstance();
+            // The old instance is deleted only when this wrapper owns it and the new pointer
+            // differs, and the new pointer is adopted without changing that flag.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -208,9 +208,9 @@ namespace NativeHandles
             {
                 // 只要进行赋值,则认为没有container构造,需要析构instance
                 TDataStd_ChildNodeIterator* instance = value == IntPtr.Zero ? null : ( TDataStd_ChildNodeIterator*)value.ToPointer();
-                // As in SetInstance, the previous instance is deleted even when this wrapper was
-                // not set to own it.
-                DeleteInstance();
+                // As in SetInstance, the previous instance is deleted only when this wrapper
+                // owns it and the new pointer differs.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 // Keeps the wrapper reachable until the pointer swap is done, so a finalizer
                 // cannot run midway.

@@ -40,9 +40,9 @@ namespace NativeHandles
 			{
 				global::System.IntPtr val = value;
 				global::TopOpeBRepDS_SurfaceExplorer* instance = ((!(val == IntPtr.Zero)) ? ((global::TopOpeBRepDS_SurfaceExplorer*)val.ToPointer()) : null);
-				// The old instance is freed before the new pointer is stored. Setting the same
-				// pointer again would free the object now being stored.
-				DeleteInstance();
+				// The old instance is freed before the new pointer is stored, only when this
+				// wrapper owns it and the new pointer differs.
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}
@@ -135,9 +135,9 @@ namespace NativeHandles
 
 		public unsafe void SetInstance(global::TopOpeBRepDS_SurfaceExplorer* instance)
 		{
-			// Always frees the current instance first, even one the wrapper does not own, because
-			// DeleteOnFinalize is not checked here.
-			DeleteInstance();
+			// Frees the current instance first, only when this wrapper owns it and the new
+			// pointer differs.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 

@@ -55,12 +55,12 @@ namespace NativeHandles {
 				}
 			}
 			/// <summary>
-			/// Frees the current native object whatever _DeleteOnFinalize says, then adopts the new
-			/// pointer under the same ownership flag.
+			/// Frees the current native object only when this wrapper owns it and the new pointer
+			/// differs, then adopts the new pointer under the same ownership flag.
 			/// </summary>
 			public unsafe void SetInstance (global::TopOpeBRepTool_AncestorsTool* instance)
 			{
-				DeleteInstance ();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance ();
 				_NativeInstance = instance;
 			}
 			[Browsable (false)]
@@ -74,10 +74,10 @@ namespace NativeHandles {
 					return r;
 				}
 				set {
-					// The setter frees the old instance before storing the new one, even when the
-					// old one was borrowed.
+					// The setter frees the old instance before storing the new one, only when
+					// this wrapper owns it and the new pointer differs.
 					global::TopOpeBRepTool_AncestorsTool* instance = (global::TopOpeBRepTool_AncestorsTool*) value;
-					DeleteInstance ();
+					if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance ();
 					_NativeInstance = instance;
 					GC.KeepAlive (this);
 				}

@@ -67,9 +67,9 @@ public abstract class NativeObjectBase9 : System.IDisposable, System.ICloneable
 
     public unsafe  void SetInstance(global::BOPDS_FaceInfo* instance)
     { 
-        // The current object is freed whatever the owning flag says, so a handle that was only
-        // borrowing still frees memory it does not own.
-        DeleteInstance();
+        // The current object is freed only when this wrapper owns it and the new pointer
+        // differs.
+        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
         _NativeInstance = instance;
     }
 
@@ -90,7 +90,7 @@ public abstract class NativeObjectBase9 : System.IDisposable, System.ICloneable
 
             // As in SetInstance, the previous object is freed before the new pointer is stored,
             // even when the new value is zero.
-            DeleteInstance();
+            if (_DeleteOnFinalize && v__ != _NativeInstance) DeleteInstance();
             _NativeInstance = v__;
             GC.KeepAlive(this);
         }

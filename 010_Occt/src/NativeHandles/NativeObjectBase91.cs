@@ -73,9 +73,9 @@ namespace NativeHandles
         /// <remarks>销毁掉托管类之前包含的非托管实例的指针所指向的内存空间.</remarks>
         public unsafe void SetInstance(global::TopOpeBRepTool_REGUW* instance)
         {
-            // The old instance is deleted here whatever _DeleteOnFinalize says. The owning flag is
-            // left unchanged for the new pointer.
-            DeleteInstance();
+            // The old instance is deleted here only when this wrapper owns it and the new pointer
+            // differs. The owning flag is left unchanged for the new pointer.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 
             _NativeInstance = instance;
         }
@@ -109,7 +109,7 @@ namespace NativeHandles
 
                 // The previous instance is freed before the new address is stored, so the setter
                 // behaves like SetInstance.
-                DeleteInstance();
+                if (_DeleteOnFinalize && tempInstance != _NativeInstance) DeleteInstance();
                 _NativeInstance = tempInstance;
                 System.GC.KeepAlive(this);
             }

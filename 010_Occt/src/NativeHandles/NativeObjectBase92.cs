@@ -58,9 +58,8 @@ namespace NativeHandles {
     /// </summary>
     /// <param name="instance">the instance!</param>
     public unsafe void SetInstance(global::TopOpeBRep_VPointInterClassifier* instance) {
-      // The old object is freed even when this wrapper does not own it, because the ownership flag
-      // is ignored here.
-      this.DeleteInstance();
+      // The old object is freed only when this wrapper owns it and the new pointer differs.
+      if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
       this._NativeInstance = instance;
     }
     
@@ -84,9 +83,9 @@ namespace NativeHandles {
         } else {
           instancePtr = ((global::TopOpeBRep_VPointInterClassifier*)(value.ToPointer()));
         }
-        // The setter frees the current object, ownership flag aside, before it adopts the new
-        // pointer. Setting the same pointer again leaves a freed pointer behind.
-        this.DeleteInstance();
+        // The setter frees the current object, only when this wrapper owns it and the new
+        // pointer differs, before it adopts the new pointer.
+        if (this._DeleteOnFinalize && instancePtr != this._NativeInstance) this.DeleteInstance();
         this._NativeInstance = instancePtr;
         global::System.GC.KeepAlive(this);
       }

@@ -53,9 +53,9 @@ namespace NativeHandles
 
 		public unsafe void SetInstance(global::VrmlAPI_Writer* instance)
 		{
-			// Frees the current instance without checking the delete flag, so a borrowed pointer
-			// passed in earlier is released too.
-			DeleteInstance();
+			// Frees the current instance only when this wrapper owns it and the new pointer
+			// differs.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -82,9 +82,9 @@ namespace NativeHandles
 				{
 					instance = (global::VrmlAPI_Writer*)value.ToPointer();
 				}
-				// Setting the pointer frees whatever was held before, whatever the delete flag
-				// says.
-				DeleteInstance();
+				// Setting the pointer frees whatever was held before, only when this wrapper
+				// owns it and the new pointer differs.
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

@@ -55,13 +55,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the current object unconditionally, ignoring DeleteOnFinalize, before adopting
-        /// the new pointer. Passing a borrowed wrapper here deletes memory the wrapper does not
-        /// own.
+        /// Deletes the current object only when this wrapper owns it and the new pointer differs,
+        /// before adopting the new pointer.
         /// </summary>
         public unsafe void SetInstance(NativeArray2* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -154,9 +153,9 @@ namespace NativeHandles
                 {
                     nativePtr = (NativeArray2*) ptr.ToPointer();
                 }
-                // Like SetInstance, this deletes the old object regardless of ownership before
-                // storing the new pointer.
-                this.DeleteInstance();
+                // Like SetInstance, this deletes the old object only when this wrapper owns it
+                // and the new pointer differs before storing the new pointer.
+                if (this._DeleteOnFinalize && nativePtr != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = nativePtr;
                 System.GC.KeepAlive(this);
             }

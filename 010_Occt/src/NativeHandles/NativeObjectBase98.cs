@@ -68,12 +68,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current native object even when DeleteOnFinalize is false, and keeps the old
-        /// ownership flag for the new pointer.
+        /// Frees the current native object only when this wrapper owns it and the new pointer
+        /// differs, and keeps the old ownership flag for the new pointer.
         /// </summary>
         public unsafe void SetInstance(AdvApp2Var_SysBase* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -105,7 +105,7 @@ namespace NativeHandles
 
                 // The old native object is deleted before the new pointer is stored; a zero value
                 // just leaves the wrapper empty.
-                DeleteInstance();
+                if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
 
                 GC.KeepAlive(this);

@@ -61,12 +61,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The current instance goes through DeleteInstance whatever DeleteOnFinalize says, so pass
-        /// an instance only when this handle may free the old one.
+        /// The current instance goes through DeleteInstance only when this wrapper owns it and the
+        /// new pointer differs.
         /// </summary>
         public unsafe void SetInstance(global::Graphic3d_BSDF* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -93,9 +93,9 @@ namespace NativeHandles
                 {
                     instance = (global::Graphic3d_BSDF*)value.ToPointer();
                 }
-                // As in SetInstance, the old instance is deleted even when the handle only
-                // borrowed it.
-                DeleteInstance();
+                // As in SetInstance, the old instance is deleted only when this wrapper
+                // owns it and the new pointer differs.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

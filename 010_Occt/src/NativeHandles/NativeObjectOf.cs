@@ -64,7 +64,7 @@ namespace NativeHandles {
 
 		public unsafe void SetInstance(T* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -80,7 +80,7 @@ namespace NativeHandles {
 			set
 			{
 				T* ptr = ToNativePointer(value);
-				DeleteInstance();
+				if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
 				_NativeInstance = ptr;
 				GC.KeepAlive(this);
 			}

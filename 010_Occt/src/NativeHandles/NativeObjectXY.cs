@@ -50,12 +50,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// This deletes the current native object whether or not DeleteOnFinalize is set. Do not
-        /// use it on a wrapper that shares its pointer with another owner.
+        /// This deletes the current native object only when this wrapper owns it and the new
+        /// pointer differs.
         /// </summary>
         public void SetInstance(global::NCollection_CellFilter_InspectorXY* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -83,9 +83,9 @@ namespace NativeHandles
                 {
                     se = (global::NCollection_CellFilter_InspectorXY*)ptr.ToPointer();
                 }
-                // The old instance is deleted before the new pointer is stored. Setting the same
-                // pointer again frees it and leaves a dangling value.
-                this.DeleteInstance();
+                // The old instance is deleted before the new pointer is stored, only when this
+                // wrapper owns it and the new pointer differs.
+                if (this._DeleteOnFinalize && se != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = se;
                 GC.KeepAlive(this);
             }

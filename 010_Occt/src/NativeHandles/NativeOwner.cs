@@ -60,9 +60,9 @@ namespace NativeHandles
 
 		public void SetInstance(global::TopOpeBRepBuild_LoopClassifier* instance)
 		{
-			// Frees the current object before taking the new one, so the old pointer must not be
-			// shared elsewhere; this runs regardless of DeleteOnFinalize.
-			DeleteInstance();
+			// Frees the current object before taking the new one; this runs only when this
+			// wrapper owns it and the new pointer differs.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -89,7 +89,7 @@ namespace NativeHandles
 					p1 = (global::TopOpeBRepBuild_LoopClassifier*)instancePtr.ToPointer();
 				// Assigning also deletes the previous instance; setting zero leaves the wrapper
 				// disposed.
-				DeleteInstance();
+				if (_DeleteOnFinalize && p1 != _NativeInstance) DeleteInstance();
 				_NativeInstance = p1;
 				GC.KeepAlive(this);
 			}

@@ -63,8 +63,9 @@ public abstract class NativePairBase : System.IDisposable, System.ICloneable
 
     public unsafe  void SetInstance(global::BOPDS_Pair* instance)
     { 
-        // The old pair is freed without checking the owning flag before the new pointer is stored.
-        DeleteInstance();
+        // The old pair is freed only when this wrapper owns it and the new pointer differs before
+        // the new pointer is stored.
+        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
         _NativeInstance = instance;
     }
 
@@ -83,9 +84,9 @@ public abstract class NativePairBase : System.IDisposable, System.ICloneable
             }
             else { v__ = (global::BOPDS_Pair*)value.ToPointer(); };
 
-            // Assigning a pointer, including zero, first frees the current pair regardless of
-            // ownership.
-            DeleteInstance();
+            // Assigning a pointer, including zero, first frees the current pair only when
+            // this wrapper owns it and the new pointer differs.
+            if (_DeleteOnFinalize && v__ != _NativeInstance) DeleteInstance();
             _NativeInstance = v__;
             GC.KeepAlive(this);
         }

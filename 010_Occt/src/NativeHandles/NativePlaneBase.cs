@@ -59,12 +59,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current pointer regardless of _DeleteOnFinalize before taking the new one, so
-        /// a borrowed pointer should not be in place when this is called.
+        /// Frees the current pointer only when this wrapper owns it and the new pointer differs
+        /// before taking the new one.
         /// </summary>
         public unsafe void SetInstance(gp_Pln* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -91,9 +91,9 @@ namespace NativeHandles
                 {
                     tmp = (gp_Pln*) intPtr0.ToPointer();
                 }
-                // Like SetInstance, this deletes the previous native object unconditionally before
-                // storing the new pointer.
-                DeleteInstance();
+                // Like SetInstance, this deletes the previous native object only when this wrapper
+                // owns it and the new pointer differs before storing the new pointer.
+                if (_DeleteOnFinalize && tmp != _NativeInstance) DeleteInstance();
                 _NativeInstance = tmp;
                 GC.KeepAlive(this);
             }

@@ -66,9 +66,9 @@ namespace NativeHandles
         /// <param name="instance"></param>
         public unsafe void SetInstance(global::DsgPrs_XYZPlanePresentation* instance)
         {
-            // Frees the current instance whatever the ownership flag says, then stores the new
-            // pointer.
-            DeleteInstance();
+            // Frees the current instance only when this wrapper owns it and the new pointer
+            // differs, then stores the new pointer.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
     
@@ -87,7 +87,7 @@ namespace NativeHandles
             {
                 global::DsgPrs_XYZPlanePresentation* ptr = (value == IntPtr.Zero) ? null : (global::DsgPrs_XYZPlanePresentation*)value.ToPointer();
                 // Assigning the pointer frees the previous instance before storing the new one.
-                DeleteInstance();
+                if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 GC.KeepAlive(this);
             }

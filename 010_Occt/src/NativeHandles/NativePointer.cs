@@ -87,8 +87,9 @@ namespace NativeHandles
         /// <param name="instance">A pointer ot a native instance to be set.</param>
         public unsafe void SetInstance(NativeCollectionData* instance)
         {
-            // Deletes the current data even when it is not owned, so use this only on owned data.
-            this.DeleteInstance();
+            // Deletes the current data only when this wrapper owns it and the new pointer
+            // differs.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -120,8 +121,7 @@ namespace NativeHandles
                     instance = (NativeCollectionData*)value.ToPointer();
                 }
 
-                // Passing the current pointer frees it and then stores the freed address.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 
                 _NativeInstance = instance;
                 GC.KeepAlive(this);

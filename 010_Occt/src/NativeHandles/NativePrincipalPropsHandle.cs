@@ -104,7 +104,7 @@ namespace NativeHandles
 		/// </summary>
 		public unsafe void SetInstance(GProp_PrincipalProps* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			this._NativeInstance = instance;
 		}
 
@@ -125,7 +125,7 @@ namespace NativeHandles
 				// A zero IntPtr becomes a null pointer, which marks the wrapper as disposed.
 				GProp_PrincipalProps* valueN = value == IntPtr.Zero ? null : (GProp_PrincipalProps*)value.ToPointer();
 				// The previous object is freed before the new address is stored.
-				this.DeleteInstance();
+				if (this._DeleteOnFinalize && valueN != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = valueN;
 				GC.KeepAlive(this);
 			}

@@ -42,7 +42,7 @@ namespace NativeHandles
                 else
                     _value = (ShapeAnalysis_FreeBoundsProperties*)instancePtr.ToPointer();
                 // The previous instance is freed before the new pointer is stored.
-                DeleteInstance();
+                if (_DeleteOnFinalize && _value != _NativeInstance) DeleteInstance();
                 _NativeInstance = _value; GC.KeepAlive(this);
             }
         }
@@ -91,9 +91,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance(ShapeAnalysis_FreeBoundsProperties* instance)
         {
-            // Deletes the current instance no matter who owns it, and leaves the ownership flag
-            // unchanged.
-            DeleteInstance();
+            // Deletes the current instance only when this wrapper owns it and the new pointer
+            // differs, and leaves the ownership flag unchanged.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 

@@ -63,12 +63,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The current object is deleted whether or not this wrapper owns it, and _DeleteOnFinalize
-        /// keeps its old value for the new pointer.
+        /// The current object is deleted only when this wrapper owns it and the new pointer
+        /// differs, and _DeleteOnFinalize keeps its old value for the new pointer.
         /// </summary>
         public unsafe void SetInstance(global::MoniTool_DataInfo* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -96,9 +96,9 @@ namespace NativeHandles
                 {
                     voidPtr = right.ToPointer();
                 }
-                // As with SetInstance, the old object is deleted regardless of the ownership flag
-                // before the new pointer is stored.
-                this.DeleteInstance();
+                // As with SetInstance, the old object is deleted only when this wrapper owns it
+                // and the new pointer differs before the new pointer is stored.
+                if (this._DeleteOnFinalize && voidPtr != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = (global::MoniTool_DataInfo*) voidPtr;
                 GC.KeepAlive(this);
             }
@@ -400,11 +400,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the current object even when it is borrowed, and keeps the old ownership flag.
+        /// Deletes the current object only when this wrapper owns it and the new pointer differs,
+        /// and keeps the old ownership flag.
         /// </summary>
         public unsafe void SetInstance(global::MoniTool_Stat* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -429,9 +430,9 @@ namespace NativeHandles
                 {
                     voidPtr = right.ToPointer();
                 }
-                // The old object is deleted before the new address is stored, whatever the
-                // ownership flag.
-                this.DeleteInstance();
+                // The old object is deleted before the new address is stored, only when
+                // this wrapper owns it and the new pointer differs.
+                if (this._DeleteOnFinalize && voidPtr != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = (global::MoniTool_Stat*) voidPtr;
                 GC.KeepAlive(this);
             }
@@ -664,11 +665,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the current sentry regardless of ownership before replacing it.
+        /// Deletes the current sentry only when this wrapper owns it and the new
+        /// pointer differs before replacing it.
         /// </summary>
         public unsafe void SetInstance(global::MoniTool_TimerSentry* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -694,7 +696,7 @@ namespace NativeHandles
                     voidPtr = right.ToPointer();
                 }
                 // Deletion happens before the store; the ownership flag is left unchanged.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && voidPtr != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = (global::MoniTool_TimerSentry*) voidPtr;
                 GC.KeepAlive(this);
             }

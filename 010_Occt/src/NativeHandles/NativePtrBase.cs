@@ -58,12 +58,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// The current block goes through DeleteInstance regardless of ownership. The flag stays as
-        /// it was.
+        /// The current block goes through DeleteInstance only when this wrapper owns it and the new
+        /// pointer differs. The flag stays as it was.
         /// </summary>
         public void SetInstance(NativeVec2uData* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         #region memory address handle
@@ -90,7 +90,7 @@ namespace NativeHandles
                     instance = (NativeVec2uData*)intPtr.ToPointer();
                 }
                 // The old block is released before the new address is adopted.
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

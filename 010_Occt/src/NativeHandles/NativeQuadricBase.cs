@@ -47,8 +47,9 @@ namespace NativeHandles
 
 		public void SetInstance(global::Prs3d_ToolQuadric* instance)
 		{
-			// The old tool is freed no matter what the ownership flag says.
-			DeleteInstance();
+			// The old tool is freed only when this wrapper owns it and the
+			// new pointer differs.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -66,7 +67,7 @@ namespace NativeHandles
 			{
 				global::Prs3d_ToolQuadric* instance = value == IntPtr.Zero ? null : (global::Prs3d_ToolQuadric*)value.ToPointer();
 				// The previous instance is freed before the new pointer is stored.
-				DeleteInstance();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

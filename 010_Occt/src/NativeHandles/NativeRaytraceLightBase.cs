@@ -50,11 +50,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the current light regardless of DeleteOnFinalize, then adopts the new pointer.
+        /// Deletes the current light only when this wrapper owns it and the new pointer differs,
+        /// then adopts the new pointer.
         /// </summary>
         public unsafe void SetInstance(global::OpenGl_RaytraceLight* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -74,7 +75,7 @@ namespace NativeHandles
             set
             {
                 global::OpenGl_RaytraceLight* instance = value == IntPtr.Zero ? null : (global::OpenGl_RaytraceLight*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -53,7 +53,7 @@ namespace NativeHandles
 			// The current native object is released before the new pointer is stored.
 			// _DeleteOnFinalize is not changed, so the old ownership setting carries over to the
 			// new pointer.
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		
@@ -75,9 +75,7 @@ namespace NativeHandles
 					ptr = null;
 				else 
 					ptr = (XSControl_Reader *)_0.ToPointer();
-				// Releasing before assignment means setting the same pointer again deletes the
-				// object and then stores a dangling address.
-				DeleteInstance();
+				if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
 				_NativeInstance = ptr;
 				GC.KeepAlive(this);
 			}

@@ -62,11 +62,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The old pointer is freed regardless of DeleteOnFinalize, and the flag is left unchanged.
+        /// The old pointer is freed only when this wrapper owns it and the new pointer differs, and
+        /// the flag is left unchanged.
         /// </summary>
         public unsafe void SetInstance(Interface_ReaderLib* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -91,9 +92,9 @@ namespace NativeHandles
                 else
                     tmp = (Interface_ReaderLib*)instance.ToPointer();
 
-                // The old pointer is freed before the new one is stored. Assigning the same
-                // pointer again leaves a freed pointer behind.
-                this.DeleteInstance();
+                // The old pointer is freed before the new one is stored, only when this
+                // wrapper owns it and the new pointer differs.
+                if (this._DeleteOnFinalize && tmp != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = tmp;
                 GC.KeepAlive(this);
             }

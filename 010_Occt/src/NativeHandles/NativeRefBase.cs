@@ -54,7 +54,7 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(global::AppDef_ResConstraintOfMyGradientbisOfBSplineCompute* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -71,7 +71,7 @@ namespace NativeHandles
                 // Zero is mapped to null, leaving the wrapper reporting itself as disposed.
                 global::AppDef_ResConstraintOfMyGradientbisOfBSplineCompute* instance = value == IntPtr.Zero ? null : (global::AppDef_ResConstraintOfMyGradientbisOfBSplineCompute*)value.ToPointer();
                 // The old object is freed before the replacement pointer is stored.
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
             }
         }

@@ -58,12 +58,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// DeleteInstance is called on the current block first, regardless of the ownership flag.
-        /// The flag stays unchanged.
+        /// DeleteInstance is called on the current block first, only when this wrapper owns it
+        /// and the new pointer differs. The flag stays unchanged.
         /// </summary>
         public void SetInstance(NativeVec2iData* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         #region memory address handle
@@ -91,7 +91,7 @@ namespace NativeHandles
                 }
                 // The old block is released through DeleteInstance before the new address is
                 // adopted.
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

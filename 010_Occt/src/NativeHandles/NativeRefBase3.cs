@@ -46,11 +46,12 @@ public abstract class NativeRefBase3 : IDisposable, ICloneable
 	}
 
 	/// <summary>
-	/// Deletes the current box even when it is borrowed, then stores the new pointer.
+	/// Deletes the current box only when this wrapper owns it and the new pointer
+	/// differs, then stores the new pointer.
 	/// </summary>
 	public unsafe void SetInstance(NativeBndBox3d* instance)
 	{
-		this.DeleteInstance();
+		if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 		this._NativeInstance = instance;
 	}
 
@@ -78,7 +79,7 @@ public abstract class NativeRefBase3 : IDisposable, ICloneable
 			{
 				instance = (NativeBndBox3d*)value.ToPointer();
 			}
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 			GC.KeepAlive(this);
 		}

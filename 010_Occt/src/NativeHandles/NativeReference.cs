@@ -57,8 +57,9 @@ namespace NativeHandles
 
 		public void SetInstance(global::TopOpeBRepBuild_AreaBuilder* instance)
 		{
-			// Frees the current object before replacing it, whatever DeleteOnFinalize says.
-			DeleteInstance();
+			// Frees the current object before replacing it, only when this wrapper owns it
+			// and the new pointer differs.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -82,7 +83,7 @@ namespace NativeHandles
 				else
 					p1 = (global::TopOpeBRepBuild_AreaBuilder*)instancePtr.ToPointer();
 				// Assigning deletes the previous instance; zero leaves the wrapper disposed.
-				DeleteInstance();
+				if (_DeleteOnFinalize && p1 != _NativeInstance) DeleteInstance();
 				_NativeInstance = p1;
 				GC.KeepAlive(this);
 			}

@@ -60,11 +60,12 @@ namespace NativeHandles
 		
 		
         /// <summary>
-        /// The old object is deleted even when the flag is false, and the flag stays as it was.
+        /// The old object is deleted only when this wrapper owns it and the new pointer
+        /// differs, and the flag stays as it was.
         /// </summary>
         public unsafe void SetInstance(global::ChFiDS_Regul* instance)
         {
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -92,9 +93,9 @@ namespace NativeHandles
 				else
 					p = (global::ChFiDS_Regul*)cs.ToPointer();
 
-				// The current object is deleted before the new address is stored, whatever the
-				// ownership flag says.
-				this.DeleteInstance();
+				// The current object is deleted before the new address is stored, only when
+				// this wrapper owns it and the new pointer differs.
+				if (this._DeleteOnFinalize && p != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = p;
 				GC.KeepAlive(this);
 			}

@@ -59,7 +59,7 @@ namespace NativeHandles
 
         public unsafe void SetInstance(global::BRepApprox_ResConstraintOfMyGradientbisOfTheComputeLineOfApprox* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -84,7 +84,7 @@ namespace NativeHandles
                 {
                     instance = (global::BRepApprox_ResConstraintOfMyGradientbisOfTheComputeLineOfApprox*)value.ToPointer();
                 }
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
             }
         }

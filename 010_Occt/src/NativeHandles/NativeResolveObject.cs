@@ -70,9 +70,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance(ProjLib_PrjResolve* instance)
         {
-            // The old instance is deleted even when it is not owned, and DeleteOnFinalize is left
-            // unchanged for the new pointer.
-            DeleteInstance();
+            // The old instance is deleted only when this wrapper owns it and the new pointer
+            // differs, and DeleteOnFinalize is left unchanged for the new pointer.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [Browsable(false)]
@@ -100,9 +100,9 @@ namespace NativeHandles
                 {
                     p = (ProjLib_PrjResolve*)ptr.ToPointer();
                 }
-                // The current native object is deleted before the new pointer is stored, whatever
-                // DeleteOnFinalize says.
-                DeleteInstance();
+                // The current native object is deleted before the new pointer is stored, only
+                // when this wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && p != _NativeInstance) DeleteInstance();
                 _NativeInstance = p;
                 GC.KeepAlive(this);
             }

@@ -48,9 +48,9 @@ namespace NativeHandles
 					void* pointer = intPtr.ToPointer();
 					instance = (GccAna_Lin2dTanPar*)pointer;
 				}
-				// The held object is released before the new pointer is stored. Never assign the
-				// pointer already held, because it is freed first and then stored again.
-				DeleteInstance();
+				// The held object is released before the new pointer is stored, only when this
+				// wrapper owns it and the new pointer differs.
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}
@@ -146,9 +146,9 @@ namespace NativeHandles
 
 		public unsafe void SetInstance(GccAna_Lin2dTanPar* instance)
 		{
-			// Frees the current object even when DeleteOnFinalize is false, just as the
-			// NativeInstancePtr setter does.
-			DeleteInstance();
+			// Frees the current object only when this wrapper owns it and the new
+			// pointer differs, just as the NativeInstancePtr setter does.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 

@@ -64,9 +64,9 @@ namespace NativeHandles
 		/// <param name="instance">An inner instance.</param>
 		public void SetInstance(Contap_TheSegmentOfTheSearch* instance)
 		{
-			// The old segment is deleted even when the wrapper did not own it; the new pointer
-			// then takes its place.
-			DeleteInstance();
+			// The old segment is deleted only when this wrapper owns it and the new pointer
+			// differs; the new pointer then takes its place.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		#region Property(NativeInstance7EE2E993CCE788CF)
@@ -101,7 +101,7 @@ namespace NativeHandles
 
 				// Assigning through the property releases the previous segment before storing the
 				// new one.
-				DeleteInstance();
+				if (_DeleteOnFinalize && value_native != _NativeInstance) DeleteInstance();
 				_NativeInstance = value_native;
 				GC.KeepAlive(this);
 			}

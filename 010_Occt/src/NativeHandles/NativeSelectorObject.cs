@@ -51,11 +51,12 @@ namespace NativeHandles
 			}
 		}
 		/// <summary>
-		/// Frees the held instance without checking ownership before taking the new pointer.
+		/// Frees the held instance only when this wrapper owns it and the new pointer
+		/// differs before taking the new pointer.
 		/// </summary>
 		public void SetInstance(global::BRepMesh_SelectorOfDataStructureOfDelaun* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		[XmlIgnore]
@@ -73,9 +74,7 @@ namespace NativeHandles
 			set
 			{
 				global::BRepMesh_SelectorOfDataStructureOfDelaun* inPtr = (value == IntPtr.Zero) ? null : ((global::BRepMesh_SelectorOfDataStructureOfDelaun*)value.ToPointer());
-				// Deleting the old pointer before assigning means assigning the same address
-				// leaves a freed pointer held.
-				DeleteInstance();
+				if (_DeleteOnFinalize && inPtr != _NativeInstance) DeleteInstance();
 				_NativeInstance = inPtr;
 				GC.KeepAlive(this);
 			}

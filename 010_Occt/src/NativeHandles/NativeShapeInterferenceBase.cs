@@ -74,7 +74,7 @@ namespace NativeHandles
 		{
 			// The old instance is released before the new pointer is stored. Doing it in the other
 			// order would pass the new pointer to DeleteInstance.
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		#endregion
@@ -107,9 +107,8 @@ namespace NativeHandles
 					nativeValue = (TopOpeBRepDS_ShapeShapeInterference*)temp2.ToPointer();
 				}
 				
-				// The current instance goes through DeleteInstance before being replaced, so its
-				// ownership is not consulted here.
-				DeleteInstance();
+				// The current instance goes through DeleteInstance before being replaced.
+				if (_DeleteOnFinalize && nativeValue != _NativeInstance) DeleteInstance();
 				_NativeInstance = nativeValue;
 				GC.KeepAlive(this);
 			}

@@ -72,9 +72,9 @@ namespace NativeHandles
     /// </summary>
     public unsafe void SetInstance(TopOpeBRepBuild_ShapeSet* instance)
     {
-      // Frees the current object through DeleteInstance regardless of DeleteOnFinalize, so a
-      // borrowed pointer passed in earlier would be freed here too.
-      DeleteInstance();
+      // Frees the current object through DeleteInstance only when this wrapper owns it and
+      // the new pointer differs.
+      if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       _NativeInstance = instance;
     }
 
@@ -104,9 +104,9 @@ namespace NativeHandles
         {
           instancePointer = (TopOpeBRepBuild_ShapeSet*)tempValue.ToPointer();
         }
-        // The old object is released before the new pointer is stored; assigning the same address
-        // frees it and then keeps the freed address.
-        DeleteInstance();
+        // The old object is released before the new pointer is stored, only when this wrapper
+        // owns it and the new pointer differs.
+        if (_DeleteOnFinalize && instancePointer != _NativeInstance) DeleteInstance();
         _NativeInstance = instancePointer;
         System.GC.KeepAlive(this);
       }

@@ -62,12 +62,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The old pointer is freed even when DeleteOnFinalize is false, and the flag is left
-        /// unchanged.
+        /// The old pointer is freed only when this wrapper owns it and the new pointer
+        /// differs, and the flag is left unchanged.
         /// </summary>
         public unsafe void SetInstance(Interface_ShareFlags* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -92,9 +92,9 @@ namespace NativeHandles
                 else
                     tmp = (Interface_ShareFlags*)instance.ToPointer();
 
-                // The old pointer is freed first, so assigning the same pointer again leaves a
-                // freed pointer behind.
-                this.DeleteInstance();
+                // The old pointer is freed first, only when this wrapper owns it and the new
+                // pointer differs.
+                if (this._DeleteOnFinalize && tmp != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = tmp;
                 GC.KeepAlive(this);
             }

@@ -66,8 +66,9 @@ namespace NativeHandles
         /// <remarks>销毁掉托管类之前包含的非托管实例的指针所指向的内存空间.</remarks>
         public unsafe void SetInstance(global::TopOpeBRepTool_SolidClassifier* instance)
         {
-            // Deletes the old instance whatever the flag says. The flag stays for the new pointer.
-            DeleteInstance();
+            // Deletes the old instance only when this wrapper owns it and the new pointer differs.
+            // The flag stays for the new pointer.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 
             _NativeInstance = instance;
         }
@@ -99,7 +100,7 @@ namespace NativeHandles
                     tempInstance = (global::TopOpeBRepTool_SolidClassifier*)tempValue.ToPointer();
 
                 // The old instance is freed before replacement.
-                DeleteInstance();
+                if (_DeleteOnFinalize && tempInstance != _NativeInstance) DeleteInstance();
                 _NativeInstance = tempInstance;
                 System.GC.KeepAlive(this);
             }

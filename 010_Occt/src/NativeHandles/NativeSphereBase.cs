@@ -54,12 +54,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Always deletes the current pointer before storing the new one, even when this wrapper
-        /// does not own it.
+        /// Deletes the current pointer before storing the new one, only when this wrapper owns
+        /// it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(gp_Sphere* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -88,7 +88,7 @@ namespace NativeHandles
                 }
                 // Setting the pointer releases the old native object first; assigning zero leaves
                 // the wrapper disposed.
-                DeleteInstance();
+                if (_DeleteOnFinalize && tmp != _NativeInstance) DeleteInstance();
                 _NativeInstance = tmp;
                 GC.KeepAlive(this);
             }

@@ -61,9 +61,9 @@ namespace NativeHandles
         //---------------------------------------------------------------------
         public void SetInstance(Bnd_Sphere* instance)
         {
-            // The current instance is freed even when this handle does not own it. The new pointer
-            // keeps the old ownership flag.
-            DeleteInstance();
+            // The current instance is freed only when this wrapper owns it and the new pointer
+            // differs. The new pointer keeps the old ownership flag.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -83,7 +83,7 @@ namespace NativeHandles
             {
                 // IntPtr.Zero becomes null, so the handle ends up disposed.
                 Bnd_Sphere* instance = value == IntPtr.Zero ? null : (Bnd_Sphere*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

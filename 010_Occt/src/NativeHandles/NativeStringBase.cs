@@ -54,12 +54,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The old string is deleted unconditionally before the new pointer is stored, even if this
-        /// handle only borrowed it.
+        /// The old string is deleted only when this wrapper owns it and the new pointer differs
+        /// before the new pointer is stored.
         /// </summary>
         public unsafe void SetInstance(global::TCollection_AsciiString* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -86,8 +86,9 @@ namespace NativeHandles
                 {
                     instance = (global::TCollection_AsciiString*)value.ToPointer();
                 }
-                // Deletes the previous instance whatever the ownership flag says.
-                DeleteInstance();
+                // Deletes the previous instance only when this wrapper owns it
+                // and the new pointer differs.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

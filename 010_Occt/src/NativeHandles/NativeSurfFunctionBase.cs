@@ -25,9 +25,9 @@ namespace NativeHandles
         }
         public void SetInstance(IntPatch_TheSurfFunction* instance)
         {
-            // The current object is released before the new pointer is stored, whatever
-            // _DeleteOnFinalize says.
-            DeleteInstance();
+            // The current object is released before the new pointer is stored, only
+            // when this wrapper owns it and the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [System.Xml.Serialization.XmlIgnore]
@@ -55,7 +55,7 @@ namespace NativeHandles
                 }
                 // The old instance is released only after conversion. Zero maps to null, so the
                 // wrapper then reports IsDisposed.
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

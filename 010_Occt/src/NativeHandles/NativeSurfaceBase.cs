@@ -41,12 +41,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the previous pointer unconditionally, whatever the ownership flag says, before
-        /// storing the new one.
+        /// Frees the previous pointer only when this wrapper owns it and the new pointer
+        /// differs, before storing the new one.
         /// </summary>
         public unsafe void SetInstance(global::GeomAPI_PointsToBSplineSurface* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -71,9 +71,9 @@ namespace NativeHandles
                 {
                     instance = (global::GeomAPI_PointsToBSplineSurface*)value.ToPointer();
                 }
-                // The old pointer is freed even when it is not owned; assigning the current
-                // pointer again frees it and then keeps it.
-                DeleteInstance();
+                // The old pointer is freed only when this wrapper owns it and the new
+                // pointer differs.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 global::System.GC.KeepAlive(this);
             }

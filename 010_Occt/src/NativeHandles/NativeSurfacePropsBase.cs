@@ -67,12 +67,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// The old instance is deleted whatever _DeleteOnFinalize holds, so a borrowed pointer is
-		/// freed here too.
+		/// The old instance is deleted only when this wrapper owns it and the new pointer
+		/// differs.
 		/// </summary>
 		public unsafe void SetInstance(global::BRepLProp_SLProps* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -98,8 +98,8 @@ namespace NativeHandles
 					instance = (global::BRepLProp_SLProps*)value.ToPointer();
 				}
 				// As with SetInstance, the current instance is deleted before the new pointer is
-				// stored, regardless of ownership.
-				DeleteInstance();
+				// stored, only when this wrapper owns it and the new pointer differs.
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

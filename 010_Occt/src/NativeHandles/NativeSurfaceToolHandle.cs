@@ -102,8 +102,9 @@ namespace NativeHandles
         /// <param name="instance"></param>
         unsafe public void SetInstance(BRepApprox_SurfaceTool* instance)
         {
-	        // The old object is deleted regardless of _DeleteOnFinalize before the swap.
-	        DeleteInstance();
+	        // The old object is deleted only when this wrapper owns it and the new
+	        // pointer differs before the swap.
+	        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 	        _NativeInstance = instance;
         }
 
@@ -134,9 +135,9 @@ namespace NativeHandles
 			        instance = (BRepApprox_SurfaceTool*) value.ToPointer();	// without type safety
 		        }
 
-		        // The old object is deleted unconditionally, so assigning the current value leaves
-		        // a freed pointer stored.
-		        DeleteInstance();
+		        // The old object is deleted only when this wrapper owns it and the new pointer
+		        // differs.
+		        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 		        _NativeInstance = instance;
 		        // Keeps the object alive through the swap.
 		        GC.KeepAlive(this);

@@ -82,7 +82,7 @@ namespace NativeHandles
 		/// </summary>
 		public unsafe void SetInstance(BRepFill_TrimSurfaceTool* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			this._NativeInstance = instance;
 		}
 
@@ -103,7 +103,7 @@ namespace NativeHandles
 				// A zero IntPtr becomes a null pointer, leaving the wrapper in the disposed state.
 				BRepFill_TrimSurfaceTool* valueN = value == IntPtr.Zero ? null : (BRepFill_TrimSurfaceTool*)value.ToPointer();
 				// The old object is deleted before the new pointer is stored.
-				this.DeleteInstance();
+				if (this._DeleteOnFinalize && valueN != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = valueN;
 				GC.KeepAlive(this);
 			}

@@ -52,18 +52,18 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the held object first, ignoring the ownership flag, and then adopts the new
-        /// pointer.
+        /// Deletes the held object first, only when this wrapper owns it and the new pointer
+        /// differs, and then adopts the new pointer.
         /// </summary>
         public unsafe void SetInstance(BRepSweep_Prism* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             _NativeInstance = instance;
         }
 
         /// <summary>
-        /// The setter frees the previous native object before storing the new address, regardless
-        /// of ownership.
+        /// The setter frees the previous native object before storing the new address, only when
+        /// this wrapper owns it and the new pointer differs.
         /// </summary>
         [XmlIgnore]
         [Browsable(false)]
@@ -84,7 +84,7 @@ namespace NativeHandles
                 } else {
                     handle1 = (BRepSweep_Prism*) value2.ToPointer();
                 }
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && handle1 != this._NativeInstance) this.DeleteInstance();
                 _NativeInstance = handle1;
                 GC.KeepAlive(this);
             }

@@ -61,9 +61,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance(global::BlendFunc_Tensor* instance)
         {
-            // Calls DeleteInstance on the current pointer before replacing it, whatever
-            // DeleteOnFinalize says.
-            DeleteInstance();
+            // Calls DeleteInstance on the current pointer before replacing it, only
+            // when this wrapper owns it and the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -98,7 +98,7 @@ namespace NativeHandles
 
                 // Calls DeleteInstance on the previous object before storing the new address.
                 // IntPtr.Zero leaves the wrapper in the released state.
-                DeleteInstance();
+                if (_DeleteOnFinalize && rValue != _NativeInstance) DeleteInstance();
 
                 _NativeInstance = rValue;
 

@@ -47,9 +47,9 @@ namespace NativeHandles
 
 		public void SetInstance(global::Prs3d_Text* instance)
 		{
-			// The old text is freed no matter what the ownership flag says, and the flag is not
-			// changed.
-			DeleteInstance();
+			// The old text is freed only when this wrapper owns it and the new pointer differs,
+			// and the flag is not changed.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -67,7 +67,7 @@ namespace NativeHandles
 			{
 				global::Prs3d_Text* instance = value == IntPtr.Zero ? null : (global::Prs3d_Text*)value.ToPointer();
 				// The previous instance is freed before the new pointer is stored.
-				DeleteInstance();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

@@ -51,8 +51,9 @@ namespace NativeHandles
 
 		public void SetInstance (global::IntRes2d_Transition* instance)
 		{
-			// Frees the current instance even if it is not owned, before adopting the new one.
-			DeleteInstance ();
+			// Frees the current instance only when this wrapper owns it and the new pointer
+			// differs, before adopting the new one.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance ();
 			_NativeInstance = instance;
 		}
 
@@ -71,7 +72,7 @@ namespace NativeHandles
 			{
 				global::IntRes2d_Transition* native = value == IntPtr.Zero ? null : (global::IntRes2d_Transition*) value.ToPointer ();
 				// Assigning frees the old instance first; IntPtr.Zero leaves the wrapper disposed.
-				DeleteInstance ();
+				if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance ();
 				_NativeInstance = native;
 				GC.KeepAlive (this);
 			}

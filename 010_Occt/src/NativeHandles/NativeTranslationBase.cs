@@ -52,12 +52,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The old instance is deleted even if not owned, then replaced. Reusing the same pointer
-        /// leaves it dangling.
+        /// The old instance is deleted only when this wrapper owns it and the new pointer
+        /// differs, then replaced.
         /// </summary>
         public unsafe void SetInstance(Plate_GlobalTranslationConstraint* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -84,7 +84,7 @@ namespace NativeHandles
                     pointer = (Plate_GlobalTranslationConstraint*)((void*)ptr);
                 }
                 // Assigning deletes the current native object first; zero just releases it.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && pointer != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = pointer;
                 GC.KeepAlive(this);
             }

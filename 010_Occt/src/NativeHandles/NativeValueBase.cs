@@ -58,12 +58,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// DeleteInstance runs on the current block whatever the ownership flag says; the flag is
-        /// not changed.
+        /// DeleteInstance runs on the current block only when this wrapper owns it and the new
+        /// pointer differs; the flag is not changed.
         /// </summary>
         public void SetInstance(NativeVec2bData* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         #region memory address handle
@@ -90,7 +90,7 @@ namespace NativeHandles
                     instance = (NativeVec2bData*)intPtr.ToPointer();
                 }
                 // The old block is released before the new address is adopted.
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

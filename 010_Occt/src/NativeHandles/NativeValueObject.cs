@@ -45,12 +45,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Deletes the current instance before swapping in the new one, even when this wrapper does
-		/// not own it.
+		/// Deletes the current instance before swapping in the new one, only when this wrapper owns
+		/// it and the new pointer differs.
 		/// </summary>
 		public unsafe void SetInstance(NativeVec2* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -67,7 +67,7 @@ namespace NativeHandles
 			{
 				// The new pointer is computed first, then the old instance is freed and replaced.
 				NativeVec2* p = (value == IntPtr.Zero)? null: (NativeVec2*) value.ToPointer();
-				DeleteInstance();
+				if (_DeleteOnFinalize && p != _NativeInstance) DeleteInstance();
 				_NativeInstance =p;
 				GC.KeepAlive(this);
 			}

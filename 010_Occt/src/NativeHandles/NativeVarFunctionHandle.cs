@@ -66,9 +66,9 @@ namespace NativeHandles
         /// </summary>
         public void SetInstance(global::math_MultipleVarFunction* instance)
         {
-            // Deletes the previous instance regardless of ownership, and leaves the flag unchanged
-            // for the new pointer.
-            DeleteInstance();
+            // Deletes the previous instance only when this wrapper owns it and the new pointer
+            // differs, and leaves the flag unchanged for the new pointer.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 
             _NativeInstance = instance;
         }
@@ -96,8 +96,9 @@ namespace NativeHandles
                 }
                 else
                     res = (global::math_MultipleVarFunction*)intPtr.ToPointer();
-                // The previous instance is deleted without checking the ownership flag.
-                DeleteInstance();
+                // The previous instance is deleted only when this wrapper owns it and
+                // the new pointer differs.
+                if (_DeleteOnFinalize && res != _NativeInstance) DeleteInstance();
 
                 _NativeInstance = res;
                 GC.KeepAlive(this);

@@ -48,11 +48,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current wedge whatever the ownership flag, then stores the new pointer.
+        /// Frees the current wedge only when this wrapper owns it and the new pointer
+        /// differs, then stores the new pointer.
         /// </summary>
         public unsafe void SetInstance(BRepPrim_GWedge* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -73,7 +74,7 @@ namespace NativeHandles
                 BRepPrim_GWedge* gwedgePtr = value == System.IntPtr.Zero
                     ? (BRepPrim_GWedge*)null
                     : (BRepPrim_GWedge*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && gwedgePtr != _NativeInstance) DeleteInstance();
                 _NativeInstance = gwedgePtr;
                 GC.KeepAlive(this);
             }

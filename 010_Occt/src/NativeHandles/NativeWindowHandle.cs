@@ -66,9 +66,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance( Draw_Window* instance )
         {
-            // The old instance is deleted whatever DeleteOnFinalize says, so pass only a pointer
-            // this wrapper may free.
-            DeleteInstance();
+            // The old instance is deleted only when this wrapper owns it and the new pointer
+            // differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -86,9 +86,9 @@ namespace NativeHandles
             set
             {
                 Draw_Window* val = (Draw_Window*)value.ToPointer();
-                // Assigning frees the current native object first; assigning the same pointer back
-                // would leave a freed pointer.
-                DeleteInstance();
+                // Assigning frees the current native object first, only when this wrapper owns it
+                // and the new pointer differs.
+                if (_DeleteOnFinalize && val != _NativeInstance) DeleteInstance();
                 _NativeInstance = val;
                 GC.KeepAlive( this );
             }

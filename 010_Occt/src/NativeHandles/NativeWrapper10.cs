@@ -40,11 +40,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// DeleteInstance runs before the new pointer is stored, whatever DeleteOnFinalize holds.
+        /// DeleteInstance runs before the new pointer is stored, only when this wrapper owns it
+        /// and the new pointer differs.
         /// </summary>
         public void SetInstance(global::Geom2dLProp_Curve2dTool* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [global::System.ComponentModel.Browsable(false)]
@@ -67,7 +68,7 @@ namespace NativeHandles
                     instance = null;
                 else
                     instance = (global::Geom2dLProp_Curve2dTool*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 global::System.GC.KeepAlive(this);
             }

@@ -49,12 +49,12 @@ namespace NativeHandles
 			
 		}
 		/// <summary>
-		/// DeleteInstance is called here without checking DeleteOnFinalize, and the new pointer
-		/// keeps the current ownership flag.
+		/// DeleteInstance is called here only when this wrapper owns it and the new pointer
+		/// differs, and the new pointer keeps the current ownership flag.
 		/// </summary>
 		public unsafe void SetInstance(GeomInt_BSpParLeastSquareOfMyBSplGradientOfTheComputeLineOfWLApprox* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		[Browsable(false), XmlIgnore]
@@ -72,7 +72,7 @@ namespace NativeHandles
 			// IntPtr.Zero leaves the wrapper released.
 			set
 			{
-				DeleteInstance();
+				if (_DeleteOnFinalize && value.ToPointer() != _NativeInstance) DeleteInstance();
 				_NativeInstance = (IntPtr.Zero == value) ? (null) : ((GeomInt_BSpParLeastSquareOfMyBSplGradientOfTheComputeLineOfWLApprox*)value.ToPointer());
 				GC.KeepAlive(this);
 			}

@@ -57,9 +57,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance(global::Select3D_Pnt* instance)
         {
-            // The old instance is deleted without checking _DeleteOnFinalize, so a borrowed
-            // pointer is freed here as well.
-            this.DeleteInstance();
+            // The old instance is deleted only when this wrapper owns it and the new
+            // pointer differs.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -85,9 +85,9 @@ namespace NativeHandles
                 {
                     pntPtr = (global::Select3D_Pnt*) ptr.ToPointer();
                 }
-                // Assigning the pointer deletes the current instance first, whatever the ownership
-                // flag says.
-                this.DeleteInstance();
+                // Assigning the pointer deletes the current instance first, only when this wrapper
+                // owns it and the new pointer differs.
+                if (this._DeleteOnFinalize && pntPtr != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = pntPtr;
                 GC.KeepAlive(this);
             }

@@ -67,12 +67,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Frees the current instance before adopting the new one, even when DeleteOnFinalize is
-		/// false. Passing the same pointer back would leave it dangling.
+		/// Frees the current instance before adopting the new one, only when this wrapper owns
+		/// it and the new pointer differs.
 		/// </summary>
 		public unsafe void SetInstance(global::ShapeProcess_OperLibrary* instance)
 		{
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
 
@@ -94,7 +94,7 @@ namespace NativeHandles
 			set
 			{
 				global::ShapeProcess_OperLibrary* pointer = (value == IntPtr.Zero) ? null : ((global::ShapeProcess_OperLibrary*)value.ToPointer());
-				this.DeleteInstance();
+				if (this._DeleteOnFinalize && pointer != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = pointer;
 				GC.KeepAlive(this);
 			}

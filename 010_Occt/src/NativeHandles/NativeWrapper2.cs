@@ -61,9 +61,9 @@ namespace NativeHandles
         /// <param name="instance"></param>
         public unsafe void SetInstance(BRepClass3d_SolidExplorer* instance)
         {
-            // The current instance is freed whatever DeleteOnFinalize says, so do not pass a
-            // pointer still owned elsewhere.
-            DeleteInstance();
+            // The current instance is freed only when this wrapper owns it and the new
+            // pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 
             _NativeInstance = instance;
         }
@@ -89,7 +89,7 @@ namespace NativeHandles
 
                 // Setting the pointer frees the previous native object first, even when the new
                 // value is zero.
-                DeleteInstance();
+                if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();
 
                 _NativeInstance = native;
                 GC.KeepAlive(this);

@@ -49,9 +49,8 @@ public abstract class NativeWrapper3 : IDisposable, System.ICloneable {
   /// the default behavior is to delete the old instance
   /// </summary>
   public unsafe void SetInstance(global::IntTools_Range* instance) {
-    // The old instance is deleted whatever the value of DeleteOnFinalize, so a borrowed pointer
-    // passed in earlier would be freed here as well.
-    DeleteInstance();
+    // The old instance is deleted only when this wrapper owns it and the new pointer differs.
+    if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
     _NativeInstance = instance;
   }
 
@@ -74,9 +73,9 @@ public abstract class NativeWrapper3 : IDisposable, System.ICloneable {
       } else {
         arg0 = (global::IntTools_Range*)arg1.ToPointer();
       }
-      // Assigning the pointer also deletes the previous native instance, even when it was not
-      // owned.
-      DeleteInstance();
+      // Assigning the pointer also deletes the previous native instance, only when this
+      // wrapper owns it and the new pointer differs.
+      if(_DeleteOnFinalize && arg0 != _NativeInstance) DeleteInstance();
       _NativeInstance = arg0;
       GC.KeepAlive(this);
     }

@@ -54,12 +54,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the current object through DeleteInstance whatever _DeleteOnFinalize says, then
-        /// adopts the new pointer under the old ownership flag.
+        /// Deletes the current object through DeleteInstance only when this wrapper owns it and
+        /// the new pointer differs, then adopts the new pointer under the old ownership flag.
         /// </summary>
         public void SetInstance(BRepExtrema_SolutionElem* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -80,7 +80,7 @@ namespace NativeHandles
                 // IntPtr.Zero becomes a null pointer, which leaves the wrapper in the disposed
                 // state.
                 BRepExtrema_SolutionElem* instance = value == IntPtr.Zero ? null : (BRepExtrema_SolutionElem*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

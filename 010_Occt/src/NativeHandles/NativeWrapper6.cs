@@ -89,9 +89,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance(global::Contap_Contour* instance)
         {
-            // The old instance is deleted regardless of _DeleteOnFinalize, and the ownership flag
-            // is left as it was for the new pointer.
-            DeleteInstance();
+            // The old instance is deleted only when this wrapper owns it and the new pointer
+            // differs, and the ownership flag is left as it was for the new pointer.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -113,9 +113,10 @@ namespace NativeHandles
             set
             {
                 var new_val = value == IntPtr.Zero ? null : (global::Contap_Contour*)value.ToPointer();
-                // Setting the pointer also deletes the previous instance unconditionally, even
-                // when it was not owned; IntPtr.Zero leaves the wrapper disposed.
-                DeleteInstance();
+                // Setting the pointer also deletes the previous instance only when this
+                // wrapper owns it and the new pointer differs; IntPtr.Zero leaves the wrapper
+                // disposed.
+                if (_DeleteOnFinalize && new_val != _NativeInstance) DeleteInstance();
                 _NativeInstance = new_val;
                 GC.KeepAlive(this);
             }

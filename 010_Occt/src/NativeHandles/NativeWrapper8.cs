@@ -54,7 +54,7 @@ namespace NativeHandles {
 		/// </summary>
 		/// <param name="instance">实例对象</param>
 		public void SetInstance(Geom2dHatch_Elements* instance){
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		
@@ -74,8 +74,9 @@ namespace NativeHandles {
 				var ptr = value;
 				// Zero becomes null, which leaves the wrapper empty.
 				var r = ptr == IntPtr.Zero ? null : (Geom2dHatch_Elements*)ptr.ToPointer();
-				// The old instance is freed whether or not it is owned.
-				DeleteInstance();
+				// The old instance is freed only when this wrapper owns
+				// it and the new pointer differs.
+				if (_DeleteOnFinalize && r != _NativeInstance) DeleteInstance();
 				_NativeInstance = r;
 				GC.KeepAlive(this);
 			}

@@ -53,7 +53,7 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(global::AppDef_ResConstraintOfMyGradientOfCompute* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -70,7 +70,7 @@ namespace NativeHandles
                 // Zero maps to null, leaving the wrapper in the disposed state.
                 global::AppDef_ResConstraintOfMyGradientOfCompute* instance = value == IntPtr.Zero ? null : (global::AppDef_ResConstraintOfMyGradientOfCompute*)value.ToPointer();
                 // The previous object is freed before the new pointer is stored.
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
             }
         }

@@ -72,12 +72,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current object through DeleteInstance, whatever the ownership flag says,
-        /// before taking the new one.
+        /// Frees the current object through DeleteInstance, only when this wrapper owns it
+        /// and the new pointer differs, before taking the new one.
         /// </summary>
         public unsafe void SetInstance(BRepFill_Draft* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -96,7 +96,7 @@ namespace NativeHandles
             {
                 IntPtr num = value;
                 BRepFill_Draft* instance = ((num == IntPtr.Zero) ? null : (BRepFill_Draft*)(void*)num);
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

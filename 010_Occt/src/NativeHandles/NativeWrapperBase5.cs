@@ -65,9 +65,9 @@ public unsafe abstract class NativeWrapperBase5 : IDisposable, ICloneable
     /// <param name="instance"></param>
     public void SetInstance(global::Geom2dGcc_Circ2d2TanRad*  instance)
     {
-        // The old object is freed through DeleteInstance whatever _DeleteOnFinalize says, and the
-        // flag is kept for the new pointer.
-        DeleteInstance();
+        // The old object is freed through DeleteInstance only when this wrapper owns it and the
+        // new pointer differs, and the flag is kept for the new pointer.
+        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
         _NativeInstance = instance;
     }
 
@@ -88,7 +88,7 @@ public unsafe abstract class NativeWrapperBase5 : IDisposable, ICloneable
             global::Geom2dGcc_Circ2d2TanRad* newInstance = value == IntPtr.Zero ? null : (global::Geom2dGcc_Circ2d2TanRad*)value.ToPointer();
             // The replacement pointer is converted first, then the old native object is freed
             // before it is stored.
-            DeleteInstance();
+            if (_DeleteOnFinalize && newInstance != _NativeInstance) DeleteInstance();
             _NativeInstance = newInstance;
             GC.KeepAlive(this);
         }

@@ -78,12 +78,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// Frees the current instance even when _DeleteOnFinalize is false, then adopts the new
-        /// pointer; the ownership flag is left unchanged.
+        /// Frees the current instance only when this wrapper owns it and the new pointer
+        /// differs, then adopts the new pointer; the ownership flag is left unchanged.
         /// </summary>
         public unsafe void SetInstance(Resource_LexicalCompare* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [XmlIgnore]
@@ -110,7 +110,7 @@ namespace NativeHandles
                 {
                     p = (Resource_LexicalCompare*)value.ToPointer();
                 }
-                DeleteInstance();
+                if (_DeleteOnFinalize && p != _NativeInstance) DeleteInstance();
                 _NativeInstance = p;
                 GC.KeepAlive(this);
             }

@@ -65,12 +65,11 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// DeleteInstance runs whatever the ownership flag says, so the old native object is freed
-        /// even when this handle was created as non-owning.
+        /// DeleteInstance runs only when this wrapper owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(StlAPI_Writer* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -105,9 +104,9 @@ namespace NativeHandles
             set
             {
                 // The new pointer is converted before the old object is deleted. The old object is
-                // freed whatever the ownership flag says.
+                // freed only when this wrapper owns it and the new pointer differs.
                 var newIns = (StlAPI_Writer*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && newIns != _NativeInstance) DeleteInstance();
                 _NativeInstance = newIns;
                 GC.KeepAlive(this);
             }

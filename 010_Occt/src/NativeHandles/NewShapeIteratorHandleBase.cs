@@ -78,12 +78,12 @@ namespace NativeHandles
   #endregion
   #region Method
   /// <summary>
-  /// The current native object is freed even when this wrapper does not own it, because
-  /// DeleteOnFinalize is not checked. The new pointer's ownership follows the existing flag.
+  /// The current native object is freed only when this wrapper owns it and the new pointer
+  /// differs. The new pointer's ownership follows the existing flag.
   /// </summary>
   public unsafe void SetInstance(TNaming_NewShapeIterator* instance)
   {
-   DeleteInstance();
+   if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
    _NativeInstance = instance;
   }
   /// <summary>
@@ -108,9 +108,9 @@ namespace NativeHandles
      tmpVar1 = value;
      tmpVar0 = (TNaming_NewShapeIterator *)tmpVar1.ToPointer();
     }
-    // As in SetInstance, the old object is freed regardless of ownership. Assigning Zero leaves
-    // the wrapper disposed.
-    DeleteInstance();
+    // As in SetInstance, the old object is freed only when this wrapper owns it and the new
+    // pointer differs. Assigning Zero leaves the wrapper disposed.
+    if (_DeleteOnFinalize && tmpVar0 != _NativeInstance) DeleteInstance();
     _NativeInstance = tmpVar0;
     GC.KeepAlive(this);
    }

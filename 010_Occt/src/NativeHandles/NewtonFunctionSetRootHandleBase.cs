@@ -88,8 +88,9 @@ namespace NativeHandles
     /// <param name="instance">本地实例</param>
     public unsafe void SetInstance(math_NewtonFunctionSetRoot* instance)
     {
-      // The old object is freed here whatever DeleteOnFinalize says.
-      DeleteInstance();
+      // The old object is freed here only when this wrapper owns it
+      // and the new pointer differs.
+      if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       // The replacement takes the current _DeleteOnFinalize unchanged.
       _NativeInstance = instance;
     }
@@ -124,9 +125,9 @@ namespace NativeHandles
          {
                 tempInstance = (math_NewtonFunctionSetRoot*)((v).ToPointer());
          }
-         // The previous object is freed before the new pointer is stored, even when it was
-         // borrowed.
-         DeleteInstance();
+         // The previous object is freed before the new pointer is stored, only when this
+         // wrapper owns it and the new pointer differs.
+         if (_DeleteOnFinalize && tempInstance != _NativeInstance) DeleteInstance();
          _NativeInstance = tempInstance;
          // Keeps the wrapper reachable until the store has finished.
          GC.KeepAlive(this);

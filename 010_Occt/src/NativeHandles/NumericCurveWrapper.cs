@@ -40,12 +40,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// The current instance goes through DeleteInstance before being replaced, independent of
-        /// DeleteOnFinalize.
+        /// The current instance goes through DeleteInstance before being replaced, only when this
+        /// wrapper owns it and the new pointer differs.
         /// </summary>
         public void SetInstance(global::Geom2dLProp_NumericCurInf2d* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [global::System.ComponentModel.Browsable(false)]
@@ -69,7 +69,7 @@ namespace NativeHandles
                     instance = null;
                 else
                     instance = (global::Geom2dLProp_NumericCurInf2d*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 global::System.GC.KeepAlive(this);
             }

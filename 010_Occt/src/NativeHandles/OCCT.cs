@@ -78,9 +78,8 @@ namespace NativeHandles
     /// <param name="instance">The new native object to manage</param>
     public void SetInstance(global::OSD_Chronometer* instance)
     {
-      // The old instance is deleted unconditionally, even when DeleteOnFinalize is false, so this
-      // must not be called on a wrapper that only borrows its pointer.
-      DeleteInstance();
+      // The old instance is deleted only when this wrapper owns it and the new pointer differs.
+      if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       _NativeInstance = instance;
     }
 
@@ -91,7 +90,7 @@ namespace NativeHandles
     /// instance first, and IntPtr.Zero leaves the wrapper disposed.
     /// </summary>
     [Browsable(false), XmlIgnore]
-    public IntPtr NativeInstancePtr { get { IntPtr value = new IntPtr(_NativeInstance); GC.KeepAlive(this); return value; } set { DeleteInstance(); _NativeInstance = value == IntPtr.Zero ? null : (global::OSD_Chronometer*) value.ToPointer(); GC.KeepAlive(this); } }
+    public IntPtr NativeInstancePtr { get { IntPtr value = new IntPtr(_NativeInstance); GC.KeepAlive(this); return value; } set { if(_DeleteOnFinalize && value.ToPointer() != _NativeInstance) DeleteInstance(); _NativeInstance = value == IntPtr.Zero ? null : (global::OSD_Chronometer*) value.ToPointer(); GC.KeepAlive(this); } }
     #endregion
 
     #region CLR Methods

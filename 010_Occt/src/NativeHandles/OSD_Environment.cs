@@ -62,9 +62,9 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(global::OSD_Environment* instance)
         {
-            // DeleteInstance runs whatever DeleteOnFinalize says, so the old object is freed even
-            // when this wrapper does not own it.
-            this.DeleteInstance();
+            // DeleteInstance runs only when this wrapper owns it and the new pointer differs, so
+            // the old object is freed.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -94,7 +94,7 @@ namespace NativeHandles
                 }
                 // As with SetInstance, the previous native object is deleted before the new
                 // pointer is stored.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -107,7 +107,7 @@ namespace NativeHandles{
         public unsafe void SetInstance(OSD_Parallel * instance)
         {
             // 删除原先对象
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 
             // 设置新的对象指针
             _NativeInstance = instance;
@@ -149,10 +149,10 @@ namespace NativeHandles{
                     _v = (OSD_Parallel *)(_t.ToPointer());
                 }
 
-                // The old object is deleted before the new pointer is stored, even when the
-                // wrapper did not own it, and _DeleteOnFinalize keeps its old value for the new
-                // pointer.
-                DeleteInstance();
+                // The old object is deleted before the new pointer is stored, only when this
+                // wrapper owns it and the new pointer differs, and _DeleteOnFinalize keeps its
+                // old value for the new pointer.
+                if (_DeleteOnFinalize && _v != _NativeInstance) DeleteInstance();
 
                 // 设置新的对象指针
                 _NativeInstance = _v;

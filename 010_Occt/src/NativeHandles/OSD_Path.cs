@@ -106,7 +106,7 @@ namespace NativeHandles{
         public unsafe void SetInstance(OSD_Path * instance)
         {
             // 删除原先对象
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 
             // 设置新的对象指针
             _NativeInstance = instance;
@@ -147,9 +147,9 @@ namespace NativeHandles{
                     _v = (OSD_Path *)(_t.ToPointer());
                 }
 
-                // The current object is deleted first, whatever the ownership flag says, and the
-                // flag then applies unchanged to the new pointer.
-                DeleteInstance();
+                // The current object is deleted first, only when this wrapper owns it and the
+                // new pointer differs, and the flag then applies unchanged to the new pointer.
+                if (_DeleteOnFinalize && _v != _NativeInstance) DeleteInstance();
 
                 // 设置新的对象指针
                 _NativeInstance = _v;

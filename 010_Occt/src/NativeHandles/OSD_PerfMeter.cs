@@ -104,7 +104,7 @@ namespace NativeHandles{
         public unsafe void SetInstance(OSD_PerfMeter * instance)
         {
             // 删除原先对象
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 
             // 设置新的对象指针
             _NativeInstance = instance;
@@ -144,9 +144,9 @@ namespace NativeHandles{
                     _v = (OSD_PerfMeter *)(_t.ToPointer());
                 }
 
-                // The old meter is stopped and freed before the new pointer is stored, even if the
-                // wrapper was only borrowing it.
-                DeleteInstance();
+                // The old meter is stopped and freed before the new pointer is stored, only when
+                // this wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && _v != _NativeInstance) DeleteInstance();
 
                 // 设置新的对象指针
                 _NativeInstance = _v;

@@ -104,7 +104,7 @@ namespace NativeHandles{
         public unsafe void SetInstance(OSD_Process * instance)
         {
             // 删除原先对象
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 
             // 设置新的对象指针
             _NativeInstance = instance;
@@ -143,9 +143,9 @@ namespace NativeHandles{
                     _v = (OSD_Process *)(_t.ToPointer());
                 }
 
-                // The previous object is deleted regardless of ownership, and the flag is not
-                // reset for the new pointer.
-                DeleteInstance();
+                // The previous object is deleted only when this wrapper owns it and the new
+                // pointer differs, and the flag is not reset for the new pointer.
+                if (_DeleteOnFinalize && _v != _NativeInstance) DeleteInstance();
 
                 // 设置新的对象指针
                 _NativeInstance = _v;

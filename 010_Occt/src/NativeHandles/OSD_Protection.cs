@@ -103,7 +103,7 @@ namespace NativeHandles{
         public unsafe void SetInstance(OSD_Protection * instance)
         {
             // 删除原先对象
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 
             // 设置新的对象指针
             _NativeInstance = instance;
@@ -142,9 +142,9 @@ namespace NativeHandles{
                     _v = (OSD_Protection *)(_t.ToPointer());
                 }
 
-                // The old object is freed first even when not owned, and ownership carries over
-                // unchanged to the new pointer.
-                DeleteInstance();
+                // The old object is freed first only when this wrapper owns it and the new
+                // pointer differs, and ownership carries over unchanged to the new pointer.
+                if (_DeleteOnFinalize && _v != _NativeInstance) DeleteInstance();
 
                 // 设置新的对象指针
                 _NativeInstance = _v;

@@ -48,12 +48,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// The previous instance is deleted whatever _DeleteOnFinalize says, before the new one is
-		/// stored.
+		/// The previous instance is deleted only when this wrapper owns it and the new pointer
+		/// differs, before the new one is stored.
 		/// </summary>
 		public void SetInstance(XCAFDoc_Editor* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -72,8 +72,9 @@ namespace NativeHandles
 			set
 			{
 				var instance = ((IntPtr)value).ToPointer();
-				// As in SetInstance, the old instance is deleted regardless of ownership.
-				DeleteInstance();
+				// As in SetInstance, the old instance is deleted only when this wrapper
+				// owns it and the new pointer differs.
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = (XCAFDoc_Editor*)instance;
 				GC.KeepAlive(this);
 			}

@@ -82,9 +82,9 @@ namespace NativeHandles
         /// <param name="instance"></param>
         public unsafe void SetInstance(global::TransferBRep_Reader* instance)
         {
-            // The current instance is deleted whether or not this wrapper owns it, and ownership
-            // is left unchanged.
-            DeleteInstance();
+            // The current instance is deleted only when this wrapper owns it and the new pointer
+            // differs, and ownership is left unchanged.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -112,9 +112,9 @@ namespace NativeHandles
                 {
                     p = (global::TransferBRep_Reader*)intPtr.ToPointer();
                 }
-                // Like SetInstance, the setter deletes the old instance regardless of
-                // DeleteOnFinalize.
-                DeleteInstance();
+                // Like SetInstance, the setter deletes the old instance only when
+                // this wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && p != _NativeInstance) DeleteInstance();
                 _NativeInstance = p;
                 // Keeps the wrapper reachable until the new pointer is stored.
                 GC.KeepAlive(this);
@@ -280,8 +280,9 @@ namespace NativeHandles
         /// <param name="instance"></param>
         public unsafe void SetInstance(global::TransferBRep_ShapeInfo* instance)
         {
-            // Deletes the current instance even when it is not owned.
-            DeleteInstance();
+            // Deletes the current instance only when this wrapper
+            // owns it and the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -301,8 +302,9 @@ namespace NativeHandles
                 global::TransferBRep_ShapeInfo* newInstance = value == IntPtr.Zero
                     ? null
                     : (global::TransferBRep_ShapeInfo*)value.ToPointer();
-                // The old instance is always deleted before the new pointer is stored.
-                DeleteInstance();
+                // The old instance is deleted before the new pointer is stored, only
+                // when this wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && newInstance != _NativeInstance) DeleteInstance();
                 _NativeInstance = newInstance;
                 GC.KeepAlive(this);
             }

@@ -36,10 +36,9 @@ namespace NativeHandles {
             }
         }
         public unsafe void SetInstance(global::BOPDS_IndexRange* instance) {
-            // The current object is deleted whether or not this wrapper owns it. It is deleted
-            // even when the new pointer is the same one, which leaves the field pointing at freed
-            // memory.
-            DeleteInstance();
+            // The current object is deleted only when this wrapper owns it and the new pointer
+            // differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [System.ComponentModel.Browsable(false)]
@@ -57,9 +56,9 @@ namespace NativeHandles {
                 } else {
                     native= (global::BOPDS_IndexRange*) intPtr.ToPointer();
                 }
-                // Replacing the pointer also deletes the old object, without checking the
-                // ownership flag.
-                DeleteInstance();
+                // Replacing the pointer also deletes the old object, only when this
+                // wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();
                 _NativeInstance = native;
                 System.GC.KeepAlive(this);
             }

@@ -58,12 +58,12 @@ namespace NativeHandles
       }
       #endregion
       /// <summary>
-      /// Frees the current instance whatever DeleteOnFinalize says, then adopts the new one, which
-      /// keeps the earlier ownership flag.
+      /// Frees the current instance only when this wrapper owns it and the new pointer differs,
+      /// then adopts the new one, which keeps the earlier ownership flag.
       /// </summary>
       public unsafe void SetInstance(Sweep_NumShapeIterator* instance)
       {
-         DeleteInstance();
+         if (_DeleteOnFinalize&&instance != _NativeInstance) DeleteInstance();
          _NativeInstance = instance;
       }
       #region NativeInstance
@@ -93,8 +93,8 @@ namespace NativeHandles
                 __ptr = ((Sweep_NumShapeIterator*)(__val.ToPointer()));
             }
             // As in SetInstance, the old native object is freed before the new pointer is stored,
-            // so the old address must not be used again.
-            DeleteInstance();
+            // only when this wrapper owns it and the new pointer differs.
+            if (_DeleteOnFinalize&&__ptr != _NativeInstance) DeleteInstance();
             _NativeInstance = __ptr;
             GC.KeepAlive(this);
          }

@@ -52,11 +52,12 @@ namespace NativeHandles
       }
       #endregion
       /// <summary>
-      /// Frees the current tool whatever the ownership flag is, then stores the new pointer.
+      /// Frees the current tool only when this wrapper owns it and the new pointer differs,
+      /// then stores the new pointer.
       /// </summary>
       public unsafe void SetInstance(Sweep_NumShapeTool* instance)
       {
-         DeleteInstance();
+         if (_DeleteOnFinalize&&instance != _NativeInstance) DeleteInstance();
          _NativeInstance = instance;
       }
       #region NativeInstance
@@ -86,7 +87,7 @@ namespace NativeHandles
                 __ptr = ((Sweep_NumShapeTool*)(__val.ToPointer()));
             }
             // The old native tool is freed before the new pointer is stored.
-            DeleteInstance();
+            if (_DeleteOnFinalize&&__ptr != _NativeInstance) DeleteInstance();
             _NativeInstance = __ptr;
             GC.KeepAlive(this);
          }

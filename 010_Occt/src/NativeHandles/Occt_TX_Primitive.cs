@@ -52,13 +52,13 @@ namespace NativeHandles
 
 
         /// <summary>
-        /// The old instance is freed before the new pointer is stored, even when no ownership was
-        /// taken.
+        /// The old instance is freed before the new pointer is stored, only when this wrapper
+        /// owns it and the new pointer differs.
         /// </summary>
         public void SetInstance(global::Units_Measurement* instance)
         {
             //free old instance
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
 
 
@@ -88,9 +88,9 @@ namespace NativeHandles
                 {
                     native_ptr = (global::Units_Measurement*)native_value.ToPointer();
                 }
-                // Frees the current instance before it is replaced, so the old pointer must not be
-                // used afterwards.
-                DeleteInstance();
+                // Frees the current instance before it is replaced, only when this wrapper owns it
+                // and the new pointer differs.
+                if (_DeleteOnFinalize && native_ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = native_ptr;
                 GC.KeepAlive(this);
             }

@@ -82,7 +82,7 @@ namespace NativeHandles
 		/// </summary>
 		public unsafe void SetInstance(OpenGl_Clipping *instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		
@@ -111,7 +111,7 @@ namespace NativeHandles
 					newInst = (OpenGl_Clipping*)newPtr;
 					
 				// The old instance is destroyed before the new one is stored, as in SetInstance.
-				DeleteInstance();
+				if (_DeleteOnFinalize && newInst != _NativeInstance) DeleteInstance();
 				_NativeInstance = newInst;
 				GC.KeepAlive(this);
 			}

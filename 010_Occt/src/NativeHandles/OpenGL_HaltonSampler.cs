@@ -80,7 +80,7 @@ namespace NativeHandles
 		/// </summary>
 		public unsafe void SetInstance(OpenGl_HaltonSampler *instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		
@@ -109,7 +109,7 @@ namespace NativeHandles
 					newInst = (OpenGl_HaltonSampler*)newPtr;
 					
 				// The old instance is destroyed before the new one is stored.
-				DeleteInstance();
+				if (_DeleteOnFinalize && newInst != _NativeInstance) DeleteInstance();
 				_NativeInstance = newInst;
 				GC.KeepAlive(this);
 			}

@@ -46,8 +46,9 @@ this._NativeInstance = null;
 }
 public void SetInstance(Bnd_OBB* instance)
 {
-// Frees the old instance regardless of ownership before storing the new pointer.
-this.DeleteInstance();
+// Frees the old instance only when this wrapper owns it and the new pointer
+// differs before storing the new pointer.
+if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 this._NativeInstance = instance;
 }
 [Browsable(false), XmlIgnore]
@@ -68,7 +69,7 @@ Bnd_OBB_ = null;
 else
 Bnd_OBB_ = (Bnd_OBB*)intPtr.ToPointer();
 // Any previous instance is freed before the new pointer is stored.
-this.DeleteInstance();
+if (this._DeleteOnFinalize && Bnd_OBB_ != this._NativeInstance) this.DeleteInstance();
 this._NativeInstance = Bnd_OBB_;
 GC.KeepAlive(this);
 }

@@ -45,12 +45,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current object through DeleteInstance before adopting the new one, whatever
-        /// _DeleteOnFinalize is set to.
+        /// Frees the current object through DeleteInstance before adopting the new one, only
+        /// when this wrapper owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(Draft_VertexInfo* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -64,8 +64,8 @@ namespace NativeHandles
                 var ptr = (Draft_VertexInfo*)value.ToPointer();
 
                 // Same rule as SetInstance: the old pointer is freed before the new one is stored,
-                // even when this wrapper was not meant to own it.
-                DeleteInstance();
+                // only when this wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 System.GC.KeepAlive(this);
             }

@@ -119,12 +119,12 @@ namespace NativeHandles
         #region 方法
 
         /// <summary>
-        /// Frees the current object whatever the ownership flag says, then adopts the new pointer
-        /// under the old flag.
+        /// Frees the current object only when this wrapper owns it and the new pointer differs,
+        /// then adopts the new pointer under the old flag.
         /// </summary>
         public void SetInstance(global::IntWalk_PWalking* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         #endregion
@@ -156,9 +156,9 @@ namespace NativeHandles
                 {
                     pValue = (IntWalk_PWalking*)value.ToPointer();
                 }
-                // The old object is freed even when this wrapper did not own it, and the ownership
-                // flag is left unchanged.
-                DeleteInstance();
+                // The old object is freed only when this wrapper owns it and the new pointer
+                // differs, and the ownership flag is left unchanged.
+                if (_DeleteOnFinalize && pValue != _NativeInstance) DeleteInstance();
                 _NativeInstance = pValue;
                 GC.KeepAlive(this);
             }

@@ -43,9 +43,9 @@ namespace NativeHandles
 
 		unsafe public void SetInstance(global::GeomConvert_CompBezierSurfacesToBSplineSurface* instance)
 		{
-			// The old instance is freed even when this wrapper does not own it, because
-			// DeleteInstance ignores the ownership flag.
-			DeleteInstance();
+			// The old instance is freed only when this wrapper owns it and the new
+			// pointer differs.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -65,7 +65,7 @@ namespace NativeHandles
 			{
 				// A zero value leaves the wrapper empty, which counts as disposed.
 				global::GeomConvert_CompBezierSurfacesToBSplineSurface* instance = (value == IntPtr.Zero) ? null : (global::GeomConvert_CompBezierSurfacesToBSplineSurface*)value.ToPointer();
-				DeleteInstance();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

@@ -41,9 +41,9 @@ namespace NativeHandles
 
 		unsafe public void SetInstance(global::GeomConvert_CompCurveToBSplineCurve* instance)
 		{
-			// The old instance is freed even when this wrapper does not own it, because
-			// DeleteInstance ignores the ownership flag.
-			DeleteInstance();
+			// The old instance is freed only when this wrapper owns it and the new
+			// pointer differs.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -62,7 +62,7 @@ namespace NativeHandles
 			set
 			{
 				global::GeomConvert_CompCurveToBSplineCurve* instance = (value == IntPtr.Zero) ? null : (global::GeomConvert_CompCurveToBSplineCurve*)value.ToPointer();
-				DeleteInstance();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

@@ -68,12 +68,11 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Calls DeleteInstance whatever the ownership flag says, so a borrowed pointer is freed
-        /// here too.
+        /// Calls DeleteInstance only when this wrapper owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(AdvApp2Var_Patch* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -93,7 +92,7 @@ namespace NativeHandles
             {
                 // Zero maps to null, which leaves the wrapper reading as disposed.
                 AdvApp2Var_Patch* instance = (AdvApp2Var_Patch*)(void*)(value == System.IntPtr.Zero ? null : value.ToPointer());
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -63,11 +63,12 @@ namespace NativeHandles
     
     
     /// <summary>
-    /// The old instance is freed whatever the ownership flag says, then the new one is stored.
+    /// The old instance is freed only when this wrapper owns it and the new pointer differs,
+    /// then the new one is stored.
     /// </summary>
     public unsafe void SetInstance(global::IntSurf_PathPoint* instance)
     {
-      DeleteInstance();
+      if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       _NativeInstance = instance;
     }
 
@@ -98,9 +99,9 @@ namespace NativeHandles
         {
           p = (global::IntSurf_PathPoint*)value_.ToPointer();
         }
-        // Storing a new address first frees the current native object, even when this wrapper does
-        // not own it.
-        DeleteInstance();
+        // Storing a new address first frees the current native object, only when this wrapper owns
+        // it and the new pointer differs.
+        if (_DeleteOnFinalize && p != _NativeInstance) DeleteInstance();
         _NativeInstance = p;
         GC.KeepAlive(this);
       }

@@ -86,8 +86,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance(global::Contap_ThePathPointOfTheSearch* instance)
         {
-            // Deletes the old instance unconditionally; ownership is carried over unchanged.
-            DeleteInstance();
+            // Deletes the old instance only when this wrapper owns it and the new pointer
+            // differs; ownership is carried over unchanged.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -111,7 +112,7 @@ namespace NativeHandles
                 // IntPtr.Zero leaves the wrapper disposed; the old instance is deleted first
                 // either way.
                 var new_val = value == IntPtr.Zero ? null : (global::Contap_ThePathPointOfTheSearch*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && new_val != _NativeInstance) DeleteInstance();
                 _NativeInstance = new_val;
                 GC.KeepAlive(this);
             }

@@ -65,13 +65,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// The old instance is deleted whatever the ownership flag says; do not pass in a borrowed
-        /// pointer you still need.
+        /// The old instance is deleted only when this wrapper owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(SelectBasics_PickResult* instance)
         {
             // delete the original one
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [XmlIgnore]
@@ -95,7 +94,7 @@ namespace NativeHandles
                 if (IntPtr.Zero != par0)
                     tmpThis = (SelectBasics_PickResult*)(par0.ToPointer());
                 // delete the original one
-                DeleteInstance();
+                if (_DeleteOnFinalize && tmpThis != _NativeInstance) DeleteInstance();
                 _NativeInstance = tmpThis;
                 GC.KeepAlive(this);
             }

@@ -43,12 +43,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current object regardless of the ownership flag, then stores the new pointer
-        /// without changing the flag.
+        /// Frees the current object only when this wrapper owns it and the new pointer differs,
+        /// then stores the new pointer without changing the flag.
         /// </summary>
         public unsafe void SetInstance(global::Plate_PlaneConstraint* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -62,8 +62,8 @@ namespace NativeHandles
                 System.GC.KeepAlive(this);
                 return result;
             }
-            // A zero value leaves the wrapper disposed; the previous object is deleted first even
-            // when it was not owned.
+            // A zero value leaves the wrapper disposed; the previous object is deleted first only
+            // when this wrapper owns it and the new pointer differs.
             set
             {
                 global::Plate_PlaneConstraint* instance;
@@ -71,7 +71,7 @@ namespace NativeHandles
                     instance = null;
                 else
                     instance = (global::Plate_PlaneConstraint*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 System.GC.KeepAlive(this);
             }

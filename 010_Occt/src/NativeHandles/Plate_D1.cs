@@ -54,12 +54,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Frees the current native object before the new pointer is stored, even when the delete
-		/// flag is false.
+		/// Frees the current native object before the new pointer is stored, only when this
+		/// wrapper owns it and the new pointer differs.
 		/// </summary>
 		public void SetInstance(global::Plate_D1* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -72,7 +72,7 @@ namespace NativeHandles
 			{
 				// An IntPtr.Zero value leaves the handle null, so it then reports IsDisposed.
 				global::Plate_D1* instance = value == IntPtr.Zero ? null : (global::Plate_D1*)value.ToPointer();
-				DeleteInstance();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 			}
 		}

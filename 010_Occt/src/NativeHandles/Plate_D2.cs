@@ -54,12 +54,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Frees the current native object before taking the new pointer, whatever the delete flag
-		/// says.
+		/// Frees the current native object before taking the new pointer, only when this wrapper
+		/// owns it and the new pointer differs.
 		/// </summary>
 		public void SetInstance(global::Plate_D2* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -71,7 +71,7 @@ namespace NativeHandles
 			set
 			{
 				global::Plate_D2* instance = value == IntPtr.Zero ? null : (global::Plate_D2*)value.ToPointer();
-				DeleteInstance();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 			}
 		}

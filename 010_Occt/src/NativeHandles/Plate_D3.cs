@@ -54,12 +54,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// The old native object is always deleted before the new pointer is stored, even if the
-		/// handle was made not to delete it.
+		/// The old native object is deleted before the new pointer is stored, only when this
+		/// wrapper owns it and the new pointer differs.
 		/// </summary>
 		public void SetInstance(global::Plate_D3* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -71,7 +71,7 @@ namespace NativeHandles
 			set
 			{
 				global::Plate_D3* instance = value == IntPtr.Zero ? null : (global::Plate_D3*)value.ToPointer();
-				DeleteInstance();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 			}
 		}

@@ -52,11 +52,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Always destroys the current native object before adopting the new pointer.
+		/// Destroys the current native object before adopting the new pointer, only
+		/// when this wrapper owns it and the new pointer differs.
 		/// </summary>
 		public void SetInstance(global::Plate_FreeGtoCConstraint* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -68,7 +69,7 @@ namespace NativeHandles
 			set
 			{
 				global::Plate_FreeGtoCConstraint* instance = value == IntPtr.Zero ? null : (global::Plate_FreeGtoCConstraint*)value.ToPointer();
-				DeleteInstance();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 			}
 		}

@@ -52,11 +52,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Deletes the current native object before storing the new one, ignoring DeleteOnFinalize.
+		/// Deletes the current native object before storing the new one, only when this wrapper
+		/// owns it and the new pointer differs.
 		/// </summary>
 		public void SetInstance(global::Plate_GtoCConstraint* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -68,7 +69,7 @@ namespace NativeHandles
 			set
 			{
 				global::Plate_GtoCConstraint* instance = value == IntPtr.Zero ? null : (global::Plate_GtoCConstraint*)value.ToPointer();
-				DeleteInstance();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 			}
 		}

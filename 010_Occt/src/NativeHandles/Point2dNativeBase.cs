@@ -48,8 +48,9 @@ namespace NativeHandles
 
 		public unsafe void SetInstance(global::TopOpeBRep_Point2d* instance)
 		{
-			// The current instance is deleted even when this wrapper does not own it.
-			DeleteInstance();
+			// The current instance is deleted only when this wrapper owns it and the
+			// new pointer differs.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -74,9 +75,9 @@ namespace NativeHandles
 				{
 					instance = (global::TopOpeBRep_Point2d*)value.ToPointer();
 				}
-				// Replacing the pointer deletes the old native object first, whatever the
-				// ownership flag says.
-				DeleteInstance();
+				// Replacing the pointer deletes the old native object first, only when
+				// this wrapper owns it and the new pointer differs.
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

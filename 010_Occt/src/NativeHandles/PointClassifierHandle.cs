@@ -53,12 +53,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current object before adopting the new one, whatever DeleteOnFinalize says,
-        /// and the flag is left as it was.
+        /// Frees the current object before adopting the new one, only when this wrapper owns it
+        /// and the new pointer differs, and the flag is left as it was.
         /// </summary>
         public void SetInstance(TopOpeBRep_PointClassifier* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -78,7 +78,7 @@ namespace NativeHandles
             {
                 // Assigning IntPtr.Zero frees the current object and leaves the handle disposed.
                 TopOpeBRep_PointClassifier* instance = value == IntPtr.Zero ? null : (TopOpeBRep_PointClassifier*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -53,8 +53,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance(global::Select3D_PointData* instance)
         {
-            // The old instance is deleted regardless of the ownership flag.
-            this.DeleteInstance();
+            // The old instance is deleted only when this wrapper owns it
+            // and the new pointer differs.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -81,7 +82,7 @@ namespace NativeHandles
                     dataPtr = (global::Select3D_PointData*) ptr.ToPointer();
                 }
                 // Assigning the pointer deletes the current instance before the new one is stored.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && dataPtr != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = dataPtr;
                 GC.KeepAlive(this);
             }

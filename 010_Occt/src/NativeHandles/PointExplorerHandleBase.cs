@@ -62,7 +62,7 @@ namespace NativeHandles {
 		/// </summary>
 		public unsafe void SetInstance(global::TopOpeBRepDS_PointExplorer*  instance){
 			
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			
 			_NativeInstance = instance;
 		}
@@ -85,7 +85,7 @@ namespace NativeHandles {
 				}else {
 					p = (global::TopOpeBRepDS_PointExplorer*)v.ToPointer();
 				}
-				DeleteInstance();
+				if (_DeleteOnFinalize && p != _NativeInstance) DeleteInstance();
 				
 				_NativeInstance = p;
 				

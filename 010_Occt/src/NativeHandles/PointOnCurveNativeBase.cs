@@ -70,12 +70,12 @@ namespace NativeHandles
         }
         
         /// <summary>
-        /// This frees the current native object before storing the new one, whatever
-        /// DeleteOnFinalize says. Only call it when this wrapper owns the current pointer.
+        /// This frees the current native object before storing the new one, only when this
+        /// wrapper owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(global::Extrema_POnCurv* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             _NativeInstance = instance;
         }
         
@@ -107,7 +107,7 @@ namespace NativeHandles
                 }
                 // The old native object is deleted before the new pointer is stored, just as in
                 // SetInstance.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && temporaryvalue_ != this._NativeInstance) this.DeleteInstance();
                 _NativeInstance = temporaryvalue_;
                 System.GC.KeepAlive(this);
             }

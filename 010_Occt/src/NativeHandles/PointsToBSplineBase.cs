@@ -55,8 +55,9 @@ public unsafe abstract class PointsToBSplineBase : IDisposable , ICloneable
 
   public void SetInstance(Geom2dAPI_PointsToBSpline* instance)
   {
-    // Frees the previous object unconditionally, even if this wrapper did not own it.
-    DeleteInstance();
+    // Frees the previous object only when this wrapper owns it and the new pointer
+    // differs.
+    if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
     _NativeInstance = instance;
   }
 
@@ -94,7 +95,7 @@ public unsafe abstract class PointsToBSplineBase : IDisposable , ICloneable
     { 
       // Zero becomes null; the prior instance is freed before the new one is stored.
       Geom2dAPI_PointsToBSpline* temp = value==IntPtr.Zero?null:(Geom2dAPI_PointsToBSpline*)value;
-      DeleteInstance();
+      if (_DeleteOnFinalize && temp != _NativeInstance) DeleteInstance();
       _NativeInstance = temp;
       GC.KeepAlive(this);
     } 

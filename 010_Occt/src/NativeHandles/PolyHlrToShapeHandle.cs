@@ -71,9 +71,9 @@ public unsafe abstract class PolyHlrToShapeHandle : System.IDisposable, System.I
 	/// <param name="instance">The new instance</param>
 	public void SetInstance(global::HLRBRep_PolyHLRToShape* instance)
 	{
-		// The existing object is deleted before the pointer is replaced, whatever
-		// _DeleteOnFinalize says.
-		DeleteInstance();
+		// The existing object is deleted before the pointer is replaced, only
+		// when this wrapper owns it and the new pointer differs.
+		if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 		_NativeInstance = instance;
 	}
 	
@@ -97,8 +97,9 @@ public unsafe abstract class PolyHlrToShapeHandle : System.IDisposable, System.I
 			var ptr_value = value;
 			var ptr__NativeInstance = (ptr_value == System.IntPtr.Zero) ? null : (global::HLRBRep_PolyHLRToShape*)ptr_value.ToPointer();
 			
-			// The old object is deleted even when it was only borrowed.
-			DeleteInstance();
+			// The old object is deleted only when this wrapper owns it
+			// and the new pointer differs.
+			if (_DeleteOnFinalize && ptr__NativeInstance != _NativeInstance) DeleteInstance();
 			_NativeInstance = (global::HLRBRep_PolyHLRToShape*)ptr__NativeInstance;
 			
 			System.GC.KeepAlive(this);

@@ -29,15 +29,16 @@ namespace NativeHandles
             }
             set 
             {
-                // Setting the pointer always frees the current instance via DeleteInstance,
-                // ignoring DeleteOnFinalize. The flag stays as it was.
+                // Setting the pointer frees the current instance via DeleteInstance, only
+                // when this wrapper owns it and the new pointer differs. The flag stays as
+                // it was.
                 Poly_Connect* ptr;
                 var p = (IntPtr)(value);
                 if (p == IntPtr.Zero)
                     ptr = null;
                 else
                     ptr = (Poly_Connect*)(p.ToPointer());
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && ptr != this._NativeInstance) this.DeleteInstance();
                 _NativeInstance = ptr;
                 System.GC.KeepAlive(this);
             }
@@ -102,12 +103,13 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current instance even if it is not owned, and keeps the existing
-        /// DeleteOnFinalize for the new pointer.
+        /// Frees the current instance only when this wrapper owns it and the new
+        /// pointer differs, and keeps the existing DeleteOnFinalize for the new
+        /// pointer.
         /// </summary>
         unsafe public void SetInstance(Poly_Connect* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 
             _NativeInstance = instance;
         }

@@ -66,9 +66,9 @@ namespace NativeHandles
         /// </summary>
         public void SetInstance(GeomFill_PolynomialConvertor * instance )
         {
-            // The current object is deleted regardless of ownership before the new pointer is
-            // adopted.
-            DeleteInstance();
+            // The current object is deleted only when this wrapper owns it and the new
+            // pointer differs before the new pointer is adopted.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 
             _NativeInstance = instance;
         }
@@ -92,9 +92,9 @@ namespace NativeHandles
                     _value = ( GeomFill_PolynomialConvertor*) ptr.ToPointer();
                 }
 
-                // The old instance is deleted first. Assigning the same pointer again frees it and
-                // then stores the dead address.
-                DeleteInstance();
+                // The old instance is deleted first, only when this wrapper owns it and the new
+                // pointer differs.
+                if (_DeleteOnFinalize && _value != _NativeInstance) DeleteInstance();
 
                 _NativeInstance = _value;
                 GC.KeepAlive(this);

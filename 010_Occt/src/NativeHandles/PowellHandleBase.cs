@@ -86,8 +86,9 @@ namespace NativeHandles
     /// <param name="instance">本地实例</param>
     public unsafe void SetInstance(math_Powell* instance)
     {
-      // The old instance is freed regardless of the ownership flag.
-      DeleteInstance();
+      // The old instance is freed only when this wrapper owns it
+      // and the new pointer differs.
+      if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       // The new pointer keeps the existing ownership flag.
       _NativeInstance = instance;
     }
@@ -122,9 +123,9 @@ namespace NativeHandles
          {
                 tempInstance = (math_Powell*)((v).ToPointer());
          }
-         // The current object is freed before the replacement is stored, even when it was
-         // borrowed.
-         DeleteInstance();
+         // The current object is freed before the replacement is stored, only when this
+         // wrapper owns it and the new pointer differs.
+         if (_DeleteOnFinalize && tempInstance != _NativeInstance) DeleteInstance();
          _NativeInstance = tempInstance;
          // Keeps the wrapper reachable until the assignment has finished.
          GC.KeepAlive(this);

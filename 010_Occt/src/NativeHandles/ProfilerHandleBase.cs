@@ -44,12 +44,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// Any current instance is deleted whatever the ownership flag says, then the new pointer
-        /// is taken.
+        /// Any current instance is deleted only when this wrapper owns it and the new pointer
+        /// differs, then the new pointer is taken.
         /// </summary>
         public unsafe void SetInstance(global::GeomFill_Profiler* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [Browsable(false), XmlIgnore]
@@ -69,7 +69,7 @@ namespace NativeHandles
                 var __ptr = ptr == IntPtr.Zero ? (global::GeomFill_Profiler*)null : (global::GeomFill_Profiler*)ptr.ToPointer();
                 // The old instance is deleted before the new pointer is stored; assigning zero
                 // simply releases it.
-                DeleteInstance();
+                if (_DeleteOnFinalize && __ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = __ptr;
                 GC.KeepAlive(this);
             }

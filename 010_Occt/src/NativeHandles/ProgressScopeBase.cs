@@ -62,12 +62,11 @@ namespace NativeHandles
         #region 公开的成员方法
 
         /// <summary>
-        /// DeleteInstance runs whatever the DeleteOnFinalize setting, so a borrowed scope is freed
-        /// here as well.
+        /// DeleteInstance runs only when this wrapper owns it and the new pointer differs.
         /// </summary>
         public void SetInstance(global::Message_ProgressScope* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -90,11 +89,11 @@ namespace NativeHandles
             }
 
             // A zero value stores null. The current scope is deleted before the new pointer is
-            // stored, again ignoring DeleteOnFinalize.
+            // stored, again only when this wrapper owns it and the new pointer differs.
             set
             {
                 global::Message_ProgressScope * temp = (value == IntPtr.Zero) ? null : (global::Message_ProgressScope*)((IntPtr)value).ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && temp != _NativeInstance) DeleteInstance();
                 _NativeInstance = temp;
                 GC.KeepAlive(this);
             }

@@ -29,15 +29,16 @@ namespace NativeHandles
             }
             set 
             {
-                // Setting the pointer always frees the current instance through DeleteInstance,
-                // whatever DeleteOnFinalize says. The ownership flag itself is left unchanged.
+                // Setting the pointer frees the current instance through DeleteInstance, only
+                // when this wrapper owns it and the new pointer differs. The ownership flag
+                // itself is left unchanged.
                 ProjLib_ComputeApprox* ptr;
                 var p = (IntPtr)(value);
                 if (p == IntPtr.Zero)
                     ptr = null;
                 else
                     ptr = (ProjLib_ComputeApprox*)(p.ToPointer());
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && ptr != this._NativeInstance) this.DeleteInstance();
                 _NativeInstance = ptr;
                 System.GC.KeepAlive(this);
             }
@@ -102,12 +103,13 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current instance even when it is not owned, and keeps the existing
-        /// DeleteOnFinalize value for the new pointer.
+        /// Frees the current instance only when this wrapper owns it and the new
+        /// pointer differs, and keeps the existing DeleteOnFinalize value for the new
+        /// pointer.
         /// </summary>
         unsafe public void SetInstance(ProjLib_ComputeApprox* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 
             _NativeInstance = instance;
         }

@@ -96,9 +96,9 @@ namespace NativeHandles
         /// </summary>
         public void SetInstance(global::Geom2dInt_TheProjPCurOfGInter* instance)
         {
-            // The current instance is deleted even if this wrapper did not own it. The ownership
-            // flag stays as it was.
-            DeleteInstance();
+            // The current instance is deleted only when this wrapper owns it and the new pointer
+            // differs. The ownership flag stays as it was.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         #endregion
@@ -118,10 +118,9 @@ namespace NativeHandles
             }
             set
             {
-                // The conversion happens before the delete. Setting the same pointer again deletes
-                // it and then keeps the freed address.
+                // The conversion happens before the delete.
                 var val = value == IntPtr.Zero ? null : (global::Geom2dInt_TheProjPCurOfGInter*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && val != _NativeInstance) DeleteInstance();
                 _NativeInstance = val;
                 GC.KeepAlive(this);
             }

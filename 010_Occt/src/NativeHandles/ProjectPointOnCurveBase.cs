@@ -50,12 +50,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The old instance is deleted without regard to ownership, and then the new pointer
-        /// replaces it.
+        /// The old instance is deleted only when this wrapper owns it and the new pointer
+        /// differs, and then the new pointer replaces it.
         /// </summary>
         public void SetInstance(global::GeomAPI_ProjectPointOnCurve* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -73,7 +73,7 @@ namespace NativeHandles
             {
                 // Zero maps to null. The previous pointer is deleted before the new one is stored.
                 global::GeomAPI_ProjectPointOnCurve* instance = value == IntPtr.Zero ? null : (global::GeomAPI_ProjectPointOnCurve*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -51,12 +51,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The old projector is deleted unconditionally before the new pointer is stored, and
-        /// ownership is left as it was.
+        /// The old projector is deleted only when this wrapper owns it and the new pointer
+        /// differs before the new pointer is stored, and ownership is left as it was.
         /// </summary>
         public void SetInstance(global::GeomAPI_ProjectPointOnSurf* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -72,10 +72,10 @@ namespace NativeHandles
             }
             set
             {
-                // Zero maps to null. The previous instance is deleted first, whatever the
-                // ownership flag says.
+                // Zero maps to null. The previous instance is deleted first, only when
+                // this wrapper owns it and the new pointer differs.
                 global::GeomAPI_ProjectPointOnSurf* instance = value == IntPtr.Zero ? null : (global::GeomAPI_ProjectPointOnSurf*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

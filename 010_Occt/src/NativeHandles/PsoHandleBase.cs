@@ -87,8 +87,9 @@ namespace NativeHandles
     /// <param name="instance">本地实例</param>
     public unsafe void SetInstance(math_PSO* instance)
     {
-      // The previous object is freed even when the ownership flag is false.
-      DeleteInstance();
+      // The previous object is freed only when this wrapper owns it and the
+      // new pointer differs.
+      if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       // The replacement inherits the current ownership flag.
       _NativeInstance = instance;
     }
@@ -123,8 +124,9 @@ namespace NativeHandles
          {
                 tempInstance = (math_PSO*)((v).ToPointer());
          }
-         // The old object is freed before the new one is stored, whatever the ownership flag says.
-         DeleteInstance();
+         // The old object is freed before the new one is stored, only when this wrapper owns it
+         // and the new pointer differs.
+         if (_DeleteOnFinalize && tempInstance != _NativeInstance) DeleteInstance();
          _NativeInstance = tempInstance;
          // Keeps the wrapper reachable until the assignment has finished.
          GC.KeepAlive(this);

@@ -86,8 +86,9 @@ namespace NativeHandles
     /// <param name="instance">本地实例</param>
     public unsafe void SetInstance(math_PSOParticlesPool* instance)
     {
-      // The old pool is freed regardless of the ownership flag.
-      DeleteInstance();
+      // The old pool is freed only when this wrapper owns it
+      // and the new pointer differs.
+      if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       // The new pointer keeps the existing ownership flag.
       _NativeInstance = instance;
     }
@@ -122,8 +123,9 @@ namespace NativeHandles
          {
                 tempInstance = (math_PSOParticlesPool*)((v).ToPointer());
          }
-         // The current pool is freed before the replacement is stored, even when it was borrowed.
-         DeleteInstance();
+         // The current pool is freed before the replacement is stored, only when this wrapper
+         // owns it and the new pointer differs.
+         if (_DeleteOnFinalize && tempInstance != _NativeInstance) DeleteInstance();
          _NativeInstance = tempInstance;
          // Keeps the wrapper reachable until the assignment has finished.
          GC.KeepAlive(this);

@@ -60,9 +60,9 @@ namespace NativeHandles
 		/// <summary> 设置另一个Geom2dGcc_QCurve对象实例。</summary>
 		public void SetInstance(Geom2dGcc_QCurve* instance)
 		{
-			// Frees the current curve regardless of DeleteOnFinalize, then adopts the new pointer
-			// with the flag unchanged.
-			this.DeleteInstance();
+			// Frees the current curve only when this wrapper owns it and the new pointer differs,
+			// then adopts the new pointer with the flag unchanged.
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
 		
@@ -73,10 +73,8 @@ namespace NativeHandles
 		{
 			set
 			{
-				// Setting the same pointer that is held frees it and then stores the freed
-				// address.
 				var tempNativeInstance = IntPtr.Zero == value ? null : (Geom2dGcc_QCurve*)value.ToPointer();
-				this.DeleteInstance();
+				if (this._DeleteOnFinalize && tempNativeInstance != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = tempNativeInstance;
 				// Keeps the wrapper reachable until the pointer swap has finished.
 				GC.KeepAlive(this);

@@ -98,9 +98,9 @@ namespace NativeHandles
         /// <param name='instance'>The new C++ instance.</param>
         public unsafe void SetInstance(IntSurf_Quadric* instance)
         {
-            // The old pointer is released even if it was borrowed. DeleteOnFinalize is left as it
-            // was for the new pointer.
-            DeleteInstance();
+            // The old pointer is released only when this wrapper owns it and the new pointer
+            // differs. DeleteOnFinalize is left as it was for the new pointer.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         
@@ -132,8 +132,9 @@ namespace NativeHandles
                 {
                     pointerInstance = (IntSurf_Quadric*) intPtrInstance.ToPointer();
                 }
-                // The existing pointer is released before replacement, whatever its ownership.
-                DeleteInstance();
+                // The existing pointer is released before replacement, only when this wrapper
+                // owns it and the new pointer differs.
+                if (_DeleteOnFinalize && pointerInstance != _NativeInstance) DeleteInstance();
                 _NativeInstance = pointerInstance;
                 GC.KeepAlive(this);
             }

@@ -62,11 +62,12 @@ namespace NativeHandles
     
     
     /// <summary>
-    /// Frees the current instance whatever the ownership flag says, then stores the new pointer.
+    /// Frees the current instance only when this wrapper owns it and the new pointer differs,
+    /// then stores the new pointer.
     /// </summary>
     public unsafe void SetInstance(global::IntSurf_QuadricTool* instance)
     {
-      DeleteInstance();
+      if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       _NativeInstance = instance;
     }
 
@@ -96,9 +97,9 @@ namespace NativeHandles
         {
           p = (global::IntSurf_QuadricTool*)value_.ToPointer();
         }
-        // The old native object is freed before the new address is stored, even when this wrapper
-        // does not own it.
-        DeleteInstance();
+        // The old native object is freed before the new address is stored, only when this wrapper
+        // owns it and the new pointer differs.
+        if (_DeleteOnFinalize && p != _NativeInstance) DeleteInstance();
         _NativeInstance = p;
         GC.KeepAlive(this);
       }

@@ -58,9 +58,9 @@ namespace NativeHandles
 		/// <summary> 设置另一个Geom2dGcc_QualifiedCurve对象实例。</summary>
 		public void SetInstance(Geom2dGcc_QualifiedCurve* instance)
 		{
-			// Frees the current object even when this handle does not own it, then takes the new
-			// pointer with the ownership flag unchanged.
-			this.DeleteInstance();
+			// Frees the current object only when this wrapper owns it and the new pointer
+			// differs, then takes the new pointer with the ownership flag unchanged.
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
 		
@@ -71,9 +71,8 @@ namespace NativeHandles
 		{
 			set
 			{
-				// Assigning the pointer already held frees it and then stores the freed address.
 				var tempNativeInstance = IntPtr.Zero == value ? null : (Geom2dGcc_QualifiedCurve*)value.ToPointer();
-				this.DeleteInstance();
+				if (this._DeleteOnFinalize && tempNativeInstance != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = tempNativeInstance;
 				// Prevents collection of the wrapper while the swap is still in progress.
 				GC.KeepAlive(this);

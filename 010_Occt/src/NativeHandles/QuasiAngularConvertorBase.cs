@@ -66,9 +66,9 @@ namespace NativeHandles
         /// </summary>
         public void SetInstance( GeomFill_QuasiAngularConvertor* instance )
         {
-            // The current object is deleted whatever _DeleteOnFinalize says, then the new pointer
-            // is adopted.
-            DeleteInstance();
+            // The current object is deleted only when this wrapper owns it and the new pointer
+            // differs, then the new pointer is adopted.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 
             _NativeInstance = instance;
         }
@@ -91,9 +91,9 @@ namespace NativeHandles
                     _value = ( GeomFill_QuasiAngularConvertor*) ptr.ToPointer();
                 }
 
-                // The old instance is deleted before the new one is stored. Assigning the same
-                // pointer back frees it and leaves a dead address.
-                DeleteInstance();
+                // The old instance is deleted before the new one is stored, only when this
+                // wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && _value != _NativeInstance) DeleteInstance();
 
                 _NativeInstance = _value;
                 GC.KeepAlive(this);

@@ -79,9 +79,9 @@ namespace NativeHandles
 		/// <param name="instance">The instance.</param>
 		public void SetInstance(DsgPrs_RadiusPresentation* instance)
 		{
-			// Any current native object is deleted first, whatever the ownership flag says, and
-			// only then is the new pointer stored.
-			this.DeleteInstance();
+			// Any current native object is deleted first, only when this wrapper owns it and
+			// the new pointer differs, and only then is the new pointer stored.
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			_NativeInstance = instance;
 		}
         #endregion
@@ -104,8 +104,9 @@ namespace NativeHandles
             {
                 var v = (value == IntPtr.Zero ? null : (DsgPrs_RadiusPresentation*)value.ToPointer());
                 // Zero becomes a null pointer. The old native object is deleted before the new
-                // address is stored, without checking ownership.
-                this.DeleteInstance();
+                // address is stored, only when this wrapper owns it and the new pointer
+                // differs.
+                if (this._DeleteOnFinalize && v != this._NativeInstance) this.DeleteInstance();
 				_NativeInstance = v;
 
                 GC.KeepAlive(this);

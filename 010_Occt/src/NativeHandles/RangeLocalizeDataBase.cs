@@ -50,12 +50,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The existing data is deleted even if it is not owned, then replaced. The ownership flag
-        /// is kept.
+        /// The existing data is deleted only when this wrapper owns it and the new pointer
+        /// differs, then replaced. The ownership flag is kept.
         /// </summary>
         public void SetInstance(global::IntTools_SurfaceRangeLocalizeData* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -73,7 +73,7 @@ namespace NativeHandles
             {
                 // Zero maps to null. The old data is deleted before the new pointer is stored.
                 global::IntTools_SurfaceRangeLocalizeData* instance = value == IntPtr.Zero ? null : (global::IntTools_SurfaceRangeLocalizeData*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -60,7 +60,7 @@ namespace NativeHandles {
 		/// </summary>
 		public unsafe void SetInstance(global::TopOpeBRepDS_Reducer*  instance){
 			
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			
 			_NativeInstance = instance;
 		}
@@ -82,7 +82,7 @@ namespace NativeHandles {
 				}else {
 					p = (global::TopOpeBRepDS_Reducer*)v.ToPointer();
 				}
-				DeleteInstance();
+				if (_DeleteOnFinalize && p != _NativeInstance) DeleteInstance();
 				
 				_NativeInstance = p;
 				

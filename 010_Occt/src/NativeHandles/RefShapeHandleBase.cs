@@ -74,12 +74,12 @@ namespace NativeHandles
   #endregion
   #region Method
   /// <summary>
-  /// The current object is freed whatever the ownership flag says. The new pointer's ownership
-  /// follows the flag.
+  /// The current object is freed only when this wrapper owns it and the new pointer differs.
+  /// The new pointer's ownership follows the flag.
   /// </summary>
   public unsafe void SetInstance(TNaming_RefShape* instance)
   {
-   DeleteInstance();
+   if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
    _NativeInstance = instance;
   }
   /// <summary>
@@ -104,8 +104,9 @@ namespace NativeHandles
      tmpVar1 = value;
      tmpVar0 = (TNaming_RefShape *)tmpVar1.ToPointer();
     }
-    // The old object is freed regardless of ownership. Zero leaves the wrapper disposed.
-    DeleteInstance();
+    // The old object is freed only when this wrapper owns it and the new pointer
+    // differs. Zero leaves the wrapper disposed.
+    if (_DeleteOnFinalize && tmpVar0 != _NativeInstance) DeleteInstance();
     _NativeInstance = tmpVar0;
     GC.KeepAlive(this);
    }

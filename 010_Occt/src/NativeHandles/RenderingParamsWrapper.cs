@@ -52,12 +52,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes through the old pointer without checking DeleteOnFinalize; the current flag then
-        /// applies to the new pointer.
+        /// Deletes through the old pointer only when this wrapper owns it and the new pointer
+        /// differs; the current flag then applies to the new pointer.
         /// </summary>
         public unsafe void SetInstance(global::Graphic3d_RenderingParams* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -75,7 +75,7 @@ namespace NativeHandles
             {
                 global::Graphic3d_RenderingParams* instance = value == IntPtr.Zero ? null : (global::Graphic3d_RenderingParams*)value.ToPointer();
                 // The old instance is deleted before the new pointer is stored, as in SetInstance.
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -53,11 +53,12 @@ namespace NativeHandles
 
 
         /// <summary>
-        /// Frees the current instance regardless of the ownership flag before storing the new one.
+        /// Frees the current instance only when this wrapper owns it and the new pointer differs
+        /// before storing the new one.
         /// </summary>
         public unsafe void SetInstance(AppDef_TheResol* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -73,9 +74,9 @@ namespace NativeHandles
             {
                 IntPtr intPtr = value;
                 AppDef_TheResol* instance = intPtr == IntPtr.Zero ? null : (AppDef_TheResol*)intPtr.ToPointer();
-                // The old instance is freed before the new pointer is stored, whatever
-                // DeleteOnFinalize says.
-                DeleteInstance();
+                // The old instance is freed before the new pointer is stored, only
+                // when this wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -43,12 +43,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Deletes the current instance whatever the ownership flag says, then adopts the new
-		/// pointer.
+		/// Deletes the current instance only when this wrapper owns it and the new pointer
+		/// differs, then adopts the new pointer.
 		/// </summary>
 		public unsafe void SetInstance (global::Image_ColorRGBAF* instance)
 		{
-			DeleteInstance ();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance ();
 			_NativeInstance = instance;
 		}
 
@@ -60,11 +60,11 @@ namespace NativeHandles
 				GC.KeepAlive (this);
 				return __ret;
 			}
-			// Replacing the pointer deletes the old instance first, so a pointer borrowed from
-			// elsewhere must not be assigned here while another is held.
+			// Replacing the pointer deletes the old instance first, only when this wrapper
+			// owns it and the new pointer differs.
 			set {
 				global::Image_ColorRGBAF* instance = value == IntPtr.Zero ? null : (global::Image_ColorRGBAF*)value.ToPointer ();
-				DeleteInstance ();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance ();
 				_NativeInstance = instance;
 				GC.KeepAlive (this);
 			}

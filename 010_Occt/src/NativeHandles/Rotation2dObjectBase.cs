@@ -57,12 +57,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// This deletes the current instance even when DeleteOnFinalize is false, then stores the
-        /// new pointer. The ownership flag is left unchanged.
+        /// This deletes the current instance only when this wrapper owns it and the new pointer
+        /// differs, then stores the new pointer. The ownership flag is left unchanged.
         /// </summary>
         public unsafe void SetInstance(gce_MakeRotation2d* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -76,8 +76,8 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 return result;
             }
-            // The previous instance is always deleted first. Passing zero leaves the wrapper
-            // disposed.
+            // The previous instance is deleted first, only when this wrapper owns it and the
+            // new pointer differs. Passing zero leaves the wrapper disposed.
             set
             {
                 gce_MakeRotation2d* instance;
@@ -90,7 +90,7 @@ namespace NativeHandles
                 {
                     instance = (gce_MakeRotation2d*)intPtr.ToPointer();
                 }
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

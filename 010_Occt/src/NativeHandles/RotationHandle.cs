@@ -76,9 +76,9 @@ namespace NativeHandles
 		/// <param name="instance">C++指针</param>
 		public unsafe void SetInstance(global::GC_MakeRotation * instance)
 		{
-			// Deletes the current object regardless of the ownership flag before storing the new
-			// pointer.
-			DeleteInstance();
+			// Deletes the current object only when this wrapper owns it and the new pointer
+			// differs before storing the new pointer.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			this._NativeInstance = instance;
 		}
 
@@ -107,9 +107,9 @@ namespace NativeHandles
 				{
 					T = (global::GC_MakeRotation*)ptr.ToPointer();
 				}
-				// The previous object is deleted before the new pointer is stored, without
-				// checking ownership.
-				DeleteInstance();
+				// The previous object is deleted before the new pointer is stored, only
+				// when this wrapper owns it and the new pointer differs.
+				if (_DeleteOnFinalize && T != _NativeInstance) DeleteInstance();
 				this._NativeInstance = T;
 				GC.KeepAlive(this);
 			}

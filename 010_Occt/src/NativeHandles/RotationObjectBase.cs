@@ -57,12 +57,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// This deletes the current instance even when DeleteOnFinalize is false, then adopts the
-        /// new pointer. The ownership flag is not changed.
+        /// This deletes the current instance only when this wrapper owns it and the new pointer
+        /// differs, then adopts the new pointer. The ownership flag is not changed.
         /// </summary>
         public unsafe void SetInstance(gce_MakeRotation* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -76,8 +76,9 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 return result;
             }
-            // The previous instance is always deleted before the new pointer is stored. Passing
-            // zero leaves the wrapper disposed.
+            // The previous instance is deleted before the new pointer is stored, only when this
+            // wrapper owns it and the new pointer differs. Passing zero leaves the wrapper
+            // disposed.
             set
             {
                 gce_MakeRotation* instance;
@@ -90,7 +91,7 @@ namespace NativeHandles
                 {
                     instance = (gce_MakeRotation*)intPtr.ToPointer();
                 }
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

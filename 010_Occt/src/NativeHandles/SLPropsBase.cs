@@ -97,9 +97,9 @@ namespace NativeHandles
         /// <param name="instance">New native instance</param>
         public unsafe void SetInstance(GeomLProp_SLProps* instance)
         {
-            // The old instance is freed whatever DeleteOnFinalize says, so passing in a borrowed
-            // pointer and then replacing it frees memory this wrapper does not own.
-            DeleteInstance();
+            // The old instance is freed only when this wrapper owns it and the new pointer
+            // differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -131,9 +131,9 @@ namespace NativeHandles
                     pntr = (GeomLProp_SLProps*)_value.ToPointer();
                 }
 
-                // Like SetInstance, this frees the current instance regardless of the ownership
-                // flag before storing the new pointer.
-                DeleteInstance();
+                // Like SetInstance, this frees the current instance only when this wrapper owns
+                // it and the new pointer differs before storing the new pointer.
+                if (_DeleteOnFinalize && pntr != _NativeInstance) DeleteInstance();
                 _NativeInstance = pntr;
 
                 GC.KeepAlive(this);

@@ -59,12 +59,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The held instance is deleted before the swap; passing the same pointer back would leave
-        /// a freed address.
+        /// The held instance is deleted before the swap, only when this wrapper owns it and the
+        /// new pointer differs.
         /// </summary>
         public unsafe void SetInstance(STEPCAFControl_Writer* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -91,7 +91,7 @@ namespace NativeHandles
                     _value = (STEPCAFControl_Writer*)v.ToPointer();
                 }
                 // Deletes the previous native writer before storing the new address.
-                DeleteInstance();
+                if (_DeleteOnFinalize && _value != _NativeInstance) DeleteInstance();
                 this._NativeInstance = _value;
                 GC.KeepAlive(this);
             }

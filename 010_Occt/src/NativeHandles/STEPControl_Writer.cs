@@ -62,12 +62,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The current instance is deleted first whatever the ownership flag says, so do not hand
-        /// in the pointer this wrapper already holds.
+        /// The current instance is deleted first only when this wrapper owns it and the new
+        /// pointer differs.
         /// </summary>
         public unsafe void SetInstance(STEPControl_Writer* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -97,7 +97,7 @@ namespace NativeHandles
                 }
                 // The old native object is deleted before the new pointer is stored; a zero IntPtr
                 // leaves the wrapper disposed.
-                DeleteInstance();
+                if (_DeleteOnFinalize && _value != _NativeInstance) DeleteInstance();
                 this._NativeInstance = _value;
                 GC.KeepAlive(this);
             }

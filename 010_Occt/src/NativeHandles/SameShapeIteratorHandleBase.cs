@@ -75,11 +75,12 @@ namespace NativeHandles
   #endregion
   #region Method
   /// <summary>
-  /// The old object is freed without checking ownership. The new pointer keeps the existing flag.
+  /// The old object is freed only when this wrapper owns it and the new pointer differs. The new
+  /// pointer keeps the existing flag.
   /// </summary>
   public unsafe void SetInstance(TNaming_SameShapeIterator* instance)
   {
-   DeleteInstance();
+   if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
    _NativeInstance = instance;
   }
   /// <summary>
@@ -104,8 +105,9 @@ namespace NativeHandles
      tmpVar1 = value;
      tmpVar0 = (TNaming_SameShapeIterator *)tmpVar1.ToPointer();
     }
-    // The old object is freed regardless of ownership. Assigning Zero leaves the wrapper disposed.
-    DeleteInstance();
+    // The old object is freed only when this wrapper owns it and the new pointer differs.
+    // Assigning Zero leaves the wrapper disposed.
+    if (_DeleteOnFinalize && tmpVar0 != _NativeInstance) DeleteInstance();
     _NativeInstance = tmpVar0;
     GC.KeepAlive(this);
    }

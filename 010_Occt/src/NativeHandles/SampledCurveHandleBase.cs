@@ -44,12 +44,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current object even when it is not owned, then stores the new pointer and
-        /// keeps the old flag.
+        /// Frees the current object only when this wrapper owns it and the new pointer
+        /// differs, then stores the new pointer and keeps the old flag.
         /// </summary>
         public unsafe void SetInstance(global::Plate_SampledCurveConstraint* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -63,8 +63,8 @@ namespace NativeHandles
                 System.GC.KeepAlive(this);
                 return result;
             }
-            // A zero value leaves the wrapper disposed; the old object is deleted first whatever
-            // its ownership.
+            // A zero value leaves the wrapper disposed; the old object is deleted first only
+            // when this wrapper owns it and the new pointer differs.
             set
             {
                 global::Plate_SampledCurveConstraint* instance;
@@ -72,7 +72,7 @@ namespace NativeHandles
                     instance = null;
                 else
                     instance = (global::Plate_SampledCurveConstraint*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 System.GC.KeepAlive(this);
             }

@@ -56,9 +56,8 @@ namespace NativeHandles
 
         public unsafe void SetInstance(gce_MakeScale2d* instance)
         {
-            // Frees the old object whatever the ownership flag says. Passing the current pointer
-            // in again would keep a freed pointer.
-            DeleteInstance();
+            // Frees the old object only when this wrapper owns it and the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -80,8 +79,9 @@ namespace NativeHandles
                 gce_MakeScale2d* value_ = null;
                 if (value != System.IntPtr.Zero)
                     value_ = (gce_MakeScale2d*)value.ToPointer();
-                // The old object is freed no matter what the ownership flag says.
-                DeleteInstance();
+                // The old object is freed only when this wrapper owns it and the
+                // new pointer differs.
+                if (_DeleteOnFinalize && value_ != _NativeInstance) DeleteInstance();
                 _NativeInstance = value_;
                 System.GC.KeepAlive(this);
             }

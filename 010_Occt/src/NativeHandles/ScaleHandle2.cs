@@ -76,9 +76,9 @@ namespace NativeHandles
 		/// <param name="instance">C++指针</param>
 		public unsafe void SetInstance(global::GC_MakeScale * instance)
 		{
-			// The current object is deleted before replacement even if this handle does not own
-			// it.
-			DeleteInstance();
+			// The current object is deleted before replacement only when this wrapper owns it
+			// and the new pointer differs.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			this._NativeInstance = instance;
 		}
 
@@ -107,9 +107,9 @@ namespace NativeHandles
 				{
 					T = (global::GC_MakeScale*)ptr.ToPointer();
 				}
-				// Deletes the old object without checking ownership, then stores the new pointer,
-				// which may be null.
-				DeleteInstance();
+				// Deletes the old object only when this wrapper owns it and the new pointer
+				// differs, then stores the new pointer, which may be null.
+				if (_DeleteOnFinalize && T != _NativeInstance) DeleteInstance();
 				this._NativeInstance = T;
 				GC.KeepAlive(this);
 			}

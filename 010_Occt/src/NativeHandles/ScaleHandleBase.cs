@@ -57,9 +57,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance(gce_MakeScale* instance)
         {
-            // Frees the current object before taking the new one, whatever the ownership flag
-            // says. Passing the same pointer back in leaves a freed pointer stored.
-            DeleteInstance();
+            // Frees the current object before taking the new one, only when this wrapper owns
+            // it and the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -81,8 +81,9 @@ namespace NativeHandles
                 gce_MakeScale* value_ = null;
                 if (value != System.IntPtr.Zero)
                     value_ = (gce_MakeScale*)value.ToPointer();
-                // As in SetInstance, the old object is freed without checking the ownership flag.
-                DeleteInstance();
+                // As in SetInstance, the old object is freed only when this wrapper owns it and
+                // the new pointer differs.
+                if (_DeleteOnFinalize && value_ != _NativeInstance) DeleteInstance();
                 _NativeInstance = value_;
                 System.GC.KeepAlive(this);
             }

@@ -74,11 +74,12 @@ namespace NativeHandles
   #endregion
   #region Method
   /// <summary>
-  /// The old object is freed regardless of ownership. The new pointer follows the current flag.
+  /// The old object is freed only when this wrapper owns it and the new pointer differs. The
+  /// new pointer follows the current flag.
   /// </summary>
   public unsafe void SetInstance(TNaming_Scope* instance)
   {
-   DeleteInstance();
+   if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
    _NativeInstance = instance;
   }
   /// <summary>
@@ -103,8 +104,9 @@ namespace NativeHandles
      tmpVar1 = value;
      tmpVar0 = (TNaming_Scope *)tmpVar1.ToPointer();
     }
-    // The old object is freed regardless of ownership. Zero leaves the wrapper disposed.
-    DeleteInstance();
+    // The old object is freed only when this wrapper owns it and the new pointer
+    // differs. Zero leaves the wrapper disposed.
+    if (_DeleteOnFinalize && tmpVar0 != _NativeInstance) DeleteInstance();
     _NativeInstance = tmpVar0;
     GC.KeepAlive(this);
    }

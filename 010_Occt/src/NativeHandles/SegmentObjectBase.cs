@@ -55,12 +55,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current object no matter what DeleteOnFinalize says, then takes the new
-        /// pointer and leaves the flag as it is.
+        /// Frees the current object only when this wrapper owns it and the new pointer
+        /// differs, then takes the new pointer and leaves the flag as it is.
         /// </summary>
         public unsafe void SetInstance(global::IntRes2d_IntersectionSegment* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -90,7 +90,7 @@ namespace NativeHandles
                     instance = ((global::IntRes2d_IntersectionSegment*)pointer.ToPointer());
                 }
                 // The old object is freed before the new pointer replaces it.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = instance;
                 System.GC.KeepAlive(this);
             }

@@ -64,12 +64,13 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// The old instance is deleted whatever the ownership flag says.
+        /// The old instance is deleted only when this wrapper owns it
+        /// and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(SelectBasics_SelectingVolumeManager* instance)
         {
             // delete the original one
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [Browsable(false)]
@@ -93,7 +94,7 @@ namespace NativeHandles
                 if (IntPtr.Zero != par0)
                     tmpThis = (SelectBasics_SelectingVolumeManager*)(par0.ToPointer());
                 // delete the original one
-                DeleteInstance();
+                if (_DeleteOnFinalize && tmpThis != _NativeInstance) DeleteInstance();
                 _NativeInstance = tmpThis;
                 GC.KeepAlive(this);
             }

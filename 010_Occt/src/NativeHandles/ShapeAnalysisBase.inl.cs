@@ -52,9 +52,9 @@ namespace NativeHandles
 		/// <param name="instance">A pointer to the unmanaged instance.</param>
 		public unsafe void SetInstance(SWDRAW_ShapeAnalysis* instance)
 		{
-			// Frees the current native object whatever the ownership flag says, before the new
-			// pointer is stored.
-			DeleteInstance();
+			// Frees the current native object only when this wrapper owns it and the new
+			// pointer differs, before the new pointer is stored.
+			if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -87,9 +87,9 @@ namespace NativeHandles
 					temp = (SWDRAW_ShapeAnalysis*) pointerToTemp.ToPointer();
 				}	
 						
-				// The old object is deleted regardless of DeleteOnFinalize before the new pointer
-				// is stored.
-				DeleteInstance();
+				// The old object is deleted only when this wrapper owns it and the new pointer
+				// differs before the new pointer is stored.
+				if(_DeleteOnFinalize && temp != _NativeInstance) DeleteInstance();
 						
 				_NativeInstance = temp;
 				GC.KeepAlive(this);

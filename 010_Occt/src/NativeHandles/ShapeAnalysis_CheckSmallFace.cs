@@ -51,12 +51,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current instance whatever the ownership flag says, and leaves the flag
-        /// unchanged for the new pointer.
+        /// Frees the current instance only when this wrapper owns it and the new pointer
+        /// differs, and leaves the flag unchanged for the new pointer.
         /// </summary>
         public unsafe void SetInstance(global::ShapeAnalysis_CheckSmallFace* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -81,9 +81,10 @@ namespace NativeHandles
                 {
                     instance = (global::ShapeAnalysis_CheckSmallFace*) value.ToPointer();
                 }
-                // The old instance is deleted whatever _DeleteOnFinalize says, before the new
-                // pointer is stored. A zero value leaves the wrapper disposed.
-                DeleteInstance();
+                // The old instance is deleted only when this wrapper owns it and the new
+                // pointer differs, before the new pointer is stored. A zero value leaves the
+                // wrapper disposed.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

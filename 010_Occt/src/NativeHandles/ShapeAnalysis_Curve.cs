@@ -47,12 +47,11 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current instance without checking ownership, so a borrowed instance is deleted
-        /// here as well.
+        /// Frees the current instance only when this wrapper owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(global::ShapeAnalysis_Curve* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -77,9 +76,9 @@ namespace NativeHandles
                 {
                     instance = (global::ShapeAnalysis_Curve*) value.ToPointer();
                 }
-                // Deletes the old instance before storing the new one, whatever the ownership flag
-                // says.
-                DeleteInstance();
+                // Deletes the old instance before storing the new one, only when this wrapper owns
+                // it and the new pointer differs.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -62,9 +62,8 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(global::ShapeAnalysis_ShapeContents* instance)
         {
-            // DeleteInstance runs whatever DeleteOnFinalize says, so an instance this handle does
-            // not own is still freed here.
-            DeleteInstance();
+            // DeleteInstance runs only when this wrapper owns it and the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         /// <summary>
@@ -85,9 +84,9 @@ namespace NativeHandles
             {
                 // IntPtr.Zero becomes a null pointer, and assigning it leaves the handle disposed.
                 var native = (global::ShapeAnalysis_ShapeContents*)(value == System.IntPtr.Zero ? null : value.ToPointer());
-                // The old native object is freed before the new pointer is stored, whether or not
-                // this handle owned it.
-                DeleteInstance();
+                // The old native object is freed before the new pointer is stored, only when this
+                // wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();
                 _NativeInstance = native;
                 System.GC.KeepAlive(this);
             }

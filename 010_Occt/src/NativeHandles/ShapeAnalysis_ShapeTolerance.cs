@@ -56,8 +56,9 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(global::ShapeAnalysis_ShapeTolerance* instance)
         {
-            // The current object is freed before the swap, whatever DeleteOnFinalize says.
-            DeleteInstance();
+            // The current object is freed before the swap, only when this wrapper owns it
+            // and the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         /// <summary>
@@ -78,7 +79,7 @@ namespace NativeHandles
                 var native = (global::ShapeAnalysis_ShapeTolerance*)(value == System.IntPtr.Zero ? null : value.ToPointer());
                 // Freeing happens before the new pointer is stored; a zero value leaves the handle
                 // disposed.
-                DeleteInstance();
+                if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();
                 _NativeInstance = native;
                 System.GC.KeepAlive(this);
             }

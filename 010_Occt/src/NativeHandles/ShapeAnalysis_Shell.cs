@@ -56,8 +56,9 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(global::ShapeAnalysis_Shell* instance)
         {
-            // The old object is destroyed before the swap even if ownership is off.
-            DeleteInstance();
+            // The old object is destroyed before the swap only when this wrapper
+            // owns it and the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         /// <summary>
@@ -77,7 +78,7 @@ namespace NativeHandles
             {
                 var native = (global::ShapeAnalysis_Shell*)(value == System.IntPtr.Zero ? null : value.ToPointer());
                 // The old instance is destroyed before the new pointer is stored.
-                DeleteInstance();
+                if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();
                 _NativeInstance = native;
                 System.GC.KeepAlive(this);
             }

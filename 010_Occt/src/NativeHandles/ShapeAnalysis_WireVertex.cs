@@ -51,12 +51,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current instance before adopting the new one, even when _DeleteOnFinalize is
-        /// false.
+        /// Frees the current instance before adopting the new one, only when this wrapper owns it
+        /// and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(global::ShapeAnalysis_WireVertex* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -78,9 +78,9 @@ namespace NativeHandles
                     instanceValue = null;
                 else
                     instanceValue = (global::ShapeAnalysis_WireVertex*) instancePtr.ToPointer();
-                // The old instance is deleted before the new pointer is stored; setting the same
-                // pointer frees it and then keeps a dangling reference.
-                DeleteInstance();
+                // The old instance is deleted before the new pointer is stored, only when this
+                // wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && instanceValue != _NativeInstance) DeleteInstance();
                 _NativeInstance = instanceValue;
                 GC.KeepAlive(this);
             }

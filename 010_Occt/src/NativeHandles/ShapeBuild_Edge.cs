@@ -48,12 +48,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the current instance before taking the new one, regardless of the ownership
-        /// flag.
+        /// Deletes the current instance before taking the new one, only when this wrapper owns
+        /// it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(global::ShapeBuild_Edge* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -75,9 +75,9 @@ namespace NativeHandles
                     instanceValue = null;
                 else
                     instanceValue = (global::ShapeBuild_Edge*) instancePtr.ToPointer();
-                // The previous instance is deleted before the assignment, so assigning the same
-                // pointer leaves it dangling.
-                DeleteInstance();
+                // The previous instance is deleted before the assignment, only when this
+                // wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && instanceValue != _NativeInstance) DeleteInstance();
                 _NativeInstance = instanceValue;
                 GC.KeepAlive(this);
             }

@@ -51,8 +51,9 @@ namespace NativeHandles
 		/// <param name="instance">A pointer to the unmanaged instance.</param>
 		public unsafe void SetInstance(SWDRAW_ShapeExtend* instance)
 		{
-			// The current object is freed regardless of the ownership flag.
-			DeleteInstance();
+			// The current object is freed only when this wrapper owns it
+			// and the new pointer differs.
+			if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -84,8 +85,9 @@ namespace NativeHandles
 					temp = (SWDRAW_ShapeExtend*) pointerToTemp.ToPointer();
 				}	
 						
-				// The previous object is deleted unconditionally before the new pointer is stored.
-				DeleteInstance();
+				// The previous object is deleted only when this wrapper owns it and the new
+				// pointer differs before the new pointer is stored.
+				if(_DeleteOnFinalize && temp != _NativeInstance) DeleteInstance();
 						
 				_NativeInstance = temp;
 				GC.KeepAlive(this);

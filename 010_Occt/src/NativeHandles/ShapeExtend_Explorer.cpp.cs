@@ -41,9 +41,9 @@ namespace NativeHandles
 		
 		public unsafe void SetInstance(ShapeExtend_Explorer* instance)
 		{
-			// The old instance is deleted whatever DeleteOnFinalize says, then the new pointer is
-			// taken over.
-			DeleteInstance();
+			// The old instance is deleted only when this wrapper owns it and the new pointer
+			// differs, then the new pointer is taken over.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		
@@ -69,7 +69,7 @@ namespace NativeHandles
                 	{
       					nativePtr = (ShapeExtend_Explorer*) __in_native.ToPointer();
                 	}
-				DeleteInstance();
+				if (_DeleteOnFinalize && nativePtr != _NativeInstance) DeleteInstance();
 				_NativeInstance = nativePtr;
 				System.GC.KeepAlive(this);
 			}

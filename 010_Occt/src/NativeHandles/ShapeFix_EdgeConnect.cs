@@ -51,11 +51,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current instance whatever DeleteOnFinalize says, then adopts the new pointer.
+        /// Frees the current instance only when this wrapper owns it and the new pointer differs,
+        /// then adopts the new pointer.
         /// </summary>
         public unsafe void SetInstance(global::ShapeFix_EdgeConnect* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -74,7 +75,7 @@ namespace NativeHandles
                 global::ShapeFix_EdgeConnect* connectPtr = (ptr == IntPtr.Zero) ? null : ((global::ShapeFix_EdgeConnect*)ptr.ToPointer());
                 // As with SetInstance, the previous instance is deleted before the new pointer is
                 // stored.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && connectPtr != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = connectPtr;
                 GC.KeepAlive(this);
             }

@@ -49,12 +49,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Always deletes the current instance before adopting the new one, regardless of
-        /// ownership.
+        /// Deletes the current instance before adopting the new one, only when this
+        /// wrapper owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(global::ShapeFix_FaceConnect* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -72,7 +72,7 @@ namespace NativeHandles
                 IntPtr ptr = value;
                 global::ShapeFix_FaceConnect* connectPtr = (ptr == IntPtr.Zero) ? null : ((global::ShapeFix_FaceConnect*)ptr.ToPointer());
                 // The old instance is freed even when the new pointer is zero.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && connectPtr != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = connectPtr;
                 GC.KeepAlive(this);
             }

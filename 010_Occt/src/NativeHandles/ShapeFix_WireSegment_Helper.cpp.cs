@@ -39,9 +39,9 @@ namespace NativeHandles
 		
 		public unsafe void SetInstance(ShapeFix_WireSegment* instance)
 		{
-			// The current instance is deleted first whatever DeleteOnFinalize says, then the new
-			// pointer is taken over.
-			DeleteInstance();
+			// The current instance is deleted first only when this wrapper owns it and the new
+			// pointer differs, then the new pointer is taken over.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		
@@ -67,9 +67,9 @@ namespace NativeHandles
                 	{
       					nativePtr = (ShapeFix_WireSegment*) __in_native.ToPointer();
                 	}
-				// Setting the pointer deletes the current native object first, even when the same
-				// pointer is assigned again.
-				DeleteInstance();
+				// Setting the pointer deletes the current native object first, only when this
+				// wrapper owns it and the new pointer differs.
+				if (_DeleteOnFinalize && nativePtr != _NativeInstance) DeleteInstance();
 				_NativeInstance = nativePtr;
 				System.GC.KeepAlive(this);
 			}

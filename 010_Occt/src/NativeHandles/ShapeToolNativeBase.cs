@@ -64,9 +64,10 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(global::BRepMesh_ShapeTool* instance)
         {
-            // The current instance is released before the new one is stored, regardless of
-            // DeleteOnFinalize; the base DeleteInstance throws unless a subclass overrides it.
-            DeleteInstance();
+            // The current instance is released before the new one is stored, only when this
+            // wrapper owns it and the new pointer differs; the base DeleteInstance throws
+            // unless a subclass overrides it.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         
@@ -97,7 +98,7 @@ namespace NativeHandles
                 }
                 // As with SetInstance, the old instance is released before the replacement is
                 // stored.
-                DeleteInstance();
+                if (_DeleteOnFinalize && __native_value != _NativeInstance) DeleteInstance();
                 _NativeInstance = __native_value;
                 GC.KeepAlive(this);
             }

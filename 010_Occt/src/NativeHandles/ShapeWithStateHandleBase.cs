@@ -61,7 +61,7 @@ namespace NativeHandles {
 		/// </summary>
 		public unsafe void SetInstance(global::TopOpeBRepDS_ShapeWithState*  instance){
 			
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			
 			_NativeInstance = instance;
 		}
@@ -83,7 +83,7 @@ namespace NativeHandles {
 				}else {
 					p = (global::TopOpeBRepDS_ShapeWithState*)v.ToPointer();
 				}
-				DeleteInstance();
+				if (_DeleteOnFinalize && p != _NativeInstance) DeleteInstance();
 				
 				_NativeInstance = p;
 				

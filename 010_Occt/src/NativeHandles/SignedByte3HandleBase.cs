@@ -65,13 +65,13 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// The old instance is deleted whatever the ownership flag says; the new pointer's
-        /// ownership follows the current flag.
+        /// The old instance is deleted only when this wrapper owns it and the new pointer
+        /// differs; the new pointer's ownership follows the current flag.
         /// </summary>
         public unsafe void SetInstance(NativeVec3b* instance)
         {
             // delete the original one
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [Browsable(false)]
@@ -95,7 +95,7 @@ namespace NativeHandles
                 if (IntPtr.Zero != par0)
                     tmpThis = (NativeVec3b*)(par0.ToPointer());
                 // delete the original one
-                DeleteInstance();
+                if (_DeleteOnFinalize && tmpThis != _NativeInstance) DeleteInstance();
                 _NativeInstance = tmpThis;
                 GC.KeepAlive(this);
             }

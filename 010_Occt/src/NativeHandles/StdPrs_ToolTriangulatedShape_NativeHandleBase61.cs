@@ -55,12 +55,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// The old object is freed here whatever DeleteOnFinalize says, and ownership of the new
-        /// pointer follows the current flag.
+        /// The old object is freed here only when this wrapper owns it and the new pointer
+        /// differs, and ownership of the new pointer follows the current flag.
         /// </summary>
         public unsafe void SetInstance(StdPrs_ToolTriangulatedShape* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             this._NativeInstance = instance;
         }
         [Browsable(false), XmlIgnore]
@@ -78,7 +78,7 @@ namespace NativeHandles
             {
                 // Assigning frees the current native object first; passing IntPtr.Zero leaves the
                 // wrapper empty.
-                DeleteInstance();
+                if (_DeleteOnFinalize && (void*)value != _NativeInstance) DeleteInstance();
                 this._NativeInstance = (value == IntPtr.Zero) ? null : ((StdPrs_ToolTriangulatedShape*)(void*)value);
                 GC.KeepAlive(this);
             }

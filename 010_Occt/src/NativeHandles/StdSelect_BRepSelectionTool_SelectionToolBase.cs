@@ -53,11 +53,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// The old object is freed here whatever DeleteOnFinalize says.
+        /// The old object is freed here only when this wrapper owns it
+        /// and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(StdSelect_BRepSelectionTool* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             this._NativeInstance = instance;
         }
         [Browsable(false), XmlIgnore]
@@ -74,7 +75,7 @@ namespace NativeHandles
             {
                 // Assigning frees the current native object first; IntPtr.Zero leaves the wrapper
                 // empty.
-                DeleteInstance();
+                if (_DeleteOnFinalize && (void*)value != _NativeInstance) DeleteInstance();
                 this._NativeInstance = (value == IntPtr.Zero) ? null : ((StdSelect_BRepSelectionTool*)(void*)value);
                 GC.KeepAlive(this);
             }

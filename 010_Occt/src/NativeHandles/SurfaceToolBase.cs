@@ -46,9 +46,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance(global::GeomLProp_SurfaceTool* instance)
         {
-            // The old object is freed even when this wrapper does not own it, since
-            // DeleteOnFinalize is not checked here.
-            DeleteInstance();
+            // The old object is freed only when this wrapper owns it and the new
+            // pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -67,9 +67,9 @@ namespace NativeHandles
             set
             {
                 global::GeomLProp_SurfaceTool* instance = value == global::System.IntPtr.Zero ? null : (global::GeomLProp_SurfaceTool*)value.ToPointer();
-                // Frees the current object before storing the new one; setting the pointer the
-                // wrapper already holds leaves it dangling.
-                DeleteInstance();
+                // Frees the current object before storing the new one, only when this wrapper
+                // owns it and the new pointer differs.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 global::System.GC.KeepAlive(this);
             }

@@ -38,9 +38,9 @@ namespace NativeHandles{
 		}
 		/// <summary>设置实例指针</summary>
 		public unsafe void SetInstance(Sweep_NumShape* instance){
-			// Frees the held object even when this handle does not own it, then stores the new
-			// pointer without changing the ownership flag.
-			DeleteInstance();
+			// Frees the held object only when this wrapper owns it and the new pointer
+			// differs, then stores the new pointer without changing the ownership flag.
+			if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance; }
 		/// <summary>C++实例指针[Sweep_NumShape*]</summary>
 		[Browsable(false)]
@@ -53,7 +53,7 @@ namespace NativeHandles{
 					 instance = null;
 				} else {
 					 // A zero value frees the current object and leaves the handle disposed.
-					 instance = (Sweep_NumShape*)value.ToPointer();}				DeleteInstance();
+					 instance = (Sweep_NumShape*)value.ToPointer();}				if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

@@ -57,12 +57,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Frees the current pointer through DeleteInstance regardless of DeleteOnFinalize, then
-		/// adopts the new one. The ownership flag is unchanged.
+		/// Frees the current pointer through DeleteInstance only when this wrapper owns it and
+		/// the new pointer differs, then adopts the new one. The ownership flag is unchanged.
 		/// </summary>
 		public unsafe void SetInstance(global::DsgPrs_SymbPresentation* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -91,7 +91,7 @@ namespace NativeHandles
 					ptr = (global::DsgPrs_SymbPresentation*)p.ToPointer();
 				}
 				// The old pointer is freed before the new one is stored, as in SetInstance.
-				DeleteInstance();
+				if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
 				_NativeInstance = ptr;
 				GC.KeepAlive(this);
 			}

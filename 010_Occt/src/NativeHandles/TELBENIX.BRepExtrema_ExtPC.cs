@@ -27,11 +27,11 @@ namespace NativeHandles {
 			}
 		}
 		/// <summary>
-		/// Frees the current object regardless of _DeleteOnFinalize before adopting the new
-		/// pointer.
+		/// Frees the current object only when this wrapper owns it and the new pointer
+		/// differs before adopting the new pointer.
 		/// </summary>
 		public unsafe void SetInstance(BRepExtrema_ExtPC* instance) {
-			DeleteInstance();
+			if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		[System.Xml.Serialization.XmlIgnore]
@@ -41,12 +41,13 @@ namespace NativeHandles {
 			System.GC.KeepAlive(this);
 			return __ret;
 		}
-		// Setting this property frees the old native object even when the wrapper does not own it.
+		// Setting this property frees the old native object only when this wrapper owns it and the
+		// new pointer differs.
 		set {
 			BRepExtrema_ExtPC* v;
 			System.IntPtr p = value;
 			if(p == System.IntPtr.Zero) v = null; else v = (BRepExtrema_ExtPC*)p.ToPointer();
-			DeleteInstance();
+			if(_DeleteOnFinalize && v != _NativeInstance) DeleteInstance();
 			_NativeInstance = v;
 			System.GC.KeepAlive(this);
 		}

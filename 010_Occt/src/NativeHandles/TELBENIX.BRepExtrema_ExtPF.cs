@@ -25,10 +25,10 @@ namespace NativeHandles {
 			}
 		}
 		/// <summary>
-		/// Deletes unconditionally, even when this wrapper was created without ownership.
+		/// Deletes only when this wrapper owns it and the new pointer differs.
 		/// </summary>
 		public unsafe void SetInstance(BRepExtrema_ExtPF* instance) {
-			DeleteInstance();
+			if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		[System.Xml.Serialization.XmlIgnore]
@@ -43,7 +43,7 @@ namespace NativeHandles {
 			BRepExtrema_ExtPF* v;
 			System.IntPtr p = value;
 			if(p == System.IntPtr.Zero) v = null; else v = (BRepExtrema_ExtPF*)p.ToPointer();
-			DeleteInstance();
+			if(_DeleteOnFinalize && v != _NativeInstance) DeleteInstance();
 			_NativeInstance = v;
 			System.GC.KeepAlive(this);
 		}

@@ -27,10 +27,11 @@ namespace NativeHandles {
 			}
 		}
 		/// <summary>
-		/// Replacing the instance frees the previous map first, ignoring the ownership flag.
+		/// Replacing the instance frees the previous map first, only when this wrapper owns
+		/// it and the new pointer differs.
 		/// </summary>
 		public unsafe void SetInstance(TColStd_PackedMapOfInteger* instance) {
-			DeleteInstance();
+			if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		[System.Xml.Serialization.XmlIgnore]
@@ -40,13 +41,13 @@ namespace NativeHandles {
 			System.GC.KeepAlive(this);
 			return __ret;
 		}
-		// Assigning frees the current map, so a pointer taken from NativeInstancePtr earlier
-		// becomes dangling.
+		// Assigning frees the current map, only when this wrapper owns it and the new
+		// pointer differs.
 		set {
 			TColStd_PackedMapOfInteger* v;
 			System.IntPtr p = value;
 			if(p == System.IntPtr.Zero) v = null; else v = (TColStd_PackedMapOfInteger*)p.ToPointer();
-			DeleteInstance();
+			if(_DeleteOnFinalize && v != _NativeInstance) DeleteInstance();
 			_NativeInstance = v;
 			System.GC.KeepAlive(this);
 		}

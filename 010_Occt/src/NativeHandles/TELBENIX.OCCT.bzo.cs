@@ -57,11 +57,11 @@ namespace NativeHandles
 		}
 		
 		/// <summary>
-		/// Frees the current object first, whatever the delete flag says. The new pointer then
-		/// takes its place with the flag left unchanged.
+		/// Frees the current object first, only when this wrapper owns it and the new pointer
+		/// differs. The new pointer then takes its place with the flag left unchanged.
 		/// </summary>
 		public unsafe void SetInstance(global::Convert_CompBezierCurves2dToBSplineCurve2d* instance) {
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		
@@ -79,7 +79,7 @@ namespace NativeHandles
 			set {
 				// A zero IntPtr stores null, which makes the wrapper count as disposed.
 				var native = value == IntPtr.Zero ? null : (global::Convert_CompBezierCurves2dToBSplineCurve2d*) value;
-				DeleteInstance();
+				if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();
 				_NativeInstance = native;
 				GC.KeepAlive(this);
 			}

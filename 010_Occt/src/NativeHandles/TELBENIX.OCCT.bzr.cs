@@ -56,11 +56,11 @@ namespace NativeHandles
 		}
 		
 		/// <summary>
-		/// Frees the old object regardless of the delete flag. The flag is kept for the new
-		/// pointer.
+		/// Frees the old object only when this wrapper owns it and the new pointer differs.
+		/// The flag is kept for the new pointer.
 		/// </summary>
 		public unsafe void SetInstance(global::Convert_CompBezierCurvesToBSplineCurve* instance) {
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		
@@ -77,7 +77,7 @@ namespace NativeHandles
 			set {
 				// A zero IntPtr stores null and leaves the wrapper disposed.
 				var native = value == IntPtr.Zero ? null : (global::Convert_CompBezierCurvesToBSplineCurve*) value;
-				DeleteInstance();
+				if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();
 				_NativeInstance = native;
 				GC.KeepAlive(this);
 			}

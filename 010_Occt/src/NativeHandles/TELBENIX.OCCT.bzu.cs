@@ -55,10 +55,11 @@ namespace NativeHandles
 		}
 		
 		/// <summary>
-		/// Deletes the previous object even when the delete flag is false.
+		/// Deletes the previous object only when this wrapper owns it and
+		/// the new pointer differs.
 		/// </summary>
 		public unsafe void SetInstance(global::Convert_CompPolynomialToPoles* instance) {
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		
@@ -75,7 +76,7 @@ namespace NativeHandles
 			set {
 				// Zero becomes null, which marks the wrapper as disposed.
 				var native = value == IntPtr.Zero ? null : (global::Convert_CompPolynomialToPoles*) value;
-				DeleteInstance();
+				if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();
 				_NativeInstance = native;
 				GC.KeepAlive(this);
 			}

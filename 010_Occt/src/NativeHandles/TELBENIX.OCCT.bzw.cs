@@ -55,11 +55,11 @@ namespace NativeHandles
 		}
 		
 		/// <summary>
-		/// Frees the current object whatever the delete flag says, then keeps the flag for the new
-		/// pointer.
+		/// Frees the current object only when this wrapper owns it and the new pointer differs,
+		/// then keeps the flag for the new pointer.
 		/// </summary>
 		public unsafe void SetInstance(global::Convert_ElementarySurfaceToBSplineSurface* instance) {
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		
@@ -76,7 +76,7 @@ namespace NativeHandles
 			set {
 				// A zero IntPtr stores null and leaves the wrapper disposed.
 				var native = value == IntPtr.Zero ? null : (global::Convert_ElementarySurfaceToBSplineSurface*) value;
-				DeleteInstance();
+				if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();
 				_NativeInstance = native;
 				GC.KeepAlive(this);
 			}

@@ -80,9 +80,9 @@ namespace NativeHandles
         /// </summary>
         public void SetInstance(global::GeomAPI_IntCS* instance)
         {
-            // The previous instance is deleted whatever _DeleteOnFinalize says, so do not pass a
-            // borrowed pointer here.
-            DeleteInstance();
+            // The previous instance is deleted only when this wrapper owns it and the new
+            // pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         /// <summary>
@@ -100,7 +100,7 @@ namespace NativeHandles
                 else __pointer = (global::GeomAPI_IntCS*)__value.ToPointer();
                 // Setting this property also deletes the current instance before storing the new
                 // pointer, just like SetInstance.
-                DeleteInstance();
+                if (_DeleteOnFinalize && __pointer != _NativeInstance) DeleteInstance();
                 _NativeInstance = __pointer;
             }
             get

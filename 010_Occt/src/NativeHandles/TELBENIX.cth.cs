@@ -74,9 +74,9 @@ namespace NativeHandles
         /// </summary>
         public void SetInstance(global::NativeArray1VecPtr* instance)
         {
-            // The current array is deleted whatever the ownership flag says, so a borrowed pointer
-            // must not be held when this is called.
-            DeleteInstance();
+            // The current array is deleted only when this wrapper owns it and the new pointer
+            // differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         /// <summary>
@@ -93,7 +93,7 @@ namespace NativeHandles
                 if (__value == IntPtr.Zero) __pointer = null;
                 else __pointer = (global::NativeArray1VecPtr*)__value.ToPointer();
                 // Setting this property deletes the current array before storing the new pointer.
-                DeleteInstance();
+                if (_DeleteOnFinalize && __pointer != _NativeInstance) DeleteInstance();
                 _NativeInstance = __pointer;
             }
             get

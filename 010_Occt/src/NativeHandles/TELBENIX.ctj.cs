@@ -76,9 +76,9 @@ namespace NativeHandles
         /// </summary>
         public void SetInstance(global::GeomAPI_Interpolate* instance)
         {
-            // The existing interpolator is deleted even if this wrapper does not own it, so call
-            // this only while holding an owned pointer.
-            DeleteInstance();
+            // The existing interpolator is deleted only when this wrapper owns it and the new
+            // pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         /// <summary>
@@ -96,7 +96,7 @@ namespace NativeHandles
                 else __pointer = (global::GeomAPI_Interpolate*)__value.ToPointer();
                 // Setting this property deletes the current instance first, the same as
                 // SetInstance.
-                DeleteInstance();
+                if (_DeleteOnFinalize && __pointer != _NativeInstance) DeleteInstance();
                 _NativeInstance = __pointer;
             }
             get

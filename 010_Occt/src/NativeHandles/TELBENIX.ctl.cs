@@ -76,9 +76,9 @@ namespace NativeHandles
         /// </summary>
         public void SetInstance(global::GeomAPI_IntSS* instance)
         {
-            // Deletes the current instance whatever the ownership flag says, so do not call this
-            // while holding a borrowed pointer.
-            DeleteInstance();
+            // Deletes the current instance only when this wrapper owns it and the new pointer
+            // differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         /// <summary>
@@ -96,7 +96,7 @@ namespace NativeHandles
                 else __pointer = (global::GeomAPI_IntSS*)__value.ToPointer();
                 // Setting this property deletes the current instance before the new pointer is
                 // stored.
-                DeleteInstance();
+                if (_DeleteOnFinalize && __pointer != _NativeInstance) DeleteInstance();
                 _NativeInstance = __pointer;
             }
             get

@@ -70,12 +70,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the current pointer before adopting the new one, regardless of the
-        /// DeleteOnFinalize flag, so a borrowed pointer passed in earlier is freed here too.
+        /// Frees the current pointer before adopting the new one, only when this wrapper
+        /// owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance (Transfer_DataInfo* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -95,8 +95,9 @@ namespace NativeHandles
             {
 				IntPtr intPtr = (IntPtr)value;
 				Transfer_DataInfo* cVaue = intPtr == IntPtr.Zero ? null : (Transfer_DataInfo*)intPtr.ToPointer();
-                // Assigning any value, including the same pointer, frees the old instance first.
-                DeleteInstance();
+                // Assigning a value frees the old instance first, only when this wrapper owns it
+                // and the new pointer differs.
+                if (_DeleteOnFinalize && cVaue != _NativeInstance) DeleteInstance();
 				this._NativeInstance = cVaue;
 				GC.KeepAlive(this);
             }

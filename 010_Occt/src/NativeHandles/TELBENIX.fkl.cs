@@ -66,11 +66,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Always frees the old pointer first, even one that was only borrowed.
+        /// Frees the old pointer first, only when this wrapper owns it and the
+        /// new pointer differs.
         /// </summary>
         public unsafe void SetInstance (Transfer_FindHasher* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -89,7 +90,7 @@ namespace NativeHandles
 				IntPtr intPtr = (IntPtr)value;
 				Transfer_FindHasher* cVaue = intPtr == IntPtr.Zero ? null : (Transfer_FindHasher*)intPtr.ToPointer();
                 // Any assignment releases the current instance before storing the new one.
-                DeleteInstance();
+                if (_DeleteOnFinalize && cVaue != _NativeInstance) DeleteInstance();
 				this._NativeInstance = cVaue;
 				GC.KeepAlive(this);
             }

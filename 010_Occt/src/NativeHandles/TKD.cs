@@ -50,11 +50,11 @@ namespace NativeHandles {
     }
 
     /// <summary>
-    /// Frees the current object through DeleteInstance whatever DeleteOnFinalize says, then adopts
-    /// the new pointer and keeps the existing ownership flag.
+    /// Frees the current object through DeleteInstance only when this wrapper owns it and the new
+    /// pointer differs, then adopts the new pointer and keeps the existing ownership flag.
     /// </summary>
     public unsafe void SetInstance(global::IntAna_QuadQuadGeo * instance) {
-      this.DeleteInstance();
+      if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
       this._NativeInstance = instance;
     }
 
@@ -74,9 +74,9 @@ namespace NativeHandles {
         else {
           _value = ((global::IntAna_QuadQuadGeo *)(value.ToPointer()));
         }
-        // As in SetInstance, the old object is freed before the new pointer is stored. Setting the
-        // same pointer again therefore leaves a freed pointer behind.
-        this.DeleteInstance();
+        // As in SetInstance, the old object is freed before the new pointer is stored, only when
+        // this wrapper owns it and the new pointer differs.
+        if (this._DeleteOnFinalize && _value != this._NativeInstance) this.DeleteInstance();
         this._NativeInstance = _value;
         GC.KeepAlive(this);
       }
@@ -249,9 +249,9 @@ namespace NativeHandles {
     }
 
     public unsafe void SetInstance(global::IntCurvesFace_Intersector * instance) {
-      // Frees the held intersector before adopting the new pointer, whatever DeleteOnFinalize
-      // says.
-      this.DeleteInstance();
+      // Frees the held intersector before adopting the new pointer, only when this wrapper
+      // owns it and the new pointer differs.
+      if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
       this._NativeInstance = instance;
     }
 
@@ -271,7 +271,7 @@ namespace NativeHandles {
         else {
           _value = ((global::IntCurvesFace_Intersector *)(value.ToPointer()));
         }
-        this.DeleteInstance();
+        if (this._DeleteOnFinalize && _value != this._NativeInstance) this.DeleteInstance();
         this._NativeInstance = _value;
         GC.KeepAlive(this);
       }
@@ -410,9 +410,9 @@ namespace NativeHandles {
     }
 
     public unsafe void SetInstance(global::IntCurvesFace_ShapeIntersector * instance) {
-      // Frees the held shape intersector before adopting the new pointer, whatever
-      // DeleteOnFinalize says.
-      this.DeleteInstance();
+      // Frees the held shape intersector before adopting the new pointer, only
+      // when this wrapper owns it and the new pointer differs.
+      if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
       this._NativeInstance = instance;
     }
 
@@ -432,7 +432,7 @@ namespace NativeHandles {
         else {
           _value = ((global::IntCurvesFace_ShapeIntersector *)(value.ToPointer()));
         }
-        this.DeleteInstance();
+        if (this._DeleteOnFinalize && _value != this._NativeInstance) this.DeleteInstance();
         this._NativeInstance = _value;
         GC.KeepAlive(this);
       }

@@ -61,11 +61,11 @@ namespace NativeHandles {
     }
 
     /// <summary>
-    /// DeleteInstance runs before the field is overwritten, whatever _DeleteOnFinalize says. A
-    /// caller must not keep using the old pointer after this call.
+    /// DeleteInstance runs before the field is overwritten, only when this wrapper owns it and
+    /// the new pointer differs.
     /// </summary>
     public unsafe void SetInstance(global::TNaming_UsedShapes * instance) {
-      this.DeleteInstance();
+      if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
       this._NativeInstance = instance;
     }
 
@@ -91,7 +91,7 @@ namespace NativeHandles {
         else {
           _NativeInstance = (global::TNaming_UsedShapes *) intPtr.ToPointer();
         }
-        this.DeleteInstance();
+        if (this._DeleteOnFinalize && _NativeInstance != this._NativeInstance) this.DeleteInstance();
         this._NativeInstance = _NativeInstance;
         global::System.GC.KeepAlive(this);
       }

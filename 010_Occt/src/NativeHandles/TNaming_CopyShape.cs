@@ -49,12 +49,12 @@ namespace NativeHandles
 			}
 		}
 		/// <summary>
-		/// The current instance is freed here whatever the ownership flag says, and the flag is
-		/// left unchanged for the new pointer.
+		/// The current instance is freed here only when this wrapper owns it and the new
+		/// pointer differs, and the flag is left unchanged for the new pointer.
 		/// </summary>
 		public unsafe void SetInstance(global::TNaming_CopyShape* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			this._NativeInstance = instance;
 		}
 		[System.ComponentModel.Browsable(false)] [System.Xml.Serialization.XmlIgnore] public unsafe global::System.IntPtr NativeInstancePtr
@@ -78,9 +78,9 @@ namespace NativeHandles
 				{
 					ptr = (global::TNaming_CopyShape*) value.ToPointer();
 				}
-				// Assigning frees the old native object first, so never assign the pointer this
-				// wrapper already holds.
-				DeleteInstance();
+				// Assigning frees the old native object first, only when this wrapper owns it
+				// and the new pointer differs.
+				if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
 				this._NativeInstance = ptr;
 				GC.KeepAlive(this);
 			}

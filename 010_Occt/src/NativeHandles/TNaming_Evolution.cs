@@ -46,12 +46,12 @@ namespace NativeHandles
 			}
 		}
 		/// <summary>
-		/// Frees the current object regardless of ownership; the flag carries over to the new
-		/// pointer.
+		/// Frees the current object only when this wrapper owns it and the new pointer
+		/// differs; the flag carries over to the new pointer.
 		/// </summary>
 		public unsafe void SetInstance(global::TNaming_Evolution* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			this._NativeInstance = instance;
 		}
 		[System.Xml.Serialization.XmlIgnore] [System.ComponentModel.Browsable(false)] public unsafe global::System.IntPtr NativeInstancePtr
@@ -74,9 +74,9 @@ namespace NativeHandles
 				{
 					ptr = (global::TNaming_Evolution*) value.ToPointer();
 				}
-				// The old object is freed first, so reassigning the held pointer leaves it
-				// dangling.
-				DeleteInstance();
+				// The old object is freed first, only when this wrapper owns it and the
+				// new pointer differs.
+				if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
 				this._NativeInstance = ptr;
 				GC.KeepAlive(this);
 			}

@@ -46,11 +46,12 @@ namespace NativeHandles
 			}
 		}
 		/// <summary>
-		/// Frees the current object regardless of ownership before storing the new pointer.
+		/// Frees the current object only when this wrapper owns it and the new pointer
+		/// differs before storing the new pointer.
 		/// </summary>
 		public unsafe void SetInstance(global::TNaming_Identifier* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			this._NativeInstance = instance;
 		}
 		[System.Xml.Serialization.XmlIgnore] [System.ComponentModel.Browsable(false)] public unsafe global::System.IntPtr NativeInstancePtr
@@ -73,8 +74,7 @@ namespace NativeHandles
 				{
 					ptr = (global::TNaming_Identifier*) value.ToPointer();
 				}
-				// Freeing before storing means assigning the same pointer leaves a freed address.
-				DeleteInstance();
+				if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
 				this._NativeInstance = ptr;
 				GC.KeepAlive(this);
 			}

@@ -63,7 +63,7 @@ namespace NativeHandles {
 		/// </summary>
 		unsafe public void SetInstance(/*__in__ */BRepFill_Generator * instance)
 		{
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
 	
@@ -81,7 +81,7 @@ namespace NativeHandles {
 				// Zero becomes a null pointer, so assigning IntPtr.Zero frees the old instance and
 				// leaves the wrapper disposed.
 				BRepFill_Generator * tempValue = (value == IntPtr.Zero) ? (BRepFill_Generator *)0 : (BRepFill_Generator *) value.ToPointer();
-				DeleteInstance();
+				if (_DeleteOnFinalize && tempValue != _NativeInstance) DeleteInstance();
 				_NativeInstance = tempValue;
 				GC.KeepAlive(this);
 			}

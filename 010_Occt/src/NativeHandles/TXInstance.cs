@@ -59,8 +59,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance( Draw_Viewer* instance )
         {
-            // The previous viewer is destroyed unconditionally, even if not owned.
-            DeleteInstance();
+            // The previous viewer is destroyed only when this wrapper owns it and
+            // the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -79,7 +80,7 @@ namespace NativeHandles
             {
                 Draw_Viewer* val = (Draw_Viewer*) value.ToPointer();
                 // Setting destroys the current viewer before storing the new pointer.
-                DeleteInstance();
+                if (_DeleteOnFinalize && val != _NativeInstance) DeleteInstance();
                 _NativeInstance = val;
                 GC.KeepAlive( this );
             }

@@ -66,8 +66,9 @@ namespace NativeHandles
 
         public void SetInstance(global::Aspect_SkydomeBackground* instance)
         {
-            // Replacing the pointer frees the old one regardless of DeleteOnFinalize.
-            DeleteInstance();
+            // Replacing the pointer frees the old one only when this wrapper owns it
+            // and the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -89,7 +90,7 @@ namespace NativeHandles
                     ptr = (global::Aspect_SkydomeBackground*)value.ToPointer();
                 // The setter also frees the current instance before storing the new pointer,
                 // including when the new value is zero.
-                DeleteInstance();
+                if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 System.GC.KeepAlive(this);
             }

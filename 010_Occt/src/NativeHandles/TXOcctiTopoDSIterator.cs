@@ -68,9 +68,9 @@ namespace NativeHandles
         /// <param name="instance">指向托管实例的指针.</param>
         public void SetInstance(TopoDS_Iterator* instance)
         {
-            // Frees the current native object whatever _DeleteOnFinalize says, then adopts the new
-            // pointer. The summary therefore asks that the object not be set to auto-destroy.
-            DeleteInstance();
+            // Frees the current native object only when this wrapper owns it and the new pointer
+            // differs, then adopts the new pointer.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -86,9 +86,10 @@ namespace NativeHandles
         {
             // Returns IntPtr.Zero once the wrapper has been disposed.
             get { System.IntPtr ret = (System.IntPtr)_NativeInstance; GC.KeepAlive(this); return ret; }
-            // Assigning frees the current native object first, regardless of ownership. Assigning
-            // IntPtr.Zero leaves the wrapper empty, so IsDisposed then reports true.
-            set { TopoDS_Iterator* ptr = null; if (value != System.IntPtr.Zero) ptr = (TopoDS_Iterator*) value; DeleteInstance(); _NativeInstance = ptr; GC.KeepAlive(this); }
+            // Assigning frees the current native object first, only when this wrapper owns it and
+            // the new pointer differs. Assigning IntPtr.Zero leaves the wrapper empty, so
+            // IsDisposed then reports true.
+            set { TopoDS_Iterator* ptr = null; if (value != System.IntPtr.Zero) ptr = (TopoDS_Iterator*) value; if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance(); _NativeInstance = ptr; GC.KeepAlive(this); }
         }
 
         /// <summary>

@@ -48,9 +48,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance(global::Graphic3d_Vertex* instance)
         {
-            // The previous native object is freed whatever DeleteOnFinalize says, so replacing a
-            // borrowed pointer also destroys memory this wrapper does not own.
-            DeleteInstance();
+            // The previous native object is freed only when this wrapper owns it and the new
+            // pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -79,7 +79,7 @@ namespace NativeHandles
                 }
                 // As in SetInstance, the old object is freed before the new pointer is stored, and
                 // ownership is left as it was.
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 System.GC.KeepAlive(this);
             }

@@ -55,12 +55,11 @@ namespace NativeHandles
         }
         
         /// <summary>
-        /// The old pointer is freed whatever the ownership flag says; passing a borrowed pointer
-        /// here frees memory owned elsewhere.
+        /// The old pointer is freed only when this wrapper owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(global::Aspect_Background* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         
@@ -90,7 +89,7 @@ namespace NativeHandles
 
                 // The previous instance is freed before the new address is stored, matching
                 // SetInstance.
-                DeleteInstance();
+                if (_DeleteOnFinalize && tempreturn != _NativeInstance) DeleteInstance();
                 _NativeInstance = tempreturn;
                 global::System.GC.KeepAlive(this);
             }

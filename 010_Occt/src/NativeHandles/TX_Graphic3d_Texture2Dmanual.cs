@@ -42,8 +42,9 @@ namespace NativeHandles
         
         public unsafe void SetInstance(global::Graphic3d_CameraTile* instance)
         {
-            // Frees the current pointer without checking ownership before storing the new one.
-            DeleteInstance();
+            // Frees the current pointer only when this wrapper owns it and the new pointer
+            // differs before storing the new one.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         
@@ -70,7 +71,7 @@ namespace NativeHandles
                 }
 
                 // Replacing the address frees the old instance first.
-                DeleteInstance();
+                if (_DeleteOnFinalize && tempreturn != _NativeInstance) DeleteInstance();
                 _NativeInstance = tempreturn;
                 global::System.GC.KeepAlive(this);
             }

@@ -40,9 +40,9 @@ namespace NativeHandles
 			{
 				global::System.IntPtr val = value;
 				global::TopOpeBRepDS_TKI* instance = ((!(val == IntPtr.Zero)) ? ((global::TopOpeBRepDS_TKI*)val.ToPointer()) : null);
-				// Frees the current instance before storing the new one. Assigning the same
-				// pointer would leave a freed pointer stored.
-				DeleteInstance();
+				// Frees the current instance before storing the new one, only when this
+				// wrapper owns it and the new pointer differs.
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}
@@ -131,8 +131,9 @@ namespace NativeHandles
 
 		public unsafe void SetInstance(global::TopOpeBRepDS_TKI* instance)
 		{
-			// Frees the current instance even when the wrapper does not own it.
-			DeleteInstance();
+			// Frees the current instance only when this wrapper owns it and the
+			// new pointer differs.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 

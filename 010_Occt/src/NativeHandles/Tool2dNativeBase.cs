@@ -90,9 +90,7 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(global::MAT2d_Tool2d* instance)
         {
-            // The owner's DeleteInstance ignores _DeleteOnFinalize, so the current object is
-            // released even by a non-owning wrapper.
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         #endregion
@@ -127,7 +125,7 @@ namespace NativeHandles
                 }
                 // Releases the old object before storing the new pointer. Assigning IntPtr.Zero
                 // frees it and leaves the wrapper disposed.
-                DeleteInstance();
+                if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 GC.KeepAlive(this);
             }

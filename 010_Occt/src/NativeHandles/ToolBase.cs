@@ -40,9 +40,9 @@ namespace NativeHandles
 			{
 				global::System.IntPtr val = value;
 				global::TopOpeBRepDS_TOOL* instance = ((!(val == IntPtr.Zero)) ? ((global::TopOpeBRepDS_TOOL*)val.ToPointer()) : null);
-				// The old instance is freed before the new pointer is stored. Assigning the same
-				// pointer would store a freed one.
-				DeleteInstance();
+				// The old instance is freed before the new pointer is stored, only when this
+				// wrapper owns it and the new pointer differs.
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}
@@ -131,8 +131,9 @@ namespace NativeHandles
 
 		public unsafe void SetInstance(global::TopOpeBRepDS_TOOL* instance)
 		{
-			// Frees the current instance regardless of ownership before taking the new pointer.
-			DeleteInstance();
+			// Frees the current instance only when this wrapper owns it and the new pointer
+			// differs before taking the new pointer.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 

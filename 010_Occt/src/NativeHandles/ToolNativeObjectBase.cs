@@ -56,8 +56,9 @@ namespace NativeHandles
     #region Property
     public unsafe void SetInstance(global::MeshVS_Tool* instance)
     {
-      // The old instance is deleted regardless of the owning flag.
-      DeleteInstance();
+      // The old instance is deleted only when this wrapper owns it
+      // and the new pointer differs.
+      if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       this._NativeInstance = instance;
     }
 
@@ -70,9 +71,9 @@ namespace NativeHandles
       set
       {
         global::MeshVS_Tool* nativeInstance = value == System.IntPtr.Zero ? null : (global::MeshVS_Tool*)value.ToPointer();
-        // The previous object is deleted first; assigning the same pointer frees it and then keeps
-        // it.
-        DeleteInstance();
+        // The previous object is deleted first, only when this wrapper owns it and the new pointer
+        // differs.
+        if (_DeleteOnFinalize && nativeInstance != _NativeInstance) DeleteInstance();
         this._NativeInstance = nativeInstance;
         GC.KeepAlive(this);
       }

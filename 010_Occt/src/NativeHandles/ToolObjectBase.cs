@@ -58,12 +58,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The current instance is deleted even when DeleteOnFinalize is false, so a borrowed
-        /// pointer must not be held when this is called.
+        /// The current instance is deleted only when this wrapper owns it and the new pointer
+        /// differs.
         /// </summary>
         public unsafe void SetInstance(global::TNaming_Tool* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -89,9 +89,9 @@ namespace NativeHandles
                     _value = null;
                 else
                     _value = (global::TNaming_Tool*)__unmanaged.ToPointer();
-                // Deletes the old instance before storing the new one; assigning the same pointer
-                // back leaves a freed pointer.
-                DeleteInstance();
+                // Deletes the old instance before storing the new one, only when this wrapper
+                // owns it and the new pointer differs.
+                if (_DeleteOnFinalize && _value != _NativeInstance) DeleteInstance();
                 _NativeInstance = _value;
                 GC.KeepAlive(this);
             }

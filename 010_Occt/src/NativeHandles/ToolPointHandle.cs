@@ -48,11 +48,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Frees the current instance even when it isn't owned, then adopts the new one.
+		/// Frees the current instance only when this wrapper owns it and the new pointer
+		/// differs, then adopts the new one.
 		/// </summary>
 		public void SetInstance(StdPrs_ToolPoint* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -74,9 +75,9 @@ namespace NativeHandles
 					newInstance = null;
 				else
 					newInstance = (StdPrs_ToolPoint*)newPtr.ToPointer();
-				// Frees the old instance regardless of the ownership flag before the new pointer
-				// is stored.
-				DeleteInstance();
+				// Frees the old instance only when this wrapper owns it and the new pointer
+				// differs before the new pointer is stored.
+				if (_DeleteOnFinalize && newInstance != _NativeInstance) DeleteInstance();
 				_NativeInstance = newInstance;
 				GC.KeepAlive(this);
 			}

@@ -55,11 +55,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Frees the current instance even when it isn't owned, then adopts the new pointer.
+		/// Frees the current instance only when this wrapper owns it and the new pointer
+		/// differs, then adopts the new pointer.
 		/// </summary>
 		public void SetInstance(StdPrs_ToolRFace* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -81,9 +82,9 @@ namespace NativeHandles
 					newInstance = null;
 				else
 					newInstance = (StdPrs_ToolRFace*)newPtr.ToPointer();
-				// Frees the old instance whatever DeleteOnFinalize says, before the new pointer is
-				// stored.
-				DeleteInstance();
+				// Frees the old instance only when this wrapper owns it and the new pointer
+				// differs, before the new pointer is stored.
+				if (_DeleteOnFinalize && newInstance != _NativeInstance) DeleteInstance();
 				_NativeInstance = newInstance;
 				GC.KeepAlive(this);
 			}

@@ -55,11 +55,11 @@ namespace NativeHandles {
     }
 
     /// <summary>
-    /// The current pointer goes through DeleteInstance before it is replaced, regardless of the
-    /// ownership flag.
+    /// The current pointer goes through DeleteInstance before it is replaced, only when this
+    /// wrapper owns it and the new pointer differs.
     /// </summary>
     public unsafe void SetInstance(global::TopCnx_EdgeFaceTransition * instance) {
-      this.DeleteInstance();
+      if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
       this._NativeInstance = instance;
     }
 
@@ -84,7 +84,7 @@ namespace NativeHandles {
         else {
           _NativeInstance = (global::TopCnx_EdgeFaceTransition *) intPtr.ToPointer();
         }
-        this.DeleteInstance();
+        if (this._DeleteOnFinalize && _NativeInstance != this._NativeInstance) this.DeleteInstance();
         this._NativeInstance = _NativeInstance;
         global::System.GC.KeepAlive(this);
       }

@@ -54,11 +54,11 @@ namespace NativeHandles {
     }
 
     /// <summary>
-    /// The old pointer is deleted before the new one is stored, even when this wrapper did not own
-    /// it.
+    /// The old pointer is deleted before the new one is stored, only when this wrapper owns it and
+    /// the new pointer differs.
     /// </summary>
     public unsafe void SetInstance(global::TopExp_Explorer * instance) {
-      this.DeleteInstance();
+      if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
       this._NativeInstance = instance;
     }
 
@@ -82,7 +82,7 @@ namespace NativeHandles {
         else {
           _NativeInstance = (global::TopExp_Explorer *) intPtr.ToPointer();
         }
-        this.DeleteInstance();
+        if (this._DeleteOnFinalize && _NativeInstance != this._NativeInstance) this.DeleteInstance();
         this._NativeInstance = _NativeInstance;
         global::System.GC.KeepAlive(this);
       }

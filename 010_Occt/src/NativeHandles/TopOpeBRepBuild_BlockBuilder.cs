@@ -68,8 +68,9 @@ namespace NativeHandles
     /// </summary>
     public unsafe void SetInstance(TopOpeBRepBuild_BlockBuilder* instance)
     {
-      // Frees the current builder through DeleteInstance regardless of DeleteOnFinalize.
-      DeleteInstance();
+      // Frees the current builder through DeleteInstance only when this wrapper owns it
+      // and the new pointer differs.
+      if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       _NativeInstance = instance;
     }
 
@@ -99,9 +100,9 @@ namespace NativeHandles
         {
           instancePointer = (TopOpeBRepBuild_BlockBuilder*)tempValue.ToPointer();
         }
-        // The old builder is freed before storing the new pointer; setting the same address leaves
-        // a freed pointer stored.
-        DeleteInstance();
+        // The old builder is freed before storing the new pointer, only when this wrapper owns it
+        // and the new pointer differs.
+        if (_DeleteOnFinalize && instancePointer != _NativeInstance) DeleteInstance();
         _NativeInstance = instancePointer;
         System.GC.KeepAlive(this);
       }

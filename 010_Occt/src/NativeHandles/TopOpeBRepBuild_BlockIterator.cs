@@ -68,8 +68,9 @@ namespace NativeHandles
     /// </summary>
     public unsafe void SetInstance(TopOpeBRepBuild_BlockIterator* instance)
     {
-      // Frees the current iterator through DeleteInstance regardless of DeleteOnFinalize.
-      DeleteInstance();
+      // Frees the current iterator through DeleteInstance only when this wrapper owns it
+      // and the new pointer differs.
+      if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       _NativeInstance = instance;
     }
 
@@ -99,9 +100,9 @@ namespace NativeHandles
         {
           instancePointer = (TopOpeBRepBuild_BlockIterator*)tempValue.ToPointer();
         }
-        // The old iterator is freed before storing the new pointer; setting the same address
-        // leaves a freed pointer stored.
-        DeleteInstance();
+        // The old iterator is freed before storing the new pointer, only when this wrapper
+        // owns it and the new pointer differs.
+        if (_DeleteOnFinalize && instancePointer != _NativeInstance) DeleteInstance();
         _NativeInstance = instancePointer;
         System.GC.KeepAlive(this);
       }

@@ -56,9 +56,9 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(TopOpeBRepBuild_FaceBuilder* instance)
         {
-            // The old pointer is deleted without checking _DeleteOnFinalize, and the flag keeps
-            // its value for the new pointer.
-            DeleteInstance();
+            // The old pointer is deleted only when this wrapper owns it and the new pointer
+            // differs, and the flag keeps its value for the new pointer.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -82,10 +82,9 @@ namespace NativeHandles
             }
             set
             {
-                // The cast is done before DeleteInstance, which ignores the ownership flag just as
-                // SetInstance does.
+                // The cast is done before DeleteInstance.
                 var p = (TopOpeBRepBuild_FaceBuilder*)value;
-                DeleteInstance();
+                if (_DeleteOnFinalize && p != _NativeInstance) DeleteInstance();
                 _NativeInstance = p;
                 GC.KeepAlive(this);
             }

@@ -55,9 +55,9 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(TopOpeBRepBuild_FuseFace* instance)
         {
-            // Deletes the old pointer without checking _DeleteOnFinalize. The flag stays as it
-            // was.
-            DeleteInstance();
+            // Deletes the old pointer only when this wrapper owns it and the new pointer
+            // differs. The flag stays as it was.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -82,8 +82,9 @@ namespace NativeHandles
             set
             {
                 var p = (TopOpeBRepBuild_FuseFace*)value;
-                // Deletes regardless of ownership before storing the new pointer.
-                DeleteInstance();
+                // Deletes only when this wrapper owns it and the new pointer
+                // differs before storing the new pointer.
+                if (_DeleteOnFinalize && p != _NativeInstance) DeleteInstance();
                 _NativeInstance = p;
                 GC.KeepAlive(this);
             }

@@ -49,12 +49,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Frees the current instance first regardless of the ownership flag, then adopts the new
-		/// pointer without changing that flag.
+		/// Frees the current instance first only when this wrapper owns it and the new pointer
+		/// differs, then adopts the new pointer without changing that flag.
 		/// </summary>
 		public void SetInstance(global::TopOpeBRepBuild_ShapeListOfShape* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -79,7 +79,7 @@ namespace NativeHandles
 					instance = (global::TopOpeBRepBuild_ShapeListOfShape*)value.ToPointer();
 				// Assigning a pointer frees the old native object first; a zero value leaves the
 				// wrapper disposed.
-				DeleteInstance();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

@@ -46,12 +46,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Frees the held instance even when this wrapper does not own it, then stores the new
-		/// pointer.
+		/// Frees the held instance only when this wrapper owns it and the new pointer differs,
+		/// then stores the new pointer.
 		/// </summary>
 		public void SetInstance(global::TopOpeBRepBuild_ShellToSolid* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -74,7 +74,7 @@ namespace NativeHandles
 					instance = null;
 				else
 					instance = (global::TopOpeBRepBuild_ShellToSolid*)value.ToPointer();
-				DeleteInstance();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

@@ -48,12 +48,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Frees the held builder unconditionally before taking the new pointer; ownership stays as
-		/// it was.
+		/// Frees the held builder only when this wrapper owns it and the new pointer differs before
+		/// taking the new pointer; ownership stays as it was.
 		/// </summary>
 		public void SetInstance(global::TopOpeBRepBuild_SolidBuilder* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -75,7 +75,7 @@ namespace NativeHandles
 					instance = null;
 				else
 					instance = (global::TopOpeBRepBuild_SolidBuilder*)value.ToPointer();
-				DeleteInstance();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

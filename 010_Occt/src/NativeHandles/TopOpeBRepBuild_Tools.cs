@@ -47,11 +47,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Frees the held instance without checking ownership, then adopts the new pointer.
+		/// Frees the held instance only when this wrapper owns it and the new pointer
+		/// differs, then adopts the new pointer.
 		/// </summary>
 		public void SetInstance(global::TopOpeBRepBuild_Tools* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -74,7 +75,7 @@ namespace NativeHandles
 					instance = null;
 				else
 					instance = (global::TopOpeBRepBuild_Tools*)value.ToPointer();
-				DeleteInstance();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

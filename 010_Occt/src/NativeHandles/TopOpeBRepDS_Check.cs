@@ -42,12 +42,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Calls DeleteInstance on the old pointer even when the wrapper does not own it, then
-        /// stores the new pointer without changing the flag.
+        /// Calls DeleteInstance on the old pointer only when this wrapper owns it and the new
+        /// pointer differs, then stores the new pointer without changing the flag.
         /// </summary>
         public unsafe void SetInstance(global::TopOpeBRepDS_Check* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -78,7 +78,7 @@ namespace NativeHandles
                     v = (global::TopOpeBRepDS_Check*) param_ptr.ToPointer();
                 }
 
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && v != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = v;
                 global::System.GC.KeepAlive(this);
             }

@@ -51,12 +51,12 @@ namespace NativeHandles {
     }
 
     /// <summary>
-    /// Always frees the current object first, even for a borrowed pointer, then keeps the old owner
-    /// flag for the new one.
+    /// Frees the current object first, only when this wrapper owns it and the new pointer differs,
+    /// then keeps the old owner flag for the new one.
     /// </summary>
     public unsafe void SetInstance(global::TopOpeBRepDS_InterferenceTool* instance)
     {
-      DeleteInstance();
+      if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       _NativeInstance = instance;
     }
 
@@ -70,7 +70,7 @@ namespace NativeHandles {
         // Assigning IntPtr.Zero releases the current object and leaves the wrapper in the disposed
         // state.
         global::TopOpeBRepDS_InterferenceTool* instance = value == System.IntPtr.Zero ? null : (global::TopOpeBRepDS_InterferenceTool*)value.ToPointer();
-        DeleteInstance();
+        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
         _NativeInstance = instance;
         GC.KeepAlive(this);
       }

@@ -52,12 +52,12 @@ namespace NativeHandles {
     }
 
     /// <summary>
-    /// Frees the current object regardless of the owner flag, then adopts the new pointer and keeps
-    /// the old flag.
+    /// Frees the current object only when this wrapper owns it and the new pointer differs, then
+    /// adopts the new pointer and keeps the old flag.
     /// </summary>
     public unsafe void SetInstance(global::TopOpeBRepDS_Point* instance)
     {
-      DeleteInstance();
+      if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       _NativeInstance = instance;
     }
 
@@ -70,7 +70,7 @@ namespace NativeHandles {
       {
         // IntPtr.Zero maps to a null pointer, and the wrapper then reports IsDisposed.
         global::TopOpeBRepDS_Point* instance = value == System.IntPtr.Zero ? null : (global::TopOpeBRepDS_Point*)value.ToPointer();
-        DeleteInstance();
+        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
         _NativeInstance = instance;
         GC.KeepAlive(this);
       }

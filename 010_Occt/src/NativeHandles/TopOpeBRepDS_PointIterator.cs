@@ -52,12 +52,12 @@ namespace NativeHandles {
     }
 
     /// <summary>
-    /// Frees the current native object even when the owner flag is false, then takes the new
-    /// pointer without changing that flag.
+    /// Frees the current native object only when this wrapper owns it and the new pointer
+    /// differs, then takes the new pointer without changing that flag.
     /// </summary>
     public unsafe void SetInstance(global::TopOpeBRepDS_PointIterator* instance)
     {
-      DeleteInstance();
+      if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       _NativeInstance = instance;
     }
 
@@ -70,7 +70,7 @@ namespace NativeHandles {
       set
       {
         global::TopOpeBRepDS_PointIterator* instance = value == System.IntPtr.Zero ? null : (global::TopOpeBRepDS_PointIterator*)value.ToPointer();
-        DeleteInstance();
+        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
         _NativeInstance = instance;
         GC.KeepAlive(this);
       }

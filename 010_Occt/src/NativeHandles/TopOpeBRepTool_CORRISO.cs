@@ -55,12 +55,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the current instance whatever DeleteOnFinalize says. The new pointer keeps the
-        /// old ownership flag.
+        /// Deletes the current instance only when this wrapper owns it and the new pointer
+        /// differs. The new pointer keeps the old ownership flag.
         /// </summary>
         public unsafe void SetInstance(global::TopOpeBRepTool_CORRISO* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -81,9 +81,9 @@ namespace NativeHandles
                 global::TopOpeBRepTool_CORRISO* instance = value == IntPtr.Zero
                     ? null
                     : (global::TopOpeBRepTool_CORRISO*)value.ToPointer();
-                // The old instance is deleted before the new one is stored, even when it was not
-                // owned.
-                DeleteInstance();
+                // The old instance is deleted before the new one is stored, only when this
+                // wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

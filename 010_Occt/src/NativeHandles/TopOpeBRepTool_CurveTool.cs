@@ -53,12 +53,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the current pointer even when it is not owned, and keeps the ownership flag for
-        /// the new one.
+        /// Deletes the current pointer only when this wrapper owns it and the new pointer differs,
+        /// and keeps the ownership flag for the new one.
         /// </summary>
         public unsafe void SetInstance(global::TopOpeBRepTool_CurveTool* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -79,7 +79,7 @@ namespace NativeHandles
                     ? null
                     : (global::TopOpeBRepTool_CurveTool*)value.ToPointer();
                 // The old instance is freed before the new pointer is stored.
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -53,12 +53,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the current instance unconditionally, and the ownership flag carries over to the
-        /// new pointer.
+        /// Deletes the current instance only when this wrapper owns it and the new pointer differs,
+        /// and the ownership flag carries over to the new pointer.
         /// </summary>
         public unsafe void SetInstance(global::TopOpeBRepTool_FuseEdges* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -79,7 +79,7 @@ namespace NativeHandles
                     ? null
                     : (global::TopOpeBRepTool_FuseEdges*)value.ToPointer();
                 // The old instance is freed before the new pointer replaces it.
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -51,12 +51,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Frees the current object before taking the new one, even when this wrapper does not own
-		/// it.
+		/// Frees the current object before taking the new one, only when this wrapper owns it and
+		/// the new pointer differs.
 		/// </summary>
 		public unsafe void SetInstance(global::TopOpeBRepTool_PurgeInternalEdges* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -75,9 +75,9 @@ namespace NativeHandles
 					instance = null;
 				else
 					instance = (global::TopOpeBRepTool_PurgeInternalEdges*)value.ToPointer();
-				// Replaces the current object in the same way: the old one is freed regardless of
-				// ownership.
-				DeleteInstance();
+				// Replaces the current object in the same way: the old one is freed only when
+				// this wrapper owns it and the new pointer differs.
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 			}
 		}

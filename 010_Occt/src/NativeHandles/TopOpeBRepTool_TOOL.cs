@@ -58,9 +58,8 @@ _NativeInstance=null;
 /// </summary>
 public void SetInstance(TopOpeBRepTool_TOOL* instance)
 {
-// The old object is deleted whatever DeleteOnFinalize says, so calling this on a wrapper around a
-// borrowed pointer frees memory the other owner still uses.
-DeleteInstance();
+// The old object is deleted only when this wrapper owns it and the new pointer differs.
+if(_DeleteOnFinalize && instance!=_NativeInstance) DeleteInstance();
 _NativeInstance=instance;
 }
 [System.Xml.Serialization.XmlIgnore,Browsable(false)]
@@ -85,9 +84,9 @@ ptr=null;
 {
 ptr=(TopOpeBRepTool_TOOL*)intptr.ToPointer();
 }
-// The old native object is freed before the new pointer is stored, ignoring DeleteOnFinalize, just
-// as SetInstance does.
-DeleteInstance();
+// The old native object is freed before the new pointer is stored, only when this wrapper owns it
+// and the new pointer differs, just as SetInstance does.
+if(_DeleteOnFinalize && ptr!=_NativeInstance) DeleteInstance();
 _NativeInstance=ptr;
 GC.KeepAlive(this);
 }

@@ -53,11 +53,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the old pointer whatever the ownership, and keeps the flag for the new pointer.
+        /// Deletes the old pointer only when this wrapper owns it and the new pointer differs, and
+        /// keeps the flag for the new pointer.
         /// </summary>
         public unsafe void SetInstance(global::TopOpeBRepTool_face* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -78,7 +79,7 @@ namespace NativeHandles
                     ? null
                     : (global::TopOpeBRepTool_face*)value.ToPointer();
                 // The previous instance is deleted before the new one is assigned.
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

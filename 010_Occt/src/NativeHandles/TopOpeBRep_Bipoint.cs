@@ -52,8 +52,9 @@ _NativeInstance=null;
 /// </summary>
 public void SetInstance(TopOpeBRep_Bipoint* instance)
 {
-// Frees the current object even for a wrapper that does not own it.
-DeleteInstance();
+// Frees the current object only when this wrapper owns it and the
+// new pointer differs.
+if(_DeleteOnFinalize && instance!=_NativeInstance) DeleteInstance();
 _NativeInstance=instance;
 }
 [System.Xml.Serialization.XmlIgnore,Browsable(false)]
@@ -76,8 +77,9 @@ ptr=null;
 {
 ptr=(TopOpeBRep_Bipoint*)intptr.ToPointer();
 }
-// Setting the pointer always frees the previous native object first.
-DeleteInstance();
+// Setting the pointer frees the previous native object first, only
+// when this wrapper owns it and the new pointer differs.
+if(_DeleteOnFinalize && ptr!=_NativeInstance) DeleteInstance();
 _NativeInstance=ptr;
 GC.KeepAlive(this);
 }

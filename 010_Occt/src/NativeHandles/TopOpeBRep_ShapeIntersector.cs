@@ -48,8 +48,9 @@ _NativeInstance=null;
 /// </summary>
 public void SetInstance(TopOpeBRep_ShapeIntersector* instance)
 {
-// The old intersector is freed whether or not this wrapper owned it.
-DeleteInstance();
+// The old intersector is freed only when this wrapper owns it and
+// the new pointer differs.
+if(_DeleteOnFinalize && instance!=_NativeInstance) DeleteInstance();
 _NativeInstance=instance;
 }
 [System.Xml.Serialization.XmlIgnore,Browsable(false)]
@@ -72,9 +73,8 @@ ptr=null;
 {
 ptr=(TopOpeBRep_ShapeIntersector*)intptr.ToPointer();
 }
-// Deletes before storing, so assigning the current pointer back to itself leaves a freed pointer
-// behind.
-DeleteInstance();
+// Deletes before storing, only when this wrapper owns it and the new pointer differs.
+if(_DeleteOnFinalize && ptr!=_NativeInstance) DeleteInstance();
 _NativeInstance=ptr;
 GC.KeepAlive(this);
 }
@@ -235,8 +235,9 @@ _NativeInstance=null;
 /// </summary>
 public void SetInstance(TopOpeBRep_ShapeIntersector2d* instance)
 {
-// Frees the old 2D intersector even if it was borrowed.
-DeleteInstance();
+// Frees the old 2D intersector only when this wrapper owns
+// it and the new pointer differs.
+if(_DeleteOnFinalize && instance!=_NativeInstance) DeleteInstance();
 _NativeInstance=instance;
 }
 [System.Xml.Serialization.XmlIgnore,Browsable(false)]
@@ -260,7 +261,7 @@ ptr=null;
 ptr=(TopOpeBRep_ShapeIntersector2d*)intptr.ToPointer();
 }
 // Frees the old object before taking the new pointer.
-DeleteInstance();
+if(_DeleteOnFinalize && ptr!=_NativeInstance) DeleteInstance();
 _NativeInstance=ptr;
 GC.KeepAlive(this);
 }
@@ -420,8 +421,9 @@ _NativeInstance=null;
 /// </summary>
 public void SetInstance(TopOpeBRep_FacesFiller* instance)
 {
-// Frees the old filler whether or not it was owned.
-DeleteInstance();
+// Frees the old filler only when this wrapper owns it and
+// the new pointer differs.
+if(_DeleteOnFinalize && instance!=_NativeInstance) DeleteInstance();
 _NativeInstance=instance;
 }
 [System.Xml.Serialization.XmlIgnore,Browsable(false)]
@@ -444,8 +446,9 @@ ptr=null;
 {
 ptr=(TopOpeBRep_FacesFiller*)intptr.ToPointer();
 }
-// Always frees the previous filler before assigning.
-DeleteInstance();
+// Frees the previous filler before assigning, only when
+// this wrapper owns it and the new pointer differs.
+if(_DeleteOnFinalize && ptr!=_NativeInstance) DeleteInstance();
 _NativeInstance=ptr;
 GC.KeepAlive(this);
 }

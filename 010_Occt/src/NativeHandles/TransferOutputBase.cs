@@ -66,12 +66,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// DeleteInstance runs on the old pointer regardless of DeleteOnFinalize, then the new
-		/// pointer is stored.
+		/// DeleteInstance runs on the old pointer only when this wrapper owns it and the new
+		/// pointer differs, then the new pointer is stored.
 		/// </summary>
 		public unsafe void SetInstance(global::Transfer_TransferOutput* instance)
 		{
-			DeleteInstance();
+			if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -100,7 +100,7 @@ namespace NativeHandles
 					native = null;
 				}
 				// The old pointer goes to DeleteInstance before the new one is stored.
-				DeleteInstance();
+				if(_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();
 				_NativeInstance = native;
 				GC.KeepAlive(this);
 			}

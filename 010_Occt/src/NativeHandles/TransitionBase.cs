@@ -40,9 +40,9 @@ namespace NativeHandles
 			{
 				global::System.IntPtr val = value;
 				global::TopOpeBRepDS_Transition* instance = ((!(val == IntPtr.Zero)) ? ((global::TopOpeBRepDS_Transition*)val.ToPointer()) : null);
-				// Frees the previous instance before storing the new pointer. Reassigning the same
-				// pointer would store a freed one.
-				DeleteInstance();
+				// Frees the previous instance before storing the new pointer, only when this
+				// wrapper owns it and the new pointer differs.
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);
 			}
@@ -131,8 +131,9 @@ namespace NativeHandles
 
 		public unsafe void SetInstance(global::TopOpeBRepDS_Transition* instance)
 		{
-			// Frees the current instance even when the wrapper does not own it.
-			DeleteInstance();
+			// Frees the current instance only when this wrapper owns it and the
+			// new pointer differs.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 

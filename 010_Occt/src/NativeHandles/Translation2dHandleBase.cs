@@ -54,9 +54,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance(gce_MakeTranslation2d* instance)
         {
-            // Frees the previous object whatever the ownership flag says. Passing the current
-            // pointer again would keep a freed pointer.
-            DeleteInstance();
+            // Frees the previous object only when this wrapper owns it and the new pointer
+            // differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -78,8 +78,9 @@ namespace NativeHandles
                 gce_MakeTranslation2d* value_ = null;
                 if (value != System.IntPtr.Zero)
                     value_ = (gce_MakeTranslation2d*)value.ToPointer();
-                // The old object is freed regardless of the ownership flag.
-                DeleteInstance();
+                // The old object is freed only when this wrapper owns it
+                // and the new pointer differs.
+                if (_DeleteOnFinalize && value_ != _NativeInstance) DeleteInstance();
                 _NativeInstance = value_;
                 System.GC.KeepAlive(this);
             }

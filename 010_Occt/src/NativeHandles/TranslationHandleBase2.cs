@@ -55,9 +55,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance(gce_MakeTranslation* instance)
         {
-            // The current object is freed without checking the ownership flag. Setting the same
-            // pointer again would keep a freed pointer.
-            DeleteInstance();
+            // The current object is freed only when this wrapper owns it and the new pointer
+            // differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -79,8 +79,9 @@ namespace NativeHandles
                 gce_MakeTranslation* value_ = null;
                 if (value != System.IntPtr.Zero)
                     value_ = (gce_MakeTranslation*)value.ToPointer();
-                // The old object is freed regardless of the ownership flag.
-                DeleteInstance();
+                // The old object is freed only when this wrapper owns it
+                // and the new pointer differs.
+                if (_DeleteOnFinalize && value_ != _NativeInstance) DeleteInstance();
                 _NativeInstance = value_;
                 System.GC.KeepAlive(this);
             }

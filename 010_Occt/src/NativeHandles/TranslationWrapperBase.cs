@@ -53,12 +53,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// The old instance is deleted even when DeleteOnFinalize is false, so do not hand in a
-        /// pointer another owner still frees.
+        /// The old instance is deleted only when this wrapper owns it and the new pointer
+        /// differs.
         /// </summary>
         public unsafe void SetInstance(global::GC_MakeTranslation* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
         [Browsable(false)]
@@ -85,9 +85,9 @@ namespace NativeHandles
                 {
                     instance = (global::GC_MakeTranslation*)((void*)zero);
                 }
-                // The old native object is deleted before the new pointer is stored, whatever
-                // DeleteOnFinalize holds.
-                this.DeleteInstance();
+                // The old native object is deleted before the new pointer is stored, only
+                // when this wrapper owns it and the new pointer differs.
+                if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -51,12 +51,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Frees the current object even when this wrapper does not own it, because
-		/// DeleteOnFinalize is not checked here.
+		/// Frees the current object only when this wrapper owns it and the new
+		/// pointer differs.
 		/// </summary>
 		public unsafe void SetInstance(IntPolyh_Triangle* instance)
 		{
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
 
@@ -82,9 +82,9 @@ namespace NativeHandles
 				{
 					intPtr = (IntPolyh_Triangle*)value.ToPointer();
 				}
-				// The old object is freed before the new pointer is stored, so assigning the same
-				// address frees it and leaves the wrapper pointing at freed memory.
-				this.DeleteInstance();
+				// The old object is freed before the new pointer is stored, only when this
+				// wrapper owns it and the new pointer differs.
+				if (this._DeleteOnFinalize && intPtr != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = intPtr;
 				GC.KeepAlive(this);
 			}

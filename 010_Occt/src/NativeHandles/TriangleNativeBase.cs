@@ -62,9 +62,10 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(global::BRepMesh_Triangle* instance)
         {
-            // The current triangle is released before the new one is stored, whatever the
-            // ownership flag; the base DeleteInstance throws unless overridden.
-            DeleteInstance();
+            // The current triangle is released before the new one is stored, only when
+            // this wrapper owns it and the new pointer differs; the base DeleteInstance
+            // throws unless overridden.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         
@@ -94,7 +95,7 @@ namespace NativeHandles
                     __native_value = ((global::BRepMesh_Triangle*)(intPtr.ToPointer()));
                 }
                 // The old triangle is released before the new pointer is stored.
-                DeleteInstance();
+                if (_DeleteOnFinalize && __native_value != _NativeInstance) DeleteInstance();
                 _NativeInstance = __native_value;
                 GC.KeepAlive(this);
             }

@@ -50,11 +50,10 @@ namespace NativeHandles {
         }
 
         /// <summary>
-        /// Calls DeleteInstance without checking ownership, so a borrowed previous instance is
-        /// freed too.
+        /// Calls DeleteInstance only when this wrapper owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(global::math_TrigonometricFunctionRoots* instance) {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -73,7 +72,7 @@ namespace NativeHandles {
                 if (value == IntPtr.Zero) val = null;
                 else val = (global::math_TrigonometricFunctionRoots*)value.ToPointer();
                 // Frees the existing native object before storing the new pointer.
-                DeleteInstance();
+                if (_DeleteOnFinalize && val != _NativeInstance) DeleteInstance();
                 _NativeInstance = val;
                 GC.KeepAlive(this);
             }

@@ -66,13 +66,13 @@ namespace NativeHandles
 		}
 		
 		/// <summary>
-		/// The old instance is deleted even when _DeleteOnFinalize is false; the ownership flag is
-		/// left unchanged.
+		/// The old instance is deleted only when this wrapper owns it and the new pointer differs;
+		/// the ownership flag is left unchanged.
 		/// </summary>
 		public void SetInstance(BRepFill_TrimEdgeTool* instance)
 		{
 			// 销毁旧的
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			// 清除之前保存的数据
             _NativeInstance = instance;
 		}
@@ -104,7 +104,7 @@ namespace NativeHandles
 					intPtr = (BRepFill_TrimEdgeTool*)val.ToPointer();
 				}
 				// 销毁旧的
-				DeleteInstance();
+				if (_DeleteOnFinalize && intPtr != _NativeInstance) DeleteInstance();
 				// 清除之前保存的数据
 				_NativeInstance = intPtr;
 				GC.KeepAlive(this);

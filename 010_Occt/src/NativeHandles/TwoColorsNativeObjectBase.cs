@@ -57,8 +57,9 @@ namespace NativeHandles
     #region Property
     public unsafe void SetInstance(global::MeshVS_TwoColors* instance)
     {
-      // The old instance is deleted whatever the owning flag says.
-      DeleteInstance();
+      // The old instance is deleted only when this wrapper owns it
+      // and the new pointer differs.
+      if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       this._NativeInstance = instance;
     }
 
@@ -71,9 +72,9 @@ namespace NativeHandles
       set
       {
         global::MeshVS_TwoColors* nativeInstance = value == System.IntPtr.Zero ? null : (global::MeshVS_TwoColors*)value.ToPointer();
-        // The previous object is deleted first; setting the same pointer again frees it yet keeps
-        // it.
-        DeleteInstance();
+        // The previous object is deleted first, only when this wrapper owns it and the new
+        // pointer differs.
+        if (_DeleteOnFinalize && nativeInstance != _NativeInstance) DeleteInstance();
         this._NativeInstance = nativeInstance;
         GC.KeepAlive(this);
       }

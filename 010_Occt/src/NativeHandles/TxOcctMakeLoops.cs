@@ -52,12 +52,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Frees the current object whatever DeleteOnFinalize says, then adopts the new pointer.
-		/// The ownership flag is left as it was.
+		/// Frees the current object only when this wrapper owns it and the new pointer differs,
+		/// then adopts the new pointer. The ownership flag is left as it was.
 		/// </summary>
 		public unsafe void SetInstance(global::BRepOffset_MakeLoops* instance)
 		{
-		  DeleteInstance();
+		  if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 		  _NativeInstance = instance;
 		}
 		
@@ -77,7 +77,7 @@ namespace NativeHandles
 		  	global::BRepOffset_MakeLoops* intPtr = ptr != IntPtr.Zero ? (global::BRepOffset_MakeLoops*)ptr.ToPointer() : null;
 		    // The old object is deleted before the new pointer is stored. A zero IntPtr leaves the
 		    // wrapper empty.
-		    DeleteInstance();
+		    if(_DeleteOnFinalize && intPtr != _NativeInstance) DeleteInstance();
 		    _NativeInstance = intPtr;
 		    GC.KeepAlive(this);
 		  }

@@ -50,12 +50,11 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Deletes the held object without checking DeleteOnFinalize. Passing the pointer already
-		/// held would leave the wrapper pointing at freed memory.
+		/// Deletes the held object only when this wrapper owns it and the new pointer differs.
 		/// </summary>
 		public unsafe void SetInstance(global::BRepOffset_MakeSimpleOffset* instance)
 		{
-		  DeleteInstance();
+		  if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 		  _NativeInstance = instance;
 		}
 		
@@ -75,7 +74,7 @@ namespace NativeHandles
 		  	global::BRepOffset_MakeSimpleOffset* intPtr = ptr != IntPtr.Zero ? (global::BRepOffset_MakeSimpleOffset*)ptr.ToPointer() : null;
 		    // Deletion comes before the store, so the old object is freed even if the new value is
 		    // zero.
-		    DeleteInstance();
+		    if(_DeleteOnFinalize && intPtr != _NativeInstance) DeleteInstance();
 		    _NativeInstance = intPtr;
 		    GC.KeepAlive(this);
 		  }

@@ -50,11 +50,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Always deletes the previous object, even if it was borrowed, before storing the new one.
+		/// Deletes the previous object, only when this wrapper owns it and the new pointer differs,
+		/// before storing the new one.
 		/// </summary>
 		public unsafe void SetInstance(global::BRepOffset_Offset* instance)
 		{
-		  DeleteInstance();
+		  if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 		  _NativeInstance = instance;
 		}
 		
@@ -72,7 +73,7 @@ namespace NativeHandles
 		  	IntPtr ptr = value;
 		  	global::BRepOffset_Offset* intPtr = ptr != IntPtr.Zero ? (global::BRepOffset_Offset*)ptr.ToPointer() : null;
 		    // A zero value clears the wrapper after deleting the old object.
-		    DeleteInstance();
+		    if(_DeleteOnFinalize && intPtr != _NativeInstance) DeleteInstance();
 		    _NativeInstance = intPtr;
 		    GC.KeepAlive(this);
 		  }

@@ -100,8 +100,9 @@ namespace NativeHandles
         /// </summary>
         /// <param name="instance">The instance.</param>
         public unsafe void SetInstance(NativeHandleStruct2* instance) {
-            // The old native object is deleted regardless of _DeleteOnFinalize.
-            DeleteInstance();
+            // The old native object is deleted only when this wrapper owns it
+            // and the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -197,9 +198,9 @@ namespace NativeHandles
                     tmp = null;
                 else
                     tmp = (NativeHandleStruct2*)from.ToPointer();
-                // The current native object is deleted before the new pointer is stored, whatever
-                // the ownership flag says.
-                DeleteInstance();
+                // The current native object is deleted before the new pointer is stored, only
+                // when this wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && tmp != _NativeInstance) DeleteInstance();
                 _NativeInstance = tmp;
                 GC.KeepAlive(this);
             }

@@ -65,12 +65,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// The old pointer goes to DeleteInstance regardless of DeleteOnFinalize before the new one
-		/// is stored.
+		/// The old pointer goes to DeleteInstance only when this wrapper owns it and the new
+		/// pointer differs before the new one is stored.
 		/// </summary>
 		public unsafe void SetInstance(global::Units_Explorer* instance)
 		{
-			DeleteInstance();
+			if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -98,7 +98,7 @@ namespace NativeHandles
 				{
 					native = null;
 				}
-				DeleteInstance();
+				if(_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();
 				_NativeInstance = native;
 				GC.KeepAlive(this);
 			}

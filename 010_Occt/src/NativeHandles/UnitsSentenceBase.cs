@@ -65,12 +65,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// DeleteInstance runs on the old pointer whatever DeleteOnFinalize holds, then the new
-		/// pointer is stored.
+		/// DeleteInstance runs on the old pointer only when this wrapper owns it and the new
+		/// pointer differs, then the new pointer is stored.
 		/// </summary>
 		public unsafe void SetInstance(global::Units_Sentence* instance)
 		{
-			DeleteInstance();
+			if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -98,7 +98,7 @@ namespace NativeHandles
 				{
 					native = null;
 				}
-				DeleteInstance();
+				if(_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();
 				_NativeInstance = native;
 				GC.KeepAlive(this);
 			}

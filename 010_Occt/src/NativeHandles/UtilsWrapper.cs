@@ -53,12 +53,11 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The old instance goes through DeleteInstance before the new pointer is stored. The
-        /// ownership flag is not consulted here.
+        /// The old instance goes through DeleteInstance before the new pointer is stored.
         /// </summary>
         public unsafe void SetInstance(XSControl_Utils* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -88,7 +87,7 @@ namespace NativeHandles
                     instance = (XSControl_Utils*) local.ToPointer();
                 }
 
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = instance;
                 GC.KeepAlive((object) this);
             }

@@ -51,10 +51,11 @@ namespace NativeHandles {
         }
 
         /// <summary>
-        /// Frees the previous instance regardless of ownership, then adopts the new one.
+        /// Frees the previous instance only when this wrapper owns it and the new
+        /// pointer differs, then adopts the new one.
         /// </summary>
         public unsafe void SetInstance(global::math_Uzawa* instance) {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -73,7 +74,7 @@ namespace NativeHandles {
                 if (value == IntPtr.Zero) val = null;
                 else val = (global::math_Uzawa*)value.ToPointer();
                 // Frees the previous native object before storing the new pointer.
-                DeleteInstance();
+                if (_DeleteOnFinalize && val != _NativeInstance) DeleteInstance();
                 _NativeInstance = val;
                 GC.KeepAlive(this);
             }

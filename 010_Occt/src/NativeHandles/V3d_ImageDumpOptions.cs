@@ -42,9 +42,9 @@ public abstract class NativeHandle46 : IDisposable, ICloneable
     }
 	public unsafe void SetInstance(V3d_ImageDumpOptions* instance)
 	{
-		// The current instance is deleted even when _DeleteOnFinalize is false, so pass only a
-		// pointer this handle owns, or one set after the handle has been emptied.
-		this.DeleteInstance();
+		// The current instance is deleted only when this wrapper owns it and the new pointer
+		// differs.
+		if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 		this._NativeInstance = instance;
     }
 	[Browsable(false)]
@@ -72,7 +72,7 @@ public abstract class NativeHandle46 : IDisposable, ICloneable
 			}
 			// Setting the pointer deletes the current native instance first, which follows the
 			// same ownership rule as SetInstance.
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && ifNonZero != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = ifNonZero;
 			GC.KeepAlive(this);
 		}
@@ -398,7 +398,7 @@ public abstract class NativeCollectionHandle : IDisposable, ICloneable
     }
 	public unsafe void SetInstance(NCollection_BaseList* instance)
 	{
-		this.DeleteInstance();
+		if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 		this._NativeInstance = instance;
     }
 	[Browsable(false)]
@@ -424,7 +424,7 @@ public abstract class NativeCollectionHandle : IDisposable, ICloneable
 			{
 				ifNonZero = (NCollection_BaseList*)intPtr.ToPointer();
 			}
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && ifNonZero != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = ifNonZero;
 			GC.KeepAlive(this);
 		}

@@ -50,10 +50,11 @@ namespace NativeHandles {
         }
 
         /// <summary>
-        /// Frees the current instance even when it is not owned, then stores the new one.
+        /// Frees the current instance only when this wrapper owns it and the new pointer
+        /// differs, then stores the new one.
         /// </summary>
         public unsafe void SetInstance(global::math_ValueAndWeight* instance) {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -72,7 +73,7 @@ namespace NativeHandles {
                 if (value == IntPtr.Zero) val = null;
                 else val = (global::math_ValueAndWeight*)value.ToPointer();
                 // The old native object is freed before replacement.
-                DeleteInstance();
+                if (_DeleteOnFinalize && val != _NativeInstance) DeleteInstance();
                 _NativeInstance = val;
                 GC.KeepAlive(this);
             }

@@ -73,9 +73,9 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(gp_Vec2d* instance)
         {
-            // Frees the current instance through DeleteInstance before taking the new pointer, so
-            // do not pass the pointer this wrapper already holds.
-            DeleteInstance();
+            // Frees the current instance through DeleteInstance before taking the new pointer,
+            // only when this wrapper owns it and the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -100,7 +100,7 @@ namespace NativeHandles
                 else v1 = (gp_Vec2d*)tempValue.ToPointer();
 
                 // Setting this frees the old instance first, the same way SetInstance does.
-                DeleteInstance();
+                if (_DeleteOnFinalize && v1 != _NativeInstance) DeleteInstance();
                 _NativeInstance = v1;
                 GC.KeepAlive(this);
             }

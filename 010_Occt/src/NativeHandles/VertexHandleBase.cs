@@ -49,12 +49,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// Frees the current object whatever DeleteOnFinalize says, then takes the new pointer
-        /// without changing the flag.
+        /// Frees the current object only when this wrapper owns it and the new pointer
+        /// differs, then takes the new pointer without changing the flag.
         /// </summary>
         public void SetInstance(global::ShapeBuild_Vertex* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [XmlIgnore]
@@ -70,9 +70,9 @@ namespace NativeHandles
             set
             {
                 var instance = value == IntPtr.Zero ? null : (global::ShapeBuild_Vertex*)value.ToPointer();
-                // The new pointer is computed before the old object is deleted; assigning the
-                // current pointer again leaves a freed address in place.
-                DeleteInstance();
+                // The new pointer is computed before the old object is deleted, only when
+                // this wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -61,9 +61,9 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(global::BRepMesh_Vertex* instance)
         {
-            // The existing vertex is released before replacement, whatever the ownership flag; the
-            // base DeleteInstance throws unless overridden.
-            DeleteInstance();
+            // The existing vertex is released before replacement, only when this wrapper owns it
+            // and the new pointer differs; the base DeleteInstance throws unless overridden.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         
@@ -93,7 +93,7 @@ namespace NativeHandles
                     __native_value = ((global::BRepMesh_Vertex*)(intPtr.ToPointer()));
                 }
                 // The old vertex is released before the new pointer is stored.
-                DeleteInstance();
+                if (_DeleteOnFinalize && __native_value != _NativeInstance) DeleteInstance();
                 _NativeInstance = __native_value;
                 GC.KeepAlive(this);
             }

@@ -66,9 +66,9 @@ namespace NativeHandles
 		/// <param name="instance"></param>
 		public void SetInstance(AIS_ViewController* instance)
 		{
-			// The old instance is freed no matter what DeleteOnFinalize says, so a pointer this
-			// wrapper does not own must not be in place when this is called.
-			DeleteInstance();
+			// The old instance is freed only when this wrapper owns it and the new pointer
+			// differs.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -79,7 +79,7 @@ namespace NativeHandles
 			get { var v = (IntPtr)_NativeInstance; GC.KeepAlive(this); return v; }
 			// The old instance is deleted before the new one is stored. KeepAlive stops the GC
 			// from collecting this wrapper while the native pointer is in use.
-			set { var v = (value == IntPtr.Zero) ? null : ((AIS_ViewController*)value); DeleteInstance(); _NativeInstance = v; GC.KeepAlive(this); }
+			set { var v = (value == IntPtr.Zero) ? null : ((AIS_ViewController*)value); if (_DeleteOnFinalize && v != _NativeInstance) DeleteInstance(); _NativeInstance = v; GC.KeepAlive(this); }
 		}
 
 		public static AIS_ViewController* To(IntPtr intPtr)

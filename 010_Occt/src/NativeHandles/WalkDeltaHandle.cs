@@ -63,9 +63,9 @@ namespace NativeHandles
 		/// <param name="instance"></param>
 		public void SetInstance(AIS_WalkDelta* instance)
 		{
-			// Frees the current instance unconditionally before taking the new one, so the
-			// previous pointer must be owned by this wrapper.
-			DeleteInstance();
+			// Frees the current instance only when this wrapper owns it and the new
+			// pointer differs before taking the new one.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -76,7 +76,7 @@ namespace NativeHandles
 			get { var v = (IntPtr)_NativeInstance; GC.KeepAlive(this); return v; }
 			// A zero IntPtr stores null. The old native object is deleted first, then the new
 			// pointer is stored.
-			set { var v = (value == IntPtr.Zero) ? null : ((AIS_WalkDelta*)value); DeleteInstance(); _NativeInstance = v; GC.KeepAlive(this); }
+			set { var v = (value == IntPtr.Zero) ? null : ((AIS_WalkDelta*)value); if (_DeleteOnFinalize && v != _NativeInstance) DeleteInstance(); _NativeInstance = v; GC.KeepAlive(this); }
 		}
 
 		public static AIS_WalkDelta* To(IntPtr intPtr)

@@ -86,9 +86,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance(global::Contap_TheIWalking* instance)
         {
-            // Deletes the old instance unconditionally and keeps the current ownership flag for
-            // the new pointer.
-            DeleteInstance();
+            // Deletes the old instance only when this wrapper owns it and the new pointer
+            // differs and keeps the current ownership flag for the new pointer.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -110,9 +110,9 @@ namespace NativeHandles
             set
             {
                 var new_val = value == IntPtr.Zero ? null : (global::Contap_TheIWalking*)value.ToPointer();
-                // The previous instance is deleted even if not owned; IntPtr.Zero leaves the
-                // wrapper disposed.
-                DeleteInstance();
+                // The previous instance is deleted only when this wrapper owns it and the
+                // new pointer differs; IntPtr.Zero leaves the wrapper disposed.
+                if (_DeleteOnFinalize && new_val != _NativeInstance) DeleteInstance();
                 _NativeInstance = new_val;
                 GC.KeepAlive(this);
             }

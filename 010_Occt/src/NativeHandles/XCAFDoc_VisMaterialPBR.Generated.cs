@@ -81,9 +81,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance(global::XCAFDoc_VisMaterialPBR* instance)
         {
-            // Frees the current object first, whatever DeleteOnFinalize says, then takes the new
-            // pointer.
-            this.DeleteInstance();
+            // Frees the current object first, only when this wrapper owns it and the new pointer
+            // differs, then takes the new pointer.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -103,7 +103,7 @@ namespace NativeHandles
                 // A zero value becomes a null pointer, leaving the handle disposed after the old
                 // object is freed.
                 global::XCAFDoc_VisMaterialPBR* instance = value == IntPtr.Zero ? null : ((global::XCAFDoc_VisMaterialPBR*) ((IntPtr) value).ToPointer());
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = instance;
                 GC.KeepAlive(this);
             }

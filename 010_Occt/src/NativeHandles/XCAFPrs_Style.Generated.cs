@@ -76,9 +76,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance(global::XCAFPrs_Style* instance)
         {
-            // Frees the current style first, whatever DeleteOnFinalize says, then takes the new
-            // pointer.
-            this.DeleteInstance();
+            // Frees the current style first, only when this wrapper owns it and the new pointer
+            // differs, then takes the new pointer.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -98,7 +98,7 @@ namespace NativeHandles
                 // A zero value becomes a null pointer, leaving the handle disposed after the old
                 // style is freed.
                 global::XCAFPrs_Style* instance = value == IntPtr.Zero ? null : ((global::XCAFPrs_Style*) ((IntPtr) value).ToPointer());
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -52,12 +52,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// DeleteInstance runs on the old pointer whatever DeleteOnFinalize says; the flag is left
-        /// unchanged for the new pointer.
+        /// DeleteInstance runs on the old pointer only when this wrapper owns it and the new
+        /// pointer differs; the flag is left unchanged for the new pointer.
         /// </summary>
         public unsafe void SetInstance(global::Graphic3d_ZLayerSettings* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -75,7 +75,7 @@ namespace NativeHandles
             {
                 // Deletes the old instance first, as SetInstance does.
                 global::Graphic3d_ZLayerSettings* instance = value == IntPtr.Zero ? null : (global::Graphic3d_ZLayerSettings*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

@@ -80,9 +80,9 @@ namespace NativeHandles
         /// <param name="instance">New pointer</param>
         public void SetInstance(BRepApprox_BSpParLeastSquareOfMyBSplGradientOfTheComputeLineOfApprox* instance)
         {
-            // DeleteInstance runs here whatever the value of _DeleteOnFinalize, so the previous
-            // object is released even if this handle did not own it.
-            this.DeleteInstance();
+            // DeleteInstance runs here only when this wrapper owns it and the new pointer
+            // differs, so the previous object is released.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             // The ownership flag is kept as it was and now applies to the new pointer.
             _NativeInstance = instance;
         }
@@ -118,7 +118,7 @@ namespace NativeHandles
                     _Pointer = (BRepApprox_BSpParLeastSquareOfMyBSplGradientOfTheComputeLineOfApprox*)valuePtr.ToPointer();
                 // The old object is released before the new pointer is stored; reversing these two
                 // steps would free the new object instead.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && _Pointer != this._NativeInstance) this.DeleteInstance();
                 _NativeInstance = _Pointer;
                 GC.KeepAlive(this);
             }

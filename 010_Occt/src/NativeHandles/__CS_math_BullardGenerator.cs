@@ -52,12 +52,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Releases the current object through DeleteInstance before adopting the new one, whatever
-        /// DeleteOnFinalize says.
+        /// Releases the current object through DeleteInstance before adopting the new one, only
+        /// when this wrapper owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(math_BullardGenerator *instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -77,7 +77,7 @@ namespace NativeHandles
 				// IntPtr.Zero becomes a null pointer, which leaves the wrapper reporting
 				// IsDisposed.
 				math_BullardGenerator *arg = (value == System.IntPtr.Zero) ? null : (math_BullardGenerator *)value.ToPointer();
-				this.DeleteInstance();
+				if (this._DeleteOnFinalize && arg != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = arg;
 				GC.KeepAlive(this);
 			}

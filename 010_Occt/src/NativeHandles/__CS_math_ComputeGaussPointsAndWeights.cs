@@ -51,12 +51,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Whatever is held now is released before the new pointer is stored. The ownership flag is
-        /// not consulted.
+        /// Whatever is held now is released before the new pointer is stored, only when this
+        /// wrapper owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(math_ComputeGaussPointsAndWeights *instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -77,7 +77,7 @@ namespace NativeHandles
 				// A zero IntPtr maps to null. The old object is released before the new one is
 				// stored.
 				math_ComputeGaussPointsAndWeights *arg = (value == System.IntPtr.Zero) ? null : (math_ComputeGaussPointsAndWeights *)value.ToPointer();
-				this.DeleteInstance();
+				if (this._DeleteOnFinalize && arg != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = arg;
 				GC.KeepAlive(this);
 			}

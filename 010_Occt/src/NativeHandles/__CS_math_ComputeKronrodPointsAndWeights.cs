@@ -49,11 +49,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Any previously held object is deleted first, independent of DeleteOnFinalize.
+        /// Any previously held object is deleted first, only when this wrapper owns it
+        /// and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(math_ComputeKronrodPointsAndWeights *instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -72,7 +73,7 @@ namespace NativeHandles
 			{
 				// IntPtr.Zero is stored as null, after the previous object has been released.
 				math_ComputeKronrodPointsAndWeights *arg = (value == System.IntPtr.Zero) ? null : (math_ComputeKronrodPointsAndWeights *)value.ToPointer();
-				this.DeleteInstance();
+				if (this._DeleteOnFinalize && arg != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = arg;
 				GC.KeepAlive(this);
 			}

@@ -49,11 +49,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The old object is released before the new pointer is adopted, even if ownership was off.
+        /// The old object is released before the new pointer is adopted, only when this wrapper
+        /// owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(math_Crout *instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -72,7 +73,7 @@ namespace NativeHandles
 			{
 				// Zero maps to null. The prior object is released first.
 				math_Crout *arg = (value == System.IntPtr.Zero) ? null : (math_Crout *)value.ToPointer();
-				this.DeleteInstance();
+				if (this._DeleteOnFinalize && arg != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = arg;
 				GC.KeepAlive(this);
 			}

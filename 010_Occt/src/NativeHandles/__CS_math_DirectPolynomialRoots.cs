@@ -50,12 +50,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes whatever is currently held before storing the new pointer, regardless of the
-        /// ownership flag.
+        /// Deletes whatever is currently held before storing the new pointer, only when this
+        /// wrapper owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(math_DirectPolynomialRoots *instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -74,7 +74,7 @@ namespace NativeHandles
 			{
 				// A zero IntPtr becomes null. The existing object is released before the swap.
 				math_DirectPolynomialRoots *arg = (value == System.IntPtr.Zero) ? null : (math_DirectPolynomialRoots *)value.ToPointer();
-				this.DeleteInstance();
+				if (this._DeleteOnFinalize && arg != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = arg;
 				GC.KeepAlive(this);
 			}

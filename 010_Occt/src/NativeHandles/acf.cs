@@ -90,9 +90,9 @@ namespace NativeHandles {
          * possible.
          * </summary>  */
         public unsafe void SetInstance(Bnd_B2d* instance) {
-            // The old instance is deleted whatever DeleteOnFinalize says, so do not pass a pointer
-            // that another owner will still free.
-            this.DeleteInstance();
+            // The old instance is deleted only when this wrapper owns it and the new pointer
+            // differs.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
         #endregion
@@ -126,9 +126,9 @@ namespace NativeHandles {
                 else {
                     ptr = ((Bnd_B2d*)(nativeInstancePtr.ToPointer()));
                 }
-                // The old native object is deleted before the switch, even when the new value is
-                // the same pointer or zero.
-                this.DeleteInstance();
+                // The old native object is deleted before the switch, only when this wrapper
+                // owns it and the new pointer differs.
+                if (this._DeleteOnFinalize && ptr != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = ptr;
                 GC.KeepAlive(this);
             }

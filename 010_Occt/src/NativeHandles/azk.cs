@@ -48,9 +48,8 @@ namespace NativeHandles
 
     public void SetInstance(IGESControl_Writer* instance)
     {
-      // The old object is deleted whatever DeleteOnFinalize says, so a borrowed pointer must not
-      // be replaced through this method.
-      DeleteInstance();
+      // The old object is deleted only when this wrapper owns it and the new pointer differs.
+      if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       this._NativeInstance = instance;
     }
 
@@ -75,7 +74,7 @@ namespace NativeHandles
         else
           nptr = (IGESControl_Writer*)iptr.ToPointer();
         // Assigning a new pointer, zero included, first frees the current native object.
-        this.DeleteInstance();
+        if (this._DeleteOnFinalize && nptr != this._NativeInstance) this.DeleteInstance();
         this._NativeInstance = nptr;
         GC.KeepAlive(this);
       }

@@ -103,9 +103,9 @@ namespace NativeHandles
         
         public unsafe void SetInstance(gp_Quaternion* instance)
         {
-            // Frees the current object whatever the ownership flag says, then stores the new
-            // pointer. The flag is left as it was.
-            DeleteInstance();
+            // Frees the current object only when this wrapper owns it and the new pointer
+            // differs, then stores the new pointer. The flag is left as it was.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -133,9 +133,9 @@ namespace NativeHandles
                     pstThis = (gp_Quaternion*)intPtr.ToPointer();
                 }
 
-                // The old object is freed before the new address is stored, whatever the ownership
-                // flag says.
-                DeleteInstance();
+                // The old object is freed before the new address is stored, only when this wrapper
+                // owns it and the new pointer differs.
+                if (_DeleteOnFinalize && pstThis != _NativeInstance) DeleteInstance();
                 _NativeInstance = pstThis;
                 GC.KeepAlive(this);
             }

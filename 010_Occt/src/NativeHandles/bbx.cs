@@ -47,8 +47,9 @@ namespace NativeHandles
 
     public void SetInstance(Image_ColorRGB* instance)
     {
-      // The current colour is always deleted first, even when it was only borrowed.
-      DeleteInstance();
+      // The current colour is deleted first, only when this wrapper owns it and the
+      // new pointer differs.
+      if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       this._NativeInstance = instance;
     }
 
@@ -72,7 +73,7 @@ namespace NativeHandles
         else
           nptr = (Image_ColorRGB*)iptr.ToPointer();
         // Any previous native colour is freed before the new pointer is stored.
-        this.DeleteInstance();
+        if (this._DeleteOnFinalize && nptr != this._NativeInstance) this.DeleteInstance();
         this._NativeInstance = nptr;
         GC.KeepAlive(this);
       }

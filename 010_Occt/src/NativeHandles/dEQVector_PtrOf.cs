@@ -62,9 +62,10 @@ namespace NativeHandles {
         /// </summary>
         /// <param name="instance"></param>
         unsafe public void SetInstance(FloatVec3Native* instance) {
-            // Frees the current pointer before taking the new one, whatever the ownership flag
-            // says; the ownership flag itself is left unchanged for the new pointer.
-            DeleteInstance();  // 先释放指针
+            // Frees the current pointer before taking the new one, only when this wrapper owns
+            // it and the new pointer differs; the ownership flag itself is left unchanged for
+            // the new pointer.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();  // 先释放指针
             _NativeInstance = instance;
         }
         #endregion
@@ -84,7 +85,7 @@ namespace NativeHandles {
                 FloatVec3Native* native = value == IntPtr.Zero ? null : (FloatVec3Native*)value.ToPointer();
                 // Same rule as SetInstance: the old memory is freed before the new pointer is
                 // stored.
-                DeleteInstance();  // 先释放指针
+                if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();  // 先释放指针
                 _NativeInstance = native;
 
                 GC.KeepAlive(this);
@@ -249,7 +250,7 @@ namespace NativeHandles {
         /// <param name="instance"></param>
         unsafe public void SetInstance(DoubleVec3Native* instance) {
             // Old memory is freed before the new pointer is stored.
-            DeleteInstance();  // 先释放指针
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();  // 先释放指针
             _NativeInstance = instance;
         }
         #endregion
@@ -267,7 +268,7 @@ namespace NativeHandles {
             set {
                 // IntPtr.Zero maps to null, leaving the wrapper disposed.
                 DoubleVec3Native* native = value == IntPtr.Zero ? null : (DoubleVec3Native*)value.ToPointer();
-                DeleteInstance();  // 先释放指针
+                if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();  // 先释放指针
                 _NativeInstance = native;
 
                 GC.KeepAlive(this);
@@ -418,7 +419,7 @@ namespace NativeHandles {
         /// <param name="instance"></param>
         unsafe public void SetInstance(IntVec3Native* instance) {
             // Old memory is freed before the new pointer is stored.
-            DeleteInstance();  // 先释放指针
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();  // 先释放指针
             _NativeInstance = instance;
         }
         #endregion
@@ -435,7 +436,7 @@ namespace NativeHandles {
             }
             set {
                 IntVec3Native* native = value == IntPtr.Zero ? null : (IntVec3Native*)value.ToPointer();
-                DeleteInstance();  // 先释放指针
+                if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();  // 先释放指针
                 _NativeInstance = native;
 
                 GC.KeepAlive(this);
@@ -585,7 +586,7 @@ namespace NativeHandles {
         /// <param name="instance"></param>
         unsafe public void SetInstance(UIntVec3Native* instance) {
             // Old memory is freed before the new pointer is stored.
-            DeleteInstance();  // 先释放指针
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();  // 先释放指针
             _NativeInstance = instance;
         }
         #endregion
@@ -602,7 +603,7 @@ namespace NativeHandles {
             }
             set {
                 UIntVec3Native* native = value == IntPtr.Zero ? null : (UIntVec3Native*)value.ToPointer();
-                DeleteInstance();  // 先释放指针
+                if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();  // 先释放指针
                 _NativeInstance = native;
 
                 GC.KeepAlive(this);

@@ -47,11 +47,11 @@ public abstract class UniformAbscissaHandleBase: IDisposable, ICloneable  {
         }
     }
     /// <summary>
-    /// Frees the current native object even when this wrapper does not own it, then adopts the new
-    /// pointer with the ownership flag unchanged.
+    /// Frees the current native object only when this wrapper owns it and the new pointer differs,
+    /// then adopts the new pointer with the ownership flag unchanged.
     /// </summary>
     public unsafe void SetInstance(GCPnts_UniformAbscissa* instance) {
-        DeleteInstance();
+        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
         _NativeInstance = instance;
     }
     [Browsable(false)]
@@ -62,8 +62,8 @@ public abstract class UniformAbscissaHandleBase: IDisposable, ICloneable  {
             GC.KeepAlive(this);
             return result;
         }
-        // Setting frees the held object before storing the new one; assigning the same pointer
-        // would leave a freed pointer behind.
+        // Setting frees the held object before storing the new one, only when this wrapper
+        // owns it and the new pointer differs.
         set {
             GCPnts_UniformAbscissa* native;
             if (value == System.IntPtr.Zero) {
@@ -71,7 +71,7 @@ public abstract class UniformAbscissaHandleBase: IDisposable, ICloneable  {
             } else {
                 native = (GCPnts_UniformAbscissa*) value.ToPointer();
             }
-            DeleteInstance();
+            if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();
             _NativeInstance = native;
             GC.KeepAlive(this);
         }

@@ -44,10 +44,11 @@ public abstract class UniformDeflectionHandleBase: IDisposable, ICloneable  {
         }
     }
     /// <summary>
-    /// Frees the current native object regardless of DeleteOnFinalize, then adopts the new pointer.
+    /// Frees the current native object only when this wrapper owns it and the new pointer differs,
+    /// then adopts the new pointer.
     /// </summary>
     public unsafe void SetInstance(GCPnts_UniformDeflection* instance) {
-        DeleteInstance();
+        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
         _NativeInstance = instance;
     }
     [XmlIgnore]
@@ -58,8 +59,8 @@ public abstract class UniformDeflectionHandleBase: IDisposable, ICloneable  {
             GC.KeepAlive(this);
             return result;
         }
-        // Setting frees the held object before storing the new one; assigning the same pointer
-        // would leave a freed pointer behind.
+        // Setting frees the held object before storing the new one, only when this wrapper
+        // owns it and the new pointer differs.
         set {
             GCPnts_UniformDeflection* native;
             if (value == System.IntPtr.Zero) {
@@ -67,7 +68,7 @@ public abstract class UniformDeflectionHandleBase: IDisposable, ICloneable  {
             } else {
                 native = (GCPnts_UniformDeflection*) value.ToPointer();
             }
-            DeleteInstance();
+            if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();
             _NativeInstance = native;
             GC.KeepAlive(this);
         }

@@ -43,9 +43,9 @@ namespace NativeHandles
 				{
 					p = (global::gp_Ax1 *)intPtr.ToPointer();
 				}
-				// The previous pointer is released first, so setting the same address again leaves
-				// a freed pointer stored.
-				DeleteInstance();
+				// The previous pointer is released first, only when this wrapper owns it and the
+				// new pointer differs.
+				if (_DeleteOnFinalize && p != _NativeInstance) DeleteInstance();
 				_NativeInstance = p;
 				global::System.GC.KeepAlive(this);
 			}
@@ -115,8 +115,9 @@ namespace NativeHandles
 
 		public unsafe void SetInstance(gp_Ax1* instance)
 		{
-			// Frees the current native object whatever the ownership flag says.
-			DeleteInstance();
+			// Frees the current native object only when this wrapper owns it
+			// and the new pointer differs.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 

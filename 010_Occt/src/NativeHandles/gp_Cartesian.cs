@@ -45,12 +45,12 @@ namespace NativeHandles
         }
         
         /// <summary>
-        /// The old native object is deleted whether or not this wrapper owned it, and the delete
-        /// flag is left unchanged.
+        /// The old native object is deleted only when this wrapper owns it and the new pointer
+        /// differs, and the delete flag is left unchanged.
         /// </summary>
         public unsafe void SetInstance(global::GProp_PEquation* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
         
@@ -79,9 +79,9 @@ namespace NativeHandles
                 {
                     __ref1 = ((global::GProp_PEquation*)(argptr1.ToPointer()));
                 }
-                // The setter frees the current object first. Writing the same pointer back would
-                // leave the wrapper holding freed memory.
-                this.DeleteInstance();
+                // The setter frees the current object first, only when this wrapper owns it and
+                // the new pointer differs.
+                if (this._DeleteOnFinalize && __ref1 != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = __ref1;
                 System.GC.KeepAlive(this);
             }

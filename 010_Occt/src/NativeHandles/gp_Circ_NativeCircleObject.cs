@@ -42,11 +42,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Calls DeleteInstance whatever the ownership flag says before taking the new pointer.
+		/// Calls DeleteInstance only when this wrapper owns it and the new pointer differs
+		/// before taking the new pointer.
 		/// </summary>
 		public unsafe void SetInstance( global::gp_Circ* instance )
 		{
-			DeleteInstance();
+			if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -60,12 +61,12 @@ namespace NativeHandles
 				global::System.GC.KeepAlive( this );
 				return __result;
 			}
-			// Setting the pointer also frees the current instance without checking ownership; a
-			// zero IntPtr leaves the wrapper disposed.
+			// Setting the pointer also frees the current instance only when this wrapper owns
+			// it and the new pointer differs; a zero IntPtr leaves the wrapper disposed.
 			set
 			{
 				global::gp_Circ* instance = ToNativePointer( value );
-				DeleteInstance();
+				if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				global::System.GC.KeepAlive( this );
 			}

@@ -45,9 +45,9 @@ namespace NativeHandles
 				{
 					nativeInstance = (global::gp_Parab*)intPtr.ToPointer();
 				}
-				// Any pointer already held is released before the new one is stored, so assigning
-				// the same address frees the memory and leaves a dangling pointer.
-				DeleteInstance();
+				// Any pointer already held is released before the new one is stored, only when
+				// this wrapper owns it and the new pointer differs.
+				if (_DeleteOnFinalize && nativeInstance != _NativeInstance) DeleteInstance();
 				_NativeInstance = nativeInstance;
 				global::System.GC.KeepAlive(this);
 			}
@@ -123,8 +123,9 @@ namespace NativeHandles
 
 		public unsafe void SetInstance(gp_Parab* instance)
 		{
-			// SetInstance frees the current native object regardless of the ownership flag.
-			DeleteInstance();
+			// SetInstance frees the current native object only when this wrapper owns it
+			// and the new pointer differs.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 

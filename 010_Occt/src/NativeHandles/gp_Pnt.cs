@@ -44,9 +44,9 @@ namespace NativeHandles
                 {
                     nativeInstance = (global::gp_Pnt *)((void*)intPtr);
                 }
-                // The old pointer is released before the new one is stored; passing the pointer
-                // already held frees it first.
-                this.DeleteInstance();
+                // The old pointer is released before the new one is stored, only when this
+                // wrapper owns it and the new pointer differs.
+                if (this._DeleteOnFinalize && nativeInstance != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = nativeInstance;
                 global::System.GC.KeepAlive(this);
             }
@@ -116,8 +116,9 @@ namespace NativeHandles
 
         public unsafe void SetInstance(global::gp_Pnt* instance)
         {
-            // Frees the current object even when the wrapper does not own it.
-            this.DeleteInstance();
+            // Frees the current object only when this wrapper owns it and the
+            // new pointer differs.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 

@@ -46,12 +46,12 @@ namespace NativeHandles
         }
         
         /// <summary>
-        /// Deletes the current object unconditionally, even when it is borrowed, before storing the
-        /// new pointer. The ownership flag is unchanged.
+        /// Deletes the current object only when this wrapper owns it and the new pointer differs,
+        /// before storing the new pointer. The ownership flag is unchanged.
         /// </summary>
         public unsafe void SetInstance(global::gp_QuaternionNLerp* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
         
@@ -80,9 +80,9 @@ namespace NativeHandles
                 {
                     __ref1 = ((global::gp_QuaternionNLerp*)(argptr1.ToPointer()));
                 }
-                // The setter frees the existing object before taking the new one. Reassigning the
-                // same pointer would therefore leave it dangling.
-                this.DeleteInstance();
+                // The setter frees the existing object before taking the new one, only when this
+                // wrapper owns it and the new pointer differs.
+                if (this._DeleteOnFinalize && __ref1 != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = __ref1;
                 System.GC.KeepAlive(this);
             }

@@ -65,12 +65,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The current instance is freed whatever DeleteOnFinalize says, and the new pointer takes
-        /// its place without changing that flag.
+        /// The current instance is freed only when this wrapper owns it and the new pointer
+        /// differs, and the new pointer takes its place without changing that flag.
         /// </summary>
         public unsafe void SetInstance(gp_Trsf2d* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 
             this._NativeInstance = instance;
         }
@@ -104,7 +104,7 @@ namespace NativeHandles
 
                 // The old native instance is freed before the new pointer is stored, even when the
                 // new value is zero.
-                DeleteInstance();
+                if (_DeleteOnFinalize && _val != _NativeInstance) DeleteInstance();
 
                 _NativeInstance = _val;
                 GC.KeepAlive(this);

@@ -41,12 +41,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// The current instance is freed regardless of _DeleteOnFinalize before the new pointer is
-		/// adopted.
+		/// The current instance is freed only when this wrapper owns it and the new pointer
+		/// differs before the new pointer is adopted.
 		/// </summary>
 		public unsafe void SetInstance( global::gp_XYZ* instance )
 		{
-			DeleteInstance();
+			if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -60,12 +60,12 @@ namespace NativeHandles
 				global::System.GC.KeepAlive( this );
 				return __result;
 			}
-			// Replacing the pointer frees the old one even when it is not owned; a zero value
-			// leaves the wrapper disposed.
+			// Replacing the pointer frees the old one only when this wrapper owns it and the
+			// new pointer differs; a zero value leaves the wrapper disposed.
 			set
 			{
 				global::gp_XYZ* instance = ToNativePointer( value );
-				DeleteInstance();
+				if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				global::System.GC.KeepAlive( this );
 			}

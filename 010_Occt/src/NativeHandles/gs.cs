@@ -69,8 +69,8 @@ namespace NativeHandles
         public unsafe void SetInstance(global::gp_Cone* instance)
         {
             // The current object is freed before the new pointer is stored, and this happens
-            // regardless of _DeleteOnFinalize.
-            this.DeleteInstance();
+            // only when this wrapper owns it and the new pointer differs.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -98,7 +98,7 @@ namespace NativeHandles
                 global::gp_Cone* instance = instancePtr == System.IntPtr.Zero ? null : (global::gp_Cone*)instancePtr.ToPointer();
 
                 // The previous native object is released before the new pointer replaces it.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = instance;
                 System.GC.KeepAlive(this);
             }

@@ -128,9 +128,9 @@ namespace NativeHandles
         
         public unsafe void SetInstance( gp_Ax2* instance )
         {
-            // Frees the current object whatever the ownership flag says, then takes the new
-            // pointer. The flag is left unchanged.
-            DeleteInstance();
+            // Frees the current object only when this wrapper owns it and the new pointer
+            // differs, then takes the new pointer. The flag is left unchanged.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -158,9 +158,9 @@ namespace NativeHandles
                     pstThis = (gp_Ax2* )intPtr.ToPointer();
                 }
 
-                // The old native object is freed before the new address is stored, whatever the
-                // ownership flag says.
-                DeleteInstance();
+                // The old native object is freed before the new address is stored, only when
+                // this wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && pstThis != _NativeInstance) DeleteInstance();
                 _NativeInstance = pstThis;
                 GC.KeepAlive(this);
             }

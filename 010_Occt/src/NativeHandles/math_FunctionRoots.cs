@@ -52,12 +52,12 @@ namespace NativeHandles
 			}
 		}
 		/// <summary>
-		/// Frees the current instance whatever DeleteOnFinalize says, then adopts the new pointer
-		/// without changing the flag.
+		/// Frees the current instance only when this wrapper owns it and the new pointer differs,
+		/// then adopts the new pointer without changing the flag.
 		/// </summary>
 		public unsafe void SetInstance(math_FunctionRoots* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			this._NativeInstance = instance;
 		}
 		
@@ -80,9 +80,9 @@ namespace NativeHandles
 				if (ptr == IntPtr.Zero) instance = null;
 				else instance = (math_FunctionRoots*)ptr.ToPointer();
 
-				// Assigning a pointer frees the one held before, even when the same pointer is
-				// assigned again.
-				DeleteInstance();
+				// Assigning a pointer frees the one held before, only when this wrapper owns
+				// it and the new pointer differs.
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				this._NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

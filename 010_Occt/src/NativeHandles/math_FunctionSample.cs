@@ -46,11 +46,11 @@ namespace NativeHandles {
             }
         }
         /// <summary>
-        /// Frees the held object first, even when it is not owned, then stores the new pointer
-        /// without changing the flag.
+        /// Frees the held object first, only when this wrapper owns it and the new pointer
+        /// differs, then stores the new pointer without changing the flag.
         /// </summary>
         unsafe public void SetInstance(math_FunctionSample* instance) {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [Browsable(false)]
@@ -73,7 +73,7 @@ namespace NativeHandles {
                     p = (math_FunctionSample*)(v.ToPointer());
                 }
                 // Any assignment, zero included, first releases the current object.
-                DeleteInstance();
+                if (_DeleteOnFinalize && p != _NativeInstance) DeleteInstance();
                 _NativeInstance = p;
                 GC.KeepAlive(this);
             }

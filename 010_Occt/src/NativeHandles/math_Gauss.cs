@@ -52,9 +52,9 @@ namespace NativeHandles
 		}
 		public unsafe void SetInstance(math_Gauss* instance)
 		{
-			// The old instance is freed unconditionally before the new pointer is stored, with the
-			// ownership flag left as it was.
-			DeleteInstance();
+			// The old instance is freed only when this wrapper owns it and the new pointer differs
+			// before the new pointer is stored, with the ownership flag left as it was.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			this._NativeInstance = instance;
 		}
 		
@@ -75,9 +75,9 @@ namespace NativeHandles
 				if (ptr == IntPtr.Zero) instance = null;
 				else instance = (math_Gauss*)ptr.ToPointer();
 
-				// Setting the pointer frees the previous one; setting the same address again frees
-				// memory that is still held.
-				DeleteInstance();
+				// Setting the pointer frees the previous one, only when this wrapper owns it and
+				// the new pointer differs.
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				this._NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

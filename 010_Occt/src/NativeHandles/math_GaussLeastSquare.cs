@@ -52,9 +52,9 @@ namespace NativeHandles
 		}
 		public unsafe void SetInstance(math_GaussLeastSquare* instance)
 		{
-			// Frees the held instance first, even when ownership was given up, then stores the new
-			// pointer.
-			DeleteInstance();
+			// Frees the held instance first, only when this wrapper owns it and the new pointer
+			// differs, then stores the new pointer.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			this._NativeInstance = instance;
 		}
 		
@@ -75,9 +75,9 @@ namespace NativeHandles
 				if (ptr == IntPtr.Zero) instance = null;
 				else instance = (math_GaussLeastSquare*)ptr.ToPointer();
 
-				// Replacing the pointer frees the old native object; assigning the same address
-				// again leaves a freed pointer stored.
-				DeleteInstance();
+				// Replacing the pointer frees the old native object, only when this wrapper
+				// owns it and the new pointer differs.
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				this._NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

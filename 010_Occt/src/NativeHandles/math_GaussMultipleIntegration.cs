@@ -50,12 +50,12 @@ namespace NativeHandles
 			}
 		}
 		/// <summary>
-		/// The previous instance is freed regardless of DeleteOnFinalize before the new pointer is
-		/// stored.
+		/// The previous instance is freed only when this wrapper owns it and the new pointer
+		/// differs before the new pointer is stored.
 		/// </summary>
 		public unsafe void SetInstance(math_GaussMultipleIntegration* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			this._NativeInstance = instance;
 		}
 		
@@ -78,9 +78,9 @@ namespace NativeHandles
 				if (ptr == IntPtr.Zero) instance = null;
 				else instance = (math_GaussMultipleIntegration*)ptr.ToPointer();
 
-				// Any previously held native object is freed here, including when the same address
-				// is reassigned.
-				DeleteInstance();
+				// Any previously held native object is freed here, only when this wrapper owns it
+				// and the new pointer differs.
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				this._NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

@@ -52,9 +52,9 @@ namespace NativeHandles
 		}
 		public unsafe void SetInstance(math_GaussSetIntegration* instance)
 		{
-			// Frees whatever was held, ignoring the ownership flag, and keeps that flag for the
-			// new pointer.
-			DeleteInstance();
+			// Frees whatever was held, only when this wrapper owns it and the new pointer
+			// differs, and keeps that flag for the new pointer.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			this._NativeInstance = instance;
 		}
 		
@@ -75,9 +75,9 @@ namespace NativeHandles
 				if (ptr == IntPtr.Zero) instance = null;
 				else instance = (math_GaussSetIntegration*)ptr.ToPointer();
 
-				// Assignment frees the previous native object first; reassigning the same address
-				// leaves a freed pointer.
-				DeleteInstance();
+				// Assignment frees the previous native object first, only when this wrapper owns
+				// it and the new pointer differs.
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				this._NativeInstance = instance;
 				GC.KeepAlive(this);
 			}

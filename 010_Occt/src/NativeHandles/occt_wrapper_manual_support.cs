@@ -47,11 +47,11 @@ abstract public class NativeObject52 : IDisposable, ICloneable {
 		}
 
 		/// <summary>
-		/// Deletes the current instance unconditionally, ignoring _DeleteOnFinalize, before
-		/// adopting the new pointer.
+		/// Deletes the current instance only when this wrapper owns it and the new pointer
+		/// differs, before adopting the new pointer.
 		/// </summary>
 		public unsafe void SetInstance(ShapeAnalysis_WireOrder* instance) {
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -74,7 +74,7 @@ abstract public class NativeObject52 : IDisposable, ICloneable {
 				else {
 					p = (ShapeAnalysis_WireOrder*) p1.ToPointer();
 				}
-				DeleteInstance();
+				if (_DeleteOnFinalize && p != _NativeInstance) DeleteInstance();
 				_NativeInstance = p;
 				GC.KeepAlive(this);
 			}

@@ -43,9 +43,9 @@ namespace NativeHandles
         }
         public unsafe void SetInstance(ShapeCustom_Surface* instance)
         {
-            // The current native object is released first, so a caller must not pass the pointer
-            // this wrapper already holds, or it would be freed and then stored again.
-            DeleteInstance();
+            // The current native object is released first, only when this wrapper owns it and
+            // the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [Browsable(false)]
@@ -68,9 +68,8 @@ namespace NativeHandles
                 else
                     val=(ShapeCustom_Surface*)value.ToPointer();
                 // Setting the pointer releases the previous native object through DeleteInstance.
-                // It does this regardless of DeleteOnFinalize, so assigning a borrowed pointer's
-                // wrapper frees that memory.
-                DeleteInstance();
+                // It does this only when this wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && val != _NativeInstance) DeleteInstance();
                 _NativeInstance = val;
                 GC.KeepAlive(this);
             }
@@ -476,9 +475,9 @@ namespace NativeHandles
         }
         public unsafe void SetInstance(NativeArray2Data* instance)
         {
-            // The old native object is released before the new pointer is stored. Passing the
-            // pointer already held would leave a freed address in the wrapper.
-            DeleteInstance();
+            // The old native object is released before the new pointer is stored, only when
+            // this wrapper owns it and the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [Browsable(false)]
@@ -498,9 +497,10 @@ namespace NativeHandles
                     val = null;
                 else
                     val=(NativeArray2Data*)value.ToPointer();
-                // The previous native object is released through DeleteInstance whatever
-                // DeleteOnFinalize says. IntPtr.Zero leaves the wrapper empty.
-                DeleteInstance();
+                // The previous native object is released through DeleteInstance only
+                // when this wrapper owns it and the new pointer differs. IntPtr.Zero
+                // leaves the wrapper empty.
+                if (_DeleteOnFinalize && val != _NativeInstance) DeleteInstance();
                 _NativeInstance = val;
                 GC.KeepAlive(this);
             }

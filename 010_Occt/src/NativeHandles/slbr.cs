@@ -54,10 +54,9 @@ namespace NativeHandles {
         /// Sets the instance.
         /// </summary>
         public unsafe void SetInstance(DsgPrs_ConcentricPresentation* instance) {
-            // The current object is released first, whatever DeleteOnFinalize says, and only then
-            // is the new pointer stored. Passing the pointer this wrapper already holds leaves it
-            // pointing at an object that has just been released.
-            DeleteInstance();
+            // The current object is released first, only when this wrapper owns it and the new
+            // pointer differs, and only then is the new pointer stored.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -77,7 +76,7 @@ namespace NativeHandles {
                 // Setting the pointer follows the same order as SetInstance: the old object is
                 // released, then the new one is stored. Assigning IntPtr.Zero releases the current
                 // object and leaves the wrapper in the disposed state.
-                DeleteInstance();
+                if (_DeleteOnFinalize && nativeInstance != _NativeInstance) DeleteInstance();
                 _NativeInstance = nativeInstance;
                 // The wrapper stays reachable until the new pointer has been stored, so the
                 // release and the store are not split by collection.
@@ -275,9 +274,9 @@ namespace NativeHandles {
         /// Sets the instance.
         /// </summary>
         public unsafe void SetInstance(Prs3d_Root* instance) {
-            // The object currently held is released before the new pointer is stored, regardless
-            // of ownership.
-            DeleteInstance();
+            // The object currently held is released before the new pointer is stored, only when
+            // this wrapper owns it and the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -293,7 +292,7 @@ namespace NativeHandles {
                 Prs3d_Root* nativeInstance = value == IntPtr.Zero ? (Prs3d_Root*) 0 : ((Prs3d_Root*) value.ToPointer());
                 // Assigning a pointer releases the previously held object first. Assigning zero
                 // leaves the wrapper disposed.
-                DeleteInstance();
+                if (_DeleteOnFinalize && nativeInstance != _NativeInstance) DeleteInstance();
                 _NativeInstance = nativeInstance;
                 System.GC.KeepAlive(this);
             }
@@ -489,7 +488,7 @@ namespace NativeHandles {
         /// </summary>
         public unsafe void SetInstance(DsgPrs_DiameterPresentation* instance) {
             // The object currently held is released before the new pointer is stored.
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -503,7 +502,7 @@ namespace NativeHandles {
             }
             set {
                 DsgPrs_DiameterPresentation* nativeInstance = value == IntPtr.Zero ? (DsgPrs_DiameterPresentation*) 0 : ((DsgPrs_DiameterPresentation*) value.ToPointer());
-                DeleteInstance();
+                if (_DeleteOnFinalize && nativeInstance != _NativeInstance) DeleteInstance();
                 _NativeInstance = nativeInstance;
                 System.GC.KeepAlive(this);
             }
@@ -664,7 +663,7 @@ namespace NativeHandles {
         /// </summary>
         public unsafe void SetInstance(DsgPrs_EllipseRadiusPresentation* instance) {
             // The old object is released before the new pointer is stored.
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -678,7 +677,7 @@ namespace NativeHandles {
             }
             set {
                 DsgPrs_EllipseRadiusPresentation* nativeInstance = value == IntPtr.Zero ? (DsgPrs_EllipseRadiusPresentation*) 0 : ((DsgPrs_EllipseRadiusPresentation*) value.ToPointer());
-                DeleteInstance();
+                if (_DeleteOnFinalize && nativeInstance != _NativeInstance) DeleteInstance();
                 _NativeInstance = nativeInstance;
                 System.GC.KeepAlive(this);
             }
@@ -838,7 +837,7 @@ namespace NativeHandles {
         /// </summary>
         public unsafe void SetInstance(DsgPrs_EqualDistancePresentation* instance) {
             // The old object is released before the new pointer is stored.
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -852,7 +851,7 @@ namespace NativeHandles {
             }
             set {
                 DsgPrs_EqualDistancePresentation* nativeInstance = value == IntPtr.Zero ? (DsgPrs_EqualDistancePresentation*) 0 : ((DsgPrs_EqualDistancePresentation*) value.ToPointer());
-                DeleteInstance();
+                if (_DeleteOnFinalize && nativeInstance != _NativeInstance) DeleteInstance();
                 _NativeInstance = nativeInstance;
                 System.GC.KeepAlive(this);
             }

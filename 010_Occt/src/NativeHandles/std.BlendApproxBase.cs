@@ -81,9 +81,10 @@ namespace NativeHandles
 			}
 			set
 			{
-				// The previous instance is deleted whatever the ownership flag; zero stores null.
+				// The previous instance is deleted only when this wrapper owns it and the new
+				// pointer differs; zero stores null.
 				AppBlend_Approx* nativeInstance = ((value == IntPtr.Zero) ? null : ((AppBlend_Approx*)value.ToPointer()));
-				DeleteInstance();
+				if (_DeleteOnFinalize && nativeInstance != _NativeInstance) DeleteInstance();
 				_NativeInstance = nativeInstance;
 				GC.KeepAlive(this);
 			}
@@ -128,7 +129,7 @@ namespace NativeHandles
 		/// </summary>
 		public unsafe void SetInstance(AppBlend_Approx* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 

@@ -81,9 +81,10 @@ namespace NativeHandles
 			}
 			set
 			{
-				// The old pointer is deleted regardless of ownership, then the new one is stored.
+				// The old pointer is deleted only when this wrapper owns it and the new pointer
+				// differs, then the new one is stored.
 				AppCont_Function* nativeInstance = ((value == IntPtr.Zero) ? null : ((AppCont_Function*)value.ToPointer()));
-				DeleteInstance();
+				if (_DeleteOnFinalize && nativeInstance != _NativeInstance) DeleteInstance();
 				_NativeInstance = nativeInstance;
 				GC.KeepAlive(this);
 			}
@@ -128,7 +129,7 @@ namespace NativeHandles
 		/// </summary>
 		public unsafe void SetInstance(AppCont_Function* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 

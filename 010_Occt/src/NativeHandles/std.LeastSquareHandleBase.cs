@@ -81,9 +81,10 @@ namespace NativeHandles
 			}
 			set
 			{
-				// The current instance is deleted first, regardless of ownership.
+				// The current instance is deleted first, only when this wrapper
+				// owns it and the new pointer differs.
 				AppCont_LeastSquare* nativeInstance = ((value == IntPtr.Zero) ? null : ((AppCont_LeastSquare*)value.ToPointer()));
-				DeleteInstance();
+				if (_DeleteOnFinalize && nativeInstance != _NativeInstance) DeleteInstance();
 				_NativeInstance = nativeInstance;
 				GC.KeepAlive(this);
 			}
@@ -128,7 +129,7 @@ namespace NativeHandles
 		/// </summary>
 		public unsafe void SetInstance(AppCont_LeastSquare* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 

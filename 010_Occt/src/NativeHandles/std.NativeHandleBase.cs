@@ -85,9 +85,9 @@ namespace NativeHandles
 			set
 			{
 				// The old instance is deleted before the new one is stored. DeleteInstance is
-				// called even when _DeleteOnFinalize is false.
+				// called only when this wrapper owns it and the new pointer differs.
 				APIHeaderSection_MakeHeader* nativeInstance = ((value == IntPtr.Zero) ? null : ((APIHeaderSection_MakeHeader*)value.ToPointer()));
-				DeleteInstance();
+				if (_DeleteOnFinalize && nativeInstance != _NativeInstance) DeleteInstance();
 				_NativeInstance = nativeInstance;
 				GC.KeepAlive(this);
 			}
@@ -134,11 +134,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Replaces the held pointer. The current one is deleted first, regardless of ownership.
+		/// Replaces the held pointer. The current one is deleted first, only when this wrapper
+		/// owns it and the new pointer differs.
 		/// </summary>
 		public unsafe void SetInstance(APIHeaderSection_MakeHeader* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 

@@ -210,12 +210,11 @@ namespace NativeHandles {
         }
 
         /// <summary>
-        /// Frees the current instance before adopting the new one, whatever DeleteOnFinalize says,
-        /// and leaves the ownership flag as it is. Passing the pointer already held frees it and
-        /// keeps a dangling pointer.
+        /// Frees the current instance before adopting the new one, only when this wrapper owns it
+        /// and the new pointer differs, and leaves the ownership flag as it is.
         /// </summary>
         public unsafe void SetInstance(global::BRepTools_Quilt* instance) {
-            this.DeleteInstance();
+            if(this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -236,9 +235,9 @@ namespace NativeHandles {
                 } else {
                     __unused__instance = ((global::BRepTools_Quilt*)(val.ToPointer()));
                 }
-                // The old instance is deleted even when it is only borrowed, because
-                // DeleteInstance ignores the ownership flag.
-                this.DeleteInstance();
+                // The old instance is deleted only when this wrapper owns it and the
+                // new pointer differs.
+                if(this._DeleteOnFinalize && __unused__instance != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = __unused__instance;
                 GC.KeepAlive(this);
             }

@@ -297,7 +297,7 @@ namespace NativeHandles
     			}
     			// The current instance is handed to DeleteInstance before the new pointer is
     			// stored, so it is never leaked by being overwritten.
-    			this.DeleteInstance();
+    			if (this._DeleteOnFinalize && val != this._NativeInstance) this.DeleteInstance();
     			this._NativeInstance = val;
     			global::System.GC.KeepAlive(this);
     		}
@@ -306,7 +306,7 @@ namespace NativeHandles
     	{
     		// The old instance is passed to DeleteInstance first; after that this wrapper refers
     		// only to the new pointer.
-    		this.DeleteInstance();
+    		if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
     		this._NativeInstance = instance;
     	}
     	/// <summary>
@@ -694,14 +694,14 @@ namespace NativeHandles
     			}
     			// The current instance is handed to DeleteInstance before the new pointer replaces
     			// it.
-    			this.DeleteInstance();
+    			if (this._DeleteOnFinalize && val != this._NativeInstance) this.DeleteInstance();
     			this._NativeInstance = val;
     			global::System.GC.KeepAlive(this);
     		}
     	}
     	public unsafe void SetInstance(global::BRepClass_Edge* instance)
     	{
-    		this.DeleteInstance();
+    		if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
     		this._NativeInstance = instance;
     	}
     	/// <summary>
@@ -998,14 +998,14 @@ namespace NativeHandles
     			}
     			// The current instance is handed to DeleteInstance before the new pointer is
     			// stored.
-    			this.DeleteInstance();
+    			if (this._DeleteOnFinalize && val != this._NativeInstance) this.DeleteInstance();
     			this._NativeInstance = val;
     			global::System.GC.KeepAlive(this);
     		}
     	}
     	public unsafe void SetInstance(global::BRepClass_FaceExplorer* instance)
     	{
-    		this.DeleteInstance();
+    		if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
     		this._NativeInstance = instance;
     	}
     	/// <summary>

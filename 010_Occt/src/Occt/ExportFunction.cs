@@ -278,12 +278,12 @@ namespace NativeHandles
 			}
 		}
 		/// <summary>
-		/// The current instance is deleted whatever DeleteOnFinalize says, before the new pointer
-		/// is stored.
+		/// The current instance is deleted only when this wrapper owns it and the new pointer
+		/// differs, before the new pointer is stored.
 		/// </summary>
 		public unsafe void SetInstance(ChFi3d_Builder* instance)
 		{
-			DeleteInstance();
+			if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			this._NativeInstance = instance;
 		}
 		[System.Xml.Serialization.XmlIgnore]
@@ -301,10 +301,11 @@ namespace NativeHandles
 				ChFi3d_Builder* handle;
 				var param = value;
 				// Zero is stored as null, which makes IsDisposed report true. As in SetInstance,
-				// the old instance is deleted unconditionally.
+				// the old instance is deleted only when this wrapper owns it and the new pointer
+				// differs.
 				if(param == IntPtr.Zero) handle = null;
 				else handle = (ChFi3d_Builder*)param.ToPointer();
-				DeleteInstance();
+				if(_DeleteOnFinalize && handle != _NativeInstance) DeleteInstance();
 				this._NativeInstance = handle;
 				System.GC.KeepAlive(this);
 			}

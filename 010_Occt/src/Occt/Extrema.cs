@@ -330,10 +330,9 @@ namespace NativeHandles
 
 		public unsafe void SetInstance(Extrema_GenExtCS* instance) 
 		{
-			// The previous native object is deleted before the new pointer is stored, regardless
-			// of _DeleteOnFinalize, so passing the pointer already held frees it and leaves this
-			// wrapper pointing at released memory.
-			DeleteInstance();
+			// The previous native object is deleted before the new pointer is stored, only when
+			// this wrapper owns it and the new pointer differs.
+			if (_DeleteOnFinalize && instance!=_NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -354,9 +353,9 @@ namespace NativeHandles
 			{
 				Extrema_GenExtCS* newV;
 				newV = value == System.IntPtr.Zero ? (Extrema_GenExtCS*)0 : (Extrema_GenExtCS*)value.ToPointer();
-				// The old native object is deleted even when the new value is the same pointer or
-				// zero, and even when this wrapper does not own it.
-				DeleteInstance();
+				// The old native object is deleted only when this wrapper owns it and the new
+				// pointer differs.
+				if (_DeleteOnFinalize && newV!=_NativeInstance) DeleteInstance();
 				_NativeInstance = newV;
 				GC.KeepAlive(this);
 			}
@@ -546,7 +545,7 @@ namespace NativeHandles
 
 		public unsafe void SetInstance(Extrema_GenExtPS* instance) 
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance!=_NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -564,7 +563,7 @@ namespace NativeHandles
 			{
 				Extrema_GenExtPS* newV;
 				newV = value == System.IntPtr.Zero ? (Extrema_GenExtPS*)0 : (Extrema_GenExtPS*)value.ToPointer();
-				DeleteInstance();
+				if (_DeleteOnFinalize && newV!=_NativeInstance) DeleteInstance();
 				_NativeInstance = newV;
 				GC.KeepAlive(this);
 			}
@@ -736,7 +735,7 @@ namespace NativeHandles
 
 		public unsafe void SetInstance(Extrema_GenExtSS* instance) 
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance!=_NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -754,7 +753,7 @@ namespace NativeHandles
 			{
 				Extrema_GenExtSS* newV;
 				newV = value == System.IntPtr.Zero ? (Extrema_GenExtSS*)0 : (Extrema_GenExtSS*)value.ToPointer();
-				DeleteInstance();
+				if (_DeleteOnFinalize && newV!=_NativeInstance) DeleteInstance();
 				_NativeInstance = newV;
 				GC.KeepAlive(this);
 			}
@@ -926,7 +925,7 @@ namespace NativeHandles
 
 		public unsafe void SetInstance(Extrema_GenLocateExtCS* instance) 
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance!=_NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -944,7 +943,7 @@ namespace NativeHandles
 			{
 				Extrema_GenLocateExtCS* newV;
 				newV = value == System.IntPtr.Zero ? (Extrema_GenLocateExtCS*)0 : (Extrema_GenLocateExtCS*)value.ToPointer();
-				DeleteInstance();
+				if (_DeleteOnFinalize && newV!=_NativeInstance) DeleteInstance();
 				_NativeInstance = newV;
 				GC.KeepAlive(this);
 			}

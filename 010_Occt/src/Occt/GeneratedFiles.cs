@@ -1014,12 +1014,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the current native object before storing the new pointer, whatever the ownership
-        /// flag says; a borrowed pointer must not be replaced this way.
+        /// Deletes the current native object before storing the new pointer, only when this wrapper
+        /// owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(global::Interface_CheckIterator* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -1037,7 +1037,7 @@ namespace NativeHandles
             {
                 // A zero IntPtr becomes a null pointer, which marks the wrapper as disposed.
                 global::Interface_CheckIterator* instance = value == IntPtr.Zero ? null : (global::Interface_CheckIterator*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

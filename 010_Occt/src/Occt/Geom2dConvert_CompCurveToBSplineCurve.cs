@@ -79,11 +79,12 @@ namespace NativeHandles
 			}
 		}
 		/// <summary>
-		/// Frees the current object regardless of DeleteOnFinalize before taking the new pointer.
+		/// Frees the current object only when this wrapper owns it and the new pointer differs
+		/// before taking the new pointer.
 		/// </summary>
 		public void SetInstance(global::Geom2dConvert_CompCurveToBSplineCurve* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		[System.ComponentModel.Browsable(false)]
@@ -101,7 +102,7 @@ namespace NativeHandles
 				// The old instance is freed before the new pointer is stored, so assigning the
 				// current pointer frees what is kept.
 				var instance = value == System.IntPtr.Zero ? null : (global::Geom2dConvert_CompCurveToBSplineCurve*) value.ToPointer();
-				DeleteInstance();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				System.GC.KeepAlive(this);
 			}

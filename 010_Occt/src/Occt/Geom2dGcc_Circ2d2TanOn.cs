@@ -71,12 +71,12 @@ namespace NativeHandles
 			}
 		}
 		/// <summary>
-		/// Frees the current object regardless of DeleteOnFinalize; the flag is not reset for the
-		/// new pointer.
+		/// Frees the current object only when this wrapper owns it and the new pointer differs;
+		/// the flag is not reset for the new pointer.
 		/// </summary>
 		public void SetInstance(global::Geom2dGcc_Circ2d2TanOn* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		[System.Xml.Serialization.XmlIgnore]
@@ -94,7 +94,7 @@ namespace NativeHandles
 				// The old instance is freed before the new pointer is stored, so assigning the
 				// current pointer frees what is kept.
 				var instance = value == System.IntPtr.Zero ? null : (global::Geom2dGcc_Circ2d2TanOn*) value.ToPointer();
-				DeleteInstance();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				System.GC.KeepAlive(this);
 			}

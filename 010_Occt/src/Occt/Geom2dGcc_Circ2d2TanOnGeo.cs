@@ -79,12 +79,12 @@ namespace NativeHandles
 			}
 		}
 		/// <summary>
-		/// Frees the current object even when DeleteOnFinalize is false, and leaves the ownership
-		/// flag as it was for the new pointer.
+		/// Frees the current object only when this wrapper owns it and the new pointer differs,
+		/// and leaves the ownership flag as it was for the new pointer.
 		/// </summary>
 		public void SetInstance(global::Geom2dGcc_Circ2d2TanOnGeo* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		[System.Xml.Serialization.XmlIgnore]
@@ -101,10 +101,10 @@ namespace NativeHandles
 			}
 			set
 			{
-				// The old instance is freed before the new pointer is stored; setting the same
-				// pointer again leaves a freed object in place.
+				// The old instance is freed before the new pointer is stored, only when this
+				// wrapper owns it and the new pointer differs.
 				var instance = value == System.IntPtr.Zero ? null : (global::Geom2dGcc_Circ2d2TanOnGeo*) value.ToPointer();
-				DeleteInstance();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				System.GC.KeepAlive(this);
 			}

@@ -284,7 +284,7 @@ namespace NativeHandles
 		/// </summary>
 		public unsafe void SetInstance(global::GeomPlate_MakeApprox* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		
@@ -313,7 +313,7 @@ namespace NativeHandles
 				}
 				// The held instance is deleted before the new pointer is stored; assigning Zero
 				// therefore deletes it and leaves the wrapper disposed.
-				DeleteInstance();
+				if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();
 				_NativeInstance = native;
 				GC.KeepAlive(this);
 			}

@@ -193,7 +193,7 @@ namespace NativeHandles
 		/// </summary>
 		public unsafe void SetInstance(global::GeomTools_SurfaceSet* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 		
@@ -221,7 +221,7 @@ namespace NativeHandles
 				}
 				// Deletes the held set first, so assigning Zero frees it and leaves the wrapper
 				// disposed.
-				DeleteInstance();
+				if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();
 				_NativeInstance = native;
 				GC.KeepAlive(this);
 			}

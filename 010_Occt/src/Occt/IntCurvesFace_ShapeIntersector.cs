@@ -275,9 +275,10 @@ namespace NativeHandles
 
         public unsafe void SetInstance(global::IntCurveSurface_IntersectionSegment* instance)
         {
-            // SetInstance deletes the current instance whether or not this wrapper owns it, and
-            // then keeps the previous DeleteOnFinalize setting for the new pointer.
-            DeleteInstance();
+            // SetInstance deletes the current instance only when this wrapper owns it and the
+            // new pointer differs, and then keeps the previous DeleteOnFinalize setting for the
+            // new pointer.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -304,9 +305,9 @@ namespace NativeHandles
                     native_instance = (global::IntCurveSurface_IntersectionSegment*) intPtr.ToPointer();
                 }
 
-                // Assigning a new pointer deletes the old native instance first, regardless of
-                // DeleteOnFinalize.
-                DeleteInstance();
+                // Assigning a new pointer deletes the old native instance first, only when
+                // this wrapper owns it and the new pointer differs.
+                if (_DeleteOnFinalize && native_instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = native_instance;
                 GC.KeepAlive( this );
             }
@@ -621,7 +622,7 @@ namespace NativeHandles
 
         public unsafe void SetInstance(global::IntCurveSurface_Intersection* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -648,7 +649,7 @@ namespace NativeHandles
                     native_instance = (global::IntCurveSurface_Intersection*) intPtr.ToPointer();
                 }
 
-                DeleteInstance();
+                if (_DeleteOnFinalize && native_instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = native_instance;
                 GC.KeepAlive( this );
             }
@@ -944,7 +945,7 @@ namespace NativeHandles
 
         public unsafe void SetInstance(global::IntCurveSurface_ThePolygonOfHInter* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -971,7 +972,7 @@ namespace NativeHandles
                     native_instance = (global::IntCurveSurface_ThePolygonOfHInter*) intPtr.ToPointer();
                 }
 
-                DeleteInstance();
+                if (_DeleteOnFinalize && native_instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = native_instance;
                 GC.KeepAlive( this );
             }

@@ -167,10 +167,9 @@ namespace NativeHandles
         /// </summary>
         public void SetInstance(global::Intf_Polygon2d* instance)
         {
-            // The current instance is deleted whether or not _DeleteOnFinalize is set, so a
-            // borrowed pointer passed in earlier is freed too. The new pointer keeps the old
-            // ownership flag.
-            DeleteInstance();
+            // The current instance is deleted only when this wrapper owns it and the new
+            // pointer differs. The new pointer keeps the old ownership flag.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         #endregion
@@ -192,11 +191,10 @@ namespace NativeHandles
             }
             set
             {
-                // The incoming pointer is converted before the old instance is deleted. Assigning
-                // the pointer the wrapper already holds deletes that object and then stores the
-                // freed pointer.
+                // The incoming pointer is converted before the old instance is deleted, only when
+                // this wrapper owns it and the new pointer differs.
                 var val = value == IntPtr.Zero ? null : (global::Intf_Polygon2d*)value.ToPointer();
-                DeleteInstance();
+                if (_DeleteOnFinalize && val != _NativeInstance) DeleteInstance();
                 _NativeInstance = val;
                 GC.KeepAlive(this);
             }

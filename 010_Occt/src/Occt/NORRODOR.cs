@@ -420,7 +420,7 @@ namespace NativeHandles
 		{
 			// The current instance is deleted before the new pointer is stored, so the old one is
 			// never left unreferenced.
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
 		
@@ -446,7 +446,7 @@ namespace NativeHandles
 				// A replacement deletes the current instance first, the same way SetInstance does.
 				// Assigning IntPtr.Zero therefore frees the instance and leaves the wrapper
 				// disposed.
-				this.DeleteInstance();
+				if (this._DeleteOnFinalize && ptr != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = ptr;
 				System.GC.KeepAlive(this);
 			}
@@ -1211,7 +1211,7 @@ namespace NativeHandles
 		public unsafe void SetInstance(global::NativeArray2Data2* instance)
 		{
 			// The current block is deleted before the new pointer is stored.
-			this.DeleteInstance();
+			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
 		
@@ -1235,7 +1235,7 @@ namespace NativeHandles
 				}
 				// A replacement deletes the current block first. Assigning IntPtr.Zero frees it
 				// and leaves the wrapper disposed.
-				this.DeleteInstance();
+				if (this._DeleteOnFinalize && ptr != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = ptr;
 				System.GC.KeepAlive(this);
 			}

@@ -376,10 +376,11 @@ public abstract class NativeHandle4 : IDisposable, ICloneable {
     }
     
     /// <summary>
-    /// DeleteInstance runs before the pointer is replaced, whatever DeleteOnFinalize says.
+    /// DeleteInstance runs before the pointer is replaced, only when this wrapper owns it
+    /// and the new pointer differs.
     /// </summary>
     public unsafe void SetInstance(global::BOPDS_DS* instance) {
-        this.DeleteInstance();
+        if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
         this._NativeInstance = instance;
     }
     
@@ -401,8 +402,8 @@ public abstract class NativeHandle4 : IDisposable, ICloneable {
             else
                 tempVar = (global::BOPDS_DS*) from_value.ToPointer();
             // As with SetInstance, the old instance is passed to DeleteInstance before the new
-            // pointer is stored, without checking DeleteOnFinalize.
-            this.DeleteInstance();
+            // pointer is stored, only when this wrapper owns it and the new pointer differs.
+            if (this._DeleteOnFinalize && tempVar != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = tempVar;
             GC.KeepAlive(this);
         }

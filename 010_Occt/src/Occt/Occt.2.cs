@@ -153,12 +153,12 @@ namespace NativeHandles
         
         /// <summary>
         /// SetInstance deletes the current instance through DeleteInstance before storing the new
-        /// pointer, whatever the ownership flag says. The DeleteOnFinalize setting is left as it
-        /// was.
+        /// pointer, only when this wrapper owns it and the new pointer differs. The
+        /// DeleteOnFinalize setting is left as it was.
         /// </summary>
         unsafe public void SetInstance(HLRTopoBRep_FaceData* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
         
@@ -189,7 +189,7 @@ namespace NativeHandles
                 }
                 // Assigning a pointer frees the previous instance through DeleteInstance first. An
                 // IntPtr.Zero value leaves the handle empty, so it then reports IsDisposed.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && fPtr != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = fPtr;
                 System.GC.KeepAlive(this);
             }
@@ -575,12 +575,12 @@ namespace NativeHandles
         }
         
         /// <summary>
-        /// The old instance is deleted before the new pointer is stored, whatever the ownership
-        /// flag.
+        /// The old instance is deleted before the new pointer is stored, only when this wrapper
+        /// owns it and the new pointer differs.
         /// </summary>
         unsafe public void SetInstance(HLRTopoBRep_VData* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
         
@@ -609,7 +609,7 @@ namespace NativeHandles
                 }
                 // The previous instance is freed before the replacement is stored. IntPtr.Zero
                 // leaves the handle empty.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && fPtr != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = fPtr;
                 System.GC.KeepAlive(this);
             }
@@ -895,7 +895,7 @@ namespace NativeHandles
         /// </summary>
         unsafe public void SetInstance(Interface_EntityIterator* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
         
@@ -924,7 +924,7 @@ namespace NativeHandles
                 }
                 // Replacing the pointer deletes the old iterator first. Zero leaves the handle
                 // disposed.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && iPtr != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = iPtr;
                 System.GC.KeepAlive(this);
             }

@@ -710,12 +710,13 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The current pointer goes through DeleteInstance before it is replaced, whatever
-        /// DeleteOnFinalize says, and the new pointer inherits the existing ownership flag.
+        /// The current pointer goes through DeleteInstance before it is replaced, only when
+        /// this wrapper owns it and the new pointer differs, and the new pointer inherits
+        /// the existing ownership flag.
         /// </summary>
         public unsafe void SetInstance (Transfer_TransferIterator* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -732,8 +733,9 @@ namespace NativeHandles
                 // IsDisposed.
                 Transfer_TransferIterator* native = value == IntPtr.Zero ? null : (Transfer_TransferIterator*)value;
                 // As in SetInstance, the previous pointer is handed to DeleteInstance
-                // unconditionally before the new one is stored.
-                this.DeleteInstance();
+                // only when this wrapper owns it and the new pointer differs before
+                // the new one is stored.
+                if (this._DeleteOnFinalize && native != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = native;
                 GC.KeepAlive(this);
             }

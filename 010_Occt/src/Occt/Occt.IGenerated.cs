@@ -402,9 +402,9 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(global::BRepCheck_Analyzer* instance)
         {
-            // Frees the current instance whatever _DeleteOnFinalize says, then adopts the new one
-            // without changing that flag.
-            this.DeleteInstance();
+            // Frees the current instance only when this wrapper owns it and the new pointer
+            // differs, then adopts the new one without changing that flag.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
         
@@ -436,7 +436,7 @@ namespace NativeHandles
                 }
                 // Same rule as SetInstance: the old pointer is deleted before the new value is
                 // stored. Setting zero frees the object and leaves the handle disposed.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && combo != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = combo;
                 System.GC.KeepAlive(this);
             }
@@ -1324,9 +1324,9 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(global::BRepClass3d_Intersector3d* instance)
         {
-            // Deletes the current instance whatever the ownership flag says, before storing the
-            // new one.
-            this.DeleteInstance();
+            // Deletes the current instance only when this wrapper owns it and the new pointer
+            // differs, before storing the new one.
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
         
@@ -1357,7 +1357,7 @@ namespace NativeHandles
                     combo = ((global::BRepClass3d_Intersector3d*)(ptr.ToPointer()));
                 }
                 // Storing a new pointer frees the old one first. Zero leaves the handle disposed.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && combo != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = combo;
                 System.GC.KeepAlive(this);
             }

@@ -882,12 +882,12 @@ namespace NativeHandles
  _NativeInstance = null;
  }
  /// <summary>
- /// Frees the current instance before taking the new one, so passing the pointer the wrapper
- /// already holds would leave it pointing at freed memory.
+ /// Frees the current instance before taking the new one, only when this wrapper owns it and
+ /// the new pointer differs.
  /// </summary>
  public unsafe void SetInstance(global::gp_Vec* instance)
  {
- DeleteInstance();
+ if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
  _NativeInstance = instance;
  }
  [XmlIgnore, System.ComponentModel.Browsable(false)]
@@ -904,7 +904,7 @@ namespace NativeHandles
  {
  // A zero IntPtr becomes null. The old instance is released first through DeleteInstance.
  global::gp_Vec* temp_pThis = value == IntPtr.Zero ? null : (global::gp_Vec*)value.ToPointer();
- DeleteInstance();
+ if (_DeleteOnFinalize && temp_pThis != _NativeInstance) DeleteInstance();
  _NativeInstance = temp_pThis;
  GC.KeepAlive(this);
  }

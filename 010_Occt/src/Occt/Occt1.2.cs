@@ -359,9 +359,9 @@ namespace NativeHandles
 	/// </summary>
 	public void SetInstance(Plate_Plate* instance)
 	{
-		// The current native object is deleted before the new one is stored, whatever
-		// _DeleteOnFinalize says. A pointer shared with another wrapper becomes dangling there.
-		DeleteInstance();
+		// The current native object is deleted before the new one is stored, only when this
+		// wrapper owns it and the new pointer differs.
+		if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 		_NativeInstance = instance;
 	}
 
@@ -383,7 +383,7 @@ namespace NativeHandles
 			Plate_Plate* _ptr = value == IntPtr.Zero ? null : (Plate_Plate*)value.ToPointer();
 			// Assigning a value deletes the current native object first. Assigning IntPtr.Zero
 			// therefore deletes it and leaves the wrapper disposed.
-			DeleteInstance();
+			if (_DeleteOnFinalize && _ptr != _NativeInstance) DeleteInstance();
 			_NativeInstance = _ptr;
 			GC.KeepAlive(this);
 		}
@@ -957,7 +957,7 @@ namespace NativeHandles
 	/// </summary>
 	public void SetInstance(GeomPlate_BuildPlateSurface* instance)
 	{
-		DeleteInstance();
+		if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 		_NativeInstance = instance;
 	}
 
@@ -977,7 +977,7 @@ namespace NativeHandles
 		set
 		{
 			GeomPlate_BuildPlateSurface* _ptr = value == IntPtr.Zero ? null : (GeomPlate_BuildPlateSurface*)value.ToPointer();
-			DeleteInstance();
+			if (_DeleteOnFinalize && _ptr != _NativeInstance) DeleteInstance();
 			_NativeInstance = _ptr;
 			GC.KeepAlive(this);
 		}

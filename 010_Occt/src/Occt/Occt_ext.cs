@@ -642,9 +642,9 @@ namespace NativeHandles
 		#region public instance methods
 		public unsafe void SetInstance(global::Bnd_Box2d* instance)
 		{
-			// The current instance is deleted before the new pointer is taken, whether or not this
-			// object owns it; pass a pointer that differs from the current one.
-			DeleteInstance();
+			// The current instance is deleted before the new pointer is taken, only when this
+			// wrapper owns it and the new pointer differs.
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			this._NativeInstance = instance;
 		}
 		#endregion
@@ -674,7 +674,7 @@ namespace NativeHandles
 				}
 				// Same as SetInstance: the old native box is freed before the new pointer is
 				// stored, and assigning IntPtr.Zero leaves this object disposed.
-				DeleteInstance();
+				if (_DeleteOnFinalize && _tmpValue != _NativeInstance) DeleteInstance();
 				this._NativeInstance = _tmpValue;
 				GC.KeepAlive(this);	// NativeInstancePtr
 			}

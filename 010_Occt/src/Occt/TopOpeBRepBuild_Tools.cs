@@ -101,12 +101,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Calls DeleteInstance on the current pointer whatever DeleteOnFinalize says, then adopts
-        /// the new one. The ownership flag is left unchanged.
+        /// Calls DeleteInstance on the current pointer only when this wrapper owns it and the new
+        /// pointer differs, then adopts the new one. The ownership flag is left unchanged.
         /// </summary>
         public unsafe void SetInstance(global::TopOpeBRepBuild_Tools2d* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -138,9 +138,8 @@ namespace NativeHandles
                 }
 
                 // The old native object goes through DeleteInstance before the new pointer is
-                // stored, whatever DeleteOnFinalize says, so setting the same pointer again
-                // deletes the object that is then stored.
-                this.DeleteInstance();
+                // stored, only when this wrapper owns it and the new pointer differs.
+                if (this._DeleteOnFinalize && v != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = v;
                 global::System.GC.KeepAlive(this);
             }
@@ -385,12 +384,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Calls DeleteInstance on the held pointer whatever the ownership flag says, then stores
-        /// the new one without changing the flag.
+        /// Calls DeleteInstance on the held pointer only when this wrapper owns it and the new
+        /// pointer differs, then stores the new one without changing the flag.
         /// </summary>
         public unsafe void SetInstance(global::TopOpeBRepBuild_VertexInfo* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -422,7 +421,7 @@ namespace NativeHandles
 
                 // The previous object goes through DeleteInstance before the replacement is
                 // stored.
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && v != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = v;
                 global::System.GC.KeepAlive(this);
             }
@@ -686,12 +685,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Calls DeleteInstance on the current pointer whatever the ownership flag says, then
-        /// stores the new one.
+        /// Calls DeleteInstance on the current pointer only when this wrapper owns it and the
+        /// new pointer differs, then stores the new one.
         /// </summary>
         public unsafe void SetInstance(global::TopOpeBRepBuild_WireToFace* instance)
         {
-            this.DeleteInstance();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
         }
 
@@ -720,7 +719,7 @@ namespace NativeHandles
                     v = (global::TopOpeBRepBuild_WireToFace*) param_ptr.ToPointer();
                 }
 
-                this.DeleteInstance();
+                if (this._DeleteOnFinalize && v != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = v;
                 global::System.GC.KeepAlive(this);
             }

@@ -96,12 +96,12 @@ namespace NativeHandles
 
 
 		/// <summary>
-		/// The current native object is released whatever DeleteOnFinalize says, and the flag is
-		/// left unchanged for the new pointer.
+		/// The current native object is released only when this wrapper owns it and the new
+		/// pointer differs, and the flag is left unchanged for the new pointer.
 		/// </summary>
 		public void SetInstance(TopOpeBRepDS_Curve* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -122,7 +122,7 @@ namespace NativeHandles
 				// becomes null, which leaves the wrapper reporting IsDisposed.
 				TopOpeBRepDS_Curve* tmp = value == IntPtr.Zero ? null : (TopOpeBRepDS_Curve*)value.ToPointer();
 
-				DeleteInstance();
+				if (_DeleteOnFinalize && tmp != _NativeInstance) DeleteInstance();
 				_NativeInstance = tmp;
                 GC.KeepAlive(this);
 			}
@@ -440,12 +440,12 @@ namespace NativeHandles
 
 
 		/// <summary>
-		/// The old native object is released before the new pointer is stored, regardless of
-		/// ownership.
+		/// The old native object is released before the new pointer is stored, only when
+		/// this wrapper owns it and the new pointer differs.
 		/// </summary>
 		public void SetInstance(TopOpeBRepDS_GeometryData* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -464,7 +464,7 @@ namespace NativeHandles
 				// IntPtr.Zero becomes null before release, which leaves the wrapper disposed.
 				TopOpeBRepDS_GeometryData* tmp = value == IntPtr.Zero ? null : (TopOpeBRepDS_GeometryData*)value.ToPointer();
 
-				DeleteInstance();
+				if (_DeleteOnFinalize && tmp != _NativeInstance) DeleteInstance();
 				_NativeInstance = tmp;
                 GC.KeepAlive(this);
 			}
@@ -691,12 +691,12 @@ namespace NativeHandles
 
 
 		/// <summary>
-		/// The current native object is released before the new pointer is stored, whatever the
-		/// ownership flag says.
+		/// The current native object is released before the new pointer is stored, only when
+		/// this wrapper owns it and the new pointer differs.
 		/// </summary>
 		public void SetInstance(TopOpeBRepDS_CurveExplorer* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -715,7 +715,7 @@ namespace NativeHandles
 				// IntPtr.Zero maps to null, so assigning it leaves the wrapper disposed.
 				TopOpeBRepDS_CurveExplorer* tmp = value == IntPtr.Zero ? null : (TopOpeBRepDS_CurveExplorer*)value.ToPointer();
 
-				DeleteInstance();
+				if (_DeleteOnFinalize && tmp != _NativeInstance) DeleteInstance();
 				_NativeInstance = tmp;
                 GC.KeepAlive(this);
 			}
@@ -897,12 +897,12 @@ namespace NativeHandles
 
 
 		/// <summary>
-		/// The current native object is released before the new pointer is stored, regardless of
-		/// ownership.
+		/// The current native object is released before the new pointer is stored, only when
+		/// this wrapper owns it and the new pointer differs.
 		/// </summary>
 		public void SetInstance(TopOpeBRepDS_InterferenceIterator* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -921,7 +921,7 @@ namespace NativeHandles
 				// IntPtr.Zero maps to null and leaves the wrapper disposed.
 				TopOpeBRepDS_InterferenceIterator* tmp = value == IntPtr.Zero ? null : (TopOpeBRepDS_InterferenceIterator*)value.ToPointer();
 
-				DeleteInstance();
+				if (_DeleteOnFinalize && tmp != _NativeInstance) DeleteInstance();
 				_NativeInstance = tmp;
                 GC.KeepAlive(this);
 			}

@@ -176,12 +176,12 @@ namespace NativeHandles
         }
         
         /// <summary>
-        /// DeleteInstance runs whatever the ownership flag says, so the previous instance is freed
-        /// even if this wrapper did not own it.
+        /// DeleteInstance runs only when this wrapper owns it and the new pointer differs, so the
+        /// previous instance is freed.
         /// </summary>
         public unsafe void SetInstance(global::gp_XY* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         
@@ -209,7 +209,7 @@ namespace NativeHandles
                 {
                     inst = ((global::gp_XY*)(val.ToPointer()));
                 }
-                DeleteInstance();
+                if (_DeleteOnFinalize && inst != _NativeInstance) DeleteInstance();
                 _NativeInstance = inst;
                 System.GC.KeepAlive(this);
             }
@@ -1048,9 +1048,9 @@ namespace NativeHandles
         
         public unsafe void SetInstance(global::gp_Pnt2d* instance)
         {
-            // As with the gp_XY version, the current instance is freed even when this wrapper does
-            // not own it.
-            DeleteInstance();
+            // As with the gp_XY version, the current instance is freed only when this wrapper owns
+            // it and the new pointer differs.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         
@@ -1076,7 +1076,7 @@ namespace NativeHandles
                 {
                     inst = ((global::gp_Pnt2d*)(val.ToPointer()));
                 }
-                DeleteInstance();
+                if (_DeleteOnFinalize && inst != _NativeInstance) DeleteInstance();
                 _NativeInstance = inst;
                 System.GC.KeepAlive(this);
             }

@@ -85,12 +85,12 @@ namespace NativeHandles
         }
         
         /// <summary>
-        /// The old instance is freed even if this wrapper did not own it; the new pointer keeps the
-        /// existing ownership flag.
+        /// The old instance is freed only when this wrapper owns it and the new pointer differs;
+        /// the new pointer keeps the existing ownership flag.
         /// </summary>
         public void SetInstance (global::TopOpeBRep_FFTransitionTool *instance)
         {
-            this.DeleteInstance ();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance ();
             this._NativeInstance = instance;
         }
         
@@ -108,7 +108,7 @@ namespace NativeHandles
             {
                 // Zero leaves the handle empty after the current instance is freed.
                 global::TopOpeBRep_FFTransitionTool *instance = (value == System.IntPtr.Zero) ? null : (global::TopOpeBRep_FFTransitionTool *) value.ToPointer ();
-                this.DeleteInstance ();
+                if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance ();
                 this._NativeInstance = instance;
                 System.GC.KeepAlive (this);
             }

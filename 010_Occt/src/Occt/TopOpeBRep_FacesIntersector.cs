@@ -86,12 +86,12 @@ namespace NativeHandles
         }
         
         /// <summary>
-        /// Frees the current instance first, whatever the ownership flag says, then adopts the new
-        /// pointer without changing the flag.
+        /// Frees the current instance first, only when this wrapper owns it and the new pointer
+        /// differs, then adopts the new pointer without changing the flag.
         /// </summary>
         public void SetInstance (global::TopOpeBRep_FacesIntersector *instance)
         {
-            this.DeleteInstance ();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance ();
             this._NativeInstance = instance;
         }
         
@@ -109,7 +109,7 @@ namespace NativeHandles
             {
                 // Setting zero frees the current instance and leaves the handle disposed.
                 global::TopOpeBRep_FacesIntersector *instance = (value == System.IntPtr.Zero) ? null : (global::TopOpeBRep_FacesIntersector *) value.ToPointer ();
-                this.DeleteInstance ();
+                if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance ();
                 this._NativeInstance = instance;
                 System.GC.KeepAlive (this);
             }

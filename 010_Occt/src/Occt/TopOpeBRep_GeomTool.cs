@@ -85,12 +85,12 @@ namespace NativeHandles
         }
         
         /// <summary>
-        /// Frees any current instance unconditionally before adopting the new pointer; the
-        /// ownership flag is left as it was.
+        /// Frees any current instance only when this wrapper owns it and the new pointer
+        /// differs before adopting the new pointer; the ownership flag is left as it was.
         /// </summary>
         public void SetInstance (global::TopOpeBRep_GeomTool *instance)
         {
-            this.DeleteInstance ();
+            if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance ();
             this._NativeInstance = instance;
         }
         
@@ -108,7 +108,7 @@ namespace NativeHandles
             {
                 // A zero value frees the old instance and leaves the handle empty.
                 global::TopOpeBRep_GeomTool *instance = (value == System.IntPtr.Zero) ? null : (global::TopOpeBRep_GeomTool *) value.ToPointer ();
-                this.DeleteInstance ();
+                if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance ();
                 this._NativeInstance = instance;
                 System.GC.KeepAlive (this);
             }

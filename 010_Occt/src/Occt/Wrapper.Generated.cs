@@ -46,11 +46,11 @@ namespace NativeHandles {
          }
       }
       /// <summary>
-      /// Frees the current object whatever DeleteOnFinalize says, then adopts the new pointer
-      /// without changing ownership.
+      /// Frees the current object only when this wrapper owns it and the new pointer differs,
+      /// then adopts the new pointer without changing ownership.
       /// </summary>
       public unsafe void SetInstance(global::BRepOffset_Inter2d* instance) {
-         DeleteInstance ();
+         if (_DeleteOnFinalize&&instance != _NativeInstance) DeleteInstance ();
          _NativeInstance = instance;
       }
       [System.ComponentModel.Browsable (false)]
@@ -61,13 +61,13 @@ namespace NativeHandles {
             System.GC.KeepAlive(this);
             return ret;
          }
-         // Assigning frees the old native object first, even when the new value is the same
-         // pointer.
+         // Assigning frees the old native object first, only when this wrapper owns it and
+         // the new pointer differs.
          set {
             global::BRepOffset_Inter2d* __result0;
             if ((System.IntPtr.Zero != value)) __result0 = ((global::BRepOffset_Inter2d*)value.ToPointer()); else  __result0 = (global::BRepOffset_Inter2d*)0;
             var __nativeInstance = __result0;
-            DeleteInstance ();
+            if (_DeleteOnFinalize&&__nativeInstance != _NativeInstance) DeleteInstance ();
             _NativeInstance = __nativeInstance;
             System.GC.KeepAlive(this);
          }
@@ -212,10 +212,11 @@ namespace NativeHandles {
          }
       }
       /// <summary>
-      /// Frees the current object regardless of DeleteOnFinalize.
+      /// Frees the current object only when this wrapper owns it
+      /// and the new pointer differs.
       /// </summary>
       public unsafe void SetInstance(global::BRepOffset_Inter3d* instance) {
-         DeleteInstance ();
+         if (_DeleteOnFinalize&&instance != _NativeInstance) DeleteInstance ();
          _NativeInstance = instance;
       }
       [System.ComponentModel.Browsable (false)]
@@ -230,9 +231,9 @@ namespace NativeHandles {
             global::BRepOffset_Inter3d* __result0;
             if ((System.IntPtr.Zero != value)) __result0 = ((global::BRepOffset_Inter3d*)value.ToPointer()); else  __result0 = (global::BRepOffset_Inter3d*)0;
             var __nativeInstance = __result0;
-            // The old instance is freed before the new one is stored, even if both are the same
-            // pointer.
-            DeleteInstance ();
+            // The old instance is freed before the new one is stored, only when this wrapper
+            // owns it and the new pointer differs.
+            if (_DeleteOnFinalize&&__nativeInstance != _NativeInstance) DeleteInstance ();
             _NativeInstance = __nativeInstance;
             System.GC.KeepAlive(this);
          }
@@ -374,10 +375,11 @@ namespace NativeHandles {
          }
       }
       /// <summary>
-      /// Frees the current object regardless of DeleteOnFinalize.
+      /// Frees the current object only when this wrapper owns it
+      /// and the new pointer differs.
       /// </summary>
       public unsafe void SetInstance(global::BRepOffset_Interval* instance) {
-         DeleteInstance ();
+         if (_DeleteOnFinalize&&instance != _NativeInstance) DeleteInstance ();
          _NativeInstance = instance;
       }
       [System.ComponentModel.Browsable (false)]
@@ -393,7 +395,7 @@ namespace NativeHandles {
             if ((System.IntPtr.Zero != value)) __result0 = ((global::BRepOffset_Interval*)value.ToPointer()); else  __result0 = (global::BRepOffset_Interval*)0;
             var __nativeInstance = __result0;
             // The old instance is freed before the new one is stored.
-            DeleteInstance ();
+            if (_DeleteOnFinalize&&__nativeInstance != _NativeInstance) DeleteInstance ();
             _NativeInstance = __nativeInstance;
             System.GC.KeepAlive(this);
          }

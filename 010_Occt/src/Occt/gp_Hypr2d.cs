@@ -378,11 +378,11 @@ namespace NativeHandles
 
         /// <summary>
         /// The current native object is released through DeleteInstance before the new pointer is
-        /// stored. This happens whatever the DeleteOnFinalize flag says.
+        /// stored. This happens only when this wrapper owns it and the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(global::gp_Hypr2d* instance)
         {
-            DeleteInstance();
+            if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -403,7 +403,7 @@ namespace NativeHandles
                 else __result__ = (global::gp_Hypr2d*) value.ToPointer();
                 // As in SetInstance, the previous native object is released before the new one is
                 // adopted.
-                DeleteInstance();
+                if(_DeleteOnFinalize && __result__ != _NativeInstance) DeleteInstance();
                 _NativeInstance = __result__;
                 GC.KeepAlive(this);
             }

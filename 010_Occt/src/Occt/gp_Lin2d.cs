@@ -342,7 +342,7 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(global::gp_Lin2d* instance)
         {
-            DeleteInstance();
+            if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -361,7 +361,7 @@ namespace NativeHandles
                 if(value == IntPtr.Zero) __result__ = null;
                 else __result__ = (global::gp_Lin2d*) value.ToPointer();
                 // The previous native line is released before the new value is adopted.
-                DeleteInstance();
+                if(_DeleteOnFinalize && __result__ != _NativeInstance) DeleteInstance();
                 _NativeInstance = __result__;
                 GC.KeepAlive(this);
             }

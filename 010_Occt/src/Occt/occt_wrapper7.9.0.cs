@@ -209,9 +209,9 @@ namespace NativeHandles
         }
         public unsafe void SetInstance(NativeArrayElement* instance)
         {
-            // The old instance is deleted before replacement, regardless of _DeleteOnFinalize, and
-            // this runs even when the old pointer is null.
-            DeleteInstance();
+            // The old instance is deleted before replacement, only when this wrapper owns it and
+            // the new pointer differs, and this runs even when the old pointer is null.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [XmlIgnore]
@@ -223,7 +223,7 @@ namespace NativeHandles
             get { IntPtr ret = new IntPtr(_NativeInstance); GC.KeepAlive(this); return ret ; }
             // Setting the pointer deletes the current instance first; IntPtr.Zero leaves the
             // wrapper empty.
-            set { NativeArrayElement* intPtr; IntPtr val = value; if (val == IntPtr.Zero) intPtr = null; else intPtr = (NativeArrayElement*)val.ToPointer(); DeleteInstance(); _NativeInstance = intPtr; GC.KeepAlive(this);}
+            set { NativeArrayElement* intPtr; IntPtr val = value; if (val == IntPtr.Zero) intPtr = null; else intPtr = (NativeArrayElement*)val.ToPointer(); if (_DeleteOnFinalize && intPtr != _NativeInstance) DeleteInstance(); _NativeInstance = intPtr; GC.KeepAlive(this);}
         }
         
         public static unsafe NativeArrayElement* ToNativePointer(IntPtr intPtr)
@@ -690,11 +690,12 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// The current instance is deleted even if this wrapper does not own it.
+        /// The current instance is deleted only when this wrapper owns it and
+        /// the new pointer differs.
         /// </summary>
         public unsafe void SetInstance(gp_Dir* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [XmlIgnore]
@@ -702,7 +703,7 @@ namespace NativeHandles
         public unsafe IntPtr NativeInstancePtr
         {
             get { IntPtr ret = new IntPtr(_NativeInstance); GC.KeepAlive(this); return ret ; }
-            set { gp_Dir* intPtr; IntPtr val = value; if (val == IntPtr.Zero) intPtr = null; else intPtr = (gp_Dir*)val.ToPointer(); DeleteInstance(); _NativeInstance = intPtr; GC.KeepAlive(this);}
+            set { gp_Dir* intPtr; IntPtr val = value; if (val == IntPtr.Zero) intPtr = null; else intPtr = (gp_Dir*)val.ToPointer(); if (_DeleteOnFinalize && intPtr != _NativeInstance) DeleteInstance(); _NativeInstance = intPtr; GC.KeepAlive(this);}
         }
         
         public static unsafe gp_Dir* ToNativePointer(IntPtr intPtr)
