@@ -19,6 +19,7 @@ namespace NativeHandles {
         /// </summary>
         public unsafe GradientbisBSplineHandleBase(AppDef_MyGradientbisOfBSplineCompute* instance) { _NativeInstance = instance; _DeleteOnFinalize = true; }
 
+        ~GradientbisBSplineHandleBase() { Destroy(); }
         private void Destroy() { ReleaseNativeInstance(); }
         /// <summary>
         /// This is idempotent. The pointer and flag are cleared after the first call, and an object

@@ -35,6 +35,10 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
 
+        ~BiIntNativeBase()
+        {
+            Dispose_simple();
+        }
         private void Dispose_simple()
         {
             genInit3Dispose();

@@ -33,6 +33,10 @@ namespace NativeHandles {
 				_NativeInstance = instance;
 				_DeleteOnFinalize = true;
 			}
+			~C2DFBase ()
+			{
+				_Finalize ();
+			}
 			private void _Finalize ()
 			{
 				_Dispose ();

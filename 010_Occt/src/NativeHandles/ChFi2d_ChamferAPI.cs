@@ -30,6 +30,9 @@ namespace NativeHandles
 		_DeleteOnFinalize = true;
 	  }
 
+	  ~NativeObjectBase32() {
+		Destroy();
+	  }
 	  private void Destroy() {
 		ReleaseNative();
 	  }

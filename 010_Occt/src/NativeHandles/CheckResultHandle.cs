@@ -32,6 +32,10 @@ namespace NativeHandles
 			_DeleteOnFinalize = true;
 		}
 		
+		~CheckResultHandle()
+		{
+			this.Release();
+		}
 		private void Release()
 		{
 			this.ReleaseInstance();

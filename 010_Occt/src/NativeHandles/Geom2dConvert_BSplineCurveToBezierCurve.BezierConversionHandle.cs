@@ -30,6 +30,10 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
 
+        ~BezierConversionHandle()
+        {
+            Destroy();
+        }
         private void Destroy()
         {
             ReleaseNative();

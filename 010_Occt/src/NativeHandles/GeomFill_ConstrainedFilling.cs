@@ -74,6 +74,10 @@ Uninitialized,
         }
 
 
+		~NativeHandle23()
+		{
+            OnFinalize();
+		}
 		/// <summary>
 		/// Releases the underlying instance on finalization
 		/// </summary>

@@ -29,6 +29,10 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
 
+        ~NativeAttributeObject()
+        {
+            this.FinalizeNative();
+        }
         /// <summary>
         /// ///////////////////////////////////DESTRUCTORS////////////////////////////////////
         /// </summary>

@@ -18,6 +18,10 @@ namespace NativeHandles{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
 		}
+		~NativeHandle29()
+		{
+			Destruct();
+		}
 		void Destruct()
 		{
 			FinalizeInstance();

@@ -18,6 +18,10 @@ namespace NativeHandles{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
 		}
+		~CategoryNativeHandle()
+		{
+			Destruct();
+		}
 		void Destruct()
 		{
 			FinalizeInstance();

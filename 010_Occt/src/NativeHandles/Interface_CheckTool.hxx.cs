@@ -17,6 +17,10 @@ namespace NativeHandles{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
 		}
+		~CheckToolNativeHandle()
+		{
+			Destruct();
+		}
 		void Destruct()
 		{
 			FinalizeInstance();

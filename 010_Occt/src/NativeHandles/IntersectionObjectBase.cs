@@ -30,6 +30,10 @@ namespace NativeHandles
             Uninitialized = 0,
         }
 
+        ~IntersectionObjectBase()
+        {
+            this.FinalizeInstance();
+        }
         private void FinalizeInstance()
         {
             this.DestroyInstance();

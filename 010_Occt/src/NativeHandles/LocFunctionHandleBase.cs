@@ -25,6 +25,10 @@ namespace NativeHandles
         public unsafe LocFunctionHandleBase(global::GeomFill_LocFunction* instance) : this(instance, true)
         {
         }
+        ~LocFunctionHandleBase()
+        {
+            Destroy();
+        }
         unsafe void Destroy()
         {
             ReleaseNative();

@@ -56,6 +56,10 @@ namespace NativeHandles
         
         #region Dtor
         
+        ~Mat2dNativeBase()
+        {
+            __Finalize();
+        }
         private void __Finalize()
         {
             __Finalize__MANAGED();

@@ -55,6 +55,10 @@ namespace NativeHandles
         
         #region Dtor
         
+        ~MiniPathNativeBase()
+        {
+            __Finalize();
+        }
         private void __Finalize()
         {
             __Finalize__MANAGED();

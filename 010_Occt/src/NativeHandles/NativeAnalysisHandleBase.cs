@@ -37,6 +37,10 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
     
+        ~NativeAnalysisHandleBase()
+        {
+            __NativeFinalize();
+        }
         private void __NativeFinalize()
         {
             __UnsafeNativeFinalize();

@@ -29,6 +29,10 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
 
+        ~NativeArrayObject()
+        {
+            this.FinalizeNative();
+        }
         /// <summary>
         /// ///////////////////////////////////DESTRUCTORS////////////////////////////////////
         /// </summary>

@@ -38,6 +38,10 @@ namespace NativeHandles
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
 		}
+		~NativeAssemblyBase()
+		{
+			ReleaseInstance();
+		}
 		void ReleaseInstance()
 		{
 			ReleaseNativeInstance();

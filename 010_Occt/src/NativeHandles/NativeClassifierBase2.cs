@@ -30,6 +30,10 @@ namespace NativeHandles
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
         }
+        ~NativeClassifierBase2()
+        {
+            OnFinal();
+        }
         private void OnFinal()
         {
             MyDispose();

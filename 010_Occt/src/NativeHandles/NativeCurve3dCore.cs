@@ -39,6 +39,10 @@ namespace NativeHandles
 			_DeleteOnFinalize = true;
 		}
 
+		~NativeCurve3dCore()
+		{
+			__Destroy();
+		}
 		/// <summary>
 		/// 彻底释放非托管资源
 		/// </summary>

@@ -36,6 +36,10 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
         
+        ~NativeCurveCurveBase()
+        {
+            FinalizeNative();
+        }
         private void FinalizeNative()
         {
             DisposeNative();

@@ -36,6 +36,10 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
         
+        ~NativeCurveFaceBase()
+        {
+            FinalizeNative();
+        }
         private void FinalizeNative()
         {
             DisposeNative();

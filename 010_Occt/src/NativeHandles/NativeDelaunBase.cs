@@ -30,6 +30,10 @@ namespace NativeHandles
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
         }
+        ~NativeDelaunBase()
+        {
+            OnFinal();
+        }
         private void OnFinal()
         {
             MyDispose();

@@ -42,6 +42,10 @@ namespace NativeHandles
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
 		}
+		~NativeFaceBase()
+		{
+			Destructor();
+		}
 		private void Destructor()
 		{
 			ReleaseInstance();

@@ -36,6 +36,10 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
         
+        ~NativeFaceFaceBase()
+        {
+            FinalizeNative();
+        }
         private void FinalizeNative()
         {
             DisposeNative();

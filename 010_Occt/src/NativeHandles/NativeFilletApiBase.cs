@@ -29,6 +29,9 @@ namespace NativeHandles
 		_DeleteOnFinalize = true;
 	  }
 
+	  ~NativeFilletApiBase() {
+		Destroy();
+	  }
 	  private void Destroy() {
 		ReleaseNative();
 	  }

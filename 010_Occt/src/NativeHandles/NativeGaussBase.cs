@@ -42,6 +42,10 @@ namespace NativeHandles
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
 		}
+		~NativeGaussBase()
+		{
+			Destructor();
+		}
 		private void Destructor()
 		{
 			ReleaseInstance();

@@ -29,6 +29,10 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
 
+        ~NativeHandle10()
+        {
+            this.OnDispose();
+        }
         private void OnDispose()
         {
             this.ReleaseNative();

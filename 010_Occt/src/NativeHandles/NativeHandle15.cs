@@ -55,6 +55,9 @@ namespace NativeHandles
         }
 
 
+        ~NativeHandle15() {
+            ParancDisposed();
+        }
         void ParancDisposed() {
             ParancDisposed_Worker();
         }

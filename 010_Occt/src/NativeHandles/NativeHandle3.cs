@@ -36,6 +36,10 @@ namespace NativeHandles
 			_DeleteOnFinalize = true;
 		}
 		
+		~NativeHandle3()
+		{
+			this.Release();
+		}
 		private void Release()
 		{
 			this.ReleaseInstance();

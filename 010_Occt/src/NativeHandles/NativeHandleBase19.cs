@@ -37,6 +37,10 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
     
+        ~NativeHandleBase19()
+        {
+            __NativeFinalize();
+        }
         private void __NativeFinalize()
         {
             __UnsafeNativeFinalize();

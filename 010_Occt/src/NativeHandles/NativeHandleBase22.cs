@@ -45,6 +45,10 @@ namespace NativeHandles
 			_DeleteOnFinalize = true;
 		}
 
+        ~NativeHandleBase22()
+        {
+            this.__ReleaseUnmanagedResources();
+        }
         private void __ReleaseUnmanagedResources()
         {
             this.__ReleaseUnmanagedResourcesCore();

@@ -29,6 +29,10 @@ namespace NativeHandles
 		}
 
 		
+		~NativeHandleBase30()
+		{
+			this.Finalise();
+		}
 		private void Finalise()
 		{
 			this.DisposeInstance ();

@@ -37,6 +37,10 @@ namespace NativeHandles
             this._DeleteOnFinalize = true;
         }
 
+        ~NativeHandleBase59()
+        {
+            this.FinalizeInstance();
+        }
         /// <summary>
         /// Only forwards to ReleaseInstance, so it follows the same ownership rule as Dispose.
         /// </summary>

@@ -40,6 +40,10 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
 
+        ~NativeHandleBase62()
+        {
+            IDisposeative();
+        }
         void IDisposeative()
         {
             IDisposeative2();

@@ -31,6 +31,10 @@ namespace NativeHandles
 			_DeleteOnFinalize = true;
 		}
 
+		~NativeObjectBase64()
+		{
+			DestroyInstance();
+		}
 		private void DestroyInstance()
 		{
 			ReleaseInstance();
@@ -416,6 +420,10 @@ namespace NativeHandles
 			_DeleteOnFinalize = true;
 		}
 
+		~NativeLineBase3()
+		{
+			DestroyInstance();
+		}
 		private void DestroyInstance()
 		{
 			ReleaseInstance();
@@ -815,6 +823,10 @@ namespace NativeHandles
 			_DeleteOnFinalize = true;
 		}
 
+		~NativeZoneBase()
+		{
+			DestroyInstance();
+		}
 		private void DestroyInstance()
 		{
 			ReleaseInstance();

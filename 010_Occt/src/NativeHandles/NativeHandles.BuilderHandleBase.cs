@@ -28,6 +28,10 @@ namespace NativeHandles
             this._DeleteOnFinalize = true;
         }
 
+        ~BuilderHandleBase()
+        {
+            OnFinalize();
+        }
         void OnFinalize()
         {
             DisposeGuts();

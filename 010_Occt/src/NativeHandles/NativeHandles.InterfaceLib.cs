@@ -42,6 +42,10 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
 
+        ~FloatWriterHandleBase()
+        {
+            FinalizeInstance();
+        }
         /// <summary>
         /// This is the same release path as Dispose, so the native object is freed at most once
         /// whichever runs first.
@@ -345,6 +349,10 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
 
+        ~GeneralLibHandleBase()
+        {
+            FinalizeInstance();
+        }
         private void FinalizeInstance()
         {
             ReleaseInstance();

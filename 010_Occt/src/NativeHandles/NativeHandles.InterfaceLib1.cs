@@ -37,6 +37,10 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
 
+        ~IntListHandleBase()
+        {
+            FinalizeInstance();
+        }
         private void FinalizeInstance()
         {
             ReleaseInstance();

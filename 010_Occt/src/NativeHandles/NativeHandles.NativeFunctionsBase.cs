@@ -38,6 +38,10 @@ namespace NativeHandles
 
         }
 
+        ~NativeFunctionsBase()
+        {
+            Free();
+        }
         private void Free()
         {
             Free_comb();

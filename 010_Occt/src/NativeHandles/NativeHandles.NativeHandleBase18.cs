@@ -36,6 +36,10 @@ namespace NativeHandles
             this._DeleteOnFinalize = true;
         }
 
+        ~NativeHandleBase18()
+        {
+            OnFinalize();
+        }
         void OnFinalize()
         {
             DisposeGuts();

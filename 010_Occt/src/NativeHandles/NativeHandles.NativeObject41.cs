@@ -43,6 +43,10 @@ namespace NativeHandles
 
         }
 
+        ~NativeObject41()
+        {
+            Free();
+        }
         private void Free()
         {
             Free_comb();

@@ -28,6 +28,10 @@ namespace NativeHandles
             this._DeleteOnFinalize = true;
         }
 
+        ~ProjectionHandleBase()
+        {
+            OnFinalize();
+        }
         void OnFinalize()
         {
             DisposeGuts();

@@ -51,6 +51,10 @@ namespace NativeHandles
 			_DeleteOnFinalize = true;
 		}
  
+		~NativeIntersectionObject()
+		{
+			DestructorHelper();
+		}
 		private void DestructorHelper()
 		{
 			DestructorHelper2();

@@ -70,6 +70,10 @@ public unsafe abstract class NativeLinBase : System.IDisposable
         _DeleteOnFinalize = true;
     }
 
+    ~NativeLinBase()
+    {
+        FinalizeInstance();
+    }
     /// <summary>
     /// Finalizer path; it shares the idempotent dispose logic.
     /// </summary>

@@ -37,7 +37,7 @@ namespace NativeHandles
         }
 
 
-        private new void Finalize()
+        ~NativeMemInfoBase()
         {
             _Finalize();
         }

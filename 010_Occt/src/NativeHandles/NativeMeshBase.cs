@@ -25,6 +25,10 @@ namespace NativeHandles
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
         }
+        ~NativeMeshBase()
+        {
+            _Destruct();
+        }
         /// <summary>
         /// Reached only through _Dispose, so destruction and Dispose share one path.
         /// </summary>

@@ -51,6 +51,10 @@ namespace NativeHandles
 			_DeleteOnFinalize = true;
 		}
  
+		~NativeMeshObject()
+		{
+			DestructorHelper();
+		}
 		private void DestructorHelper()
 		{
 			DestructorHelper2();

@@ -38,6 +38,10 @@ namespace NativeHandles
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
 		}
+		~NativeNewtonBase()
+		{
+			ReleaseInstance();
+		}
 		void ReleaseInstance()
 		{
 			ReleaseNativeInstance();

@@ -43,7 +43,7 @@ namespace NativeHandles
         /// <summary>
         /// 销毁
         /// </summary>
-		private void Finalize()
+		~NativeObject19()
 		{
 			Finalize_();
 		}

@@ -36,6 +36,10 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
 
+        ~NativeObject32()
+        {
+            _DisposeFinalizer();
+        }
         void _DisposeFinalizer()
         {
             _Dispose();

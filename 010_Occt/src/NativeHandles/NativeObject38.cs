@@ -38,6 +38,10 @@ namespace NativeHandles
 			_DeleteOnFinalize = true;
 		}
 
+		~NativeObject38()
+		{
+			__Finalize();
+		}
 		/// <summary>
 		/// Internal helper method.
 		/// </summary>

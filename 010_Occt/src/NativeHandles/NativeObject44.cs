@@ -51,6 +51,10 @@ namespace NativeHandles
 			_DeleteOnFinalize = true;
 		}
  
+		~NativeObject44()
+		{
+			DestructorHelper();
+		}
 		private void DestructorHelper()
 		{
 			DestructorHelper2();

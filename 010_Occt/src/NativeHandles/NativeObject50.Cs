@@ -56,6 +56,10 @@ namespace NativeHandles
          _DeleteOnFinalize = true;
       } // NativeObject50
 
+      ~NativeObject50()
+      {
+         this.DoDispose();
+      }
       private void DoDispose()
       {
          this.DoDispose_kernel ();

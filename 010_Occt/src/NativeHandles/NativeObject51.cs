@@ -40,6 +40,10 @@ namespace NativeHandles
             this._DeleteOnFinalize = true;
         }
 
+        ~NativeObject51()
+        {
+            _DisposeImpl();
+        }
         private void _DisposeImpl()
         {
             _DisposeImpl0();

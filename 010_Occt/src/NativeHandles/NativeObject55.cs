@@ -60,6 +60,10 @@ namespace NativeHandles
         #region Protected Members
 
 
+        ~NativeObject55()
+        {
+            this.Destroy();
+        }
         /// <summary>
         /// Finalization and disposal both end in Release, which is a no-op once the pointer is
         /// null.

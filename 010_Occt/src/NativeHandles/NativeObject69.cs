@@ -73,6 +73,10 @@ public unsafe abstract class NativeObject69 : System.IDisposable
         _DeleteOnFinalize = true;
     }
 
+    ~NativeObject69()
+    {
+        FinalizeInstance();
+    }
     /// <summary>
     /// Finalizer path; it reuses the dispose logic, so repeated calls free the native object at
     /// most once.

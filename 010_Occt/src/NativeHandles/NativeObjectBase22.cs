@@ -42,6 +42,10 @@ namespace NativeHandles
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
 		}
+		~NativeObjectBase22()
+		{
+			Destructor();
+		}
 		private void Destructor()
 		{
 			ReleaseInstance();

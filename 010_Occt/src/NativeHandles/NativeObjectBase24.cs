@@ -31,6 +31,10 @@ namespace NativeHandles
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
         }
+        ~NativeObjectBase24()
+        {
+            OnFinal();
+        }
         private void OnFinal()
         {
             MyDispose();

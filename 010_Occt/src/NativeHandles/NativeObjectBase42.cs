@@ -38,6 +38,10 @@ namespace NativeHandles
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
 		}
+		~NativeObjectBase42()
+		{
+			ReleaseInstance();
+		}
 		void ReleaseInstance()
 		{
 			ReleaseNativeInstance();

@@ -33,6 +33,10 @@ namespace NativeHandles
             Uninitialized = 0,
         }
 
+        ~NativeObjectBase5()
+        {
+            this.FinalizeInstance();
+        }
         private void FinalizeInstance()
         {
             this.DestroyInstance();

@@ -31,6 +31,10 @@ namespace NativeHandles
 		}
 
 		
+		~NativeObjectBase54()
+		{
+			this.Finalise();
+		}
 		private void Finalise()
 		{
 			this.DisposeInstance ();

@@ -33,6 +33,10 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
 
+        ~NativeObjectBase71()
+        {
+            this.WhyAreTwoForFinalizeDispose();
+        }
         /// <summary>
         /// Only forwards to ReleaseNative, and nothing shown calls it.
         /// </summary>

@@ -45,7 +45,7 @@ namespace NativeHandles
       }
 
       //--------------------------------------------------------------------------------
-      void Finalize()
+      ~NativeObjectBase76()
       {
          this._Finalize();
       }

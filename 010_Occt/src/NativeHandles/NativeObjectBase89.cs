@@ -34,6 +34,10 @@ namespace NativeHandles {
 				_NativeInstance = instance;
 				_DeleteOnFinalize = true;
 			}
+			~NativeObjectBase89 ()
+			{
+				_Finalize ();
+			}
 			private void _Finalize ()
 			{
 				_Dispose ();

@@ -45,6 +45,10 @@ public abstract class NativeObjectBase9 : System.IDisposable, System.ICloneable
         _DeleteOnFinalize = true;
     }
 
+    ~NativeObjectBase9()
+    {
+        FinalizeNative();
+    }
     private void FinalizeNative()
     {
         ReleaseNative();

@@ -40,6 +40,10 @@ namespace NativeHandles
 			_DeleteOnFinalize = true;
 		}
 
+		~NativeOwner()
+		{
+			finalize0();
+		}
 		void finalize0()
 		{
 			finalize1();

@@ -41,6 +41,10 @@ public abstract class NativePairBase : System.IDisposable, System.ICloneable
         _DeleteOnFinalize = true;
     }
 
+    ~NativePairBase()
+    {
+        FinalizeNative();
+    }
     private void FinalizeNative()
     {
         ReleaseNative();

@@ -37,6 +37,10 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
     
+        ~NativePlaneHandleBase()
+        {
+            __NativeFinalize();
+        }
         private void __NativeFinalize()
         {
             __UnsafeNativeFinalize();

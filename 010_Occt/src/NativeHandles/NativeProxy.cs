@@ -38,6 +38,10 @@ namespace NativeHandles
             this._DeleteOnFinalize = true;
         }
        
+        ~NativeObjectBase72()
+        {
+            this.ReleaseNative();
+        }
         private void ReleaseNative()
         {
             this.ReleaseInstance();
@@ -378,6 +382,10 @@ namespace NativeHandles
             this._DeleteOnFinalize = true;
         }
        
+        ~NativeStatBase()
+        {
+            this.ReleaseNative();
+        }
         private void ReleaseNative()
         {
             this.ReleaseInstance();
@@ -643,6 +651,10 @@ namespace NativeHandles
             this._DeleteOnFinalize = true;
         }
        
+        ~NativeTimerSentryBase()
+        {
+            this.ReleaseNative();
+        }
         private void ReleaseNative()
         {
             this.ReleaseInstance();

@@ -38,6 +38,10 @@ namespace NativeHandles
 			_DeleteOnFinalize = true;
 		}
 
+		~NativeReference()
+		{
+			finalize0();
+		}
 		void finalize0()
 		{
 			finalize1();

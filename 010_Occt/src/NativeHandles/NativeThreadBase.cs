@@ -44,7 +44,7 @@ namespace NativeHandles
       }
 
       //--------------------------------------------------------------------------------
-      void Finalize()
+      ~NativeThreadBase()
       {
          this._Finalize();
       }

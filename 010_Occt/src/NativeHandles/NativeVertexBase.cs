@@ -35,6 +35,10 @@ namespace NativeHandles
             this._DeleteOnFinalize = true;
         }
 
+        ~NativeVertexBase()
+        {
+            this.FinalizeInstance();
+        }
         private void FinalizeInstance()
         {
             this.ReleaseInstance();

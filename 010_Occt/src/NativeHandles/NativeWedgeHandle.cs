@@ -26,6 +26,10 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
 
+        ~NativeWedgeHandle()
+        {
+            this.OnDispose();
+        }
         private void OnDispose()
         {
             this.ReleaseNative();

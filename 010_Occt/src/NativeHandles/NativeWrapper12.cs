@@ -31,6 +31,10 @@ namespace NativeHandles
             this._DeleteOnFinalize = true;
         }
 
+        ~NativeWrapper12()
+        {
+            this.FinalizeNative();
+        }
         private void FinalizeNative()
         {
             this.ReleaseNative();

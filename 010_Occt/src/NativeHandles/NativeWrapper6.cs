@@ -61,6 +61,10 @@ namespace NativeHandles
 
         #region Dispose wrapper
 
+        ~NativeWrapper6()
+        {
+            Release();
+        }
         void Release()
         {
             _Dispose();

@@ -44,6 +44,10 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
 
+        ~NativeWrapperBase4()
+        {
+            _Finalize();
+        }
         /// <summary>
         /// Nothing in this class calls this; it shares _Dispose so both paths free at most once.
         /// </summary>

@@ -29,6 +29,10 @@ namespace NativeHandles
 		}
 
 		
+		~NativeWrapperBase6()
+		{
+			this.Finalise();
+		}
 		private void Finalise()
 		{
 			this.DisposeInstance ();

@@ -40,6 +40,10 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
 
+        ~NativeWriterHandleBase()
+        {
+            IDisposeative();
+        }
         void IDisposeative()
         {
             IDisposeative2();

@@ -28,6 +28,10 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
 
+        ~NativeObjectBase39()
+        {
+            RunFinalizer();
+        }
         private void RunFinalizer()
         {
             DoFinalise();

@@ -55,6 +55,9 @@ namespace NativeHandles
         }
 
 
+        ~ParamsHandleBase() {
+            ParancDisposed();
+        }
         void ParancDisposed() {
             ParancDisposed_Worker();
         }

@@ -59,6 +59,10 @@ namespace NativeHandles
 
         #region Dispose wrapper
 
+        ~PathPointWrapper()
+        {
+            Release();
+        }
         void Release()
         {
             _Dispose();

@@ -29,6 +29,10 @@ namespace NativeHandles
             this._DeleteOnFinalize = true;
         }
 
+        ~PointDataWrapper()
+        {
+            this.FinalizeNative();
+        }
         private void FinalizeNative()
         {
             this.ReleaseNative();

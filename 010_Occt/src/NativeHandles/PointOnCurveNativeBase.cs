@@ -45,6 +45,10 @@ namespace NativeHandles
 			_DeleteOnFinalize = true;
 		}
 
+        ~PointOnCurveNativeBase()
+        {
+            this.__ReleaseUnmanagedResources();
+        }
         private void __ReleaseUnmanagedResources()
         {
             this.__ReleaseUnmanagedResourcesCore();

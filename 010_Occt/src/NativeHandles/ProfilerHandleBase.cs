@@ -25,6 +25,10 @@ namespace NativeHandles
         public unsafe ProfilerHandleBase(global::GeomFill_Profiler* instance) : this(instance, true)
         {
         }
+        ~ProfilerHandleBase()
+        {
+            Destroy();
+        }
         unsafe void Destroy()
         {
             ReleaseNative();

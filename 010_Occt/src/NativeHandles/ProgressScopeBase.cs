@@ -33,6 +33,10 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
 
+        ~ProgressScopeBase()
+        {
+            this.WhyAreTwoForFinalizeDispose();
+        }
         /// <summary>
         /// Only forwards to ReleaseNative, and nothing shown calls it.
         /// </summary>

@@ -43,6 +43,10 @@ namespace NativeHandles
 			this._DeleteOnFinalize = true;
 		}
 
+		~RotationHandleBase()
+		{
+			__Dispose();
+		}
 		/// <summary>
 		/// 释放回调接口
 		/// </summary>

@@ -36,6 +36,10 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
 
+        ~NativeCafWriterBase()
+        {
+            _Finalize();
+        }
         private void _Finalize()
         {
             _Dispose();

@@ -38,6 +38,10 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
 
+        ~NativeObjectBase80()
+        {
+            _Finalize();
+        }
         private void _Finalize()
         {
             _Dispose();

@@ -32,11 +32,13 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
 
-        // No destructor or finalizer!
+        ~Scale2dHandleBase()
+        {
+            Release_();
+        }
         private void Release_()
         {
-            // Has no callers in this class. Without a finalizer, freeing happens only through
-            // Dispose.
+            // Called by the finalizer.
             Dispose_();
         }
 
@@ -189,7 +191,7 @@ namespace NativeHandles
 
         public void Dispose()
         {
-            // SuppressFinalize has an effect only if a subclass adds a finalizer.
+            // After an explicit Dispose the finalizer does not run.
             Dispose(true);
             System.GC.SuppressFinalize(this);
             System.GC.KeepAlive(this);

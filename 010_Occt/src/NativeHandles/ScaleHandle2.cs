@@ -43,6 +43,10 @@ namespace NativeHandles
 			this._DeleteOnFinalize = true;
 		}
 
+		~ScaleHandleBase2()
+		{
+			__Dispose();
+		}
 		/// <summary>
 		/// 释放回调接口
 		/// </summary>

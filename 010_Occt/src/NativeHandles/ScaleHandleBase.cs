@@ -33,11 +33,13 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
 
-        // No destructor or finalizer!
+        ~ScaleHandleBase()
+        {
+            Release_();
+        }
         private void Release_()
         {
-            // Has no callers in this class. Because there is no finalizer, memory is freed only
-            // when Dispose is called.
+            // Called by the finalizer.
             Dispose_();
         }
 
@@ -195,8 +197,7 @@ namespace NativeHandles
         public void Dispose()
         {
             Dispose(true);
-            // No finalizer is declared here, so this call only matters for a subclass that adds
-            // one.
+            // After an explicit Dispose the finalizer does not run.
             System.GC.SuppressFinalize(this);
             System.GC.KeepAlive(this);
         }

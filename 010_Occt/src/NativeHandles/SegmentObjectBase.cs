@@ -30,6 +30,10 @@ namespace NativeHandles
             Uninitialized = 0,
         }
 
+        ~SegmentObjectBase()
+        {
+            this.FinalizeInstance();
+        }
         private void FinalizeInstance()
         {
             this.DestroyInstance();

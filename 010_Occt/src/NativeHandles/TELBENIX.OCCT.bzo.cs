@@ -38,7 +38,7 @@ namespace NativeHandles
 			_DeleteOnFinalize = true;
 		}
 		
-		private void Finalize() {
+		~NativeObjectBase36() {
 			DisposeInternal();
 		}
 		

@@ -37,7 +37,7 @@ namespace NativeHandles
 			_DeleteOnFinalize = true;
 		}
 		
-		private void Finalize() {
+		~CompBezierNativeBase() {
 			DisposeInternal();
 		}
 		

@@ -47,6 +47,10 @@ namespace NativeHandles
         }
 
 
+		~NativeHandleBase68()
+        {
+            __Finalize__();
+        }
 		private void __Finalize__()
         {
             DisposeCore();

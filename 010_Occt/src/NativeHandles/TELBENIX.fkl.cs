@@ -43,6 +43,10 @@ namespace NativeHandles
         }
 
 
+		~NativeFindHasherBase()
+        {
+            __Finalize__();
+        }
 		private void __Finalize__()
         {
             DisposeCore();

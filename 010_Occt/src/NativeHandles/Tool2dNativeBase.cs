@@ -55,6 +55,10 @@ namespace NativeHandles
         
         #region Dtor
         
+        ~Tool2dNativeBase()
+        {
+            __Finalize();
+        }
         private void __Finalize()
         {
             __Finalize__MANAGED();

@@ -32,10 +32,13 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
 
-        // No destructor or finalizer!
+        ~Translation2dHandleBase()
+        {
+            Release_();
+        }
         private void Release_()
         {
-            // Has no callers in this class. Without a finalizer, only Dispose frees memory.
+            // Called by the finalizer.
             Dispose_();
         }
 
@@ -187,7 +190,7 @@ namespace NativeHandles
         public void Dispose()
         {
             Dispose(true);
-            // Has an effect only when a subclass adds a finalizer.
+            // After an explicit Dispose the finalizer does not run.
             System.GC.SuppressFinalize(this);
             System.GC.KeepAlive(this);
         }

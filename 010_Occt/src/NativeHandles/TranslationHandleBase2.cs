@@ -32,10 +32,13 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
 
-        // No destructor or finalizer!
+        ~TranslationHandleBase2()
+        {
+            Release_();
+        }
         private void Release_()
         {
-            // Has no callers in this class. There is no finalizer, so only Dispose frees memory.
+            // Called by the finalizer.
             Dispose_();
         }
 
@@ -190,7 +193,7 @@ namespace NativeHandles
         public void Dispose()
         {
             Dispose(true);
-            // Matters only if a subclass declares a finalizer.
+            // After an explicit Dispose the finalizer does not run.
             System.GC.SuppressFinalize(this);
             System.GC.KeepAlive(this);
         }

@@ -36,6 +36,10 @@ namespace NativeHandles
 			_DeleteOnFinalize = true;
 		}
 
+		~ViewControllerHandle()
+		{
+			Finalizer();
+		}
 		/// <summary>
 		/// Finalizer.
 		/// </summary>

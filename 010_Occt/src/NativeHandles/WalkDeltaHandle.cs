@@ -33,6 +33,10 @@ namespace NativeHandles
 			_DeleteOnFinalize = true;
 		}
 
+		~WalkDeltaHandle()
+		{
+			Finalizer();
+		}
 		/// <summary>
 		/// Finalizer.
 		/// </summary>

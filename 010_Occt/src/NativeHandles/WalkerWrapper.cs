@@ -59,6 +59,10 @@ namespace NativeHandles
 
         #region Dispose wrapper
 
+        ~WalkerWrapper()
+        {
+            Release();
+        }
         void Release()
         {
             _Dispose();

@@ -56,6 +56,10 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
 
+        ~NativeHandle32()
+        {
+            this.__Finalize();
+        }
         private void __Finalize()
         {
             this._Dispose();

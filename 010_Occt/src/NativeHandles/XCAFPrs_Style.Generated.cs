@@ -53,6 +53,10 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
 
+        ~NativeStyleHandle()
+        {
+            this.__Finalize();
+        }
         private void __Finalize()
         {
             this._Dispose();

@@ -45,6 +45,10 @@ namespace NativeHandles
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
         }
+        ~LeastSquareHandleBase2()
+        {
+            this.__Delete();
+        }
         /// <summary>
         /// Release the object and free the pointer.
         /// </summary>

@@ -27,16 +27,20 @@ namespace NativeHandles
 			_DeleteOnFinalize = true;
 		}
 
+		~NativeHandleBase49()
+		{
+      this.Destroy();
+		}
 		private void Destroy()
 		{
-      this.Finalize();
+      this.FinalizeCore();
 		}
         /// <summary>
         /// Runs at most once per pointer. It clears the pointer after releasing it, so a second
         /// call finds IsDisposed true and does nothing. It frees only when the wrapper owns the
         /// object.
         /// </summary>
-        unsafe void Finalize()
+        unsafe void FinalizeCore()
         {
             if (!this.IsDisposed)
             {
@@ -165,11 +169,11 @@ namespace NativeHandles
 			// Both branches release the same way, because only native memory is held.
 			if (disposing)
 			{
-        this.Finalize();
+        this.FinalizeCore();
 			}
 			else
 			{
-          this.Finalize();
+          this.FinalizeCore();
 			}
 		}
 

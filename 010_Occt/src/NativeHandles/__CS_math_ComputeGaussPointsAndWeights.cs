@@ -27,15 +27,19 @@ namespace NativeHandles
 			_DeleteOnFinalize = true;
 		}
 
+		~GaussPointsHandleBase()
+		{
+      this.Destroy();
+		}
 		private void Destroy()
 		{
-      this.Finalize();
+      this.FinalizeCore();
 		}
         /// <summary>
         /// Once the pointer is null this is a no-op, so repeated Dispose calls are harmless. The
         /// native object is freed only when _DeleteOnFinalize is set.
         /// </summary>
-        unsafe void Finalize()
+        unsafe void FinalizeCore()
         {
             if (!this.IsDisposed)
             {
@@ -163,11 +167,11 @@ namespace NativeHandles
 		{
 			if (disposing)
 			{
-        this.Finalize();
+        this.FinalizeCore();
 			}
 			else
 			{
-          this.Finalize();
+          this.FinalizeCore();
 			}
 		}
 

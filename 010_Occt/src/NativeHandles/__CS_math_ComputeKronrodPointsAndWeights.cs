@@ -27,15 +27,19 @@ namespace NativeHandles
 			_DeleteOnFinalize = true;
 		}
 
+		~KronrodHandleBase()
+		{
+      this.Destroy();
+		}
 		private void Destroy()
 		{
-      this.Finalize();
+      this.FinalizeCore();
 		}
         /// <summary>
         /// Guarded by IsDisposed, so only the first call releases anything. Ownership decides
         /// whether the native object is deleted or merely forgotten.
         /// </summary>
-        unsafe void Finalize()
+        unsafe void FinalizeCore()
         {
             if (!this.IsDisposed)
             {
@@ -161,11 +165,11 @@ namespace NativeHandles
 			// path.
 			if (disposing)
 			{
-        this.Finalize();
+        this.FinalizeCore();
 			}
 			else
 			{
-          this.Finalize();
+          this.FinalizeCore();
 			}
 		}
 

@@ -27,15 +27,19 @@ namespace NativeHandles
 			_DeleteOnFinalize = true;
 		}
 
+		~CroutHandleBase()
+		{
+      this.Destroy();
+		}
 		private void Destroy()
 		{
-      this.Finalize();
+      this.FinalizeCore();
 		}
         /// <summary>
         /// Acts only while a pointer is held, so it is idempotent. Deletion happens only when the
         /// wrapper owns the object.
         /// </summary>
-        unsafe void Finalize()
+        unsafe void FinalizeCore()
         {
             if (!this.IsDisposed)
             {
@@ -159,11 +163,11 @@ namespace NativeHandles
 		{
 			if (disposing)
 			{
-        this.Finalize();
+        this.FinalizeCore();
 			}
 			else
 			{
-          this.Finalize();
+          this.FinalizeCore();
 			}
 		}
 

@@ -27,15 +27,19 @@ namespace NativeHandles
 			_DeleteOnFinalize = true;
 		}
 
+		~PolynomialRootsHandleBase()
+		{
+      this.Destroy();
+		}
 		private void Destroy()
 		{
-      this.Finalize();
+      this.FinalizeCore();
 		}
         /// <summary>
         /// The first call releases the object and clears the pointer, so later calls do nothing. It
         /// deletes only when the wrapper owns the object.
         /// </summary>
-        unsafe void Finalize()
+        unsafe void FinalizeCore()
         {
             if (!this.IsDisposed)
             {
@@ -162,11 +166,11 @@ namespace NativeHandles
 			// Both paths do the same native release.
 			if (disposing)
 			{
-        this.Finalize();
+        this.FinalizeCore();
 			}
 			else
 			{
-          this.Finalize();
+          this.FinalizeCore();
 			}
 		}
 

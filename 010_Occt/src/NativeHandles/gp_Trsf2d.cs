@@ -44,6 +44,10 @@ namespace NativeHandles
             this._DeleteOnFinalize = true;
         }
 
+        ~NativeObject8()
+        {
+            this.MyFinalize();
+        }
         private void MyFinalize()
         {
             this.ReleaseNative();

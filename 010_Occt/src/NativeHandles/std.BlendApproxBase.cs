@@ -105,6 +105,10 @@ namespace NativeHandles
 			_DeleteOnFinalize = true;
 		}
 
+		~BlendApproxBase()
+		{
+			Destroy();
+		}
 		private void Destroy()
 		{
 			ReleaseInstance();

@@ -105,6 +105,10 @@ namespace NativeHandles
 			_DeleteOnFinalize = true;
 		}
 
+		~FunctionHandleBase()
+		{
+			Destroy();
+		}
 		private void Destroy()
 		{
 			ReleaseInstance();

@@ -105,6 +105,10 @@ namespace NativeHandles
 			_DeleteOnFinalize = true;
 		}
 
+		~LeastSquareHandleBase()
+		{
+			Destroy();
+		}
 		private void Destroy()
 		{
 			ReleaseInstance();

@@ -111,6 +111,10 @@ namespace NativeHandles
 			_DeleteOnFinalize = true;
 		}
 
+		~NativeHandleBase()
+		{
+			Destroy();
+		}
 		private void Destroy()
 		{
 			ReleaseInstance();

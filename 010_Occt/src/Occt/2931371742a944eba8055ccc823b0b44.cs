@@ -191,6 +191,9 @@ namespace NativeHandles {
             this._DeleteOnFinalize = true;
         }
 
+        ~NativeObjectBase30() {
+            this.OnFinalize();
+        }
         private void OnFinalize() {
             this.ReleaseInstance();
         }
@@ -338,8 +341,7 @@ namespace NativeHandles {
         public void Dispose() {
             // dispose managed and unmanaged resources
             Dispose(true);
-            // No finalizer is declared in these types, so suppressing one only matters for
-            // subclasses that add it.
+            // After an explicit Dispose the finalizer does not run.
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }

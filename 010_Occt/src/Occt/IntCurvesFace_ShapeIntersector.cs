@@ -250,7 +250,7 @@ namespace NativeHandles
 
         #region Object Management
 
-        private void Finalize()
+        ~NativeHandleBase37()
         {
             this.Free();
         }
@@ -601,7 +601,7 @@ namespace NativeHandles
 
         #region Object Management
 
-        private void Finalize()
+        ~IntersectionInstanceBase()
         {
             this.Free();
         }
@@ -924,7 +924,7 @@ namespace NativeHandles
 
         #region Object Management
 
-        private void Finalize()
+        ~PolygonInstanceBase()
         {
             this.Free();
         }

@@ -128,6 +128,10 @@ namespace NativeHandles
             this._DeleteOnFinalize = true;
         }
         
+        ~FaceDataHandleBase()
+        {
+            this.ReleaseOnFinalize();
+        }
         private void ReleaseOnFinalize()
         {
             this.ReleaseNative();
@@ -552,6 +556,10 @@ namespace NativeHandles
             this._DeleteOnFinalize = true;
         }
         
+        ~VDataHandleBase()
+        {
+            this.ReleaseOnFinalize();
+        }
         private void ReleaseOnFinalize()
         {
             this.ReleaseNative();
@@ -868,6 +876,10 @@ namespace NativeHandles
             this._DeleteOnFinalize = true;
         }
         
+        ~EntityIteratorHandleBase()
+        {
+            this.ReleaseOnFinalize();
+        }
         private void ReleaseOnFinalize()
         {
             this.ReleaseNative();

@@ -186,7 +186,7 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
         
-        private void Finalize()
+        ~NativeObjectBase94()
         {
             DisposePrivate();
         }
@@ -669,7 +669,7 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
         
-        private void Finalize()
+        ~NativeDirectionHandle()
         {
             DisposePrivate();
         }
