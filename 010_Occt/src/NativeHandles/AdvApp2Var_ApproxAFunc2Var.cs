@@ -243,7 +243,7 @@ namespace Occt
     }
     public override unsafe object Clone()
     {
-      return new AdvApp2Var_ApproxAFunc2Var(NativeInstance);
+      return new AdvApp2Var_ApproxAFunc2Var(NativeInstance,false);
     }
   }
 }

@@ -236,7 +236,7 @@ namespace Occt
     }
     public override unsafe object Clone()
     {
-      return new AdvApp2Var_Data(NativeInstance);
+      return new AdvApp2Var_Data(NativeInstance,false);
     }
   }
 }

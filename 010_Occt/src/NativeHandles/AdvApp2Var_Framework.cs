@@ -234,7 +234,7 @@ namespace Occt
     }
     public override unsafe object Clone()
     {
-      return new AdvApp2Var_Framework(NativeInstance);
+      return new AdvApp2Var_Framework(NativeInstance,false);
     }
   }
 }

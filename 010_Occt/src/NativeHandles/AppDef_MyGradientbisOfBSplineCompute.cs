@@ -140,6 +140,6 @@ namespace Occt
         /// <summary>
         /// 注:本接口适用于類型 Occt.AppDef_MyGradientbisOfBSplineCompute.
         /// </summary>
-        public override unsafe object Clone() { return new AppDef_MyGradientbisOfBSplineCompute(NativeInstance); }
+        public override unsafe object Clone() { return new AppDef_MyGradientbisOfBSplineCompute(NativeInstance, false); }
     }
 }

@@ -57,12 +57,11 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The new wrapper shares the same native object and, through the one-argument constructor,
-		/// may also delete it on finalize.
+		/// The new wrapper shares the same native object but does not own it.
 		/// </summary>
 		public unsafe override object Clone()
 		{
-			return new Convert_ElementarySurfaceToBSplineSurface(NativeInstance);
+			return new Convert_ElementarySurfaceToBSplineSurface(NativeInstance, false);
 		}
 	
 		public unsafe System.Int32 UDegree

@@ -220,7 +220,7 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            return new Extrema_ExtCC2d(NativeInstance);
+            return new Extrema_ExtCC2d(NativeInstance, false);
         }
     }
 }

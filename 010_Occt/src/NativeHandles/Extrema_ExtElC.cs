@@ -218,7 +218,7 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            return new Extrema_ExtElC(NativeInstance);
+            return new Extrema_ExtElC(NativeInstance, false);
         }
     }
 }

@@ -219,7 +219,7 @@ namespace Occt {
         /// The clone wraps the same native object, so it compares equal to this wrapper.
         /// </summary>
         unsafe public override object Clone() {
-            return new GeomLib_DenominatorMultiplier(NativeInstance);
+            return new GeomLib_DenominatorMultiplier(NativeInstance, false);
         }
     }
 }

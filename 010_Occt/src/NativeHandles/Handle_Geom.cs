@@ -240,7 +240,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // The clone shares the native set and copies nothing.
-            return new SelectMgr_SelectableObjectSet(NativeInstance);
+            return new SelectMgr_SelectableObjectSet(NativeInstance, false);
         }
     }
 }
@@ -333,7 +333,7 @@ namespace Occt
         public sealed override unsafe object Clone()
         {
             // The clone shares the native list.
-            return new TColStd_ListOfInteger(NativeInstance);
+            return new TColStd_ListOfInteger(NativeInstance, false);
         }
 
         /// <summary>

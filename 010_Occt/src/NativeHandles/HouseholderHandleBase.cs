@@ -312,8 +312,8 @@ namespace Occt
 		}
 		public override unsafe System.Object Clone()
 		{
-			// The clone shares and owns the same native object, so it is freed once per wrapper.
-			return new math_Householder(NativeInstance);
+			// The clone shares the same native object without owning it.
+			return new math_Householder(NativeInstance, false);
 		}
 	}
 }

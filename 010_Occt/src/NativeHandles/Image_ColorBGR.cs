@@ -253,7 +253,7 @@ namespace Occt
 
 		public override unsafe object Clone()
 		{
-			return new Image_ColorBGR(this.NativeInstance);
+			return new Image_ColorBGR(this.NativeInstance, false);
 		}
 	}
 }

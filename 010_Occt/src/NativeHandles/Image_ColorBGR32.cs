@@ -250,7 +250,7 @@ namespace Occt
 
 		public override unsafe object Clone()
 		{
-			return new Image_ColorBGR32(this.NativeInstance);
+			return new Image_ColorBGR32(this.NativeInstance, false);
 		}
 	}
 }

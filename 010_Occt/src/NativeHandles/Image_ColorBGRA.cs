@@ -252,7 +252,7 @@ namespace Occt
 
 		public override unsafe object Clone()
 		{
-			return new Image_ColorBGRA(this.NativeInstance);
+			return new Image_ColorBGRA(this.NativeInstance, false);
 		}
 	}
 }

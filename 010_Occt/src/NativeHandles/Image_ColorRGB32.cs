@@ -257,7 +257,7 @@ namespace Occt
 
 		public override unsafe object Clone()
 		{
-			return new Image_ColorRGB32(this.NativeInstance);
+			return new Image_ColorRGB32(this.NativeInstance, false);
 		}
 	}
 }

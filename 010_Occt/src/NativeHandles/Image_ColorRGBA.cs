@@ -254,7 +254,7 @@ namespace Occt
 
 		public override unsafe object Clone()
 		{
-			return new Image_ColorRGBA(this.NativeInstance);
+			return new Image_ColorRGBA(this.NativeInstance, false);
 		}
 	}
 }

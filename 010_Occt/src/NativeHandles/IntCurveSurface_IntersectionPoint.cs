@@ -252,12 +252,11 @@ namespace Occt
         }
     
         /// <summary>
-        /// The clone wraps the same native pointer rather than a native copy, and uses the owning
-        /// constructor.
+        /// The clone wraps the same native pointer rather than a native copy without owning it.
         /// </summary>
         public override object Clone()
         {
-            return new IntCurveSurface_IntersectionPoint(NativeInstance);
+            return new IntCurveSurface_IntersectionPoint(NativeInstance, false);
         }
         
         public void SetValues(gp_Pnt P, double USurf, double VSurf, double UCurv, IntCurveSurface_TransitionOnCurve TrCurv)

@@ -273,8 +273,8 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            // Shares the native pair rather than copying it; both wrappers then claim ownership.
-            return new IntSurf_Couple(this.NativeInstance);
+            // Shares the native pair rather than copying it. The clone does not own it.
+            return new IntSurf_Couple(this.NativeInstance, false);
         }
 
         public unsafe int First

@@ -274,8 +274,8 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            // Wraps the same address; the clone also owns it by default.
-            return new IntSurf_InteriorPoint(this.NativeInstance);
+            // Wraps the same address. The clone does not own it.
+            return new IntSurf_InteriorPoint(this.NativeInstance, false);
         }
     }
 }

@@ -212,11 +212,11 @@ namespace Occt{
 			return new Interface_Category((global::Interface_Category*)(instance.ToPointer()));
 		}
 		/// <summary>
-		/// The clone shares and owns the same pointer as the original; disposing both double-frees.
+		/// The clone shares the same pointer as the original without owning it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new Interface_Category(NativeInstance);
+			return new Interface_Category(NativeInstance, false);
 		}
 		/// <summary>
 		/// <para>Clears all the counts, all entities are set to UndefinedCategory</para>

@@ -204,8 +204,8 @@ namespace Occt{
 		}
 		public override unsafe object Clone()
 		{
-			// The clone shares and owns the same pointer, so both wrappers would free it.
-			return new Interface_CheckTool(NativeInstance);
+			// The clone shares the same pointer without owning it.
+			return new Interface_CheckTool(NativeInstance, false);
 		}
 	}
 }

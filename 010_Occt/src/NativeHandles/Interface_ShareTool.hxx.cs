@@ -215,12 +215,11 @@ namespace Occt{
 			return new Interface_ShareTool((global::Interface_ShareTool*)(instance.ToPointer()));
 		}
 		/// <summary>
-		/// Shares the native pointer and takes ownership of it, so disposing both the original and
-		/// the clone frees the same object twice.
+		/// Shares the native pointer but does not own it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new Interface_ShareTool(NativeInstance);
+			return new Interface_ShareTool(NativeInstance,false);
 		}
 	}
 }

@@ -286,9 +286,8 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            // The new wrapper shares the same native object and, with the default constructor,
-            // also claims ownership.
-            return new Intrv_Intervals(this.NativeInstance);
+            // The new wrapper shares the same native object but does not own it.
+            return new Intrv_Intervals(this.NativeInstance, false);
         }
     }
 }

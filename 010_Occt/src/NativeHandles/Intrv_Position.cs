@@ -276,9 +276,8 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            // Clone wraps the same native address, so the two wrappers share one object and both
-            // may try to free it.
-            return new Intrv_Position(this.NativeInstance);
+            // Clone wraps the same native address. The clone does not own it.
+            return new Intrv_Position(this.NativeInstance, false);
         }
     }
 }

@@ -308,8 +308,8 @@ namespace Occt
 		}
 		public override unsafe System.Object Clone()
 		{
-			// The clone shares and owns the same native object, so every wrapper frees it.
-			return new math_Jacobi(NativeInstance);
+			// The clone shares the same native object without owning it.
+			return new math_Jacobi(NativeInstance, false);
 		}
 	}
 }

@@ -339,9 +339,8 @@ namespace Occt
 		}
 		public override unsafe System.Object Clone()
 		{
-			// Returns another owner of the same native object, not a copy; the object is freed
-			// once per owning wrapper.
-			return new math_KronrodSingleIntegration(NativeInstance);
+			// The clone does not own it.
+			return new math_KronrodSingleIntegration(NativeInstance, false);
 		}
 	}
 }

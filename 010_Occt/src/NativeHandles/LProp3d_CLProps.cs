@@ -220,7 +220,7 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            return new LProp3d_CLProps(NativeInstance);
+            return new LProp3d_CLProps(NativeInstance, false);
         }
     }
 }

@@ -217,7 +217,7 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            return new LProp3d_CurveTool(NativeInstance);
+            return new LProp3d_CurveTool(NativeInstance, false);
         }
     }
 }

@@ -208,8 +208,9 @@ public partial class LocOpe_CurveShapeIntersector
         return ((instance == IntPtr.Zero) ? null : new LocOpe_CurveShapeIntersector((global::LocOpe_CurveShapeIntersector*)instance.ToPointer()));
     }
     public override unsafe object Clone() {
-        // The new wrapper shares the same native object and owns it; no native copy is made.
-        return new LocOpe_CurveShapeIntersector(NativeInstance);
+        // The new wrapper shares the same native object but does not own it; no native copy
+        // is made.
+        return new LocOpe_CurveShapeIntersector(NativeInstance, false);
     }
 }
 }
@@ -380,8 +381,8 @@ public partial class LocOpe_DPrism
         return ((instance == IntPtr.Zero) ? null : new LocOpe_DPrism((global::LocOpe_DPrism*)instance.ToPointer()));
     }
     public override unsafe object Clone() {
-        // Shares the native prism and owns it. Both wrappers then own the same address.
-        return new LocOpe_DPrism(NativeInstance);
+        // Shares the native prism but does not own it.
+        return new LocOpe_DPrism(NativeInstance, false);
     }
 }
 }
@@ -546,8 +547,9 @@ public partial class LocOpe_FindEdges
         return ((instance == IntPtr.Zero) ? null : new LocOpe_FindEdges((global::LocOpe_FindEdges*)instance.ToPointer()));
     }
     public override unsafe object Clone() {
-        // Shares the native edge finder and owns it, without making a native copy.
-        return new LocOpe_FindEdges(NativeInstance);
+        // Shares the native edge finder but does not own it, without making a
+        // native copy.
+        return new LocOpe_FindEdges(NativeInstance, false);
     }
 }
 }
@@ -712,8 +714,9 @@ public partial class LocOpe_FindEdgesInFace
         return ((instance == IntPtr.Zero) ? null : new LocOpe_FindEdgesInFace((global::LocOpe_FindEdgesInFace*)instance.ToPointer()));
     }
     public override unsafe object Clone() {
-        // Shares the native in-face edge finder and owns it.
-        return new LocOpe_FindEdgesInFace(NativeInstance);
+        // Shares the native in-face edge finder but does not
+        // own it.
+        return new LocOpe_FindEdgesInFace(NativeInstance, false);
     }
 }
 }

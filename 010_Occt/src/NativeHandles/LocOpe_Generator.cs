@@ -100,7 +100,7 @@ namespace Occt
         {
             // The clone wraps the same native pointer, so it compares equal and hashes the same as
             // this wrapper. No native copy is made.
-            return new global::Occt.LocOpe_Generator(NativeInstance);
+            return new global::Occt.LocOpe_Generator(NativeInstance, false);
         }
     }
 

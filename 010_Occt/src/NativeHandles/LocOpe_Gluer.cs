@@ -328,9 +328,9 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            // Shares the pointer with this wrapper, so the clone is equal to it. If both own the
-            // object, each one frees it when released.
-            return new global::Occt.LocOpe_Gluer(NativeInstance);
+            // Shares the pointer with this wrapper, so the clone is equal to it. The clone does
+            // not own it.
+            return new global::Occt.LocOpe_Gluer(NativeInstance, false);
         }
     }
 

@@ -326,9 +326,9 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            // Shares the pointer, so the clone is equal to this wrapper. If both own the object,
-            // each one frees it when released.
-            return new global::Occt.LocOpe_LinearForm(NativeInstance);
+            // Shares the pointer, so the clone is equal to this wrapper. The clone does not own
+            // it.
+            return new global::Occt.LocOpe_LinearForm(NativeInstance, false);
         }
     }
 

@@ -324,9 +324,9 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            // Shares the pointer, so the clone is equal to this wrapper. If both own the object,
-            // each one deletes it when released.
-            return new global::Occt.LocOpe_Operation(NativeInstance);
+            // Shares the pointer, so the clone is equal to this wrapper. The clone does not own
+            // it.
+            return new global::Occt.LocOpe_Operation(NativeInstance, false);
         }
     }
 

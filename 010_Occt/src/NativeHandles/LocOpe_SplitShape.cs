@@ -221,7 +221,7 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            return new LocOpe_SplitShape(NativeInstance);
+            return new LocOpe_SplitShape(NativeInstance, false);
         }
     }
 }

@@ -229,7 +229,7 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            return new LocOpe_Spliter(NativeInstance);
+            return new LocOpe_Spliter(NativeInstance, false);
         }
     }
 }

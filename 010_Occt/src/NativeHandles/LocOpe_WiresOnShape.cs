@@ -204,7 +204,7 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            return new LocOpe_WiresOnShape(NativeInstance);
+            return new LocOpe_WiresOnShape(NativeInstance, false);
         }
     }
 }

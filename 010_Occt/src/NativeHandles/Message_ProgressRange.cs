@@ -290,13 +290,12 @@ namespace Occt
         }
         
         /// <summary>
-        /// The clone shares the native object and owns it by default, so disposing both the clone
-        /// and the original deletes it twice.
+        /// The clone shares the native object but does not own it.
         /// </summary>
         public override unsafe object Clone() 
         {
             
-            return new Message_ProgressRange(this.NativeInstance);
+            return new Message_ProgressRange(this.NativeInstance, false);
         }
         
         public unsafe System.Boolean UserBreak

@@ -248,8 +248,8 @@ namespace Occt
         }
         public override object Clone()
         {
-            // The clone shares this address and is created as an owner.
-            return new IntPolyh_Couple(this.NativeInstance);
+            // The clone shares this address but does not own it.
+            return new IntPolyh_Couple(this.NativeInstance, false);
         }
     }
 }

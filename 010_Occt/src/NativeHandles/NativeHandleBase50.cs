@@ -356,9 +356,9 @@ namespace Occt
 		}
 		public override unsafe System.Object Clone()
 		{
-			// Returns a second wrapper over the same native object, not a copy of it; that wrapper
-			// also owns the pointer, so each clone frees the same object when released.
-			return new math_GaussSingleIntegration(NativeInstance);
+			// Returns a second wrapper over the same native object, not a copy of it. The clone
+			// does not own it.
+			return new math_GaussSingleIntegration(NativeInstance, false);
 		}
 	}
 }

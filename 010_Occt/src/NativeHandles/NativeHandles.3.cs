@@ -283,10 +283,8 @@ namespace Occt
 
 		public override unsafe object Clone()
 		{
-			// The copy wraps the same native pointer, also with delete-on-finalize. Releasing both
-			// the copy and the original hands the same instance to DeleteInstance twice. Pass
-			// false, or clear DeleteOnFinalize on one of them.
-			return new Intf_SectionPoint(NativeInstance);
+			// The copy wraps the same native pointer. The clone does not own it.
+			return new Intf_SectionPoint(NativeInstance, false);
 		}
 
 		public unsafe gp_Pnt Pnt
@@ -643,8 +641,9 @@ namespace Occt
 
 		public override unsafe object Clone()
 		{
-			// The copy shares the native pointer and also owns it, as in Intf_SectionPoint.Clone.
-			return new Intf_SectionLine(NativeInstance);
+			// The copy shares the native pointer but does not own it, as in
+			// Intf_SectionPoint.Clone.
+			return new Intf_SectionLine(NativeInstance, false);
 		}
 
 		public unsafe int NumberOfPoints
@@ -1046,8 +1045,9 @@ namespace Occt
 
 		public override unsafe object Clone()
 		{
-			// The copy shares the native pointer and also owns it, as in Intf_SectionPoint.Clone.
-			return new Intf_TangentZone(NativeInstance);
+			// The copy shares the native pointer but does not own it, as in
+			// Intf_SectionPoint.Clone.
+			return new Intf_TangentZone(NativeInstance, false);
 		}
 
 		public unsafe int NumberOfPoints

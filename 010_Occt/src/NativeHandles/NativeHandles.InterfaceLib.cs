@@ -313,8 +313,8 @@ namespace Occt
 
 		public override object Clone()
 		{
-			// The clone shares the native object with this instance and owns it by default.
-			return new Interface_FloatWriter(NativeInstance);
+			// The clone shares the native object with this instance but does not own it.
+			return new Interface_FloatWriter(NativeInstance, false);
 		}
 	}
 } // end of root namespace
@@ -587,7 +587,7 @@ namespace Occt
 
 		public override object Clone()
 		{
-			return new Interface_GeneralLib(NativeInstance);
+			return new Interface_GeneralLib(NativeInstance, false);
 		}
 	}
 

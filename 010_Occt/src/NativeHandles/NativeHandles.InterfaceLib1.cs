@@ -276,8 +276,8 @@ namespace Occt
 
 		public override object Clone()
 		{
-			// The clone shares the native list and owns it by default.
-			return new Interface_IntList(NativeInstance);
+			// The clone shares the native list but does not own it.
+			return new Interface_IntList(NativeInstance, false);
 		}
 	}
 

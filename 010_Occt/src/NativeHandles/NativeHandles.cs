@@ -286,7 +286,7 @@ public partial class Draw_Color:NativeHandles.NativeObjectDeletable
 	override unsafe public object Clone()
 	{
 		// The new wrapper shares this wrapper's native pointer and does not copy the object.
-		return new Draw_Color(NativeInstance);
+		return new Draw_Color(NativeInstance,false);
 	}
 
 	#endregion
@@ -547,7 +547,7 @@ public partial class Draw_Display:NativeHandles.DisplayNativeDeletable
 	override unsafe public object Clone()
 	{
 		// Shares the same native display and does not copy it.
-		return new Draw_Display(NativeInstance);
+		return new Draw_Display(NativeInstance,false);
 	}
 
 	#endregion
@@ -963,7 +963,7 @@ public partial class Draw_Interpretor:NativeHandles.InterpreterNativeDeletable
 	override unsafe public object Clone()
 	{
 		// Shares the same native interpreter and does not copy it.
-		return new Draw_Interpretor(NativeInstance);
+		return new Draw_Interpretor(NativeInstance,false);
 	}
 
 	#endregion

@@ -259,8 +259,8 @@ namespace Occt
         }
         public override object Clone()
         {
-            // The clone shares this wrapper's native address and is created as an owner.
-            return new IntPatch_TheSegmentOfTheSOnBounds(this.NativeInstance);
+            // The clone shares this wrapper's native address but does not own it.
+            return new IntPatch_TheSegmentOfTheSOnBounds(this.NativeInstance, false);
         }
     }
 }

@@ -249,8 +249,8 @@ namespace Occt
         }
         public override object Clone()
         {
-            // The clone shares this address and is created as an owner.
-            return new IntPatch_TheSOnBounds(this.NativeInstance);
+            // The clone shares this address but does not own it.
+            return new IntPatch_TheSOnBounds(this.NativeInstance, false);
         }
     }
 }

@@ -232,8 +232,8 @@ namespace Occt
         }
         public override object Clone()
         {
-            // The clone shares this address and is created as an owner.
-            return new IntPatch_TheSurfFunction(this.NativeInstance);
+            // The clone shares this address but does not own it.
+            return new IntPatch_TheSurfFunction(this.NativeInstance, false);
         }
     }
 }

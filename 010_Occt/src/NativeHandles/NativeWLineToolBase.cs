@@ -248,8 +248,8 @@ namespace Occt
         }
         public override object Clone()
         {
-            // The clone shares this address and is created as an owner.
-            return new IntPatch_WLineTool(this.NativeInstance);
+            // The clone shares this address but does not own it.
+            return new IntPatch_WLineTool(this.NativeInstance, false);
         }
     }
 }

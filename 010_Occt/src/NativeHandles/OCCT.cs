@@ -222,7 +222,7 @@ namespace Occt
     {
       // The clone wraps the same native instance rather than copying it, so both wrappers refer to
       // one object and compare equal.
-      return new OSD_Chronometer(NativeInstance);
+      return new OSD_Chronometer(NativeInstance, false);
     }
   }
   #endregion
@@ -256,7 +256,7 @@ namespace Occt
     public override object Clone()
     {
       // Shares the native timer with the original; no native copy is made.
-      return new OSD_Timer(NativeInstance);
+      return new OSD_Timer(NativeInstance, false);
     }
   }
   #endregion

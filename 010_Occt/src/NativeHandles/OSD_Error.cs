@@ -290,9 +290,8 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            // The clone wraps the same pointer and owns it by default, so disposing both frees
-            // that memory twice.
-            return new OSD_Error(this.NativeInstance);
+            // The clone wraps the same pointer but does not own it.
+            return new OSD_Error(this.NativeInstance, false);
         }
 
         /// <summary>

@@ -309,7 +309,7 @@ namespace Occt
         /// </summary>
         public override Object Clone()
         {
-            return new Measurement(NativeInstance);
+            return new Measurement((global::Units_Measurement*)NativeInstance, false);
         }
 
     }

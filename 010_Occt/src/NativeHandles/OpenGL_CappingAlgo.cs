@@ -335,7 +335,7 @@ namespace Occt
 	public override unsafe object Clone()
 	{
 	   // The clone wraps the same native pointer, so it compares Equal to this proxy.
-	   return new OpenGl_CappingAlgo(NativeInstance);
+	   return new OpenGl_CappingAlgo(NativeInstance, false);
 	}
 
 }

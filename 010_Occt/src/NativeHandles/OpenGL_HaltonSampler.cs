@@ -326,7 +326,7 @@ namespace Occt
 	public override unsafe object Clone()
 	{
 	   // The clone wraps the same native pointer, so it compares Equal to this proxy.
-	   return new OpenGl_HaltonSampler(NativeInstance);
+	   return new OpenGl_HaltonSampler(NativeInstance, false);
 	}
 
 }

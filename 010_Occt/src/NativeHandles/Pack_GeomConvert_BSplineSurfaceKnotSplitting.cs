@@ -47,9 +47,8 @@ namespace Occt
 	
 		unsafe public override object Clone()
 		{
-			// The clone wraps the same native pointer and owns it too, so releasing both objects
-			// frees the instance twice unless one clears DeleteOnFinalize.
-			return new GeomConvert_BSplineSurfaceKnotSplitting(NativeInstance);
+			// The clone wraps the same native pointer but does not own it.
+			return new GeomConvert_BSplineSurfaceKnotSplitting(NativeInstance, false);
 		}
     }
 }

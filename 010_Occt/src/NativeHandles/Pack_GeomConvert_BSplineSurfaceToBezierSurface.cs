@@ -190,7 +190,7 @@ namespace Occt
 	
 		unsafe public override object Clone()
 		{
-			return new GeomConvert_BSplineSurfaceToBezierSurface(NativeInstance);
+			return new GeomConvert_BSplineSurfaceToBezierSurface(NativeInstance, false);
 		}
     }
 }

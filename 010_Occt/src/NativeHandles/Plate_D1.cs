@@ -190,7 +190,7 @@ namespace Occt
 
 		public override Object Clone()
 		{
-			return new Plate_D1((global::Plate_D1*)this.NativeInstance);
+			return new Plate_D1((global::Plate_D1*)this.NativeInstance, false);
 		}
 		#endregion
 

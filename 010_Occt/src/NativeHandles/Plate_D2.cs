@@ -191,7 +191,7 @@ namespace Occt
 
 		public override Object Clone()
 		{
-			return new Plate_D2((global::Plate_D2*)this.NativeInstance);
+			return new Plate_D2((global::Plate_D2*)this.NativeInstance, false);
 		}
 		#endregion
 

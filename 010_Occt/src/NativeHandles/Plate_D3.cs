@@ -196,7 +196,7 @@ namespace Occt
 
 		public override Object Clone()
 		{
-			return new Plate_D3((global::Plate_D3*)this.NativeInstance);
+			return new Plate_D3((global::Plate_D3*)this.NativeInstance, false);
 		}
 		#endregion
 

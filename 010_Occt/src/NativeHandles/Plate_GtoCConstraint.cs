@@ -231,7 +231,7 @@ namespace Occt
 
 		public override Object Clone()
 		{
-			return new Plate_GtoCConstraint((global::Plate_GtoCConstraint*)this.NativeInstance);
+			return new Plate_GtoCConstraint((global::Plate_GtoCConstraint*)this.NativeInstance, false);
 		}
 		#endregion
 

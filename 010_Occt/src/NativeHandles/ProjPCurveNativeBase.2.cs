@@ -85,7 +85,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // The clone wraps the same native projector and does not copy it.
-            return new Geom2dInt_TheProjPCurOfGInter(NativeInstance);
+            return new Geom2dInt_TheProjPCurOfGInter(NativeInstance, false);
         }
     }
 }

@@ -262,9 +262,8 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            // The clone wraps the same native writer and owns it too, so both wrappers would free
-            // it.
-            return new STEPCAFControl_Writer(NativeInstance);
+            // The clone wraps the same native writer but does not own it.
+            return new STEPCAFControl_Writer(NativeInstance, false);
         }
 
         /// <summary>

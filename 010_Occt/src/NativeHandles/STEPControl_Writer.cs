@@ -292,12 +292,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares the same native pointer and, by the one-argument constructor, also owns
-        /// it.
+        /// The clone shares the same native pointer but does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new STEPControl_Writer(NativeInstance);
+            return new STEPControl_Writer(NativeInstance, false);
         }
 
         /// <summary>

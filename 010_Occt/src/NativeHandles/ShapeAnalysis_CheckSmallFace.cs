@@ -225,10 +225,9 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares the native instance instead of copying it. If both wrappers own it and
-        /// both release it, it is freed twice.
+        /// The clone shares the native instance instead of copying it. The clone does not own it.
         /// </summary>
-        public override unsafe object Clone() { return new ShapeAnalysis_CheckSmallFace(NativeInstance); }
+        public override unsafe object Clone() { return new ShapeAnalysis_CheckSmallFace(NativeInstance, false); }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool CheckSpotFace([In]TopoDS_Face F)

@@ -220,9 +220,8 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            // The clone shares the same native pointer and owns it too, so disposing both would
-            // free it twice.
-            return new StdPrs_ToolTriangulatedShape(this.NativeInstance);
+            // The clone shares the same native pointer but does not own it.
+            return new StdPrs_ToolTriangulatedShape(this.NativeInstance, false);
         }
     }
 }

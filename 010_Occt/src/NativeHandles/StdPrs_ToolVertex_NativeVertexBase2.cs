@@ -212,9 +212,8 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            // The clone shares the native pointer and also owns it, so disposing both frees it
-            // twice.
-            return new StdPrs_ToolVertex(this.NativeInstance);
+            // The clone shares the native pointer but does not own it.
+            return new StdPrs_ToolVertex(this.NativeInstance, false);
         }
     }
 }

@@ -211,9 +211,8 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            // The clone shares the native pointer and also owns it, so disposing both frees it
-            // twice.
-            return new StdSelect_BRepSelectionTool(this.NativeInstance);
+            // The clone shares the native pointer but does not own it.
+            return new StdSelect_BRepSelectionTool(this.NativeInstance, false);
         }
     }
 }

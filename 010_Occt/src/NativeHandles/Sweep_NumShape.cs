@@ -150,9 +150,8 @@ namespace Occt{
 			return new Sweep_NumShape((global::Sweep_NumShape*)(void*)instance);}
 		/// <summary>复制一份本实例</summary>
 		public override unsafe object Clone() {
-			// Wraps the same native pointer with ownership on, so the clone and the original both
-			// free one object.
-			return new Sweep_NumShape(NativeInstance);
+			// Wraps the same native pointer without owning it.
+			return new Sweep_NumShape(NativeInstance, false);
 }
 		///<summary>成员函数</summary>
 		public unsafe void Init(Int32 Index,  TopAbs_ShapeEnum Type) {

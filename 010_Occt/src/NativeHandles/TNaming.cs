@@ -231,7 +231,7 @@ namespace Occt {
     /// Builds a second wrapper around this object's native instance.
     /// </summary>
     public override unsafe global::System.Object Clone() {
-      return new global::Occt.TNaming_UsedShapes(this.NativeInstance);
+      return new global::Occt.TNaming_UsedShapes(this.NativeInstance, false);
     }
   }
 }

@@ -278,13 +278,12 @@ namespace Occt
         }
         
         /// <summary>
-        /// The copy shares the same native pointer and also owns it, so disposing both frees it
-        /// twice.
+        /// The copy shares the same native pointer but does not own it.
         /// </summary>
         public override unsafe global::System.Object Clone()
         {
             // 正常创建一个实体
-            return new Aspect_Background(NativeInstance);
+            return new Aspect_Background(NativeInstance, false);
         }
 
 
@@ -353,7 +352,7 @@ namespace Occt
         public override unsafe global::System.Object Clone()
         {
             // 正常创建一个实体
-            return new Aspect_GradientBackground(NativeInstance);
+            return new Aspect_GradientBackground(NativeInstance, false);
         }
 
 

@@ -253,12 +253,12 @@ namespace Occt
         }
         
         /// <summary>
-        /// The clone holds the same pointer and also owns it, so disposing both frees it twice.
+        /// The clone holds the same pointer but does not own it.
         /// </summary>
         public override unsafe global::System.Object Clone()
         {
             // 正常创建一个实体
-            return new Graphic3d_CameraTile(NativeInstance);
+            return new Graphic3d_CameraTile(NativeInstance, false);
         }
 
 

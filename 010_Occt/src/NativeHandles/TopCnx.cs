@@ -225,7 +225,7 @@ namespace Occt {
     /// Wraps this object's native instance in a new wrapper.
     /// </summary>
     public override unsafe global::System.Object Clone() {
-      return new global::Occt.TopCnx_EdgeFaceTransition(this.NativeInstance);
+      return new global::Occt.TopCnx_EdgeFaceTransition(this.NativeInstance, false);
     }
 
     /// <summary>

@@ -307,7 +307,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // The copy wraps the same native pointer and does not create a new native object.
-            return new Occt.TopOpeBRepBuild_FaceBuilder(this.NativeInstance);
+            return new Occt.TopOpeBRepBuild_FaceBuilder(this.NativeInstance, false);
         }
 
         #endregion

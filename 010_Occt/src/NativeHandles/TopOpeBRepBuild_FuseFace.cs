@@ -302,7 +302,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // The copy wraps the same native pointer.
-            return new Occt.TopOpeBRepBuild_FuseFace(this.NativeInstance);
+            return new Occt.TopOpeBRepBuild_FuseFace(this.NativeInstance, false);
         }
 
         #endregion

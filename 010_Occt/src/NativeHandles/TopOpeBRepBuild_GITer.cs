@@ -298,7 +298,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // The copy wraps the same native pointer.
-            return new Occt.TopOpeBRepBuild_GIter(this.NativeInstance);
+            return new Occt.TopOpeBRepBuild_GIter(this.NativeInstance, false);
         }
 
         #endregion

@@ -298,7 +298,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // The copy wraps the same native pointer.
-            return new Occt.GTopo(this.NativeInstance);
+            return new Occt.GTopo((global::TopOpeBRepBuild_GTopo*)this.NativeInstance, false);
         }
 
         #endregion

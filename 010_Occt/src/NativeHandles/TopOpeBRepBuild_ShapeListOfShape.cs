@@ -220,12 +220,11 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The clone wraps the same native pointer with default ownership, so both wrappers may try
-		/// to free it.
+		/// The clone wraps the same native pointer without owning it.
 		/// </summary>
 		public override object Clone()
 		{
-			return new TopOpeBRepBuild_ShapeListOfShape(NativeInstance);
+			return new TopOpeBRepBuild_ShapeListOfShape(NativeInstance, false);
 		}
 	}
 }

@@ -213,7 +213,7 @@ namespace Occt
 		/// </summary>
 		public override object Clone()
 		{
-			return new TopOpeBRepBuild_ShellToSolid(NativeInstance);
+			return new TopOpeBRepBuild_ShellToSolid(NativeInstance, false);
 		}
 	}
 }

@@ -212,7 +212,7 @@ namespace Occt
 		/// </summary>
 		public override object Clone()
 		{
-			return new TopOpeBRepBuild_SolidBuilder(NativeInstance);
+			return new TopOpeBRepBuild_SolidBuilder(NativeInstance, false);
 		}
 	}
 }

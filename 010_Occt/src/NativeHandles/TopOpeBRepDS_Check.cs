@@ -234,7 +234,7 @@ namespace Occt
         /// </summary>
         public override unsafe global::System.Object Clone()
         {
-            return new global::Occt.TopOpeBRepDS_Check(this.NativeInstance);
+            return new global::Occt.TopOpeBRepDS_Check(this.NativeInstance, false);
         }
 
     }

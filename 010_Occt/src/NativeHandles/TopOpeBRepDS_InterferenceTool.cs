@@ -200,9 +200,8 @@ namespace Occt {
 
     public override unsafe object Clone()
     {
-      // The clone shares this native pointer and also owns it, so only one of the two may be
-      // disposed.
-      return new TopOpeBRepDS_InterferenceTool((global::TopOpeBRepDS_InterferenceTool *) this.NativeInstance);
+      // The clone shares this native pointer but does not own it.
+      return new TopOpeBRepDS_InterferenceTool((global::TopOpeBRepDS_InterferenceTool *) this.NativeInstance, false);
     }
    }
 }

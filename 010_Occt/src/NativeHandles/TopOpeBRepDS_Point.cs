@@ -199,12 +199,11 @@ namespace Occt {
     }
 
     /// <summary>
-    /// The clone aliases the same native point and owns it as well. Only one of the two may free
-    /// it.
+    /// The clone aliases the same native point but does not own it.
     /// </summary>
     public override unsafe object Clone()
     {
-      return new TopOpeBRepDS_Point((global::TopOpeBRepDS_Point *) this.NativeInstance);
+      return new TopOpeBRepDS_Point((global::TopOpeBRepDS_Point *) this.NativeInstance, false);
     }
    }
 }
@@ -242,7 +241,7 @@ namespace Occt {
     /// </summary>
     public override unsafe object Clone()
     {
-      return new TopOpeBRepDS_SurfaceIterator((global::TopOpeBRepDS_SurfaceIterator *) this.NativeInstance);
+      return new TopOpeBRepDS_SurfaceIterator((global::TopOpeBRepDS_SurfaceIterator *) this.NativeInstance, false);
     }
    }
 }

@@ -205,11 +205,11 @@ namespace Occt {
     }
 
     /// <summary>
-    /// The copy shares the same native pointer and owns it, so disposing both frees it twice.
+    /// The copy shares the same native pointer but does not own it.
     /// </summary>
     public override unsafe object Clone()
     {
-      return new TopOpeBRepDS_PointIterator((global::TopOpeBRepDS_PointIterator *) this.NativeInstance);
+      return new TopOpeBRepDS_PointIterator((global::TopOpeBRepDS_PointIterator *) this.NativeInstance, false);
     }
    }
 }

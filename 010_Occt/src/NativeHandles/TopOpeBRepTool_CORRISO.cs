@@ -269,9 +269,8 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            // The copy shares the native pointer, so disposing either one affects both when both
-            // own it.
-            return new TopOpeBRepTool_CORRISO(NativeInstance);
+            // The copy shares the native pointer. The clone does not own it.
+            return new TopOpeBRepTool_CORRISO(NativeInstance, false);
         }
     }
 }

@@ -258,7 +258,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // This is a shallow copy over the same native pointer.
-            return new TopOpeBRepTool_CurveTool(NativeInstance);
+            return new TopOpeBRepTool_CurveTool(NativeInstance, false);
         }
     }
 }

@@ -256,7 +256,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // Shallow copy over the same native pointer.
-            return new TopOpeBRepTool_FuseEdges(NativeInstance);
+            return new TopOpeBRepTool_FuseEdges(NativeInstance, false);
         }
     }
 }

@@ -57,12 +57,11 @@ namespace Occt
 			return new TopOpeBRepTool_GeomTool((global::TopOpeBRepTool_GeomTool*)instance);
 		}
 		/// <summary>
-		/// Shares the same native pointer, so the clone and the original compare equal and both may
-		/// try to free it.
+		/// Shares the same native pointer. The clone does not own it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new TopOpeBRepTool_GeomTool(NativeInstance);
+			return new TopOpeBRepTool_GeomTool(NativeInstance, false);
 		}
 	}
 }

@@ -216,11 +216,10 @@ public static TopOpeBRepTool_TOOL Cast(IntPtr instance)
 {if(instance==IntPtr.Zero){return null;}return new TopOpeBRepTool_TOOL((global::TopOpeBRepTool_TOOL*)instance.ToPointer());
 }
 /// <summary>
-/// The clone wraps the same native pointer and, by the one-argument constructor, also owns it;
-/// disposing both frees the object twice.
+/// The clone wraps the same native pointer but does not own it.
 /// </summary>
 public override object Clone()
-{return new TopOpeBRepTool_TOOL(NativeInstance);
+{return new TopOpeBRepTool_TOOL(NativeInstance,false);
 }}
 /// <summary>
 /// TK:TopOpeBRepTool:TopOpeBRepTool_TOPOLOGY

@@ -256,7 +256,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // Shares the native pointer, so both wrappers refer to one object.
-            return new TopOpeBRepTool_face(NativeInstance);
+            return new TopOpeBRepTool_face(NativeInstance, false);
         }
     }
 }

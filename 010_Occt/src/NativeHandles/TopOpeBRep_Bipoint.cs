@@ -192,10 +192,11 @@ public static TopOpeBRep_Bipoint Cast(IntPtr instance)
 {if(instance==IntPtr.Zero){return null;}return new TopOpeBRep_Bipoint((global::TopOpeBRep_Bipoint*)instance.ToPointer());
 }
 /// <summary>
-/// Returns a second owning wrapper over the same native pair, not a copy of its indices.
+/// Returns a second, non-owning wrapper over the same native pair, not a copy of its
+/// indices.
 /// </summary>
 public override object Clone()
-{return new TopOpeBRep_Bipoint(NativeInstance);
+{return new TopOpeBRep_Bipoint(NativeInstance,false);
 }public  Int32 FirstIndex
 {
 // KeepAlive after the native call keeps the wrapper from being finalized, and the pair freed,

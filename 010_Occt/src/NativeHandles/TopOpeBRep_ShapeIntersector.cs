@@ -185,10 +185,10 @@ public static TopOpeBRep_ShapeIntersector Cast(IntPtr instance)
 {if(instance==IntPtr.Zero){return null;}return new TopOpeBRep_ShapeIntersector((global::TopOpeBRep_ShapeIntersector*)instance.ToPointer());
 }
 /// <summary>
-/// The clone shares the native intersector and also owns it, so both release it on dispose.
+/// The clone shares the native intersector but does not own it.
 /// </summary>
 public override object Clone()
-{return new TopOpeBRep_ShapeIntersector(NativeInstance);
+{return new TopOpeBRep_ShapeIntersector(NativeInstance,false);
 }}
 }
 namespace NativeHandles
@@ -371,10 +371,10 @@ public static TopOpeBRep_ShapeIntersector2d Cast(IntPtr instance)
 {if(instance==IntPtr.Zero){return null;}return new TopOpeBRep_ShapeIntersector2d((global::TopOpeBRep_ShapeIntersector2d*)instance.ToPointer());
 }
 /// <summary>
-/// Shares and owns the same native object as the original.
+/// The clone does not own it.
 /// </summary>
 public override object Clone()
-{return new TopOpeBRep_ShapeIntersector2d(NativeInstance);
+{return new TopOpeBRep_ShapeIntersector2d(NativeInstance,false);
 }}
 }
 namespace NativeHandles

@@ -84,7 +84,7 @@ public static unsafe TransferBRep_ShapeInfo Cast(IntPtr instance)
 public override unsafe object Clone()
 {
     // The clone refers to the same native shape info as this wrapper. No native copy is made.
-    return new TransferBRep_ShapeInfo((global::TransferBRep_ShapeInfo*)NativeInstance);
+    return new TransferBRep_ShapeInfo((global::TransferBRep_ShapeInfo*)NativeInstance, false);
 }
 }
 }

@@ -186,6 +186,6 @@ namespace Occt
 		public static unsafe BRepOffset_MakeLoops Cast(IntPtr instance) { return instance == IntPtr.Zero ? null : new BRepOffset_MakeLoops((global::BRepOffset_MakeLoops*)instance.ToPointer());}
 		
 		public override unsafe object Clone() {
-		return new BRepOffset_MakeLoops(NativeInstance);}
+		return new BRepOffset_MakeLoops(NativeInstance, false);}
 	}
 }

@@ -183,6 +183,6 @@ namespace Occt
 		public static unsafe BRepOffset_MakeSimpleOffset Cast(IntPtr instance) { return instance == IntPtr.Zero ? null : new BRepOffset_MakeSimpleOffset((global::BRepOffset_MakeSimpleOffset*)instance.ToPointer());}
 		
 		public override unsafe object Clone() {
-		return new BRepOffset_MakeSimpleOffset(NativeInstance);}
+		return new BRepOffset_MakeSimpleOffset(NativeInstance, false);}
 	}
 }

@@ -251,9 +251,8 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            // The clone shares the same native pointer and owns it, so disposing both would free
-            // it twice.
-            return new XCAFDoc_VisMaterialCommon(this.NativeInstance);
+            // The clone shares the same native pointer but does not own it.
+            return new XCAFDoc_VisMaterialCommon(this.NativeInstance, false);
         }
     }
 }

@@ -254,9 +254,8 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            // The clone shares the same native pointer and owns it, so disposing both would free
-            // it twice.
-            return new XCAFDoc_VisMaterialPBR(this.NativeInstance);
+            // The clone shares the same native pointer but does not own it.
+            return new XCAFDoc_VisMaterialPBR(this.NativeInstance, false);
         }
     }
 }

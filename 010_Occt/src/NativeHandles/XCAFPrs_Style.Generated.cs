@@ -248,9 +248,8 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            // The clone shares the same native pointer and owns it, so disposing both would free
-            // it twice.
-            return new XCAFPrs_Style(this.NativeInstance);
+            // The clone shares the same native pointer but does not own it.
+            return new XCAFPrs_Style(this.NativeInstance, false);
         }
 
         /// <summary>

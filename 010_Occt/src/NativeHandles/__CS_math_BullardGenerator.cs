@@ -229,7 +229,7 @@ namespace Occt
 
 		public override unsafe System.Object Clone()
 		{
-			return new math_BullardGenerator(NativeInstance) ;
+			return new math_BullardGenerator(NativeInstance, false) ;
 		}
 	}
 }

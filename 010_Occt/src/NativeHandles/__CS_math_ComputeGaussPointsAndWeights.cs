@@ -228,7 +228,7 @@ namespace Occt
 
 		public override unsafe System.Object Clone()
 		{
-			return new math_ComputeGaussPointsAndWeights(NativeInstance) ;
+			return new math_ComputeGaussPointsAndWeights(NativeInstance, false) ;
 		}
 	}
 }

@@ -225,7 +225,7 @@ namespace Occt
 
 		public override unsafe System.Object Clone()
 		{
-			return new math_ComputeKronrodPointsAndWeights(NativeInstance) ;
+			return new math_ComputeKronrodPointsAndWeights(NativeInstance, false) ;
 		}
 	}
 }

@@ -226,7 +226,7 @@ namespace Occt
 
 		public override unsafe System.Object Clone()
 		{
-			return new math_Crout(NativeInstance) ;
+			return new math_Crout(NativeInstance, false) ;
 		}
 	}
 }

@@ -225,7 +225,7 @@ namespace Occt
 
 		public override unsafe System.Object Clone()
 		{
-			return new math_DirectPolynomialRoots(NativeInstance) ;
+			return new math_DirectPolynomialRoots(NativeInstance, false) ;
 		}
 	}
 }

@@ -203,7 +203,7 @@ public partial class GCPnts_UniformAbscissa : UniformAbscissaHandle {
     }
 
     public override unsafe object Clone() {
-        return new GCPnts_UniformAbscissa(NativeInstance);
+        return new GCPnts_UniformAbscissa(NativeInstance, false);
     }
 
 } // end class GCPnts_UniformAbscissa

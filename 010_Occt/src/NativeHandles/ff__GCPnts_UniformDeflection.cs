@@ -190,7 +190,7 @@ public partial class GCPnts_UniformDeflection : UniformDeflectionHandle {
     }
 
     public override unsafe object Clone() {
-        return new GCPnts_UniformDeflection(NativeInstance);
+        return new GCPnts_UniformDeflection(NativeInstance, false);
     }
 
 } // end class GCPnts_UniformDeflection

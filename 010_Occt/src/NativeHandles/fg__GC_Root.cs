@@ -188,7 +188,7 @@ public partial class GC_Root : GCRootHandle {
     }
 
     public override unsafe object Clone() {
-        return new GC_Root(NativeInstance);
+        return new GC_Root(NativeInstance, false);
     }
 
     /// <summary>

@@ -238,7 +238,7 @@ public partial class gp_Parab
 		
 		public override unsafe object Clone()
 		{
-			return new gp_Parab(this.NativeInstance);
+			return new gp_Parab(this.NativeInstance, false);
 		}
 		
 		

@@ -224,7 +224,7 @@ namespace Occt
 		
 		public override unsafe object Clone()
 		{
-			return new global::Occt.gp_Pnt(this.NativeInstance);
+			return new global::Occt.gp_Pnt(this.NativeInstance, false);
 		}
 		
 		

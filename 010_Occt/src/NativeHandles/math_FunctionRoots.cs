@@ -223,9 +223,8 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The clone shares the native pointer and frees on finalize, so both wrappers own it;
-		/// dispose of only one or clear DeleteOnFinalize on the other.
+		/// The clone shares the native pointer but does not own it.
 		/// </summary>
-		public override unsafe object Clone() { return new math_FunctionRoots(this.NativeInstance); }
+		public override unsafe object Clone() { return new math_FunctionRoots(this.NativeInstance, false); }
 	}
 }

@@ -208,7 +208,7 @@ namespace Occt {
         /// Wraps the same native object, so it equals the original.
         /// </summary>
         unsafe public override object Clone() {
-            return new math_FunctionSample(NativeInstance);
+            return new math_FunctionSample(NativeInstance, false);
         }
     }
     public partial class GeomLib_LogSample : math_FunctionSample {
@@ -248,7 +248,7 @@ namespace Occt {
         /// Shares the native object with this wrapper rather than copying it.
         /// </summary>
         unsafe public override object Clone() {
-            return new GeomLib_LogSample(NativeInstance);
+            return new GeomLib_LogSample(NativeInstance, false);
         }
     }
 }

@@ -212,9 +212,8 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The clone wraps the same pointer and owns it too; leaving both owning frees the object
-		/// twice.
+		/// The clone wraps the same pointer but does not own it.
 		/// </summary>
-		public override unsafe object Clone() { return new math_Gauss(this.NativeInstance); }
+		public override unsafe object Clone() { return new math_Gauss(this.NativeInstance, false); }
 	}
 }

@@ -215,9 +215,8 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// Shares the native pointer with this wrapper and also owns it, so only one of the two may
-		/// free it.
+		/// Shares the native pointer with this wrapper but does not own it.
 		/// </summary>
-		public override unsafe object Clone() { return new math_GaussLeastSquare(this.NativeInstance); }
+		public override unsafe object Clone() { return new math_GaussLeastSquare(this.NativeInstance, false); }
 	}
 }

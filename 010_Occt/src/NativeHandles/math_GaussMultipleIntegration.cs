@@ -214,8 +214,8 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// Both wrappers end up owning the same pointer, so only one of them may free it.
+		/// The clone does not own it.
 		/// </summary>
-		public override unsafe object Clone() { return new math_GaussMultipleIntegration(this.NativeInstance); }
+		public override unsafe object Clone() { return new math_GaussMultipleIntegration(this.NativeInstance, false); }
 	}
 }

@@ -217,8 +217,8 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The clone wraps the same pointer and also frees it on finalize; keep only one owner.
+		/// The clone wraps the same pointer but does not own it.
 		/// </summary>
-		public override unsafe object Clone() { return new math_GaussSetIntegration(this.NativeInstance); }
+		public override unsafe object Clone() { return new math_GaussSetIntegration(this.NativeInstance, false); }
 	}
 }

@@ -225,11 +225,10 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The clone shares the same native pointer and uses the owning constructor, so disposing
-		/// both the original and the clone releases the same native object twice.
+		/// The clone shares the same native pointer without owning it.
 		/// </summary>
 		public override unsafe Object Clone() {
-			return new ShapeAnalysis_WireOrder(NativeInstance);
+			return new ShapeAnalysis_WireOrder(NativeInstance, false);
 		}
 
 		public unsafe void SetMode ( [MarshalAs( UnmanagedType.I1 )] bool mode3d, double tol ) {
@@ -415,7 +414,7 @@ namespace Occt
 		}
 
 		public sealed override unsafe Object Clone() {
-			return new IntRes2d_SequenceOfIntersectionPoint(this.NativeInstance);
+			return new IntRes2d_SequenceOfIntersectionPoint(this.NativeInstance, false);
 		}
 
 	public unsafe new Int32 Size { get { int r = *(int*)((byte*)this.NativeInstance + LengthOffset); GC.KeepAlive(this); return r; } }

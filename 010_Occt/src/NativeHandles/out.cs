@@ -238,9 +238,9 @@ namespace Occt
         }
         public override unsafe object Clone()
         {
-            // The clone wraps the same native pointer, owning by default, so it does not copy the
+            // The clone wraps the same native pointer without owning it, so it does not copy the
             // surface.
-            return new ShapeCustom_Surface(this.NativeInstance);
+            return new ShapeCustom_Surface(this.NativeInstance, false);
         }
         public unsafe double Gap
         {
@@ -647,9 +647,9 @@ namespace Occt
         }
         public override unsafe object Clone()
         {
-            // The clone shares the same native pointer and is created as owning. Both wrappers
+            // The clone shares the same native pointer but does not own it. Both wrappers
             // therefore refer to one native object.
-            return new TColGeom_Array2OfSurface(this.NativeInstance);
+            return new TColGeom_Array2OfSurface(this.NativeInstance, false);
         }
         public unsafe int Size
         {

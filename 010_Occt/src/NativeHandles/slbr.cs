@@ -235,7 +235,7 @@ namespace Occt
         /*++++++++++ Methods ++++++++++*/
         public override unsafe object Clone() {
             // The clone wraps the same native object. It does not get a copy of it.
-            return new DsgPrs_ConcentricPresentation(this.NativeInstance);
+            return new DsgPrs_ConcentricPresentation(this.NativeInstance, false);
         }
     }
 }
@@ -420,7 +420,7 @@ namespace Occt
         /*++++++++++ Methods ++++++++++*/
         public override unsafe object Clone() {
             // The clone shares the native object instead of copying it.
-            return new Prs3d_Root(this.NativeInstance);
+            return new Prs3d_Root(this.NativeInstance, false);
         }
     }
 
@@ -448,7 +448,7 @@ namespace Occt
 
         /*++++++++++ Methods ++++++++++*/
         public override unsafe object Clone() {
-            return new DsgPrs_DatumPrs(this.NativeInstance);
+            return new DsgPrs_DatumPrs(this.NativeInstance, false);
         }
     }
 }
@@ -623,7 +623,7 @@ namespace Occt
 
         /*++++++++++ Methods ++++++++++*/
         public override unsafe object Clone() {
-            return new DsgPrs_DiameterPresentation(this.NativeInstance);
+            return new DsgPrs_DiameterPresentation(this.NativeInstance, false);
         }
     }
 }
@@ -797,7 +797,7 @@ namespace Occt
 
         /*++++++++++ Methods ++++++++++*/
         public override unsafe object Clone() {
-            return new DsgPrs_EllipseRadiusPresentation(this.NativeInstance);
+            return new DsgPrs_EllipseRadiusPresentation(this.NativeInstance, false);
         }
     }
 }

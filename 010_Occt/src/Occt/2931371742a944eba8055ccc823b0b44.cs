@@ -52,11 +52,11 @@ namespace Occt {
         }
 
         /// <summary>
-        /// The clone shares the same native pointer rather than copying it, so if both wrappers own
-        /// it, disposing either one leaves the other pointing at freed memory.
+        /// The clone shares the same native pointer rather than copying it, so disposing this
+        /// wrapper leaves the clone pointing at freed memory. The clone does not own it.
         /// </summary>
         public override unsafe object Clone() {
-            return new BRepTools_Modifier(NativeInstance);
+            return new BRepTools_Modifier(NativeInstance, false);
         }
 
         // 初始化模具. 被建模的shape 随后是 _Shape.
@@ -420,7 +420,7 @@ namespace Occt {
         }
 
         public override unsafe object Clone() {
-            return new BRepTools_Quilt(NativeInstance);
+            return new BRepTools_Quilt(NativeInstance, false);
         }
 
         // From an edge or a vertex to another edge or vertex.

@@ -45,7 +45,7 @@ namespace Occt
         /// </summary>
         public sealed override object Clone()
         {
-            return new AIS_DataMapOfShapeDrawer(this.NativeInstance);
+            return new AIS_DataMapOfShapeDrawer(this.NativeInstance, false);
         }
         
         public void ReSize(int N)

@@ -54,7 +54,7 @@ namespace Occt
 		public sealed override unsafe Object Clone()
 		{
 			// The clone wraps the same native list pointer rather than copying the list.
-			return new AIS_ListOfInteractive(NativeInstance);
+			return new AIS_ListOfInteractive(NativeInstance, false);
 		}
 
 		// Properties

@@ -58,9 +58,8 @@ namespace Occt
             }
             public override object Clone()
             {
-                // The clone wraps the same native pointer and owns it by default. Disposing the
-                // clone and the original deletes it twice unless one has DeleteOnFinalize cleared.
-                return new AIS_Manipulator.OptionsForAttach(NativeInstance);
+                // The clone wraps the same native pointer but does not own it.
+                return new AIS_Manipulator.OptionsForAttach(NativeInstance, false);
             }
             /// <summary>
             ///  Allow or forbid platform adjustment for position of AIS_Manipulator.
@@ -184,9 +183,8 @@ namespace Occt
             }
             public override object Clone()
             {
-                // Shares the native pointer with default ownership, so the clone and the original
-                // can both delete it.
-                return new AIS_Manipulator.BehaviorOnTransform(NativeInstance);
+                // Shares the native pointer without owning it.
+                return new AIS_Manipulator.BehaviorOnTransform(NativeInstance, false);
             }
             public bool FollowTranslation
             {

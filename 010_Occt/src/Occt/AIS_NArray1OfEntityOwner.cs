@@ -52,7 +52,7 @@ namespace Occt
 		public sealed override unsafe Object Clone()
 		{
 			// The clone shares the native array pointer instead of copying the elements.
-			return new AIS_NArray1OfEntityOwner(NativeInstance);
+			return new AIS_NArray1OfEntityOwner(NativeInstance, false);
 		}
 
 		// Properties

@@ -58,7 +58,7 @@ namespace Occt
         {
             // The clone wraps the same native list; it does not copy it. Any change made through
             // either wrapper shows up in both.
-            return new global::Occt.AIS_NListOfEntityOwner(this.NativeInstance);
+            return new global::Occt.AIS_NListOfEntityOwner((global::NativeBaseList*)this.NativeInstance, false);
         }
 
         public unsafe int Size

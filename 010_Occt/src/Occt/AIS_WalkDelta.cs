@@ -52,7 +52,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new AIS_WalkDelta(NativeInstance);
+			return new AIS_WalkDelta(NativeInstance, false);
 		}
 	}
 }

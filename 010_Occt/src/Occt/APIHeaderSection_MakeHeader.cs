@@ -48,12 +48,11 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The clone shares the native pointer. If both clone and original own it, each will try to
-		/// delete the same object.
+		/// The clone shares the native pointer. The clone does not own it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new APIHeaderSection_MakeHeader(NativeInstance);
+			return new APIHeaderSection_MakeHeader(NativeInstance, false);
 		}
 	}
 }

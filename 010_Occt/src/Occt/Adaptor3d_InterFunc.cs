@@ -39,11 +39,11 @@ namespace Occt
         #region Methods
 
         /// <summary>
-        /// The clone wraps the same pointer, and both copies may try to delete it.
+        /// The clone wraps the same pointer. The clone does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Adaptor3d_InterFunc(NativeInstance);
+            return new Adaptor3d_InterFunc(NativeInstance, false);
         }
 
         #endregion

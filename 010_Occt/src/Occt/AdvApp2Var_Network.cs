@@ -63,12 +63,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The copy shares the same native pointer and also owns it, so both wrappers will try to
-        /// free it.
+        /// The copy shares the same native pointer but does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new AdvApp2Var_Network(NativeInstance);
+            return new AdvApp2Var_Network(NativeInstance, false);
         }
     }
 }

@@ -48,9 +48,8 @@ namespace Occt
         {
 
 
-            // The copy shares the same native pointer and also owns it, so two wrappers may each
-            // try to free one object.
-            return new AdvApp2Var_SysBase(this.NativeInstance);
+            // The copy shares the same native pointer but does not own it.
+            return new AdvApp2Var_SysBase(this.NativeInstance, false);
         }
     }
 }

@@ -48,9 +48,8 @@ namespace Occt
         {
 
 
-            // The copy shares the same native pointer and also owns it, so both wrappers may try
-            // to free one object.
-            return new AdvApprox_ApproxAFunction(this.NativeInstance);
+            // The copy shares the same native pointer but does not own it.
+            return new AdvApprox_ApproxAFunction(this.NativeInstance, false);
         }
     }
 }

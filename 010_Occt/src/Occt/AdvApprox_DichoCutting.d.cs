@@ -53,7 +53,7 @@ namespace Occt
 
             // The copy shares the same native pointer, so equality holds between original and
             // copy.
-            return new AdvApprox_DichoCutting(this.NativeInstance);
+            return new AdvApprox_DichoCutting(this.NativeInstance, false);
         }
     }
 }

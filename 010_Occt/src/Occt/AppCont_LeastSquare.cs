@@ -46,12 +46,11 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The clone shares the native pointer. If both clone and original own it, each will try to
-		/// free it.
+		/// The clone shares the native pointer. The clone does not own it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new AppCont_LeastSquare(NativeInstance);
+			return new AppCont_LeastSquare(NativeInstance, false);
 		}
 	}
 }

@@ -44,12 +44,12 @@ namespace Occt
         }
 
         /// <summary>
-        /// Builds a second wrapper over the same native instance instead of copying it natively;
-        /// both wrappers then own that one pointer.
+        /// Builds a second wrapper over the same native instance instead of copying it natively.
+        /// The clone does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new AppDef_BSpGradient_BFGSOfMyBSplGradientOfBSplineCompute(NativeInstance);
+            return new AppDef_BSpGradient_BFGSOfMyBSplGradientOfBSplineCompute(NativeInstance, false);
         }
     }
 }

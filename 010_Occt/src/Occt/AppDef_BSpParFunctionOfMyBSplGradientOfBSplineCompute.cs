@@ -43,12 +43,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone wraps the same native object and also owns it, so only one of the two wrappers
-        /// should be disposed with ownership.
+        /// The clone wraps the same native object but does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new AppDef_BSpParFunctionOfMyBSplGradientOfBSplineCompute(NativeInstance);
+            return new AppDef_BSpParFunctionOfMyBSplGradientOfBSplineCompute(NativeInstance, false);
         }
     }
 }

@@ -44,12 +44,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// Shares the native pointer and takes ownership of it too, so disposing both the original
-        /// and the clone frees one object twice.
+        /// Shares the native pointer but does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new AppDef_BSpParLeastSquareOfMyBSplGradientOfBSplineCompute(NativeInstance);
+            return new AppDef_BSpParLeastSquareOfMyBSplGradientOfBSplineCompute(NativeInstance, false);
         }
     }
 }

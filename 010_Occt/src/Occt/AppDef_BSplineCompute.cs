@@ -43,12 +43,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// Shares the native pointer rather than copying it; the clone owns the pointer too, so
-        /// disposing both frees it twice.
+        /// Shares the native pointer rather than copying it. The clone does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new AppDef_BSplineCompute(NativeInstance);
+            return new AppDef_BSplineCompute(NativeInstance, false);
         }
     }
 }

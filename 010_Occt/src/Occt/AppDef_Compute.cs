@@ -47,7 +47,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new AppDef_Compute(NativeInstance);
+            return new AppDef_Compute(NativeInstance, false);
         }
         #endregion
     }

@@ -45,7 +45,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new AppDef_Gradient_BFGSOfMyGradientOfCompute(NativeInstance);
+            return new AppDef_Gradient_BFGSOfMyGradientOfCompute(NativeInstance, false);
         }
         #endregion
     }

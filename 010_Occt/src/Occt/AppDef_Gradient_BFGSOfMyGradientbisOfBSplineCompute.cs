@@ -46,7 +46,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new AppDef_Gradient_BFGSOfMyGradientbisOfBSplineCompute(NativeInstance);
+            return new AppDef_Gradient_BFGSOfMyGradientbisOfBSplineCompute(NativeInstance, false);
         }
         #endregion
     }

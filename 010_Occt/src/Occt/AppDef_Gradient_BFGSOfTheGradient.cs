@@ -45,7 +45,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new AppDef_Gradient_BFGSOfTheGradient(NativeInstance);
+            return new AppDef_Gradient_BFGSOfTheGradient(NativeInstance, false);
         }
         #endregion
     }

@@ -57,8 +57,8 @@ namespace Occt
 		///<return>value:A new objects which duplicates the current class.</return>
         public unsafe override object Clone()
         {
-            // The one-argument constructor sets DeleteOnFinalize to true on the new wrapper.
-            return new AppDef_ParFunctionOfMyGradientOfCompute(NativeInstance);
+            // The clone does not own it.
+            return new AppDef_ParFunctionOfMyGradientOfCompute(NativeInstance, false);
         }
 
     }

@@ -44,9 +44,8 @@ namespace Occt
         /// </summary>
         public unsafe override object Clone()
         {
-            // The result wraps the same native pointer, with ownership taken from the
-            // single-argument constructor.
-            return new AppDef_ParLeastSquareOfMyGradientOfCompute(NativeInstance);
+            // The result wraps the same native pointer without owning it.
+            return new AppDef_ParLeastSquareOfMyGradientOfCompute(NativeInstance, false);
         }
     }
 }

@@ -45,9 +45,8 @@ namespace Occt
         /// </summary>
         public unsafe override object Clone()
         {
-            // The new wrapper points at the same native object, not a copy, and is built through
-            // the owning constructor.
-            return new AppDef_ParLeastSquareOfMyGradientbisOfBSplineCompute(NativeInstance);
+            // The new wrapper points at the same native object, not a copy but does not own it.
+            return new AppDef_ParLeastSquareOfMyGradientbisOfBSplineCompute(NativeInstance, false);
         }
     }
 }

@@ -44,7 +44,7 @@ namespace Occt
         {
             // The result shares this wrapper's native pointer instead of copying the native
             // object.
-            return new AppDef_ParLeastSquareOfTheGradient(NativeInstance);
+            return new AppDef_ParLeastSquareOfTheGradient(NativeInstance, false);
         }
     }
 }

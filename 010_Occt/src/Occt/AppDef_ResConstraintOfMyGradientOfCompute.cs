@@ -43,9 +43,8 @@ namespace Occt
         /// </summary>
         public unsafe override object Clone()
         {
-            // The result wraps the same native pointer, with ownership taken from the
-            // single-argument constructor.
-            return new AppDef_ResConstraintOfMyGradientOfCompute(NativeInstance);
+            // The result wraps the same native pointer without owning it.
+            return new AppDef_ResConstraintOfMyGradientOfCompute(NativeInstance, false);
         }
     }
 }

@@ -44,8 +44,8 @@ namespace Occt
         /// </summary>
         public unsafe override object Clone()
         {
-            // The result points at the same native object, built through the owning constructor.
-            return new AppDef_ResConstraintOfMyGradientbisOfBSplineCompute(NativeInstance);
+            // The result points at the same native object, built without owning it.
+            return new AppDef_ResConstraintOfMyGradientbisOfBSplineCompute(NativeInstance, false);
         }
     }
 }

@@ -27,12 +27,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone wraps the same native pointer and owns it too, so disposing both frees it
-        /// twice.
+        /// The clone wraps the same native pointer but does not own it.
         /// </summary>
         public override unsafe System.Object Clone()
         {
-            return new AppDef_ResConstraintOfTheGradient(NativeInstance);
+            return new AppDef_ResConstraintOfTheGradient(NativeInstance, false);
         }
     }
 }

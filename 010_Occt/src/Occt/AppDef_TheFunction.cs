@@ -31,7 +31,7 @@ namespace Occt
         /// </summary>
         public override unsafe System.Object Clone()
         {
-            return new AppDef_TheFunction(NativeInstance);
+            return new AppDef_TheFunction(NativeInstance, false);
         }
     }
 }

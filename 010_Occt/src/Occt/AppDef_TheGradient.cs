@@ -26,11 +26,12 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares and also owns the same native pointer.
+        /// The clone shares the same native pointer without owning
+        /// it.
         /// </summary>
         public override unsafe System.Object Clone()
         {
-            return new AppDef_TheGradient(NativeInstance);
+            return new AppDef_TheGradient(NativeInstance, false);
         }
     }
 }

@@ -26,11 +26,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares and also owns the same native pointer, so only one should be disposed.
+        /// The clone shares the same native pointer without owning it.
         /// </summary>
         public override unsafe System.Object Clone()
         {
-            return new AppDef_TheLeastSquares(NativeInstance);
+            return new AppDef_TheLeastSquares(NativeInstance, false);
         }
     }
 }

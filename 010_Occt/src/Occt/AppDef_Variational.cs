@@ -48,12 +48,11 @@ namespace Occt
 			
 		}
 		/// <summary>
-		/// The new wrapper holds the same native pointer through the single-argument constructor,
-		/// so it also has deleteOnFinalize set to true.
+		/// The new wrapper holds the same native pointer without owning it.
 		/// </summary>
 		public override object Clone()
 		{
-			return new AppDef_Variational(this.NativeInstance);
+			return new AppDef_Variational(this.NativeInstance, false);
 		}
 		
 	}

@@ -36,7 +36,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new AppParCurves_ConstraintCouple(NativeInstance);
+            return new AppParCurves_ConstraintCouple(NativeInstance, false);
         }
     }
 }

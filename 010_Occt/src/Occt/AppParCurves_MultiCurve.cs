@@ -34,7 +34,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new AppParCurves_MultiCurve(NativeInstance);
+            return new AppParCurves_MultiCurve(NativeInstance, false);
         }
     }
 }

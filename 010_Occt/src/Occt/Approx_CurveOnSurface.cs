@@ -31,9 +31,9 @@ namespace Occt
 		/// <returns></returns>
 		public override unsafe object Clone()
 		{
-			// The clone wraps the same native pointer through the owning constructor and does not
-			// copy the object, so Equals reports the two as equal.
-			return new Approx_CurveOnSurface(this.NativeInstance);
+			// The clone wraps the same native pointer without owning it and does not copy the
+			// object, so Equals reports the two as equal.
+			return new Approx_CurveOnSurface(this.NativeInstance, false);
 		}
 	}
 }

@@ -44,7 +44,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone ()
 		{
-			return new Approx_CurvilinearParameter(NativeInstance);
+			return new Approx_CurvilinearParameter(NativeInstance, false);
 		}
 		
 		

@@ -32,12 +32,11 @@ namespace Occt
 		}
 		
 		/// <summary>
-		/// The clone shares the native pointer. If both wrappers own it, the object is deleted
-		/// twice.
+		/// The clone shares the native pointer. The clone does not own it.
 		/// </summary>
 		public override unsafe object Clone ()
 		{
-			return new Approx_FitAndDivide(NativeInstance);
+			return new Approx_FitAndDivide(NativeInstance, false);
 		}
 		
 		

@@ -31,11 +31,11 @@ namespace Occt
 		}
 		
 		/// <summary>
-		/// Shares the native pointer with the original, so at most one of the two should own it.
+		/// Shares the native pointer with the original; the clone does not own it.
 		/// </summary>
 		public override unsafe object Clone ()
 		{
-			return new Approx_FitAndDivide2d(NativeInstance);
+			return new Approx_FitAndDivide2d(NativeInstance, false);
 		}
 		
 		

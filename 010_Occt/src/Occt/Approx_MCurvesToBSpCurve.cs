@@ -35,7 +35,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone ()
 		{
-			return new Approx_MCurvesToBSpCurve(NativeInstance);
+			return new Approx_MCurvesToBSpCurve(NativeInstance, false);
 		}
 		
 		

@@ -38,12 +38,12 @@ namespace Occt
         #region 继承重载
 
         /// <summary>
-        /// The clone wraps the same native pointer and does not copy the object. The clone and the
-        /// original must not both end up freeing it.
+        /// The clone wraps the same native pointer and does not copy the object. The clone does
+        /// not own it.
         /// </summary>
         public unsafe override object Clone()
         {
-            return new Approx_SweepApproximation(this.NativeInstance);
+            return new Approx_SweepApproximation(this.NativeInstance, false);
         }
 
         #endregion

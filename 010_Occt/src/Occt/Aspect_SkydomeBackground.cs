@@ -31,12 +31,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares the native pointer and takes ownership by default, so both wrappers may
-        /// free the same object.
+        /// The clone shares the native pointer but does not own it.
         /// </summary>
         public override object Clone()
         {
-            return new Aspect_SkydomeBackground(NativeInstance);
+            return new Aspect_SkydomeBackground(NativeInstance, false);
         }
     }
 }

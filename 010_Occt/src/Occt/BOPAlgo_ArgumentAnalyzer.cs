@@ -75,7 +75,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new BOPAlgo_ArgumentAnalyzer(NativeInstance);
+            return new BOPAlgo_ArgumentAnalyzer(NativeInstance, false);
         }
 
         ///<summary>

@@ -29,7 +29,7 @@ namespace Occt
 		/// <summary>
 		/// The clone shares the native object with this wrapper.
 		/// </summary>
-		public override unsafe object Clone() { return new BOPAlgo_BOP(NativeInstance); }
+		public override unsafe object Clone() { return new BOPAlgo_BOP(NativeInstance, false); }
 		
 		public unsafe BOPAlgo_Operation Operation
 		{

@@ -35,7 +35,7 @@ namespace Occt
 		/// The clone wraps the same native instance and does not copy it, so both wrappers see the
 		/// same state.
 		/// </summary>
-		public override unsafe object Clone() { return new BOPAlgo_Builder(NativeInstance); }
+		public override unsafe object Clone() { return new BOPAlgo_Builder(NativeInstance, false); }
 		
 		public unsafe TopTools_ListOfShape Arguments
 		{

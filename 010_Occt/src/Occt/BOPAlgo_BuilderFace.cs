@@ -29,7 +29,7 @@ namespace Occt
 		/// <summary>
 		/// The clone shares the same native instance.
 		/// </summary>
-		public override unsafe object Clone() { return new BOPAlgo_BuilderFace(NativeInstance); }
+		public override unsafe object Clone() { return new BOPAlgo_BuilderFace(NativeInstance, false); }
 		
 		public unsafe TopoDS_Face Face
 		{

@@ -30,7 +30,7 @@ namespace Occt
 		/// The clone shares the native object, so freeing it through one wrapper leaves the other
 		/// wrapper dangling.
 		/// </summary>
-		public override unsafe object Clone() { return new BOPAlgo_BuilderSolid(NativeInstance); }
+		public override unsafe object Clone() { return new BOPAlgo_BuilderSolid(NativeInstance, false); }
 		
 	}
 

@@ -26,7 +26,7 @@ namespace Occt
 			return instance == System.IntPtr.Zero ? null : new BOPAlgo_CellsBuilder((global::BOPAlgo_CellsBuilder*)instance.ToPointer());
 		}
 		
-		public override unsafe object Clone() { return new BOPAlgo_CellsBuilder(NativeInstance); }
+		public override unsafe object Clone() { return new BOPAlgo_CellsBuilder(NativeInstance, false); }
 		
 		/// <summary>
 		/// Material 0 and no update are passed, the same as AddAllToResult() with no arguments.

@@ -47,9 +47,8 @@ namespace Occt
 		#region "方法"
         public override unsafe object Clone()
         {
-            // The clone shares the native pointer and also owns it, so disposing both wrappers
-            // deletes the same object twice.
-            return new BOPAlgo_CheckResult(this.NativeInstance);
+            // The clone shares the native pointer but does not own it.
+            return new BOPAlgo_CheckResult(this.NativeInstance,false);
         }
 
 		public unsafe void AddFaultyShape1(TopoDS_Shape TheShape)

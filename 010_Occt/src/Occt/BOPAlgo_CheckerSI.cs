@@ -29,7 +29,7 @@ namespace Occt
 		/// <summary>
 		/// The clone refers to the same native checker.
 		/// </summary>
-		public override unsafe object Clone() { return new BOPAlgo_CheckerSI(NativeInstance); }
+		public override unsafe object Clone() { return new BOPAlgo_CheckerSI(NativeInstance, false); }
 		
 		public unsafe void SetLevelOfCheck(int theLevel)
 		{

@@ -46,7 +46,7 @@ namespace Occt
 		#region "方法"
         public sealed override unsafe object Clone()
         {
-            return new BOPAlgo_ListOfCheckResult(this.NativeInstance);
+            return new BOPAlgo_ListOfCheckResult((global::ate*)this.NativeInstance,false);
         }
 		
 		public unsafe int Size

@@ -26,7 +26,7 @@ namespace Occt
 			return instance == System.IntPtr.Zero ? null : new BOPAlgo_MakerVolume((global::BOPAlgo_MakerVolume*)instance.ToPointer());
 		}
 		
-		public override unsafe object Clone() { return new BOPAlgo_MakerVolume(NativeInstance); }
+		public override unsafe object Clone() { return new BOPAlgo_MakerVolume(NativeInstance, false); }
 		
 		public unsafe bool IsIntersect
 		{

@@ -51,9 +51,8 @@ namespace Occt
         #region "方法"
         public override unsafe object Clone()
         {
-            // The clone wraps the same native pointer and owns it by default, which means both the
-            // clone and the original may try to delete it.
-            return new BOPAlgo_Options(this.NativeInstance);
+            // The clone wraps the same native pointer but does not own it.
+            return new BOPAlgo_Options(this.NativeInstance, false);
         }
 		#endregion
 		

@@ -59,7 +59,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new BOPAlgo_PaveFiller(NativeInstance);
+            return new BOPAlgo_PaveFiller(NativeInstance, false);
         }
 
         /// <summary>

@@ -26,7 +26,7 @@ namespace Occt
 			return instance == System.IntPtr.Zero ? null : new BOPAlgo_RemoveFeatures((global::BOPAlgo_RemoveFeatures*)instance.ToPointer());
 		}
 		
-		public override unsafe object Clone() { return new BOPAlgo_RemoveFeatures(NativeInstance); }
+		public override unsafe object Clone() { return new BOPAlgo_RemoveFeatures(NativeInstance, false); }
 		
 		public unsafe TopoDS_Shape InputShape
 		{

@@ -23,7 +23,7 @@ namespace Occt
 			return instance == System.IntPtr.Zero ? null : new BOPAlgo_Section((global::BOPAlgo_Section*)instance.ToPointer());
 		}
 		
-		public override unsafe object Clone() { return new BOPAlgo_Section(NativeInstance); }
+		public override unsafe object Clone() { return new BOPAlgo_Section(NativeInstance, false); }
 		
 	}
 

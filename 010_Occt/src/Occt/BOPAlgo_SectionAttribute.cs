@@ -59,9 +59,8 @@ namespace Occt
 
         public override object Clone()
         {
-            // The clone shares the native instance; with the default ownership both wrappers will
-            // try to free it.
-            return new BOPAlgo_SectionAttribute(NativeInstance);
+            // The clone shares the native instance. The clone does not own it.
+            return new BOPAlgo_SectionAttribute(NativeInstance, false);
         }
 
         public bool Approximation

@@ -40,7 +40,7 @@ namespace Occt
             }
         }
 
-		public override unsafe object Clone() { return new BOPAlgo_ShellSplitter(NativeInstance); }
+		public override unsafe object Clone() { return new BOPAlgo_ShellSplitter(NativeInstance, false); }
 		/// <summary>
 		/// The shape is converted to its native form before the call; the splitter keeps its own
 		/// list of start elements.

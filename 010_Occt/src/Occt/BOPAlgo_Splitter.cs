@@ -45,10 +45,9 @@ namespace Occt
         }
 
 		/// <summary>
-		/// The clone aliases the same native instance, so only one of the copies should own
-		/// deletion.
+		/// The clone aliases the same native instance but does not own it.
 		/// </summary>
-		public override unsafe object Clone() { return new BOPAlgo_Splitter(NativeInstance); }
+		public override unsafe object Clone() { return new BOPAlgo_Splitter(NativeInstance, false); }
 
     }
 

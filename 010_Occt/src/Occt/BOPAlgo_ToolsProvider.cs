@@ -29,7 +29,7 @@ namespace Occt
 		/// <summary>
 		/// Shares the native instance instead of copying it.
 		/// </summary>
-		public override unsafe object Clone() { return new BOPAlgo_ToolsProvider(NativeInstance); }
+		public override unsafe object Clone() { return new BOPAlgo_ToolsProvider(NativeInstance, false); }
 		
 		public unsafe TopTools_ListOfShape Tools
 		{

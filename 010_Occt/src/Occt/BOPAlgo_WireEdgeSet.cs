@@ -48,7 +48,7 @@ namespace Occt
             }
         }
 
-		public override unsafe object Clone() { return new BOPAlgo_WireEdgeSet(NativeInstance); }
+		public override unsafe object Clone() { return new BOPAlgo_WireEdgeSet(NativeInstance, false); }
 		public unsafe void Clear()
 		{
 		    Module1.WireEdgeSetClear(this.NativeInstance);

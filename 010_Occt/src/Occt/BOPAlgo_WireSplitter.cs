@@ -40,7 +40,7 @@ namespace Occt
             }
         }
 
-		public override unsafe object Clone() { return new BOPAlgo_WireSplitter(NativeInstance); }
+		public override unsafe object Clone() { return new BOPAlgo_WireSplitter(NativeInstance, false); }
 		public unsafe BOPAlgo_WireEdgeSet WireEdgeSet
 		{
 			get

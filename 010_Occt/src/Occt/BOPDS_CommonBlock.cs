@@ -183,7 +183,7 @@ namespace Occt {
     }
 
     public sealed override unsafe object Clone() {
-      return new BOPDS_IndexedMapOfPaveBlock(NativeInstance);
+      return new BOPDS_IndexedMapOfPaveBlock(NativeInstance, false);
     }
 
     public unsafe void ReSize(int N) {

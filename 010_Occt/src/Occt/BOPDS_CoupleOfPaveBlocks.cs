@@ -49,7 +49,7 @@ namespace Occt
 		/// <summary>
 		/// The clone aliases the native couple rather than copying it.
 		/// </summary>
-		public override unsafe object Clone() { return new BOPDS_CoupleOfPaveBlocks(NativeInstance); }
+		public override unsafe object Clone() { return new BOPDS_CoupleOfPaveBlocks(NativeInstance, false); }
 
     }
 

@@ -28,11 +28,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The copy wraps the same native iterator with the ownership default of that constructor.
+        /// The clone does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Occt.BOPDS_Iterator(base.NativeInstance);
+            return new Occt.BOPDS_Iterator(base.NativeInstance, false);
         }
     }
 }

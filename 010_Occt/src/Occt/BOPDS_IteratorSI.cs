@@ -27,11 +27,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The copy wraps the same native iterator with the ownership default of that constructor.
+        /// The clone does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Occt.BOPDS_IteratorSI((global::BOPDS_IteratorSI*)base.NativeInstance);
+            return new Occt.BOPDS_IteratorSI((global::BOPDS_IteratorSI*)base.NativeInstance, false);
         }
     }
 }

@@ -263,7 +263,7 @@ namespace Occt {
     }
 
     public sealed override unsafe object Clone() {
-      return new BOPDS_ListOfPaveBlock(NativeInstance);
+      return new BOPDS_ListOfPaveBlock(NativeInstance, false);
     }
 
     public unsafe int Size {

@@ -28,11 +28,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The copy wraps the same native point with the ownership default of that constructor.
+        /// The clone does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Occt.BOPDS_Point(base.NativeInstance);
+            return new Occt.BOPDS_Point(base.NativeInstance, false);
         }
 
         public unsafe gp_Pnt Pnt

@@ -29,12 +29,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The copy wraps the same native sub-iterator with the ownership default of that
-        /// constructor.
+        /// The clone does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Occt.BOPDS_SubIterator(base.NativeInstance);
+            return new Occt.BOPDS_SubIterator(base.NativeInstance, false);
         }
     }
 }

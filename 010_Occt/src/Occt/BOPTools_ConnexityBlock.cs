@@ -56,10 +56,10 @@ namespace Occt
         }
 
 		/// <summary>
-		/// The clone shares the same native pointer rather than copying it. If both wrappers delete
-		/// on finalize, the object could be freed twice.
+		/// The clone shares the same native pointer rather than copying it. The clone does not own
+		/// it.
 		/// </summary>
-		public override unsafe object Clone() { return new BOPTools_ConnexityBlock(NativeInstance); }
+		public override unsafe object Clone() { return new BOPTools_ConnexityBlock(NativeInstance, false); }
 		public unsafe TopTools_ListOfShape Shapes
 		{
 			get

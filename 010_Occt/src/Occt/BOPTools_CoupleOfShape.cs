@@ -62,9 +62,9 @@ namespace Occt
         /// <returns>The copy.</returns>
         public override object Clone()
         {
-            // Makes a second wrapper over the same native pair, not a deep copy; both wrappers own
-            // it, so it would be deleted twice.
-            return new BOPTools_CoupleOfShape(NativeInstance);
+            // Makes a second wrapper over the same native pair, not a deep copy. The clone does
+            // not own it.
+            return new BOPTools_CoupleOfShape(NativeInstance, false);
         }
 
         /// <summary>

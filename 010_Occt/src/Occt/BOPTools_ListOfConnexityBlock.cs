@@ -51,7 +51,7 @@ public sealed partial class BOPTools_ListOfConnexityBlock : NCollection_BaseList
   public override unsafe object Clone() {
     // The copy is built from the current native pointer, so the clone reflects the list's state at
     // the moment of the call.
-    return new BOPTools_ListOfConnexityBlock(NativeInstance);
+    return new BOPTools_ListOfConnexityBlock(NativeInstance, false);
   }
 
   /// Returns: Number of items

@@ -61,7 +61,7 @@ namespace Occt
         public sealed override object Clone()
         {
             // Makes a second wrapper over the same native list, not a copy of its items.
-            return new BOPTools_ListOfCoupleOfShape(NativeInstance);
+            return new BOPTools_ListOfCoupleOfShape(NativeInstance, false);
         }
 
         /// <summary>

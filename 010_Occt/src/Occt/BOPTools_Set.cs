@@ -28,7 +28,7 @@ namespace Occt
         override public object Clone()
         {
             // The copy wraps the same native pointer, so it is a second handle, not a deep copy.
-            return new BOPTools_Set(NativeInstance);
+            return new BOPTools_Set(NativeInstance, false);
         }
         public TopoDS_Shape Shape
         {

@@ -32,7 +32,7 @@ namespace Occt
         /// </summary>
         override public object Clone()
         {
-            return new BRepAlgoAPI_Algo(NativeInstance);
+            return new BRepAlgoAPI_Algo(NativeInstance, false);
         }
         /// <summary>
         /// The BOPAlgo_Options part is reached at byte offset 40 of the native object, so these

@@ -47,7 +47,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BRepAlgoAPI_BuilderAlgo(this.NativeInstance);
+            return new BRepAlgoAPI_BuilderAlgo(this.NativeInstance, false);
         }
         
         /// <summary>

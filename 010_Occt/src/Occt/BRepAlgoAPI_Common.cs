@@ -43,7 +43,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BRepAlgoAPI_Common(this.NativeInstance);
+            return new BRepAlgoAPI_Common(this.NativeInstance, false);
         }
     }
 }

@@ -35,7 +35,7 @@ namespace Occt
         
         public override unsafe object Clone()
         {
-            return new BRepAlgoAPI_Defeaturing(this.NativeInstance);
+            return new BRepAlgoAPI_Defeaturing(this.NativeInstance, false);
         }
         
         /// <summary>

@@ -41,7 +41,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BRepAlgoAPI_Fuse(this.NativeInstance);
+            return new BRepAlgoAPI_Fuse(this.NativeInstance, false);
         }
     }
 }

@@ -39,7 +39,7 @@ namespace Occt
         
         public override unsafe object Clone()
         {
-            return new BRepAlgoAPI_Splitter(this.NativeInstance);
+            return new BRepAlgoAPI_Splitter(this.NativeInstance, false);
         }
         
         /// <summary>

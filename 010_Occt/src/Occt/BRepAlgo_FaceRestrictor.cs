@@ -70,9 +70,8 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            // The clone wraps the same native pointer with ownership on, so disposing both the
-            // original and the clone would free the memory twice.
-            return new BRepAlgo_FaceRestrictor(NativeInstance);
+            // The clone wraps the same native pointer without owning it.
+            return new BRepAlgo_FaceRestrictor(NativeInstance, false);
         }
 
         /// <summary>

@@ -50,9 +50,8 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            // The clone shares the native pointer and owns it too, so disposing both frees the
-            // image twice.
-            return new BRepAlgo_Image(NativeInstance);
+            // The clone shares the native pointer but does not own it.
+            return new BRepAlgo_Image(NativeInstance, false);
         }
 
         public unsafe void SetRoot(TopoDS_Shape S)

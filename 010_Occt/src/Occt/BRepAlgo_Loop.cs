@@ -37,7 +37,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // Wraps the same native loop and does not copy it.
-            return new BRepAlgo_Loop(this.NativeInstance);
+            return new BRepAlgo_Loop(this.NativeInstance, false);
         }
 
         #region 公共方法

@@ -37,7 +37,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // Shares the native projection and does not copy it.
-            return new BRepAlgo_NormalProjection(this.NativeInstance);
+            return new BRepAlgo_NormalProjection(this.NativeInstance, false);
         }
 
         #region 公共方法

@@ -49,9 +49,9 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            // Clone wraps the same native pointer and does not copy the native object. Both
-            // wrappers then refer to one instance.
-            return new BRepApprox_Approx(this.NativeInstance);
+            // Clone wraps the same native pointer and does not copy the native object. The
+            // clone does not own it.
+            return new BRepApprox_Approx(this.NativeInstance, false);
         }
     }
 

@@ -70,7 +70,7 @@ namespace Occt
         {
             // The clone shares the native pointer with this wrapper, so both compare equal and
             // have the same hash.
-            return new BRepApprox_BSpParLeastSquareOfMyBSplGradientOfTheComputeLineOfApprox(NativeInstance);
+            return new BRepApprox_BSpParLeastSquareOfMyBSplGradientOfTheComputeLineOfApprox(NativeInstance, false);
         }
     }
 }

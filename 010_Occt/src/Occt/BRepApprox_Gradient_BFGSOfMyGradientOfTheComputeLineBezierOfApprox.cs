@@ -71,7 +71,7 @@ namespace Occt
         {
             // The clone wraps the same NativeInstance pointer, so both objects refer to one native
             // object, and Equals treats them as equal.
-            return new BRepApprox_Gradient_BFGSOfMyGradientOfTheComputeLineBezierOfApprox(NativeInstance);
+            return new BRepApprox_Gradient_BFGSOfMyGradientOfTheComputeLineBezierOfApprox(NativeInstance, false);
         }
     }
 }

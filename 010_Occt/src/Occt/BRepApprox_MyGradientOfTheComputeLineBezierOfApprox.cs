@@ -59,7 +59,7 @@ namespace Occt
         {
             // The new wrapper points at the same native address as this one, so the two compare
             // equal under Equals.
-            return new BRepApprox_MyGradientOfTheComputeLineBezierOfApprox(NativeInstance);
+            return new BRepApprox_MyGradientOfTheComputeLineBezierOfApprox(NativeInstance, false);
         }
 		#endregion
     }

@@ -66,7 +66,7 @@ namespace Occt
         {
             // The clone shares the native pointer with this wrapper, so both compare equal and
             // have the same hash.
-            return new BRepApprox_MyGradientbisOfTheComputeLineOfApprox(NativeInstance);
+            return new BRepApprox_MyGradientbisOfTheComputeLineOfApprox(NativeInstance, false);
         }
     }
 }

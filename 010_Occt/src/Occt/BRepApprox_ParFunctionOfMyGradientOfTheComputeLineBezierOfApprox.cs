@@ -60,7 +60,7 @@ namespace Occt
         {
             // Both wrappers hold one native address after cloning, so Equals returns true between
             // them.
-            return new BRepApprox_ParFunctionOfMyGradientOfTheComputeLineBezierOfApprox(NativeInstance);
+            return new BRepApprox_ParFunctionOfMyGradientOfTheComputeLineBezierOfApprox(NativeInstance, false);
         }
 		#endregion
     }

@@ -60,7 +60,7 @@ namespace Occt
         {
             // The clone wraps the same native address rather than a separate native copy, so
             // Equals reports the two as equal.
-            return new BRepApprox_ParFunctionOfMyGradientbisOfTheComputeLineOfApprox(NativeInstance);
+            return new BRepApprox_ParFunctionOfMyGradientbisOfTheComputeLineOfApprox(NativeInstance, false);
         }
 		#endregion
     }

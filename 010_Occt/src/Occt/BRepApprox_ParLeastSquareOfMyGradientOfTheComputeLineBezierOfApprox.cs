@@ -60,7 +60,7 @@ namespace Occt
         {
             // The new wrapper holds the same native address, so Equals and GetHashCode treat it as
             // identical to this one.
-            return new BRepApprox_ParLeastSquareOfMyGradientOfTheComputeLineBezierOfApprox(NativeInstance);
+            return new BRepApprox_ParLeastSquareOfMyGradientOfTheComputeLineBezierOfApprox(NativeInstance, false);
         }
 		#endregion
     }

@@ -60,7 +60,7 @@ namespace Occt
         {
             // The clone shares this wrapper's native address, so the two compare equal and hash
             // alike.
-            return new BRepApprox_ParLeastSquareOfMyGradientbisOfTheComputeLineOfApprox(NativeInstance);
+            return new BRepApprox_ParLeastSquareOfMyGradientbisOfTheComputeLineOfApprox(NativeInstance, false);
         }
 		#endregion
     }

@@ -45,7 +45,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BRepApprox_ResConstraintOfMyGradientOfTheComputeLineBezierOfApprox(NativeInstance);
+            return new BRepApprox_ResConstraintOfMyGradientOfTheComputeLineBezierOfApprox(NativeInstance, false);
         }
 
 

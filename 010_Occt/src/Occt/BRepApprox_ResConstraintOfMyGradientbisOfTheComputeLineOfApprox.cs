@@ -51,7 +51,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BRepApprox_ResConstraintOfMyGradientbisOfTheComputeLineOfApprox(NativeInstance);
+            return new BRepApprox_ResConstraintOfMyGradientbisOfTheComputeLineOfApprox(NativeInstance, false);
         }
 
 

@@ -39,7 +39,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BRepApprox_SurfaceTool(NativeInstance);
+            return new BRepApprox_SurfaceTool(NativeInstance, false);
         }
 
 

@@ -39,7 +39,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BRepApprox_TheComputeLineBezierOfApprox(NativeInstance);
+            return new BRepApprox_TheComputeLineBezierOfApprox(NativeInstance, false);
         }
 
 

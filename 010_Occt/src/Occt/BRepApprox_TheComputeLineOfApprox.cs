@@ -37,7 +37,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // The clone wraps the same native pointer.
-            return new BRepApprox_TheComputeLineOfApprox(NativeInstance);
+            return new BRepApprox_TheComputeLineOfApprox(NativeInstance, false);
         }
 
 

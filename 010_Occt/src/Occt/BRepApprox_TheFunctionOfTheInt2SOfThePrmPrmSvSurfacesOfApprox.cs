@@ -42,7 +42,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BRepApprox_TheFunctionOfTheInt2SOfThePrmPrmSvSurfacesOfApprox(NativeInstance);
+            return new BRepApprox_TheFunctionOfTheInt2SOfThePrmPrmSvSurfacesOfApprox(NativeInstance, false);
         }
 
 

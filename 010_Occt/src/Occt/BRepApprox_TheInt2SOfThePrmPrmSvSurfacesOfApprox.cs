@@ -40,12 +40,12 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// Wraps the same pointer again, so the two wrappers are equal. If both own it, both will
-		/// try to delete it.
+		/// Wraps the same pointer again, so the two wrappers are equal. The clone does not own
+		/// it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new BRepApprox_TheInt2SOfThePrmPrmSvSurfacesOfApprox(this.NativeInstance);
+			return new BRepApprox_TheInt2SOfThePrmPrmSvSurfacesOfApprox(this.NativeInstance, false);
 		}
 		
 		

@@ -42,7 +42,7 @@ namespace Occt
 		{
 			// Shares the pointer rather than copying the native multi-line, so the clone and the
 			// original compare equal.
-			return new BRepApprox_TheMultiLineOfApprox(this.NativeInstance);
+			return new BRepApprox_TheMultiLineOfApprox(this.NativeInstance, false);
 		}
 		
 		
@@ -85,7 +85,7 @@ namespace Occt
 		public override unsafe object Clone()
 		{
 			// Shares the pointer rather than copying the native tool object.
-			return new BRepApprox_TheMultiLineToolOfApprox(this.NativeInstance);
+			return new BRepApprox_TheMultiLineToolOfApprox(this.NativeInstance, false);
 		}
 	}
 }

@@ -43,7 +43,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new BRepApprox_ThePrmPrmSvSurfacesOfApprox(this.NativeInstance);
+			return new BRepApprox_ThePrmPrmSvSurfacesOfApprox(this.NativeInstance, false);
 		}
 	}
 }

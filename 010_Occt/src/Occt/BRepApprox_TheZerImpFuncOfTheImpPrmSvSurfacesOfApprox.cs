@@ -47,7 +47,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new BRepApprox_TheZerImpFuncOfTheImpPrmSvSurfacesOfApprox(this.NativeInstance);
+			return new BRepApprox_TheZerImpFuncOfTheImpPrmSvSurfacesOfApprox(this.NativeInstance, false);
 		}
 	}
 }

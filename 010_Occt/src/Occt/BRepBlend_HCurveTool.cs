@@ -53,12 +53,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares the same native pointer and takes ownership of it, so disposing both
-        /// frees it twice.
+        /// The clone shares the same native pointer but does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BRepBlend_HCurveTool(this.NativeInstance);
+            return new BRepBlend_HCurveTool(this.NativeInstance, false);
         }
     }
 

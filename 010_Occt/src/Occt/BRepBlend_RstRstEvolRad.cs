@@ -43,7 +43,7 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            return new BRepBlend_RstRstEvolRad(this.NativeInstance);
+            return new BRepBlend_RstRstEvolRad(this.NativeInstance, false);
         }
     }
 

@@ -43,7 +43,7 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            return new BRepBlend_RstRstLineBuilder(this.NativeInstance);
+            return new BRepBlend_RstRstLineBuilder(this.NativeInstance, false);
         }
     }
 

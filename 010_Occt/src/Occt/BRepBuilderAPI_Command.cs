@@ -31,7 +31,7 @@ namespace Occt
         {
             // The copy wraps the same native pointer, so it is a second handle to one command, not
             // a deep copy.
-            return new BRepBuilderAPI_Command(NativeInstance);
+            return new BRepBuilderAPI_Command(NativeInstance, false);
         }
         public void Check()
         {

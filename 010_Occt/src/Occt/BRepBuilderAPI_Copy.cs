@@ -46,11 +46,11 @@ namespace Occt
 
 		/// <summary>
 		/// Shares the native instance with the original, so disposing one owning wrapper leaves the
-		/// other pointing at freed memory.
+		/// clone pointing at freed memory. The clone does not own it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new BRepBuilderAPI_Copy(NativeInstance);
+			return new BRepBuilderAPI_Copy(NativeInstance, false);
 		}
 
 		/// <summary>

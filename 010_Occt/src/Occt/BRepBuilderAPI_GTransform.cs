@@ -49,7 +49,7 @@ namespace Occt
 		public override unsafe object Clone()
 		{
 			// The clone is another handle on the same native transform object, not a copy of it.
-			return new BRepBuilderAPI_GTransform(NativeInstance);
+			return new BRepBuilderAPI_GTransform(NativeInstance, false);
 		}
 	}
 }

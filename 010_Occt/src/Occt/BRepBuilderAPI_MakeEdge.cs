@@ -56,7 +56,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new BRepBuilderAPI_MakeEdge(NativeInstance);
+			return new BRepBuilderAPI_MakeEdge(NativeInstance, false);
 		}
 
 		public unsafe BRepBuilderAPI_EdgeError Error 

@@ -56,7 +56,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new BRepBuilderAPI_MakeEdge2d(NativeInstance);
+			return new BRepBuilderAPI_MakeEdge2d(NativeInstance, false);
 		}
 
 		public unsafe BRepBuilderAPI_EdgeError Error 

@@ -52,7 +52,7 @@ namespace Occt
 		public override unsafe object Clone()
 		{
 			// The clone shares the native face builder instead of copying it.
-			return new BRepBuilderAPI_MakeFace(NativeInstance);
+			return new BRepBuilderAPI_MakeFace(NativeInstance, false);
 		}
 
 		/// <summary>

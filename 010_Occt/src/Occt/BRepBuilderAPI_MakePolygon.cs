@@ -57,7 +57,7 @@ namespace Occt
 		{
 			// The clone shares the native polygon builder, so edits through either one affect
 			// both.
-			return new BRepBuilderAPI_MakePolygon(NativeInstance);
+			return new BRepBuilderAPI_MakePolygon(NativeInstance, false);
 		}
 
 		/// <summary>

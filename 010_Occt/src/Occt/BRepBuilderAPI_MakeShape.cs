@@ -30,7 +30,7 @@ namespace Occt
         override public object Clone()
         {
             // The copy wraps the same native pointer, so it is a second handle, not a deep copy.
-            return new BRepBuilderAPI_MakeShape(NativeInstance);
+            return new BRepBuilderAPI_MakeShape(NativeInstance, false);
         }
         /// <summary>
         /// Does nothing at this level; no native build is run from this method.

@@ -34,7 +34,7 @@ namespace Occt
         public override object Clone()
         {
             // The clone wraps the same native builder and does not copy it.
-            return new BRepBuilderAPI_MakeShapeOnMesh(this.NativeInstance);
+            return new BRepBuilderAPI_MakeShapeOnMesh(this.NativeInstance, false);
         }
     }
 }

@@ -34,7 +34,7 @@ namespace Occt
         public override object Clone()
         {
             // The clone aliases the same native builder instance.
-            return new BRepBuilderAPI_MakeShell(this.NativeInstance);
+            return new BRepBuilderAPI_MakeShell(this.NativeInstance, false);
         }
 
         public BRepLib_ShellError Error

@@ -30,7 +30,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new BRepBuilderAPI_MakeSolid(this.NativeInstance);
+            return new BRepBuilderAPI_MakeSolid(this.NativeInstance, false);
         }
 
         public void Add(TopoDS_Shell S)

@@ -30,7 +30,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new BRepBuilderAPI_MakeVertex(this.NativeInstance);
+            return new BRepBuilderAPI_MakeVertex(this.NativeInstance, false);
         }
 
         public TopoDS_Vertex Vertex {

@@ -26,7 +26,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new BRepBuilderAPI_MakeWire(this.NativeInstance);
+            return new BRepBuilderAPI_MakeWire(this.NativeInstance, false);
         }
 
         /// <summary>

@@ -53,7 +53,7 @@ namespace Occt
 		{
 			// Wraps the same native pointer again rather than copying the shape, so the clone and
 			// this object share one native instance.
-			return new BRepBuilderAPI_ModifyShape(NativeInstance);
+			return new BRepBuilderAPI_ModifyShape(NativeInstance, false);
 		}
 	}
 }

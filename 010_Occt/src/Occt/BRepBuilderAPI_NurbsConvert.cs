@@ -26,7 +26,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new BRepBuilderAPI_NurbsConvert(this.NativeInstance);
+            return new BRepBuilderAPI_NurbsConvert(this.NativeInstance, false);
         }
 
         /// <summary>

@@ -26,7 +26,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new BRepBuilderAPI_Transform(this.NativeInstance);
+            return new BRepBuilderAPI_Transform(this.NativeInstance, false);
         }
 
         /// <summary>

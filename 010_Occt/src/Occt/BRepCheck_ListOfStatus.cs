@@ -27,7 +27,7 @@ namespace Occt
         /// </summary>
         public sealed override object Clone()
         {
-            return new BRepCheck_ListOfStatus(this.NativeInstance);
+            return new BRepCheck_ListOfStatus(this.NativeInstance, false);
         }
         public int Size
         {

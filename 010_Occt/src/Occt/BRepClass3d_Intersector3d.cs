@@ -61,7 +61,7 @@ namespace Occt
     	/// </summary>
     	public unsafe override object Clone()
     	{
-    		return new global::Occt.BRepClass3d_Intersector3d(this.NativeInstance);
+    		return new global::Occt.BRepClass3d_Intersector3d(this.NativeInstance, false);
     	}
     	
     	/// <summary>
@@ -527,7 +527,7 @@ namespace Occt
     	/// </summary>
     	public unsafe override object Clone()
     	{
-    		return new global::Occt.BRepClass3d_SolidPassiveClassifier(this.NativeInstance);
+    		return new global::Occt.BRepClass3d_SolidPassiveClassifier(this.NativeInstance, false);
     	}
     	
     	/// <summary>
@@ -904,7 +904,7 @@ namespace Occt
     	/// </summary>
     	public unsafe override object Clone()
     	{
-    		return new global::Occt.BRepClass_Edge(this.NativeInstance);
+    		return new global::Occt.BRepClass_Edge(this.NativeInstance, false);
     	}
     	
     	public unsafe global::Occt.TopoDS_Edge Edge
@@ -1203,7 +1203,7 @@ namespace Occt
     	/// </summary>
     	public unsafe override object Clone()
     	{
-    		return new global::Occt.BRepClass_FaceExplorer(this.NativeInstance);
+    		return new global::Occt.BRepClass_FaceExplorer(this.NativeInstance, false);
     	}
     	
     	/// <summary>

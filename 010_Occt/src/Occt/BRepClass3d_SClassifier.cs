@@ -32,7 +32,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BRepClass3d_SClassifier(NativeInstance);
+            return new BRepClass3d_SClassifier(NativeInstance, false);
         }
 
         /// <summary>

@@ -54,7 +54,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             
-            return new BRepExtrema_DistShapeShape(NativeInstance);
+            return new BRepExtrema_DistShapeShape(NativeInstance, false);
             
         }
         

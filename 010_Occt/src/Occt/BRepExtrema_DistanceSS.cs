@@ -37,12 +37,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone gets the same pointer with default ownership, so both wrappers can free the
-        /// same native object; clear DeleteOnFinalize on one of them.
+        /// The clone gets the same pointer without owning it.
         /// </summary>
         public override object Clone()
         {
-            return new BRepExtrema_DistanceSS(this.NativeInstance);
+            return new BRepExtrema_DistanceSS(this.NativeInstance, false);
         }
 
         public bool IsDone

@@ -37,13 +37,12 @@ namespace Occt
         }
         
         /// <summary>
-        /// The clone shares this native pointer and, through the one-argument constructor, also
-        /// claims ownership of it.
+        /// The clone shares this native pointer but does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
             
-            return new BRepExtrema_ExtFF(NativeInstance);
+            return new BRepExtrema_ExtFF(NativeInstance, false);
             
         }
         

@@ -29,12 +29,11 @@ namespace Occt {
 			#pragma warning restore
 		}
 		/// <summary>
-		/// The clone shares this native pointer and also owns it, so disposing both would free the
-		/// same object twice.
+		/// The clone shares this native pointer but does not own it.
 		/// </summary>
 		public unsafe override object Clone() {
 			#pragma warning disable CS0618
-			return new Occt.BRepExtrema_ExtPC(NativeInstance);
+			return new Occt.BRepExtrema_ExtPC(NativeInstance, false);
 			#pragma warning restore
 		}
 		public unsafe void Initialize(Occt.TopoDS_Edge E) {

@@ -42,7 +42,7 @@ namespace Occt
 		/// </summary>
 		public override sealed Object Clone()
 		{
-			return new BRepExtrema_MapOfIntegerPackedMapOfInteger(this.NativeInstance);
+			return new BRepExtrema_MapOfIntegerPackedMapOfInteger((global::NativeIntPackedMap*)this.NativeInstance, false);
         }
 /**
  * S  Size     - Number of buckets in the hash table

@@ -33,12 +33,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares the same native sequence, so only one of the two wrappers should own
-        /// it.
+        /// The clone shares the same native sequence. The clone does not own it.
         /// </summary>
         public sealed override object Clone()
         {
-            return  new BRepExtrema_SeqOfSolution(this.NativeInstance);
+            return  new BRepExtrema_SeqOfSolution(this.NativeInstance, false);
         }
 
         /// <summary>

@@ -40,7 +40,7 @@ namespace Occt
 
 		public override Object Clone()
 		{
-			return new BRepExtrema_ShapeProximity(this.NativeInstance);
+			return new BRepExtrema_ShapeProximity(this.NativeInstance, false);
         }
 
 		/**

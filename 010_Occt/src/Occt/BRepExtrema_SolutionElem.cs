@@ -33,12 +33,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// Aliases the same native element with default ownership, so disposing both the original
-        /// and the clone frees the element twice.
+        /// Aliases the same native element without owning it.
         /// </summary>
         public override object Clone()
         {
-            return new BRepExtrema_SolutionElem(this.NativeInstance);
+            return new BRepExtrema_SolutionElem(this.NativeInstance, false);
         }
     
         /// <summary>

@@ -86,7 +86,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             global::BRepFeat_Builder* tmpThis = ((global::BRepFeat_Builder*)(this.NativeInstance));
-            return new global::Occt.BRepFeat_Builder(((global::BRepFeat_Builder*)(tmpThis)));
+            return new global::Occt.BRepFeat_Builder(((global::BRepFeat_Builder*)(tmpThis)), false);
         }
         
         /// <summary>

@@ -45,7 +45,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             global::BRepFeat_Gluer* tmpThis = ((global::BRepFeat_Gluer*)(this.NativeInstance));
-            return new global::Occt.BRepFeat_Gluer(((global::BRepFeat_Gluer*)(tmpThis)));
+            return new global::Occt.BRepFeat_Gluer(((global::BRepFeat_Gluer*)(tmpThis)), false);
         }
         
         /// <summary>

@@ -49,7 +49,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             global::BRepFeat_MakeCylindricalHole* tmpThis = ((global::BRepFeat_MakeCylindricalHole*)(this.NativeInstance));
-            return new global::Occt.BRepFeat_MakeCylindricalHole(((global::BRepFeat_MakeCylindricalHole*)(tmpThis)));
+            return new global::Occt.BRepFeat_MakeCylindricalHole(((global::BRepFeat_MakeCylindricalHole*)(tmpThis)), false);
         }
         
         /// <summary>

@@ -61,7 +61,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             global::BRepFeat_MakeDPrism* tmpThis = ((global::BRepFeat_MakeDPrism*)(this.NativeInstance));
-            return new global::Occt.BRepFeat_MakeDPrism(((global::BRepFeat_MakeDPrism*)(tmpThis)));
+            return new global::Occt.BRepFeat_MakeDPrism(((global::BRepFeat_MakeDPrism*)(tmpThis)), false);
         }
         
         /// <summary>

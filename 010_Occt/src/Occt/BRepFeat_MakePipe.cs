@@ -47,7 +47,7 @@ namespace Occt
     
     public override object Clone()
     {
-      return new BRepFeat_MakePipe(this.NativeInstance);
+      return new BRepFeat_MakePipe(this.NativeInstance, false);
     }
     
     /// <summary>

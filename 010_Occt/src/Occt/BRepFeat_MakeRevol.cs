@@ -47,7 +47,7 @@ namespace Occt
     
     public override object Clone()
     {
-      return new BRepFeat_MakeRevol(this.NativeInstance);
+      return new BRepFeat_MakeRevol(this.NativeInstance, false);
     }
     
     /// <summary>

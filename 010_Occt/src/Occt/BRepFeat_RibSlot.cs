@@ -59,7 +59,7 @@ namespace Occt
     /// </summary>
     public override object Clone()
     {
-      return new BRepFeat_RibSlot(this.NativeInstance);
+      return new BRepFeat_RibSlot(this.NativeInstance, false);
     }
     
     public TopTools_ListOfShape FirstShape

@@ -69,7 +69,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new BRepFill_DataMapOfShapeHArray2OfShape(NativeInstance);
+			return new BRepFill_DataMapOfShapeHArray2OfShape(NativeInstance, false);
 		}
 		#endregion
 

@@ -56,12 +56,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The new wrapper shares the same native pointer and owns it by default, so two wrappers
-        /// may free the same object.
+        /// The new wrapper shares the same native pointer but does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BRepFill_Draft(NativeInstance);
+            return new BRepFill_Draft(NativeInstance, false);
         }
     }
 }

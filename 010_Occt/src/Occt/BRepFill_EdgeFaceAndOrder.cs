@@ -56,12 +56,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// Shares the native pointer and owns it by default, so both wrappers can end up freeing
-        /// the same object.
+        /// Shares the native pointer but does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BRepFill_EdgeFaceAndOrder(NativeInstance);
+            return new BRepFill_EdgeFaceAndOrder(NativeInstance, false);
         }
     }
 }

@@ -51,12 +51,11 @@ public unsafe partial class BRepFill_Evolved : EvolvedWrapper
         return new BRepFill_Evolved((global::BRepFill_Evolved*)instance.ToPointer());
     }
     /// <summary>
-    /// The new wrapper shares the same native object and is built with the one-argument
-    /// constructor, so both wrappers may try to delete it when finalized.
+    /// The new wrapper shares the same native object and is built without owning it.
     /// </summary>
     public override unsafe object Clone()
     {
-        return new BRepFill_Evolved(NativeInstance);
+        return new BRepFill_Evolved(NativeInstance, false);
     }
     /// <summary>
     /// the evolved profile is built with  - an axes transition between Spine and Profile pcurves - a fixed transition define by AxeProf

@@ -45,11 +45,10 @@ public unsafe partial class BRepFill_FaceAndOrder : FaceAndOrderOwner
         return new BRepFill_FaceAndOrder((global::BRepFill_FaceAndOrder*)instance.ToPointer());
     }
     /// <summary>
-    /// Shares the native record rather than copying it, and the one-argument constructor makes the
-    /// clone an owner too.
+    /// Shares the native record rather than copying it. The clone does not own it.
     /// </summary>
     public override unsafe object Clone()
     {
-        return new BRepFill_FaceAndOrder(NativeInstance);
+        return new BRepFill_FaceAndOrder(NativeInstance, false);
     }
 }

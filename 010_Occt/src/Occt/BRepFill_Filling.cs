@@ -42,12 +42,11 @@ public unsafe partial class BRepFill_Filling : FillingOwner
         return new BRepFill_Filling((global::BRepFill_Filling*)instance.ToPointer());
     }
     /// <summary>
-    /// The clone wraps the same native filling object as an owner, so two wrappers may each try to
-    /// free it.
+    /// The clone wraps the same native filling object without owning it.
     /// </summary>
     public override unsafe object Clone()
     {
-        return new BRepFill_Filling(NativeInstance);
+        return new BRepFill_Filling(NativeInstance, false);
     }
     /// <summary>
     /// Sets the algorithm for constraint computation. This consists of  - the tolerance to points in parametric space

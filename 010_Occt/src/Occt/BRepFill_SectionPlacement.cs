@@ -50,12 +50,12 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The clone shares the same native pointer rather than copying it; with default ownership
-		/// both wrappers would try to free it.
+		/// The clone shares the same native pointer rather than copying it. The clone does not own
+		/// it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new BRepFill_SectionPlacement(NativeInstance);
+			return new BRepFill_SectionPlacement(NativeInstance, false);
 		}
 		#endregion
 		#endregion

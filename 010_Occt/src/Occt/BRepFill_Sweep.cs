@@ -40,9 +40,8 @@ namespace Occt
 		/// <returns></returns>
 		public override object Clone()
 		{
-			// The clone shares the same native pointer and, through the one-argument constructor,
-			// also owns it, so both wrappers will try to free it.
-			return new BRepFill_Sweep(NativeInstance);
+			// The clone shares the same native pointer but does not own it.
+			return new BRepFill_Sweep(NativeInstance, false);
 		}
 
 		

@@ -39,9 +39,8 @@ namespace Occt
 		/// <returns></returns>
 		public override object Clone()
 		{
-			// The clone shares the same native pointer and also owns it, so both wrappers will try
-			// to free it.
-			return new BRepFill_TrimEdgeTool(NativeInstance);
+			// The clone shares the same native pointer but does not own it.
+			return new BRepFill_TrimEdgeTool(NativeInstance, false);
 		}
 
 		/// <summary>

@@ -42,7 +42,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new BRepGProp_Cinert (NativeInstance);
+            return new BRepGProp_Cinert (NativeInstance, false);
         }
 
         public void SetLocation(gp_Pnt CLocation)

@@ -41,7 +41,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new BRepGProp_Domain (NativeInstance);
+            return new BRepGProp_Domain (NativeInstance, false);
         }
 
         public void Init()

@@ -58,12 +58,12 @@ namespace Occt
 			return result;
 		}
 		/// <summary>
-		/// Wraps the same native pointer rather than copying the object, and the clone also owns
-		/// it. Disposing both releases it twice.
+		/// Wraps the same native pointer rather than copying the object. The clone does not own
+		/// it.
 		/// </summary>
 		public unsafe override object Clone()
 		{
-			return new BRepGProp_EdgeTool(NativeInstance);
+			return new BRepGProp_EdgeTool(NativeInstance, false);
 		}
 	}
 }

@@ -47,12 +47,11 @@ namespace Occt
 			return result;
 		}
 		/// <summary>
-		/// Wraps the same native pointer rather than copying the face, and the clone also owns it.
-		/// Disposing both releases it twice.
+		/// Wraps the same native pointer rather than copying the face. The clone does not own it.
 		/// </summary>
 		public unsafe override object Clone()
 		{
-			return new BRepGProp_Face(NativeInstance);
+			return new BRepGProp_Face(NativeInstance, false);
 		}
 		/// <summary>
 		/// Loads an iso curve of the current face. IsFirstParam picks which end of the parameter

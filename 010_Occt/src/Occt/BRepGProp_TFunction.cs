@@ -47,12 +47,11 @@ namespace Occt
 			return result;
 		}
 		/// <summary>
-		/// Wraps the same native pointer rather than copying, and the clone also owns it. Disposing
-		/// both releases it twice.
+		/// Wraps the same native pointer rather than copying. The clone does not own it.
 		/// </summary>
 		public unsafe override object Clone()
 		{
-			return new BRepGProp_TFunction(NativeInstance);
+			return new BRepGProp_TFunction(NativeInstance, false);
 		}
 		public unsafe void Init()
 		{

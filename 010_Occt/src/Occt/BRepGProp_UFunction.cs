@@ -47,12 +47,11 @@ namespace Occt
 			return result;
 		}
 		/// <summary>
-		/// Wraps the same native pointer rather than copying, and the clone also owns it. Disposing
-		/// both releases it twice.
+		/// Wraps the same native pointer rather than copying. The clone does not own it.
 		/// </summary>
 		public unsafe override object Clone()
 		{
-			return new BRepGProp_UFunction(NativeInstance);
+			return new BRepGProp_UFunction(NativeInstance, false);
 		}
 		/// <summary>
 		/// A direct field write into the native object, with no validation of the enum value.

@@ -26,7 +26,7 @@ namespace Occt
         { return instance == global::System.IntPtr.Zero ? null : new global::Occt.BRepGProp_Vinert((global::BRepGProp_Vinert*)instance.ToPointer()); }
 
         public override unsafe object Clone()
-        { return new global::Occt.BRepGProp_Vinert(NativeInstance); }
+        { return new global::Occt.BRepGProp_Vinert(NativeInstance, false); }
 
         /// <summary>
         /// Passes the point through _ToCPP so the native call receives a gp_Pnt pointer and not the

@@ -24,7 +24,7 @@ namespace Occt
         { return instance == global::System.IntPtr.Zero ? null : new global::Occt.BRepGProp_VinertGK((global::BRepGProp_VinertGK*)instance.ToPointer()); }
 
         public override unsafe object Clone()
-        { return new global::Occt.BRepGProp_VinertGK(NativeInstance); }
+        { return new global::Occt.BRepGProp_VinertGK(NativeInstance, false); }
 
         /// <summary>
         /// The overloads without a tolerance pass 0.001 and false for both flags; keep these

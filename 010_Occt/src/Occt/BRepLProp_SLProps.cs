@@ -50,12 +50,12 @@ namespace Occt
 		}
         
         /// <summary>
-        /// The clone wraps the same native instance with ownership, so disposing either wrapper
-        /// frees memory the other still points to.
+        /// The clone wraps the same native instance without owning it, so disposing this
+        /// wrapper frees memory the clone still points to.
         /// </summary>
         public override unsafe object Clone()
 		{
-			return new BRepLProp_SLProps(NativeInstance);
+			return new BRepLProp_SLProps(NativeInstance, false);
 		}
 
 

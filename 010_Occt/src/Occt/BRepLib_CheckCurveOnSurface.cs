@@ -39,9 +39,8 @@ namespace Occt
 		/// </summary>
 		public override unsafe Object Clone()
 		{
-			// The copy shares the same native pointer and owns it by default, so disposing both
-			// copies deletes that object twice.
-			return new BRepLib_CheckCurveOnSurface(NativeInstance);
+			// The copy shares the same native pointer but does not own it.
+			return new BRepLib_CheckCurveOnSurface(NativeInstance, false);
 		}
 
 		#endregion

@@ -35,9 +35,8 @@ namespace Occt
 		/// </summary>
 		public override unsafe Object Clone()
 		{
-			// The clone shares the native pointer and also owns it by default, so disposing both
-			// deletes it twice.
-			return new BRepLib_Command(NativeInstance);
+			// The clone shares the native pointer but does not own it.
+			return new BRepLib_Command(NativeInstance, false);
 		}
 
 		#endregion

@@ -53,12 +53,11 @@ namespace Occt
         }
         
         /// <summary>
-        /// The clone shares the same native pointer and owns it too, so disposing both frees that
-        /// object twice.
+        /// The clone shares the same native pointer but does not own it.
         /// </summary>
         public unsafe override Object Clone()
         {
-            return new BRepLib_FindSurface(NativeInstance);
+            return new BRepLib_FindSurface(NativeInstance, false);
         }
 
         

@@ -48,11 +48,11 @@ namespace Occt
         }
         
         /// <summary>
-        /// The clone shares the same native object and owns it as well.
+        /// The clone shares the same native object but does not own it.
         /// </summary>
         public unsafe override Object Clone()
         {
-            return new BRepLib_FuseEdges(NativeInstance);
+            return new BRepLib_FuseEdges(NativeInstance, false);
         }
 
         

@@ -48,11 +48,11 @@ namespace Occt
         }
         
         /// <summary>
-        /// The clone shares the native edge builder and owns it as well.
+        /// The clone shares the native edge builder but does not own it.
         /// </summary>
         public unsafe override Object Clone()
         {
-            return new BRepLib_MakeEdge(NativeInstance);
+            return new BRepLib_MakeEdge(NativeInstance, false);
         }
         
         public unsafe BRepLib_EdgeError Error

@@ -48,11 +48,11 @@ namespace Occt
         }
         
         /// <summary>
-        /// The clone shares the native builder and owns it as well.
+        /// The clone shares the native builder but does not own it.
         /// </summary>
         public unsafe override Object Clone()
         {
-            return new BRepLib_MakeEdge2d(NativeInstance);
+            return new BRepLib_MakeEdge2d(NativeInstance, false);
         }
 
         

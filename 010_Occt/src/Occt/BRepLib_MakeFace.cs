@@ -48,11 +48,11 @@ namespace Occt
         }
         
         /// <summary>
-        /// The clone shares the native face builder and owns it as well.
+        /// The clone shares the native face builder but does not own it.
         /// </summary>
         public unsafe override Object Clone()
         {
-            return new BRepLib_MakeFace(NativeInstance);
+            return new BRepLib_MakeFace(NativeInstance, false);
         }
 
         

@@ -59,7 +59,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new BRepLib_MakePolygon(NativeInstance);
+			return new BRepLib_MakePolygon(NativeInstance, false);
 		}
 
 

@@ -54,7 +54,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new BRepLib_MakeShell(NativeInstance);
+			return new BRepLib_MakeShell(NativeInstance, false);
 		}
 
 

@@ -59,7 +59,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new BRepLib_MakeSolid(NativeInstance);
+			return new BRepLib_MakeSolid(NativeInstance, false);
 		}
 
 

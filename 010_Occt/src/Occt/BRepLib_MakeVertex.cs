@@ -51,7 +51,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new BRepLib_MakeVertex(NativeInstance);
+			return new BRepLib_MakeVertex(NativeInstance, false);
 		}
 
 

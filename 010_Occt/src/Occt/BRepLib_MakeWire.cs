@@ -52,7 +52,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new BRepLib_MakeWire(NativeInstance);
+			return new BRepLib_MakeWire(NativeInstance, false);
 		}
 
 

@@ -27,7 +27,7 @@ namespace Occt
         public override unsafe System.Object Clone()
         {
             // The clone shares the native locus, so disposing one instance affects the other.
-            return new BRepMAT2d_BisectingLocus(NativeInstance);
+            return new BRepMAT2d_BisectingLocus(NativeInstance, false);
 
         }                
 

@@ -29,7 +29,7 @@ namespace Occt
         {
             // The clone shares the same native explorer, so disposing one instance affects the
             // other.
-            return new BRepMAT2d_Explorer(NativeInstance);
+            return new BRepMAT2d_Explorer(NativeInstance, false);
 
         }                
 

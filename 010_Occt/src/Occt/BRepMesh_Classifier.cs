@@ -34,12 +34,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares the native pointer; if both copies own it, disposing both would free it
-        /// twice.
+        /// The clone shares the native pointer. The clone does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BRepMesh_Classifier(NativeInstance);
+            return new BRepMesh_Classifier(NativeInstance, false);
         }
     }
 }

@@ -24,6 +24,6 @@ namespace Occt
         /// The clone reuses the pointer from NativeInstance, and the native object is not
         /// duplicated here.
         /// </summary>
-        public override unsafe object Clone() { return new BRepMesh_Edge(NativeInstance); }
+        public override unsafe object Clone() { return new BRepMesh_Edge(NativeInstance, false); }
     }
 }

@@ -24,6 +24,6 @@ namespace Occt
         /// The clone points at the same native object from NativeInstance. Nothing is copied
         /// natively.
         /// </summary>
-        public override unsafe object Clone() { return new BRepMesh_GeomTool(NativeInstance); }
+        public override unsafe object Clone() { return new BRepMesh_GeomTool(NativeInstance, false); }
     }
 }

@@ -23,6 +23,6 @@ namespace Occt
         /// <summary>
         /// The clone is built on the pointer from NativeInstance, and no native copy is made here.
         /// </summary>
-        public override unsafe object Clone() { return new BRepMesh_OrientedEdge(NativeInstance); }
+        public override unsafe object Clone() { return new BRepMesh_OrientedEdge(NativeInstance, false); }
     }
 }

@@ -28,12 +28,11 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The clone wraps the same native pair and, through the one-argument constructor, also
-		/// owns it, so both objects may try to free the same memory.
+		/// The clone wraps the same native pair but does not own it.
 		/// </summary>
 		override public object Clone()
 		{
-			return new BRepMesh_PairOfIndex(NativeInstance);
+			return new BRepMesh_PairOfIndex(NativeInstance, false);
 		}
 
 	}

@@ -27,12 +27,11 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The copy shares the native selector and also claims ownership, so the two wrappers may
-		/// both free it.
+		/// The copy shares the native selector but does not own it.
 		/// </summary>
 		override public object Clone()
 		{
-			return new BRepMesh_SelectorOfDataStructureOfDelaun(NativeInstance);
+			return new BRepMesh_SelectorOfDataStructureOfDelaun(NativeInstance, false);
 		}
 
 	}

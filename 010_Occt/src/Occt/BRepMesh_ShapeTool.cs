@@ -52,9 +52,8 @@ namespace Occt
         /// <summary> Provides a clone of the current object, allocate the same amount of space. DOES NOT COPY THE NATIVE MEMORY!!! </summary>
         override public System.Object Clone()
         {
-            // The clone wraps the same native pointer and takes ownership, so disposing both the
-            // clone and the original releases that memory twice.
-            return new BRepMesh_ShapeTool(NativeInstance);
+            // The clone wraps the same native pointer but does not own it.
+            return new BRepMesh_ShapeTool(NativeInstance, false);
         }
         
         static public unsafe double MaxFaceTolerance(TopoDS_Face theFace)

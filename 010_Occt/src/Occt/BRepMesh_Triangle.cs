@@ -54,9 +54,8 @@ namespace Occt
         /// <summary> Provides a clone of the current object, allocate the same amount of space. DOES NOT COPY THE NATIVE MEMORY!!! </summary>
         override public System.Object Clone()
         {
-            // The clone shares the same native pointer and also owns it, so disposing both frees
-            // the triangle twice.
-            return new BRepMesh_Triangle(NativeInstance);
+            // The clone shares the same native pointer but does not own it.
+            return new BRepMesh_Triangle(NativeInstance, false);
         }
     }
 }

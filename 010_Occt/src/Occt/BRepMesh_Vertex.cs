@@ -54,9 +54,8 @@ namespace Occt
         /// <summary> Provides a clone of the current object, allocate the same amount of space. DOES NOT COPY THE NATIVE MEMORY!!! </summary>
         override public System.Object Clone()
         {
-            // The clone shares and also owns the same native vertex, so disposing both releases it
-            // twice.
-            return new BRepMesh_Vertex(NativeInstance);
+            // The clone shares the same native vertex without owning it.
+            return new BRepMesh_Vertex(NativeInstance, false);
         }
     }
 }

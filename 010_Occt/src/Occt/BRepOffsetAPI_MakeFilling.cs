@@ -81,7 +81,7 @@ namespace Occt
         {
 		    // The clone shares the native object with this wrapper, so both compare equal and any
 		    // change through one is seen through the other.
-		    return new BRepOffsetAPI_MakeFilling(NativeInstance);
+		    return new BRepOffsetAPI_MakeFilling(NativeInstance, false);
 		}
 		
 		/// <summary>

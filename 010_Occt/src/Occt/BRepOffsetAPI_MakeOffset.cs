@@ -62,7 +62,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-		    return new BRepOffsetAPI_MakeOffset(NativeInstance);
+		    return new BRepOffsetAPI_MakeOffset(NativeInstance, false);
 		}
 		
 		/// <summary>

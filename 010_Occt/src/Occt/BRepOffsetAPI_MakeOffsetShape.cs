@@ -72,7 +72,7 @@ namespace Occt
         public override object Clone()
         {
             // The clone shares the native instance and does not copy the algorithm state.
-            return new BRepOffsetAPI_MakeOffsetShape(NativeInstance);
+            return new BRepOffsetAPI_MakeOffsetShape(NativeInstance, false);
         }
         
         /// <summary>

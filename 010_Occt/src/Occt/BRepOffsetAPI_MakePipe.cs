@@ -69,7 +69,7 @@ namespace Occt
         public override object Clone()
         {
             // The clone aliases the same native pipe builder.
-            return new BRepOffsetAPI_MakePipe(NativeInstance);
+            return new BRepOffsetAPI_MakePipe(NativeInstance, false);
         }
         
         /// <summary>

@@ -76,7 +76,7 @@ namespace Occt
         {
             // The clone shares the native instance, so settings made through the clone affect the
             // original.
-            return new BRepOffsetAPI_MakePipeShell(NativeInstance);
+            return new BRepOffsetAPI_MakePipeShell(NativeInstance, false);
         }
         
         /// <summary>

@@ -69,7 +69,7 @@ namespace Occt
         public override object Clone()
         {
             // The clone wraps the same native thick-solid builder.
-            return new BRepOffsetAPI_MakeThickSolid(NativeInstance);
+            return new BRepOffsetAPI_MakeThickSolid(NativeInstance, false);
         }
         
         /// <summary>

@@ -71,7 +71,7 @@ namespace Occt
         public override object Clone()
         {
             // The clone shares the native builder and does not copy its result.
-            return new BRepOffsetAPI_MiddlePath(NativeInstance);
+            return new BRepOffsetAPI_MiddlePath(NativeInstance, false);
         }
     }
 }

@@ -35,12 +35,12 @@ namespace Occt
             return new BRepOffsetAPI_NormalProjection((global::BRepOffsetAPI_NormalProjection*)instance.ToPointer());
         }
       /// <summary>
-      /// The clone shares the same native object rather than copying it, so disposing either one
-      /// affects both.
+      /// The clone shares the same native object rather than copying it, so disposing this
+      /// wrapper affects both. The clone does not own it.
       /// </summary>
       public override unsafe Object Clone()
         {
-            return new BRepOffsetAPI_NormalProjection(NativeInstance);
+            return new BRepOffsetAPI_NormalProjection(NativeInstance, false);
         }
  /// <summary>
  /// Init and Add call the same native entry point with the same argument shape, so they behave

@@ -34,7 +34,7 @@ namespace Occt
       /// </summary>
       public override unsafe Object Clone()
         {
-            return new BRepOffsetAPI_ThruSections(NativeInstance);
+            return new BRepOffsetAPI_ThruSections(NativeInstance, false);
         }
  /// <summary>
  /// Defaults used by the shorter overloads: not solid, not ruled, precision 1E-06.

@@ -64,7 +64,7 @@ namespace Occt
         public override unsafe object Clone()
         {
 		    // The clone shares the native object with this wrapper, so both compare equal.
-		    return new BRepOffset_Analyse(NativeInstance);
+		    return new BRepOffset_Analyse(NativeInstance, false);
 		}
     }
 }

@@ -30,12 +30,11 @@ namespace Occt
             return new BRepOffset_Inter2d((global::BRepOffset_Inter2d*)instance.ToPointer());
         }
       /// <summary>
-      /// The clone shares the pointer and by default also owns it, so disposing both frees it
-      /// twice.
+      /// The clone shares the pointer but does not own it.
       /// </summary>
       public override unsafe Object Clone()
         {
-            return new BRepOffset_Inter2d(NativeInstance);
+            return new BRepOffset_Inter2d(NativeInstance, false);
         }
    }
 }

@@ -31,12 +31,11 @@ namespace Occt
             return new BRepOffset_Inter3d((global::BRepOffset_Inter3d*)instance.ToPointer());
         }
       /// <summary>
-      /// The clone shares the pointer and by default also owns it, so disposing both frees it
-      /// twice.
+      /// The clone shares the pointer but does not own it.
       /// </summary>
       public override unsafe Object Clone()
         {
-            return new BRepOffset_Inter3d(NativeInstance);
+            return new BRepOffset_Inter3d(NativeInstance, false);
         }
    }
 }

@@ -29,12 +29,11 @@ namespace Occt
             return new BRepOffset_Interval((global::BRepOffset_Interval*)instance.ToPointer());
         }
       /// <summary>
-      /// The clone shares the pointer and by default also owns it, so disposing both frees it
-      /// twice.
+      /// The clone shares the pointer but does not own it.
       /// </summary>
       public override unsafe Object Clone()
         {
-            return new BRepOffset_Interval(NativeInstance);
+            return new BRepOffset_Interval(NativeInstance, false);
         }
    }
 }

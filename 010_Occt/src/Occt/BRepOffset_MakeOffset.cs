@@ -76,7 +76,7 @@ namespace Occt
         {
             // The copy wraps the same native instance, so both wrappers see every change made
             // through either one.
-            return new BRepOffset_MakeOffset(NativeInstance);
+            return new BRepOffset_MakeOffset(NativeInstance, false);
         }
         
         /// <summary>

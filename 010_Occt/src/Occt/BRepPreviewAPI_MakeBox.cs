@@ -34,7 +34,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BRepPreviewAPI_MakeBox(this.NativeInstance);
+            return new BRepPreviewAPI_MakeBox(this.NativeInstance, false);
         }
     }
 }

@@ -35,7 +35,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BRepPrimAPI_MakeBox(this.NativeInstance);
+            return new BRepPrimAPI_MakeBox(this.NativeInstance, false);
         }
 
         /// <summary>

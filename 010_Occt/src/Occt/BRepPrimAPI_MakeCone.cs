@@ -33,7 +33,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BRepPrimAPI_MakeCone(this.NativeInstance);
+            return new BRepPrimAPI_MakeCone(this.NativeInstance, false);
         }
 
         /// <summary>

@@ -29,11 +29,12 @@ namespace Occt
         }
 
         /// <summary>
-        /// Shares the native maker, so disposing either wrapper can affect both.
+        /// Shares the native maker, so disposing this wrapper can affect both.
+        /// The clone does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BRepPrimAPI_MakeCylinder(this.NativeInstance);
+            return new BRepPrimAPI_MakeCylinder(this.NativeInstance, false);
         }
 
         /// <summary>

@@ -34,7 +34,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BRepPrimAPI_MakeHalfSpace(this.NativeInstance);
+            return new BRepPrimAPI_MakeHalfSpace(this.NativeInstance, false);
         }
 
         /// <summary>

@@ -33,7 +33,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BRepPrimAPI_MakePrism(this.NativeInstance);
+            return new BRepPrimAPI_MakePrism(this.NativeInstance, false);
         }
 
         /// <summary>

@@ -46,7 +46,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new global::Occt.BRepPrimAPI_MakeRevol(NativeInstance);
+            return new global::Occt.BRepPrimAPI_MakeRevol(NativeInstance, false);
         }
 
         /// <summary>

@@ -44,7 +44,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new global::Occt.BRepPrimAPI_MakeRevolution(NativeInstance);
+            return new global::Occt.BRepPrimAPI_MakeRevolution(NativeInstance, false);
         }
 
         /// <summary>

@@ -44,7 +44,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new global::Occt.BRepPrimAPI_MakeSphere(NativeInstance);
+            return new global::Occt.BRepPrimAPI_MakeSphere(NativeInstance, false);
         }
 
         /// <summary>

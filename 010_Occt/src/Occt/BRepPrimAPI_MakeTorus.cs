@@ -43,7 +43,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new global::Occt.BRepPrimAPI_MakeTorus(NativeInstance);
+            return new global::Occt.BRepPrimAPI_MakeTorus(NativeInstance, false);
         }
 
         /// <summary>

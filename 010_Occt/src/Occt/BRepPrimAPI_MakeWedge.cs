@@ -43,7 +43,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new global::Occt.BRepPrimAPI_MakeWedge(NativeInstance);
+            return new global::Occt.BRepPrimAPI_MakeWedge(NativeInstance, false);
         }
 
         /// <summary>

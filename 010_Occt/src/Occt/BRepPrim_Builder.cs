@@ -37,12 +37,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares the same native instance as this wrapper, so disposing both can free it
-        /// twice.
+        /// The clone shares the same native instance as this wrapper. The clone does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-			return new BRepPrim_Builder(NativeInstance);          
+			return new BRepPrim_Builder(NativeInstance, false);          
         }
 
         /// <summary>

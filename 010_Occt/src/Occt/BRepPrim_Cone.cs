@@ -34,7 +34,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BRepPrim_Cone(this.NativeInstance);
+            return new BRepPrim_Cone(this.NativeInstance, false);
         }
     }
 }

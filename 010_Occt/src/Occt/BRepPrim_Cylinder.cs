@@ -33,7 +33,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BRepPrim_Cylinder(this.NativeInstance);
+            return new BRepPrim_Cylinder(this.NativeInstance, false);
         }
     }
 }

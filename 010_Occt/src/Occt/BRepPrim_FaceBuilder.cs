@@ -32,11 +32,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// Both wrappers then point at one native builder, and each may try to free it.
+        /// The clone does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-			return new BRepPrim_FaceBuilder(NativeInstance);          
+			return new BRepPrim_FaceBuilder(NativeInstance, false);          
         }
 
     }

@@ -38,7 +38,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BRepPrim_GWedge(this.NativeInstance);
+            return new BRepPrim_GWedge(this.NativeInstance, false);
         }
     }
 }

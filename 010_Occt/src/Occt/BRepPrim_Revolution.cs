@@ -32,7 +32,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BRepPrim_Revolution(this.NativeInstance);
+            return new BRepPrim_Revolution(this.NativeInstance, false);
         }
     }
 }

@@ -44,7 +44,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new global::Occt.BRepPrim_Sphere(NativeInstance);
+            return new global::Occt.BRepPrim_Sphere(NativeInstance, false);
         }
     }
 }

@@ -43,7 +43,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new global::Occt.BRepPrim_Torus(NativeInstance);
+            return new global::Occt.BRepPrim_Torus(NativeInstance, false);
         }
     }
 }

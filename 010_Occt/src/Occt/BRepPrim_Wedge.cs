@@ -33,12 +33,12 @@ namespace Occt
         }
 
         /// <summary>
-        /// Shares the native pointer rather than copying the wedge, so disposing either wrapper
-        /// affects both.
+        /// Shares the native pointer rather than copying the wedge, so disposing this wrapper
+        /// affects both. The clone does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BRepPrim_Wedge(this.NativeInstance);
+            return new BRepPrim_Wedge(this.NativeInstance, false);
         }
     }
 }

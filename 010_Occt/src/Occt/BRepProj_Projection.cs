@@ -26,12 +26,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares this native projection, so ownership must be settled before both are
-        /// disposed.
+        /// The clone shares this native projection. The clone does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-			return new BRepProj_Projection(NativeInstance);          
+			return new BRepProj_Projection(NativeInstance, false);          
         }
 
         /// <summary>

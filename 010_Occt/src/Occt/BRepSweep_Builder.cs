@@ -42,7 +42,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // The clone shares the same native pointer with this wrapper.
-            return new BRepSweep_Builder(NativeInstance);
+            return new BRepSweep_Builder(NativeInstance,false);
         }
 
         #endregion

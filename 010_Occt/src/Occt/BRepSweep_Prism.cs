@@ -29,12 +29,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// Shares the native prism with the source; with default ownership both wrappers may try to
-        /// free it.
+        /// Shares the native prism with the source. The clone does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BRepSweep_Prism(this.NativeInstance);
+            return new BRepSweep_Prism(this.NativeInstance, false);
         }
     }
 }

@@ -17,9 +17,8 @@ namespace Occt{
 			return new BRepSweep_Rotation((global::BRepSweep_Rotation*)(void*)instance);}
 		/// <summary>复制一份本实例</summary>
 		public override unsafe object Clone() {
-			// The clone shares the native pointer and also owns it, so disposing both frees the
-			// same object twice.
-			return new BRepSweep_Rotation(NativeInstance);
+			// The clone shares the native pointer but does not own it.
+			return new BRepSweep_Rotation(NativeInstance, false);
 }
 		///<summary>成员访问函数</summary>
 		public unsafe double Angle {

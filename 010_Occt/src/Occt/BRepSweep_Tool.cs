@@ -43,12 +43,12 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone wraps the same native pointer and owns it. Disposing either the clone or the
-        /// original frees the object the other still points to.
+        /// The clone wraps the same native pointer but does not own it. Disposing the original
+        /// frees the object the clone still points to.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BRepSweep_Tool(this.NativeInstance);
+            return new BRepSweep_Tool(this.NativeInstance, false);
         }
 
         /// <summary>

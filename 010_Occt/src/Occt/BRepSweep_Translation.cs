@@ -48,7 +48,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BRepSweep_Translation(NativeInstance);
+            return new BRepSweep_Translation(NativeInstance, false);
         }
 
     }

@@ -58,7 +58,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             global::BRepTopAdaptor_FClass2d* tmpThis = ((global::BRepTopAdaptor_FClass2d*)(this.NativeInstance));
-            return new global::Occt.BRepTopAdaptor_FClass2d(((global::BRepTopAdaptor_FClass2d*)(tmpThis)));
+            return new global::Occt.BRepTopAdaptor_FClass2d(((global::BRepTopAdaptor_FClass2d*)(tmpThis)), false);
         }
         
         /// <summary>

@@ -62,7 +62,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BRepTopAdaptor_MapOfShapeTool(this.NativeInstance);
+            return new BRepTopAdaptor_MapOfShapeTool(this.NativeInstance, false);
         }
 
         /// <summary>

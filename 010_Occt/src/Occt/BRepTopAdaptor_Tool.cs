@@ -155,9 +155,8 @@ namespace Occt
         /// <returns>对像</returns>
         public override object Clone()
         {
-            // The copy shares the native pointer and also owns it, so both wrappers will try to
-            // free the same object.
-            return new BRepTopAdaptor_Tool(this.NativeInstance);
+            // The copy shares the native pointer but does not own it.
+            return new BRepTopAdaptor_Tool(this.NativeInstance, false);
         }
         #endregion
 

@@ -44,7 +44,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BRep_Builder(NativeInstance);
+            return new BRep_Builder(NativeInstance,false);
         }
 
         #endregion

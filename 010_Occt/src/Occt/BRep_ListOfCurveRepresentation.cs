@@ -37,7 +37,7 @@ namespace Occt
     /// </summary>
     public override unsafe object Clone()
     {
-        return new BRep_ListOfCurveRepresentation(NativeInstance);
+        return new BRep_ListOfCurveRepresentation((global::NativeCurveRepresentationList*)NativeInstance, false);
     }
     #endregion
     #region INCollection

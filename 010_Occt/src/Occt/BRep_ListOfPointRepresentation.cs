@@ -39,7 +39,7 @@ namespace Occt
 
 		public override object Clone()
 		{
-			return new BRep_ListOfPointRepresentation(NativeInstance);
+			return new BRep_ListOfPointRepresentation((global::NativeList2*)NativeInstance, false);
 		}
 
 		#endregion

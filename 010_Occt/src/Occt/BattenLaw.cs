@@ -57,9 +57,8 @@ namespace Occt
 		}
 		public override unsafe object Clone()
 		{
-			// The copy wraps the same native address and is created with the single-argument
-			// constructor.
-			return new BattenLaw(NativeInstance);
+			// The copy wraps the same native address and is created without owning it.
+			return new BattenLaw((global::FairCurve_BattenLaw*)NativeInstance, false);
 		}
 	}
 }

@@ -50,7 +50,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new BiTgte_Blend(NativeInstance);
+            return new BiTgte_Blend(NativeInstance, false);
         }
         #endregion
     }

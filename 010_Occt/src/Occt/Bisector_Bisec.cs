@@ -34,9 +34,8 @@ namespace Occt
 
 		public override object Clone ()
 		{
-			// The clone wraps the same native object and owns it too, so disposing both frees it
-			// twice.
-			return new Bisector_Bisec (NativeInstance);
+			// The clone wraps the same native object but does not own it.
+			return new Bisector_Bisec (NativeInstance, false);
 		}
 	}
 }

@@ -34,9 +34,8 @@ namespace Occt
 
 		public override object Clone ()
 		{
-			// The clone shares the same native object, so ownership must be settled before both
-			// are disposed.
-			return new Bisector_FunctionH (NativeInstance);
+			// The clone shares the same native object. The clone does not own it.
+			return new Bisector_FunctionH (NativeInstance, false);
 		}
 	}
 }

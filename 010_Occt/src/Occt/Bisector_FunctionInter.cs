@@ -34,8 +34,8 @@ namespace Occt
 
 		public override object Clone ()
 		{
-			// Shares the native object instead of copying it; only one wrapper should own it.
-			return new Bisector_FunctionInter (NativeInstance);
+			// Shares the native object instead of copying it; the clone does not own it.
+			return new Bisector_FunctionInter (NativeInstance, false);
 		}
 	}
 }

@@ -54,11 +54,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// Shares the native object; the clone owns the same pointer as this wrapper.
+        /// Shares the native object. The clone does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new global::Occt.Bisector_Inter(this.NativeInstance);
+            return new global::Occt.Bisector_Inter(this.NativeInstance, false);
         }
     }
 }

@@ -54,12 +54,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// Wraps the same native object without copying it. The clone owns it too, so disposing
-        /// both frees it twice.
+        /// Wraps the same native object without copying it. The clone does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new global::Occt.Bisector_PointOnBis(this.NativeInstance);
+            return new global::Occt.Bisector_PointOnBis(this.NativeInstance, false);
         }
     }
 }

@@ -50,7 +50,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Bisector_PolyBis(NativeInstance);
+            return new Bisector_PolyBis(NativeInstance, false);
         }
         #endregion
     }

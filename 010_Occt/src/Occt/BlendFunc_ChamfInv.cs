@@ -51,9 +51,8 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            // The copy is built through the one-argument constructor, which marks the new wrapper
-            // as owner of the pointer it receives.
-            return new BlendFunc_ChamfInv(NativeInstance);
+            // The copy is built without owning it.
+            return new BlendFunc_ChamfInv(NativeInstance, false);
         }
         #endregion
     }

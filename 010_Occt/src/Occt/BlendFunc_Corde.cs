@@ -39,7 +39,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new global::Occt.BlendFunc_Corde(NativeInstance);
+            return new global::Occt.BlendFunc_Corde(NativeInstance, false);
         }
     }
 }

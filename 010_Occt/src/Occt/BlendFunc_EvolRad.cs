@@ -40,7 +40,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new global::Occt.BlendFunc_EvolRad(NativeInstance);
+            return new global::Occt.BlendFunc_EvolRad(NativeInstance, false);
         }
     }
 }

@@ -27,7 +27,7 @@ return instance == IntPtr.Zero ? null : new Bnd_Array1OfBox((NativeHandle*)insta
 }
 public override Object Clone()
 {
-return new Bnd_Array1OfBox(this.NativeInstance);
+return new Bnd_Array1OfBox((global::NativeHandles.NativeHandle*)this.NativeInstance, false);
 }
 public Int32 Size
 {

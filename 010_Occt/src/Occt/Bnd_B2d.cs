@@ -58,7 +58,7 @@ namespace Occt {
         #endregion
         
         public override unsafe object Clone() {
-            return new Bnd_B2d(this.NativeInstance);
+            return new Bnd_B2d(this.NativeInstance, false);
         }
         
         /* <summary>

@@ -58,7 +58,7 @@ namespace Occt {
         #endregion
         
         public override unsafe object Clone() {
-            return new Bnd_B2f(this.NativeInstance);
+            return new Bnd_B2f(this.NativeInstance, false);
         }
         
         /* <summary>

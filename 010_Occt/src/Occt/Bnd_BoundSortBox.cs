@@ -23,7 +23,7 @@ return instance == IntPtr.Zero ? null : new Bnd_BoundSortBox((global::Bnd_BoundS
 }
 public override Object Clone()
 {
-return new Bnd_BoundSortBox(this.NativeInstance);
+return new Bnd_BoundSortBox(this.NativeInstance, false);
 }
 /// <summary>
 /// nbComponents sets how many boxes the index can hold; Add indices are expected to fall within it.

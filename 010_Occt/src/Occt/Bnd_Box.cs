@@ -45,7 +45,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new Bnd_Box(NativeInstance);
+            return new Bnd_Box(NativeInstance, false);
         }
     
         /// <summary>

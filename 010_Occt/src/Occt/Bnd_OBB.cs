@@ -23,7 +23,7 @@ return instance == IntPtr.Zero ? null : new Bnd_OBB((global::Bnd_OBB*)instance.T
 }
 public override Object Clone()
 {
-return new Bnd_OBB(this.NativeInstance);
+return new Bnd_OBB(this.NativeInstance, false);
 }
 public void ReBuild(TColgp_Array1OfPnt theListOfPoints)
 {

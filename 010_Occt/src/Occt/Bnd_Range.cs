@@ -44,9 +44,8 @@ namespace Occt
 
         public override object Clone()
         {
-            // The clone wraps the same native pointer and owns it as well. Both objects can free
-            // the same memory, so only one of them should be disposed.
-            return new Bnd_Range(NativeInstance);
+            // The clone wraps the same native pointer but does not own it.
+            return new Bnd_Range(NativeInstance, false);
         }
         #endregion
 

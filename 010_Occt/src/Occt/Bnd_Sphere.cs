@@ -44,8 +44,8 @@ namespace Occt
 
         public override object Clone()
         {
-            // The clone shares and owns the same native sphere. Disposing both frees it twice.
-            return new Bnd_Sphere(NativeInstance);
+            // The clone shares the same native sphere without owning it.
+            return new Bnd_Sphere(NativeInstance, false);
         }
         #endregion
 

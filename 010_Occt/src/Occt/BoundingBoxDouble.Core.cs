@@ -47,9 +47,9 @@ namespace Occt
 
 		public override unsafe object Clone()
 		{
-			// The clone shares the same native box and owns it too, so disposing either one leaves
-			// the other pointing at freed memory.
-			return new BoundingBoxDouble(NativeInstance);
+			// The clone shares the same native box but does not own it, so disposing this wrapper
+			// leaves the clone pointing at freed memory.
+			return new BoundingBoxDouble(NativeInstance, false);
 		}
 
 		public unsafe bool IsVoid

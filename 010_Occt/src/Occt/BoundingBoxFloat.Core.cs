@@ -44,9 +44,9 @@ namespace Occt
 
 		public override unsafe object Clone()
 		{
-			// The clone shares and also owns the same native box, so disposing one invalidates the
-			// other.
-			return new BoundingBoxFloat(NativeInstance);
+			// The clone shares the same native box without owning it, so disposing one invalidates
+			// the other.
+			return new BoundingBoxFloat(NativeInstance, false);
 		}
 
 		public unsafe bool IsVoid

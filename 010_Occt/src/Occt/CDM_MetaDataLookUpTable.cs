@@ -34,11 +34,11 @@ namespace Occt
         #region 继承重载
 
         /// <summary>
-        /// The clone points at the same native table, so only one of the two should own it.
+        /// The clone points at the same native table. The clone does not own it.
         /// </summary>
         public sealed override unsafe object Clone()
         {
-            return new CDM_MetaDataLookUpTable(this.NativeInstance);
+            return new CDM_MetaDataLookUpTable(this.NativeInstance, false);
         }
 
         #endregion

@@ -44,9 +44,9 @@ namespace Occt
 		#region 方法
 		public override unsafe object Clone()
 		{
-			// Shares the native pointer; the clone and the original both own it, so the second
-			// disposal frees that address again.
-			return new CPnts_AbscissaPoint(this.NativeInstance);
+			// Shares the native pointer, so the second disposal frees that address again. The
+			// clone does not own it.
+			return new CPnts_AbscissaPoint(this.NativeInstance, false);
 		}
 
 		/// <summary>

@@ -49,9 +49,8 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            // The copy shares the same native pointer and owns it as well, so disposing both
-            // copies frees it twice.
-            return new CPnts_UniformDeflection(NativeInstance);
+            // The copy shares the same native pointer but does not own it.
+            return new CPnts_UniformDeflection(NativeInstance, false);
         }
 
         #endregion

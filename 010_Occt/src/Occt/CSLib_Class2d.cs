@@ -49,9 +49,8 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            // The copy points at the same native object and also owns it, so releasing both copies
-            // frees it twice.
-            return new CSLib_Class2d(NativeInstance);
+            // The copy points at the same native object but does not own it.
+            return new CSLib_Class2d(NativeInstance, false);
         }
 
         #endregion

@@ -49,7 +49,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // The copy wraps the same native pointer, so both wrappers refer to one native object.
-            return new CSLib_NormalPolyDef(NativeInstance);
+            return new CSLib_NormalPolyDef(NativeInstance, false);
         }
 
         #endregion

@@ -29,9 +29,8 @@ namespace Occt
 		}
 
 		public override unsafe object Clone() {
-			// The clone wraps the same native pointer through the one-argument constructor, so two
-			// wrappers can end up owning one object.
-			return new ChFi2d_Builder (NativeInstance);
+			// The clone wraps the same native pointer without owning it.
+			return new ChFi2d_Builder (NativeInstance, false);
 		}
 
 		// Processed functions

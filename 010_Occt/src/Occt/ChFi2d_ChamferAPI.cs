@@ -25,7 +25,7 @@ namespace Occt
 		}
 
 		public override unsafe object Clone() {
-			return new ChFi2d_ChamferAPI (NativeInstance);
+			return new ChFi2d_ChamferAPI (NativeInstance, false);
 		}
 
 		// Processed functions

@@ -25,7 +25,7 @@ namespace Occt
 		}
 
 		public override unsafe object Clone() {
-			return new ChFi2d_FilletAPI (NativeInstance);
+			return new ChFi2d_FilletAPI (NativeInstance, false);
 		}
 
 		// Processed functions

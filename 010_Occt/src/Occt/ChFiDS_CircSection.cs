@@ -52,7 +52,7 @@ public unsafe partial class ChFiDS_CircSection : NativeCircSectionBase
             {
                 // The clone wraps the same NativeInstance pointer through the constructor, so any
                 // copying is left to that constructor.
-                return new ChFiDS_CircSection (NativeInstance);
+                return new ChFiDS_CircSection (NativeInstance, false);
             }
 
             /// <summary>

@@ -39,7 +39,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new ChFiDS_CommonPoint(this.NativeInstance);
+			return new ChFiDS_CommonPoint(this.NativeInstance, false);
 		}
     }
 }

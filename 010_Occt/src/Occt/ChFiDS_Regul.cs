@@ -38,7 +38,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new ChFiDS_Regul(this.NativeInstance);
+			return new ChFiDS_Regul(this.NativeInstance, false);
 		}
     }
 }

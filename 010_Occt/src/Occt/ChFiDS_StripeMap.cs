@@ -44,8 +44,8 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            // The clone is built from NativeInstance through the one-argument, owning constructor.
-            return new Occt.ChFiDS_StripeMap(NativeInstance);
+            // The clone is built from NativeInstance without owning it.
+            return new Occt.ChFiDS_StripeMap(NativeInstance, false);
         }
     }
 }

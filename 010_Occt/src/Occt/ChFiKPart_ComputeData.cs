@@ -44,9 +44,8 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            // The new object comes from NativeInstance through the one-argument constructor, which
-            // marks it as owner.
-            return new Occt.ChFiKPart_ComputeData(NativeInstance);
+            // The new object comes from NativeInstance without owning it.
+            return new Occt.ChFiKPart_ComputeData(NativeInstance, false);
         }
     }
 }

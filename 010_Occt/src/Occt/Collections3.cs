@@ -37,7 +37,7 @@ namespace Occt {
             public sealed override object Clone()
             {
                 // The clone shares NativeInstance through the constructor.
-                return new ChFiDS_SecArray1 (NativeInstance);
+                return new ChFiDS_SecArray1 ((global::NativeArray1Handle*)NativeInstance, false);
             }
 
 

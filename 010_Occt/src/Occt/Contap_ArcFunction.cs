@@ -47,7 +47,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Occt.Contap_ArcFunction(NativeInstance);
+            return new Occt.Contap_ArcFunction(NativeInstance, false);
         }
 
         /// <summary>

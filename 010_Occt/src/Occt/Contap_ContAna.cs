@@ -44,8 +44,8 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            // Built from NativeInstance through the owning one-argument constructor.
-            return new Occt.Contap_ContAna(NativeInstance);
+            // Built from NativeInstance without owning it.
+            return new Occt.Contap_ContAna(NativeInstance, false);
         }
 
         /// <summary>

@@ -29,7 +29,7 @@ namespace Occt
         /// <summary>
         /// Creates a deep copy of the current instance.
         /// </summary>
-        public override unsafe Object Clone() { return new Contap_Contour(NativeInstance); }
+        public override unsafe Object Clone() { return new Contap_Contour(NativeInstance, false); }
 
         /// <summary>
         /// Initializes the field myEyePoint with the current eye,

@@ -34,7 +34,7 @@ namespace Occt
         /// <summary>
         /// Creates a deep copy of the current instance.
         /// </summary>
-        public override unsafe Object Clone() { return new Contap_Line(NativeInstance); }
+        public override unsafe Object Clone() { return new Contap_Line(NativeInstance, false); }
 
         /// <summary>
         /// clears us from the list of solutions and intersections

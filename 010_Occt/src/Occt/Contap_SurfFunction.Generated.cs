@@ -54,7 +54,7 @@ namespace Occt
         /// <summary>
         /// Creates a deep copy of the current instance.
         /// </summary>
-        public override unsafe Object Clone() { return new Contap_SurfFunction(NativeInstance); }
+        public override unsafe Object Clone() { return new Contap_SurfFunction(NativeInstance, false); }
 
         /// <summary>
         /// Sets the value of the tolerance used to locate the tangency points.

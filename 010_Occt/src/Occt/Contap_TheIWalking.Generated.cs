@@ -33,7 +33,7 @@ namespace Occt
         /// <summary>
         /// Creates a deep copy of the current instance.
         /// </summary>
-        public override unsafe Object Clone() { return new Contap_TheIWalking(NativeInstance); }
+        public override unsafe Object Clone() { return new Contap_TheIWalking(NativeInstance, false); }
 
         #endregion
 

@@ -41,7 +41,7 @@ namespace Occt
 		/// The copy wraps the same native pointer, so both objects refer to one native converter.
 		/// </summary>
 		public override unsafe object Clone() {
-			return new Occt.Convert_CircleToBSplineCurve(NativeInstance);
+			return new Occt.Convert_CircleToBSplineCurve(NativeInstance, false);
 		}
 		
 	}

@@ -41,7 +41,7 @@ namespace Occt
 		/// The clone shares the native pointer rather than copying the converter.
 		/// </summary>
 		public override unsafe object Clone() {
-			return new Occt.Convert_CompBezierCurves2dToBSplineCurve2d(NativeInstance);
+			return new Occt.Convert_CompBezierCurves2dToBSplineCurve2d(NativeInstance, false);
 		}
 		
 		// Methods

@@ -39,7 +39,7 @@ namespace Occt
 		/// The clone refers to the same native converter.
 		/// </summary>
 		public override unsafe object Clone() {
-			return new Occt.Convert_CompBezierCurvesToBSplineCurve(NativeInstance);
+			return new Occt.Convert_CompBezierCurvesToBSplineCurve(NativeInstance, false);
 		}
 		
 		// Methods

@@ -39,7 +39,7 @@ namespace Occt
 		/// The clone shares the native converter.
 		/// </summary>
 		public override unsafe object Clone() {
-			return new Occt.Convert_CompPolynomialToPoles(NativeInstance);
+			return new Occt.Convert_CompPolynomialToPoles(NativeInstance, false);
 		}
 		
 		// Properties

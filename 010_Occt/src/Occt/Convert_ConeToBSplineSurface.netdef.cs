@@ -33,7 +33,7 @@ namespace Occt
 		/// </summary>
 		public unsafe override object Clone()
 		{
-			return new Convert_ConeToBSplineSurface(NativeInstance);
+			return new Convert_ConeToBSplineSurface(NativeInstance, false);
 		}
 	
 	

@@ -28,12 +28,12 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The clone wraps the same native pointer, so disposing either wrapper can leave the other
-		/// dangling.
+		/// The clone wraps the same native pointer, so disposing this wrapper can leave the clone
+		/// dangling. The clone does not own it.
 		/// </summary>
 		public unsafe override object Clone()
 		{
-			return new Convert_CylinderToBSplineSurface(NativeInstance);
+			return new Convert_CylinderToBSplineSurface(NativeInstance, false);
 		}
 	
 	

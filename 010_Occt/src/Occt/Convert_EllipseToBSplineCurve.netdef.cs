@@ -28,12 +28,11 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The clone shares the native ellipse converter, so only one of the wrappers should own
-		/// it.
+		/// The clone shares the native ellipse converter but does not own it.
 		/// </summary>
 		public unsafe override object Clone()
 		{
-			return new Convert_EllipseToBSplineCurve(NativeInstance);
+			return new Convert_EllipseToBSplineCurve(NativeInstance, false);
 		}
 	
 	

@@ -50,9 +50,8 @@ namespace Occt
 		#region 方法
 		public override unsafe object Clone()
 		{
-			// Wraps the same native pointer rather than copying it, and the new wrapper also owns
-			// it; the original and the clone then both free that pointer when disposed.
-			return new Convert_GridPolynomialToPoles(this.NativeInstance);
+			// Wraps the same native pointer rather than copying it. The clone does not own it.
+			return new Convert_GridPolynomialToPoles(this.NativeInstance, false);
 		}
 
 		#endregion

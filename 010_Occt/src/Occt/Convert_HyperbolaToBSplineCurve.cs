@@ -43,9 +43,9 @@ namespace Occt
 		#region 方法
 		public override unsafe object Clone()
 		{
-			// Shares the native pointer with this instance; the clone is a second owner, not a
-			// copy.
-			return new Convert_HyperbolaToBSplineCurve(this.NativeInstance);
+			// Shares the native pointer with this instance; the clone is not a copy and does
+			// not own it.
+			return new Convert_HyperbolaToBSplineCurve(this.NativeInstance, false);
 		}
 
 		#endregion

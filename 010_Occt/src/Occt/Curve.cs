@@ -183,12 +183,12 @@ namespace Occt
         }
         
         /// <summary>
-        /// The clone shares the same native instance and does not deep-copy it. Two wrappers can
-        /// then hold one pointer, so at most one of them should own deletion.
+        /// The clone shares the same native instance and does not deep-copy it. The clone does
+        /// not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new ElementsOfRefMatrix(NativeInstance);
+            return new ElementsOfRefMatrix((global::FEmTool_ElementsOfRefMatrix*)NativeInstance, false);
         }
         
     } // ElementsOfRefMatrix

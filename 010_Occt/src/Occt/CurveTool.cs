@@ -39,7 +39,7 @@ namespace Occt
 
         public override unsafe object Clone ()
         {
-            return new CurveTool(NativeInstance);
+            return new CurveTool((global::GeomLProp_CurveTool*)NativeInstance, false);
         }
 
     }

@@ -33,7 +33,7 @@ namespace Occt
 		public override unsafe object Clone()
 		{
 			// The clone shares the same native object instead of copying it.
-			return new DBRep_HideData(NativeInstance);
+			return new DBRep_HideData(NativeInstance, false);
 		}
 
         /// <summary>

@@ -33,7 +33,7 @@ namespace Occt
 		public override unsafe object Clone()
 		{
 			// The clone wraps the same native object, so both share one lifetime.
-			return new DBRep_IsoBuilder(NativeInstance);
+			return new DBRep_IsoBuilder(NativeInstance, false);
 		}
         public unsafe int NbDomains
         {

@@ -46,7 +46,7 @@ namespace Occt
 		/// </summary>
 		public unsafe override object Clone ()
 		{
-			return new ChFi3d_FilBuilder(NativeInstance);
+			return new ChFi3d_FilBuilder(NativeInstance, false);
 		}
 
 		public unsafe ChFi3d_FilletShape FilletShape
@@ -227,7 +227,7 @@ namespace Occt
 
 		public unsafe override object Clone ()
 		{
-			return new ChFi3d_ChBuilder(NativeInstance);
+			return new ChFi3d_ChBuilder(NativeInstance, false);
 		}
 
 		/// <summary>

@@ -55,7 +55,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new TColStd_SequenceOfExtendedString(NativeInstance);
+            return new TColStd_SequenceOfExtendedString((global::native.TColStd_ASequenceOfExtendedString*)NativeInstance, false);
         }
 
         /// <summary>
@@ -392,7 +392,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new Aspect_SequenceOfColor(NativeInstance);
+            return new Aspect_SequenceOfColor((global::native.Aspect_ASequenceOfColor*)NativeInstance, false);
         }
 
         /// <summary>

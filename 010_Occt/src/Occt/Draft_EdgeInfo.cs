@@ -33,7 +33,7 @@ namespace Occt
 		public override unsafe object Clone()
 		{
 			// The clone wraps the same native object, not a copy.
-			return new Draft_EdgeInfo(NativeInstance);
+			return new Draft_EdgeInfo(NativeInstance, false);
 		}
         /// <summary>
         /// Adds a neighbouring face; a null face throws.

@@ -43,7 +43,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Draft_VertexInfo(NativeInstance);
+            return new Draft_VertexInfo(NativeInstance, false);
         }
 
         public unsafe void Add(TopoDS_Edge E)

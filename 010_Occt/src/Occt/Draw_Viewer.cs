@@ -50,12 +50,11 @@ namespace Occt
         #endregion
 
         /// <summary>
-        /// The clone shares the same native viewer and, through the single-argument constructor,
-        /// owns it too, so both copies will try to free it.
+        /// The clone shares the same native viewer but does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Draw_Viewer( NativeInstance );
+            return new Draw_Viewer( NativeInstance, false );
         }
 
         #endregion

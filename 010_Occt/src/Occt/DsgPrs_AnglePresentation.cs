@@ -47,12 +47,11 @@ namespace Occt
         #endregion
 
         /// <summary>
-        /// The clone shares the native presentation and also owns it, so both copies will try to
-        /// free the same object on release.
+        /// The clone shares the native presentation but does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new DsgPrs_AnglePresentation(NativeInstance);
+            return new DsgPrs_AnglePresentation(NativeInstance, false);
         }
 
         #endregion

@@ -47,12 +47,11 @@ namespace Occt
         #endregion
 
         /// <summary>
-        /// The clone wraps the same native pointer as an owner, so either copy's release frees the
-        /// object both still hold.
+        /// The clone wraps the same native pointer without owning it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new DsgPrs_Chamf2dPresentation(NativeInstance);
+            return new DsgPrs_Chamf2dPresentation(NativeInstance, false);
         }
 
         #endregion

@@ -36,12 +36,12 @@ namespace Occt {
         }
 
         /// <summary>
-        /// The copy points at the same native object and uses the owning constructor, so both
-        /// wrappers refer to one instance.
+        /// The copy points at the same native object without owning it, so both wrappers
+        /// refer to one instance.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new DsgPrs_EqualDistancePresentation(NativeInstance);
+            return new DsgPrs_EqualDistancePresentation(NativeInstance, false);
         }
 
     }

@@ -36,11 +36,11 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The result wraps the same native object as this one and is created as an owner.
+		/// The result wraps the same native object as this one but does not own it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new DsgPrs_FilletRadiusPresentation(NativeInstance);
+			return new DsgPrs_FilletRadiusPresentation(NativeInstance, false);
 		}
 	}
 }

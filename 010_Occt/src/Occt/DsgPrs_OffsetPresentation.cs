@@ -60,7 +60,7 @@ namespace Occt
         {
             // The clone wraps the same native address, not a new native object. Both wrappers
             // therefore compare equal and share a hash code.
-            return new DsgPrs_OffsetPresentation(this.NativeInstance);
+            return new DsgPrs_OffsetPresentation(this.NativeInstance, false);
         }
     }
 }

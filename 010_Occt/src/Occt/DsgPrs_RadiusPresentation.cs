@@ -39,7 +39,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe Object Clone()
 		{
-			return new DsgPrs_RadiusPresentation(this.NativeInstance);
+			return new DsgPrs_RadiusPresentation(this.NativeInstance, false);
 		}
 	}
 }

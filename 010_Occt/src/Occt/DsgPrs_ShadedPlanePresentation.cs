@@ -40,7 +40,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new DsgPrs_ShadedPlanePresentation(NativeInstance);
+			return new DsgPrs_ShadedPlanePresentation(NativeInstance, false);
 		}
 	}
 }

@@ -38,7 +38,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe Object Clone()
 		{
-			return new DsgPrs_SymbPresentation(this.NativeInstance);
+			return new DsgPrs_SymbPresentation(this.NativeInstance, false);
 		}
 	}
 }

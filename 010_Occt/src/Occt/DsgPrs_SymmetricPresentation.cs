@@ -40,7 +40,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe Object Clone()
 		{
-			return new DsgPrs_SymmetricPresentation(this.NativeInstance);
+			return new DsgPrs_SymmetricPresentation(this.NativeInstance, false);
 		}
 	}
 }

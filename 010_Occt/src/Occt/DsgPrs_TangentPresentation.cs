@@ -32,9 +32,9 @@ namespace Occt
         }
         
         /// <summary>
-        /// The clone wraps the same native instance and does not copy it, so two wrappers can end
-        /// up freeing the same native memory.
+        /// The clone wraps the same native instance and does not copy it. The clone does not own
+        /// it.
         /// </summary>
-        public override unsafe object Clone() { return new DsgPrs_TangentPresentation((global::DsgPrs_TangentPresentation*)NativeInstance); }
+        public override unsafe object Clone() { return new DsgPrs_TangentPresentation((global::DsgPrs_TangentPresentation*)NativeInstance, false); }
     }
 }

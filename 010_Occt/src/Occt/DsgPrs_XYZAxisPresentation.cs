@@ -38,6 +38,6 @@ namespace Occt
         /// Wraps the same native pointer without copying it; the original and the clone both hold
         /// it.
         /// </summary>
-        public override unsafe object Clone() { return new DsgPrs_XYZAxisPresentation((global::DsgPrs_XYZAxisPresentation*)NativeInstance); }
+        public override unsafe object Clone() { return new DsgPrs_XYZAxisPresentation((global::DsgPrs_XYZAxisPresentation*)NativeInstance, false); }
     }
 }

@@ -48,6 +48,6 @@ namespace Occt
         /// <summary>
         /// Shares the native pointer with the original and does not duplicate the object.
         /// </summary>
-        public override unsafe object Clone() { return new DsgPrs_XYZPlanePresentation((global::DsgPrs_XYZPlanePresentation*)NativeInstance); }
+        public override unsafe object Clone() { return new DsgPrs_XYZPlanePresentation((global::DsgPrs_XYZPlanePresentation*)NativeInstance, false); }
     }
 }

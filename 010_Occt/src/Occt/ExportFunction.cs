@@ -30,7 +30,7 @@ namespace Occt
 		}
 		public unsafe override object Clone ()
 		{
-			return new ChFi3d_SearchSing(NativeInstance);
+			return new ChFi3d_SearchSing(NativeInstance, false);
 		}
 	}
 
@@ -64,7 +64,7 @@ namespace Occt
 		/// </summary>
 		public unsafe override object Clone ()
 		{
-			return new ChFiDS_SequenceOfSurfData(NativeInstance);
+			return new ChFiDS_SequenceOfSurfData((global::NativeSequence2*)NativeInstance, false);
 		}
 		public unsafe int Size
 		{

@@ -36,8 +36,8 @@ namespace Occt
         }
         
         /// <summary>
-        /// Both wrappers hold the same native pointer, and either one may free it.
+        /// Both wrappers hold the same native pointer; only the original frees it.
         /// </summary>
-        public override unsafe object Clone() { return new ExprIntrp_Analysis((global::ExprIntrp_Analysis*)NativeInstance); }
+        public override unsafe object Clone() { return new ExprIntrp_Analysis((global::ExprIntrp_Analysis*)NativeInstance, false); }
     }
 }

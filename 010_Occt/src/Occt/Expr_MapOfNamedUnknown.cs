@@ -34,7 +34,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // The clone shares the same native map rather than copying its contents.
-            return new Expr_MapOfNamedUnknown(this.NativeInstance);
+            return new Expr_MapOfNamedUnknown((global::NativeStruct*)this.NativeInstance, false);
         }
     }
 }

@@ -48,7 +48,7 @@ using NativeHandles;
         public override unsafe global::System.Object Clone()
         {
             //Don't create a new C++ instance - convert the current NativeInstance wrapper into the .NET type
-            return new global::Occt.Expr_RelationIterator(this.NativeInstance);
+            return new global::Occt.Expr_RelationIterator(this.NativeInstance, false);
         }
     } // class Expr_RelationIterator
 

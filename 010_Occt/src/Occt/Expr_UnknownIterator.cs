@@ -36,12 +36,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone wraps the same native pointer and owns it, so disposing both the clone and the
-        /// original frees the memory twice.
+        /// The clone wraps the same native pointer but does not own it.
         /// </summary>
         public override object Clone()
         {
-            return new Expr_UnknownIterator(NativeInstance);
+            return new Expr_UnknownIterator(NativeInstance, false);
         }
     }
 }

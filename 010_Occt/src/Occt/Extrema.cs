@@ -44,10 +44,9 @@ namespace Occt
 
 		public override unsafe object Clone()
 		{
-			// The copy wraps the same native pointer rather than a new native object, and through
-			// the one-argument constructor it also owns it, so both wrappers will try to free the
-			// same memory.
-			return new Extrema_ExtSS(_NativeInstance);
+			// The copy wraps the same native pointer rather than a new native object but does not
+			// own it.
+			return new Extrema_ExtSS(_NativeInstance, false);
 		}
 	}
 }
@@ -78,7 +77,7 @@ namespace Occt
 		{
 			// The copy shares the native pointer with this wrapper instead of duplicating the
 			// native object.
-			return new Extrema_FuncExtCS(_NativeInstance);
+			return new Extrema_FuncExtCS((global::Extrema_FuncExtCS*)_NativeInstance, false);
 		}
 	}
 }
@@ -109,7 +108,7 @@ namespace Occt
 		{
 			// The copy shares the native pointer with this wrapper instead of duplicating the
 			// native object.
-			return new Extrema_FuncExtSS(_NativeInstance);
+			return new Extrema_FuncExtSS((global::Extrema_FuncExtSS*)_NativeInstance, false);
 		}
 	}
 }
@@ -163,7 +162,7 @@ namespace Occt
 		{
 			// The copy shares the native pointer with this wrapper instead of duplicating the
 			// native object.
-			return new Extrema_FuncPSNorm(_NativeInstance);
+			return new Extrema_FuncPSNorm((global::Extrema_FuncPSNorm*)_NativeInstance, false);
 		}
 	}
 }
@@ -263,9 +262,8 @@ namespace Occt
 
 		public override unsafe object Clone()
 		{
-			// The copy wraps the same native pointer and, through the one-argument constructor,
-			// also owns it, so both wrappers will try to free it.
-			return new Extrema_GenLocateExtCS(_NativeInstance);
+			// The copy wraps the same native pointer but does not own it.
+			return new Extrema_GenLocateExtCS(_NativeInstance, false);
 		}
 	}
 }

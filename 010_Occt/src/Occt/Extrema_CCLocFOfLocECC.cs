@@ -36,12 +36,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The copy shares the native pointer and is built by the owning constructor, so disposing
-        /// both the copy and the original deletes the object twice.
+        /// The clone does not own it.
         /// </summary>
         public override object Clone()
         {
-            return new Extrema_CCLocFOfLocECC(NativeInstance);
+            return new Extrema_CCLocFOfLocECC(NativeInstance, false);
         }
     }
 }

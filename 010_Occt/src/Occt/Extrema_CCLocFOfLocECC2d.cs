@@ -36,12 +36,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// Shares the native pointer and takes ownership, so disposing both this clone and the
-        /// original frees the memory twice.
+        /// Shares the native pointer but does not own it.
         /// </summary>
         public override object Clone()
         {
-            return new Extrema_CCLocFOfLocECC2d(NativeInstance);
+            return new Extrema_CCLocFOfLocECC2d(NativeInstance, false);
         }
     }
 }

@@ -35,12 +35,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares the pointer and owns it, so disposing both copies frees the native
-        /// object twice.
+        /// The clone shares the pointer but does not own it.
         /// </summary>
         public override object Clone()
         {
-            return new Extrema_Curve2dTool(NativeInstance);
+            return new Extrema_Curve2dTool(NativeInstance, false);
         }
     }
 }

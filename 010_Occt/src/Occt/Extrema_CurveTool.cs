@@ -35,11 +35,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares the pointer and owns it, so disposing both copies double-frees.
+        /// The clone shares the pointer but does not own it.
         /// </summary>
         public override object Clone()
         {
-            return new Extrema_CurveTool(NativeInstance);
+            return new Extrema_CurveTool(NativeInstance, false);
         }
     }
 }

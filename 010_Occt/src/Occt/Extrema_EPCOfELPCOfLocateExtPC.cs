@@ -43,12 +43,11 @@ namespace Occt
       }
 
       /// <summary>
-      /// The copy shares the same native address and takes the one-argument constructor, so both
-      /// objects own it; only one may keep ownership.
+      /// The clone does not own it.
       /// </summary>
       public override unsafe object Clone()
       {
-         return new Extrema_EPCOfELPCOfLocateExtPC(this.NativeInstance);
+         return new Extrema_EPCOfELPCOfLocateExtPC(this.NativeInstance, false);
       }
    }
 }

@@ -43,12 +43,11 @@ namespace Occt
       }
 
       /// <summary>
-      /// The clone wraps the same native address with ownership on, so both would delete it; clear
-      /// DeleteOnFinalize on one of them.
+      /// The clone wraps the same native address without owning it.
       /// </summary>
       public override unsafe object Clone()
       {
-         return new Extrema_EPCOfELPCOfLocateExtPC2d(this.NativeInstance);
+         return new Extrema_EPCOfELPCOfLocateExtPC2d(this.NativeInstance, false);
       }
    }
 }

@@ -41,12 +41,11 @@ namespace Occt
       }
 
       /// <summary>
-      /// The clone shares the native address and also owns it; clear DeleteOnFinalize on one copy
-      /// so it is deleted only once.
+      /// The clone shares the native address but does not own it.
       /// </summary>
       public override unsafe object Clone()
       {
-         return new Extrema_EPCOfExtPC(this.NativeInstance);
+         return new Extrema_EPCOfExtPC(this.NativeInstance, false);
       }
    }
 }

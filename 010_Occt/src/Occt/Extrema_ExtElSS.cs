@@ -59,7 +59,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Occt.Extrema_ExtElSS(this.NativeInstance);
+            return new Occt.Extrema_ExtElSS(this.NativeInstance, false);
         }
     }
 }

@@ -48,6 +48,6 @@ public partial class Extrema_ExtPElC : OwnedNativeObject6
 
   public override unsafe object Clone()
   {
-    return new Extrema_ExtPElC(NativeInstance);
+    return new Extrema_ExtPElC(NativeInstance, false);
   }
 }

@@ -49,6 +49,6 @@ public partial class Extrema_ExtPElC2d : Owned2dNativeObject
 
   public override unsafe object Clone()
   {
-    return new Extrema_ExtPElC2d(NativeInstance);
+    return new Extrema_ExtPElC2d(NativeInstance, false);
   }
 }

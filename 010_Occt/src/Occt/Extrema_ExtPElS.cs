@@ -49,6 +49,6 @@ public partial class Extrema_ExtPElS : OwnedNativeSurfaceObject
 
   public override unsafe object Clone()
   {
-    return new Extrema_ExtPElS(NativeInstance);
+    return new Extrema_ExtPElS(NativeInstance, false);
   }
 }

@@ -29,12 +29,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares the same native pointer and owns it by default, so both may try to free
-        /// it.
+        /// The clone shares the same native pointer but does not own it.
         /// </summary>
         public override object Clone()
         {
-            return new Extrema_LocECC2d(NativeInstance);
+            return new Extrema_LocECC2d(NativeInstance, false);
         }
     }
 }

@@ -35,7 +35,7 @@ namespace Occt
 
         public override object Clone()
         {
-            return new Extrema_LocEPCOfLocateExtPC2d(NativeInstance);
+            return new Extrema_LocEPCOfLocateExtPC2d(NativeInstance, false);
         }
 
     }

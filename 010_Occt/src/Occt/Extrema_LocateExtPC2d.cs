@@ -29,12 +29,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The new wrapper gets the same native pointer, owning by default, so two wrappers may
-        /// free one object.
+        /// The new wrapper gets the same native pointer without owning it.
         /// </summary>
         public override object Clone()
         {
-            return new Extrema_LocateExtPC2d(NativeInstance);
+            return new Extrema_LocateExtPC2d(NativeInstance, false);
         }
     }
 }

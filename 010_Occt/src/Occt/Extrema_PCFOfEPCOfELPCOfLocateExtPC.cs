@@ -35,7 +35,7 @@ namespace Occt
 
         public override object Clone()
         {
-            return new Extrema_PCFOfEPCOfELPCOfLocateExtPC(NativeInstance);
+            return new Extrema_PCFOfEPCOfELPCOfLocateExtPC(NativeInstance, false);
         }
 
     }

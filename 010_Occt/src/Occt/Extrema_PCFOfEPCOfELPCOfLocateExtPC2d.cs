@@ -34,7 +34,7 @@ namespace Occt
 
         public override object Clone()
         {
-            return new Extrema_PCFOfEPCOfELPCOfLocateExtPC2d(NativeInstance);
+            return new Extrema_PCFOfEPCOfELPCOfLocateExtPC2d(NativeInstance, false);
         }
 
     }

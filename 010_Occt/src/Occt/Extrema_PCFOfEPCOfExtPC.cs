@@ -35,7 +35,7 @@ namespace Occt
 
         public override object Clone()
         {
-            return new Extrema_PCFOfEPCOfExtPC(NativeInstance);
+            return new Extrema_PCFOfEPCOfExtPC(NativeInstance, false);
         }
 
     }

@@ -34,7 +34,7 @@ namespace Occt
 
         public override object Clone()
         {
-            return new Extrema_PCLocFOfLocEPCOfLocateExtPC2d(NativeInstance);
+            return new Extrema_PCLocFOfLocEPCOfLocateExtPC2d(NativeInstance, false);
         }
 
     }

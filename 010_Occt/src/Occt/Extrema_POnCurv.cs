@@ -56,7 +56,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Occt.Extrema_POnCurv(this.NativeInstance);
+            return new Occt.Extrema_POnCurv(this.NativeInstance, false);
         }
 
         /// <summary>

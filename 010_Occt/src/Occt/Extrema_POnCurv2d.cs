@@ -33,7 +33,7 @@ namespace Occt
 
         public override object Clone()
         {
-            return new Extrema_POnCurv2d(NativeInstance);
+            return new Extrema_POnCurv2d(NativeInstance, false);
         }
 
     }

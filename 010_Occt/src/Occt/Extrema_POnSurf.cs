@@ -32,7 +32,7 @@ namespace Occt
 
         public override object Clone()
         {
-            return new Extrema_POnSurf(NativeInstance);
+            return new Extrema_POnSurf(NativeInstance, false);
         }
 
     }

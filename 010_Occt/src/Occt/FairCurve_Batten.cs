@@ -60,8 +60,8 @@ namespace Occt
 		public override unsafe object Clone()
 		{
 			// The copy wraps the same native address, so it is equal to this object and has the
-			// same hash. It is built with the single-argument constructor.
-			return new FairCurve_Batten(NativeInstance);
+			// same hash. It is built without owning it.
+			return new FairCurve_Batten(NativeInstance, false);
 		}
 	}
 }

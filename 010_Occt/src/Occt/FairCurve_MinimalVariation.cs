@@ -58,8 +58,8 @@ namespace Occt
 		public override unsafe object Clone()
 		{
 			// The copy wraps the same native address, so it is equal to this object. It is created
-			// with the single-argument constructor.
-			return new FairCurve_MinimalVariation(NativeInstance);
+			// without owning it.
+			return new FairCurve_MinimalVariation(NativeInstance, false);
 		}
 	}
 }

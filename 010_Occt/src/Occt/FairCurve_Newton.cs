@@ -54,9 +54,8 @@ namespace Occt
 		}
 		public override unsafe object Clone()
 		{
-			// The copy wraps the same native address and is created with the single-argument
-			// constructor.
-			return new FairCurve_Newton(NativeInstance);
+			// The copy wraps the same native address and is created without owning it.
+			return new FairCurve_Newton(NativeInstance, false);
 		}
 	}
 }

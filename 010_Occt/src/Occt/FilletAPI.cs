@@ -91,7 +91,7 @@ namespace Occt {
             /// </summary>
             public override object Clone()
             {
-                return new BRepFilletAPI_MakeChamfer (NativeInstance);
+                return new BRepFilletAPI_MakeChamfer (NativeInstance, false);
             }
 
             /// <summary>

@@ -37,12 +37,11 @@ namespace Occt
         }
         
         /// <summary>
-        /// Shares the native pointer, and the new wrapper takes the single-argument constructor's
-        /// ownership default.
+        /// Shares the native pointer. The clone does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new FilletSurf_Builder(NativeInstance);
+            return new FilletSurf_Builder(NativeInstance, false);
         }
         
     } // FilletSurf_Builder
@@ -79,7 +78,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new InternalBuilder(NativeInstance);
+            return new InternalBuilder((global::FilletSurf_InternalBuilder*)NativeInstance, false);
         }
         
     } // InternalBuilder

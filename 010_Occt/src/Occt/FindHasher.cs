@@ -29,11 +29,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The copy wraps the same native pointer and takes default ownership of it.
+        /// The clone does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new FindHasher(this.NativeInstance);
+            return new FindHasher((global::Transfer_FindHasher*)this.NativeInstance, false);
         }
     }
 }

@@ -93,7 +93,7 @@ namespace Occt
         
         public sealed override unsafe object Clone()
         {
-            return new Font_NListOfSystemFont(NativeInstance);
+            return new Font_NListOfSystemFont((global::NativeSystemFontList*)NativeInstance, false);
         }
         
         public int Size
@@ -275,7 +275,7 @@ namespace Occt
         
         public sealed override unsafe object Clone()
         {
-            return new TColStd_SequenceOfHAsciiString(NativeInstance);
+            return new TColStd_SequenceOfHAsciiString((global::NativeAsciiStringSequence*)NativeInstance, false);
         }
         
         public int Size

@@ -32,7 +32,7 @@ namespace Occt
         {
             // The new wrapper points at the same native instance, so changes through either are
             // seen by both.
-            return new GCE2d_MakeArcOfCircle(NativeInstance);
+            return new GCE2d_MakeArcOfCircle(NativeInstance, false);
         }
 
         public unsafe Geom2d_TrimmedCurve Value

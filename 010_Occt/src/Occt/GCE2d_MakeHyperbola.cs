@@ -24,7 +24,7 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            return new GCE2d_MakeHyperbola(NativeInstance);
+            return new GCE2d_MakeHyperbola(NativeInstance, false);
         }
 
         public unsafe Geom2d_Hyperbola Value

@@ -44,7 +44,7 @@ namespace Occt
         {
             // Shares the same native pointer rather than copying the builder, so both wrappers
             // refer to one object.
-            return new Occt.GCE2d_MakeLine(this.NativeInstance);
+            return new Occt.GCE2d_MakeLine(this.NativeInstance, false);
         }
         
         public unsafe Geom2d_Line Value

@@ -35,9 +35,9 @@ namespace Occt
         
         public override unsafe object Clone()
         {
-            // Shares the same native pointer, so disposing either wrapper can free the builder the
-            // other still uses.
-            return new Occt.GCE2d_MakeMirror(this.NativeInstance);
+            // Shares the same native pointer, so disposing this wrapper can free the builder the
+            // clone still uses. The clone does not own it.
+            return new Occt.GCE2d_MakeMirror(this.NativeInstance, false);
         }
         
         public unsafe Geom2d_Transformation Value

@@ -40,7 +40,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // The clone reuses the native pointer, so the two wrappers are not independent.
-            return new Occt.GCE2d_MakeParabola(this.NativeInstance);
+            return new Occt.GCE2d_MakeParabola(this.NativeInstance, false);
         }
         
         public unsafe Geom2d_Parabola Value

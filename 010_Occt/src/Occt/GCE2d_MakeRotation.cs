@@ -39,8 +39,8 @@ namespace Occt
         
         public override unsafe object Clone()
         {
-            // Copies the pointer only; both wrappers then refer to one native builder.
-            return new Occt.GCE2d_MakeRotation(this.NativeInstance);
+            // Copies the pointer only. The clone does not own it.
+            return new Occt.GCE2d_MakeRotation(this.NativeInstance, false);
         }
         
         public unsafe Geom2d_Transformation Value

@@ -56,7 +56,7 @@ namespace Occt
 		/// </summary>
 		public override object Clone()
 		{
-			return new GCPnts_AbscissaPoint(NativeInstance);
+			return new GCPnts_AbscissaPoint(NativeInstance, false);
 		}
 		
 		/// <summary>

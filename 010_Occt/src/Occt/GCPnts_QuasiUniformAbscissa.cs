@@ -46,7 +46,7 @@ namespace Occt
 		/// </summary>
 		public override object Clone()
 		{
-			return new GCPnts_QuasiUniformAbscissa(NativeInstance);
+			return new GCPnts_QuasiUniformAbscissa(NativeInstance, false);
 		}
     }
 }

@@ -37,7 +37,7 @@ namespace Occt
 		public override object Clone()
 		{
 			// The clone shares the native address with this wrapper; no native copy is made here.
-			return new GCPnts_TangentialDeflection(NativeInstance);
+			return new GCPnts_TangentialDeflection(NativeInstance, false);
 		}
     }
 }

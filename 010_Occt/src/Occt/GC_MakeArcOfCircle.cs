@@ -51,12 +51,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The copy shares the same native object and by default owns it as well, so disposing both
-        /// frees it twice.
+        /// The copy shares the same native object but does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new GC_MakeArcOfCircle(NativeInstance);
+            return new GC_MakeArcOfCircle(NativeInstance, false);
         }
 
         #region Public Properties

@@ -42,11 +42,10 @@ public partial class GC_MakeArcOfParabola : GC_Root {
     }
 
     /// <summary>
-    /// The copy shares the same native object and by default owns it as well, so disposing both
-    /// frees it twice.
+    /// The copy shares the same native object but does not own it.
     /// </summary>
     public override unsafe object Clone() {
-        return new GC_MakeArcOfParabola(NativeInstance);
+        return new GC_MakeArcOfParabola(NativeInstance, false);
     }
 
     /// <summary>

@@ -51,7 +51,7 @@ namespace Occt
 		{
 			// The clone wraps the same native pointer rather than copying it, so two wrappers then
 			// refer to one native object.
-			return new GC_MakeCylindricalSurface (NativeInstance);
+			return new GC_MakeCylindricalSurface (NativeInstance, false);
 		}
 		/// <summary>
 		/// Returns the constructed cylindrical surface. An exception is raised if the cylindrical surface was not constructed.

@@ -46,7 +46,7 @@ namespace Occt
 		{
 			// Shares the native pointer instead of copying, so both wrappers see the same ellipse
 			// builder.
-			return new GC_MakeEllipse (NativeInstance);
+			return new GC_MakeEllipse (NativeInstance, false);
 		}
 		/// <summary>
 		///              Returns the constructed ellipse. An exception is raised if the ellipse was not constructed.

@@ -47,7 +47,7 @@ namespace Occt
 		{
 			// The clone wraps the same native pointer, so disposing one owning wrapper affects the
 			// other.
-			return new GC_MakeHyperbola (NativeInstance);
+			return new GC_MakeHyperbola (NativeInstance, false);
 		}
 		/// <summary>
 		/// Returns the constructed hyperbola. An exception is raised if the hyperbola was not constructed.

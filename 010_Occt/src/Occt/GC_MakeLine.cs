@@ -47,7 +47,7 @@ namespace Occt
 		public override unsafe object Clone()
 		{
 			// Returns a second wrapper over the same native pointer, not a copy of the builder.
-			return new GC_MakeLine (NativeInstance);
+			return new GC_MakeLine (NativeInstance, false);
 		}
 		/// <summary>
 		/// Returns  the constructed line.

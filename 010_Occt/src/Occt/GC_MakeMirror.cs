@@ -43,9 +43,8 @@ namespace Occt
 		#endregion
 		public override unsafe object Clone()
 		{
-			// Both wrappers share one pointer and each owns it by default, so disposing both
-			// deletes it twice.
-			return new GC_MakeMirror (NativeInstance);
+			// The clone does not own it.
+			return new GC_MakeMirror (NativeInstance, false);
 		}
 		public unsafe Geom_Transformation Value
 		{

@@ -48,7 +48,7 @@ namespace Occt
 		public override unsafe object Clone()
 		{
 			// The new wrapper shares the native pointer, so it is not an independent builder.
-			return new GC_MakePlane (NativeInstance);
+			return new GC_MakePlane (NativeInstance, false);
 		}
 		/// <summary>
 		/// Returns the constructed plane. An exception is raised if the plane was not constructed.

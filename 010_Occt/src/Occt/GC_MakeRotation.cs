@@ -48,9 +48,8 @@ namespace Occt
 		#endregion
 		public override unsafe object Clone()
 		{
-			// Clone shares the pointer and owns it by default, so two owners may free the same
-			// object.
-			return new GC_MakeRotation (NativeInstance);
+			// Clone shares the pointer but does not own it.
+			return new GC_MakeRotation (NativeInstance, false);
 		}
 		public unsafe Geom_Transformation Value
 		{

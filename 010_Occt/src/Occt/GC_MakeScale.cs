@@ -46,8 +46,8 @@ namespace Occt
 		#endregion
 		public override unsafe object Clone()
 		{
-			// Shares the native pointer rather than copying; both wrappers own it by default.
-			return new GC_MakeScale (NativeInstance);
+			// Shares the native pointer rather than copying. The clone does not own it.
+			return new GC_MakeScale (NativeInstance, false);
 		}
 		/// <summary>
 		/// Returns the constructed scaling transformation.

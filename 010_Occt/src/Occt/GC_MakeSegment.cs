@@ -65,7 +65,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new GC_MakeSegment(NativeInstance);
+			return new GC_MakeSegment(NativeInstance, false);
 		}
 
 		public unsafe Geom_TrimmedCurve Value

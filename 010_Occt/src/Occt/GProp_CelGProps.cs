@@ -45,7 +45,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new GProp_CelGProps(this.NativeInstance);
+            return new GProp_CelGProps(this.NativeInstance, false);
         }
         
         /// <summary>

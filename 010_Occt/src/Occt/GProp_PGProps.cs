@@ -44,7 +44,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new GProp_PGProps(this.NativeInstance);
+            return new GProp_PGProps(this.NativeInstance, false);
         }
         
         /// <summary>

@@ -43,7 +43,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new GProp_SelGProps(this.NativeInstance);
+            return new GProp_SelGProps(this.NativeInstance, false);
         }
     }
 }

@@ -43,7 +43,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new GProp_VelGProps(this.NativeInstance);
+            return new GProp_VelGProps(this.NativeInstance, false);
         }
     }
 }

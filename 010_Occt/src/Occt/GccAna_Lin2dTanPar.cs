@@ -36,7 +36,7 @@ namespace Occt
 		unsafe override public object Clone()
 		{
 			// The clone wraps the same native pointer, so it compares equal to this wrapper.
-			return new GccAna_Lin2dTanPar(this.NativeInstance);
+			return new GccAna_Lin2dTanPar(this.NativeInstance, false);
 		}
 	}
 }

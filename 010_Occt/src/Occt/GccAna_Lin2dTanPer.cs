@@ -59,7 +59,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new GccAna_Lin2dTanPer(this.NativeInstance);
+            return new GccAna_Lin2dTanPer(this.NativeInstance, false);
         }
         #endregion
         #endregion

@@ -57,7 +57,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new GccAna_LinPnt2dBisec(this.NativeInstance);
+            return new GccAna_LinPnt2dBisec(this.NativeInstance, false);
         }
         #endregion
         #endregion

@@ -56,7 +56,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new GccAna_NoSolution(this.NativeInstance);
+            return new GccAna_NoSolution(this.NativeInstance, false);
         }
         #endregion
         #endregion

@@ -55,7 +55,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new GccAna_Pnt2dBisec(this.NativeInstance);
+            return new GccAna_Pnt2dBisec(this.NativeInstance, false);
         }
         #endregion
         #endregion

@@ -54,7 +54,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new GccEnt_BadQualifier(this.NativeInstance);
+            return new GccEnt_BadQualifier(this.NativeInstance, false);
         }
         #endregion
         #endregion

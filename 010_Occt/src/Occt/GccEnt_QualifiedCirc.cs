@@ -53,7 +53,7 @@ namespace Occt
         {
             // The clone wraps the same native object, so it shares that native memory with this
             // instance.
-            return new GccEnt_QualifiedCirc(NativeInstance);
+            return new GccEnt_QualifiedCirc(NativeInstance, false);
         }
 
         #endregion

@@ -56,7 +56,7 @@ namespace Occt
         {
             // The clone wraps the same native object, so it shares that native memory with this
             // instance.
-            return new GccEnt_QualifiedLin(NativeInstance);
+            return new GccEnt_QualifiedLin(NativeInstance, false);
         }
 
         #endregion

@@ -53,7 +53,7 @@ namespace Occt
         {
             // The clone wraps the same native object, so it shares that native memory with this
             // instance.
-            return new GccInt_BHyper(NativeInstance);
+            return new GccInt_BHyper(NativeInstance, false);
         }
 
         #endregion

@@ -25,12 +25,12 @@ namespace Occt
         #endregion
         #region rf.Clone
         /// <summary>
-        /// The clone wraps the same native address with ownership by default, so both wrappers
-        /// point at one object.
+        /// The clone wraps the same native address without owning it, so both wrappers point
+        /// at one object.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new GccInt_BPoint(NativeInstance);
+            return new GccInt_BPoint(NativeInstance, false);
         }
         #endregion
     }

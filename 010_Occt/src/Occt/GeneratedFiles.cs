@@ -33,9 +33,9 @@ namespace Occt
 
         public sealed override unsafe object Clone()
         {
-            // The clone wraps the same native pointer through the single-argument constructor, so
-            // both wrappers share one native sequence.
-            return new TColStd_SequenceOfTransient(NativeInstance);
+            // The clone wraps the same native pointer without owning it, so both wrappers share
+            // one native sequence.
+            return new TColStd_SequenceOfTransient((global::NativeTransientSequence*)NativeInstance, false);
         }
 
         public unsafe int Size
@@ -430,7 +430,7 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            return new Interface_CheckIterator(NativeInstance);
+            return new Interface_CheckIterator(NativeInstance, false);
         }
     }
 

@@ -59,12 +59,12 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The clone shares one native pointer, so disposing either copy frees memory the other
-		/// still holds.
+		/// The clone shares one native pointer, so disposing this wrapper frees memory the
+		/// clone still holds. The clone does not own it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new Geom2dAPI_ExtremaCurveCurve(NativeInstance);
+			return new Geom2dAPI_ExtremaCurveCurve(NativeInstance, false);
 		}
 
 		public unsafe int NbExtrema

@@ -58,9 +58,9 @@ namespace Occt
 		/// <returns>A new object that is a copy of this instance.</returns>
         public override unsafe object Clone()
         {
-            // The copy wraps the same native pointer and owns it by default, so disposing either
-            // copy frees the object the other still uses.
-            return new Geom2dAPI_InterCurveCurve(NativeInstance);
+            // The copy wraps the same native pointer but does not own it, so disposing this
+            // wrapper frees the object the clone still uses.
+            return new Geom2dAPI_InterCurveCurve(NativeInstance,false);
         }
 
 		/// <summary>

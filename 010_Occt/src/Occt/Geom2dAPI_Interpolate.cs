@@ -25,7 +25,7 @@ namespace Occt
   {
   // The clone wraps the same native interpolator, so both wrappers see the same loaded conditions
   // and result.
-  return new Geom2dAPI_Interpolate(this.NativeInstance);
+  return new Geom2dAPI_Interpolate(this.NativeInstance,false);
   }
 
 ///<summary>

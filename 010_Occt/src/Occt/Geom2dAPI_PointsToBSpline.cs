@@ -58,11 +58,10 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone wraps the same native pointer rather than a copy, so both wrappers can reach
-        /// one native object.
+        /// The clone wraps the same native pointer rather than a copy. The clone does not own it.
         /// </summary>
         public override unsafe object Clone() {
-            return new Occt.Geom2dAPI_PointsToBSpline(NativeInstance);
+            return new Occt.Geom2dAPI_PointsToBSpline(NativeInstance, false);
         }
 
         /// <summary>

@@ -81,7 +81,7 @@ namespace Occt
         /// The clone shares the same native pointer rather than copying the object.
         /// </summary>
         public override unsafe object Clone() {
-            return new Occt.Geom2dAPI_ProjectPointOnCurve(NativeInstance);
+            return new Occt.Geom2dAPI_ProjectPointOnCurve(NativeInstance, false);
         }
         #endregion
 

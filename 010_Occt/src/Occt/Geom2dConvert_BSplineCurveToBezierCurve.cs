@@ -20,12 +20,11 @@ namespace Occt
 			return instance == System.IntPtr.Zero ? null : new Geom2dConvert_BSplineCurveToBezierCurve((global::Geom2dConvert_BSplineCurveToBezierCurve*) instance.ToPointer());
 		}
 		/// <summary>
-		/// The clone shares the native pointer, so ownership must rest with only one of the two
-		/// wrappers.
+		/// The clone shares the native pointer. The clone does not own it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new Occt.Geom2dConvert_BSplineCurveToBezierCurve(NativeInstance);
+			return new Occt.Geom2dConvert_BSplineCurveToBezierCurve(NativeInstance, false);
 		}
 		/// <summary>
 		/// TKnots is always a fresh array, and the native call fills it in place.

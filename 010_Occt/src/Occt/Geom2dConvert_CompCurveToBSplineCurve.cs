@@ -22,12 +22,11 @@ namespace Occt
 			return instance == System.IntPtr.Zero ? null : new Geom2dConvert_CompCurveToBSplineCurve((global::Geom2dConvert_CompCurveToBSplineCurve*) instance.ToPointer());
 		}
 		/// <summary>
-		/// The clone shares the native pointer and owns it by default, so disposing both frees it
-		/// twice.
+		/// The clone shares the native pointer but does not own it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new Occt.Geom2dConvert_CompCurveToBSplineCurve(NativeInstance);
+			return new Occt.Geom2dConvert_CompCurveToBSplineCurve(NativeInstance, false);
 		}
 		/// <summary>
 		/// KeepAlive holds the wrapper alive until the native Clear returns.

@@ -22,12 +22,11 @@ namespace Occt
 			return instance == System.IntPtr.Zero ? null : new Geom2dGcc_Circ2d2TanOn((global::Geom2dGcc_Circ2d2TanOn*) instance.ToPointer());
 		}
 		/// <summary>
-		/// The clone wraps the same native pointer and owns it by default, so disposing both frees
-		/// one object twice.
+		/// The clone wraps the same native pointer but does not own it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new Occt.Geom2dGcc_Circ2d2TanOn(NativeInstance);
+			return new Occt.Geom2dGcc_Circ2d2TanOn(NativeInstance, false);
 		}
 	}
 }

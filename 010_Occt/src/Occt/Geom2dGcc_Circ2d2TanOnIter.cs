@@ -48,7 +48,7 @@ public unsafe partial class Geom2dGcc_Circ2d2TanOnIter : NativeHandles.Circ2d2Ta
 	{
 		// The clone wraps the same native pointer rather than copying the object, so it compares
 		// equal to this wrapper.
-		return new Occt.Geom2dGcc_Circ2d2TanOnIter(NativeInstance);
+		return new Occt.Geom2dGcc_Circ2d2TanOnIter(NativeInstance, false);
 	}
 }
 }

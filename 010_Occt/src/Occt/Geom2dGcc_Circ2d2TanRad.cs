@@ -46,7 +46,7 @@ public unsafe partial class Geom2dGcc_Circ2d2TanRad : NativeHandles.Circ2d2TanRa
 	public override object Clone()
 	{
 		// This is a shallow clone: both wrappers share one native pointer and compare equal.
-		return new Occt.Geom2dGcc_Circ2d2TanRad(NativeInstance);
+		return new Occt.Geom2dGcc_Circ2d2TanRad(NativeInstance, false);
 	}
 }
 }

@@ -47,7 +47,7 @@ public unsafe partial class Geom2dGcc_Circ2d3Tan : NativeHandles.Circ2d3TanWrapp
 	{
 		// This is a shallow clone that shares the native pointer, so the two wrappers compare
 		// equal.
-		return new Occt.Geom2dGcc_Circ2d3Tan(NativeInstance);
+		return new Occt.Geom2dGcc_Circ2d3Tan(NativeInstance, false);
 	}
 }
 }

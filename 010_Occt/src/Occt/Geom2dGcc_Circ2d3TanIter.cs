@@ -47,7 +47,7 @@ public unsafe partial class Geom2dGcc_Circ2d3TanIter : NativeHandles.Circ2d3TanI
 	{
 		// This is a shallow clone that shares the native pointer, so the two wrappers compare
 		// equal.
-		return new Occt.Geom2dGcc_Circ2d3TanIter(NativeInstance);
+		return new Occt.Geom2dGcc_Circ2d3TanIter(NativeInstance, false);
 	}
 }
 }

@@ -61,7 +61,7 @@ namespace Occt
         /// <returns>返回克隆版本</returns>
         public override unsafe object Clone()
         {
-			return new Geom2dGcc_Circ2dTanCen(this.NativeInstance);
+			return new Geom2dGcc_Circ2dTanCen(this.NativeInstance, false);
         }
 
 	}

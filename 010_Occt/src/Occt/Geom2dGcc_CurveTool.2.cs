@@ -59,7 +59,7 @@ namespace Occt
 			
 			// Shares NativeInstance rather than copying it, so the clone and the original wrap the
 			// same native object.
-			return new Geom2dGcc_CurveTool(NativeInstance);
+			return new Geom2dGcc_CurveTool(NativeInstance, false);
 			
 		}
 

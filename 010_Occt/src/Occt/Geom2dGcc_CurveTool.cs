@@ -58,7 +58,7 @@ namespace Occt
         /// <returns>返回克隆版本</returns>
         public override unsafe object Clone()
         {
-			return new Geom2dGcc_CurveTool(this.NativeInstance);
+			return new Geom2dGcc_CurveTool(this.NativeInstance, false);
         }
 
 	}

@@ -54,9 +54,9 @@ namespace Occt
 			
 			
 			
-			// The clone shares the same native pointer, so freeing through one leaves the other
-			// dangling.
-			return new Geom2dGcc_FunctionTanCirCu(NativeInstance);
+			// The clone shares the same native pointer, so freeing through one leaves the clone
+			// dangling. The clone does not own it.
+			return new Geom2dGcc_FunctionTanCirCu(NativeInstance, false);
 			
 		}
 

@@ -54,8 +54,8 @@ namespace Occt
 			
 			
 			
-			// Shares the same native pointer; do not let both copies delete it.
-			return new Geom2dGcc_FunctionTanCuCu(NativeInstance);
+			// Shares the same native pointer. The clone does not own it.
+			return new Geom2dGcc_FunctionTanCuCu(NativeInstance, false);
 			
 		}
 

@@ -55,7 +55,7 @@ namespace Occt
 			
 			
 			// The clone aliases the same native object; only one side should delete it.
-			return new Geom2dGcc_FunctionTanCuCuCu(NativeInstance);
+			return new Geom2dGcc_FunctionTanCuCuCu(NativeInstance, false);
 			
 		}
 

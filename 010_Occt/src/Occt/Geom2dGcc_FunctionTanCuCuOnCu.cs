@@ -54,8 +54,8 @@ namespace Occt
 			
 			
 			
-			// Both wrappers then share one native object, so at most one should own it.
-			return new Geom2dGcc_FunctionTanCuCuOnCu(NativeInstance);
+			// The clone does not own it.
+			return new Geom2dGcc_FunctionTanCuCuOnCu(NativeInstance, false);
 			
 		}
 

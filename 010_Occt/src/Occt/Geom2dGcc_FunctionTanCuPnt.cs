@@ -67,7 +67,7 @@ namespace Occt
 		/// </summary>
 		public unsafe override object Clone()
 		{
-			return new Geom2dGcc_FunctionTanCuPnt(this.NativeInstance);
+			return new Geom2dGcc_FunctionTanCuPnt(this.NativeInstance, false);
 		}
 	}
 }

@@ -66,7 +66,7 @@ namespace Occt
 		/// </summary>
 		public unsafe override object Clone()
 		{
-			return new Geom2dGcc_FunctionTanObl(this.NativeInstance);
+			return new Geom2dGcc_FunctionTanObl(this.NativeInstance, false);
 		}
 	}
 }

@@ -66,7 +66,7 @@ namespace Occt
 		/// </summary>
 		public unsafe override object Clone()
 		{
-			return new Geom2dGcc_IsParallel(this.NativeInstance);
+			return new Geom2dGcc_IsParallel(this.NativeInstance, false);
 		}
 	}
 }

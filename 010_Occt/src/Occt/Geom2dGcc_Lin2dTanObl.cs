@@ -36,7 +36,7 @@ namespace Occt
 		public override object Clone()
 		{
 			// The clone shares the same native pointer rather than copying the object.
-			return new Geom2dGcc_Lin2dTanObl(NativeInstance);
+			return new Geom2dGcc_Lin2dTanObl(NativeInstance, false);
 		}
 	}
 }

@@ -36,7 +36,7 @@ namespace Occt
 		{
 			// The clone wraps the same native pointer, so the original and the clone compare
 			// equal.
-			return new Geom2dGcc_Lin2dTanOblIter(NativeInstance);
+			return new Geom2dGcc_Lin2dTanOblIter(NativeInstance, false);
 		}
 	}
 }

@@ -33,7 +33,7 @@ namespace Occt
 		public override object Clone()
 		{
 			// The clone shares this native pointer instead of copying the curve.
-			return new Geom2dGcc_QCurve(NativeInstance);
+			return new Geom2dGcc_QCurve(NativeInstance, false);
 		}
 	}
 }

@@ -35,7 +35,7 @@ namespace Occt
 		public override object Clone()
 		{
 			// The clone points at the same native object, and Equals treats the two as equal.
-			return new Geom2dGcc_QualifiedCurve(NativeInstance);
+			return new Geom2dGcc_QualifiedCurve(NativeInstance, false);
 		}
 	}
 }

@@ -33,7 +33,7 @@ namespace Occt
 		public override object Clone()
 		{
 			// The clone shares the native pointer rather than copying the classifier.
-			return new Geom2dHatch_Classifier(NativeInstance);
+			return new Geom2dHatch_Classifier(NativeInstance, false);
 		}
 	}
 }

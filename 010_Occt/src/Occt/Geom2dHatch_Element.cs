@@ -24,11 +24,10 @@ namespace Occt {
 			return instance == IntPtr.Zero ? null : new Geom2dHatch_Element((global::Geom2dHatch_Element*)instance.ToPointer());
 		}
 		/// <summary>
-		/// The clone wraps the same native address and owns it by default, so two owners can free
-		/// one object.
+		/// The clone wraps the same native address but does not own it.
 		/// </summary>
 		public override unsafe object Clone() {
-			return new Geom2dHatch_Element(NativeInstance);
+			return new Geom2dHatch_Element(NativeInstance, false);
 		}
 	}
 }

@@ -22,10 +22,10 @@ namespace Occt {
 			return instance == IntPtr.Zero ? null : new Geom2dHatch_Elements((global::Geom2dHatch_Elements*)instance.ToPointer());
 		}
 		/// <summary>
-		/// Shares the pointer instead of copying the native object, and the clone also owns it.
+		/// Shares the pointer instead of copying the native object. The clone does not own it.
 		/// </summary>
 		public override unsafe object Clone() {
-			return new Geom2dHatch_Elements(NativeInstance);
+			return new Geom2dHatch_Elements(NativeInstance, false);
 		}
 	}
 }

@@ -23,11 +23,10 @@ namespace Occt {
 			return instance == IntPtr.Zero ? null : new Geom2dHatch_FClass2dOfClassifier((global::Geom2dHatch_FClass2dOfClassifier*)instance.ToPointer());
 		}
 		/// <summary>
-		/// Both the original and the clone hold the same native address and both are marked as
-		/// owners.
+		/// The clone does not own it.
 		/// </summary>
 		public override unsafe object Clone() {
-			return new Geom2dHatch_FClass2dOfClassifier(NativeInstance);
+			return new Geom2dHatch_FClass2dOfClassifier(NativeInstance, false);
 		}
 	}
 }

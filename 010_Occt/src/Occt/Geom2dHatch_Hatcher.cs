@@ -49,7 +49,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Geom2dHatch_Hatcher(NativeInstance);
+            return new Geom2dHatch_Hatcher(NativeInstance, false);
         }
         
         /// <summary>

@@ -22,10 +22,10 @@ namespace Occt {
 			return instance == IntPtr.Zero ? null : new Geom2dHatch_Hatching((global::Geom2dHatch_Hatching*)instance.ToPointer());
 		}
 		/// <summary>
-		/// Reuses the native address rather than copying, and the new wrapper owns it too.
+		/// Reuses the native address rather than copying. The clone does not own it.
 		/// </summary>
 		public override unsafe object Clone() {
-			return new Geom2dHatch_Hatching(NativeInstance);
+			return new Geom2dHatch_Hatching(NativeInstance, false);
 		}
 	}
 }

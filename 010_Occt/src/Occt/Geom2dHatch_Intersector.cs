@@ -48,7 +48,7 @@ public partial class Geom2dHatch_Intersector : global::Occt.Geom2dInt_GInter
   /// </summary>
   public unsafe override global::System.Object Clone()
   {
-    return new global::Occt.Geom2dHatch_Intersector(NativeInstance);
+    return new global::Occt.Geom2dHatch_Intersector(NativeInstance, false);
   }
   
   

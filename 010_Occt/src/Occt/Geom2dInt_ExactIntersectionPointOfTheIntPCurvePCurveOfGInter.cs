@@ -27,7 +27,7 @@ namespace Occt {
 		/// The clone shares the native intersection point and is also marked to delete it.
 		/// </summary>
 		public override unsafe object Clone() {
-			return new Geom2dInt_ExactIntersectionPointOfTheIntPCurvePCurveOfGInter(NativeInstance);
+			return new Geom2dInt_ExactIntersectionPointOfTheIntPCurvePCurveOfGInter(NativeInstance, false);
 		}
 	}
 }

@@ -55,8 +55,8 @@ public partial class Geom2dInt_GInter : NativeHandles.GInterNativeBase
   /// </summary>
   public unsafe override global::System.Object Clone()
   {
-    // Wraps the same native pointer again; both wrappers own it, so disposing both frees it twice.
-    return new global::Occt.Geom2dInt_GInter(NativeInstance);
+    // Wraps the same native pointer again. The clone does not own it.
+    return new global::Occt.Geom2dInt_GInter(NativeInstance, false);
   }
   
 }

@@ -45,7 +45,7 @@ namespace Occt
 		/// </summary>
 		public override object Clone()
 		{
-			return new Geom2dInt_Geom2dCurveTool(NativeInstance);
+			return new Geom2dInt_Geom2dCurveTool(NativeInstance, false);
 		}
 	};
 }

@@ -44,7 +44,7 @@ namespace Occt
 		/// </summary>
 		public override object Clone()
 		{
-			return new Geom2dInt_MyImpParToolOfTheIntersectorOfTheIntConicCurveOfGInter(NativeInstance);
+			return new Geom2dInt_MyImpParToolOfTheIntersectorOfTheIntConicCurveOfGInter(NativeInstance, false);
 		}
 	};
 }

@@ -38,12 +38,12 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The clone wraps the same pointer as this instance. Freeing through one leaves the other
-		/// pointing at released memory.
+		/// The clone wraps the same pointer as this instance. Freeing through one leaves the clone
+		/// pointing at released memory. The clone does not own it.
 		/// </summary>
 		public override object Clone()
 		{
-			return new Geom2dInt_PCLocFOfTheLocateExtPCOfTheProjPCurOfGInter(NativeInstance);
+			return new Geom2dInt_PCLocFOfTheLocateExtPCOfTheProjPCurOfGInter(NativeInstance, false);
 		}
 	};
 }

@@ -40,11 +40,11 @@ namespace Occt
 
 		/// <summary>
 		/// The clone reuses the same native pointer. Disposing one wrapper can free memory the
-		/// other still refers to.
+		/// clone still refers to. The clone does not own it.
 		/// </summary>
 		public override object Clone()
 		{
-			return new Geom2dInt_TheDistBetweenPCurvesOfTheIntPCurvePCurveOfGInter(NativeInstance);
+			return new Geom2dInt_TheDistBetweenPCurvesOfTheIntPCurvePCurveOfGInter(NativeInstance, false);
 		}
 	};
 }

@@ -43,7 +43,7 @@ namespace Occt
 		/// </summary>
 		public override object Clone()
 		{
-			return new Geom2dInt_TheIntConicCurveOfGInter(NativeInstance);
+			return new Geom2dInt_TheIntConicCurveOfGInter(NativeInstance, false);
 		}
 
 		/// <summary>

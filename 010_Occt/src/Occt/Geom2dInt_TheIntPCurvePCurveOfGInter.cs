@@ -41,7 +41,7 @@ namespace Occt
 		/// </summary>
 		public override object Clone()
 		{
-			return new Geom2dInt_TheIntPCurvePCurveOfGInter(NativeInstance);
+			return new Geom2dInt_TheIntPCurvePCurveOfGInter(NativeInstance, false);
 		}
 
 		/// <summary>

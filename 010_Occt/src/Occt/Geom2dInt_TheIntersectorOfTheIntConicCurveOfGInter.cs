@@ -41,7 +41,7 @@ namespace Occt
 		/// </summary>
 		public override object Clone()
 		{
-			return new Geom2dInt_TheIntersectorOfTheIntConicCurveOfGInter(NativeInstance);
+			return new Geom2dInt_TheIntersectorOfTheIntConicCurveOfGInter(NativeInstance, false);
 		}
 
 		/// <summary>

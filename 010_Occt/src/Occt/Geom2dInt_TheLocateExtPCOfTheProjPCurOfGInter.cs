@@ -46,7 +46,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // The clone wraps the same native pointer and does not copy the native object.
-            return new Geom2dInt_TheLocateExtPCOfTheProjPCurOfGInter(NativeInstance);
+            return new Geom2dInt_TheLocateExtPCOfTheProjPCurOfGInter(NativeInstance, false);
         }
     }
 }

@@ -50,7 +50,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // The clone wraps the same native pointer and does not make a deep copy.
-            return new Geom2dInt_ThePolygon2dOfTheIntPCurvePCurveOfGInter(NativeInstance);
+            return new Geom2dInt_ThePolygon2dOfTheIntPCurvePCurveOfGInter(NativeInstance, false);
         }
     }
 }

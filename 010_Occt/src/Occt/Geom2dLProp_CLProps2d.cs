@@ -56,7 +56,7 @@ namespace Occt
         public override Object Clone()
         {
             // The clone wraps the same native object and does not copy it.
-            return new Geom2dLProp_CLProps2d(NativeInstance);
+            return new Geom2dLProp_CLProps2d(NativeInstance, false);
         }
         #endregion
     }

@@ -51,7 +51,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // The clone shares the native pointer, and the native object is not copied.
-            return new Geom2dLProp_CurAndInf2d(NativeInstance);
+            return new Geom2dLProp_CurAndInf2d(NativeInstance, false);
         }
     }
 }

@@ -33,8 +33,8 @@ namespace Occt
         }
         public override object Clone()
         {
-            // Builds a second wrapper from NativeInstance through the one-argument constructor.
-            return new global::Occt.Geom2dLProp_Curve2dTool(NativeInstance);
+            // Builds a second wrapper from NativeInstance without owning it.
+            return new global::Occt.Geom2dLProp_Curve2dTool(NativeInstance, false);
         }
     }
 }

@@ -33,8 +33,8 @@ namespace Occt
         }
         public override object Clone()
         {
-            // Builds another wrapper from NativeInstance through the one-argument constructor.
-            return new global::Occt.Geom2dLProp_FuncCurExt(NativeInstance);
+            // Builds another wrapper from NativeInstance without owning it.
+            return new global::Occt.Geom2dLProp_FuncCurExt(NativeInstance, false);
         }
     }
 }

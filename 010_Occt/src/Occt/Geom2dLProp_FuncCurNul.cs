@@ -33,8 +33,8 @@ namespace Occt
         }
         public override object Clone()
         {
-            // Creates a second wrapper from NativeInstance via the one-argument constructor.
-            return new global::Occt.Geom2dLProp_FuncCurNul(NativeInstance);
+            // Creates a second wrapper from NativeInstance without owning it.
+            return new global::Occt.Geom2dLProp_FuncCurNul(NativeInstance, false);
         }
     }
 }

@@ -33,9 +33,8 @@ namespace Occt
         }
         public override object Clone()
         {
-            // Wraps NativeInstance again through the one-argument constructor, giving a second
-            // wrapper.
-            return new global::Occt.Geom2dLProp_NumericCurInf2d(NativeInstance);
+            // Wraps NativeInstance again without owning it, giving a second wrapper.
+            return new global::Occt.Geom2dLProp_NumericCurInf2d(NativeInstance, false);
         }
     }
 }

@@ -56,13 +56,13 @@ namespace Occt
         }
         
         /// <summary>
-        /// The clone shares the same native object rather than copying it, so disposing either
-        /// wrapper can leave the other pointing at freed memory if both own it.
+        /// The clone shares the same native object rather than copying it. The clone does not
+        /// own it.
         /// </summary>
         public override unsafe object Clone()
         {
 #line 4966 ""
-            return new global::Occt.GeomAPI_IntSS(this.NativeInstance);
+            return new global::Occt.GeomAPI_IntSS(this.NativeInstance, false);
         }
 	
         public unsafe bool IsDone

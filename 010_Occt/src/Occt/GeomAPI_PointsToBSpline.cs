@@ -58,13 +58,12 @@ namespace Occt
         }
         
         /// <summary>
-        /// The clone shares the native pointer and, through the default constructor, also owns it;
-        /// disposing both wrappers frees the same memory twice.
+        /// The clone shares the native pointer but does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
 #line 23410 ""
-            return new global::Occt.GeomAPI_PointsToBSpline(this.NativeInstance);
+            return new global::Occt.GeomAPI_PointsToBSpline(this.NativeInstance, false);
         }
 	/// <summary>
         /// Initializes an approximation algorithm for reducing

@@ -48,7 +48,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new GeomAPI_PointsToBSplineSurface(this.NativeInstance);
+            return new GeomAPI_PointsToBSplineSurface(this.NativeInstance, false);
         }
 
         /// <summary>

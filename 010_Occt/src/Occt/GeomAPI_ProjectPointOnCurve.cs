@@ -63,12 +63,12 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone wraps the same pointer, and this overload is the owning one. Both wrappers
-        /// then own one native object, so disposing both would delete it twice.
+        /// The clone wraps the same pointer, and this overload is the owning one. The clone
+        /// does not own it.
         /// </summary>
         public override object Clone()
         {
-            return new GeomAPI_ProjectPointOnCurve(NativeInstance);
+            return new GeomAPI_ProjectPointOnCurve(NativeInstance, false);
         }
 
         /// <summary>

@@ -44,7 +44,7 @@ namespace Occt
 
         public override unsafe object Clone ()
         {
-            return new GeomFill_AppSurf (NativeInstance);
+            return new GeomFill_AppSurf (NativeInstance, false);
         }
     }
 

@@ -56,7 +56,7 @@ namespace Occt
         {
             // The result wraps the value of NativeInstance, which is not the _NativeInstance field
             // read by this class's own code.
-            return new GeomFill_ConstrainedFilling(NativeInstance);
+            return new GeomFill_ConstrainedFilling(NativeInstance, false);
         }
 	}
 }

@@ -56,7 +56,7 @@ namespace Occt
         public override object Clone()
         {
             // The result wraps the value of NativeInstance, not the base _NativeInstance field.
-            return new GeomFill_Coons(NativeInstance);
+            return new GeomFill_Coons(NativeInstance, false);
         }
 	}
 }

@@ -54,7 +54,7 @@ namespace Occt
         public override object Clone()
         {
             // The result wraps the value of NativeInstance, not the base _NativeInstance field.
-            return new GeomFill_CornerState(NativeInstance);
+            return new GeomFill_CornerState(NativeInstance, false);
         }
 	}
 }

@@ -55,7 +55,7 @@ namespace Occt
         {
             // The result wraps the value of NativeInstance, which is not the _NativeInstance field
             // read in the base code.
-            return new GeomFill_Filling(NativeInstance);
+            return new GeomFill_Filling(NativeInstance, false);
         }
 	}
 }

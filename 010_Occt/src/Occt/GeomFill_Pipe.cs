@@ -49,12 +49,12 @@ namespace Occt {
         }
 
         /// <summary>
-        /// The clone shares the native pointer rather than copying the object, so disposing either
-        /// wrapper affects both.
+        /// The clone shares the native pointer rather than copying the object, so disposing this
+        /// wrapper affects both. The clone does not own it.
         /// </summary>
         public override object Clone()
         {
-            return new GeomFill_Pipe ( NativeInstance );
+            return new GeomFill_Pipe ( NativeInstance, false );
         }
     }
 }

@@ -54,7 +54,7 @@ namespace Occt {
         /// </summary>
         public override object Clone()
         {
-            return new GeomFill_PlanFunc ( NativeInstance );
+            return new GeomFill_PlanFunc ( NativeInstance, false );
         }
     }
 }

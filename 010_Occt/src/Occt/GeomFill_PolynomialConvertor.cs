@@ -56,7 +56,7 @@ namespace Occt {
         /// </summary>
         public override object Clone()
         {
-            return new GeomFill_PolynomialConvertor ( NativeInstance );
+            return new GeomFill_PolynomialConvertor ( NativeInstance, false );
         }
     }
 }

@@ -55,7 +55,7 @@ namespace Occt {
         /// </summary>
         public override object Clone()
         {
-            return new GeomFill_QuasiAngularConvertor ( NativeInstance );
+            return new GeomFill_QuasiAngularConvertor ( NativeInstance, false );
         }
     }
 }

@@ -47,12 +47,12 @@ namespace Occt {
         }
 
         /// <summary>
-        /// The clone shares the native pointer, so disposing one wrapper leaves the other pointing
-        /// at freed memory.
+        /// The clone shares the native pointer, so disposing one wrapper leaves the clone pointing
+        /// at freed memory. The clone does not own it.
         /// </summary>
         public override object Clone()
         {
-            return new GeomFill_SectionPlacement ( NativeInstance );
+            return new GeomFill_SectionPlacement ( NativeInstance, false );
         }
     }
 }

@@ -32,6 +32,6 @@ namespace Occt
 		/// on the constructor that receives it.
 		/// </summary>
 		public override unsafe Object Clone()
-		{return new GeomInt_BSpParLeastSquareOfMyBSplGradientOfTheComputeLineOfWLApprox(NativeInstance);}
+		{return new GeomInt_BSpParLeastSquareOfMyBSplGradientOfTheComputeLineOfWLApprox(NativeInstance, false);}
 	}
 }

@@ -35,6 +35,6 @@ namespace Occt
 		/// native address.
 		/// </summary>
 		public override unsafe Object Clone()
-		{return new GeomInt_Gradient_BFGSOfMyGradientOfTheComputeLineBezierOfWLApprox(NativeInstance);}
+		{return new GeomInt_Gradient_BFGSOfMyGradientOfTheComputeLineBezierOfWLApprox(NativeInstance, false);}
 	}
 }

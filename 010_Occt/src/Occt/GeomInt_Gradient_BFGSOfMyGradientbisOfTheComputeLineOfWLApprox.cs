@@ -33,6 +33,6 @@ namespace Occt
 		/// depends on that constructor.
 		/// </summary>
 		public override unsafe Object Clone()
-		{return new GeomInt_Gradient_BFGSOfMyGradientbisOfTheComputeLineOfWLApprox(NativeInstance);}
+		{return new GeomInt_Gradient_BFGSOfMyGradientbisOfTheComputeLineOfWLApprox(NativeInstance, false);}
 	}
 }

@@ -25,7 +25,7 @@ namespace Occt
 		/// The clone is constructed from the current native pointer.
 		/// </summary>
 		public override unsafe Object Clone()
-		{return new GeomInt_IntSS(NativeInstance);}
+		{return new GeomInt_IntSS(NativeInstance, false);}
 		/// Returns True if the intersection is done
 		public unsafe Boolean IsDone
 		{

@@ -24,7 +24,7 @@ namespace Occt
 		/// The clone is built from the current native pointer.
 		/// </summary>
 		public override unsafe Object Clone()
-		{return new GeomInt_LineConstructor(NativeInstance);}
+		{return new GeomInt_LineConstructor(NativeInstance, false);}
 		/// Returns True if the line constructor completed correctly.
 		public unsafe Boolean IsDone
 		{

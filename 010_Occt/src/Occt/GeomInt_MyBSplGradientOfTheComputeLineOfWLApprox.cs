@@ -69,7 +69,7 @@ public unsafe partial class GeomInt_MyBSplGradientOfTheComputeLineOfWLApprox:Nat
     
     /// <summary>
     /// <para>A copy of this instance is made and the function returns a reference to this copy.</para>
-    /// <para>If called from a derived class, this function will call the derived class's copy constructor,</para>
+    /// <para>If called from a derived class, this function will call the derived class's copy constructor The clone does not own it.</para>
     /// <para> and will return the pointer to the derived class as a pointer to this base class.</para>
     /// <para>This provides for a safe way to call the copy constructor of a derived class through a pointer to its base class.</para>
     /// </summary>
@@ -77,7 +77,7 @@ public unsafe partial class GeomInt_MyBSplGradientOfTheComputeLineOfWLApprox:Nat
     public override object Clone()
     {
         // The copy wraps the same native address, so it compares equal to this instance.
-        return new GeomInt_MyBSplGradientOfTheComputeLineOfWLApprox(NativeInstance);
+        return new GeomInt_MyBSplGradientOfTheComputeLineOfWLApprox(NativeInstance, false);
     }
 }
 }

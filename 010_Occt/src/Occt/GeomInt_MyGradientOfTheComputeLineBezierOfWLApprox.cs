@@ -55,9 +55,9 @@ namespace Occt
 			}
 		}
 		/// <summary>
-		/// The clone wraps the same native pointer, so both wrappers compare equal and can each
-		/// free it when they own it.
+		/// The clone wraps the same native pointer, so both wrappers compare equal; the clone
+		/// does not own it.
 		/// </summary>
-		public override unsafe object Clone() { return new GeomInt_MyGradientOfTheComputeLineBezierOfWLApprox(NativeInstance); }
+		public override unsafe object Clone() { return new GeomInt_MyGradientOfTheComputeLineBezierOfWLApprox(NativeInstance, false); }
 	} // end class GeomInt_MyGradientOfTheComputeLineBezierOfWLApprox
 } // end namespace Occt

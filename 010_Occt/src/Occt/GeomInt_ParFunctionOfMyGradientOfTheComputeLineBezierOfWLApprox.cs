@@ -53,9 +53,9 @@ namespace Occt
 			}
 		}
 		/// <summary>
-		/// Clone shares the native pointer, so disposing one owning copy leaves the other pointing
-		/// at freed memory.
+		/// Clone shares the native pointer, so disposing this wrapper leaves the clone pointing at
+		/// freed memory. The clone does not own it.
 		/// </summary>
-		public override unsafe object Clone() { return new GeomInt_ParFunctionOfMyGradientOfTheComputeLineBezierOfWLApprox(NativeInstance); }
+		public override unsafe object Clone() { return new GeomInt_ParFunctionOfMyGradientOfTheComputeLineBezierOfWLApprox(NativeInstance, false); }
 	} // end class GeomInt_ParFunctionOfMyGradientOfTheComputeLineBezierOfWLApprox
 } // end namespace Occt

@@ -55,6 +55,6 @@ namespace Occt
 		/// <summary>
 		/// The clone points at the same native object, so both wrappers compare equal by pointer.
 		/// </summary>
-		public override unsafe object Clone() { return new GeomInt_ParFunctionOfMyGradientbisOfTheComputeLineOfWLApprox(NativeInstance); }
+		public override unsafe object Clone() { return new GeomInt_ParFunctionOfMyGradientbisOfTheComputeLineOfWLApprox(NativeInstance, false); }
 	} // end class GeomInt_ParFunctionOfMyGradientbisOfTheComputeLineOfWLApprox
 } // end namespace Occt

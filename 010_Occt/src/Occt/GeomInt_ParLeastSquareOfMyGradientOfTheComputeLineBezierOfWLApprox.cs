@@ -53,9 +53,8 @@ namespace Occt
 			}
 		}
 		/// <summary>
-		/// Clone shares the address instead of copying; two owning wrappers would free the same
-		/// native object twice.
+		/// Clone shares the address instead of copying. The clone does not own it.
 		/// </summary>
-		public override unsafe object Clone() { return new GeomInt_ParLeastSquareOfMyGradientOfTheComputeLineBezierOfWLApprox(NativeInstance); }
+		public override unsafe object Clone() { return new GeomInt_ParLeastSquareOfMyGradientOfTheComputeLineBezierOfWLApprox(NativeInstance, false); }
 	} // end class GeomInt_ParLeastSquareOfMyGradientOfTheComputeLineBezierOfWLApprox
 } // end namespace Occt

@@ -54,8 +54,8 @@ namespace Occt
 			}
 		}
 		/// <summary>
-		/// The clone wraps the same address; if both copies own it, it is released twice.
+		/// The clone wraps the same address. The clone does not own it.
 		/// </summary>
-		public override unsafe object Clone() { return new GeomInt_ParLeastSquareOfMyGradientbisOfTheComputeLineOfWLApprox(NativeInstance); }
+		public override unsafe object Clone() { return new GeomInt_ParLeastSquareOfMyGradientbisOfTheComputeLineOfWLApprox(NativeInstance, false); }
 	} // end class GeomInt_ParLeastSquareOfMyGradientbisOfTheComputeLineOfWLApprox
 } // end namespace Occt

@@ -53,9 +53,9 @@ namespace Occt
 			}
 		}
 		/// <summary>
-		/// The clone shares the native pointer rather than copying the object, so only one of the
-		/// two wrappers should own it.
+		/// The clone shares the native pointer rather than copying the object. The clone does not
+		/// own it.
 		/// </summary>
-		public override unsafe object Clone() { return new GeomInt_ParameterAndOrientation(NativeInstance); }
+		public override unsafe object Clone() { return new GeomInt_ParameterAndOrientation(NativeInstance, false); }
 	} // end class GeomInt_ParameterAndOrientation
 } // end namespace Occt

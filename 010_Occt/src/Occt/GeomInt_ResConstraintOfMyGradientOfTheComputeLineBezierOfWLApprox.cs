@@ -38,9 +38,8 @@ namespace Occt
 
 		public override unsafe Object Clone ()
 		{
-			// The clone shares the same native pointer and also owns it, so disposing both would
-			// free it twice.
-			return new GeomInt_ResConstraintOfMyGradientOfTheComputeLineBezierOfWLApprox (this.NativeInstance);
+			// The clone shares the same native pointer but does not own it.
+			return new GeomInt_ResConstraintOfMyGradientOfTheComputeLineBezierOfWLApprox (this.NativeInstance, false);
 		}
 		
 	}

@@ -39,9 +39,8 @@ namespace Occt
 
 		public override unsafe Object Clone ()
 		{
-			// The clone shares the same native pointer and owns it too, so disposing both would
-			// free it twice.
-			return new GeomInt_ResConstraintOfMyGradientbisOfTheComputeLineOfWLApprox (this.NativeInstance);
+			// The clone shares the same native pointer but does not own it.
+			return new GeomInt_ResConstraintOfMyGradientbisOfTheComputeLineOfWLApprox (this.NativeInstance, false);
 		}
 		
 	}

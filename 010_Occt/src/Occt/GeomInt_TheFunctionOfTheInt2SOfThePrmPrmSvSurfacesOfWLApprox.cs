@@ -44,7 +44,7 @@ namespace Occt
 		{
 			// The clone wraps the same native pointer, so it shares that object rather than
 			// copying it.
-			return new GeomInt_TheFunctionOfTheInt2SOfThePrmPrmSvSurfacesOfWLApprox (this.NativeInstance);
+			return new GeomInt_TheFunctionOfTheInt2SOfThePrmPrmSvSurfacesOfWLApprox (this.NativeInstance, false);
 		}
 		
 	}

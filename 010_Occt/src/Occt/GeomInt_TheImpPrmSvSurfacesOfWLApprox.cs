@@ -44,9 +44,9 @@ namespace Occt
             return result;
         }
         /// <summary>
-        /// The copy shares the same native pointer rather than duplicating the native object, so
-        /// two wrappers can own one object.
+        /// The copy shares the same native pointer rather than duplicating the native object.
+        /// The clone does not own it.
         /// </summary>
-        public override unsafe object Clone() { return new GeomInt_TheImpPrmSvSurfacesOfWLApprox(NativeInstance); }
+        public override unsafe object Clone() { return new GeomInt_TheImpPrmSvSurfacesOfWLApprox(NativeInstance, false); }
     }
 }

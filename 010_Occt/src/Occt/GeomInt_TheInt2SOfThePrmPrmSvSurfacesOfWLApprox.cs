@@ -42,9 +42,9 @@ namespace Occt
             return result;
         }
         /// <summary>
-        /// The clone wraps the same native pointer, so disposing one owning copy leaves the other
-        /// dangling.
+        /// The clone wraps the same native pointer, so disposing this wrapper leaves the clone
+        /// dangling. The clone does not own it.
         /// </summary>
-        public override unsafe object Clone() { return new GeomInt_TheInt2SOfThePrmPrmSvSurfacesOfWLApprox(NativeInstance); }
+        public override unsafe object Clone() { return new GeomInt_TheInt2SOfThePrmPrmSvSurfacesOfWLApprox(NativeInstance, false); }
     }
 }

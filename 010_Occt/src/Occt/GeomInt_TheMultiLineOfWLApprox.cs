@@ -42,10 +42,9 @@ namespace Occt
             return result;
         }
         /// <summary>
-        /// Shares the native pointer instead of copying the multi-line, so only one copy should own
-        /// it.
+        /// Shares the native pointer instead of copying the multi-line. The clone does not own it.
         /// </summary>
-        public override unsafe object Clone() { return new GeomInt_TheMultiLineOfWLApprox(NativeInstance); }
+        public override unsafe object Clone() { return new GeomInt_TheMultiLineOfWLApprox(NativeInstance, false); }
 
         /// <summary>
         /// Each property read calls native code, then keeps this wrapper alive until the call

@@ -59,7 +59,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new GeomInt_ThePrmPrmSvSurfacesOfWLApprox(this.NativeInstance);
+            return new GeomInt_ThePrmPrmSvSurfacesOfWLApprox(this.NativeInstance, false);
         }
     }
 }

@@ -58,7 +58,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new GeomInt_TheZerImpFuncOfTheImpPrmSvSurfacesOfWLApprox(this.NativeInstance);
+            return new GeomInt_TheZerImpFuncOfTheImpPrmSvSurfacesOfWLApprox(this.NativeInstance, false);
         }
     }
 }

@@ -57,7 +57,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new GeomInt_WLApprox(this.NativeInstance);
+            return new GeomInt_WLApprox(this.NativeInstance, false);
         }
     }
 }

@@ -39,7 +39,7 @@ namespace Occt
 
         public override unsafe object Clone ()
         {
-            return new GeomLProp_CLProps(NativeInstance);
+            return new GeomLProp_CLProps(NativeInstance, false);
         }
 
     }

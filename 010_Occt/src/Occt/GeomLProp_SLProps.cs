@@ -41,9 +41,8 @@ namespace Occt
 		// Clone
 		public override unsafe object Clone()
 		{
-			// The clone wraps the same native pointer with ownership, so both wrappers will try to
-			// free it; dispose only one of them.
-			return new GeomLProp_SLProps( NativeInstance );
+			// The clone wraps the same native pointer without owning it.
+			return new GeomLProp_SLProps( NativeInstance, false );
 		}
 
 		#endregion

@@ -40,7 +40,7 @@ namespace Occt
 
         public override unsafe object Clone ()
         {
-            return new GeomLProp_SurfaceTool(NativeInstance);
+            return new GeomLProp_SurfaceTool(NativeInstance, false);
         }
 
     }

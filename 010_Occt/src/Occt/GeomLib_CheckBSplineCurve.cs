@@ -57,7 +57,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new GeomLib_CheckBSplineCurve(this.NativeInstance);
+            return new GeomLib_CheckBSplineCurve(this.NativeInstance, false);
         }
 
         public unsafe bool IsDone

@@ -56,7 +56,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new GeomLib_CheckCurveOnSurface(this.NativeInstance);
+            return new GeomLib_CheckCurveOnSurface(this.NativeInstance, false);
         }
     }
 }

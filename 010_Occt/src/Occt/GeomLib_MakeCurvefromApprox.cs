@@ -39,7 +39,7 @@ namespace Occt
 
         public override unsafe object Clone ()
         {
-            return new GeomLib_MakeCurvefromApprox(NativeInstance);
+            return new GeomLib_MakeCurvefromApprox(NativeInstance, false);
         }
     }
 }

@@ -39,7 +39,7 @@ namespace Occt
 
         public override unsafe object Clone ()
         {
-            return new GeomPlate_Aij(NativeInstance);
+            return new GeomPlate_Aij(NativeInstance, false);
         }
 
     }

@@ -35,7 +35,7 @@ namespace Occt
         /// </summary>
         public sealed override object Clone()
         {
-            return new GeomPlate_Array1OfHCurve(NativeInstance);
+            return new GeomPlate_Array1OfHCurve((global::Array1Native*)NativeInstance, false);
         }
 
         public int Size

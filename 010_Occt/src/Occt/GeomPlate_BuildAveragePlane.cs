@@ -34,12 +34,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// Shares the native builder instead of copying it; both wrappers then own and may delete
-        /// the same pointer.
+        /// Shares the native builder instead of copying it. The clone does not own it.
         /// </summary>
         public override object Clone()
         {
-            return new GeomPlate_BuildAveragePlane(NativeInstance);
+            return new GeomPlate_BuildAveragePlane(NativeInstance, false);
         }
 
         public bool IsPlane

@@ -66,7 +66,7 @@ namespace Occt
 			/// </summary>
 			public override unsafe Object Clone()
 			{
-				return new GeomPlate_MakeApprox(NativeInstance);
+				return new GeomPlate_MakeApprox(NativeInstance, false);
 			}
 			
 			public unsafe double ApproxError
@@ -154,7 +154,7 @@ namespace Occt
 			/// </summary>
 			public override unsafe Object Clone()
 			{
-				return new GeomPlate_PlateG0Criterion(NativeInstance);
+				return new GeomPlate_PlateG0Criterion(NativeInstance, false);
 			}
 			
 	} // end class GeomPlate_PlateG0Criterion
@@ -216,7 +216,7 @@ namespace Occt
 			/// </summary>
 			public override unsafe Object Clone()
 			{
-				return new GeomPlate_PlateG1Criterion(NativeInstance);
+				return new GeomPlate_PlateG1Criterion(NativeInstance, false);
 			}
 			
 	} // end class GeomPlate_PlateG1Criterion

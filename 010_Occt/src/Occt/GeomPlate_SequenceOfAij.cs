@@ -46,7 +46,7 @@ namespace Occt
         /// </summary>
         public sealed override object Clone()
         {
-            return new GeomPlate_SequenceOfAij(NativeInstance);
+            return new GeomPlate_SequenceOfAij(NativeInstance, false);
         }
 
         public int Size

@@ -64,7 +64,7 @@ namespace Occt
 			/// </summary>
 			public override unsafe Object Clone()
 			{
-				return new GeomTools_Curve2dSet(NativeInstance);
+				return new GeomTools_Curve2dSet(NativeInstance, false);
 			}
 			
 			public unsafe void Clear()

@@ -64,7 +64,7 @@ namespace Occt
 			/// </summary>
 			public override unsafe Object Clone()
 			{
-				return new GeomTools_CurveSet(NativeInstance);
+				return new GeomTools_CurveSet(NativeInstance, false);
 			}
 			
 			public unsafe void Clear()

@@ -64,7 +64,7 @@ namespace Occt
 			/// </summary>
 			public override unsafe Object Clone()
 			{
-				return new GeomTools_SurfaceSet(NativeInstance);
+				return new GeomTools_SurfaceSet(NativeInstance, false);
 			}
 			
 			public unsafe void Clear()

@@ -34,9 +34,8 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            // The clone shares the native array and also owns it, so releasing both copies would
-            // delete the same memory twice.
-            return new Graphic3d_Array1OfAttribute(NativeInstance);
+            // The clone shares the native array but does not own it.
+            return new Graphic3d_Array1OfAttribute(NativeInstance, false);
         }
 
         /// <summary>

@@ -30,9 +30,8 @@ namespace Occt
 
         public override object Clone()
         {
-            // The clone shares and owns the same native pointer, so releasing both would delete it
-            // twice.
-            return new Graphic3d_Attribute(NativeInstance);
+            // The clone shares the same native pointer without owning it.
+            return new Graphic3d_Attribute(NativeInstance, false);
         }
 
         /// <summary>

@@ -36,13 +36,12 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares this native pointer and owns it too, so disposing both frees the same
-        /// object twice.
+        /// The clone shares this native pointer but does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
             var ptr = NativeInstance;
-            return new Graphic3d_BSDF(ptr);
+            return new Graphic3d_BSDF(ptr, false);
         }
     }
 }

@@ -44,10 +44,10 @@ namespace Occt
 			return new Graphic3d_BndBox4f((NativeHandle24 *)instance.ToPointer());
 		}
 		/// <summary>
-		/// The clone shares the native box with the original, and both will try to free it.
+		/// The clone shares the native box with the original. The clone does not own it.
 		/// </summary>
 		public override unsafe System.Object Clone() {
-			return new Graphic3d_BndBox4f(NativeInstance);
+			return new Graphic3d_BndBox4f((global::NativeHandle24*)NativeInstance, false);
 		}
 	}
 }

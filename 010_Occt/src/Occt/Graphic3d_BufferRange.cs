@@ -34,9 +34,9 @@ namespace Occt
 
         public override object Clone()
         {
-            // The clone shares the same native pointer and also owns it, so disposing either one
-            // deletes memory the other still points at.
-            return new Graphic3d_BufferRange(NativeInstance);
+            // The clone shares the same native pointer but does not own it, so disposing this
+            // wrapper deletes memory the clone still points at.
+            return new Graphic3d_BufferRange(NativeInstance, false);
         }
 
         /// <summary>

@@ -55,7 +55,7 @@ namespace Occt
         
         public override unsafe object Clone()
         {
-            return new Graphic3d_GraduatedTrihedron(this.NativeInstance);
+            return new Graphic3d_GraduatedTrihedron((global::Graphic3d_GraduatedTrihedron*)this.NativeInstance, false);
         }
     }
 }

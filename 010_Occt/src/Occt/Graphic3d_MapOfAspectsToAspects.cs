@@ -42,7 +42,7 @@ namespace Occt
 		/// Wraps the same native map, so the clone and the original share all their contents.
 		/// </summary>
 		public sealed override unsafe System.Object Clone() {
-			return new Graphic3d_MapOfAspectsToAspects(NativeInstance);
+			return new Graphic3d_MapOfAspectsToAspects((global::daw*)NativeInstance, false);
 		}
 
 		/// <summary>

@@ -49,7 +49,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Graphic3d_Mat4d(NativeInstance);
+            return new Graphic3d_Mat4d((global::NativeMat4d*)NativeInstance, false);
         }
 
 	}

@@ -26,12 +26,11 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The clone shares the native material, and by default it owns it as well, so disposing
-		/// both frees the same memory twice.
+		/// The clone shares the native material. The clone does not own it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new Graphic3d_MaterialAspect(_NativeInstance);
+			return new Graphic3d_MaterialAspect(_NativeInstance, false);
 		}
 
 		

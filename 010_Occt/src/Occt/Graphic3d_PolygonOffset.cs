@@ -39,12 +39,12 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone wraps the same native pointer, so both wrappers refer to one object, and each
-        /// may try to free it.
+        /// The clone wraps the same native pointer, so both wrappers refer to one object; the
+        /// clone does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Graphic3d_PolygonOffset(NativeInstance);
+            return new Graphic3d_PolygonOffset(NativeInstance, false);
         }
     }
 }

@@ -26,11 +26,11 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The clone shares the same vector memory and owns it by default.
+		/// The clone shares the same vector memory but does not own it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new Graphic3d_Vec2(_NativeInstance);
+			return new Graphic3d_Vec2(_NativeInstance, false);
 		}
 
 		

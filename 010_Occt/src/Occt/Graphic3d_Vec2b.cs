@@ -42,7 +42,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Graphic3d_Vec2b(NativeInstance);
+            return new Graphic3d_Vec2b((global::NativeVec2bData*)NativeInstance, false);
         }
         #endregion
         /// <summary>

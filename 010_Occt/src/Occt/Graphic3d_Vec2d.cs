@@ -46,7 +46,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Graphic3d_Vec2d(NativeInstance);
+            return new Graphic3d_Vec2d((global::NativeVec2dData*)NativeInstance, false);
         }
         #endregion
         /// <summary>

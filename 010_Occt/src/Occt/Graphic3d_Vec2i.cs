@@ -43,7 +43,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Graphic3d_Vec2i(NativeInstance);
+            return new Graphic3d_Vec2i(NativeInstance, false);
         }
         #endregion
         /// <summary>

@@ -42,7 +42,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Graphic3d_Vec2u(NativeInstance);
+            return new Graphic3d_Vec2u((global::NativeVec2uData*)NativeInstance, false);
         }
         #endregion
         /// <summary>

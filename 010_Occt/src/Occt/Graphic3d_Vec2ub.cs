@@ -42,7 +42,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Graphic3d_Vec2ub(NativeInstance);
+            return new Graphic3d_Vec2ub((global::NativeVec2ubData*)NativeInstance, false);
         }
         #endregion
         /// <summary>

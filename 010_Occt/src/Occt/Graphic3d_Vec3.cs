@@ -30,7 +30,7 @@ namespace Occt {
         public override unsafe object Clone() {
             // The copy wraps the same native memory, so writes through either wrapper are seen by
             // both.
-            return new Graphic3d_Vec3(NativeInstance);
+            return new Graphic3d_Vec3((global::FloatVec3Native*)NativeInstance, false);
         }
 
         /// <summary>

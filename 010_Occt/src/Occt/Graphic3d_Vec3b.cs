@@ -36,12 +36,12 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares the same native memory and does not copy it; two owners would each try
-        /// to free it.
+        /// The clone shares the same native memory and does not copy it. The clone does not own
+        /// it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Graphic3d_Vec3b(NativeInstance);
+            return new Graphic3d_Vec3b((global::NativeVec3b*)NativeInstance, false);
         }
 
         /// <summary>

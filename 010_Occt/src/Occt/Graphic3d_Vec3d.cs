@@ -32,7 +32,7 @@ namespace Occt {
         #region methods
         public override unsafe Object Clone() {
             // The copy wraps the same native memory; it is not a deep copy.
-            return new Graphic3d_Vec3d(NativeInstance);
+            return new Graphic3d_Vec3d((global::DoubleVec3Native*)NativeInstance, false);
         }
 
         #endregion

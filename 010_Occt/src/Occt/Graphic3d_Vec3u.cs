@@ -32,7 +32,7 @@ namespace Occt {
 
         public override unsafe Object Clone() {
             // The copy wraps the same native memory; it is not a deep copy.
-            return new Graphic3d_Vec3u(NativeInstance);
+            return new Graphic3d_Vec3u((global::UIntVec3Native*)NativeInstance, false);
         }
 
         #endregion

@@ -37,12 +37,12 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares the same native memory and does not copy it; two owning wrappers over
-        /// one pointer would both try to free it.
+        /// The clone shares the same native memory and does not copy it. The clone does not own
+        /// it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Graphic3d_Vec3ub(NativeInstance);
+            return new Graphic3d_Vec3ub((global::NativeVec3ub*)NativeInstance, false);
         }
 
         /// <summary>

@@ -43,7 +43,7 @@ namespace Occt
 		/// </summary>
 		public override object Clone()
 		{
-			return new Graphic3d_Vec4(NativeInstance);
+			return new Graphic3d_Vec4((global::NativeFloat4*)NativeInstance, false);
 		}
 
         public static Int32 Length

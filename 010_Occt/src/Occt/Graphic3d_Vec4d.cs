@@ -41,7 +41,7 @@ namespace Occt
 		/// </summary>
 		public override object Clone()
 		{
-			return new Graphic3d_Vec4d(NativeInstance);
+			return new Graphic3d_Vec4d((global::NativeDouble4*)NativeInstance, false);
 		}
 
         /// <summary>

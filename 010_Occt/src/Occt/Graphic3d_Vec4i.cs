@@ -39,7 +39,7 @@ namespace Occt
 		/// </summary>
 		public override object Clone()
 		{
-			return new Graphic3d_Vec4i(NativeInstance);
+			return new Graphic3d_Vec4i((global::NativeInt4*)NativeInstance, false);
 		}
 
         /// <summary>

@@ -39,7 +39,7 @@ namespace Occt
 		/// </summary>
 		public override object Clone()
 		{
-			return new Graphic3d_Vec4u(NativeInstance);
+			return new Graphic3d_Vec4u((global::NativeUInt4*)NativeInstance, false);
 		}
 
         /// <summary>

@@ -56,7 +56,7 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            return new Graphic3d_ZLayerSettings(this.NativeInstance);
+            return new Graphic3d_ZLayerSettings(this.NativeInstance, false);
         }
 
         /// <summary>

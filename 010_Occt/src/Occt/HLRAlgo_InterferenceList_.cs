@@ -57,7 +57,7 @@ namespace Occt
         /// </summary>
         public sealed override unsafe object Clone()
         {
-            return new HLRAlgo_InterferenceList(this.NativeInstance);
+            return new HLRAlgo_InterferenceList(this.NativeInstance, false);
         }
 
         public unsafe int Size

@@ -56,7 +56,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new HLRAlgo_Interference(this.NativeInstance);
+            return new HLRAlgo_Interference(this.NativeInstance, false);
         }
     }
 }

@@ -52,7 +52,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new HLRAlgo_Projector(this.NativeInstance);
+            return new HLRAlgo_Projector(this.NativeInstance, false);
         }
 
         /// <summary>

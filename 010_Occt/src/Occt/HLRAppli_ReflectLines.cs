@@ -47,7 +47,7 @@ namespace Occt
 
 		public override unsafe Object Clone()
 		{
-			return new HLRAppli_ReflectLines(NativeInstance);
+			return new HLRAppli_ReflectLines(NativeInstance, false);
 		}
 	}
 }

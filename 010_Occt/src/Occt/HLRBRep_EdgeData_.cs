@@ -52,7 +52,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new HLRBRep_EdgeData(this.NativeInstance);
+            return new HLRBRep_EdgeData(this.NativeInstance, false);
         }
     }
 }

@@ -35,8 +35,8 @@ public unsafe partial class HLRBRep_HLRToShape : NativeHandles.HlrToShapeOwner
 	
 	public override object Clone()
 	{
-		// Both wrappers point at one native object, so only one of them should own it.
-		return new HLRBRep_HLRToShape(NativeInstance);
+		// Both wrappers point at one native object. The clone does not own it.
+		return new HLRBRep_HLRToShape(NativeInstance, false);
 	}
 }
 }

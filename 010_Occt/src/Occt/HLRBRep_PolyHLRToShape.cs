@@ -34,8 +34,8 @@ public unsafe partial class HLRBRep_PolyHLRToShape : NativeHandles.PolyHlrToShap
 	
 	public override object Clone()
 	{
-		// The clone shares the native object, so at most one wrapper should own it.
-		return new HLRBRep_PolyHLRToShape(NativeInstance);
+		// The clone shares the native object but does not own it.
+		return new HLRBRep_PolyHLRToShape(NativeInstance, false);
 	}
 	
 	/// <summary>

@@ -63,7 +63,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new HLRBRep_SeqOfShapeBounds(this.NativeInstance);
+            return new HLRBRep_SeqOfShapeBounds(this.NativeInstance, false);
         }
         
         /// <summary>

@@ -33,9 +33,8 @@ namespace Occt
         }        
         public override unsafe object Clone()
         {
-            // Both the clone and the original own the same pointer and will each delete it when
-            // released.
-            return new HLRBRep_ShapeBounds(this.NativeInstance);
+            // The clone does not own it.
+            return new HLRBRep_ShapeBounds(this.NativeInstance, false);
         }
     }
 }

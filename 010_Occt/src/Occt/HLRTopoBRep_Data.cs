@@ -32,8 +32,9 @@ namespace Occt
         }        
         public override unsafe object Clone()
         {
-            // The clone shares the pointer with the original and also owns it.
-            return new HLRTopoBRep_Data(this.NativeInstance);
+            // The clone shares the pointer with the original but does not own
+            // it.
+            return new HLRTopoBRep_Data(this.NativeInstance, false);
         }
     }
 }

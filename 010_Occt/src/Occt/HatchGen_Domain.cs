@@ -51,8 +51,9 @@ public partial class HatchGen_Domain : NativeHandles.DomainNativeDeleter
   /// </summary>
   public unsafe override global::System.Object Clone()
   {
-    // Shares the pointer with a second owning wrapper instead of copying it.
-    return new global::Occt.HatchGen_Domain(NativeInstance);
+    // Shares the pointer with a second, non-owning wrapper instead of
+    // copying it.
+    return new global::Occt.HatchGen_Domain(NativeInstance, false);
   }
   
   /// <summary>

@@ -39,7 +39,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-			return new HatchGen_PointOnElement( NativeInstance );
+			return new HatchGen_PointOnElement( NativeInstance, false );
         }
     }
 }

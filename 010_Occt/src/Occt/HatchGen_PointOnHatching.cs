@@ -48,8 +48,8 @@ public partial class HatchGen_PointOnHatching : global::Occt.HatchGen_Intersecti
   /// </summary>
   public unsafe override global::System.Object Clone()
   {
-    // Both wrappers own the same pointer, so disposing both frees it twice.
-    return new global::Occt.HatchGen_PointOnHatching(NativeInstance);
+    // The clone does not own it.
+    return new global::Occt.HatchGen_PointOnHatching(NativeInstance, false);
   }
   
   /// <summary>

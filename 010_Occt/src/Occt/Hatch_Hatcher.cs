@@ -35,12 +35,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares the native pointer, so disposing both copies with ownership frees one
-        /// native object twice.
+        /// The clone shares the native pointer. The clone does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-			return new Hatch_Hatcher( NativeInstance );
+			return new Hatch_Hatcher( NativeInstance, false );
         }
     }
 }

@@ -39,7 +39,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-			return new Hatch_Line( NativeInstance );
+			return new Hatch_Line( NativeInstance, false );
         }
     }
 }

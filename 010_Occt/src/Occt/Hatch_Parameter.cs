@@ -46,7 +46,7 @@ namespace Occt
 
 		public override unsafe Object Clone()
 		{
-			return new Hatch_Parameter(NativeInstance);
+			return new Hatch_Parameter(NativeInstance, false);
 		}
 	}
 }

@@ -27,13 +27,13 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone wraps the same native pointer rather than copying the data, and uses the
-        /// constructor overload without a deleteOnFinalize argument.
+        /// The clone wraps the same native pointer rather than copying the data. The clone
+        /// does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
             global::NativeObjectHandle* instancePointer = NativeInstance;
-            return new Quantity_Array1OfColor(instancePointer);
+            return new Quantity_Array1OfColor(instancePointer, false);
         }
         /// <summary>
         /// Reads the element count straight from the native header at byte offset 8, so this offset

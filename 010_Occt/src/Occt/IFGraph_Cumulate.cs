@@ -35,7 +35,7 @@ namespace Occt
 	    /// </summary>
 	    public override object Clone()
         {
-            return new IFGraph_Cumulate(NativeInstance);
+            return new IFGraph_Cumulate(NativeInstance, false);
         }
    }
 }

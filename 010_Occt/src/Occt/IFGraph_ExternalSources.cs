@@ -31,11 +31,11 @@ namespace Occt
             return new IFGraph_ExternalSources((global::IFGraph_ExternalSources*)instance.ToPointer());
         }
 	    /// <summary>
-	    /// The clone shares the same native pointer, so disposing both could free it twice.
+	    /// The clone shares the same native pointer. The clone does not own it.
 	    /// </summary>
 	    public override object Clone()
         {
-            return new IFGraph_ExternalSources(NativeInstance);
+            return new IFGraph_ExternalSources(NativeInstance, false);
         }
    }
 }

@@ -39,7 +39,7 @@ namespace Occt
 	    /// </summary>
 	    public override object Clone()
         {
-            return new IFSelect_ContextModif(NativeInstance);
+            return new IFSelect_ContextModif(NativeInstance, false);
         }
    }
 }

@@ -49,11 +49,11 @@ namespace Occt
 		
 		/// <summary>
 		/// The clone wraps the same native pointer rather than a copied object, so both wrappers
-		/// refer to one instance and each may try to free it.
+		/// refer to one instance; the clone does not own it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new IFSelect_SelectionIterator(NativeInstance);
+			return new IFSelect_SelectionIterator(NativeInstance, false);
 		}
 		#endregion
 	}

@@ -41,9 +41,8 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            // Both wrappers then hold the same pointer and each deletes it by default, so only one
-            // may be disposed with ownership.
-            return new IFSelect_SessionFile(NativeInstance);
+            // The clone does not own it.
+            return new IFSelect_SessionFile(NativeInstance, false);
         }
     }
 }

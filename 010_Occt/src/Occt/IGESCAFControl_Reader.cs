@@ -42,7 +42,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // The clone shares the native pointer rather than copying the reader.
-            return new IGESCAFControl_Reader(NativeInstance);
+            return new IGESCAFControl_Reader(NativeInstance, false);
         }
 
 

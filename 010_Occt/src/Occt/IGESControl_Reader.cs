@@ -43,7 +43,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // The clone wraps the same native pointer as this reader.
-            return new IGESControl_Reader(NativeInstance);
+            return new IGESControl_Reader(NativeInstance, false);
         }
 
 

@@ -34,7 +34,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new IMeshTools_Parameters(NativeInstance);
+            return new IMeshTools_Parameters(NativeInstance, false);
         }
         /// <summary>
         /// Fixed constant exposed on the type; it does not read the native block.

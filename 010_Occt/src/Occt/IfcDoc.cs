@@ -32,7 +32,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             global::NativeArrayHandle* instancePointer = NativeInstance;
-            return new TColgp_Array1OfDir(instancePointer);
+            return new TColgp_Array1OfDir(instancePointer, false);
         }
         /// <summary>
         /// Element count lives at byte offset 8 of the native header.

@@ -40,7 +40,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone ()
 		{
-			return new Image_ColorBGRF (NativeInstance);
+			return new Image_ColorBGRF (NativeInstance, false);
 		}
 	}
 }

@@ -40,7 +40,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone ()
 		{
-			return new Image_ColorRGBF (NativeInstance);
+			return new Image_ColorRGBF (NativeInstance, false);
 		}
 	}
 }

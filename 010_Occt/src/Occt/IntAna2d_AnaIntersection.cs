@@ -36,7 +36,7 @@ namespace Occt
 		public override object Clone()
 		{
 			// The clone wraps the same native pointer.
-			return new IntAna2d_AnaIntersection(NativeInstance);
+			return new IntAna2d_AnaIntersection(NativeInstance, false);
 		}
 
 		/// <summary>

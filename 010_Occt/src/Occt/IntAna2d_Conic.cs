@@ -36,7 +36,7 @@ namespace Occt
 		public override object Clone()
 		{
 			// The clone wraps the same native pointer as this one.
-			return new IntAna2d_Conic(NativeInstance);
+			return new IntAna2d_Conic(NativeInstance, false);
 		}
 
 		public double Value(double X, double Y)

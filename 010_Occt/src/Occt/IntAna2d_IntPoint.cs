@@ -36,7 +36,7 @@ namespace Occt
 		public override object Clone()
 		{
 			// The clone shares this wrapper's native pointer.
-			return new IntAna2d_IntPoint(NativeInstance);
+			return new IntAna2d_IntPoint(NativeInstance, false);
 		}
 
 		public gp_Pnt2d Value

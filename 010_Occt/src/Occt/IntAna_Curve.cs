@@ -25,7 +25,7 @@ public partial class IntAna_Curve : NativeHandles.CurveNativeDeletable
 
 	public override unsafe object Clone()
 	{
-		return new IntAna_Curve(NativeInstance);
+		return new IntAna_Curve(NativeInstance, false);
 	}
 
 	/// <summary>

@@ -24,7 +24,7 @@ public partial class IntAna_Int3Pln : NativeHandles.Int3PlnNativeDeletable
 
 	public override unsafe object Clone()
 	{
-		return new IntAna_Int3Pln(NativeInstance);
+		return new IntAna_Int3Pln(NativeInstance, false);
 	}
 
 	/// <summary>

@@ -39,10 +39,9 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares the native pointer, so both objects would free it on disposal unless
-        /// DeleteOnFinalize is cleared on one.
+        /// The clone shares the native pointer. The clone does not own it.
         /// </summary>
-        public override unsafe Object Clone() { return new IntAna_IntConicQuad(NativeInstance); }
+        public override unsafe Object Clone() { return new IntAna_IntConicQuad(NativeInstance, false); }
 
         ///功能：
         ///

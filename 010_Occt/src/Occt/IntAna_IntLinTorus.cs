@@ -40,7 +40,7 @@ namespace Occt
         /// <summary>
         /// The clone shares the same native pointer instead of copying the intersector.
         /// </summary>
-        public override unsafe Object Clone() { return new IntAna_IntLinTorus(NativeInstance); }
+        public override unsafe Object Clone() { return new IntAna_IntLinTorus(NativeInstance, false); }
 
         ///功能：
         ///

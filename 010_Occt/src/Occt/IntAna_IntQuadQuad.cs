@@ -40,7 +40,7 @@ namespace Occt
         /// <summary>
         /// The clone shares the native pointer, so disposal of one invalidates the other.
         /// </summary>
-        public override unsafe Object Clone() { return new IntAna_IntQuadQuad(NativeInstance); }
+        public override unsafe Object Clone() { return new IntAna_IntQuadQuad(NativeInstance, false); }
 
         ///功能：
         ///

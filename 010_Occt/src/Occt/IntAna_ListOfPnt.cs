@@ -27,7 +27,7 @@ public sealed partial class IntAna_ListOfPnt : NCollection_BaseList, INCollectio
 
 	public sealed override unsafe object Clone()
 	{
-		return new IntAna_ListOfPnt(NativeInstance);
+		return new IntAna_ListOfPnt((global::NativePntList*)NativeInstance, false);
 	}
 
 	/// <summary>

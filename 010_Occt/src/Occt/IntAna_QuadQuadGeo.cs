@@ -51,7 +51,7 @@ namespace Occt {
     /// duplicated.
     /// </summary>
     public override unsafe object Clone() {
-      return new IntAna_QuadQuadGeo(this.NativeInstance);
+      return new IntAna_QuadQuadGeo(this.NativeInstance, false);
     }
 
     /// <summary>

@@ -46,7 +46,7 @@ namespace Occt
         /// The clone shares the same native pointer rather than copying the quadric, so disposing
         /// either object affects both.
         /// </summary>
-        public override unsafe Object Clone() { return new IntAna_Quadric(NativeInstance); }
+        public override unsafe Object Clone() { return new IntAna_Quadric(NativeInstance, false); }
 
         ///功能：
         ///

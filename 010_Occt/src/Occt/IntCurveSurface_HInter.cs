@@ -31,7 +31,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new IntCurveSurface_HInter(NativeInstance);
+            return new IntCurveSurface_HInter(NativeInstance, false);
         }
 
 

@@ -38,7 +38,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new IntCurveSurface_TheCSFunctionOfHInter(NativeInstance);
+            return new IntCurveSurface_TheCSFunctionOfHInter(NativeInstance, false);
         }
 
         // @brief

@@ -29,12 +29,11 @@ namespace Occt
         } 
 
         /// <summary>
-        /// Shares NativeInstance, and the single-argument constructor in the base marks it for
-        /// deletion, so disposing both the original and the copy deletes the same pointer twice.
+        /// Shares NativeInstance. The clone does not own it.
         /// </summary>
         public override object Clone()
         {
-            return new IntCurveSurface_TheExactHInter(NativeInstance);
+            return new IntCurveSurface_TheExactHInter(NativeInstance, false);
         }
 
 

@@ -27,7 +27,7 @@ namespace Occt
         }
         public override unsafe object Clone()
         {
-            return new IntCurveSurface_TheInterferenceOfHInter((global::IntCurveSurface_TheInterferenceOfHInter*)NativeInstance);
+            return new IntCurveSurface_TheInterferenceOfHInter((global::IntCurveSurface_TheInterferenceOfHInter*)NativeInstance,false);
         }
 
         /// <summary>

@@ -24,7 +24,7 @@ namespace Occt
 
         public override object Clone()
         {
-            return new IntCurveSurface_ThePolyhedronOfHInter(NativeInstance);
+            return new IntCurveSurface_ThePolyhedronOfHInter(NativeInstance, false);
         }
 
 

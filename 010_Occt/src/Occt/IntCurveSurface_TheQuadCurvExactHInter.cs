@@ -60,12 +60,11 @@ namespace Occt
             return result;
         }
         /// <summary>
-        /// The clone wraps the same native pointer with ownership, so disposing both clone and
-        /// original frees it twice.
+        /// The clone wraps the same native pointer without owning it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new IntCurveSurface_TheQuadCurvExactHInter(this.NativeInstance);
+            return new IntCurveSurface_TheQuadCurvExactHInter(this.NativeInstance, false);
         }
         public unsafe new bool IsDone
         {

@@ -59,12 +59,11 @@ namespace Occt
             return result;
         }
         /// <summary>
-        /// The clone shares and owns the same native pointer as the original, so only one of them
-        /// should be disposed to avoid a double free.
+        /// The clone shares the same native pointer as the original without owning it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new IntCurveSurface_TheQuadCurvFuncOfTheQuadCurvExactHInter(this.NativeInstance);
+            return new IntCurveSurface_TheQuadCurvFuncOfTheQuadCurvExactHInter(this.NativeInstance, false);
         }
     }
 }

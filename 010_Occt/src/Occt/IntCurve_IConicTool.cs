@@ -52,11 +52,11 @@ namespace Occt
             return result;
         }
         /// <summary>
-        /// The clone shares and owns the same pointer, so disposing both frees it twice.
+        /// The clone shares the same pointer without owning it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new IntCurve_IConicTool(this.NativeInstance);
+            return new IntCurve_IConicTool(this.NativeInstance,false);
         }
         public unsafe new void D1([MarshalAs(UnmanagedType.R8)] double U,out Occt.gp_Pnt2d P,out Occt.gp_Vec2d T)
         {

@@ -57,7 +57,7 @@ namespace Occt
         {
             // This passes the current native pointer to the constructor and makes no native call
             // of its own.
-            return new IntCurve_IntConicConic(NativeInstance);
+            return new IntCurve_IntConicConic(NativeInstance, false);
         }
 
         /// <summary>

@@ -43,7 +43,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new IntCurve_IntImpConicParConic(NativeInstance);
+            return new IntCurve_IntImpConicParConic(NativeInstance, false);
         }
 
         /// <summary>

@@ -45,7 +45,7 @@ namespace Occt
         {
             // This passes the current native pointer to the constructor and makes no native call
             // of its own.
-            return new IntCurve_MyImpParToolOfIntImpConicParConic(NativeInstance);
+            return new IntCurve_MyImpParToolOfIntImpConicParConic(NativeInstance, false);
         }
     }
 }

@@ -39,7 +39,7 @@ namespace Occt
         {
             // This passes the current native pointer to the constructor and makes no native call
             // of its own.
-            return new IntCurve_PConic(NativeInstance);
+            return new IntCurve_PConic(NativeInstance, false);
         }
 
         /// <summary>

@@ -35,9 +35,8 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            // The clone wraps the same native pointer with the default ownership, so both wrappers
-            // will try to free it; set DeleteOnFinalize to false on one of them.
-            return new IntCurvesFace_ShapeIntersector( this.NativeInstance );
+            // The clone does not own it.
+            return new IntCurvesFace_ShapeIntersector( this.NativeInstance, false );
         }
 
         /// <summary>
@@ -482,7 +481,7 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            return new IntCurveSurface_IntersectionSegment( this.NativeInstance );
+            return new IntCurveSurface_IntersectionSegment( this.NativeInstance, false );
         }
 
         /// <summary>
@@ -796,7 +795,7 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            return new IntCurveSurface_Intersection( this.NativeInstance );
+            return new IntCurveSurface_Intersection( this.NativeInstance, false );
         }
 
         /// <summary>
@@ -1136,9 +1135,8 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            // The clone shares the native pointer with default ownership, so both wrappers will
-            // free it unless one has DeleteOnFinalize set to false.
-            return new IntCurveSurface_ThePolygonOfHInter( this.NativeInstance );
+            // The clone shares the native pointer without owning it.
+            return new IntCurveSurface_ThePolygonOfHInter( this.NativeInstance, false );
         }
 
         public unsafe Bnd_Box Bounding

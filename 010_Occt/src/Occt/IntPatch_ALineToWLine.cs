@@ -45,7 +45,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new IntPatch_ALineToWLine(_NativeInstance);
+			return new IntPatch_ALineToWLine(_NativeInstance, false);
 		}
 	}
 }

@@ -44,7 +44,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new IntPatch_CurvIntSurf(_NativeInstance);
+			return new IntPatch_CurvIntSurf(_NativeInstance, false);
 		}
 	}
 }

@@ -69,7 +69,7 @@ public unsafe partial class IntPatch_Point:NativeHandles.IntPatchPointOwner
     
     /// <summary>
     /// <para>A copy of this instance is made and the function returns a reference to this copy.</para>
-    /// <para>If called from a derived class, this function will call the derived class's copy constructor,</para>
+    /// <para>If called from a derived class, this function will call the derived class's copy constructor The clone does not own it.</para>
     /// <para> and will return the pointer to the derived class as a pointer to this base class.</para>
     /// <para>This provides for a safe way to call the copy constructor of a derived class through a pointer to its base class.</para>
     /// </summary>
@@ -78,7 +78,7 @@ public unsafe partial class IntPatch_Point:NativeHandles.IntPatchPointOwner
     {
         // The result shares the native address with this object, so Equals and GetHashCode treat
         // both as the same.
-        return new IntPatch_Point(NativeInstance);
+        return new IntPatch_Point(NativeInstance, false);
     }
 	
 }

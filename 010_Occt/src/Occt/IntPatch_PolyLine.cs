@@ -58,9 +58,8 @@ namespace Occt
         /// <returns>IntPatch_PolyLine of object</returns>
         public override unsafe object Clone()
         {
-            // The clone wraps the same pointer and, through the single-argument constructor,
-            // claims ownership of it too.
-            return new IntPatch_PolyLine(NativeInstance);
+            // The clone wraps the same pointer but does not own it.
+            return new IntPatch_PolyLine(NativeInstance, false);
         }
 
         #region Methods

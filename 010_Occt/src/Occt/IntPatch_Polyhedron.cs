@@ -57,9 +57,8 @@ namespace Occt
         /// <returns>IntPatch_Polyhedron of object</returns>
         public override unsafe object Clone()
         {
-            // The clone wraps the same native pointer and, through the single-argument
-            // constructor, also claims ownership of it.
-            return new IntPatch_Polyhedron(NativeInstance);
+            // The clone wraps the same native pointer but does not own it.
+            return new IntPatch_Polyhedron(NativeInstance, false);
         }
 
         #region Methods

@@ -56,8 +56,8 @@ namespace Occt
         /// <returns>IntPatch_PolyhedronTool of object</returns>
         public override unsafe object Clone()
         {
-            // The clone shares the native pointer and also claims ownership of it.
-            return new IntPatch_PolyhedronTool(NativeInstance);
+            // The clone shares the native pointer but does not own it.
+            return new IntPatch_PolyhedronTool(NativeInstance, false);
         }
 
         #region Methods

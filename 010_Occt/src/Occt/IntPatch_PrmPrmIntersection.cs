@@ -57,8 +57,8 @@ namespace Occt
         /// <returns>IntPatch_PrmPrmIntersection of object</returns>
         public override unsafe object Clone()
         {
-            // The clone shares the native pointer and claims ownership of it as well.
-            return new IntPatch_PrmPrmIntersection(NativeInstance);
+            // The clone shares the native pointer but does not own it.
+            return new IntPatch_PrmPrmIntersection(NativeInstance, false);
         }
 
         #region Methods

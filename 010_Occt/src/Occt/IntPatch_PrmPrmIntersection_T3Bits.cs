@@ -56,8 +56,8 @@ namespace Occt
         /// <returns>IntPatch_PrmPrmIntersection_T3Bits of object</returns>
         public override unsafe object Clone()
         {
-            // The clone wraps the same pointer and also claims ownership of it.
-            return new IntPatch_PrmPrmIntersection_T3Bits(NativeInstance);
+            // The clone wraps the same pointer but does not own it.
+            return new IntPatch_PrmPrmIntersection_T3Bits(NativeInstance, false);
         }
 
         #region Methods

@@ -75,7 +75,7 @@ public sealed unsafe partial class IntPatch_SequenceOfLine:
     
     /// <summary>
     /// <para>A copy of this instance is made and the function returns a reference to this copy.</para>
-    /// <para>If called from a derived class, this function will call the derived class's copy constructor,</para>
+    /// <para>If called from a derived class, this function will call the derived class's copy constructor The clone does not own it.</para>
     /// <para> and will return the pointer to the derived class as a pointer to this base class.</para>
     /// <para>This provides for a safe way to call the copy constructor of a derived class through a pointer to its base class.</para>
     /// </summary>
@@ -84,7 +84,7 @@ public sealed unsafe partial class IntPatch_SequenceOfLine:
     {
         // The new wrapper is built on the same native address as this one, so Equals reports the
         // two as equal.
-        return new IntPatch_SequenceOfLine(NativeInstance);
+        return new IntPatch_SequenceOfLine(NativeInstance, false);
     }
     
     /// <summary>

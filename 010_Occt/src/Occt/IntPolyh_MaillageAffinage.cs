@@ -52,7 +52,7 @@ namespace Occt
 		{
 			// The new wrapper holds the same native pointer rather than a copy of the native
 			// object.
-			return new IntPolyh_MaillageAffinage(NativeInstance);
+			return new IntPolyh_MaillageAffinage(NativeInstance, false);
 		}
  
 	}

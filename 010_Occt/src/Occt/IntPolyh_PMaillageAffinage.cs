@@ -51,7 +51,7 @@ namespace Occt
 		public override unsafe object Clone()
 		{
 			// The new wrapper holds the same slot pointer rather than a copy of it or of the mesh.
-			return new IntPolyh_PMaillageAffinage(NativeInstance);
+			return new IntPolyh_PMaillageAffinage((global::IntPolyh_MaillageAffinage**)NativeInstance, false);
 		}
  
 	}

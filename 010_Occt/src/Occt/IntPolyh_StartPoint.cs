@@ -54,12 +54,11 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The copy shares the same native pointer and owns it, so disposing both copies frees one
-		/// object twice.
+		/// The copy shares the same native pointer but does not own it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new IntPolyh_StartPoint(this.NativeInstance);
+			return new IntPolyh_StartPoint(this.NativeInstance, false);
 		}
 	}
 }

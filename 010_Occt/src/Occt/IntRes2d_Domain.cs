@@ -50,11 +50,11 @@ namespace Occt
             return result;
         }
         /// <summary>
-        /// The clone shares and owns the same pointer, so disposing both frees it twice.
+        /// The clone shares the same pointer without owning it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new IntRes2d_Domain(this.NativeInstance);
+            return new IntRes2d_Domain(this.NativeInstance,false);
         }
         public unsafe new void SetValues(Occt.gp_Pnt2d Pnt,[MarshalAs(UnmanagedType.R8)] double Par,[MarshalAs(UnmanagedType.R8)] double Tol,[MarshalAs(UnmanagedType.U1)] bool First)
         {

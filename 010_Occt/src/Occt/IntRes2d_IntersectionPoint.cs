@@ -55,12 +55,12 @@ namespace Occt
         }
 
         /// <summary>
-        /// Makes a second wrapper around the same native object, not a copy of it. That wrapper
-        /// owns the pointer too, so disposing both frees the object twice.
+        /// Makes a second wrapper around the same native object, not a copy of it. The clone
+        /// does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new global::Occt.IntRes2d_IntersectionPoint(this.NativeInstance);
+            return new global::Occt.IntRes2d_IntersectionPoint(this.NativeInstance, false);
         }
 
         public unsafe global::Occt.gp_Pnt2d Value

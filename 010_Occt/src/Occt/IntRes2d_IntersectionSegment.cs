@@ -54,12 +54,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// Shares the native segment instead of copying it, and the new wrapper also owns it, so
-        /// disposing both frees it twice.
+        /// Shares the native segment instead of copying it. The clone does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new global::Occt.IntRes2d_IntersectionSegment(this.NativeInstance);
+            return new global::Occt.IntRes2d_IntersectionSegment(this.NativeInstance, false);
         }
 
         public unsafe bool IsOpposite

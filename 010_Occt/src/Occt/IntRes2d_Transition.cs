@@ -31,9 +31,8 @@ namespace Occt
 
 		public override object Clone ()
 		{
-			// The clone wraps the same native transition and owns it too, so disposing both frees
-			// it twice.
-			return new IntRes2d_Transition (NativeInstance);
+			// The clone wraps the same native transition but does not own it.
+			return new IntRes2d_Transition (NativeInstance, false);
 		}
 
 		/// <summary>

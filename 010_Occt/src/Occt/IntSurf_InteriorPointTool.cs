@@ -61,7 +61,7 @@ namespace Occt
     /// </summary>
     public override unsafe object Clone()
     {
-            return new IntSurf_InteriorPointTool(NativeInstance);
+            return new IntSurf_InteriorPointTool(NativeInstance, false);
     }
   }
 }

@@ -58,7 +58,7 @@ namespace Occt
     /// </summary>
     public override unsafe object Clone()
     {
-            return new IntSurf_PathPointTool(NativeInstance);
+            return new IntSurf_PathPointTool(NativeInstance, false);
     }
   }
 }

@@ -44,8 +44,8 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            // Built from NativeInstance with the owning one-argument constructor.
-            return new Occt.IntSurf_Quadric(NativeInstance);
+            // Built from NativeInstance without owning it.
+            return new Occt.IntSurf_Quadric(NativeInstance, false);
         }
     }
 }

@@ -60,7 +60,7 @@ namespace Occt
     /// </summary>
     public override unsafe object Clone()
     {
-            return new IntSurf_QuadricTool(NativeInstance);
+            return new IntSurf_QuadricTool(NativeInstance, false);
     }
   }
 }

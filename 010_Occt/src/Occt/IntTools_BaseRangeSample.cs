@@ -60,7 +60,7 @@ namespace Occt
     /// </summary>
     public override unsafe object Clone()
     {
-            return new IntTools_BaseRangeSample(NativeInstance);
+            return new IntTools_BaseRangeSample(NativeInstance, false);
     }
   }
 }

@@ -32,9 +32,8 @@ namespace Occt
 		#endregion
 
 /// <summary>
-/// The clone wraps the same native pointer, not a copy; with the one-argument constructor both
-/// wrappers own it, so disposing both frees it twice.
+/// The clone wraps the same native pointer, not a copy. The clone does not own it.
 /// </summary>
-public override unsafe  object Clone(){return new Occt.IntTools_CommonPrt(_NativeInstance);}
+public override unsafe  object Clone(){return new Occt.IntTools_CommonPrt(_NativeInstance, false);}
     }
 }

@@ -37,12 +37,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares the native pointer, and its constructor marks it as owner, so freeing
-        /// can be attempted twice.
+        /// The clone shares the native pointer. The clone does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new IntTools_Curve(NativeInstance);
+            return new IntTools_Curve(NativeInstance, false);
         }
     }
 }

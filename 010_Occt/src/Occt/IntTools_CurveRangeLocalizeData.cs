@@ -35,8 +35,8 @@ namespace Occt
 		#endregion
 
 /// <summary>
-/// The clone shares the native pointer; if both wrappers own it, disposing both frees it twice.
+/// The clone shares the native pointer. The clone does not own it.
 /// </summary>
-public override unsafe  object Clone(){return new Occt.IntTools_CurveRangeLocalizeData(_NativeInstance);}
+public override unsafe  object Clone(){return new Occt.IntTools_CurveRangeLocalizeData(_NativeInstance, false);}
     }
 }

@@ -39,6 +39,6 @@ namespace Occt
 /// The clone wraps the same native pointer rather than copying the sample, so its lifetime is
 /// shared with the original.
 /// </summary>
-public override unsafe  object Clone(){return new Occt.IntTools_CurveRangeSample(_NativeInstance);}
+public override unsafe  object Clone(){return new Occt.IntTools_CurveRangeSample((global::IntTools_CurveRangeSample*)_NativeInstance, false);}
     }
 }

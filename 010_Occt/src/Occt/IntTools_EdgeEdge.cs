@@ -31,9 +31,8 @@ namespace Occt
 		#endregion
 
 /// <summary>
-/// The clone shares the native pointer, and with the one-argument constructor it also owns it,
-/// risking a double free.
+/// The clone shares the native pointer but does not own it.
 /// </summary>
-public override unsafe  object Clone(){return new Occt.IntTools_EdgeEdge(_NativeInstance);}
+public override unsafe  object Clone(){return new Occt.IntTools_EdgeEdge(_NativeInstance, false);}
     }
 }

@@ -32,9 +32,8 @@ namespace Occt
 		#endregion
 
 /// <summary>
-/// The clone shares the native pointer and, through the one-argument constructor, also owns it, so
-/// disposing both frees it twice.
+/// The clone shares the native pointer but does not own it.
 /// </summary>
-public override unsafe  object Clone(){return new Occt.IntTools_EdgeFace(_NativeInstance);}
+public override unsafe  object Clone(){return new Occt.IntTools_EdgeFace(_NativeInstance, false);}
     }
 }

@@ -35,12 +35,12 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// Wraps the pointer from NativeInstance in a new wrapper with delete-on-release set; no
-		/// native copy is made here.
+		/// Wraps the pointer from NativeInstance in a new wrapper without owning it; no native
+		/// copy is made here.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new IntTools_FaceFace(NativeInstance);
+			return new IntTools_FaceFace(NativeInstance, false);
 		}
 	}
 }

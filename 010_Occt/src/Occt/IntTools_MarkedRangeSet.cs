@@ -34,12 +34,12 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// Wraps the pointer from NativeInstance again with delete-on-release set; no native copy
-		/// is made here.
+		/// Wraps the pointer from NativeInstance again without owning it; no native copy is made
+		/// here.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new IntTools_MarkedRangeSet(NativeInstance);
+			return new IntTools_MarkedRangeSet(NativeInstance, false);
 		}
 	}
 }

@@ -49,7 +49,7 @@ public partial class IntTools_Range : NativeHandles.RangeNativeWrapper {
   /// Will invoke the default native copy constructor.
   public override unsafe object Clone() {
     // The new wrapper wraps the current native pointer.
-    return new IntTools_Range(NativeInstance);
+    return new IntTools_Range(NativeInstance, false);
   }
 } // IntTools_Range
 } // namespace Occt

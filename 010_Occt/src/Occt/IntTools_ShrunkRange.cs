@@ -49,12 +49,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The copy shares the same native pointer and, through the one-argument constructor, also
-        /// owns it, so both wrappers may try to free the same object.
+        /// The copy shares the same native pointer but does not own it.
         /// </summary>
         public override object Clone()
         {
-            return new IntTools_ShrunkRange(NativeInstance);
+            return new IntTools_ShrunkRange(NativeInstance, false);
         }
     }
 }

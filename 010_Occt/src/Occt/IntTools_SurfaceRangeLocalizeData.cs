@@ -37,7 +37,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new IntTools_SurfaceRangeLocalizeData(NativeInstance);
+            return new IntTools_SurfaceRangeLocalizeData(NativeInstance, false);
         }
     }
 }

@@ -48,12 +48,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The copy shares the same native pointer and also claims ownership, so both wrappers may
-        /// try to free it.
+        /// The copy shares the same native pointer but does not own it.
         /// </summary>
         public override object Clone()
         {
-            return new IntTools_WLineTool(NativeInstance);
+            return new IntTools_WLineTool(NativeInstance, false);
         }
     }
 }

@@ -53,7 +53,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new IntWalk_TheFunctionOfTheInt2S(NativeInstance);
+            return new IntWalk_TheFunctionOfTheInt2S(NativeInstance, false);
         }
     }
 }

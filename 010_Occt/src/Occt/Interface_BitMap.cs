@@ -44,8 +44,8 @@ namespace Occt
         
         public override unsafe object Clone()
         {
-            // Shares and owns the same pointer; disposing both wrappers frees it twice.
-            return new Interface_BitMap(NativeInstance);
+            // The clone does not own it.
+            return new Interface_BitMap(NativeInstance, false);
         }
         
         public unsafe void Initialize(Interface_BitMap other)

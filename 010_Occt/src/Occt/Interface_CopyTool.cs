@@ -30,12 +30,11 @@ namespace Occt
             return new Interface_CopyTool((global::Interface_CopyTool*)instance.ToPointer());
         }
         /// <summary>
-        /// The clone shares the same native pointer and owns it too, so disposing both would free
-        /// it twice.
+        /// The clone shares the same native pointer but does not own it.
         /// </summary>
         public override unsafe Object Clone()
         {
-            return new Interface_CopyTool(NativeInstance);
+            return new Interface_CopyTool(NativeInstance, false);
         }
 	}
 }

@@ -30,12 +30,11 @@ namespace Occt
             return new Interface_EntityList((global::Interface_EntityList*)instance.ToPointer());
         }
         /// <summary>
-        /// The clone shares and also owns the same pointer, so disposing both would free the native
-        /// list twice.
+        /// The clone shares the same pointer without owning it.
         /// </summary>
         public override unsafe Object Clone()
         {
-            return new Interface_EntityList(NativeInstance);
+            return new Interface_EntityList(NativeInstance, false);
         }
 	}
 }

@@ -31,12 +31,11 @@ namespace Occt
             return new Interface_FileParameter((global::Interface_FileParameter*)instance.ToPointer());
         }
         /// <summary>
-        /// The clone shares and owns the same pointer, so disposing both frees the native parameter
-        /// twice.
+        /// The clone shares the same pointer without owning it.
         /// </summary>
         public override unsafe Object Clone()
         {
-            return new Interface_FileParameter(NativeInstance);
+            return new Interface_FileParameter(NativeInstance, false);
         }
 	}
 }

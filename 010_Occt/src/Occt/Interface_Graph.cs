@@ -46,9 +46,8 @@ namespace Occt
 			
 		public override unsafe object Clone()
 		{
-			// The clone wraps the same native pointer. If both wrappers own it, each will try to
-			// free it.
-			return new Interface_Graph(NativeInstance);
+			// The clone wraps the same native pointer. The clone does not own it.
+			return new Interface_Graph(NativeInstance, false);
 		}
     }
 }

@@ -37,12 +37,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone holds the same native pointer and takes ownership of it. Disposing both the
-        /// clone and the original frees that pointer twice.
+        /// The clone holds the same native pointer but does not own it.
         /// </summary>
         public override unsafe Object Clone()
         {
-            return new Interface_LineBuffer(NativeInstance);
+            return new Interface_LineBuffer(NativeInstance, false);
         }
     }
 }

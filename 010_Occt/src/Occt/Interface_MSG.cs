@@ -37,11 +37,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The copy shares the native pointer and also owns it, so disposing both frees it twice.
+        /// The copy shares the native pointer but does not own it.
         /// </summary>
         public override unsafe Object Clone()
         {
-            return new Interface_MSG(NativeInstance);
+            return new Interface_MSG(NativeInstance, false);
         }
     }
 }

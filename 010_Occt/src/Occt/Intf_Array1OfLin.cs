@@ -28,12 +28,11 @@ namespace Occt
             return ((instance == IntPtr.Zero) ? null : new Intf_Array1OfLin((dkd*)instance.ToPointer()));
         }
         /// <summary>
-        /// The clone wraps the same native array and owns it by default, so two wrappers may free
-        /// one array.
+        /// The clone wraps the same native array but does not own it.
         /// </summary>
         public sealed override unsafe object Clone()
         {
-            return new Intf_Array1OfLin((dkd*)NativeInstance);
+            return new Intf_Array1OfLin((dkd*)NativeInstance,false);
         }
         public unsafe int Size
         {

@@ -34,12 +34,12 @@ namespace Occt
             return ((instance == IntPtr.Zero) ? null : new Intf_Interference((global::Intf_Interference*)instance.ToPointer()));
         }
         /// <summary>
-        /// The clone shares the same native pointer and uses the single-argument constructor, so by
-        /// the base class default it also deletes on finalize.
+        /// The clone shares the same native pointer but does not own it, so by the base class
+        /// default it also deletes on finalize.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Intf_Interference((global::Intf_Interference*)NativeInstance);
+            return new Intf_Interference((global::Intf_Interference*)NativeInstance, false);
         }
 
         public unsafe  int NbSectionPoints

@@ -35,7 +35,7 @@ public unsafe partial class Intf_InterferencePolygon2d : global::Occt.Intf_Inter
 	public override object Clone()
 	{
 		// The clone shares the native object and does not copy it.
-		return new Intf_InterferencePolygon2d(NativeInstance);
+		return new Intf_InterferencePolygon2d(NativeInstance, false);
 	}
 	
 	/// <summary>

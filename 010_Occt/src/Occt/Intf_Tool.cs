@@ -56,7 +56,7 @@ namespace Occt
         /// </summary>
         public unsafe override object Clone()
 		{
-			return new Intf_Tool(this.NativeInstance);
+			return new Intf_Tool(this.NativeInstance, false);
 		}
         
         /// <summary>

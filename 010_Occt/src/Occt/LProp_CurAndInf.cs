@@ -54,7 +54,7 @@ namespace Occt
         public override Object Clone()
         {
             // The clone shares the native pointer and does not copy the object.
-            return new LProp_CurAndInf(NativeInstance);
+            return new LProp_CurAndInf(NativeInstance, false);
         }
         #endregion
     }

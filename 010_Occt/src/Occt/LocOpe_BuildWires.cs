@@ -58,9 +58,9 @@ namespace Occt
         /// <returns>A new object that is a copy of this instance.</returns>
         public override unsafe object Clone()
         {
-            // The new wrapper shares this native object rather than copying it, and it is built as
-            // an owner.
-            return new LocOpe_BuildWires(NativeInstance);
+            // The new wrapper shares this native object rather than copying it but does not own
+            // it.
+            return new LocOpe_BuildWires(NativeInstance, false);
         }
     }
 }

@@ -41,7 +41,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new LocOpe_PntFace(NativeInstance);
+            return new LocOpe_PntFace(NativeInstance, false);
         }
         
         /// <summary>

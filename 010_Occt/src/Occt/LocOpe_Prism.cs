@@ -39,7 +39,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new LocOpe_Prism(NativeInstance);
+            return new LocOpe_Prism(NativeInstance, false);
         }
         
         /// <summary>

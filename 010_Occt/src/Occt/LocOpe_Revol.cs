@@ -39,7 +39,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new LocOpe_Revol(NativeInstance);
+            return new LocOpe_Revol(NativeInstance, false);
         }
         
         /// <summary>

@@ -39,7 +39,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new LocOpe_RevolutionForm(NativeInstance);
+            return new LocOpe_RevolutionForm(NativeInstance, false);
         }
         
         /// <summary>

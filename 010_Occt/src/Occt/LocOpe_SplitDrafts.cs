@@ -39,7 +39,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new LocOpe_SplitDrafts(NativeInstance);
+            return new LocOpe_SplitDrafts(NativeInstance, false);
         }
         
         /// <summary>

@@ -60,9 +60,9 @@ namespace Occt
         /// <returns>A new object that is a copy of this instance.</returns>
         public override unsafe object Clone()
         {
-            // The new wrapper points at the same native object as this one, not at a copy. It is
-            // built with the owning constructor.
-            return new LocalAnalysis_SurfaceContinuity(NativeInstance);
+            // The new wrapper points at the same native object as this one, not at a copy. The
+            // clone does not own it.
+            return new LocalAnalysis_SurfaceContinuity(NativeInstance, false);
         }
     }
 }

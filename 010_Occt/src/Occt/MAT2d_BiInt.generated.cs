@@ -44,12 +44,11 @@ namespace Occt
         #endregion
 
         /// <summary>
-        /// The copy shares the same native pointer and takes ownership too, so disposing both frees
-        /// it twice.
+        /// The copy shares the same native pointer but does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new MAT2d_BiInt(NativeInstance);
+            return new MAT2d_BiInt(NativeInstance, false);
         }
     }
 }

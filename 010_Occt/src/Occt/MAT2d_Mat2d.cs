@@ -45,8 +45,8 @@ namespace Occt
         #endregion
         public override unsafe object Clone()
         {
-            // The clone is built from NativeInstance through the single-argument constructor.
-            return new MAT2d_Mat2d(this.NativeInstance);
+            // The clone is built from NativeInstance without owning it.
+            return new MAT2d_Mat2d(this.NativeInstance, false);
         }
     }
 }

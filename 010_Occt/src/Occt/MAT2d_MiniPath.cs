@@ -48,8 +48,8 @@ namespace Occt
         #region Clone
         public override unsafe object Clone()
         {
-            // The clone is built from NativeInstance through the single-argument constructor.
-            return new MAT2d_MiniPath(this.NativeInstance);
+            // The clone is built from NativeInstance without owning it.
+            return new MAT2d_MiniPath(this.NativeInstance, false);
         }
         #endregion
     }

@@ -37,7 +37,7 @@ namespace Occt
         /// <summary>
         /// The clone wraps the same native instance; it does not copy the map's contents.
         /// </summary>
-        public sealed override unsafe object Clone() { return new MeshVS_DataMapOfIntegerOwner(this.NativeInstance); }
+        public sealed override unsafe object Clone() { return new MeshVS_DataMapOfIntegerOwner((global::NativeDataMapHandle*)this.NativeInstance, false); }
         
         public void ReSize(Int32 N)
         {

@@ -51,9 +51,8 @@ namespace Occt
         /// <returns>对象</returns>
         public override unsafe object Clone()
 		{
-			// The clone shares the pointer and owns it by default, so disposing both frees the
-			// checker twice.
-			return new MeshTest_CheckTopology(this.NativeInstance);
+			// The clone shares the pointer but does not own it.
+			return new MeshTest_CheckTopology(this.NativeInstance, false);
 		}
 		#endregion
 

@@ -36,9 +36,8 @@ namespace Occt
     #region IntPtr
     public unsafe override object Clone()
     {
-      // The copy shares the native pointer and by default also owns it, so disposing both frees
-      // the same memory twice.
-      return new MeshVS_SymmetricPairHasher(this.NativeInstance);
+      // The copy shares the native pointer but does not own it.
+      return new MeshVS_SymmetricPairHasher(this.NativeInstance, false);
     }
 
     #endregion

@@ -34,9 +34,8 @@ namespace Occt
     #region IntPtr
     public unsafe override object Clone()
     {
-      // The copy shares the pointer and also owns it by default, so both wrappers would try to
-      // free it.
-      return new MeshVS_Tool(this.NativeInstance);
+      // The copy shares the pointer but does not own it.
+      return new MeshVS_Tool(this.NativeInstance, false);
     }
 
     #endregion

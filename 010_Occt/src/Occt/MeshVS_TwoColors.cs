@@ -34,9 +34,8 @@ namespace Occt
     #region IntPtr
     public unsafe override object Clone()
     {
-      // The copy shares the pointer and owns it by default, so disposing both frees the same
-      // memory twice.
-      return new MeshVS_TwoColors(this.NativeInstance);
+      // The copy shares the pointer but does not own it.
+      return new MeshVS_TwoColors(this.NativeInstance, false);
     }
 
     #endregion

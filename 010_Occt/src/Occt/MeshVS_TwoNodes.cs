@@ -32,12 +32,11 @@ namespace Occt
             return (instance == IntPtr.Zero) ? null : new MeshVS_TwoNodes((global::MeshVS_TwoNodes*)((IntPtr)instance).ToPointer());
         }
         /// <summary>
-        /// The clone shares the same native pointer through the single-argument constructor, so it
-        /// also owns it; disposing both would free one object twice.
+        /// The clone shares the same native pointer without owning it.
         /// </summary>
         public override object Clone()
         {
-            return new MeshVS_TwoNodes(NativeInstance);
+            return new MeshVS_TwoNodes(NativeInstance, false);
         }
     }
 }

@@ -16,7 +16,7 @@ namespace Occt
         }
         public new static unsafe Message_ExecStatus Cast(System.IntPtr instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize) { return instance==System.IntPtr.Zero?null:new Message_ExecStatus((global::Message_ExecStatus *)instance.ToPointer(), deleteOnFinalize); }
         public new static unsafe Message_ExecStatus Cast(System.IntPtr instance) { return instance==System.IntPtr.Zero?null:new Message_ExecStatus((global::Message_ExecStatus *)instance.ToPointer()); }
-        public override unsafe object Clone() { return new Message_ExecStatus(NativeInstance); }
+        public override unsafe object Clone() { return new Message_ExecStatus(NativeInstance, false); }
         #region Visual_C+_11_v1.Method
         public unsafe void Set(Message_Status status) {
              // The status travels as its integer value, unchanged.

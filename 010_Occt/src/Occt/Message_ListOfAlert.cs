@@ -45,7 +45,7 @@ namespace Occt
         public sealed override object Clone()
         {
             // The clone shares the same native list and does not copy its contents.
-            return new Message_ListOfAlert(NativeInstance);
+            return new Message_ListOfAlert((global::NativeAlertList*)NativeInstance, false);
         }
         #endregion
 

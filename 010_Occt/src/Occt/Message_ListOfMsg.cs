@@ -34,7 +34,7 @@ namespace Occt
 
 		public sealed override unsafe object Clone()
 		{
-			return new Message_ListOfMsg(NativeInstance);
+			return new Message_ListOfMsg((global::NativeMessageList*)NativeInstance, false);
 		}
 		
 		public unsafe int Size

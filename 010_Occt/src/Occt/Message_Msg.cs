@@ -44,12 +44,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares the same native pointer and, by the single-argument constructor, also
-        /// owns it, so two wrappers may try to destroy one native object.
+        /// The clone shares the same native pointer but does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Message_Msg(this.NativeInstance);
+            return new Message_Msg(this.NativeInstance, false);
         }
 
         // Public member(s)

@@ -28,12 +28,11 @@ namespace Occt
             return (instance == IntPtr.Zero) ? null : new MoniTool_AttrList((global::MoniTool_AttrList*)((IntPtr)instance).ToPointer());
         }
         /// <summary>
-        /// The clone shares the native pointer and takes ownership through the single-argument
-        /// constructor, so two disposals would release the list twice.
+        /// The clone shares the native pointer but does not own it.
         /// </summary>
         public override object Clone()
         {
-            return new MoniTool_AttrList(NativeInstance);
+            return new MoniTool_AttrList(NativeInstance, false);
         }
     }
 }

@@ -36,8 +36,9 @@ namespace Occt
         }
         public override unsafe object Clone()
         {
-            // The clone is a second owning wrapper over the same native pointer.
-            return new MoniTool_DataInfo (NativeInstance) ;
+            // The clone is a second, non-owning wrapper over the same native
+            // pointer.
+            return new MoniTool_DataInfo (NativeInstance, false) ;
         }
     }
 

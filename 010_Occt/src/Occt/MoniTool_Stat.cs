@@ -36,8 +36,9 @@ namespace Occt
         }
         public override unsafe object Clone()
         {
-            // The clone is another owning wrapper over the same native object.
-            return new MoniTool_Stat (NativeInstance) ;
+            // The clone is another, non-owning wrapper over the same native
+            // object.
+            return new MoniTool_Stat (NativeInstance, false) ;
         }
     }
 

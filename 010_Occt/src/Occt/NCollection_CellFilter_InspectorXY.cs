@@ -45,12 +45,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The new wrapper shares the same native pointer and owns it. Disposing both the original
-        /// and the clone can free that pointer twice.
+        /// The new wrapper shares the same native pointer but does not own it.
         /// </summary>
         public override object Clone()
         {
-            return new NCollection_CellFilter_InspectorXY(this.NativeInstance);
+            return new NCollection_CellFilter_InspectorXY(this.NativeInstance, false);
         }
 
         /// <summary>

@@ -43,11 +43,11 @@ namespace Occt
         }
         /// <summary>
         /// The new wrapper shares the same native pointer rather than copying it, and by default it
-        /// also deletes that pointer on dispose, so two owners now free the same memory.
+        /// also deletes that pointer on dispose. The clone does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new NLPlate(this.NativeInstance);
+            return new NLPlate((global::NLPlate_NLPlate*)this.NativeInstance, false);
         }
     }
 }

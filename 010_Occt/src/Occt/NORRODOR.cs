@@ -61,7 +61,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new gp_Sphere(NativeInstance);
+			return new gp_Sphere(NativeInstance, false);
 		}
 		
 		
@@ -662,7 +662,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new gp_Torus(NativeInstance);
+			return new gp_Torus(NativeInstance, false);
 		}
 		/// <summary>
 		/// Computes the torus area.
@@ -1416,7 +1416,7 @@ namespace Occt
 		
 		public sealed override unsafe object Clone()
 		{
-			return new TColgp_Array2OfPnt(NativeInstance);
+			return new TColgp_Array2OfPnt(NativeInstance, false);
 		}
 		
 		/// <summary>

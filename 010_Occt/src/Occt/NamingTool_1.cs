@@ -58,12 +58,11 @@ namespace Occt
   }
 
   /// <summary>
-  /// The clone shares the same native pointer. If both copies own it, disposing both frees it
-  /// twice.
+  /// The clone shares the same native pointer. The clone does not own it.
   /// </summary>
   public override unsafe object Clone()
   {
-   return new NamingTool(NativeInstance);
+   return new NamingTool((global::TNaming_NamingTool*)NativeInstance, false);
   }
  }
 }

@@ -36,7 +36,7 @@ public sealed partial class BOPDS_MapOfPair : NCollection_BaseMap, INCollection_
     /// either wrapper are seen by both.
     /// </summary>
     public override unsafe object Clone() {
-        return new BOPDS_MapOfPair(this.NativeInstance);
+        return new BOPDS_MapOfPair(this.NativeInstance, false);
     }
 
     /// <summary>
@@ -537,7 +537,7 @@ public partial class BOPDS_DS : NativeHandles.NativeObject11 {
     /// The clone shares this data store's native pointer; it is not a deep copy.
     /// </summary>
     public override unsafe object Clone() {
-        return new BOPDS_DS(this.NativeInstance);
+        return new BOPDS_DS(this.NativeInstance, false);
     }
 
     public new unsafe void Clear() {

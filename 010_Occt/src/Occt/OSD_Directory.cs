@@ -47,12 +47,12 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The clone wraps the same native address and, by default, also owns it, so the clone and
-		/// the original hold one object.
+		/// The clone wraps the same native address but does not own it, so the clone and the
+		/// original hold one object.
 		/// </summary>
 		override public Object Clone()
 		{
-			return new OSD_Directory(NativeInstance);
+			return new OSD_Directory(NativeInstance, false);
 		}
 	}
 }

@@ -51,7 +51,7 @@ namespace Occt
 		/// </summary>
 		override public Object Clone()
 		{
-			return new OSD_DirectoryIterator(NativeInstance);
+			return new OSD_DirectoryIterator(NativeInstance, false);
 		}
 	}
 }

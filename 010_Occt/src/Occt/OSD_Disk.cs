@@ -47,11 +47,11 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The clone shares the same native disk object and also owns it by default.
+		/// The clone shares the same native disk object but does not own it.
 		/// </summary>
 		override public Object Clone()
 		{
-			return new OSD_Disk(NativeInstance);
+			return new OSD_Disk(NativeInstance, false);
 		}
 	}
 }

@@ -39,7 +39,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new OSD_File(NativeInstance);
+            return new OSD_File(NativeInstance, false);
         }
     }
 }

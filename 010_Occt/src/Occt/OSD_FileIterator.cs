@@ -41,7 +41,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new OSD_FileIterator(NativeInstance);
+            return new OSD_FileIterator(NativeInstance, false);
         }
     }
 }

@@ -38,7 +38,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new OSD_Host(NativeInstance);
+            return new OSD_Host(NativeInstance, false);
         }
     }
 }

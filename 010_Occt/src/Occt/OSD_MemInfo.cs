@@ -38,7 +38,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new OSD_MemInfo(NativeInstance);
+            return new OSD_MemInfo(NativeInstance, false);
         }
     }
 }

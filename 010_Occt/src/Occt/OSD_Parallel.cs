@@ -69,7 +69,7 @@ namespace Occt {
         /// <return></return>
         public unsafe override object Clone()
         {
-            return new OSD_Parallel( NativeInstance );
+            return new OSD_Parallel( NativeInstance, false );
         }
     }
 }

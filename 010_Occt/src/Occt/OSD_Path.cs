@@ -67,7 +67,7 @@ namespace Occt {
         /// <return></return>
         public unsafe override object Clone()
         {
-            return new OSD_Path( NativeInstance );
+            return new OSD_Path( NativeInstance, false );
         }
     }
 }

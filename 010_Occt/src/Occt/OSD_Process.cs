@@ -66,7 +66,7 @@ namespace Occt {
         /// <return></return>
         public unsafe override object Clone()
         {
-            return new OSD_Process( NativeInstance );
+            return new OSD_Process( NativeInstance, false );
         }
     }
 }

@@ -36,12 +36,12 @@ namespace Occt
       #region IDNObject 成员
 
       /// <summary>
-      /// The clone wraps the same native pointer with delete-on-finalize set, so two wrappers own
-      /// one object.
+      /// The clone wraps the same native pointer without owning it, so two wrappers own one
+      /// object.
       /// </summary>
       public override object Clone()
       {
-         return new OSD_SharedLibrary( this.NativeInstance );
+         return new OSD_SharedLibrary( this.NativeInstance, false );
       }
 
       //################################################################################

@@ -35,9 +35,8 @@ namespace Occt
 
       public override object Clone()
       {
-         // The clone shares the same native pointer and also owns it, so both wrappers try to
-         // release it.
-         return new OSD_Thread( this.NativeInstance );
+         // The clone shares the same native pointer but does not own it.
+         return new OSD_Thread( this.NativeInstance, false );
       }
 
       //################################################################################

@@ -406,12 +406,12 @@ namespace Occt
         }
         
         /// <summary>
-        /// The clone wraps the same native address with default ownership, so no native copy is
+        /// The clone wraps the same native address without owning it, so no native copy is
         /// made.
         /// </summary>
         unsafe public override object Clone()
         {
-            return new HLRTopoBRep_FaceData(this.NativeInstance);
+            return new HLRTopoBRep_FaceData(this.NativeInstance, false);
         }
         
         unsafe public TopTools_ListOfShape FaceIntL
@@ -809,11 +809,11 @@ namespace Occt
         }
         
         /// <summary>
-        /// The clone shares the native address and gets default ownership.
+        /// The clone shares the native address but does not own it.
         /// </summary>
         unsafe public override object Clone()
         {
-            return new HLRTopoBRep_VData(this.NativeInstance);
+            return new HLRTopoBRep_VData(this.NativeInstance, false);
         }
         
         unsafe public double Parameter
@@ -1109,7 +1109,7 @@ namespace Occt
         /// </summary>
         unsafe public override object Clone()
         {
-            return new Interface_EntityIterator(this.NativeInstance);
+            return new Interface_EntityIterator(this.NativeInstance, false);
         }
         
         unsafe public int NbEntities
@@ -1211,11 +1211,11 @@ namespace Occt
         }
         
         /// <summary>
-        /// The clone shares the native address and gets default ownership.
+        /// The clone shares the native address but does not own it.
         /// </summary>
         unsafe public override object Clone()
         {
-            return new Interface_GraphContent(this.NativeInstance);
+            return new Interface_GraphContent(this.NativeInstance, false);
         }
     }
 
@@ -1262,7 +1262,7 @@ namespace Occt
         unsafe public override object Clone()
         {
             // The clone shares the native graph traversal instead of copying it.
-            return new IFGraph_AllConnected(this.NativeInstance);
+            return new IFGraph_AllConnected(this.NativeInstance, false);
         }
     }
 
@@ -1309,7 +1309,7 @@ namespace Occt
         unsafe public override object Clone()
         {
             // The clone shares the native graph traversal instead of copying it.
-            return new IFGraph_AllShared(this.NativeInstance);
+            return new IFGraph_AllShared(this.NativeInstance, false);
         }
     }
 
@@ -1356,7 +1356,7 @@ namespace Occt
         unsafe public override object Clone()
         {
             // The clone shares the native graph traversal instead of copying it.
-            return new IFGraph_Articulations(this.NativeInstance);
+            return new IFGraph_Articulations(this.NativeInstance, false);
         }
     }
 
@@ -1403,7 +1403,7 @@ namespace Occt
         unsafe public override object Clone()
         {
             // The clone shares the native graph traversal instead of copying it.
-            return new IFGraph_Compare(this.NativeInstance);
+            return new IFGraph_Compare(this.NativeInstance, false);
         }
     }
 }

@@ -908,7 +908,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Transfer_TransferIterator(this.NativeInstance);
+            return new Transfer_TransferIterator(this.NativeInstance, false);
         }
     }
 }
@@ -939,7 +939,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Transfer_IteratorOfProcessForTransient(this.NativeInstance);
+            return new Transfer_IteratorOfProcessForTransient(this.NativeInstance, false);
         }
     }
 }

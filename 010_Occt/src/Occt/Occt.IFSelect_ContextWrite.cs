@@ -38,12 +38,11 @@ namespace Occt
             return new IFSelect_ContextWrite((global::IFSelect_ContextWrite*)instance.ToPointer());
         }
         /// <summary>
-        /// The clone wraps the same native object with ownership, so each copy may free it on
-        /// dispose.
+        /// The clone wraps the same native object without owning it.
         /// </summary>
         public unsafe override object Clone()
         {
-            return new IFSelect_ContextWrite(NativeInstance);
+            return new IFSelect_ContextWrite(NativeInstance, false);
         }
     }
 }

@@ -38,11 +38,11 @@ namespace Occt
             return new IFSelect_Functions((global::IFSelect_Functions*)instance.ToPointer());
         }
         /// <summary>
-        /// The clone wraps the same native object with ownership, so each copy may free it.
+        /// The clone wraps the same native object without owning it.
         /// </summary>
         public unsafe override object Clone()
         {
-            return new IFSelect_Functions(NativeInstance);
+            return new IFSelect_Functions(NativeInstance, false);
         }
     }
 }

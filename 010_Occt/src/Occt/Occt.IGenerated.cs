@@ -708,9 +708,9 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            // The clone wraps the same native pointer rather than a copy, so disposing either one
-            // affects the object both refer to.
-            return new global::Occt.BRepCheck_Analyzer(this.NativeInstance);
+            // The clone wraps the same native pointer rather than a copy, so disposing this
+            // wrapper affects the object both refer to. The clone does not own it.
+            return new global::Occt.BRepCheck_Analyzer(this.NativeInstance, false);
         }
         
         /// <summary>

@@ -47,7 +47,7 @@ namespace Occt {
         public sealed unsafe override object Clone() {
             // The clone wraps the same native pointer rather than copying the map, so edits made
             // through either object are seen by both.
-            return new TColStd_MapOfInteger(NativeInstance);
+            return new TColStd_MapOfInteger(NativeInstance, false);
         }
         public unsafe void ReSize(int N) {
             Module1.apxi(NativeInstance, N);

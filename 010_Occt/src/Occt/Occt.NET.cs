@@ -42,7 +42,7 @@ namespace Occt
  {
  unsafe
  {
- return new gp_XYZ(NativeInstance);
+ return new gp_XYZ(NativeInstance, false);
  }
  }
  /// <summary>

@@ -41,7 +41,7 @@ namespace Occt {
         /// <returns>克隆的对象</returns>
         public unsafe override object Clone() {
             // The clone shares the native pointer rather than copying the range.
-            return new BOPDS_IndexRange(NativeInstance);
+            return new BOPDS_IndexRange(NativeInstance, false);
         }
         public unsafe int First {
             get {

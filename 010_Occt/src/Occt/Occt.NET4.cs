@@ -41,7 +41,7 @@ namespace Occt {
         /// <returns>克隆的对象</returns>
         public unsafe override object Clone() {
             // The clone shares the native pointer rather than copying the shape info.
-            return new BOPDS_ShapeInfo(NativeInstance);
+            return new BOPDS_ShapeInfo(NativeInstance, false);
         }
         public unsafe TopoDS_Shape Shape {
             get {

@@ -35,7 +35,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new global::Occt.ShapeFix_FreeBounds(this.NativeInstance);
+            return new global::Occt.ShapeFix_FreeBounds(this.NativeInstance, false);
         }
 
         public unsafe TopoDS_Compound ClosedWires

@@ -32,7 +32,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new global::Occt.ShapeFix_IntersectionTool(this.NativeInstance);
+            return new global::Occt.ShapeFix_IntersectionTool(this.NativeInstance, false);
         }
 
         /// <summary>

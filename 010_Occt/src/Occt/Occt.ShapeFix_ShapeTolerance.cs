@@ -31,7 +31,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new global::Occt.ShapeFix_ShapeTolerance(this.NativeInstance);
+            return new global::Occt.ShapeFix_ShapeTolerance(this.NativeInstance, false);
         }
 
         /// <summary>

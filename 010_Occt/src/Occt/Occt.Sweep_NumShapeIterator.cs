@@ -52,12 +52,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares the same native object and also owns it, so releasing the clone and the
-        /// original both free one native instance.
+        /// The clone shares the same native object but does not own it.
         /// </summary>
         public override unsafe System.Object Clone()
         {
-            return new Sweep_NumShapeIterator(NativeInstance);
+            return new Sweep_NumShapeIterator(NativeInstance, false);
         }
         
         /// <summary>

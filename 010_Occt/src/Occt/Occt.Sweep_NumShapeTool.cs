@@ -47,12 +47,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares the native tool and also owns it, so releasing both frees the same
-        /// instance.
+        /// The clone shares the native tool but does not own it.
         /// </summary>
         public override unsafe System.Object Clone()
         {
-            return new Sweep_NumShapeTool(NativeInstance);
+            return new Sweep_NumShapeTool(NativeInstance, false);
         }
         
         /// <summary>

@@ -47,7 +47,7 @@ namespace Occt
         public sealed override unsafe System.Object Clone()
         {
             // The clone wraps the same native list; no elements are copied.
-            return new TDataStd_ListOfByte(NativeInstance);
+            return new TDataStd_ListOfByte((global::NativeByteList*)NativeInstance, false);
         }
         
         public unsafe int Size

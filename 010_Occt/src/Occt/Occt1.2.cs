@@ -29,7 +29,7 @@ namespace Occt
 	{
 		// The clone wraps the same native instance. No native copy is made, so both wrappers refer
 		// to one object.
-		return new Plate_FreeGtoCConstraint(NativeInstance);
+		return new Plate_FreeGtoCConstraint(NativeInstance, false);
 	}
 
 	public int nb_PPC
@@ -577,7 +577,7 @@ namespace Occt
 	{
 		// As with the constraint wrapper, the clone shares the native Plate_Plate and does not
 		// copy it.
-		return new Plate_Plate(NativeInstance);
+		return new Plate_Plate(NativeInstance, false);
 	}
 
 	/// <summary>

@@ -45,12 +45,12 @@ namespace Occt
 
 
         /// <summary>
-        /// The clone wraps the same native pointer rather than copying the native object, so two
-        /// wrappers can end up freeing one instance.
+        /// The clone wraps the same native pointer rather than copying the native object. The
+        /// clone does not own it.
         /// </summary>
         public override Object Clone()
         {
-            return new Units_Sentence(NativeInstance);
+            return new Units_Sentence(NativeInstance, false);
         }
 
     }
@@ -96,7 +96,7 @@ namespace Occt
         /// </summary>
         public override Object Clone()
         {
-            return new Units_MathSentence(NativeInstance);
+            return new Units_MathSentence(NativeInstance, false);
         }
     }
 

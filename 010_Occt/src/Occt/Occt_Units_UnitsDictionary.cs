@@ -92,7 +92,7 @@ namespace Occt
         /// </summary>
         public override Object Clone()
         {
-            return new Units_UnitSentence(NativeInstance);
+            return new Units_UnitSentence(NativeInstance, false);
         }
 
     }

@@ -57,9 +57,9 @@ namespace Occt
 
 		public override unsafe object Clone()
 		{
-			// The clone wraps the same native pointer with the one-argument constructor; it does
-			// not make a copy of the native point.
-			return new Blend_Point(NativeInstance);
+			// The clone wraps the same native pointer without owning it; it does not make a copy
+			// of the native point.
+			return new Blend_Point(NativeInstance, false);
 		}
 
 		/// <summary>
@@ -860,7 +860,7 @@ namespace Occt
 		public override unsafe object Clone()
 		{
 			// The clone wraps the same native box without making a copy of it.
-			return new Bnd_Box2d(NativeInstance);
+			return new Bnd_Box2d(NativeInstance, false);
 		}
 
 		/// <summary>

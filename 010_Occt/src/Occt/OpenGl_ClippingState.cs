@@ -43,12 +43,11 @@ namespace Occt
 
         #region Overrides
         /// <summary>
-        /// The clone shares the native pointer and by default owns it as well, so disposing both
-        /// frees the same memory twice.
+        /// The clone shares the native pointer but does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new OpenGl_ClippingState( this.NativeInstance );
+            return new OpenGl_ClippingState( this.NativeInstance, false );
         }
         #endregion
     }

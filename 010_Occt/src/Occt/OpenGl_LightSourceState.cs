@@ -43,12 +43,11 @@ namespace Occt
 
         #region Overrides
         /// <summary>
-        /// The clone shares the native pointer and by default owns it as well, so disposing both
-        /// frees the same memory twice, even in this subclass.
+        /// The clone shares the native pointer but does not own it, even in this subclass.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new OpenGl_LightSourceState( this.NativeInstance );
+            return new OpenGl_LightSourceState( this.NativeInstance, false );
         }
         #endregion
     }

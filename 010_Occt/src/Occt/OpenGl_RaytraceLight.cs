@@ -35,12 +35,11 @@ namespace Occt
         #endregion
         #region override methods
         /// <summary>
-        /// The clone wraps the same pointer and owns it by default, so disposing both clone and
-        /// original releases the pointer twice.
+        /// The clone wraps the same pointer but does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new OpenGl_RaytraceLight(NativeInstance);
+            return new OpenGl_RaytraceLight(NativeInstance, false);
         }
         #endregion
     }

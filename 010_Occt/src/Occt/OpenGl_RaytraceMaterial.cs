@@ -36,12 +36,11 @@ namespace Occt
         #endregion
         #region override methods
         /// <summary>
-        /// The clone shares the same native pointer and owns it by default, so disposing both the
-        /// clone and the original would release that pointer twice.
+        /// The clone shares the same native pointer but does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new OpenGl_RaytraceMaterial(NativeInstance);
+            return new OpenGl_RaytraceMaterial(NativeInstance, false);
         }
         #endregion
     }

@@ -48,9 +48,8 @@ namespace Occt
         /// <returns>副本</returns>
         /// <remarks><para>拷贝</para></remarks>
         public override unsafe object Clone() {
-            // The copy shares the same native pointer and owns it by default, so disposing both
-            // would free it twice.
-            return new OpenGl_StateCounter(this.NativeInstance);
+            // The copy shares the same native pointer but does not own it.
+            return new OpenGl_StateCounter(this.NativeInstance, false);
         }
 
         /// <summary>

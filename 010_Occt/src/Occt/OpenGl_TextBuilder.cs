@@ -36,12 +36,11 @@ namespace Occt
         #endregion
         #region override methods
         /// <summary>
-        /// The clone shares the pointer and owns it by default, so disposing both clone and
-        /// original deletes the builder twice.
+        /// The clone shares the pointer but does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new OpenGl_TextBuilder(NativeInstance);
+            return new OpenGl_TextBuilder(NativeInstance, false);
         }
         #endregion
     }

@@ -48,12 +48,12 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The clone wraps the same native address rather than copying the object, and it also owns
-		/// it by default.
+		/// The clone wraps the same native address rather than copying the object. The clone does
+		/// not own it.
 		/// </summary>
 		override public Object Clone()
 		{
-			return new OpenGl_TileSampler(NativeInstance);
+			return new OpenGl_TileSampler(NativeInstance, false);
 		}
 	}
 }

@@ -49,7 +49,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Graphic3d_RenderingParams(NativeInstance);
+            return new Graphic3d_RenderingParams(NativeInstance, false);
         }
 
         /// <summary>

@@ -59,9 +59,8 @@ namespace Occt {
         
         public sealed override unsafe object Clone()
         {
-            // The clone shares the native array and owns it, so the original and the clone both
-            // release the same memory.
-            return new Plate_Array1OfPinpointConstraint(NativeInstance);
+            // The clone shares the native array but does not own it.
+            return new Plate_Array1OfPinpointConstraint(NativeInstance, false);
         }
         
         public unsafe int Size

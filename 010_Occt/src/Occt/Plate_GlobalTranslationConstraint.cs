@@ -30,12 +30,11 @@ namespace Occt
             return new Plate_GlobalTranslationConstraint((global::Plate_GlobalTranslationConstraint*)instance.ToPointer());
         }
         /// <summary>
-        /// The copy shares the same native pointer and owns it too, so releasing both would free it
-        /// twice.
+        /// The copy shares the same native pointer but does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Plate_GlobalTranslationConstraint(NativeInstance);
+            return new Plate_GlobalTranslationConstraint(NativeInstance, false);
         }
 
         /// <summary>

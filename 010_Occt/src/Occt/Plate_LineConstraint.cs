@@ -20,12 +20,11 @@ namespace Occt
             return new Plate_LineConstraint((global::Plate_LineConstraint*)instance.ToPointer());
         }
         /// <summary>
-        /// Shares the native pointer and also takes ownership, so only one of the two should
-        /// release it.
+        /// Shares the native pointer but does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Plate_LineConstraint(NativeInstance);
+            return new Plate_LineConstraint(NativeInstance, false);
         }
 
         /// <summary>

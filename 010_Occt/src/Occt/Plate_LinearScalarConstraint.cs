@@ -45,12 +45,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares and also owns the same native constraint, so disposing both deletes it
-        /// twice.
+        /// The clone shares the same native constraint without owning it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Plate_LinearScalarConstraint(this.NativeInstance);
+            return new Plate_LinearScalarConstraint(this.NativeInstance, false);
         }
 
         public unsafe Plate_Array1OfPinpointConstraint PPC

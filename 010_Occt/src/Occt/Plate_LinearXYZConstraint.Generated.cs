@@ -62,8 +62,8 @@ namespace Occt {
         /// </summary>
         public override unsafe object Clone()
         {
-            // The clone shares the native object and owns it, so both wrappers free it on release.
-            return new Plate_LinearXYZConstraint(NativeInstance);
+            // The clone shares the native object but does not own it.
+            return new Plate_LinearXYZConstraint(NativeInstance, false);
         }
         
         /// <summary>

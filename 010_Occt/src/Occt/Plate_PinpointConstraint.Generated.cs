@@ -63,9 +63,8 @@ namespace Occt {
         /// </summary>
         public override unsafe object Clone()
         {
-            // The new wrapper shares the same native object and owns it, so the clone and the
-            // original both try to free it.
-            return new Plate_PinpointConstraint(NativeInstance);
+            // The new wrapper shares the same native object but does not own it.
+            return new Plate_PinpointConstraint(NativeInstance, false);
         }
         
         /// <summary>

@@ -20,12 +20,11 @@ namespace Occt
             return new Plate_PlaneConstraint((global::Plate_PlaneConstraint*)instance.ToPointer());
         }
         /// <summary>
-        /// Shares the native pointer with ownership, so releasing both the copy and the original
-        /// frees the same object twice.
+        /// Shares the native pointer without owning it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Plate_PlaneConstraint(NativeInstance);
+            return new Plate_PlaneConstraint(NativeInstance, false);
         }
 
         /// <summary>

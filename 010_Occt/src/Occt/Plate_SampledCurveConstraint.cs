@@ -21,7 +21,7 @@ namespace Occt
         }
         public override unsafe object Clone()
         {
-            return new Plate_SampledCurveConstraint(NativeInstance);
+            return new Plate_SampledCurveConstraint(NativeInstance, false);
         }
 
         /// <summary>

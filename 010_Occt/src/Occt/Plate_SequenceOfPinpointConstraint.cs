@@ -31,11 +31,11 @@ namespace Occt
             return new Plate_SequenceOfPinpointConstraint((global::NativeSequence3*)instance.ToPointer());
         }
         /// <summary>
-        /// The clone shares and owns the same native sequence, so releasing both frees it twice.
+        /// The clone shares the same native sequence without owning it.
         /// </summary>
         public sealed override unsafe object Clone()
         {
-            return new Plate_SequenceOfPinpointConstraint(NativeInstance);
+            return new Plate_SequenceOfPinpointConstraint((global::NativeSequence3*)NativeInstance, false);
         }
 
         /// <summary>

@@ -36,7 +36,7 @@ namespace Occt
         public sealed override object Clone()
         {
             // The clone points to the same native array and does not copy its elements.
-            return new Poly_Array1OfTriangle(this.NativeInstance);
+            return new Poly_Array1OfTriangle(this.NativeInstance, false);
         }
 
         public int Size

@@ -45,7 +45,7 @@ namespace Occt
         {
             // The new wrapper is built from NativeInstance, so Equals compares it by that native
             // pointer.
-            return new Poly_Connect(this.NativeInstance);
+            return new Poly_Connect(this.NativeInstance, false);
         }
     }
 }

@@ -31,7 +31,7 @@ namespace Occt
     /// </summary>
     public override unsafe object Clone()
     {
-        return new Poly_ListOfTriangulation(NativeInstance);
+        return new Poly_ListOfTriangulation((global::NativeTriangulationList*)NativeInstance, false);
     }
     #endregion
     #region INCollection

@@ -38,7 +38,7 @@ namespace Occt
         {
             // The clone shares the same native triangle as this wrapper, so writes through either
             // are visible in both.
-            return new Poly_Triangle(this.NativeInstance);
+            return new Poly_Triangle(this.NativeInstance, false);
         }
 
         public void Set(int Index, int Node)

@@ -48,7 +48,7 @@ namespace Occt
         {
             // The new wrapper is built from NativeInstance, so Equals compares it by that same
             // native pointer.
-            return new ProjLib_ComputeApprox(this.NativeInstance);
+            return new ProjLib_ComputeApprox(this.NativeInstance, false);
         }
     }
 }

@@ -48,7 +48,7 @@ namespace Occt
         {
             // The new wrapper is built from NativeInstance, so Equals compares it by that native
             // pointer.
-            return new ProjLib_ComputeApproxOnPolarSurface(this.NativeInstance);
+            return new ProjLib_ComputeApproxOnPolarSurface(this.NativeInstance, false);
         }
     }
 }

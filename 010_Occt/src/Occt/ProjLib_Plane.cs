@@ -34,9 +34,8 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            // The clone shares the native pointer and owns it too, so two wrappers can delete one
-            // object.
-            return new ProjLib_Plane(NativeInstance);
+            // The clone shares the native pointer but does not own it.
+            return new ProjLib_Plane(NativeInstance, false);
         }
         public unsafe void Init(gp_Pln Pl)
         {

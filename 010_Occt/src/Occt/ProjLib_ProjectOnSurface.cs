@@ -36,9 +36,8 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            // The clone shares the native pointer and also owns it, so disposing both deletes one
-            // object twice.
-            return new ProjLib_ProjectOnSurface(NativeInstance);
+            // The clone shares the native pointer but does not own it.
+            return new ProjLib_ProjectOnSurface(NativeInstance, false);
         }
     }
 }

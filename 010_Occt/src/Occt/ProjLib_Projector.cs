@@ -34,9 +34,8 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            // The clone wraps the same native pointer and owns it too, so two wrappers can delete
-            // one object.
-            return new ProjLib_Projector(NativeInstance);
+            // The clone wraps the same native pointer but does not own it.
+            return new ProjLib_Projector(NativeInstance, false);
         }
     }
 }

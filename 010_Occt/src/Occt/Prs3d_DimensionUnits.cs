@@ -34,9 +34,8 @@ namespace Occt
 
         public override object Clone()
         {
-            // The clone shares the same native pointer and, through the one-argument constructor,
-            // also owns it.
-            return new Prs3d_DimensionUnits(NativeInstance);
+            // The clone shares the same native pointer but does not own it.
+            return new Prs3d_DimensionUnits(NativeInstance, false);
 		}
     } //end class Prs3d_DimensionUnits
 }

@@ -30,8 +30,8 @@ namespace Occt
 
         public override object Clone()
         {
-            // The clone wraps the same pointer and also owns it, so two owners may free it.
-            return new Prs3d_Text(NativeInstance);
+            // The clone wraps the same pointer but does not own it.
+            return new Prs3d_Text(NativeInstance, false);
 		}
     } //end class Prs3d_Text
 }

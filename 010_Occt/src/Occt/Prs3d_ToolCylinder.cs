@@ -31,8 +31,8 @@ namespace Occt
 
         public override object Clone()
         {
-            // The clone shares the native pointer and ownership with this wrapper.
-            return new Prs3d_ToolCylinder(NativeInstance);
+            // The clone does not own it.
+            return new Prs3d_ToolCylinder(NativeInstance, false);
         }
     } //end class Prs3d_ToolCylinder
 }

@@ -32,7 +32,7 @@ namespace Occt
         /// </summary>
         public sealed override unsafe object Clone()
         {
-            return new PrsMgr_ListOfPresentableObjects(NativeInstance);
+            return new PrsMgr_ListOfPresentableObjects((global::NativeChildList*)NativeInstance, false);
         }
         /// <summary>
         /// The count of items is stored at offset 16 of the native list.

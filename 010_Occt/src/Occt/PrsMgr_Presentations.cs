@@ -32,7 +32,7 @@ namespace Occt
         /// </summary>
         public sealed override unsafe object Clone()
         {
-            return new PrsMgr_Presentations(NativeInstance);
+            return new PrsMgr_Presentations(NativeInstance, false);
         }
         /// <summary>
         /// Size, Length and Upper all read the same count at offset 24.

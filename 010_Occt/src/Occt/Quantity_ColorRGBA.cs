@@ -49,9 +49,9 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            // The new wrapper shares the same native pointer and is built with the single-argument
-            // constructor, so this is not a deep copy.
-            return new Quantity_ColorRGBA(this.NativeInstance);
+            // The new wrapper shares the same native pointer and is built without owning it, so
+            // this is not a deep copy.
+            return new Quantity_ColorRGBA(this.NativeInstance, false);
         }
         public unsafe void SetValues(float theRed, float theGreen, float theBlue, float theAlpha)
         {

@@ -314,9 +314,9 @@ namespace Occt
 
             public override unsafe object Clone()
             {
-                // Wraps the same native pointer again rather than copying the data, and uses the
-                // single-argument constructor.
-                return new RWGltf_CafWriter.Mesh(NativeInstance);
+                // Wraps the same native pointer again rather than copying the data but does not
+                // own it.
+                return new RWGltf_CafWriter.Mesh(NativeInstance, false);
             }
 
             public unsafe List<Graphic3d_Vec3> NodesVec

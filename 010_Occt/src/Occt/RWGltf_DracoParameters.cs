@@ -29,12 +29,11 @@ namespace Occt
             return instance == IntPtr.Zero ? null : new RWGltf_DracoParameters((global::RWGltf_DracoParameters*)instance.ToPointer());
         }
         /// <summary>
-        /// The clone shares the same native block and owns it by default, so disposing both frees
-        /// one block twice.
+        /// The clone shares the same native block but does not own it.
         /// </summary>
         public override object Clone()
         {
-            return new RWGltf_DracoParameters(NativeInstance);
+            return new RWGltf_DracoParameters(NativeInstance, false);
         }
         #region Field( <see cref="global::RWGltf_DracoParameters*"/>)
         #region Field( <see cref="_NativeInstance"/>)

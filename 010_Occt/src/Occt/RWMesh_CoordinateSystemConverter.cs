@@ -23,11 +23,11 @@ namespace Occt
             return instance == IntPtr.Zero ? null : new RWMesh_CoordinateSystemConverter((global::RWMesh_CoordinateSystemConverter*)instance.ToPointer());
         }
         /// <summary>
-        /// The clone shares the converter, and both wrappers own it by default.
+        /// The clone shares the converter. The clone does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new global::Occt.RWMesh_CoordinateSystemConverter(NativeInstance);
+            return new global::Occt.RWMesh_CoordinateSystemConverter(NativeInstance, false);
         }
 
 

@@ -37,12 +37,12 @@ namespace Occt
         #region 继承重载
 
         /// <summary>
-        /// The clone shares the same native map and does not copy it. Disposing either one affects
-        /// both.
+        /// The clone shares the same native map and does not copy it. Disposing this wrapper
+        /// affects both. The clone does not own it.
         /// </summary>
         public sealed override unsafe object Clone()
         {
-            return new Resource_DataMapOfAsciiStringAsciiString(this.NativeInstance);
+            return new Resource_DataMapOfAsciiStringAsciiString(this.NativeInstance, false);
         }
 
         #endregion

@@ -26,12 +26,11 @@ namespace Occt
             return instance == IntPtr.Zero ? null : new Resource_LexicalCompare((global::Resource_LexicalCompare*)instance.ToPointer());
         }
         /// <summary>
-        /// The clone wraps the same native comparer, and with default ownership both wrappers would
-        /// free it.
+        /// The clone wraps the same native comparer. The clone does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new global::Occt.Resource_LexicalCompare(NativeInstance);
+            return new global::Occt.Resource_LexicalCompare(NativeInstance, false);
         }
 
 

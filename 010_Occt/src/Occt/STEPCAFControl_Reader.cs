@@ -18,7 +18,7 @@ namespace Occt
         }
         public override unsafe System.Object Clone()
          {
-            return new STEPCAFControl_Reader(NativeInstance);
+            return new STEPCAFControl_Reader(NativeInstance, false);
         }
         /// <summary>
         /// Every accessor ends with GC.KeepAlive(this) so the wrapper outlives its native call.

@@ -29,7 +29,7 @@ namespace Occt
         /// </summary>
         public override unsafe System.Object Clone()
          {
-            return new STEPControl_Reader(NativeInstance);
+            return new STEPControl_Reader(NativeInstance, false);
         }
         /// <summary>
         /// The three output sequences are created here before the native call fills them. Any value

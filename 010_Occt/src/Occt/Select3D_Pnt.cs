@@ -33,12 +33,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares the same native point, and the single-argument constructor makes it
-        /// owning, so each copy may try to delete it.
+        /// The clone shares the same native point. The clone does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Select3D_Pnt(NativeInstance);
+            return new Select3D_Pnt(NativeInstance, false);
         }
 
         /// <summary>

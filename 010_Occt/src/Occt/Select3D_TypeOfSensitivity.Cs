@@ -62,7 +62,7 @@ namespace Occt
       /// <returns>a copy of this,eg: this.MemberwiseClone()</returns>
       public override unsafe object Clone()
       {
-          return new Select3D_TypeOfSensitivity(this.NativeInstance);
+          return new Select3D_TypeOfSensitivity(this.NativeInstance, false);
       } // Clone
 
    } // Select3D_TypeOfSensitivity

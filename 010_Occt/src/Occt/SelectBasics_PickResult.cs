@@ -40,7 +40,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new SelectBasics_PickResult(NativeInstance);
+            return new SelectBasics_PickResult(NativeInstance, false);
         }
 
         /// <summary>

@@ -51,7 +51,7 @@ namespace Occt
         /// Produces a second wrapper over the same native list; the filters are not copied.
         /// </summary>
         public override unsafe object Clone() {
-            return new SelectMgr_ListOfFilter(NativeInstance);
+            return new SelectMgr_ListOfFilter((global::NativeListOfFilter*)NativeInstance, false);
         }
 
         /// <summary>

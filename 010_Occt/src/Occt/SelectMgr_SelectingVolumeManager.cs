@@ -44,7 +44,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new SelectMgr_SelectingVolumeManager(NativeInstance);
+            return new SelectMgr_SelectingVolumeManager(NativeInstance, false);
         }
 
         /// <summary>

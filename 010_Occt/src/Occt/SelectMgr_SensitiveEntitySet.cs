@@ -53,7 +53,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new SelectMgr_SensitiveEntitySet(NativeInstance);
+            return new SelectMgr_SensitiveEntitySet(NativeInstance, false);
         }
     }
 }

@@ -44,7 +44,7 @@ namespace Occt
         /// Produces a second wrapper over the same native sequence; the owners are not copied.
         /// </summary>
         public override unsafe object Clone() {
-            return new SelectMgr_SequenceOfOwner(NativeInstance);
+            return new SelectMgr_SequenceOfOwner((global::NativeSequenceOfOwner*)NativeInstance, false);
         }
 
         /// <summary>

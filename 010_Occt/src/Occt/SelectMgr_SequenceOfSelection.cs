@@ -43,7 +43,7 @@ namespace Occt
         /// Produces a second wrapper over the same native sequence; the elements are not copied.
         /// </summary>
         public override unsafe object Clone() {
-            return new SelectMgr_SequenceOfSelection(NativeInstance);
+            return new SelectMgr_SequenceOfSelection((global::NativeSequenceOfSelection*)NativeInstance, false);
         }
 
         /// <summary>

@@ -58,9 +58,8 @@ namespace Occt
         }
 
         public override unsafe object Clone() {
-            // The new wrapper shares the native criterion and also owns it by default, so both
-            // would free it on dispose.
-            return new SelectMgr_SortCriterion(NativeInstance);
+            // The new wrapper shares the native criterion but does not own it.
+            return new SelectMgr_SortCriterion(NativeInstance, false);
         }
     }
 }

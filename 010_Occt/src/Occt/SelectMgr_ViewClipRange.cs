@@ -49,7 +49,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new SelectMgr_ViewClipRange(NativeInstance);
+            return new SelectMgr_ViewClipRange(NativeInstance, false);
         }
 
 	}

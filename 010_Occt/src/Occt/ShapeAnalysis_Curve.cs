@@ -49,7 +49,7 @@ namespace Occt
         /// </summary>
         unsafe public override object Clone()
         {
-            return new ShapeAnalysis_Curve(NativeInstance);
+            return new ShapeAnalysis_Curve(NativeInstance, false);
         }
 
 

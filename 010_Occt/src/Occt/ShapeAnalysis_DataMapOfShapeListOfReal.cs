@@ -35,7 +35,7 @@ namespace Occt
         /// The clone wraps the same native map rather than copying it, so both wrappers see every
         /// change.
         /// </summary>
-        public sealed override unsafe object Clone() { return new ShapeAnalysis_DataMapOfShapeListOfReal(NativeInstance); }
+        public sealed override unsafe object Clone() { return new ShapeAnalysis_DataMapOfShapeListOfReal(NativeInstance, false); }
 
         public unsafe void ReSize([In]int N)
         {

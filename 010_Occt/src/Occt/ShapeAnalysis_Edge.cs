@@ -46,11 +46,12 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone aliases the same native instance, so disposing either wrapper affects both.
+        /// The clone aliases the same native instance, so disposing this wrapper affects both.
+        /// The clone does not own it.
         /// </summary>
         unsafe public override object Clone()
         {
-            return new ShapeAnalysis_Edge(NativeInstance);
+            return new ShapeAnalysis_Edge(NativeInstance, false);
         }
 
 

@@ -30,9 +30,8 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            // The clone wraps the same native pointer and owns it by default, so both wrappers may
-            // try to delete the one object.
-            return new ShapeAnalysis_FreeBounds(NativeInstance);
+            // The clone wraps the same native pointer but does not own it.
+            return new ShapeAnalysis_FreeBounds(NativeInstance, false);
         }
 
         /// <summary>

@@ -30,9 +30,8 @@ namespace Occt
 
         public override unsafe object Clone()
         {
-            // The clone owns the same native pointer by default, so the original and the clone may
-            // both delete it.
-            return new ShapeAnalysis_FreeBoundsProperties(NativeInstance);
+            // The clone does not own it.
+            return new ShapeAnalysis_FreeBoundsProperties(NativeInstance, false);
         }
 
         /// <summary>

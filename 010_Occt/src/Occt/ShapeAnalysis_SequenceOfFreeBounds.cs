@@ -104,7 +104,7 @@ namespace Occt
 
         public sealed override unsafe object Clone()
         {
-            return new ShapeAnalysis_SequenceOfFreeBounds(NativeInstance);
+            return new ShapeAnalysis_SequenceOfFreeBounds(NativeInstance, false);
         }
 
         public unsafe int Size

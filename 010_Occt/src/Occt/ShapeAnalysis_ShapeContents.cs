@@ -33,9 +33,8 @@ namespace Occt
         /// <returns>System.Object</returns>
         public override unsafe object Clone()
         {
-            // The clone shares the native pointer and also owns it, so disposing both frees the
-            // same object twice.
-            return new ShapeAnalysis_ShapeContents(NativeInstance);
+            // The clone shares the native pointer but does not own it.
+            return new ShapeAnalysis_ShapeContents(NativeInstance, false);
         }
         public unsafe void Clear()
         {

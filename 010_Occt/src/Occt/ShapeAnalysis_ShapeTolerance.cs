@@ -33,9 +33,8 @@ namespace Occt
         /// <returns>System.Object</returns>
         public override unsafe object Clone()
         {
-            // The copy shares and also owns the same native pointer, so disposing both releases it
-            // twice.
-            return new ShapeAnalysis_ShapeTolerance(NativeInstance);
+            // The copy shares the same native pointer without owning it.
+            return new ShapeAnalysis_ShapeTolerance(NativeInstance, false);
         }
         public unsafe double Tolerance(TopoDS_Shape shape, int mode)
         {

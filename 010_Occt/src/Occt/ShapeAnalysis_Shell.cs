@@ -50,7 +50,7 @@ namespace Occt {
         /// </summary>
         public override object Clone()
         {
-            return new ShapeAnalysis_Shell(NativeInstance);
+            return new ShapeAnalysis_Shell(NativeInstance, false);
         }
 
         #endregion

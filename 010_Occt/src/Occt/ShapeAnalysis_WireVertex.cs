@@ -35,8 +35,9 @@ namespace Occt {
 
         public override object Clone()
         {
-            // Clone wraps the same native instance; both wrappers may own it.
-            return new ShapeAnalysis_WireVertex(NativeInstance);
+            // Clone wraps the same native instance. The clone does not own
+            // it.
+            return new ShapeAnalysis_WireVertex(NativeInstance, false);
         }
 
         #endregion

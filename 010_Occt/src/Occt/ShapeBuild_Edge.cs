@@ -35,7 +35,7 @@ namespace Occt
         {
             // The clone wraps the same native pointer, so it compares equal to this instance by
             // pointer.
-            return new ShapeBuild_Edge(NativeInstance);
+            return new ShapeBuild_Edge(NativeInstance, false);
         }
         /// <summary>
         /// <para>Copies the range of one edge to another.</para>

@@ -32,7 +32,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // The clone shares the native pointer and does not copy the vertex.
-            return new ShapeBuild_Vertex(NativeInstance);
+            return new ShapeBuild_Vertex(NativeInstance, false);
         }
     }
 }

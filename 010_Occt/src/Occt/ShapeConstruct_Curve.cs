@@ -28,7 +28,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // The clone shares the native curve, so it is equal to this instance.
-            return new ShapeConstruct_Curve(NativeInstance);
+            return new ShapeConstruct_Curve(NativeInstance, false);
         }
         /// <summary>
         /// <para>Fixes the given knots.</para>

@@ -31,7 +31,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // The clone wraps the same native object instead of copying it.
-            return new ShapeConstruct_MakeTriangulation(NativeInstance);
+            return new ShapeConstruct_MakeTriangulation(NativeInstance, false);
         }
     }
 }

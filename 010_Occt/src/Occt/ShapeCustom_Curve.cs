@@ -56,9 +56,8 @@ namespace Occt
         /// <returns>System.Object.</returns>
         public override object Clone()
         {
-            // The clone wraps the same native pointer and owns it too, so both clone and original
-            // will try to delete it.
-            return new ShapeCustom_Curve((global::ShapeCustom_Curve*)NativeInstance);
+            // The clone wraps the same native pointer but does not own it.
+            return new ShapeCustom_Curve((global::ShapeCustom_Curve*)NativeInstance, false);
         }
     }
 }

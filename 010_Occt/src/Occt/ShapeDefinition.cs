@@ -39,7 +39,7 @@ public partial class ShapeDefinition: global::NativeHandles.NativeSelectObject
 	/// </summary>
 	public override unsafe object Clone() { 
 	    // The clone wraps the same native instance rather than copying it.
-	    return new ShapeDefinition(this.NativeInstance);
+	    return new ShapeDefinition((global::StepRepr_ShapeDefinition*)this.NativeInstance, false);
 	}
 }
 }

@@ -34,7 +34,7 @@ namespace Occt
 
 		public sealed override unsafe object Clone()
 		{
-			return new ShapeExtend_DataMapOfShapeListOfMsg(NativeInstance);
+			return new ShapeExtend_DataMapOfShapeListOfMsg((global::NativeShapeListMap2*)NativeInstance, false);
 		}
 		
 		public unsafe void ReSize(int N)

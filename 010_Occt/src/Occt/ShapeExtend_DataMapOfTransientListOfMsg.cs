@@ -34,7 +34,7 @@ namespace Occt
 
 		public sealed override unsafe object Clone()
 		{
-			return new ShapeExtend_DataMapOfTransientListOfMsg(NativeInstance);
+			return new ShapeExtend_DataMapOfTransientListOfMsg((global::NativeTransientListMap*)NativeInstance, false);
 		}
 		
 		public unsafe void ReSize(int N)

@@ -35,7 +35,7 @@ namespace Occt
 
 		public override unsafe object Clone()
 		{
-			return new ShapeExtend_Explorer(NativeInstance);
+			return new ShapeExtend_Explorer(NativeInstance, false);
 		}
 		
 		/// <summary>

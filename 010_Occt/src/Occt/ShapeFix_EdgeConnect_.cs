@@ -47,12 +47,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares the native object and, through the single-argument constructor, also
-        /// owns it.
+        /// The clone shares the native object but does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new ShapeFix_EdgeConnect(this.NativeInstance);
+            return new ShapeFix_EdgeConnect(this.NativeInstance, false);
         }
 
         public unsafe void Add(TopoDS_Shape aShape)

@@ -47,7 +47,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new ShapeFix_FaceConnect(this.NativeInstance);
+            return new ShapeFix_FaceConnect(this.NativeInstance, false);
         }
 
         /// <summary>

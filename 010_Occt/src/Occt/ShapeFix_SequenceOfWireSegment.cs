@@ -48,7 +48,7 @@ namespace Occt
         /// </summary>
         public sealed override unsafe object Clone()
         {
-            return new ShapeFix_SequenceOfWireSegment(this.NativeInstance);
+            return new ShapeFix_SequenceOfWireSegment(this.NativeInstance, false);
         }
 
         public unsafe int Size

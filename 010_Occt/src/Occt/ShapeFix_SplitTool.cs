@@ -59,7 +59,7 @@ namespace Occt
         {
                 // Passes this wrapper's own native pointer, so the clone and the original refer to
                 // one native object.
-                return new Occt.ShapeFix_SplitTool(this.NativeInstance);
+                return new Occt.ShapeFix_SplitTool(this.NativeInstance, false);
         }
 
         /// <summary>

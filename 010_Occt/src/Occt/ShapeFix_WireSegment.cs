@@ -56,7 +56,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new ShapeFix_WireSegment(this.NativeInstance);
+            return new ShapeFix_WireSegment(this.NativeInstance, false);
         }
 
         public unsafe void Clear()

@@ -63,7 +63,7 @@ namespace Occt
         public override unsafe object Clone()
         {
                 // The clone refers to the same native object as this wrapper.
-                return new Occt.ShapeFix_WireVertex(this.NativeInstance);
+                return new Occt.ShapeFix_WireVertex(this.NativeInstance, false);
         }
 
         /// <summary>

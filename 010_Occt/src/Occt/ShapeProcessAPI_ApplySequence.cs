@@ -67,7 +67,7 @@ namespace Occt
         public override unsafe object Clone()
         {
                 // The clone refers to the same native object as this wrapper.
-                return new Occt.ShapeProcessAPI_ApplySequence(this.NativeInstance);
+                return new Occt.ShapeProcessAPI_ApplySequence(this.NativeInstance, false);
         }
 
         /// <summary>

@@ -64,13 +64,11 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The clone wraps the same pointer with ownership, so both objects would free it. The
-		/// source should be released with ownership transferred, or DeleteOnFinalize turned off on
-		/// one of them.
+		/// The clone wraps the same pointer without owning it.
 		/// </summary>
 		public unsafe override object Clone()
 		{
-			return new ShapeProcess_OperLibrary(this.NativeInstance);
+			return new ShapeProcess_OperLibrary(this.NativeInstance, false);
 		}
 
 		/// <summary>

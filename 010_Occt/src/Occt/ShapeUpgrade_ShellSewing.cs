@@ -35,12 +35,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares the same native instance, and this constructor has the base default of
-        /// deleting on finalize, so both wrappers may try to free one object.
+        /// The clone shares the same native instance. The clone does not own it.
         /// </summary>
         public override object Clone()
         {
-            return new ShapeUpgrade_ShellSewing(NativeInstance);
+            return new ShapeUpgrade_ShellSewing(NativeInstance, false);
         }
     }
 }

@@ -54,8 +54,8 @@ namespace Occt
         public unsafe override object Clone()
         {
             // The clone shares the same native pointer, so Equals and GetHashCode match the
-            // original's. If both copies own the pointer, disposing both deletes it twice.
-            return new Standard_ErrorHandler(this.NativeInstance);
+            // original's. The clone does not own it.
+            return new Standard_ErrorHandler(this.NativeInstance, false);
         }
     }
     #endregion

@@ -50,9 +50,8 @@ namespace Occt
 
 		public override unsafe object Clone()
 		{
-			// The clone shares the same native pointer and also owns it, so disposing both frees
-			// the same memory twice unless one clears DeleteOnFinalize.
-			return new Standard_GUID(NativeInstance);
+			// The clone shares the same native pointer but does not own it.
+			return new Standard_GUID(NativeInstance, false);
 		}
 	}
 }

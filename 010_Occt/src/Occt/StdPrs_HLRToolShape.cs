@@ -35,12 +35,11 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The clone wraps the same native pointer, and this constructor's ownership default
-		/// applies to it.
+		/// The clone wraps the same native pointer. The clone does not own it.
 		/// </summary>
 		public override object Clone()
 		{
-			return new StdPrs_HLRToolShape(NativeInstance);
+			return new StdPrs_HLRToolShape(NativeInstance, false);
 		}
 	}
 }

@@ -36,7 +36,7 @@ namespace Occt
 		/// </summary>
 		public override object Clone()
 		{
-			return new StdPrs_Plane(NativeInstance);
+			return new StdPrs_Plane(NativeInstance, false);
 		}
 	}
 }

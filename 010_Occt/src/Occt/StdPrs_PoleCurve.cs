@@ -36,7 +36,7 @@ namespace Occt
 		/// </summary>
 		public override object Clone()
 		{
-			return new StdPrs_PoleCurve(NativeInstance);
+			return new StdPrs_PoleCurve(NativeInstance, false);
 		}
 	}
 }

@@ -36,7 +36,7 @@ namespace Occt
 		/// </summary>
 		public override object Clone()
 		{
-			return new StdPrs_ShadedSurface(NativeInstance);
+			return new StdPrs_ShadedSurface(NativeInstance, false);
 		}
 	}
 }

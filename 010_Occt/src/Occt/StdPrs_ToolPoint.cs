@@ -36,7 +36,7 @@ namespace Occt
 		/// </summary>
 		public override object Clone()
 		{
-			return new StdPrs_ToolPoint(NativeInstance);
+			return new StdPrs_ToolPoint(NativeInstance, false);
 		}
 	}
 }

@@ -35,12 +35,11 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The copy shares the native pointer, and this constructor's ownership default applies to
-		/// it.
+		/// The copy shares the native pointer. The clone does not own it.
 		/// </summary>
 		public override object Clone()
 		{
-			return new StdPrs_ToolRFace(NativeInstance);
+			return new StdPrs_ToolRFace(NativeInstance, false);
 		}
 	}
 }

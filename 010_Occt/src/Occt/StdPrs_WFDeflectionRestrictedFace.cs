@@ -38,7 +38,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // The copy wraps the same native object rather than a new one.
-            return new StdPrs_WFDeflectionRestrictedFace(base.NativeInstance);
+            return new StdPrs_WFDeflectionRestrictedFace((global::StdPrs_WFDeflectionRestrictedFace*)base.NativeInstance, false);
         }
     }
 }

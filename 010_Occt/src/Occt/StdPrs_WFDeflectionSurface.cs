@@ -37,7 +37,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // The copy wraps the same native object rather than a new one.
-            return new StdPrs_WFDeflectionSurface(base.NativeInstance);
+            return new StdPrs_WFDeflectionSurface((global::StdPrs_WFDeflectionSurface*)base.NativeInstance, false);
         }
     }
 }

@@ -37,7 +37,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // The copy wraps the same native object.
-            return new StdPrs_WFPoleSurface(base.NativeInstance);
+            return new StdPrs_WFPoleSurface((global::StdPrs_WFPoleSurface*)base.NativeInstance, false);
         }
     }
 }

@@ -37,7 +37,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // The copy wraps the same native object.
-            return new StdPrs_WFRestrictedFace(base.NativeInstance);
+            return new StdPrs_WFRestrictedFace((global::StdPrs_WFRestrictedFace*)base.NativeInstance, false);
         }
     }
 }

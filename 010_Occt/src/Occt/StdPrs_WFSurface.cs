@@ -37,7 +37,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // The copy wraps the same native object.
-            return new StdPrs_WFSurface(base.NativeInstance);
+            return new StdPrs_WFSurface((global::StdPrs_WFSurface*)base.NativeInstance, false);
         }
     }
 }

@@ -31,9 +31,8 @@ namespace Occt
                 new StepRepr_CharacterizedDefinition((global::StepRepr_CharacterizedDefinition*)instance.ToPointer());
         }
         /// <summary>
-        /// The copy wraps the same native pointer with default ownership. If both copies own it,
-        /// each may try to free it.
+        /// The copy wraps the same native pointer without owning it.
         /// </summary>
-        public unsafe override Object Clone() { return new StepRepr_CharacterizedDefinition(NativeInstance); }
+        public unsafe override Object Clone() { return new StepRepr_CharacterizedDefinition(NativeInstance, false); }
     }
 }

@@ -61,7 +61,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new StepRepr_ConfigurationDesignItem(this.NativeInstance);
+            return new StepRepr_ConfigurationDesignItem(this.NativeInstance, false);
         }
     }
 }

@@ -55,7 +55,7 @@ namespace Occt {
         /// <returns>System.Object with copy of the StepRepr_RepresentedDefinition</returns>
         public override unsafe object Clone() {
             // The copy wraps the same native instance; no native data is duplicated.
-            return new global::Occt.StepRepr_RepresentedDefinition(this.NativeInstance);
+            return new global::Occt.StepRepr_RepresentedDefinition(this.NativeInstance, false);
         }
     }
 }

@@ -38,7 +38,7 @@ public partial class StepRepr_Transformation: StepData_SelectType
 	/// </summary>
 	public override unsafe object Clone() { 
 	    // The clone shares the same native instance.
-	    return new StepRepr_Transformation(this.NativeInstance);
+	    return new StepRepr_Transformation(this.NativeInstance, false);
 	}
 }
 }

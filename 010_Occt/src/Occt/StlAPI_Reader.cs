@@ -49,7 +49,7 @@ public partial class StlAPI_Reader : NativeHandles.NativeReaderHandle2
     public override unsafe object Clone()
     {
         // The clone shares the same native pointer and is equal to the original by pointer.
-        return new StlAPI_Reader(NativeInstance);
+        return new StlAPI_Reader(NativeInstance, false);
     }
 }
 }

@@ -49,7 +49,7 @@ public partial class StlAPI_Writer : NativeHandles.NativeWriterHandle
     public override unsafe object Clone()
     {
         // The clone shares the same native pointer and is equal to the original by pointer.
-        return new StlAPI_Writer(NativeInstance);
+        return new StlAPI_Writer(NativeInstance, false);
     }
     public unsafe bool ASCIIMode
     {

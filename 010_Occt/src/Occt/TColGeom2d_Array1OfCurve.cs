@@ -27,7 +27,7 @@ namespace Occt
         public sealed override object Clone()
         {
             // Returns another wrapper over the same native array, not a copy of its elements.
-            return new TColGeom2d_Array1OfCurve(NativeInstance);
+            return new TColGeom2d_Array1OfCurve((global::NativeCurveArray*)NativeInstance, false);
         }
         public int Size { get {var __ret = *(Int32*)((byte*)NativeInstance + 8); GC.KeepAlive(this);return __ret;} }
         public int Length { get {var __ret = *(Int32*)((byte*)NativeInstance + 8); GC.KeepAlive(this);return __ret;} }

@@ -42,7 +42,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new TColGeom2d_SequenceOfBoundedCurve(this.NativeInstance);
+            return new TColGeom2d_SequenceOfBoundedCurve(this.NativeInstance, false);
         }
         public unsafe int Size
         {

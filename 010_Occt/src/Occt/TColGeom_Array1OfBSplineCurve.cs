@@ -41,7 +41,7 @@ namespace Occt
 
         public sealed override unsafe object Clone()
         {
-            return new TColGeom_Array1OfBSplineCurve(this.NativeInstance);
+            return new TColGeom_Array1OfBSplineCurve(this.NativeInstance, false);
         }
 
         /// <summary>

@@ -58,11 +58,11 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The clone shares the native pointer; both wrappers then refer to the same array memory.
+		/// The clone shares the native pointer. The clone does not own it.
 		/// </summary>
 		public sealed unsafe override object Clone()
 		{
-			return new TColGeom_Array1OfCurve(this.NativeInstance);
+			return new TColGeom_Array1OfCurve(this.NativeInstance, false);
 		}
 
 		/// <summary>

@@ -42,7 +42,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new TColGeom_SequenceOfCurve(this.NativeInstance);
+            return new TColGeom_SequenceOfCurve(this.NativeInstance, false);
         }
         public unsafe int Size
         {

@@ -63,9 +63,9 @@ namespace Occt
 		/// <returns>A new object that is a copy of this instance.</returns>
 		public sealed override unsafe object Clone()
 		{
-			// The clone shares the same native array and owns it too, so either wrapper can free
-			// storage the other still reads.
-			return new TColStd_Array1OfBoolean(NativeInstance);
+			// The clone shares the same native array but does not own it, so this wrapper can
+			// free storage the clone still reads.
+			return new TColStd_Array1OfBoolean((global::Buffer*)NativeInstance, false);
 		}
 
 		/// <summary>

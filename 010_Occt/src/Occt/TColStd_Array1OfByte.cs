@@ -44,7 +44,7 @@ namespace Occt
         /// </summary>
         public sealed override unsafe object Clone()
         {
-            return new TColStd_Array1OfByte(NativeInstance);
+            return new TColStd_Array1OfByte(NativeInstance, false);
         }
     #region  PropertiesGenerator 
 

@@ -61,8 +61,8 @@ namespace Occt
         /// <returns>An instance that is a copy of the current instance.</returns>
         public sealed override unsafe object Clone()
         {
-            // The clone shares the native array pointer and also claims ownership.
-            return new TColStd_Array1OfExtendedString(NativeInstance);
+            // The clone shares the native array pointer but does not own it.
+            return new TColStd_Array1OfExtendedString(NativeInstance, false);
         }
 
         /// <summary>

@@ -34,12 +34,11 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// Wraps the same native buffer with default ownership, so the clone and the original both
-		/// try to free it.
+		/// Wraps the same native buffer without owning it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new TColStd_Array1OfInteger(NativeInstance);
+			return new TColStd_Array1OfInteger(NativeInstance, false);
 		}
 
 		public unsafe int Size

@@ -58,7 +58,7 @@ namespace Occt
         /// </summary>
         public override sealed object Clone()
         {
-            return new Occt.TColStd_Array1OfReal(NativeInstance);
+            return new Occt.TColStd_Array1OfReal(NativeInstance, false);
         }
 
         /// <summary>

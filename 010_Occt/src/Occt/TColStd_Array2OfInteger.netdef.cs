@@ -24,7 +24,7 @@ namespace Occt
 		}
 		public sealed override unsafe object Clone()
 		{
-			return new TColStd_Array2OfInteger(NativeInstance);
+			return new TColStd_Array2OfInteger((global::NativeInstanceStruct*)NativeInstance, false);
 		}
 
 		public unsafe Int32 Size

@@ -42,12 +42,12 @@ namespace Occt
         #region Methods
 
         /// <summary>
-        /// The clone shares the same native array and owns it, so disposing either copy frees
-        /// memory the other still uses.
+        /// The clone shares the same native array but does not own it, so disposing this
+        /// wrapper frees memory the clone still uses.
         /// </summary>
         public sealed override unsafe object Clone()
         {
-            return new TColStd_Array2OfReal(NativeInstance);
+            return new TColStd_Array2OfReal(NativeInstance, false);
         }
 
 		public unsafe  int Size

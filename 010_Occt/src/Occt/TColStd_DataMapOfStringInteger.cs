@@ -29,7 +29,7 @@ namespace Occt
         {
             // The clone shares the native map, so a bind or unbind through either wrapper changes
             // both.
-            return new TColStd_DataMapOfStringInteger(NativeInstance);
+            return new TColStd_DataMapOfStringInteger((global::StringKeyMapX*)NativeInstance, false);
         }
 
         public void ReSize(int N)

@@ -27,7 +27,7 @@ namespace Occt
 		public sealed override object Clone()
 		{
 			// The clone aliases the same native map; changes through either wrapper show in both.
-			return new TColStd_IndexedDataMapOfStringString(NativeInstance);
+			return new TColStd_IndexedDataMapOfStringString(NativeInstance, false);
 		}
 
 		public void ReSize(int N)

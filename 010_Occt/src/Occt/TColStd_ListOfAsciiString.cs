@@ -27,7 +27,7 @@ namespace Occt
     /// The clone wraps the same native list, so changes through either wrapper are shared.
     /// </summary>
     public sealed override unsafe object Clone(){
-      return new TColStd_ListOfAsciiString(this.NativeInstance);
+      return new TColStd_ListOfAsciiString(this.NativeInstance,false);
     }
     
     /// <summary>

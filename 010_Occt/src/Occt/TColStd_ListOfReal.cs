@@ -38,7 +38,7 @@ public sealed partial class TColStd_ListOfReal : NCollection_BaseList, INCollect
 	/// </summary>
 	public sealed override unsafe object Clone()
 	{
-		return new TColStd_ListOfReal(NativeInstance);
+		return new TColStd_ListOfReal(NativeInstance, false);
 	}
 
 	public unsafe Int32 Size

@@ -33,7 +33,7 @@ public static unsafe new TColStd_ListOfTransient Cast(IntPtr instance) {
 /// The clone wraps the same native instance, so changes through either wrapper are seen by both.
 /// </summary>
 public override unsafe System.Object Clone() {
-	return new TColStd_ListOfTransient(NativeInstance);
+	return new TColStd_ListOfTransient((global::bvi*)NativeInstance, false);
 }
 
 public unsafe int Size { get {

@@ -34,7 +34,7 @@ namespace Occt
         /// </summary>
         public override sealed object Clone()
         {
-            return new TColStd_MapOfAsciiString(NativeInstance);
+            return new TColStd_MapOfAsciiString(NativeInstance, false);
         }
         /// <summary>
         /// Resizes the native map for about N entries; the keys stay as they are.

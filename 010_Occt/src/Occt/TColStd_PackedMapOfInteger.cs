@@ -48,7 +48,7 @@ namespace Occt
 		/// </summary>
 		public override Object Clone()
 		{
-			return new TColStd_PackedMapOfInteger(this.NativeInstance);
+			return new TColStd_PackedMapOfInteger(this.NativeInstance, false);
         }
 
 public void ReSize(int NbBuckets)

@@ -50,7 +50,7 @@ namespace Occt
         public sealed override unsafe object Clone() 
         {
             
-            return new TColStd_SequenceOfAsciiString(this.NativeInstance);
+            return new TColStd_SequenceOfAsciiString(this.NativeInstance, false);
         }
         
         public unsafe int Size

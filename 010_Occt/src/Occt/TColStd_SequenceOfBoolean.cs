@@ -36,7 +36,7 @@ namespace Occt
         {
             // The clone wraps the same native pointer, so both objects refer to one sequence and
             // writes through either are seen by both.
-            return new TColStd_SequenceOfBoolean(this.NativeInstance);
+            return new TColStd_SequenceOfBoolean(this.NativeInstance, false);
         }
         
         /// <include file="TColStd_SequenceOfBoolean.xml" path="doc/class[@name='TColStd_SequenceOfBoolean']/property[@name='Size']/*" />

@@ -39,11 +39,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares and owns the same native sequence, so both wrappers may release it.
+        /// The clone shares the same native sequence without owning it.
         /// </summary>
         public sealed override unsafe object Clone()
         {
-            return new TColStd_SequenceOfHExtendedString(this.NativeInstance);
+            return new TColStd_SequenceOfHExtendedString(this.NativeInstance, false);
         }
 
         public unsafe int Size

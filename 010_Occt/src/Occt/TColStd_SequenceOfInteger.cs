@@ -36,7 +36,7 @@ namespace Occt
 		/// </summary>
 		public sealed override object Clone()
 		{
-			return new TColStd_SequenceOfInteger(NativeInstance);
+			return new TColStd_SequenceOfInteger(NativeInstance, false);
 		}
 
 		/// <summary>

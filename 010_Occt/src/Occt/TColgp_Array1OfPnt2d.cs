@@ -59,7 +59,7 @@ namespace Occt
         /// </summary>
         public override sealed object Clone()
         {
-            return new Occt.TColgp_Array1OfPnt2d(NativeInstance);
+            return new Occt.TColgp_Array1OfPnt2d(NativeInstance, false);
         }
 
         /// <summary>

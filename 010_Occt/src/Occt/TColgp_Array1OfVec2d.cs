@@ -33,7 +33,7 @@ namespace Occt
   /// </summary>
   public sealed override object Clone()
   {
-  return new TColgp_Array1OfVec2d(this.NativeInstance);
+  return new TColgp_Array1OfVec2d(this.NativeInstance,false);
   }
 
 ///<summary>

@@ -51,12 +51,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares the same native array and, built with the one-argument constructor,
-        /// owns it too. Disposing both deletes it twice.
+        /// The clone shares the same native array but does not own it.
         /// </summary>
         public sealed override unsafe object Clone()
         {
-            return new TColgp_Array1OfXYZ(this.NativeInstance);
+            return new TColgp_Array1OfXYZ(this.NativeInstance, false);
         }
 
         public unsafe int Size

@@ -45,12 +45,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone aliases the same native array and owns it too, so disposing both deletes it
-        /// twice.
+        /// The clone aliases the same native array but does not own it.
         /// </summary>
         public sealed override unsafe object Clone()
         {
-            return new TColgp_Array2OfXYZ(this.NativeInstance);
+            return new TColgp_Array2OfXYZ(this.NativeInstance, false);
         }
 
         public unsafe int Size

@@ -49,7 +49,7 @@ namespace Occt
         public sealed override unsafe object Clone()
         {
             NativePointSequence* tmpThis = ((NativePointSequence*)(this.NativeInstance));
-            return new global::Occt.TColgp_SequenceOfPnt(((NativePointSequence*)(tmpThis)));
+            return new global::Occt.TColgp_SequenceOfPnt(((NativePointSequence*)(tmpThis)), false);
         }
         
         /// <summary>

@@ -53,7 +53,7 @@ namespace Occt
         /// </summary>
         public override Object Clone()
         {
-            return new TColgp_SequenceOfPnt2d(NativeInstance);
+            return new TColgp_SequenceOfPnt2d(NativeInstance, false);
         }
 
         public int Size

@@ -42,12 +42,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// Shares the same native sequence rather than copying it, so the clone and the original
-        /// compare equal and both may try to free it.
+        /// Shares the same native sequence rather than copying it. The clone does not own it.
         /// </summary>
         public sealed override object Clone()
         {
-            return new TColgp_SequenceOfVec(NativeInstance);
+            return new TColgp_SequenceOfVec(NativeInstance, false);
         }
 
         public int Size

@@ -81,7 +81,7 @@ namespace Occt
         public sealed override object Clone()
         {
             // Builds a second wrapper over the same native sequence; no elements are copied.
-            return new TColgp_SequenceOfXY(NativeInstance);
+            return new TColgp_SequenceOfXY(NativeInstance, false);
         }
         public int Size { get {var __ret = *(Int32*)((byte*)NativeInstance + 24); GC.KeepAlive(this);return __ret;} }
         public int Length { get {var __ret = *(Int32*)((byte*)NativeInstance + 24); GC.KeepAlive(this);return __ret;} }

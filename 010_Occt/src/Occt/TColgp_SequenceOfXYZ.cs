@@ -79,7 +79,7 @@ namespace Occt
         {
             // Shares the same native sequence rather than copying it, so changes through either
             // wrapper affect both.
-            return new TColgp_SequenceOfXYZ(NativeInstance);
+            return new TColgp_SequenceOfXYZ(NativeInstance, false);
         }
         public int Size { get {var __ret = *(Int32*)((byte*)NativeInstance + 24); GC.KeepAlive(this);return __ret;} }
         public int Length { get {var __ret = *(Int32*)((byte*)NativeInstance + 24); GC.KeepAlive(this);return __ret;} }

@@ -30,13 +30,12 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone wraps the same native string with ownership; disposing both handles frees it
-        /// twice.
+        /// The clone wraps the same native string without owning it.
         /// </summary>
         public override unsafe object Clone()
         {
             var ptr = NativeInstance;
-            return new TCollection_AsciiString(ptr);
+            return new TCollection_AsciiString(ptr, false);
         }
 
 

@@ -34,7 +34,7 @@ namespace Occt
         /// The clone wraps the same native pointer, so both wrappers refer to one native string and
         /// edits through either are seen by both.
         /// </summary>
-        public override unsafe object Clone() { return new TCollection_ExtendedString(NativeInstance); }
+        public override unsafe object Clone() { return new TCollection_ExtendedString(NativeInstance, false); }
         /// <summary>
         /// Appends other to this string in place; other is only read.
         /// </summary>

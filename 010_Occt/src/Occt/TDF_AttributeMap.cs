@@ -53,7 +53,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new TDF_AttributeMap(NativeInstance);
+            return new TDF_AttributeMap(NativeInstance, false);
         }
         
         /// <summary>

@@ -37,7 +37,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new TDF_AttributeSequence(NativeInstance);
+            return new TDF_AttributeSequence(NativeInstance, false);
         }
         #endregion
 

@@ -35,12 +35,11 @@ public unsafe partial class TDF_ChildIterator : ChildIteratorHandle
   }
 
   /// <summary>
-  /// The clone wraps the same native pointer and, by default, also owns it, so disposing both frees
-  /// it twice.
+  /// The clone wraps the same native pointer but does not own it.
   /// </summary>
   public override unsafe Object Clone()
   {
-    return new TDF_ChildIterator( NativeInstance );
+    return new TDF_ChildIterator( NativeInstance, false );
   }
 
   /// <summary>

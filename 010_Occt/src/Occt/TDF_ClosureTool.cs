@@ -32,12 +32,11 @@ public unsafe partial class TDF_ClosureTool : ClosureToolHandle
   }
 
   /// <summary>
-  /// The clone shares the native pointer and by default owns it too, so disposing both frees it
-  /// twice.
+  /// The clone shares the native pointer but does not own it.
   /// </summary>
   public override unsafe Object Clone()
   {
-    return new TDF_ClosureTool( NativeInstance );
+    return new TDF_ClosureTool( NativeInstance, false );
   }
 };
 } // namespace Occt

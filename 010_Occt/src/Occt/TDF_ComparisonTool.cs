@@ -32,12 +32,11 @@ public unsafe partial class TDF_ComparisonTool : ComparisonToolHandle
   }
 
   /// <summary>
-  /// The clone shares the native pointer and by default owns it too, so disposing both frees it
-  /// twice.
+  /// The clone shares the native pointer but does not own it.
   /// </summary>
   public override unsafe Object Clone()
   {
-    return new TDF_ComparisonTool( NativeInstance );
+    return new TDF_ComparisonTool( NativeInstance, false );
   }
 };
 } // namespace Occt

@@ -52,8 +52,9 @@ namespace Occt
 
 		public sealed override unsafe object Clone()
 		{
-			// The clone shares the same native list and also owns it.
-			return new TDF_DeltaList(NativeInstance);
+			// The clone shares the same native list but does not own
+			// it.
+			return new TDF_DeltaList((global::anl*)NativeInstance, false);
 		}
 
 		public int Size

@@ -49,9 +49,8 @@ namespace Occt
 
 		public override unsafe object Clone()
 		{
-			// The clone wraps the same native label and also owns it, so both wrappers will try to
-			// free it.
-			return new TDF_Label(NativeInstance);
+			// The clone wraps the same native label but does not own it.
+			return new TDF_Label(NativeInstance, false);
 		}
 
 

@@ -48,7 +48,7 @@ namespace Occt
         /// </summary>
         public sealed override unsafe object Clone()
         {
-            return new TDF_LabelIntegerMap(NativeInstance);
+            return new TDF_LabelIntegerMap(NativeInstance, false);
         }
         
         public unsafe void ReSize(System.Int32 N)

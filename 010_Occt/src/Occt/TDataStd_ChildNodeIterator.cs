@@ -64,9 +64,8 @@ namespace Occt
         /// <returns>An instance that is a copy of the current instance.</returns>
         public override unsafe object Clone()
         {
-            // The clone wraps the same native pointer and, through the one-argument constructor,
-            // also claims ownership, so both wrappers may free it.
-            return new TDataStd_ChildNodeIterator(NativeInstance);
+            // The clone wraps the same native pointer but does not own it.
+            return new TDataStd_ChildNodeIterator(NativeInstance, false);
         }
 
         /// <summary>
@@ -748,9 +747,8 @@ namespace Occt
         /// <returns>An instance that is a copy of the current instance.</returns>
         public sealed override unsafe object Clone()
         {
-            // The clone shares the native list pointer and also takes ownership through the
-            // one-argument constructor.
-            return new TDF_AttributeList(NativeInstance);
+            // The clone shares the native list pointer but does not own it.
+            return new TDF_AttributeList((global::AttributeListBlock*)NativeInstance, false);
         }
 
         /// <summary>

@@ -31,12 +31,12 @@ namespace Occt
     }
 
     /// <summary>
-    /// The copy shares the same native pointer, so both wrappers refer to one map; disposing either
-    /// one frees it for the other.
+    /// The copy shares the same native pointer, so both wrappers refer to one map; disposing this
+    /// wrapper frees it for the clone. The clone does not own it.
     /// </summary>
     public override object Clone()
     {
-      return new TDataStd_DataMapOfStringByte(NativeInstance);
+      return new TDataStd_DataMapOfStringByte(NativeInstance, false);
     }
 
     public void ReSize([MarshalAs(UnmanagedType.I4)] Int32 N)

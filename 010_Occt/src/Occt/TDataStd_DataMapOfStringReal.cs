@@ -28,7 +28,7 @@ namespace Occt
         public override sealed object Clone()
         {
             // The clone wraps the same native map, so changes are shared between the two wrappers.
-            return new TDataStd_DataMapOfStringReal(NativeInstance);
+            return new TDataStd_DataMapOfStringReal((global::StringKeyMapY*)NativeInstance, false);
         }
 
         public void ReSize(int N)

@@ -37,7 +37,7 @@ namespace Occt
         {
             // The clone wraps the same native pointer, so changes through either wrapper show up
             // in the other.
-            return new TDataStd_ListOfExtendedString(NativeInstance);
+            return new TDataStd_ListOfExtendedString((global::ExtStringListBlock*)NativeInstance, false);
         }
 
         public int Size

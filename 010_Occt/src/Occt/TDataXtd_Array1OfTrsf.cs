@@ -36,7 +36,7 @@ public sealed partial class TDataXtd_Array1OfTrsf : NativeArrayBase9,INCollectio
      
     unsafe public override object Clone()
     {
-        return new TDataXtd_Array1OfTrsf(this.NativeInstance);
+        return new TDataXtd_Array1OfTrsf(this.NativeInstance, false);
     }
     unsafe public int Size
     {

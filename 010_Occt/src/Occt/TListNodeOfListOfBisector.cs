@@ -40,9 +40,8 @@ namespace Occt
         /// <returns>对象</returns>
         public override unsafe object Clone()
 		{
-			// The clone shares the same native pointer and owns it by default, so disposing both
-			// the clone and the original destroys that object twice.
-			return new TListNodeOfListOfBisector(this.NativeInstance);
+			// The clone shares the same native pointer but does not own it.
+			return new TListNodeOfListOfBisector((global::MAT_TListNodeOfListOfBisector*)this.NativeInstance, false);
 		}
 		#endregion
 

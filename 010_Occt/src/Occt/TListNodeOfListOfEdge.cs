@@ -40,9 +40,8 @@ namespace Occt
         /// <returns>对象</returns>
         public override unsafe object Clone()
 		{
-			// The clone shares the pointer and owns it by default, so disposing both frees it
-			// twice.
-			return new TListNodeOfListOfEdge(this.NativeInstance);
+			// The clone shares the pointer but does not own it.
+			return new TListNodeOfListOfEdge((global::MAT_TListNodeOfListOfEdge*)this.NativeInstance, false);
 		}
 		#endregion
 

@@ -36,12 +36,11 @@ namespace Occt
 			return new TNaming_CopyShape((global::TNaming_CopyShape*)((void*)instance));
 		}
 		/// <summary>
-		/// The clone wraps the same native object with ownership, so two wrappers can each try to
-		/// free it.
+		/// The clone wraps the same native object without owning it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new TNaming_CopyShape(NativeInstance);
+			return new TNaming_CopyShape(NativeInstance, false);
 		}
 	}
 }

@@ -35,12 +35,11 @@ namespace Occt
 			return new TNaming_DeltaOnModification((global::TNaming_DeltaOnModification*)((void*)instance));
 		}
 		/// <summary>
-		/// The clone shares the native pointer and also owns it, so disposing both can free it
-		/// twice.
+		/// The clone shares the native pointer but does not own it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new TNaming_DeltaOnModification(NativeInstance);
+			return new TNaming_DeltaOnModification(NativeInstance, false);
 		}
 	}
 }

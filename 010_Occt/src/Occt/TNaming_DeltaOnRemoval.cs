@@ -35,11 +35,11 @@ namespace Occt
 			return new TNaming_DeltaOnRemoval((global::TNaming_DeltaOnRemoval*)((void*)instance));
 		}
 		/// <summary>
-		/// The clone owns the same pointer as this wrapper, so both may try to free it.
+		/// The clone does not own it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new TNaming_DeltaOnRemoval(NativeInstance);
+			return new TNaming_DeltaOnRemoval(NativeInstance, false);
 		}
 	}
 }

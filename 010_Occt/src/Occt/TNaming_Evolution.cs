@@ -35,11 +35,11 @@ namespace Occt
 			return new TNaming_Evolution((global::TNaming_Evolution*)((void*)instance));
 		}
 		/// <summary>
-		/// The clone owns the same pointer as this wrapper, so both may free it.
+		/// The clone does not own it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new TNaming_Evolution(NativeInstance);
+			return new TNaming_Evolution(NativeInstance, false);
 		}
 	}
 }

@@ -35,11 +35,11 @@ namespace Occt
 			return new TNaming_Identifier((global::TNaming_Identifier*)((void*)instance));
 		}
 		/// <summary>
-		/// The clone shares and owns the same native pointer, so disposing both can free it twice.
+		/// The clone shares the same native pointer without owning it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new TNaming_Identifier(NativeInstance);
+			return new TNaming_Identifier(NativeInstance, false);
 		}
 	}
 }

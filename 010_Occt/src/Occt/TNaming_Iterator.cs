@@ -46,11 +46,12 @@ namespace Occt {
         #region Methods
 
         /// <summary>
-        /// The copy holds the same native pointer and owns it, so it compares equal to this
-        /// wrapper, and disposing either one frees the object the other still points to.
+        /// The copy holds the same native pointer but does not own it, so it compares equal
+        /// to this wrapper, and disposing this wrapper frees the object the clone still
+        /// points to.
         /// </summary>
         public override unsafe object Clone() {
-            return new TNaming_Iterator(NativeInstance);
+            return new TNaming_Iterator(NativeInstance, false);
         }
 
         #endregion

@@ -59,12 +59,11 @@ namespace Occt
   }
 
   /// <summary>
-  /// The clone uses the same native object and takes ownership of it. Dispose only one of the two
-  /// while the other is in use.
+  /// The clone uses the same native object but does not own it.
   /// </summary>
   public override unsafe object Clone()
   {
-   return new TNaming_NewShapeIterator(NativeInstance);
+   return new TNaming_NewShapeIterator(NativeInstance, false);
   }
  }
 }

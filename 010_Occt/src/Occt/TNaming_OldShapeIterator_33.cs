@@ -58,11 +58,11 @@ namespace Occt
   }
 
   /// <summary>
-  /// The clone shares the pointer and also owns it. Disposing both copies frees the object twice.
+  /// The clone shares the pointer but does not own it.
   /// </summary>
   public override unsafe object Clone()
   {
-   return new TNaming_OldShapeIterator(NativeInstance);
+   return new TNaming_OldShapeIterator(NativeInstance, false);
   }
  }
 }

@@ -58,11 +58,11 @@ namespace Occt
   }
 
   /// <summary>
-  /// The clone shares the native pointer and owns it as well, so only one copy may be disposed.
+  /// The clone shares the native pointer but does not own it.
   /// </summary>
   public override unsafe object Clone()
   {
-   return new TNaming_RefShape(NativeInstance);
+   return new TNaming_RefShape(NativeInstance, false);
   }
  }
 }

@@ -58,12 +58,11 @@ namespace Occt
   }
 
   /// <summary>
-  /// The clone shares the pointer and also owns it, so disposing both copies frees the object
-  /// twice.
+  /// The clone shares the pointer but does not own it.
   /// </summary>
   public override unsafe object Clone()
   {
-   return new TNaming_SameShapeIterator(NativeInstance);
+   return new TNaming_SameShapeIterator(NativeInstance, false);
   }
  }
 }

@@ -58,11 +58,11 @@ namespace Occt
   }
 
   /// <summary>
-  /// The clone shares the pointer and also owns it, so only one copy may be disposed.
+  /// The clone shares the pointer but does not own it.
   /// </summary>
   public override unsafe object Clone()
   {
-   return new TNaming_Scope(NativeInstance);
+   return new TNaming_Scope(NativeInstance, false);
   }
  }
 }

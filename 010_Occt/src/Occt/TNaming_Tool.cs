@@ -31,12 +31,12 @@ namespace Occt
         }
 
         /// <summary>
-        /// The copy shares the same native pointer, so disposing either wrapper frees the memory
-        /// the other one still uses.
+        /// The copy shares the same native pointer, so disposing this wrapper frees the memory
+        /// the clone still uses. The clone does not own it.
         /// </summary>
         public override unsafe System.Object Clone()
         {
-            return new TNaming_Tool(NativeInstance);
+            return new TNaming_Tool(NativeInstance, false);
         }
     }
 }

@@ -280,7 +280,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new TPrsStd_ConstraintTools(NativeInstance);
+            return new TPrsStd_ConstraintTools(NativeInstance, false);
         }
     }
 

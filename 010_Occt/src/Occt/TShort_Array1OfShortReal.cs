@@ -36,7 +36,7 @@ namespace Occt
         public sealed override object Clone()
         {
             // The clone aliases the same native array rather than copying it.
-            return new TShort_Array1OfShortReal(this.NativeInstance);
+            return new TShort_Array1OfShortReal(this.NativeInstance, false);
         }
 
         public int Size

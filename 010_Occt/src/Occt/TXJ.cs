@@ -165,7 +165,7 @@ Module1.BRepFill_SectionLaw_Init(_this, _W);
 		/// </summary>
 		public sealed override unsafe Object Clone()
 		{
-			return new GeomFill_SequenceOfTrsf(this.NativeInstance);
+			return new GeomFill_SequenceOfTrsf(this.NativeInstance, false);
 		}
 		
 		unsafe public int Size {
@@ -409,7 +409,7 @@ Module1.GeomFill_SequenceOfTrsf_InsertAfter(_this, theIndex, _theItem);
 		
 		public sealed override unsafe Object Clone()
 		{
-			return new TColStd_SequenceOfReal(this.NativeInstance);
+			return new TColStd_SequenceOfReal(this.NativeInstance, false);
 		}
 		
 		unsafe public int Size {

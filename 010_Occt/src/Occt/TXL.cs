@@ -93,7 +93,7 @@ public static unsafe Standard_Type type_descriptor {
 		public sealed override unsafe Object Clone()
 		{
 			// The clone points at the same native sequence and makes no copy.
-			return new TColGeom2d_SequenceOfCurve(this.NativeInstance);
+			return new TColGeom2d_SequenceOfCurve(this.NativeInstance, false);
 		}
 		
 		unsafe public int Size {

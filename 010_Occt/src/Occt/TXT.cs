@@ -40,7 +40,7 @@ namespace Occt {
 		/// </summary>
 		public override unsafe Object Clone()
 		{
-			return new BRepFill_Generator(this.NativeInstance);
+			return new BRepFill_Generator(this.NativeInstance, false);
 		}
 
 		unsafe public void AddWire(/*__in__ */TopoDS_Wire Wire)

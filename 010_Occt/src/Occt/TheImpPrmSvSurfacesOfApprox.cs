@@ -42,7 +42,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new TheImpPrmSvSurfacesOfApprox(this.NativeInstance);
+			return new TheImpPrmSvSurfacesOfApprox((global::BRepApprox_TheImpPrmSvSurfacesOfApprox*)this.NativeInstance, false);
 		}
 	}
 }

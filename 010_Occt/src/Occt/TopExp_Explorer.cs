@@ -68,7 +68,7 @@ namespace Occt
         {
             // The copy wraps the same native explorer pointer. No native data is duplicated, so
             // both wrappers advance the same exploration state.
-            return new TopExp_Explorer(NativeInstance);
+            return new TopExp_Explorer(NativeInstance, false);
         }
         #endregion
         #region 属性

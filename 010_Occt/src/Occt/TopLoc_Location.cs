@@ -24,7 +24,7 @@ namespace Occt
         /// <summary>
         /// The clone shares the native pointer with this wrapper instead of copying the location.
         /// </summary>
-        public override unsafe object Clone() { return new TopLoc_Location(NativeInstance); }
+        public override unsafe object Clone() { return new TopLoc_Location(NativeInstance, false); }
         /// <summary>
         /// Same reference or both null compares equal; exactly one null compares unequal; otherwise
         /// the native locations are compared by value.

@@ -48,7 +48,7 @@ namespace Occt
 	    /// </summary>
 	    public override object Clone()
 	    {
-		    return new TopOpeBRepBuild_Area1dBuilder (NativeInstance);
+		    return new TopOpeBRepBuild_Area1dBuilder (NativeInstance, false);
 	    }
 	    /// <summary>
 	    /// Static helper that passes the list's native pointer to the native dump routine; it

@@ -48,7 +48,7 @@ namespace Occt
 	    /// </summary>
 	    public override object Clone()
 	    {
-		    return new TopOpeBRepBuild_Area2dBuilder (NativeInstance);
+		    return new TopOpeBRepBuild_Area2dBuilder (NativeInstance, false);
 	    }
     }
 }

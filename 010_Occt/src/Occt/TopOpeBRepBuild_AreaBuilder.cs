@@ -52,7 +52,7 @@ namespace Occt
 	    /// </summary>
 	    public override object Clone()
 	    {
-		    return new TopOpeBRepBuild_AreaBuilder (NativeInstance);
+		    return new TopOpeBRepBuild_AreaBuilder (NativeInstance, false);
 	    }
 	    
 		/// <summary>

@@ -35,9 +35,8 @@ namespace Occt
 
     public override unsafe object Clone()
     {
-      // The copy shares the native address and owns it by default, so both wrappers will free the
-      // same memory.
-      return new TopOpeBRepBuild_BlockBuilder((global::TopOpeBRepBuild_BlockBuilder*)this.NativeInstance);
+      // The copy shares the native address but does not own it.
+      return new TopOpeBRepBuild_BlockBuilder((global::TopOpeBRepBuild_BlockBuilder*)this.NativeInstance, false);
     }
 
     /// <summary class="CS">

@@ -38,9 +38,8 @@ namespace Occt
 
     public override unsafe object Clone()
     {
-      // The copy shares the native address and owns it by default, so both wrappers will free the
-      // same memory.
-      return new TopOpeBRepBuild_BlockIterator((global::TopOpeBRepBuild_BlockIterator*)this.NativeInstance);
+      // The copy shares the native address but does not own it.
+      return new TopOpeBRepBuild_BlockIterator((global::TopOpeBRepBuild_BlockIterator*)this.NativeInstance, false);
     }
 
     /// <summary class="CS">

@@ -37,12 +37,11 @@ namespace Occt
 			return new TopOpeBRepBuild_Builder((global::TopOpeBRepBuild_Builder*)instance.ToPointer());
 		}
 		/// <summary>
-		/// Shares the native pointer and does not copy it, and the clone owns it too, so disposing
-		/// both frees it twice.
+		/// Shares the native pointer and does not copy it. The clone does not own it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new Occt.TopOpeBRepBuild_Builder(NativeInstance);
+			return new Occt.TopOpeBRepBuild_Builder(NativeInstance, false);
 		}
 	}
 }

@@ -37,12 +37,12 @@ namespace Occt
 			return new TopOpeBRepBuild_Builder1((global::TopOpeBRepBuild_Builder1*)instance.ToPointer());
 		}
 		/// <summary>
-		/// The clone shares the same native pointer and does not copy it; both wrappers own it, so
-		/// only one may be disposed.
+		/// The clone shares the same native pointer and does not copy it. The clone does not own
+		/// it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new Occt.TopOpeBRepBuild_Builder1(NativeInstance);
+			return new Occt.TopOpeBRepBuild_Builder1(NativeInstance, false);
 		}
 	}
 }

@@ -37,12 +37,11 @@ namespace Occt
 			return new TopOpeBRepBuild_BuilderON((global::TopOpeBRepBuild_BuilderON*)instance.ToPointer());
 		}
 		/// <summary>
-		/// Both the clone and the source own the same native pointer, so disposing both deletes the
-		/// BuilderON twice.
+		/// The clone does not own it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new Occt.TopOpeBRepBuild_BuilderON(NativeInstance);
+			return new Occt.TopOpeBRepBuild_BuilderON(NativeInstance, false);
 		}
 	}
 }

@@ -37,11 +37,11 @@ namespace Occt
 			return new TopOpeBRepBuild_CorrectFace2d((global::TopOpeBRepBuild_CorrectFace2d*)instance.ToPointer());
 		}
 		/// <summary>
-		/// The clone reuses the same native pointer, so the clone and the source both own it.
+		/// The clone reuses the same native pointer. The clone does not own it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new Occt.TopOpeBRepBuild_CorrectFace2d(NativeInstance);
+			return new Occt.TopOpeBRepBuild_CorrectFace2d(NativeInstance, false);
 		}
 	}
 }

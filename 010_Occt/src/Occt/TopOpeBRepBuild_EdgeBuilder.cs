@@ -37,12 +37,12 @@ namespace Occt
 			return new TopOpeBRepBuild_EdgeBuilder((global::TopOpeBRepBuild_EdgeBuilder*)instance.ToPointer());
 		}
 		/// <summary>
-		/// The clone shares the native pointer and does not copy it, so disposing two owning
-		/// wrappers frees it twice.
+		/// The clone shares the native pointer and does not copy it. The clone does not own
+		/// it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new Occt.TopOpeBRepBuild_EdgeBuilder(NativeInstance);
+			return new Occt.TopOpeBRepBuild_EdgeBuilder(NativeInstance, false);
 		}
 	}
 }

@@ -42,7 +42,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new Occt.TopOpeBRepBuild_FaceAreaBuilder(NativeInstance);
+			return new Occt.TopOpeBRepBuild_FaceAreaBuilder(NativeInstance, false);
 		}
 	}
 }

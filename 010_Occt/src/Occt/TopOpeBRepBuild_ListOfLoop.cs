@@ -45,7 +45,7 @@ namespace Occt
 	    /// </summary>
 	    public override object Clone()
 	    {
-		    return new TopOpeBRepBuild_ListOfLoop (NativeInstance);
+		    return new TopOpeBRepBuild_ListOfLoop ((global::fas*)NativeInstance, false);
 	    }
 	    
 		/// <summary>

@@ -63,7 +63,7 @@ namespace Occt
         public override object Clone()
         {
             // The copy shares the same native loop set pointer; no native data is duplicated.
-            return new TopOpeBRepBuild_LoopSet(NativeInstance);
+            return new TopOpeBRepBuild_LoopSet(NativeInstance, false);
         }
         #endregion
         #region 属性

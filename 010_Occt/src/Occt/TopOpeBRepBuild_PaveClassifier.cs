@@ -50,7 +50,7 @@ namespace Occt
 	    /// </summary>
 	    public override object Clone()
 	    {
-		    return new TopOpeBRepBuild_PaveClassifier (NativeInstance);
+		    return new TopOpeBRepBuild_PaveClassifier (NativeInstance, false);
 	    }
     }
 }

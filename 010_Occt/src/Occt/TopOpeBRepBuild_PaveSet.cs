@@ -49,7 +49,7 @@ namespace Occt
 	    /// </summary>
 	    public override object Clone()
 	    {
-		    return new TopOpeBRepBuild_PaveSet (NativeInstance);
+		    return new TopOpeBRepBuild_PaveSet (NativeInstance, false);
 	    }
     }
 }

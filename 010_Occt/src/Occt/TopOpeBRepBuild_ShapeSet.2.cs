@@ -39,7 +39,7 @@ namespace Occt
 		/// </summary>
 		public override object Clone()
 		{
-			return new TopOpeBRepBuild_ShellFaceClassifier(NativeInstance);
+			return new TopOpeBRepBuild_ShellFaceClassifier(NativeInstance, false);
 		}
 	}
 	public unsafe partial class TopOpeBRepBuild_ShellFaceSet : TopOpeBRepBuild_ShapeSet
@@ -74,7 +74,7 @@ namespace Occt
 		/// </summary>
 		public override object Clone()
 		{
-			return new TopOpeBRepBuild_ShellFaceSet(NativeInstance);
+			return new TopOpeBRepBuild_ShellFaceSet(NativeInstance, false);
 		}
 	}
 }

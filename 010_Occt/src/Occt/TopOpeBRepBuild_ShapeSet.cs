@@ -31,9 +31,8 @@ namespace Occt
 
     public override unsafe object Clone()
     {
-      // The new wrapper shares the same native address and takes ownership by default, so the two
-      // wrappers will both try to free it.
-      return new TopOpeBRepBuild_ShapeSet((global::TopOpeBRepBuild_ShapeSet*)NativeInstance);
+      // The new wrapper shares the same native address but does not own it.
+      return new TopOpeBRepBuild_ShapeSet((global::TopOpeBRepBuild_ShapeSet*)NativeInstance, false);
     }
   }
 }

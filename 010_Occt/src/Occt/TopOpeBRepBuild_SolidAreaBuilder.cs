@@ -34,7 +34,7 @@ namespace Occt
 		/// </summary>
 		public override object Clone()
 		{
-			return new TopOpeBRepBuild_SolidAreaBuilder(NativeInstance);
+			return new TopOpeBRepBuild_SolidAreaBuilder(NativeInstance, false);
 		}
 	}
 }

@@ -35,12 +35,12 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares the same native pointer and makes no deep copy. If both wrappers own
-        /// it, disposing each one frees the same native object twice.
+        /// The clone shares the same native pointer and makes no deep copy. The clone does not
+        /// own it.
         /// </summary>
         public override unsafe global::System.Object Clone()
         {
-            return new global::Occt.TopOpeBRepBuild_Tools(this.NativeInstance);
+            return new global::Occt.TopOpeBRepBuild_Tools(this.NativeInstance, false);
         }
 
     }
@@ -329,11 +329,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares the native pointer, so only one of the two wrappers should own it.
+        /// The clone shares the native pointer. The clone does not own it.
         /// </summary>
         public override unsafe global::System.Object Clone()
         {
-            return new global::Occt.TopOpeBRepBuild_Tools2d(this.NativeInstance);
+            return new global::Occt.TopOpeBRepBuild_Tools2d(this.NativeInstance, false);
         }
 
     }
@@ -595,7 +595,7 @@ namespace Occt
         /// </summary>
         public override unsafe global::System.Object Clone()
         {
-            return new global::Occt.TopOpeBRepBuild_VertexInfo(this.NativeInstance);
+            return new global::Occt.TopOpeBRepBuild_VertexInfo(this.NativeInstance, false);
         }
 
     }
@@ -635,7 +635,7 @@ namespace Occt
         /// </summary>
         public override unsafe global::System.Object Clone()
         {
-            return new global::Occt.TopOpeBRepBuild_WireEdgeClassifier(this.NativeInstance);
+            return new global::Occt.TopOpeBRepBuild_WireEdgeClassifier(this.NativeInstance, false);
         }
 
     }
@@ -889,7 +889,7 @@ namespace Occt
         /// </summary>
         public override unsafe global::System.Object Clone()
         {
-            return new global::Occt.TopOpeBRepBuild_WireToFace(this.NativeInstance);
+            return new global::Occt.TopOpeBRepBuild_WireToFace(this.NativeInstance, false);
         }
 
     }

@@ -37,12 +37,12 @@ namespace Occt
 			return new TopOpeBRepBuild_WireEdgeSet((global::TopOpeBRepBuild_WireEdgeSet*)instance.ToPointer());
 		}
 		/// <summary>
-		/// The clone shares the native pointer and does not copy it, so only one of the two
-		/// wrappers should own it.
+		/// The clone shares the native pointer and does not copy it. The clone does not own
+		/// it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new Occt.TopOpeBRepBuild_WireEdgeSet(NativeInstance);
+			return new Occt.TopOpeBRepBuild_WireEdgeSet(NativeInstance, false);
 		}
 		/// <summary>
 		/// Builds a new managed face from the native call's result on every read.

@@ -38,9 +38,8 @@ namespace Occt
 
     public override unsafe object Clone()
     {
-      // The copy shares the native address and owns it by default, so both wrappers will free the
-      // same memory.
-      return new TopOpeBRepDS_BuildTool((global::TopOpeBRepDS_BuildTool*)this.NativeInstance);
+      // The copy shares the native address but does not own it.
+      return new TopOpeBRepDS_BuildTool((global::TopOpeBRepDS_BuildTool*)this.NativeInstance, false);
     }
   }
 }

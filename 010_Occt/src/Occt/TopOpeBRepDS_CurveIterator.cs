@@ -38,7 +38,7 @@ namespace Occt
 		/// <summary>
 		/// The clone wraps the same native object, so the two wrappers share one native instance.
 		/// </summary>
-		public override unsafe object Clone() {return new TopOpeBRepDS_CurveIterator(NativeInstance);}
+		public override unsafe object Clone() {return new TopOpeBRepDS_CurveIterator(NativeInstance, false);}
 
   }
 

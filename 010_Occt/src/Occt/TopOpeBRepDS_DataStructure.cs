@@ -34,10 +34,9 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The clone shares the native pointer and gets delete-on-finalize set to true, so either
-		/// wrapper may free that shared instance.
+		/// The clone does not own it.
 		/// </summary>
-		public override unsafe object Clone() {return new TopOpeBRepDS_DataStructure(_NativeInstance);}
+		public override unsafe object Clone() {return new TopOpeBRepDS_DataStructure(_NativeInstance, false);}
 
     }
 }

@@ -49,7 +49,7 @@ namespace Occt
 		/// </summary>
 		public unsafe override object Clone()
 		{
-			return new TopOpeBRepDS_EIR(NativeInstance);
+			return new TopOpeBRepDS_EIR(NativeInstance, false);
 		}
 	}
 }

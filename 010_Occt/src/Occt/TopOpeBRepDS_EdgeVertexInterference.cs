@@ -51,7 +51,7 @@ namespace Occt
 		/// </summary>
 		public unsafe override object Clone()
 		{
-			return new TopOpeBRepDS_EdgeVertexInterference(NativeInstance);
+			return new TopOpeBRepDS_EdgeVertexInterference(NativeInstance, false);
 		}
 	}
 }

@@ -50,7 +50,7 @@ namespace Occt
 		/// </summary>
 		public unsafe override object Clone()
 		{
-			return new TopOpeBRepDS_Explorer(NativeInstance);
+			return new TopOpeBRepDS_Explorer(NativeInstance, false);
 		}
 	}
 	

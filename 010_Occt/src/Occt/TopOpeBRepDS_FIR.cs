@@ -34,6 +34,6 @@ instance_1=new TopOpeBRepDS_FIR((global::TopOpeBRepDS_FIR*)((System.IntPtr)insta
 }
 return instance_1;}
 /// <summary>
-/// The clone shares the pointer and owns it as well.
+/// The clone shares the pointer but does not own it.
 /// </summary>
-public override unsafe object Clone(){return new TopOpeBRepDS_FIR(NativeInstance);}}
+public override unsafe object Clone(){return new TopOpeBRepDS_FIR(NativeInstance,false);}}

@@ -38,7 +38,6 @@ instance_1=new TopOpeBRepDS_FaceInterferenceTool((global::TopOpeBRepDS_FaceInter
 }
 return instance_1;}
 /// <summary>
-/// The clone shares the same native pointer and, through the one-argument constructor, also owns
-/// it, so disposing both frees it twice.
+/// The clone shares the same native pointer but does not own it.
 /// </summary>
-public override unsafe object Clone(){return new TopOpeBRepDS_FaceInterferenceTool(NativeInstance);}}
+public override unsafe object Clone(){return new TopOpeBRepDS_FaceInterferenceTool(NativeInstance,false);}}

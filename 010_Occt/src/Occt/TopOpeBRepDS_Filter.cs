@@ -28,7 +28,6 @@ instance_1=new TopOpeBRepDS_Filter((global::TopOpeBRepDS_Filter*)((System.IntPtr
 }
 return instance_1;}
 /// <summary>
-/// The clone wraps the same pointer and owns it, so disposing the original and the clone frees it
-/// twice.
+/// The clone wraps the same pointer but does not own it.
 /// </summary>
-public override unsafe object Clone(){return new TopOpeBRepDS_Filter(NativeInstance);}}
+public override unsafe object Clone(){return new TopOpeBRepDS_Filter(NativeInstance,false);}}

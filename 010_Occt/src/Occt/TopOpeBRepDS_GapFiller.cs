@@ -34,6 +34,6 @@ instance_1=new TopOpeBRepDS_GapFiller((global::TopOpeBRepDS_GapFiller*)((System.
 }
 return instance_1;}
 /// <summary>
-/// The clone shares the pointer and owns it as well.
+/// The clone shares the pointer but does not own it.
 /// </summary>
-public override unsafe object Clone(){return new TopOpeBRepDS_GapFiller(NativeInstance);}}
+public override unsafe object Clone(){return new TopOpeBRepDS_GapFiller(NativeInstance,false);}}

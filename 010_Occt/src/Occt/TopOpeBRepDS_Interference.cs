@@ -275,7 +275,7 @@ namespace Occt
 		/// </summary>
 		public override object Clone()
 		{
-			return new TopOpeBRepDS_Curve(NativeInstance);
+			return new TopOpeBRepDS_Curve(NativeInstance, false);
 		}
 
 		public TopOpeBRepDS_Interference FirstInterference {
@@ -600,7 +600,7 @@ namespace Occt
 		public override object Clone()
 		{
 			// The clone shares the native object with the original.
-			return new TopOpeBRepDS_GeometryData(NativeInstance);
+			return new TopOpeBRepDS_GeometryData(NativeInstance, false);
 		}
 
 	}
@@ -647,7 +647,7 @@ namespace Occt
 		public override object Clone()
 		{
 			// The clone wraps the same native instance and does not copy it.
-			return new TopOpeBRepDS_CurveData(NativeInstance);
+			return new TopOpeBRepDS_CurveData(NativeInstance, false);
 		}
 
 	}
@@ -853,7 +853,7 @@ namespace Occt
 		public override object Clone()
 		{
 			// The clone shares the native object with the original, and both compare Equal.
-			return new CurveExplorer(NativeInstance);
+			return new CurveExplorer((global::TopOpeBRepDS_CurveExplorer*)NativeInstance, false);
 		}
 
 	}

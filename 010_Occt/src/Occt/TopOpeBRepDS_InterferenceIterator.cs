@@ -36,6 +36,6 @@ namespace Occt
 		/// <summary>
 		/// The clone wraps the same native iterator, so the two wrappers share one native instance.
 		/// </summary>
-		public override unsafe object Clone() {return new TopOpeBRepDS_InterferenceIterator(_NativeInstance);}
+		public override unsafe object Clone() {return new TopOpeBRepDS_InterferenceIterator(_NativeInstance, false);}
     }
 }

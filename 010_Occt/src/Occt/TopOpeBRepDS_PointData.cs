@@ -36,7 +36,7 @@ namespace Occt {
 		/// The clone wraps the same native pointer rather than a copy of the native object.
 		/// </summary>
 		public override unsafe object Clone() {
-			return new TopOpeBRepDS_PointData(NativeInstance);
+			return new TopOpeBRepDS_PointData(NativeInstance, false);
 		}
 	}
 }

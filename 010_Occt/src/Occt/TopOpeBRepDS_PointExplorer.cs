@@ -35,11 +35,10 @@ namespace Occt {
 		}
 		
 		/// <summary>
-		/// The clone wraps the same native pointer and also owns it, so both wrappers will try to
-		/// free it.
+		/// The clone wraps the same native pointer but does not own it.
 		/// </summary>
 		public override unsafe object Clone() {
-			return new TopOpeBRepDS_PointExplorer(NativeInstance);
+			return new TopOpeBRepDS_PointExplorer(NativeInstance, false);
 		}
 	}
 }

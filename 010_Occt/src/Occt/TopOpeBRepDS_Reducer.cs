@@ -33,11 +33,10 @@ namespace Occt {
 		}
 		
 		/// <summary>
-		/// The clone shares the same native pointer and also owns it, so both wrappers will try to
-		/// free it.
+		/// The clone shares the same native pointer but does not own it.
 		/// </summary>
 		public override unsafe object Clone() {
-			return new TopOpeBRepDS_Reducer(NativeInstance);
+			return new TopOpeBRepDS_Reducer(NativeInstance, false);
 		}
 	}
 }

@@ -32,11 +32,10 @@ namespace Occt {
 		}
 		
 		/// <summary>
-		/// The clone shares the native pointer and also owns it, so both wrappers will try to free
-		/// it.
+		/// The clone shares the native pointer but does not own it.
 		/// </summary>
 		public override unsafe object Clone() {
-			return new TopOpeBRepDS_ShapeData(NativeInstance);
+			return new TopOpeBRepDS_ShapeData(NativeInstance, false);
 		}
 	}
 }

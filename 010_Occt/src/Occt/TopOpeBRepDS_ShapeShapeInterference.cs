@@ -54,7 +54,7 @@ namespace Occt
 		/// </summary>
 		public unsafe override object Clone()
 		{
-			return new TopOpeBRepDS_ShapeShapeInterference(NativeInstance);
+			return new TopOpeBRepDS_ShapeShapeInterference(NativeInstance, false);
 		}
 	}
 }

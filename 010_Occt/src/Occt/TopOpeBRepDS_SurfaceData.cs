@@ -45,7 +45,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new TopOpeBRepDS_SurfaceData(NativeInstance);
+			return new TopOpeBRepDS_SurfaceData(NativeInstance, false);
 		}
 	}
 }

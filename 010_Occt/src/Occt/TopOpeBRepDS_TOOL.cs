@@ -44,7 +44,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new TopOpeBRepDS_TOOL(NativeInstance);
+			return new TopOpeBRepDS_TOOL(NativeInstance, false);
 		}
 	}
 }

@@ -41,9 +41,8 @@ namespace Occt {
 			}
 			public override unsafe object Clone ()
 			{
-				// The new wrapper takes ownership of the same pointer rather than a copy, so both
-				// wrappers may try to free it.
-				return new TopOpeBRepTool_AncestorsTool (NativeInstance);
+				// The clone does not own it.
+				return new TopOpeBRepTool_AncestorsTool (NativeInstance, false);
 			}
 		}
 }

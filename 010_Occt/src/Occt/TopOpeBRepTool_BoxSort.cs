@@ -35,11 +35,12 @@ namespace Occt {
 				return new TopOpeBRepTool_BoxSort ((global::TopOpeBRepTool_BoxSort*)instance);
 			}
 			/// <summary>
-			/// The clone shares and owns the same pointer, so it is not a native copy.
+			/// The clone shares the same pointer without owning it, so it is not a
+			/// native copy.
 			/// </summary>
 			public override unsafe object Clone ()
 			{
-				return new TopOpeBRepTool_BoxSort (NativeInstance);
+				return new TopOpeBRepTool_BoxSort (NativeInstance, false);
 			}
 		}
 }

@@ -35,11 +35,11 @@ namespace Occt {
 				return new TopOpeBRepTool_C2DF ((global::TopOpeBRepTool_C2DF*)instance);
 			}
 			/// <summary>
-			/// Shares and owns the same pointer rather than copying the native object.
+			/// The clone does not own it.
 			/// </summary>
 			public override unsafe object Clone ()
 			{
-				return new TopOpeBRepTool_C2DF (NativeInstance);
+				return new TopOpeBRepTool_C2DF (NativeInstance, false);
 			}
 		}
 }

@@ -35,11 +35,11 @@ namespace Occt {
 				return new TopOpeBRepTool_CLASSI ((global::TopOpeBRepTool_CLASSI*)instance);
 			}
 			/// <summary>
-			/// Both wrappers end up owning one pointer, and no native copy is made.
+			/// The clone does not own it.
 			/// </summary>
 			public override unsafe object Clone ()
 			{
-				return new TopOpeBRepTool_CLASSI (NativeInstance);
+				return new TopOpeBRepTool_CLASSI (NativeInstance, false);
 			}
 		}
 }

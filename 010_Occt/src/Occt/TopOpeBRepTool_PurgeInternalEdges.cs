@@ -36,12 +36,12 @@ namespace Occt
 			return new TopOpeBRepTool_PurgeInternalEdges((global::TopOpeBRepTool_PurgeInternalEdges*)instance);
 		}
 		/// <summary>
-		/// The clone shares the native pointer, so disposing either can leave the other with a
-		/// dangling pointer.
+		/// The clone shares the native pointer, so disposing this wrapper can leave the clone
+		/// with a dangling pointer. The clone does not own it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new TopOpeBRepTool_PurgeInternalEdges(NativeInstance);
+			return new TopOpeBRepTool_PurgeInternalEdges(NativeInstance, false);
 		}
 	}
 }

@@ -47,12 +47,12 @@ namespace Occt
         #endregion
 
         /// <summary>
-        /// The new wrapper points to the same native instance through NativeInstance and uses the
-        /// owning constructor.
+        /// The new wrapper points to the same native instance through NativeInstance without
+        /// owning it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new TopOpeBRepTool_REGUW(NativeInstance);
+            return new TopOpeBRepTool_REGUW(NativeInstance, false);
         }
     }
 }

@@ -46,11 +46,11 @@ namespace Occt
         #endregion
 
         /// <summary>
-        /// The clone shares the same native instance and is created through the owning constructor.
+        /// The clone shares the same native instance but does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new TopOpeBRepTool_ShapeClassifier(NativeInstance);
+            return new TopOpeBRepTool_ShapeClassifier(NativeInstance, false);
         }
     }
 }

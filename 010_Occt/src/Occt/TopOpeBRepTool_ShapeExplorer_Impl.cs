@@ -50,7 +50,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new TopOpeBRepTool_ShapeExplorer(NativeInstance);
+            return new TopOpeBRepTool_ShapeExplorer(NativeInstance, false);
         }
     }
 }

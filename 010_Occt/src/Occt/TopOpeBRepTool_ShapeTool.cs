@@ -397,12 +397,11 @@ namespace Occt
     }
     
     /// <summary>
-    /// The new wrapper shares this native pointer and, through the one-argument constructor, also
-    /// owns it. Disposing both wrappers would free the same memory twice.
+    /// The new wrapper shares this native pointer but does not own it.
     /// </summary>
     public override unsafe object Clone()
     {
-      return new gp_XY(this.NativeInstance);
+      return new gp_XY(this.NativeInstance, false);
     }
     
     /// <summary>

@@ -46,11 +46,11 @@ namespace Occt
         #endregion
 
         /// <summary>
-        /// The clone shares the native instance and uses the owning constructor.
+        /// The clone shares the native instance without owning it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new TopOpeBRepTool_ShapeTool(NativeInstance);
+            return new TopOpeBRepTool_ShapeTool(NativeInstance, false);
         }
     }
 }

@@ -46,11 +46,11 @@ namespace Occt
         #endregion
 
         /// <summary>
-        /// The clone shares the same native classifier and is built with the owning constructor.
+        /// The clone shares the same native classifier but does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new TopOpeBRepTool_SolidClassifier(NativeInstance);
+            return new TopOpeBRepTool_SolidClassifier(NativeInstance, false);
         }
     }
 }

@@ -63,8 +63,8 @@ namespace Occt
         public override unsafe object Clone()
         {
             // The copy shares the same native pointer and is not a deep copy, so the two wrappers
-            // compare Equal. If both own the pointer, it can be freed twice.
-            return new TopOpeBRepTool_connexity(NativeInstance);
+            // compare Equal. The clone does not own it.
+            return new TopOpeBRepTool_connexity(NativeInstance, false);
         }
     }
 }

@@ -48,7 +48,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone ()
         {
-            return new TopOpeBRep_DSFiller (this.NativeInstance);
+            return new TopOpeBRep_DSFiller (this.NativeInstance, false);
         }
 
         /// <summary>

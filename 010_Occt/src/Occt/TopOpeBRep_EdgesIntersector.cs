@@ -53,7 +53,7 @@ namespace Occt
 		#endregion
 	    public override unsafe object Clone() 
 		{
-			return new TopOpeBRep_EdgesIntersector ( NativeInstance );
+			return new TopOpeBRep_EdgesIntersector ( NativeInstance, false );
 		}
 
 		public unsafe void SetFaces(TopoDS_Shape F1, TopoDS_Shape F2, Bnd_Box B1, Bnd_Box B2)

@@ -60,11 +60,12 @@ namespace Occt
 		#endregion
 	    /// <summary>
 	    /// The copy wraps the same native pointer, so two wrappers share one native object;
-	    /// disposing either can leave the other pointing at released memory.
+	    /// disposing this wrapper can leave the clone pointing at released memory. The
+	    /// clone does not own it.
 	    /// </summary>
 	    public override unsafe object Clone() 
 		{
-			return new TopOpeBRep_FacesFiller ( NativeInstance );
+			return new TopOpeBRep_FacesFiller ( NativeInstance, false );
 		}
 	}
 }

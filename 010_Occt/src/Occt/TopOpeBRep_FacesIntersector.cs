@@ -35,7 +35,7 @@ namespace Occt
 
         public override unsafe object Clone ()
         {
-            return new TopOpeBRep_FacesIntersector (this.NativeInstance);
+            return new TopOpeBRep_FacesIntersector (this.NativeInstance, false);
         }
 
     }

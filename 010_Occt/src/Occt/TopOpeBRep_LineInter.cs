@@ -41,9 +41,8 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            // The copy shares the native pointer, so only one of the two should keep
-            // DeleteOnFinalize true, or the object is freed twice.
-            return new TopOpeBRep_LineInter(this.NativeInstance);
+            // The copy shares the native pointer. The clone does not own it.
+            return new TopOpeBRep_LineInter(this.NativeInstance, false);
         }
 
 

@@ -57,12 +57,11 @@ namespace Occt
 		#region Fields
 		#endregion
 	    /// <summary>
-	    /// The copy shares the native point with this wrapper; with the default ownership both may
-	    /// try to delete it.
+	    /// The copy shares the native point with this wrapper. The clone does not own it.
 	    /// </summary>
 	    public override unsafe object Clone() 
 		{
-			return new TopOpeBRep_Point2d ( NativeInstance );
+			return new TopOpeBRep_Point2d ( NativeInstance, false );
 		}
 	}
 }

@@ -53,7 +53,7 @@ namespace Occt
 		#endregion
 	    public sealed override unsafe object Clone() 
 		{
-			return new TopOpeBRep_SequenceOfPoint2d ( NativeInstance );
+			return new TopOpeBRep_SequenceOfPoint2d ( (global::TopOpeBRep_SequenceOfPoint2d.Native*)NativeInstance, false );
 		}
 
 		public unsafe int Size

@@ -33,9 +33,8 @@ namespace Occt {
     /// </summary>
     /// <returns>object value.</returns>
     public override unsafe object Clone() {
-      // The clone shares the pointer and also owns it, so disposing both copies frees the same
-      // object twice.
-      return new TopOpeBRep_WPointInter(this.NativeInstance);
+      // The clone shares the pointer but does not own it.
+      return new TopOpeBRep_WPointInter(this.NativeInstance, false);
     }
   }
 }

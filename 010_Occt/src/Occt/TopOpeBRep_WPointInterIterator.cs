@@ -33,9 +33,8 @@ namespace Occt {
     /// </summary>
     /// <returns>object value.</returns>
     public override unsafe object Clone() {
-      // The clone shares the same native pointer and also claims ownership, so disposing both
-      // frees the object twice unless one drops ownership first.
-      return new TopOpeBRep_WPointInterIterator(this.NativeInstance);
+      // The clone shares the same native pointer but does not own it.
+      return new TopOpeBRep_WPointInterIterator(this.NativeInstance, false);
     }
   }
 }

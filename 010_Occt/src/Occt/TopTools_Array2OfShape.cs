@@ -59,7 +59,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new TopTools_Array2OfShape(NativeInstance);
+			return new TopTools_Array2OfShape(NativeInstance, false);
 		}
 		#endregion
 

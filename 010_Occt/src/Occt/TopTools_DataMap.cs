@@ -48,11 +48,12 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares the native map, so both wrappers refer to and own the same storage.
+        /// The clone shares the native map, so both wrappers refer to the same storage; the
+        /// clone does not own it.
         /// </summary>
         public sealed override unsafe Object Clone()
         {
-            return new TopTools_DataMapOfIntegerListOfShape(NativeInstance);
+            return new TopTools_DataMapOfIntegerListOfShape(NativeInstance, false);
         }
 
         /// <summary>
@@ -123,7 +124,7 @@ namespace Occt
         /// </summary>
         public sealed override unsafe Object Clone()
         {
-            return new TopTools_DataMapOfIntegerShape(NativeInstance);
+            return new TopTools_DataMapOfIntegerShape(NativeInstance, false);
         }
 
         public unsafe void ReSize(int N)

@@ -34,9 +34,8 @@ namespace Occt
         
         public sealed override unsafe object Clone()
         {
-            // The clone shares the native map and owns it as well, so disposing both would free it
-            // twice.
-            return new TopTools_DataMapOfShapeShape(NativeInstance);
+            // The clone shares the native map but does not own it.
+            return new TopTools_DataMapOfShapeShape(NativeInstance, false);
         }
         
         public unsafe void ReSize(Int32 N)

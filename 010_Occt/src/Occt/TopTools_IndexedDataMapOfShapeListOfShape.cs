@@ -58,7 +58,7 @@ namespace Occt
         public sealed override object Clone()
         {
             // Makes a second wrapper over the same native map, not a copy of its entries.
-            return new TopTools_IndexedDataMapOfShapeListOfShape(NativeInstance);
+            return new TopTools_IndexedDataMapOfShapeListOfShape(NativeInstance, false);
         }
 
         /// <summary>

@@ -38,7 +38,7 @@ namespace Occt
 		/// </summary>
 		public sealed override unsafe object Clone()
 		{
-			return new Occt.TopTools_IndexedDataMapOfShapeShape(NativeInstance);
+			return new Occt.TopTools_IndexedDataMapOfShapeShape((global::IndexedDataMap*)NativeInstance, false);
 		}
 		/// <summary>
 		/// Only the native map's capacity changes; the entries and their indices stay as they are.

@@ -33,7 +33,7 @@ namespace Occt
         /// </summary>
         public sealed override unsafe object Clone()
         {
-            return new TopTools_IndexedMapOfShape(NativeInstance);
+            return new TopTools_IndexedMapOfShape(NativeInstance, false);
         }
 
         /// <summary>

@@ -60,7 +60,7 @@ namespace Occt
         public sealed override object Clone()
         {
             // Makes a second wrapper over the same native list, not a copy of its items.
-            return new TopTools_ListOfListOfShape(NativeInstance);
+            return new TopTools_ListOfListOfShape(NativeInstance, false);
         }
 
         /// <summary>

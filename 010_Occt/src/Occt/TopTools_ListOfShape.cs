@@ -51,7 +51,7 @@ namespace Occt
         public sealed override unsafe object Clone()
         {
             // The clone shares the same native list instead of copying its elements.
-            return new TopTools_ListOfShape(this.NativeInstance);
+            return new TopTools_ListOfShape(this.NativeInstance,false);
         }
 		
 		/// <summary>

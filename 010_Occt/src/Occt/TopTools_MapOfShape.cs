@@ -49,7 +49,7 @@ public sealed partial class TopTools_MapOfShape : NCollection_BaseMap, INCollect
   /// Rule of three: clone constructor.
   /// Will invoke the default native copy constructor.
   public sealed override unsafe object Clone() {
-    return new TopTools_MapOfShape(NativeInstance);
+    return new TopTools_MapOfShape(NativeInstance, false);
   }
 
   public unsafe void ReSize(int N) {

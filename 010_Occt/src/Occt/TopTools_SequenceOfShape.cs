@@ -47,7 +47,7 @@ namespace Occt
     
     public sealed override object Clone()
     {
-      return new TopTools_SequenceOfShape(this.NativeInstance);
+      return new TopTools_SequenceOfShape(this.NativeInstance, false);
     }
     
     public int Size

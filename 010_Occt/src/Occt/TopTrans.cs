@@ -26,12 +26,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone wraps the same native pointer through the single-argument constructor; no
-        /// native copy is made.
+        /// The clone wraps the same native pointer without owning it; no native copy is made.
         /// </summary>
         public override object Clone()
         {
-            return new TopTrans_CurveTransition(NativeInstance);
+            return new TopTrans_CurveTransition(NativeInstance, false);
         }
     }
 
@@ -61,7 +60,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new TopTrans_SurfaceTransition(NativeInstance);
+            return new TopTrans_SurfaceTransition(NativeInstance, false);
         }
     }
 }

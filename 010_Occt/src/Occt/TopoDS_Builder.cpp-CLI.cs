@@ -53,7 +53,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new TopoDS_Builder(NativeInstance);
+            return new TopoDS_Builder(NativeInstance,false);
         }
 
         #endregion

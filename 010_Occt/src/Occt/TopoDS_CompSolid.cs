@@ -34,7 +34,7 @@ namespace Occt
         public override object Clone()
         {
             // The clone wraps the same native shape rather than copying it.
-            return new TopoDS_CompSolid(this.NativeInstance);
+            return new TopoDS_CompSolid(this.NativeInstance, false);
         }
     }
 }

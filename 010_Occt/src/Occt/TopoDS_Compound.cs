@@ -57,7 +57,7 @@ namespace Occt
     /// </summary>
     public override object Clone()
     {
-      return new TopoDS_Compound(this.NativeInstance);
+      return new TopoDS_Compound(this.NativeInstance, false);
     }
   }
 }

@@ -50,7 +50,7 @@ namespace Occt
         {
             // NativeInstance is passed to a new wrapper, so the result is built from this edge's
             // native data.
-            return new TopoDS_Edge(NativeInstance);
+            return new TopoDS_Edge(NativeInstance, false);
         }
     }
 }

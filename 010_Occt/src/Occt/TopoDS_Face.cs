@@ -74,7 +74,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new TopoDS_Face(NativeInstance);
+            return new TopoDS_Face(NativeInstance, false);
         }
     }
 }

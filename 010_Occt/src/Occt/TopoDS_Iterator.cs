@@ -61,9 +61,9 @@ namespace Occt
         /// <returns></returns>
         public override object Clone()
         {
-            // Shares the native iterator pointer, so both wrappers see the same position. Whether
-            // each copy owns it depends on the single-argument constructor.
-            return new TopoDS_Iterator(NativeInstance);
+            // Shares the native iterator pointer, so both wrappers see the same position. The
+            // clone does not own it.
+            return new TopoDS_Iterator(NativeInstance, false);
         }
         #endregion
         #region 属性

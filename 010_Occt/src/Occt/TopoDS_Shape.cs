@@ -54,9 +54,8 @@ namespace Occt
 
 		public override unsafe Object Clone()
 		{
-			// The clone shares the same native pointer and, through this constructor, also owns
-			// it, so both wrappers will try to free it.
-			return new TopoDS_Shape(NativeInstance);
+			// The clone shares the same native pointer but does not own it.
+			return new TopoDS_Shape(NativeInstance, false);
 		}
 
 		/// <summary>

@@ -36,7 +36,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new TopoDS_Shell(NativeInstance);
+            return new TopoDS_Shell(NativeInstance, false);
         }
 
         public unsafe bool IsOpen

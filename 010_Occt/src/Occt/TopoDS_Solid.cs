@@ -40,7 +40,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new TopoDS_Solid(NativeInstance);
+            return new TopoDS_Solid(NativeInstance, false);
         }
     }
 }

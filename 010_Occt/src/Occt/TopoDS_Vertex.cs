@@ -58,7 +58,7 @@ namespace Occt
         public override object Clone()
         {
             // Wraps the same native pointer. The clone and the original share one native vertex.
-            return new TopoDS_Vertex(NativeInstance);
+            return new TopoDS_Vertex(NativeInstance, false);
         }
     }
 }

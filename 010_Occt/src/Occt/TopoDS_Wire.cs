@@ -47,9 +47,9 @@ namespace Occt
         }
 
 		/// <summary>
-		/// Shares the native pointer, so ownership must stay with just one of the two wrappers.
+		/// Shares the native pointer. The clone does not own it.
 		/// </summary>
-		public override unsafe object Clone() { return new TopoDS_Wire(NativeInstance); }
+		public override unsafe object Clone() { return new TopoDS_Wire(NativeInstance, false); }
 
     }
 

@@ -547,9 +547,8 @@ public static unsafe new TransferBRep_Reader Cast(IntPtr instance)
 /// <returns>Object的Clone</returns>
 public override unsafe object Clone()
 {
-    // The clone wraps the same native pointer as this object. Both wrappers then refer to one
-    // native reader.
-    return new TransferBRep_Reader((global::TransferBRep_Reader*)NativeInstance);
+    // The clone wraps the same native pointer as this object. The clone does not own it.
+    return new TransferBRep_Reader((global::TransferBRep_Reader*)NativeInstance, false);
 }
 }
 }

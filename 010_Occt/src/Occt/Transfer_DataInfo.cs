@@ -31,11 +31,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares the native pointer, so two owners may end up freeing it.
+        /// The clone shares the native pointer. The clone does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Transfer_DataInfo(this.NativeInstance);
+            return new Transfer_DataInfo(this.NativeInstance, false);
         }
     }
 }

@@ -39,7 +39,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Transfer_IteratorOfProcessForFinder(this.NativeInstance);
+            return new Transfer_IteratorOfProcessForFinder(this.NativeInstance, false);
         }
     }
 }

@@ -45,7 +45,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Transfer_TransferDispatch(this.NativeInstance);
+            return new Transfer_TransferDispatch(this.NativeInstance, false);
         }
     }
 }

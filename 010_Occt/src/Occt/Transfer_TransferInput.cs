@@ -37,11 +37,11 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// Wraps NativeInstance in a new handle built with the owning constructor.
+		/// The clone does not own it.
 		/// </summary>
 		public override unsafe Object Clone()
 		{
-			return new Transfer_TransferInput(NativeInstance);
+			return new Transfer_TransferInput(NativeInstance, false);
 		}
 
 	}

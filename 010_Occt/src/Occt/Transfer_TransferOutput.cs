@@ -36,11 +36,11 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// Wraps NativeInstance in a new handle built with the owning constructor.
+		/// The clone does not own it.
 		/// </summary>
 		public override unsafe Object Clone()
 		{
-			return new Transfer_TransferOutput(NativeInstance);
+			return new Transfer_TransferOutput(NativeInstance, false);
 		}
 
 	}

@@ -36,11 +36,11 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// Wraps NativeInstance in a new handle built with the owning constructor.
+		/// The clone does not own it.
 		/// </summary>
 		public override unsafe Object Clone()
 		{
-			return new Units_Explorer(NativeInstance);
+			return new Units_Explorer(NativeInstance, false);
 		}
 
 	}

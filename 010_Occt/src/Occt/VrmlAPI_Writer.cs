@@ -51,12 +51,11 @@ namespace Occt
 		}
 
 				/// <summary>
-				/// The clone shares the same native writer and owns it too by default, so both
-				/// wrappers may try to free it.
+				/// The clone shares the same native writer but does not own it.
 				/// </summary>
 				public override unsafe object Clone()
 				{
-					return new VrmlAPI_Writer(NativeInstance);
+					return new VrmlAPI_Writer(NativeInstance, false);
 				}
 				
 

@@ -58,7 +58,7 @@ namespace Occt
         /// </summary>
         public sealed override object Clone()
         {
-            return new XCAFDimTolObjects_DataMapOfToleranceDatum(this.NativeInstance);
+            return new XCAFDimTolObjects_DataMapOfToleranceDatum(this.NativeInstance, false);
         }
         
         /// <summary>

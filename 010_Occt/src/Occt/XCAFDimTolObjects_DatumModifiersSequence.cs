@@ -115,7 +115,7 @@ namespace Occt
 		/// </summary>
 		public sealed override unsafe object Clone()
 		{
-			return new XCAFDimTolObjects_DatumModifiersSequence(NativeInstance);
+			return new XCAFDimTolObjects_DatumModifiersSequence((global::fln*)NativeInstance, false);
 		}
 
 

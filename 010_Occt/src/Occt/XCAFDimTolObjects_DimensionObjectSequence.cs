@@ -54,12 +54,11 @@ namespace Occt
         }
         
         /// <summary>
-        /// The clone wraps the same native pointer, so both wrappers see every change and must not
-        /// both free it.
+        /// The clone wraps the same native pointer. The clone does not own it.
         /// </summary>
         public sealed override object Clone()
         {
-            return new XCAFDimTolObjects_DimensionObjectSequence(this.NativeInstance);
+            return new XCAFDimTolObjects_DimensionObjectSequence(this.NativeInstance, false);
         }
         
         public int Size

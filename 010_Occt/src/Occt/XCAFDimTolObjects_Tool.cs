@@ -37,7 +37,7 @@ namespace Occt
     /// one native object.
     /// </summary>
     public override unsafe object Clone(){
-      return new XCAFDimTolObjects_Tool(this.NativeInstance);
+      return new XCAFDimTolObjects_Tool(this.NativeInstance,false);
     }
 
     /// <summary>

@@ -21,7 +21,7 @@ namespace Occt
     
     
     public override unsafe object Clone(){
-      return new XCAFDoc_AssemblyItemId(this.NativeInstance);
+      return new XCAFDoc_AssemblyItemId(this.NativeInstance,false);
     }
 
     /// <summary>

@@ -30,11 +30,11 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The clone shares the same native pointer, so two wrappers can end up owning one editor.
+		/// The clone shares the same native pointer. The clone does not own it.
 		/// </summary>
 		public override object Clone()
 		{
-			return new XCAFDoc_Editor(NativeInstance);
+			return new XCAFDoc_Editor(NativeInstance, false);
 		}
 	}
 }

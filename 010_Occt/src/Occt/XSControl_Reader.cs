@@ -42,9 +42,8 @@ namespace Occt
 			
 		public override unsafe object Clone()
 		{
-			// The clone shares the same native reader pointer, so ownership has to be settled
-			// before both wrappers are disposed.
-			return new XSControl_Reader(NativeInstance);
+			// The clone shares the same native reader pointer. The clone does not own it.
+			return new XSControl_Reader(NativeInstance, false);
 		}
         public unsafe void ClearShapes()
         {

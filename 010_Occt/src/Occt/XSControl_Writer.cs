@@ -44,7 +44,7 @@ namespace Occt
         {
             // The clone shares the same native pointer rather than a copy. Equals therefore
             // reports the clone as equal to this object.
-            return new XSControl_Writer(this.NativeInstance);
+            return new XSControl_Writer(this.NativeInstance, false);
         }
         #endregion
 		

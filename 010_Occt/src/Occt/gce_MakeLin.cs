@@ -60,7 +60,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new gce_MakeLin(NativeInstance);
+            return new gce_MakeLin(NativeInstance, false);
         }
 
         /// <summary>

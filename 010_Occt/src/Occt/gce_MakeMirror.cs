@@ -55,12 +55,12 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares the native pointer, so it equals this wrapper. Disposing either one
-        /// frees the object the other still points to.
+        /// The clone shares the native pointer, so it equals this wrapper. Disposing this
+        /// wrapper frees the object the clone still points to. The clone does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new gce_MakeMirror(NativeInstance);
+            return new gce_MakeMirror(NativeInstance, false);
         }
 
         /// <summary>

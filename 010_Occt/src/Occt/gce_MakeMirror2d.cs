@@ -60,7 +60,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new gce_MakeMirror2d(NativeInstance);
+            return new gce_MakeMirror2d(NativeInstance, false);
         }
 
         /// <summary>

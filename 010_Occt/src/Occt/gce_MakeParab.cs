@@ -58,7 +58,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new gce_MakeParab(NativeInstance);
+            return new gce_MakeParab(NativeInstance, false);
         }
 
         /// <summary>

@@ -58,7 +58,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new gce_MakeParab2d(NativeInstance);
+            return new gce_MakeParab2d(NativeInstance, false);
         }
 
         /// <summary>

@@ -58,7 +58,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new gce_MakePln(NativeInstance);
+            return new gce_MakePln(NativeInstance, false);
         }
 
         /// <summary>

@@ -56,11 +56,11 @@ namespace Occt
 
         /// <summary>
         /// The clone shares the native pointer, so it equals this wrapper. Disposing one leaves the
-        /// other pointing at freed memory.
+        /// clone pointing at freed memory. The clone does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new gce_MakeRotation(NativeInstance);
+            return new gce_MakeRotation(NativeInstance, false);
         }
 
         /// <summary>

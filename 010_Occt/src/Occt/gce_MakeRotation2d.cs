@@ -33,11 +33,12 @@ namespace Occt
         }
 
         /// <summary>
-        /// The new wrapper holds the same native pointer as this one and owns it too.
+        /// The new wrapper holds the same native pointer as this one but does not own
+        /// it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new gce_MakeRotation2d(NativeInstance);
+            return new gce_MakeRotation2d(NativeInstance, false);
         }
 
         /// <summary>Returns the constructed transformation.</summary>

@@ -35,11 +35,12 @@ namespace Occt
         }
 
         /// <summary>
-        /// The new wrapper holds the same native pointer and also owns it.
+        /// The new wrapper holds the same native pointer but does not own
+        /// it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new gce_MakeScale(NativeInstance);
+            return new gce_MakeScale(NativeInstance, false);
         }
 
         /// <summary>Returns the constructed transformation.</summary>

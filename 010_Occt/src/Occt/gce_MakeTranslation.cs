@@ -34,11 +34,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The returned wrapper shares the native pointer and is also marked as owning it.
+        /// The returned wrapper shares the native pointer but does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new gce_MakeTranslation(NativeInstance);
+            return new gce_MakeTranslation(NativeInstance, false);
         }
 
         /// <summary>Returns the constructed transformation.</summary>

@@ -34,11 +34,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The copy shares the same native pointer and is also marked as owning it.
+        /// The copy shares the same native pointer but does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new gce_MakeTranslation2d(NativeInstance);
+            return new gce_MakeTranslation2d(NativeInstance, false);
         }
 
         /// <summary>Returns the constructed transformation.</summary>

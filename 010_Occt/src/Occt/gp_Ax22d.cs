@@ -36,7 +36,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // The new wrapper shares this native instance instead of copying it.
-            return new gp_Ax22d(NativeInstance);
+            return new gp_Ax22d(NativeInstance, false);
         }
 
         public unsafe gp_Ax2d XAxis

@@ -81,7 +81,7 @@ namespace Occt
         #region ICloneable
         public unsafe override object Clone()
         {
-            return new gp_Ax2d(NativeInstance);
+            return new gp_Ax2d(NativeInstance, false);
 
         }
         #endregion

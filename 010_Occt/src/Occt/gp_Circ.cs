@@ -43,12 +43,11 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The new wrapper shares the same native pointer and, through the single-argument
-		/// constructor, also owns it.
+		/// The new wrapper shares the same native pointer but does not own it.
 		/// </summary>
 		public unsafe override object Clone()
 		{
-			return new global::Occt.gp_Circ( NativeInstance );
+			return new global::Occt.gp_Circ( NativeInstance, false );
 		}
 
 		public unsafe double Area

@@ -26,11 +26,11 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// Shares the native pointer with default ownership, so both wrappers will try to free it.
+		/// Shares the native pointer without owning it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			return new gp_Circ2d(NativeInstance);
+			return new gp_Circ2d(NativeInstance, false);
 		}
 
 		public unsafe double Area

@@ -53,7 +53,7 @@ namespace Occt
         */
         public override unsafe System.Object Clone()
         {
-            return new gp_Cone(this.NativeInstance);
+            return new gp_Cone(this.NativeInstance, false);
         }
 
         /// <summary>

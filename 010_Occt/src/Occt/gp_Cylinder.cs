@@ -49,7 +49,7 @@ namespace Occt
         */
         public override unsafe System.Object Clone()
         {
-            return new gp_Cylinder(this.NativeInstance);
+            return new gp_Cylinder(this.NativeInstance, false);
         }
 
         /// <summary>

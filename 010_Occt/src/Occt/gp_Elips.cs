@@ -98,7 +98,7 @@ public unsafe partial class gp_Elips : NativeHandles.FreeableNativeObject
     /// </summary>
     public override object Clone()
     {
-        return new gp_Elips((global::gp_Elips*)NativeInstance);
+        return new gp_Elips((global::gp_Elips*)NativeInstance, false);
     }
     /// <summary>
     ///<para>

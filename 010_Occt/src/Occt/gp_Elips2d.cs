@@ -65,7 +65,7 @@ public unsafe partial class gp_Elips2d : NativeHandles.NativeEllipse2d
     {
         // The clone wraps the same native ellipse pointer; it does not copy the native data.
         // Changes made through either wrapper are visible through the other.
-        return new Occt.gp_Elips2d(this.NativeInstance);
+        return new Occt.gp_Elips2d(this.NativeInstance, false);
     }
 
     #endregion // TELBENIX

@@ -53,7 +53,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new gp_GTrsf(NativeInstance);
+            return new gp_GTrsf(NativeInstance, false);
         }
 
         /// <summary>

@@ -44,7 +44,7 @@ namespace Occt
 		/// The clone wraps the same native instance, so both wrappers see each other's changes.
 		/// </summary>
 		public override unsafe System.Object Clone() {
-			return new gp_GTrsf2d(NativeInstance);
+			return new gp_GTrsf2d(NativeInstance,false);
 		}
 
 		public unsafe void SetAffinity (gp_Ax2d A,double Ratio)

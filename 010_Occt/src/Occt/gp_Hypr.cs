@@ -94,7 +94,7 @@ public unsafe partial class gp_Hypr : NativeHandles.HyprNativeObject
     public override object Clone()
     {
         // The clone shares the native pointer, so changes show through both wrappers.
-        return new gp_Hypr((global::gp_Hypr*)NativeInstance);
+        return new gp_Hypr((global::gp_Hypr*)NativeInstance, false);
     }
     /// <summary>
     ///<para>

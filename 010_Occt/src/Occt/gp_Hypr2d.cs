@@ -61,10 +61,9 @@ public unsafe partial class gp_Hypr2d : NativeHandles.HyperbolaHandle
     /// </summary>
     public override object Clone()
     {
-        // The clone is built with the one-argument constructor around the same native pointer. It
-        // therefore also has DeleteOnFinalize set to true and shares the native data with the
-        // original.
-        return new Occt.gp_Hypr2d(this.NativeInstance);
+        // The clone is built around the same native pointer but does not own it; it shares the
+        // native data with the original.
+        return new Occt.gp_Hypr2d(this.NativeInstance, false);
     }
 
     #endregion // TELBENIX

@@ -66,7 +66,7 @@ public unsafe partial class gp_Lin : NativeHandles.LinNativeObject
     public override object Clone()
     {
         // Shares the native line; it is not a deep copy.
-        return new gp_Lin((global::gp_Lin*)NativeInstance);
+        return new gp_Lin((global::gp_Lin*)NativeInstance, false);
     }
     /// <summary>
     ///<para>

@@ -61,7 +61,7 @@ public unsafe partial class gp_Lin2d : NativeHandles.LineHandle
     public override object Clone()
     {
         // The clone shares the same native line pointer; the native data is not copied.
-        return new Occt.gp_Lin2d(this.NativeInstance);
+        return new Occt.gp_Lin2d(this.NativeInstance, false);
     }
 
     #endregion // TELBENIX

@@ -39,7 +39,7 @@ namespace Occt
     /// </summary>
     public override object Clone()
     {
-      return new gp_Mat(NativeInstance);
+      return new gp_Mat(NativeInstance, false);
     }
     #endregion
 

@@ -33,7 +33,7 @@ namespace Occt
     /// </summary>
     public override object Clone()
     {
-      return new gp_Mat2d(NativeInstance);
+      return new gp_Mat2d(NativeInstance, false);
     }
     #endregion
 

@@ -108,7 +108,7 @@ namespace Occt
         #region ICloneable
         public unsafe override object Clone()
         {
-            return new gp_Pnt2d(NativeInstance);
+            return new gp_Pnt2d(NativeInstance, false);
 
         }
         #endregion

@@ -39,9 +39,8 @@ public unsafe partial class gp_QuaternionNLerp : NativeHandles.QuaternionNLerpOw
 	
 	public override object Clone()
 	{
-		// The new wrapper shares the same native object, so it is a second owner rather than a
-		// copy.
-		return new gp_QuaternionNLerp(NativeInstance);
+		// The new wrapper shares the same native object. The clone does not own it.
+		return new gp_QuaternionNLerp(NativeInstance, false);
 	}
 	
 	/// <summary>

@@ -36,7 +36,7 @@ public unsafe partial class gp_QuaternionSLerp : NativeHandles.NativeHeapHandle
 	public override object Clone()
 	{
 		// The clone shares the same native object instead of copying it.
-		return new gp_QuaternionSLerp(NativeInstance);
+		return new gp_QuaternionSLerp(NativeInstance, false);
 	}
 	
 	/// <summary>

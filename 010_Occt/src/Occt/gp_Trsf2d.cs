@@ -66,7 +66,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new Occt.gp_Trsf2d(NativeInstance);
+            return new Occt.gp_Trsf2d(NativeInstance,false);
         }
 
         public unsafe void SetMirror(Occt.gp_Ax2d A)

@@ -41,7 +41,7 @@ public partial class gp_Vec : global::NativeHandles.OwnedNativeObject17 {
 	{
 		// The copy is built from this object's native instance, so the clone starts with the same
 		// coordinates as this vector.
-		return new gp_Vec(NativeInstance);
+		return new gp_Vec(NativeInstance, false);
 	}
 
 	/// <summary>

@@ -41,7 +41,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new gp_Vec2d(NativeInstance);
+            return new gp_Vec2d(NativeInstance, false);
         }
         #endregion
 

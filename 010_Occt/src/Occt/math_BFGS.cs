@@ -45,12 +45,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The copy shares the same native pointer and owns it, so two wrappers may each try to
-        /// free one object.
+        /// The copy shares the same native pointer but does not own it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return new math_BFGS(NativeInstance);
+            return new math_BFGS(NativeInstance, false);
         }
     }
 }

@@ -43,7 +43,7 @@ namespace Occt
         /// </summary>
         public unsafe override object Clone()
 		{
-			return new math_BracketedRoot(this.NativeInstance);
+			return new math_BracketedRoot(this.NativeInstance, false);
 		}
         
     }

@@ -55,6 +55,6 @@ public partial class math_DoubleTab : DoubleTabHandleBase
 
     public override unsafe object Clone()
     {
-        return new math_DoubleTab(NativeInstance);
+        return new math_DoubleTab(NativeInstance, false);
     }
 }

@@ -55,6 +55,6 @@ public partial class math_EigenValuesSearcher : EigenValuesSearcherHandleBase
 
     public override unsafe object Clone()
     {
-        return new math_EigenValuesSearcher(NativeInstance);
+        return new math_EigenValuesSearcher(NativeInstance, false);
     }
 }

@@ -55,6 +55,6 @@ public partial class math_FRPR : FrprHandleBase
 
     public override unsafe object Clone()
     {
-        return new math_FRPR(NativeInstance);
+        return new math_FRPR(NativeInstance, false);
     }
 }

@@ -55,6 +55,6 @@ public partial class math_FunctionAllRoots : FunctionAllRootsHandleBase
 
     public override unsafe object Clone()
     {
-        return new math_FunctionAllRoots(NativeInstance);
+        return new math_FunctionAllRoots(NativeInstance, false);
     }
 }

@@ -55,6 +55,6 @@ public partial class math_FunctionRoot : FunctionRootHandleBase
 
     public override unsafe object Clone()
     {
-        return new math_FunctionRoot(NativeInstance);
+        return new math_FunctionRoot(NativeInstance, false);
     }
 }

@@ -34,7 +34,7 @@ namespace Occt
         /// </summary>
         public override object Clone()
         {
-            return new math_FunctionSetRoot(NativeInstance);
+            return new math_FunctionSetRoot(NativeInstance, false);
         }
 
 

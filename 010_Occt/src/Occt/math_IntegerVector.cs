@@ -44,12 +44,11 @@ namespace Occt
 			
 		}
 		/// <summary>
-		/// The copy shares the native pointer and takes ownership through the single-argument
-		/// constructor.
+		/// The copy shares the native pointer but does not own it.
 		/// </summary>
 		public override object Clone()
 		{
-			return new math_IntegerVector(this.NativeInstance);
+			return new math_IntegerVector(this.NativeInstance, false);
 		}
 	}
 }

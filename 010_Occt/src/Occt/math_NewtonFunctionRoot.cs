@@ -65,10 +65,9 @@ namespace Occt
             /// </summary>
             public override unsafe object Clone()
             {
-                // The clone shares the same native pointer and takes ownership of it through the
-                // one-argument constructor, so it equals this handle. Disposing both would free
-                // one native object twice.
-                return new math_NewtonFunctionRoot(this.NativeInstance);
+                // The clone shares the same native pointer but does not own it, so it equals
+                // this handle.
+                return new math_NewtonFunctionRoot(this.NativeInstance, false);
             }
     
             #endregion

@@ -64,9 +64,9 @@ namespace Occt
             /// </summary>
             public override unsafe object Clone()
             {
-                // The clone shares the native pointer and also owns it, so it equals this handle.
-                // Only one of the two may be disposed without freeing the object twice.
-                return new math_NewtonFunctionSetRoot(this.NativeInstance);
+                // The clone shares the native pointer but does not own it, so it equals this
+                // handle.
+                return new math_NewtonFunctionSetRoot(this.NativeInstance, false);
             }
     
             #endregion

@@ -66,8 +66,8 @@ namespace Occt
 		public override unsafe object Clone()
 		{
 			// The copy wraps the same native address, so it is equal to this object and has the
-			// same hash. It is created with the single-argument constructor.
-			return new math_NewtonMinimum(NativeInstance);
+			// same hash. It is created without owning it.
+			return new math_NewtonMinimum(NativeInstance, false);
 		}
 	}
 }

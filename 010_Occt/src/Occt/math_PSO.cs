@@ -61,9 +61,8 @@ namespace Occt
             /// </summary>
             public override unsafe object Clone()
             {
-                // The clone shares the native pointer and also owns it. Disposing both frees it
-                // twice.
-                return new math_PSO(this.NativeInstance);
+                // The clone shares the native pointer but does not own it.
+                return new math_PSO(this.NativeInstance, false);
             }
     
             #endregion

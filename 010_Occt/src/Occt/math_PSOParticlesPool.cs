@@ -63,9 +63,8 @@ namespace Occt
             /// </summary>
             public override unsafe object Clone()
             {
-                // The clone shares the native pointer and also owns it, so only one of the two may
-                // be disposed.
-                return new math_PSOParticlesPool(this.NativeInstance);
+                // The clone shares the native pointer but does not own it.
+                return new math_PSOParticlesPool(this.NativeInstance, false);
             }
     
             #endregion

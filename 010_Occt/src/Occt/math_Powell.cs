@@ -62,9 +62,8 @@ namespace Occt
             /// </summary>
             public override unsafe object Clone()
             {
-                // The clone points at the same native object and also owns it. Disposing both
-                // frees that object twice.
-                return new math_Powell(this.NativeInstance);
+                // The clone points at the same native object but does not own it.
+                return new math_Powell(this.NativeInstance, false);
             }
     
             #endregion

@@ -25,7 +25,7 @@ namespace Occt {
         /// The clone shares the native pointer rather than copying the solver.
         /// </summary>
         public override unsafe object Clone() {
-            return new math_SVD(NativeInstance);
+            return new math_SVD(NativeInstance, false);
         }
     }
 }

@@ -24,11 +24,10 @@ namespace Occt {
             return new math_TrigonometricEquationFunction((global::math_TrigonometricEquationFunction*)instance.ToPointer());
         }
         /// <summary>
-        /// The clone wraps the same native pointer through the single-argument constructor, so both
-        /// objects may try to free it.
+        /// The clone wraps the same native pointer without owning it.
         /// </summary>
         public override unsafe object Clone() {
-            return new math_TrigonometricEquationFunction(NativeInstance);
+            return new math_TrigonometricEquationFunction(NativeInstance, false);
         }
     }
 }

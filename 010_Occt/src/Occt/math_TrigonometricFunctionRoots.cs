@@ -23,11 +23,11 @@ namespace Occt {
             return new math_TrigonometricFunctionRoots((global::math_TrigonometricFunctionRoots*)instance.ToPointer());
         }
         /// <summary>
-        /// The clone shares NativeInstance, so disposing either wrapper can free memory the other
-        /// still points at.
+        /// The clone shares NativeInstance, so disposing this wrapper can free memory the clone
+        /// still points at. The clone does not own it.
         /// </summary>
         public override unsafe object Clone() {
-            return new math_TrigonometricFunctionRoots(NativeInstance);
+            return new math_TrigonometricFunctionRoots(NativeInstance, false);
         }
     }
 }

@@ -25,7 +25,7 @@ namespace Occt {
         /// The clone wraps the same native pointer instead of a copy.
         /// </summary>
         public override unsafe object Clone() {
-            return new math_Uzawa(NativeInstance);
+            return new math_Uzawa(NativeInstance, false);
         }
     }
 }

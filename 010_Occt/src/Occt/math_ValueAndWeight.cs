@@ -22,10 +22,10 @@ namespace Occt {
             return new math_ValueAndWeight((global::math_ValueAndWeight*)instance.ToPointer());
         }
         /// <summary>
-        /// The clone shares the native pointer; only one owner should free it.
+        /// The clone shares the native pointer but does not own it.
         /// </summary>
         public override unsafe object Clone() {
-            return new math_ValueAndWeight(NativeInstance);
+            return new math_ValueAndWeight(NativeInstance, false);
         }
     }
 }

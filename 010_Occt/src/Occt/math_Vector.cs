@@ -45,9 +45,8 @@ namespace Occt
 		}
 		public override object Clone()
 		{
-			// The copy shares the native pointer and takes ownership through the single-argument
-			// constructor.
-			return new math_Vector(this.NativeInstance);
+			// The copy shares the native pointer but does not own it.
+			return new math_Vector(this.NativeInstance, false);
 		}
 	
 		public Int32 Length

@@ -339,9 +339,9 @@ namespace Occt
 
         public sealed override unsafe object Clone()
         {
-            // Clone wraps the same native instance with default ownership, so both wrappers refer
-            // to one native array.
-            return new TColgp_Array1OfPnt(NativeInstance);
+            // Clone wraps the same native instance without owning it, so both wrappers refer to
+            // one native array.
+            return new TColgp_Array1OfPnt(NativeInstance, false);
         }
 
         public unsafe int Size
@@ -820,7 +820,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return new gp_Dir(NativeInstance);
+            return new gp_Dir(NativeInstance, false);
         }
 
         public unsafe void SetCoord(double Xv, double Yv, double Zv)
