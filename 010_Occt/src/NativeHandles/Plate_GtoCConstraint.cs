@@ -243,15 +243,15 @@ namespace Occt
 
 		/// <summary>
 		/// The address is the object start plus Index * 48, for example Index 2 gives offset 96.
-		/// Index is not checked against nb_PPC, and the wrapper it returns takes ownership of
+		/// Index is not checked against nb_PPC, and the wrapper it returns does not own that
 		/// interior memory.
 		/// </summary>
-		public Plate_PinpointConstraint GetPPC([MarshalAs(UnmanagedType.I4)]Int32 Index) => new Plate_PinpointConstraint((global::Plate_PinpointConstraint*)((IntPtr)NativeInstance + Index * 48));
+		public Plate_PinpointConstraint GetPPC([MarshalAs(UnmanagedType.I4)]Int32 Index) => new Plate_PinpointConstraint((global::Plate_PinpointConstraint*)((IntPtr)NativeInstance + Index * 48), false);
 
 		/// <summary>
 		/// Wraps the embedded myD1SurfInit at offset 432. The returned handle points inside this
-		/// object, and its default delete flag is true.
+		/// object and does not own that memory.
 		/// </summary>
-		public Plate_D1 D1SurfInit => new Plate_D1((global::Plate_D1*)((IntPtr)NativeInstance + 432));
+		public Plate_D1 D1SurfInit => new Plate_D1((global::Plate_D1*)((IntPtr)NativeInstance + 432), false);
 	}
 }

@@ -278,7 +278,7 @@ namespace Occt
         public unsafe Graphic3d_Vec2i TileSize
         {
             get {
-                Graphic3d_Vec2i temp = new Graphic3d_Vec2i(((global::NativeVec2iData*)((sbyte*) NativeInstance + 8)));
+                Graphic3d_Vec2i temp = new Graphic3d_Vec2i(((global::NativeVec2iData*)((sbyte*) NativeInstance + 8)), false);
                 global::System.GC.KeepAlive(this);
                 return temp;
             }
@@ -287,7 +287,7 @@ namespace Occt
         public unsafe Graphic3d_Vec2i Offset
         {
             get {
-                Graphic3d_Vec2i temp = new Graphic3d_Vec2i(((global::NativeVec2iData*)((sbyte*) NativeInstance + 16)));
+                Graphic3d_Vec2i temp = new Graphic3d_Vec2i(((global::NativeVec2iData*)((sbyte*) NativeInstance + 16)), false);
                 global::System.GC.KeepAlive(this);
                 return temp;
             }

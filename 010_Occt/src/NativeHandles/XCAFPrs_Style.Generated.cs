@@ -295,7 +295,7 @@ namespace Occt
             {
                 // Surface colour data starts at offset 4; the RGBA view reads from the same
                 // address.
-                var ret = new Quantity_Color(((global::Quantity_Color*)((IntPtr)NativeInstance+4)));
+                var ret = new Quantity_Color(((global::Quantity_Color*)((IntPtr)NativeInstance+4)), false);
                 GC.KeepAlive(this);
                 return ret;
             }
@@ -305,7 +305,7 @@ namespace Occt
         {
             get
             {
-                var ret = new Quantity_ColorRGBA(((global::Quantity_ColorRGBA*)((IntPtr)NativeInstance+4)));
+                var ret = new Quantity_ColorRGBA(((global::Quantity_ColorRGBA*)((IntPtr)NativeInstance+4)), false);
                 GC.KeepAlive(this);
                 return ret;
             }
@@ -344,7 +344,7 @@ namespace Occt
             get
             {
                 // Curve colour data starts at offset 20, after the surface RGBA.
-                var ret = new Quantity_Color(((global::Quantity_Color*)((IntPtr)NativeInstance+20)));
+                var ret = new Quantity_Color(((global::Quantity_Color*)((IntPtr)NativeInstance+20)), false);
                 GC.KeepAlive(this);
                 return ret;
             }

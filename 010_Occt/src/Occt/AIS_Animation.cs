@@ -52,7 +52,7 @@ namespace Occt
         /// <summary>
         /// Animation name
         /// </summary>
-        public TCollection_AsciiString Name { get { unsafe{ var retval=new TCollection_AsciiString((global::TCollection_AsciiString*)((IntPtr)Transient + 12)); GC.KeepAlive(this); return retval;}}}
+        public TCollection_AsciiString Name { get { unsafe{ var retval=new TCollection_AsciiString((global::TCollection_AsciiString*)((IntPtr)Transient + 12), false); GC.KeepAlive(this); return retval;}}}
         /// <summary>
         /// Animation start position on global timeline. This position is relative from 0 of factual Top-Level animation and NOT from parent animations.
         /// </summary>

@@ -43,7 +43,7 @@ namespace Occt
 			{
 				// Views the list stored 112 bytes into the native object, so it depends on the
 				// native class layout and has to be redone if that layout changes.
-				var result = new TopTools_ListOfShape((NativeListOfShape*)((System.IntPtr)(this.NativeInstance) + (int)112));
+				var result = new TopTools_ListOfShape((NativeListOfShape*)((System.IntPtr)(this.NativeInstance) + (int)112), false);
 				// Keeps this wrapper alive until the pointer has been read, so the finalizer
 				// cannot free the native object in the middle of the read.
 				System.GC.KeepAlive(this);

@@ -32,7 +32,7 @@ namespace Occt
 			{
 				// The input shapes are at offset 44, and the getter returns a view into the native
 				// object, not a copy.
-				var result = new TopTools_ListOfShape((NativeListOfShape*)((System.IntPtr)(this.NativeInstance) + (int)44));
+				var result = new TopTools_ListOfShape((NativeListOfShape*)((System.IntPtr)(this.NativeInstance) + (int)44), false);
 				System.GC.KeepAlive(this);
 				
 				return result;
@@ -62,7 +62,7 @@ namespace Occt
 			{
 				// Loops (offset 64) and areas (offset 104) have no setter and are exposed as
 				// read-only views.
-				var result = new TopTools_ListOfShape((NativeListOfShape*)((System.IntPtr)(this.NativeInstance) + (int)64));
+				var result = new TopTools_ListOfShape((NativeListOfShape*)((System.IntPtr)(this.NativeInstance) + (int)64), false);
 				System.GC.KeepAlive(this);
 				
 				return result;
@@ -73,7 +73,7 @@ namespace Occt
 		{
 			get
 			{
-				var result = new TopTools_ListOfShape((NativeListOfShape*)((System.IntPtr)(this.NativeInstance) + (int)104));
+				var result = new TopTools_ListOfShape((NativeListOfShape*)((System.IntPtr)(this.NativeInstance) + (int)104), false);
 				System.GC.KeepAlive(this);
 				
 				return result;

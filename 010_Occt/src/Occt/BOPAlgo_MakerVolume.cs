@@ -55,7 +55,7 @@ namespace Occt
 			{
 				// Wraps the solid embedded at offset 392 in place, so the wrapper lives only as
 				// long as this object does.
-				var result = new TopoDS_Solid((global::TopoDS_Solid*)((System.IntPtr)(this.NativeInstance) + (int)392));
+				var result = new TopoDS_Solid((global::TopoDS_Solid*)((System.IntPtr)(this.NativeInstance) + (int)392), false);
 				System.GC.KeepAlive(this);
 				
 				return result;
@@ -67,7 +67,7 @@ namespace Occt
 			get
 			{
 				// Faces are at offset 404, which is 392 plus the 12-byte embedded solid.
-				var result = new TopTools_ListOfShape((NativeListOfShape*)((System.IntPtr)(this.NativeInstance) + (int)404));
+				var result = new TopTools_ListOfShape((NativeListOfShape*)((System.IntPtr)(this.NativeInstance) + (int)404), false);
 				System.GC.KeepAlive(this);
 				
 				return result;

@@ -92,7 +92,7 @@ namespace Occt
                 // The list is read in place at byte offset 40 of the native object. The wrapper
                 // aliases that memory, so it must not outlive this filler, and the offset must
                 // match the native layout.
-                TopTools_ListOfShape __MarshalRet__ = new TopTools_ListOfShape((global::NativeListOfShape*)((byte*)NativeInstance + 40));
+                TopTools_ListOfShape __MarshalRet__ = new TopTools_ListOfShape((global::NativeListOfShape*)((byte*)NativeInstance + 40), false);
                 GC.KeepAlive(this);
                 return __MarshalRet__;
             }

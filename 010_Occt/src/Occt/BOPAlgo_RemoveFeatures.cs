@@ -83,7 +83,7 @@ namespace Occt
 			get
 			{
 				// A live view of the offset-124 list, so faces added later appear in it.
-				var result = new TopTools_ListOfShape((NativeListOfShape*)((System.IntPtr)(this.NativeInstance) + (int)124));
+				var result = new TopTools_ListOfShape((NativeListOfShape*)((System.IntPtr)(this.NativeInstance) + (int)124), false);
 				System.GC.KeepAlive(this);
 				
 				return result;

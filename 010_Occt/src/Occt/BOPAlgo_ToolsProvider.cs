@@ -37,7 +37,7 @@ namespace Occt
 			{
 				// The tools list is at offset 320, beyond the builder fields that end around 316,
 				// so it relies on the derived native layout.
-				var result = new TopTools_ListOfShape((NativeListOfShape*)((System.IntPtr)(this.NativeInstance) + (int)320));
+				var result = new TopTools_ListOfShape((NativeListOfShape*)((System.IntPtr)(this.NativeInstance) + (int)320), false);
 				System.GC.KeepAlive(this);
 				
 				return result;

@@ -59,7 +59,7 @@ namespace Occt
 			get
 			{
 			    // The face wraps memory inside the set and is only valid while the set lives.
-			    var __ret = new TopoDS_Face((global::TopoDS_Face*)((byte*)this.NativeInstance + FaceOffset));
+			    var __ret = new TopoDS_Face((global::TopoDS_Face*)((byte*)this.NativeInstance + FaceOffset), false);
 			    GC.KeepAlive(this);
 			    return __ret;
 			}
@@ -88,7 +88,7 @@ namespace Occt
 		{
 			get
 			{
-			    var __ret = new TopTools_ListOfShape((NativeListOfShape*)((byte*)this.NativeInstance + StartElementsOffset));
+			    var __ret = new TopTools_ListOfShape((NativeListOfShape*)((byte*)this.NativeInstance + StartElementsOffset), false);
 			    GC.KeepAlive(this);
 			    return __ret;
 			}
@@ -104,7 +104,7 @@ namespace Occt
 		{
 			get
 			{
-			    var __ret = new TopTools_ListOfShape((NativeListOfShape*)((byte*)this.NativeInstance + ShapesOffset));
+			    var __ret = new TopTools_ListOfShape((NativeListOfShape*)((byte*)this.NativeInstance + ShapesOffset), false);
 			    GC.KeepAlive(this);
 			    return __ret;
 			}

@@ -101,9 +101,9 @@ public partial class BOPDS_FaceInfo : OwnedNativeFaceInfo
 	{
 		get 
 		{ 
-			// The wrapper points into the middle of this record (offset 12) and uses the owning
-			// constructor, so releasing it targets memory that this record owns.
-			BOPDS_IndexedMapOfPaveBlock ret__ = new BOPDS_IndexedMapOfPaveBlock((NativeIndexedMapOfPaveBlock*)((byte*)NativeInstance + 12));
+			// The wrapper points into the middle of this record (offset 12) and does not own that
+			// memory, which this record owns.
+			BOPDS_IndexedMapOfPaveBlock ret__ = new BOPDS_IndexedMapOfPaveBlock((NativeIndexedMapOfPaveBlock*)((byte*)NativeInstance + 12), false);
 			GC.KeepAlive(this);
 			return ret__;
 		}
@@ -151,7 +151,7 @@ public partial class BOPDS_FaceInfo : OwnedNativeFaceInfo
 		{ 
 			// The vertices-in map sits at offset 44, 32 bytes after the pave-block map at 12, and
 			// offsets 76, 108, 140 and 172 continue the same 32-byte spacing.
-			TColStd_MapOfInteger ret__ = new TColStd_MapOfInteger((NativeMapHandle*)((byte*)NativeInstance + 44));
+			TColStd_MapOfInteger ret__ = new TColStd_MapOfInteger((NativeMapHandle*)((byte*)NativeInstance + 44), false);
 			GC.KeepAlive(this);
 			return ret__;
 		}
@@ -196,8 +196,8 @@ public partial class BOPDS_FaceInfo : OwnedNativeFaceInfo
 		get 
 		{ 
 			// Offset 76 is the "On" pave-block map; like PaveBlocksIn, it wraps embedded memory
-			// with the owning constructor.
-			BOPDS_IndexedMapOfPaveBlock ret__ = new BOPDS_IndexedMapOfPaveBlock((NativeIndexedMapOfPaveBlock*)((byte*)NativeInstance + 76));
+			// without owning it.
+			BOPDS_IndexedMapOfPaveBlock ret__ = new BOPDS_IndexedMapOfPaveBlock((NativeIndexedMapOfPaveBlock*)((byte*)NativeInstance + 76), false);
 			GC.KeepAlive(this);
 			return ret__;
 		}
@@ -239,7 +239,7 @@ public partial class BOPDS_FaceInfo : OwnedNativeFaceInfo
 	{
 		get 
 		{ 
-			TColStd_MapOfInteger ret__ = new TColStd_MapOfInteger((NativeMapHandle*)((byte*)NativeInstance + 108));
+			TColStd_MapOfInteger ret__ = new TColStd_MapOfInteger((NativeMapHandle*)((byte*)NativeInstance + 108), false);
 			GC.KeepAlive(this);
 			return ret__;
 		}
@@ -283,7 +283,7 @@ public partial class BOPDS_FaceInfo : OwnedNativeFaceInfo
 		{ 
 			// Offset 140 is the "Sc" pave-block map, the last map before the "Sc" vertices at
 			// offset 172.
-			BOPDS_IndexedMapOfPaveBlock ret__ = new BOPDS_IndexedMapOfPaveBlock((NativeIndexedMapOfPaveBlock*)((byte*)NativeInstance + 140));
+			BOPDS_IndexedMapOfPaveBlock ret__ = new BOPDS_IndexedMapOfPaveBlock((NativeIndexedMapOfPaveBlock*)((byte*)NativeInstance + 140), false);
 			GC.KeepAlive(this);
 			return ret__;
 		}
@@ -325,7 +325,7 @@ public partial class BOPDS_FaceInfo : OwnedNativeFaceInfo
 	{
 		get 
 		{ 
-			TColStd_MapOfInteger ret__ = new TColStd_MapOfInteger((NativeMapHandle*)((byte*)NativeInstance + 172));
+			TColStd_MapOfInteger ret__ = new TColStd_MapOfInteger((NativeMapHandle*)((byte*)NativeInstance + 172), false);
 			GC.KeepAlive(this);
 			return ret__;
 		}

@@ -66,7 +66,7 @@ namespace Occt
 			{
 			    // The list wraps memory inside this block, so it is only valid while this block's
 			    // native object lives.
-			    var __ret = new TopTools_ListOfShape((NativeListOfShape*)((byte*)NativeInstance + ShapesOffset));
+			    var __ret = new TopTools_ListOfShape((NativeListOfShape*)((byte*)NativeInstance + ShapesOffset), false);
 			    // Keeps this wrapper alive until the pointer arithmetic is done, so the finalizer
 			    // cannot free the native object mid-call.
 			    GC.KeepAlive(this);
@@ -112,7 +112,7 @@ namespace Occt
 		{
 			get
 			{
-			    var __ret = new TopTools_ListOfShape((NativeListOfShape*)((byte*)NativeInstance + LoopsOffset));
+			    var __ret = new TopTools_ListOfShape((NativeListOfShape*)((byte*)NativeInstance + LoopsOffset), false);
 			    GC.KeepAlive(this);
 			    return __ret;
 			}

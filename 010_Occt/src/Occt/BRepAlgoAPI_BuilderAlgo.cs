@@ -61,7 +61,7 @@ namespace Occt
             {
                 // The returned list wraps the native list in place, so edits through it change
                 // this builder's arguments directly.
-                TopTools_ListOfShape ret0 = new TopTools_ListOfShape(((NativeListOfShape*)(((IntPtr)(this.NativeInstance)) + 80)));
+                TopTools_ListOfShape ret0 = new TopTools_ListOfShape(((NativeListOfShape*)(((IntPtr)(this.NativeInstance)) + 80)), false);
                 // Keeps this wrapper alive until the native access finishes, so a finalizer cannot
                 // free the native object during the call.
                 GC.KeepAlive(this);

@@ -148,7 +148,7 @@ namespace Occt
         {
             get
             {
-                BOPAlgo_ListOfCheckResult ret0 = new BOPAlgo_ListOfCheckResult(((NativeListOfCheckResult*)(((IntPtr)(this.NativeInstance)) + 72)));
+                BOPAlgo_ListOfCheckResult ret0 = new BOPAlgo_ListOfCheckResult((global::ate*)((NativeListOfCheckResult*)(((IntPtr)(this.NativeInstance)) + 72)), false);
                 GC.KeepAlive(this);
                 return ret0;
             }

@@ -75,7 +75,7 @@ namespace Occt
         {
             get
             {
-                TopTools_ListOfShape ret0 = new TopTools_ListOfShape(((NativeListOfShape*)(((IntPtr)(this.NativeInstance)) + 92)));
+                TopTools_ListOfShape ret0 = new TopTools_ListOfShape(((NativeListOfShape*)(((IntPtr)(this.NativeInstance)) + 92)), false);
                 GC.KeepAlive(this);
                 return ret0;
             }

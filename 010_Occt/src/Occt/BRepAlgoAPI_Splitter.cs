@@ -50,7 +50,7 @@ namespace Occt
         {
             get
             {
-                TopTools_ListOfShape ret0 = new TopTools_ListOfShape(((NativeListOfShape*)(((IntPtr)(this.NativeInstance)) + 128)));
+                TopTools_ListOfShape ret0 = new TopTools_ListOfShape(((NativeListOfShape*)(((IntPtr)(this.NativeInstance)) + 128)), false);
                 GC.KeepAlive(this);
                 return ret0;
             }

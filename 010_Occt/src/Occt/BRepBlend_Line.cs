@@ -191,7 +191,7 @@ namespace Occt
             {
                 // The wrapper points into this line's field, so a later SetStartPoints changes
                 // what it reads.
-                BRepBlend_Extremity ret = new BRepBlend_Extremity(&this.Transient->myStartPointOnFirst);
+                BRepBlend_Extremity ret = new BRepBlend_Extremity(&this.Transient->myStartPointOnFirst, false);
                 GC.KeepAlive(this);
                 return ret;
             }
@@ -200,7 +200,7 @@ namespace Occt
         {
             get
             {
-                BRepBlend_Extremity ret = new BRepBlend_Extremity(&this.Transient->myStartPointOnSecond);
+                BRepBlend_Extremity ret = new BRepBlend_Extremity(&this.Transient->myStartPointOnSecond, false);
                 GC.KeepAlive(this);
                 return ret;
             }
@@ -209,7 +209,7 @@ namespace Occt
         {
             get
             {
-                BRepBlend_Extremity ret = new BRepBlend_Extremity(&this.Transient->myEndPointOnFirst);
+                BRepBlend_Extremity ret = new BRepBlend_Extremity(&this.Transient->myEndPointOnFirst, false);
                 GC.KeepAlive(this);
                 return ret;
             }
@@ -218,7 +218,7 @@ namespace Occt
         {
             get
             {
-                BRepBlend_Extremity ret = new BRepBlend_Extremity(&this.Transient->myEndPointOnSecond);
+                BRepBlend_Extremity ret = new BRepBlend_Extremity(&this.Transient->myEndPointOnSecond, false);
                 GC.KeepAlive(this);
                 return ret;
             }

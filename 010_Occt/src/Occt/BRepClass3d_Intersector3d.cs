@@ -211,7 +211,7 @@ namespace Occt
     			global::Occt.TopoDS_Face __result;
     			// The returned face wraps memory at offset 60 inside this intersector. It does not
     			// own that memory and must not be used after the intersector is freed.
-    			__result = new global::Occt.TopoDS_Face((global::TopoDS_Face*)((byte*)this.NativeInstance + 60));
+    			__result = new global::Occt.TopoDS_Face((global::TopoDS_Face*)((byte*)this.NativeInstance + 60), false);
     			global::System.GC.KeepAlive(this);
     			return __result;
     		}
@@ -927,7 +927,7 @@ namespace Occt
     			global::Occt.TopoDS_Face __result;
     			// The face is read at byte offset 12 inside the native object. Like Edge, it
     			// points into memory that this wrapper owns.
-    			__result = new global::Occt.TopoDS_Face((global::TopoDS_Face*)((byte*)this.NativeInstance + 12));
+    			__result = new global::Occt.TopoDS_Face((global::TopoDS_Face*)((byte*)this.NativeInstance + 12), false);
     			global::System.GC.KeepAlive(this);
     			return __result;
     		}

@@ -184,7 +184,7 @@ namespace Occt
                 // The map lives inside the native explorer at byte offset 224 and is not a
                 // separate allocation, so this wrapper borrows memory owned by the explorer and
                 // must not outlive it.
-                TopTools_IndexedMapOfShape __ret = new TopTools_IndexedMapOfShape((NativeIndexedMapOfShape*)((nint)NativeInstance + 224));
+                TopTools_IndexedMapOfShape __ret = new TopTools_IndexedMapOfShape((NativeIndexedMapOfShape*)((nint)NativeInstance + 224), false);
                 GC.KeepAlive(this);
                 return __ret;
             }

@@ -85,7 +85,7 @@ namespace Occt
         {
             get
             {
-                BRepExtrema_SeqOfSolution __ret = new BRepExtrema_SeqOfSolution((NativeSolutionElement*)((byte*)this.NativeInstance + 28));
+                BRepExtrema_SeqOfSolution __ret = new BRepExtrema_SeqOfSolution((NativeSolutionElement*)((byte*)this.NativeInstance + 28), false);
                 GC.KeepAlive(this);
                 return __ret;
             }

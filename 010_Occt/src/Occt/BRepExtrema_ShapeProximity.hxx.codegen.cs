@@ -150,7 +150,7 @@ namespace Occt
 				// Returns a view of the map embedded at byte offset 168 of the native object. The
 				// view is valid only while this object is alive, because freeing this object
 				// releases that memory.
-				BRepExtrema_MapOfIntegerPackedMapOfInteger __ret = new BRepExtrema_MapOfIntegerPackedMapOfInteger((NativeIntPackedMap*)((byte*)this.NativeInstance + 168));
+				BRepExtrema_MapOfIntegerPackedMapOfInteger __ret = new BRepExtrema_MapOfIntegerPackedMapOfInteger((NativeIntPackedMap*)((byte*)this.NativeInstance + 168), false);
 				GC.KeepAlive(this);
 				return __ret;
 			}
@@ -177,7 +177,7 @@ namespace Occt
 			{
 				// The map for the second shape sits at byte offset 200. It has the same lifetime
 				// rule as OverlapSubShapes1.
-				BRepExtrema_MapOfIntegerPackedMapOfInteger __ret = new BRepExtrema_MapOfIntegerPackedMapOfInteger((NativeIntPackedMap*)((byte*)this.NativeInstance + 200));
+				BRepExtrema_MapOfIntegerPackedMapOfInteger __ret = new BRepExtrema_MapOfIntegerPackedMapOfInteger((NativeIntPackedMap*)((byte*)this.NativeInstance + 200), false);
 				GC.KeepAlive(this);
 				return __ret;
 			}

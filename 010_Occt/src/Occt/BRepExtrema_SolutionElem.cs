@@ -92,7 +92,7 @@ namespace Occt
                 // Vertex, edge and face are returned as views at byte offsets 36, 48 and 60 inside
                 // the element. They are valid only while the element lives, and they may be empty
                 // when the support kind differs.
-                TopoDS_Vertex __ret = new TopoDS_Vertex((global::TopoDS_Vertex*)((byte*)this.NativeInstance + 36));
+                TopoDS_Vertex __ret = new TopoDS_Vertex((global::TopoDS_Vertex*)((byte*)this.NativeInstance + 36), false);
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -105,7 +105,7 @@ namespace Occt
         {
             get
             {
-                TopoDS_Edge __ret = new TopoDS_Edge((global::TopoDS_Edge*)((byte*)this.NativeInstance + 48));
+                TopoDS_Edge __ret = new TopoDS_Edge((global::TopoDS_Edge*)((byte*)this.NativeInstance + 48), false);
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -118,7 +118,7 @@ namespace Occt
         {
             get
             {
-                TopoDS_Face __ret = new TopoDS_Face((global::TopoDS_Face*)((byte*)this.NativeInstance + 60));
+                TopoDS_Face __ret = new TopoDS_Face((global::TopoDS_Face*)((byte*)this.NativeInstance + 60), false);
                 GC.KeepAlive(this);
                 return __ret;
             }

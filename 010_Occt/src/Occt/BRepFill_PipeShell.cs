@@ -470,7 +470,7 @@ namespace Occt
             {
                 // Reads the spine wire from a fixed 8-byte offset inside the native object; the
                 // wrapper does not own it, and a change in native layout breaks this.
-                TopoDS_Wire wire = new TopoDS_Wire((global::TopoDS_Wire*) ((IntPtr) Transient + 8));
+                TopoDS_Wire wire = new TopoDS_Wire((global::TopoDS_Wire*) ((IntPtr) Transient + 8), false);
                 GC.KeepAlive(this);
                 return wire;
             }

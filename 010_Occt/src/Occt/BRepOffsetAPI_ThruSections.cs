@@ -119,6 +119,6 @@ namespace Occt
             /// is valid only while this instance stays alive and undisposed, and the offset has to
             /// match the native layout.
             /// </summary>
-            public unsafe TopTools_ListOfShape Wires { get {TopTools_ListOfShape ret = new TopTools_ListOfShape((NativeListOfShape*)((byte*)NativeInstance+40)); System.GC.KeepAlive(this); return ret;} }
+            public unsafe TopTools_ListOfShape Wires { get {TopTools_ListOfShape ret = new TopTools_ListOfShape((NativeListOfShape*)((byte*)NativeInstance+40), false); System.GC.KeepAlive(this); return ret;} }
     }
 }

@@ -97,7 +97,7 @@ namespace Occt
         /// </summary>
         public BRep_ListOfCurveRepresentation Curves
         {
-                get {var ret = new BRep_ListOfCurveRepresentation((NativeCurveRepresentationList *) ((byte *) Transient + 44)); GC.KeepAlive(this); return ret;}
+                get {var ret = new BRep_ListOfCurveRepresentation((NativeCurveRepresentationList *) ((byte *) Transient + 44), false); GC.KeepAlive(this); return ret;}
         set { if(ReferenceEquals(value, null)) { throw new NullReferenceException();} ; var _value_ = value.NativeInstance; Module1.ayzc((NativeCurveRepresentationList*)((byte *)Transient + 44), _value_); GC.KeepAlive(this);}
         }
 

@@ -84,7 +84,7 @@ namespace Occt
 			{
 				// Wraps the list that is embedded in the vertex at offset 64; nothing is copied,
 				// so changes made through the wrapper reach the vertex.
-				var ret_val = new BRep_ListOfPointRepresentation(((NativeList2*)((byte*)Transient + 64)));
+				var ret_val = new BRep_ListOfPointRepresentation(((NativeList2*)((byte*)Transient + 64)), false);
 				GC.KeepAlive(this);
 				return ret_val;
 			}

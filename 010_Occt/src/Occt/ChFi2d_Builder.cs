@@ -61,7 +61,7 @@ namespace Occt
 			get {
 				// Reads a sequence that sits 28 bytes into the native object; the offset depends
 				// on the native layout and must change with it.
-				var ret = new TopTools_SequenceOfShape((NativeSequence*)((byte*)NativeInstance + 28));
+				var ret = new TopTools_SequenceOfShape((NativeSequence*)((byte*)NativeInstance + 28), false);
 				GC.KeepAlive (this);
 				return ret;
 			}
@@ -80,7 +80,7 @@ namespace Occt
 		public unsafe TopTools_SequenceOfShape ChamferEdges
 		{
 			get {
-				var ret = new TopTools_SequenceOfShape((NativeSequence*)((byte*)NativeInstance + 56));
+				var ret = new TopTools_SequenceOfShape((NativeSequence*)((byte*)NativeInstance + 56), false);
 				GC.KeepAlive (this);
 				return ret;
 			}

@@ -130,7 +130,7 @@ namespace Occt {
                         var __data = *(byte**)((byte*) NativeInstance + 12);
                         // Elements are 168 bytes apart, so the last one sits at data + Length*168
                         // - 168. For example, Length 5 gives data + 672.
-                        var __ret = new Occt.ChFiDS_CircSection((global::ChFiDS_CircSection*)((__data + *(int*)((byte*) NativeInstance + 8) * 168) - 168));
+                        var __ret = new Occt.ChFiDS_CircSection((global::ChFiDS_CircSection*)((__data + *(int*)((byte*) NativeInstance + 8) * 168) - 168), false);
                         GC.KeepAlive(this);
                         return __ret;
                 }
@@ -329,7 +329,7 @@ namespace Occt {
             {
                 var __data = *(byte**)((byte*) Transient + 12);
                 // Last element = data + (Length - 1) * 168 bytes.
-                var __ret = new Occt.ChFiDS_CircSection((global::ChFiDS_CircSection*)((__data + *(int*)((byte*) Transient + 8) * 168) - 168));
+                var __ret = new Occt.ChFiDS_CircSection((global::ChFiDS_CircSection*)((__data + *(int*)((byte*) Transient + 8) * 168) - 168), false);
                 GC.KeepAlive(this);
                 return __ret;
             }

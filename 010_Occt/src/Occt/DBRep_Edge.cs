@@ -69,7 +69,7 @@ namespace Occt {
         public unsafe TopoDS_Edge Edge {
             // Wraps the shape in place at byte 8 of the native edge, so the result is only valid
             // while this edge lives.
-            get { TopoDS_Edge val = new TopoDS_Edge((global::TopoDS_Edge*)((byte*)Transient + 8)); System.GC.KeepAlive(this); return val;}
+            get { TopoDS_Edge val = new TopoDS_Edge((global::TopoDS_Edge*)((byte*)Transient + 8), false); System.GC.KeepAlive(this); return val;}
             set {
                 global::DBRep_Edge* instance = this.Transient;
                 // A null edge is rejected before any native write.
@@ -88,7 +88,7 @@ namespace Occt {
         public unsafe Draw_Color Color {
             // Wraps the colour in place at byte 20, just after the embedded shape; the result is
             // only valid while the edge lives.
-            get { Draw_Color val = new Draw_Color((global::Draw_Color*)((byte*)Transient + 20)); System.GC.KeepAlive(this); return val;}
+            get { Draw_Color val = new Draw_Color((global::Draw_Color*)((byte*)Transient + 20), false); System.GC.KeepAlive(this); return val;}
         }
         #endregion
     }

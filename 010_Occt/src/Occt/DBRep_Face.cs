@@ -66,7 +66,7 @@ namespace Occt
 			{
 				// The face sits 8 bytes into the native object; the wrapper points into that
 				// memory, so it must not outlive this object.
-				var ret = new TopoDS_Face((global::TopoDS_Face*)((byte*)(global::DBRep_Face*)Transient + 8));
+				var ret = new TopoDS_Face((global::TopoDS_Face*)((byte*)(global::DBRep_Face*)Transient + 8), false);
 				// Keeps this wrapper, and thus the native object, alive until the pointer has been
 				// read.
 				GC.KeepAlive(this);
@@ -104,7 +104,7 @@ namespace Occt
 			{
 				// The colour at offset 20 is read in place, not copied, so it shares the face's
 				// lifetime.
-				var ret = new Draw_Color((global::Draw_Color*)((byte*)(global::DBRep_Face*)Transient + 20));
+				var ret = new Draw_Color((global::Draw_Color*)((byte*)(global::DBRep_Face*)Transient + 20), false);
 				GC.KeepAlive(this);
 				return ret;
 			}

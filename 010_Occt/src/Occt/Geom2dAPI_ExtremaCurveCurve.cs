@@ -137,7 +137,7 @@ namespace Occt
 		{
 			get
 			{
-				Extrema_ExtCC2d result = new Extrema_ExtCC2d((global::Extrema_ExtCC2d*)((byte*)NativeInstance + 8));
+				Extrema_ExtCC2d result = new Extrema_ExtCC2d((global::Extrema_ExtCC2d*)((byte*)NativeInstance + 8), false);
 				GC.KeepAlive(this);
 				return result;
 			}

@@ -97,7 +97,7 @@ namespace Occt
         {
             // The intersector is taken as the address 16 bytes into the native object; the wrapper
             // points into memory owned by this object and must not outlive it.
-            var retVal = new Geom2dInt_GInter((global::Geom2dInt_GInter*)((IntPtr)this.NativeInstance + 16));
+            var retVal = new Geom2dInt_GInter((global::Geom2dInt_GInter*)((IntPtr)this.NativeInstance + 16),false);
             GC.KeepAlive(this);
             return retVal;
         }

@@ -132,7 +132,7 @@ namespace Occt
         public unsafe Occt.Extrema_ExtPC2d Extrema {
             // Wraps a sub-object at byte offset 8 inside the native instance without copying it,
             // so the result is valid only while this wrapper's native object is alive.
-            get { var ret = new Occt.Extrema_ExtPC2d((global::Extrema_ExtPC2d*)((byte*)NativeInstance + 8)); GC.KeepAlive(this); return ret; }
+            get { var ret = new Occt.Extrema_ExtPC2d((global::Extrema_ExtPC2d*)((byte*)NativeInstance + 8), false); GC.KeepAlive(this); return ret; }
         }
 
         #endregion

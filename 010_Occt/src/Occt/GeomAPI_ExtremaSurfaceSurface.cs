@@ -105,7 +105,7 @@ namespace Occt
         {
             get
             {
-                var __ret = new Occt.Extrema_ExtSS((global::Extrema_ExtSS*)((byte*)NativeInstance + 8));
+                var __ret = new Occt.Extrema_ExtSS((global::Extrema_ExtSS*)((byte*)NativeInstance + 8), false);
                 GC.KeepAlive(this);
                 return __ret;
             }

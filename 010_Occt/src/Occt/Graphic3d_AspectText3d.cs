@@ -68,7 +68,7 @@ namespace Occt
             {
                 // The wrapper points into the native object's memory at byte offset 500 rather
                 // than holding a copy, so it is only usable while this object is alive.
-                Quantity_Color result = new Quantity_Color((global::Quantity_Color*)((byte*)base.Transient + 500));
+                Quantity_Color result = new Quantity_Color((global::Quantity_Color*)((byte*)base.Transient + 500), false);
                 // Keeps this wrapper reachable until the native read is done, so a finalizer
                 // cannot release the native object mid-access.
                 GC.KeepAlive(this);
@@ -82,7 +82,7 @@ namespace Occt
             get
             {
                 // Reads from the same offset 500 as Color, just typed as RGBA.
-                Quantity_ColorRGBA result = new Quantity_ColorRGBA((global::Quantity_ColorRGBA*)((byte*)base.Transient + 500));
+                Quantity_ColorRGBA result = new Quantity_ColorRGBA((global::Quantity_ColorRGBA*)((byte*)base.Transient + 500), false);
                 GC.KeepAlive(this);
                 return result;
             }

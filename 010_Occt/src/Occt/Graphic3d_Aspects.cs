@@ -178,7 +178,7 @@ namespace Occt
                 // Color, ColorRGBA, InteriorColor and InteriorColorRGBA all view the same memory
                 // at offset 500. The returned object points into this aspect rather than holding
                 // its own value.
-                Quantity_ColorRGBA ret = new Quantity_ColorRGBA((global::Quantity_ColorRGBA*)((byte*)this.Transient + 500));
+                Quantity_ColorRGBA ret = new Quantity_ColorRGBA((global::Quantity_ColorRGBA*)((byte*)this.Transient + 500), false);
                 System.GC.KeepAlive(this);
                 return ret;
             }
@@ -191,7 +191,7 @@ namespace Occt
         {
             get
             {
-                Quantity_Color ret = new Quantity_Color((global::Quantity_Color*)((byte*)this.Transient + 500));
+                Quantity_Color ret = new Quantity_Color((global::Quantity_Color*)((byte*)this.Transient + 500), false);
                 System.GC.KeepAlive(this);
                 return ret;
             }
@@ -204,7 +204,7 @@ namespace Occt
         {
             get
             {
-                Quantity_Color ret = new Quantity_Color((global::Quantity_Color*)((byte*)this.Transient + 500));
+                Quantity_Color ret = new Quantity_Color((global::Quantity_Color*)((byte*)this.Transient + 500), false);
                 System.GC.KeepAlive(this);
                 return ret;
             }
@@ -217,7 +217,7 @@ namespace Occt
         {
             get
             {
-                Quantity_ColorRGBA ret = new Quantity_ColorRGBA((global::Quantity_ColorRGBA*)((byte*)this.Transient + 500));
+                Quantity_ColorRGBA ret = new Quantity_ColorRGBA((global::Quantity_ColorRGBA*)((byte*)this.Transient + 500), false);
                 System.GC.KeepAlive(this);
                 return ret;
             }
@@ -232,7 +232,7 @@ namespace Occt
             {
                 // The back interior color sits 16 bytes after the front one, at offsets 516 and
                 // 500.
-                Quantity_Color ret = new Quantity_Color((global::Quantity_Color*)((byte*)this.Transient + 516));
+                Quantity_Color ret = new Quantity_Color((global::Quantity_Color*)((byte*)this.Transient + 516), false);
                 System.GC.KeepAlive(this);
                 return ret;
             }
@@ -245,7 +245,7 @@ namespace Occt
         {
             get
             {
-                Quantity_ColorRGBA ret = new Quantity_ColorRGBA((global::Quantity_ColorRGBA*)((byte*)this.Transient + 516));
+                Quantity_ColorRGBA ret = new Quantity_ColorRGBA((global::Quantity_ColorRGBA*)((byte*)this.Transient + 516), false);
                 System.GC.KeepAlive(this);
                 return ret;
             }
@@ -284,7 +284,7 @@ namespace Occt
             {
                 // Built from a pointer into this aspect, the same front material that
                 // ChangeFrontMaterial exposes.
-                Graphic3d_MaterialAspect ret = new Graphic3d_MaterialAspect((global::Graphic3d_MaterialAspect*)((byte*)this.Transient + 28));
+                Graphic3d_MaterialAspect ret = new Graphic3d_MaterialAspect((global::Graphic3d_MaterialAspect*)((byte*)this.Transient + 28), false);
                 System.GC.KeepAlive(this);
                 return ret;
             }
@@ -333,7 +333,7 @@ namespace Occt
         {
             get
             {
-                Graphic3d_MaterialAspect ret = new Graphic3d_MaterialAspect((global::Graphic3d_MaterialAspect*)((byte*)this.Transient + 264));
+                Graphic3d_MaterialAspect ret = new Graphic3d_MaterialAspect((global::Graphic3d_MaterialAspect*)((byte*)this.Transient + 264), false);
                 System.GC.KeepAlive(this);
                 return ret;
             }
@@ -485,7 +485,7 @@ namespace Occt
         {
             get
             {
-                Graphic3d_PolygonOffset ret = new Graphic3d_PolygonOffset((global::Graphic3d_PolygonOffset*)((byte*)this.Transient + 548));
+                Graphic3d_PolygonOffset ret = new Graphic3d_PolygonOffset((global::Graphic3d_PolygonOffset*)((byte*)this.Transient + 548), false);
                 System.GC.KeepAlive(this);
                 return ret;
             }
@@ -844,7 +844,7 @@ namespace Occt
             {
                 // ColorSubTitle, ColorSubTitleRGBA, EdgeColor and EdgeColorRGBA all view the same
                 // memory at offset 532.
-                Quantity_Color ret = new Quantity_Color((global::Quantity_Color*)((byte*)this.Transient + 532));
+                Quantity_Color ret = new Quantity_Color((global::Quantity_Color*)((byte*)this.Transient + 532), false);
                 System.GC.KeepAlive(this);
                 return ret;
             }
@@ -857,7 +857,7 @@ namespace Occt
         {
             get
             {
-                Quantity_ColorRGBA ret = new Quantity_ColorRGBA((global::Quantity_ColorRGBA*)((byte*)this.Transient + 532));
+                Quantity_ColorRGBA ret = new Quantity_ColorRGBA((global::Quantity_ColorRGBA*)((byte*)this.Transient + 532), false);
                 System.GC.KeepAlive(this);
                 return ret;
             }
@@ -986,7 +986,7 @@ namespace Occt
         {
             get
             {
-                Quantity_Color ret = new Quantity_Color((global::Quantity_Color*)((byte*)this.Transient + 532));
+                Quantity_Color ret = new Quantity_Color((global::Quantity_Color*)((byte*)this.Transient + 532), false);
                 System.GC.KeepAlive(this);
                 return ret;
             }
@@ -999,7 +999,7 @@ namespace Occt
         {
             get
             {
-                Quantity_ColorRGBA ret = new Quantity_ColorRGBA((global::Quantity_ColorRGBA*)((byte*)this.Transient + 532));
+                Quantity_ColorRGBA ret = new Quantity_ColorRGBA((global::Quantity_ColorRGBA*)((byte*)this.Transient + 532), false);
                 System.GC.KeepAlive(this);
                 return ret;
             }

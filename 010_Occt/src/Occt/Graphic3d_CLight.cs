@@ -75,7 +75,7 @@ namespace Occt
             get {
                 // The returned string wraps memory inside the light itself, so it is only valid
                 // while the light is alive.
-                TCollection_AsciiString temp = new TCollection_AsciiString(((global::TCollection_AsciiString*)((sbyte*)Transient + 16)));
+                TCollection_AsciiString temp = new TCollection_AsciiString(((global::TCollection_AsciiString*)((sbyte*)Transient + 16)), false);
                 global::System.GC.KeepAlive(this);
                 return temp;
             }
@@ -99,7 +99,7 @@ namespace Occt
             get {
                 // Wraps the embedded color at offset 48, not a copy; it lives as long as the
                 // light.
-                Quantity_Color temp = new Quantity_Color(((global::Quantity_Color*)((sbyte*)Transient + 48)));
+                Quantity_Color temp = new Quantity_Color(((global::Quantity_Color*)((sbyte*)Transient + 48)), false);
                 global::System.GC.KeepAlive(this);
                 return temp;
             }
@@ -264,7 +264,7 @@ namespace Occt
         public unsafe TCollection_AsciiString Id
         {
             get {
-                TCollection_AsciiString __dotnetReturnValue = new TCollection_AsciiString(((global::TCollection_AsciiString*)((sbyte*)Transient + 8)));
+                TCollection_AsciiString __dotnetReturnValue = new TCollection_AsciiString(((global::TCollection_AsciiString*)((sbyte*)Transient + 8)), false);
                 global::System.GC.KeepAlive(this);
                 return __dotnetReturnValue;
             }

@@ -68,7 +68,7 @@ namespace Occt
             {
                 // The returned wrapper points into this object's native memory at a fixed offset;
                 // it is a view, not a copy, and is only valid while this object is alive.
-                HLRBRep_Array1OfEData ret = new HLRBRep_Array1OfEData((NativeEDataArray*)((byte*)Transient + 84));
+                HLRBRep_Array1OfEData ret = new HLRBRep_Array1OfEData((NativeEDataArray*)((byte*)Transient + 84), false);
                 // Keeps this wrapper reachable until the native memory has been read, so
                 // finalization cannot free it mid-access.
                 System.GC.KeepAlive(this);
@@ -93,7 +93,7 @@ namespace Occt
             {
                 // View into native memory at offset 104, with the same lifetime rule as
                 // EDataArray.
-                HLRBRep_Array1OfFData ret = new HLRBRep_Array1OfFData((NativeFDataArray*)((byte*)Transient + 104));
+                HLRBRep_Array1OfFData ret = new HLRBRep_Array1OfFData((NativeFDataArray*)((byte*)Transient + 104), false);
                 System.GC.KeepAlive(this);
                 return ret;
             }
@@ -143,7 +143,7 @@ namespace Occt
             {
                 // View onto the projector stored inside this object; writes through it change this
                 // object's projector.
-                HLRAlgo_Projector ret = new HLRAlgo_Projector((global::HLRAlgo_Projector*)((byte*)Transient + 152));
+                HLRAlgo_Projector ret = new HLRAlgo_Projector((global::HLRAlgo_Projector*)((byte*)Transient + 152), false);
                 System.GC.KeepAlive(this);
                 return ret;
             }
@@ -187,7 +187,7 @@ namespace Occt
             {
                 // The edge map lives at offset 20 and the face map at offset 52; both getters
                 // return views, not copies.
-                TopTools_IndexedMapOfShape ret = new TopTools_IndexedMapOfShape((NativeIndexedMapOfShape*)((byte*)Transient + 20));
+                TopTools_IndexedMapOfShape ret = new TopTools_IndexedMapOfShape((NativeIndexedMapOfShape*)((byte*)Transient + 20), false);
                 System.GC.KeepAlive(this);
                 return ret;
             }
@@ -206,7 +206,7 @@ namespace Occt
         {
             get 
             {
-                TopTools_IndexedMapOfShape ret = new TopTools_IndexedMapOfShape((NativeIndexedMapOfShape*)((byte*)Transient + 52));
+                TopTools_IndexedMapOfShape ret = new TopTools_IndexedMapOfShape((NativeIndexedMapOfShape*)((byte*)Transient + 52), false);
                 System.GC.KeepAlive(this);
                 return ret;
             }
@@ -346,7 +346,7 @@ namespace Occt
             {
                 // View onto the current interference held at offset 2248; it changes as
                 // NextInterference advances.
-                HLRAlgo_Interference ret = new HLRAlgo_Interference((global::HLRAlgo_Interference*)((byte*)Transient + 2248));
+                HLRAlgo_Interference ret = new HLRAlgo_Interference((global::HLRAlgo_Interference*)((byte*)Transient + 2248), false);
                 System.GC.KeepAlive(this);
                 return ret;
             }

@@ -154,7 +154,7 @@ namespace Occt
             {
                 // The projector is embedded at offset 8, so this wrapper aliases the algorithm's
                 // own projector.
-                HLRAlgo_Projector ret = new HLRAlgo_Projector(((global::HLRAlgo_Projector*)(((nint)(this.Transient)) + 8)));
+                HLRAlgo_Projector ret = new HLRAlgo_Projector(((global::HLRAlgo_Projector*)(((nint)(this.Transient)) + 8)), false);
                 GC.KeepAlive(this);
                 return ret;
             }

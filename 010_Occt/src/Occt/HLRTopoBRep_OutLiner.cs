@@ -97,9 +97,8 @@ namespace Occt
         {
             get 
             {
-                // Returned with the default ownership, so finalizing this wrapper deletes memory
-                // that is embedded in the outliner.
-                HLRTopoBRep_Data ret = new HLRTopoBRep_Data((global::HLRTopoBRep_Data*)((byte*)Transient + 32));
+                // Returned without ownership, because the memory is embedded in the outliner.
+                HLRTopoBRep_Data ret = new HLRTopoBRep_Data((global::HLRTopoBRep_Data*)((byte*)Transient + 32), false);
                 System.GC.KeepAlive(this);
                 return ret;
             }

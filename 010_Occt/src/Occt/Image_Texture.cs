@@ -67,7 +67,7 @@ namespace Occt
 			{
 				// The string wrapper points into the texture's own memory at offset 8 rather than
 				// holding a copy, so it is only valid while the texture lives.
-				var ret_val = new TCollection_AsciiString((global::TCollection_AsciiString*) ((byte*) Transient + 8));
+				var ret_val = new TCollection_AsciiString((global::TCollection_AsciiString*) ((byte*) Transient + 8), false);
 				// Keeps this wrapper reachable until the native read is finished, so a finalizer
 				// cannot free the memory mid-read.
 				GC.KeepAlive(this);
@@ -79,7 +79,7 @@ namespace Occt
 		{
 			get
 			{
-				var ret_val = new TCollection_AsciiString((global::TCollection_AsciiString*) ((byte*) Transient + 16));
+				var ret_val = new TCollection_AsciiString((global::TCollection_AsciiString*) ((byte*) Transient + 16), false);
 				GC.KeepAlive(this);
 				return ret_val;
 			}

@@ -126,7 +126,7 @@ namespace Occt {
       get {
         // The wrapper is built over a pointer into this intersector's own native storage. It must
         // not outlive this object.
-        Occt.TopoDS_Face __ret = new Occt.TopoDS_Face(((global::TopoDS_Face *)(((byte *)(this.NativeInstance)) + 88)));
+        Occt.TopoDS_Face __ret = new Occt.TopoDS_Face(((global::TopoDS_Face *)(((byte *)(this.NativeInstance)) + 88)), false);
         GC.KeepAlive(this);
         return __ret;
       }

@@ -111,7 +111,7 @@ namespace Occt
                 global::Occt.IntRes2d_Transition result;
                 // The wrapper points into this object's memory, at offset 32; it is valid only
                 // while this point is alive and not disposed.
-                var value = new global::Occt.IntRes2d_Transition((global::IntRes2d_Transition*)((nint)this.NativeInstance + (nint)32));
+                var value = new global::Occt.IntRes2d_Transition((global::IntRes2d_Transition*)((nint)this.NativeInstance + (nint)32), false);
                 result = value;
                 System.GC.KeepAlive(this);
                 return result;
@@ -125,7 +125,7 @@ namespace Occt
                 global::Occt.IntRes2d_Transition result;
                 // The second transition is 20 bytes after the first, at offset 52, and depends on
                 // this object's memory in the same way.
-                var value = new global::Occt.IntRes2d_Transition((global::IntRes2d_Transition*)((nint)this.NativeInstance + (nint)52));
+                var value = new global::Occt.IntRes2d_Transition((global::IntRes2d_Transition*)((nint)this.NativeInstance + (nint)52), false);
                 result = value;
                 System.GC.KeepAlive(this);
                 return result;

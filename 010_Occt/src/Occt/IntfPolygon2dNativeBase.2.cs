@@ -61,7 +61,7 @@ namespace Occt
                 // The box is read in place, 8 bytes into the native polygon, and is not copied.
                 // The returned Bnd_Box2d points inside this polygon's memory, so it is only valid
                 // while the polygon is alive. The offset must match the native layout.
-                var __retVal = new Bnd_Box2d((global::Bnd_Box2d*)((IntPtr)this.NativeInstance + 8).ToPointer());
+                var __retVal = new Bnd_Box2d((global::Bnd_Box2d*)((IntPtr)this.NativeInstance + 8).ToPointer(), false);
                 // This keeps the wrapper reachable until the interior pointer has been formed, so
                 // the finalizer cannot free the polygon while the getter is still running.
                 GC.KeepAlive(this);

@@ -59,7 +59,7 @@ namespace Occt
             get
             {
                 // The status lives 8 bytes into the native algorithm and is wrapped, not copied.
-                var __netret = new Message_ExecStatus((global::Message_ExecStatus*)(((nint) this.Transient + 8)));
+                var __netret = new Message_ExecStatus((global::Message_ExecStatus*)(((nint) this.Transient + 8)), false);
                 GC.KeepAlive(this);
                 return __netret;
             }

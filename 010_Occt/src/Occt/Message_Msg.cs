@@ -122,7 +122,7 @@ namespace Occt
             get
             {
                 // Value sits 8 bytes into the native message, right after Original.
-                var __netret = new TCollection_ExtendedString((global::TCollection_ExtendedString*)((nint) this.NativeInstance + 8));
+                var __netret = new TCollection_ExtendedString((global::TCollection_ExtendedString*)((nint) this.NativeInstance + 8), false);
                 GC.KeepAlive(this);
                 return __netret;
             }

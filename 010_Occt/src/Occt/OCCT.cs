@@ -922,7 +922,7 @@ public partial class BOPDS_DS : NativeHandles.NativeObject11 {
     public unsafe BOPDS_MapOfPair Interferences {
         get {
             BOPDS_MapOfPair __ret;
-            __ret = new BOPDS_MapOfPair((NativeMapOfPair*)(((nint) this.NativeInstance + 276)));
+            __ret = new BOPDS_MapOfPair((NativeMapOfPair*)(((nint) this.NativeInstance + 276)), false);
             GC.KeepAlive(this);
             return __ret;
         }

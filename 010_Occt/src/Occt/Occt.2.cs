@@ -431,7 +431,7 @@ namespace Occt
                 // FaceOutL reads the list at byte offset 20 of the native face data, so it sits 20
                 // bytes after FaceIntL at offset 0. The returned wrapper points into this object's
                 // memory rather than at a separate allocation.
-                TopTools_ListOfShape t = new TopTools_ListOfShape(((NativeListOfShape*)((byte*)this.NativeInstance + 20)));
+                TopTools_ListOfShape t = new TopTools_ListOfShape(((NativeListOfShape*)((byte*)this.NativeInstance + 20)), false);
                 System.GC.KeepAlive(this);
                 return t;
             }
@@ -444,7 +444,7 @@ namespace Occt
                 // FaceIsoL reads the third list at byte offset 40, so the layout is 0, 20, 40 for
                 // the internal, outer and iso lists. Changing one offset without the others
                 // misaligns every later list.
-                TopTools_ListOfShape t = new TopTools_ListOfShape(((NativeListOfShape*)((byte*)this.NativeInstance + 40)));
+                TopTools_ListOfShape t = new TopTools_ListOfShape(((NativeListOfShape*)((byte*)this.NativeInstance + 40)), false);
                 System.GC.KeepAlive(this);
                 return t;
             }

@@ -56,7 +56,7 @@ public class Graphic3d_ClipPlane : Standard_Transient {
 	public unsafe global::Occt.Graphic3d_Vec4d Equation { get {
 		// This wraps the native memory in place and does not copy it. The returned vector is only
 		// valid while this plane is alive.
-		var __ret = new global::Occt.Graphic3d_Vec4d((NativeDouble4*)((IntPtr)base.Transient + 128));
+		var __ret = new global::Occt.Graphic3d_Vec4d((NativeDouble4*)((IntPtr)base.Transient + 128), false);
 		
 		GC.KeepAlive(this);
 		return __ret;
@@ -74,7 +74,7 @@ public class Graphic3d_ClipPlane : Standard_Transient {
 	}
 	
 	}	public unsafe global::Occt.Graphic3d_Vec4d ReversedEquation { get {
-		var __ret = new global::Occt.Graphic3d_Vec4d((NativeDouble4*)((IntPtr)base.Transient + 160));
+		var __ret = new global::Occt.Graphic3d_Vec4d((NativeDouble4*)((IntPtr)base.Transient + 160), false);
 		
 		GC.KeepAlive(this);
 		return __ret;
@@ -204,7 +204,7 @@ public class Graphic3d_ClipPlane : Standard_Transient {
 	}
 	
 	public unsafe global::Occt.TCollection_AsciiString Id { get {
-		var __ret = new global::Occt.TCollection_AsciiString(((global::TCollection_AsciiString*)((IntPtr)base.Transient + 20)));
+		var __ret = new global::Occt.TCollection_AsciiString(((global::TCollection_AsciiString*)((IntPtr)base.Transient + 20)), false);
 		
 		GC.KeepAlive(this);
 		return __ret;
@@ -524,7 +524,7 @@ public class Graphic3d_ClipPlane : Standard_Transient {
 	}
 	
 	}	public unsafe global::Occt.Quantity_ColorRGBA ColorRGBA { get {
-		var __ret = new global::Occt.Quantity_ColorRGBA(((global::Quantity_ColorRGBA*)((IntPtr)base.Transient + 12)));
+		var __ret = new global::Occt.Quantity_ColorRGBA(((global::Quantity_ColorRGBA*)((IntPtr)base.Transient + 12)), false);
 		
 		GC.KeepAlive(this);
 		return __ret;
@@ -533,7 +533,7 @@ public class Graphic3d_ClipPlane : Standard_Transient {
 	}	public unsafe global::Occt.Quantity_Color Color { get {
 		// Color and ColorRGBA wrap the same address at offset 12. The RGB part sits at the start
 		// of the RGBA value, so both views share its first fields.
-		var __ret = new global::Occt.Quantity_Color(((global::Quantity_Color*)((IntPtr)base.Transient + 12)));
+		var __ret = new global::Occt.Quantity_Color(((global::Quantity_Color*)((IntPtr)base.Transient + 12)), false);
 		
 		GC.KeepAlive(this);
 		return __ret;

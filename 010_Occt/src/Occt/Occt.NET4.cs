@@ -87,10 +87,8 @@ namespace Occt {
             }        }
         public unsafe TColStd_ListOfInteger SubShapes {
             get {
-                // Wraps the inline list at offset 88 using the overload without an ownership flag,
-                // so its release behaviour follows that constructor. ChangeSubShapes explicitly
-                // passes false.
-                TColStd_ListOfInteger __ret = new TColStd_ListOfInteger((NativeListOfInteger*) (((byte*) NativeInstance) + 88));
+                // Wraps the inline list at offset 88 without owning it, as ChangeSubShapes does.
+                TColStd_ListOfInteger __ret = new TColStd_ListOfInteger((NativeListOfInteger*) (((byte*) NativeInstance) + 88), false);
                 System.GC.KeepAlive(this);
                 return __ret;
             }            set {

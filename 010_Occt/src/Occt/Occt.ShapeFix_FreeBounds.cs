@@ -56,7 +56,7 @@ namespace Occt
             {
                 // The open-wires compound is taken at a fixed byte offset inside the native
                 // object. This offset must match the native layout.
-                TopoDS_Compound ret = new TopoDS_Compound((global::TopoDS_Compound*)((byte*)NativeInstance + 12));
+                TopoDS_Compound ret = new TopoDS_Compound((global::TopoDS_Compound*)((byte*)NativeInstance + 12), false);
                 System.GC.KeepAlive(this);
                 return ret;
             }

@@ -103,7 +103,7 @@ namespace Occt
                 // Returns a wrapper over memory inside the iterator at offset 12. It is not a
                 // copy, so it is valid only while this iterator lives and changes when Next is
                 // called.
-                Sweep_NumShape value = new Sweep_NumShape(((global::Sweep_NumShape*)((nint)NativeInstance + 12)));
+                Sweep_NumShape value = new Sweep_NumShape(((global::Sweep_NumShape*)((nint)NativeInstance + 12)), false);
                 GC.KeepAlive(this);
                 return value;
             }

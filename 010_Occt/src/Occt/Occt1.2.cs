@@ -51,7 +51,7 @@ namespace Occt
 		// Pinpoint constraints are read in place from the native object. They start at byte 24
 		// with a 48-byte stride, so Index 2 reads at 24 + 96 = 120. Index is not checked against
 		// nb_PPC, and the wrapper points into this object's memory.
-		Plate_PinpointConstraint result = new Plate_PinpointConstraint((global::Plate_PinpointConstraint*)((byte*)NativeInstance + 24 + Index * 48));
+		Plate_PinpointConstraint result = new Plate_PinpointConstraint((global::Plate_PinpointConstraint*)((byte*)NativeInstance + 24 + Index * 48), false);
 		GC.KeepAlive(this);
 		return result;
 	}
@@ -70,7 +70,7 @@ namespace Occt
 	{
 		// Linear scalar constraints start at byte 264 with an 8-byte stride, so Index 3 reads at
 		// 264 + 24 = 288. Index is not checked against nb_LSC.
-		Plate_LinearScalarConstraint result = new Plate_LinearScalarConstraint((global::Plate_LinearScalarConstraint*)((byte*)NativeInstance + 264 + Index * 8));
+		Plate_LinearScalarConstraint result = new Plate_LinearScalarConstraint((global::Plate_LinearScalarConstraint*)((byte*)NativeInstance + 264 + Index * 8), false);
 		GC.KeepAlive(this);
 		return result;
 	}

@@ -75,7 +75,7 @@ namespace Occt
             get {
                 // Wraps the colour in place at byte 540 of the native view, so the result points
                 // into the view and is only valid while the view lives.
-                Quantity_ColorRGBA val = new Quantity_ColorRGBA((global::Quantity_ColorRGBA*)((byte*)Transient + 540));
+                Quantity_ColorRGBA val = new Quantity_ColorRGBA((global::Quantity_ColorRGBA*)((byte*)Transient + 540), false);
                 GC.KeepAlive(this);
                 return val;
             }

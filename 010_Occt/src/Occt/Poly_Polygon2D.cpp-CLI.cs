@@ -92,7 +92,7 @@ namespace Occt
             {
                 // Wraps the array header stored inside the polygon at offset 16, so the result
                 // refers to the polygon's own storage.
-                Occt.TColgp_Array1OfPnt2d __ret = new Occt.TColgp_Array1OfPnt2d((global::NativeArray1Header*)((IntPtr)Transient+16));
+                Occt.TColgp_Array1OfPnt2d __ret = new Occt.TColgp_Array1OfPnt2d((global::NativeArray1Header*)((IntPtr)Transient+16), false);
                 GC.KeepAlive(this);
                 return __ret;
             }

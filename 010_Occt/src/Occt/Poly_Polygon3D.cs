@@ -123,7 +123,7 @@ namespace Occt
             {
                 // The returned array wraps memory inside the polygon, so it is only usable while
                 // this polygon is alive.
-                global::Occt.TColgp_Array1OfPnt __ret = new Occt.TColgp_Array1OfPnt(((global::NativeArrayElement*)(((byte*)(Transient)) + 16)));
+                global::Occt.TColgp_Array1OfPnt __ret = new Occt.TColgp_Array1OfPnt(((global::NativeArrayElement*)(((byte*)(Transient)) + 16)), false);
                 GC.KeepAlive(this);
                 return __ret;
             }

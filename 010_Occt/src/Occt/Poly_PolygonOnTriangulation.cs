@@ -126,7 +126,7 @@ namespace Occt
         {
             get
             {
-                var ret = new TColStd_Array1OfInteger((IntBuffer*)((byte*)Transient + 16));
+                var ret = new TColStd_Array1OfInteger((IntBuffer*)((byte*)Transient + 16), false);
                 GC.KeepAlive(this);
                 return ret;
             }

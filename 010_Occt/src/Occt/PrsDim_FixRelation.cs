@@ -41,7 +41,7 @@ namespace Occt
 			{
 				// The getter wraps a pointer into the native object rather than converting it, so
 				// the result views that memory and is only valid while the relation lives.
-				var r = new TopoDS_Wire((global::TopoDS_Wire*) ((byte*) Transient + 680));
+				var r = new TopoDS_Wire((global::TopoDS_Wire*) ((byte*) Transient + 680), false);
 				GC.KeepAlive(this);
 				return r;
 			}

@@ -73,7 +73,7 @@ namespace Occt
                 Occt.PrsMgr_Presentations __result0;
                 // The list sits at offset 12 inside the native object; the wrapper points into it,
                 // so it stays valid only while this object lives.
-                __result0 = new Occt.PrsMgr_Presentations((global::NativePresentationList*)((byte*)Transient + 12));
+                __result0 = new Occt.PrsMgr_Presentations((global::NativePresentationList*)((byte*)Transient + 12), false);
                 GC.KeepAlive(this);				
                 return __result0;
             }
@@ -519,7 +519,7 @@ namespace Occt
                 Occt.PrsMgr_ListOfPresentableObjects __result0;
                 // The wrapper points into the object's own child list, so it tracks later changes
                 // to the children.
-                __result0 = new Occt.PrsMgr_ListOfPresentableObjects((global::NativeChildList*)((byte*)Transient + 76));
+                __result0 = new Occt.PrsMgr_ListOfPresentableObjects((global::NativeChildList*)((byte*)Transient + 76), false);
                 GC.KeepAlive(this);				
                 return __result0;
             }

@@ -91,9 +91,9 @@ namespace Occt
         {
             get
             {
-                // This points at the same field as ChangeCoordinateSystemConverter but uses the
-                // single-argument constructor, whose ownership default is not set here.
-                RWMesh_CoordinateSystemConverter converter = new RWMesh_CoordinateSystemConverter((global::RWMesh_CoordinateSystemConverter*) (((IntPtr) this.Transient) + 0x38));
+                // This points at the same field as ChangeCoordinateSystemConverter and does not
+                // own it either.
+                RWMesh_CoordinateSystemConverter converter = new RWMesh_CoordinateSystemConverter((global::RWMesh_CoordinateSystemConverter*) (((IntPtr) this.Transient) + 0x38), false);
                 GC.KeepAlive(this);
                 return converter;
             }
@@ -184,7 +184,7 @@ namespace Occt
             get
             {
                 // The returned style aliases the writer's field at 0x240 and is not a copy.
-                XCAFPrs_Style style = new XCAFPrs_Style((global::XCAFPrs_Style*) (((IntPtr) this.Transient) + 0x240));
+                XCAFPrs_Style style = new XCAFPrs_Style((global::XCAFPrs_Style*) (((IntPtr) this.Transient) + 0x240), false);
                 GC.KeepAlive(this);
                 return style;
             }
@@ -278,7 +278,7 @@ namespace Occt
             get
             {
                 // The compression parameters are aliased in place at offset 0x328.
-                RWGltf_DracoParameters parameters = new RWGltf_DracoParameters((global::RWGltf_DracoParameters*) (((IntPtr) this.Transient) + 0x328));
+                RWGltf_DracoParameters parameters = new RWGltf_DracoParameters((global::RWGltf_DracoParameters*) (((IntPtr) this.Transient) + 0x328), false);
                 GC.KeepAlive(this);
                 return parameters;
             }

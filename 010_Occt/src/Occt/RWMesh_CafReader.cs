@@ -79,7 +79,7 @@ namespace Occt
         var instance = (global::RWMesh_CafReader*)Transient ;
         // The returned string wraps the field at offset 76 in place, so it is only valid while
         // this reader lives.
-        TCollection_AsciiString ret = new TCollection_AsciiString((global::TCollection_AsciiString*)((byte*)instance + 76)) ;
+        TCollection_AsciiString ret = new TCollection_AsciiString((global::TCollection_AsciiString*)((byte*)instance + 76), false) ;
         GC.KeepAlive(this) ;
         return ret ;
       }
@@ -138,7 +138,7 @@ namespace Occt
         var instance = (global::RWMesh_CafReader*)Transient ;
         // The converter is embedded at offset 144 of the reader; the other unit and axis offsets
         // below are relative to it or to the reader.
-        RWMesh_CoordinateSystemConverter ret = new RWMesh_CoordinateSystemConverter((global::RWMesh_CoordinateSystemConverter*)((byte*)instance + 144)) ;
+        RWMesh_CoordinateSystemConverter ret = new RWMesh_CoordinateSystemConverter((global::RWMesh_CoordinateSystemConverter*)((byte*)instance + 144), false) ;
         GC.KeepAlive(this) ;
         return ret ;
       }

@@ -229,7 +229,7 @@ namespace Occt
             {
                 // The returned range wraps memory inside this manager, so it is valid only while
                 // this manager's native instance lives.
-                var ret = new SelectMgr_ViewClipRange((global::SelectMgr_ViewClipRange*)((byte*)NativeInstance + 16));
+                var ret = new SelectMgr_ViewClipRange((global::SelectMgr_ViewClipRange*)((byte*)NativeInstance + 16), false);
                 GC.KeepAlive(this);
                 return ret;
             }

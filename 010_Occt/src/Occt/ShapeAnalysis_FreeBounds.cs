@@ -57,7 +57,7 @@ namespace Occt
             {
                 // The open-wires compound sits 12 bytes into the native object, just after the
                 // closed-wires compound.
-                var _result = new Occt.TopoDS_Compound((global::TopoDS_Compound*)((IntPtr)NativeInstance + 12)); GC.KeepAlive(this);
+                var _result = new Occt.TopoDS_Compound((global::TopoDS_Compound*)((IntPtr)NativeInstance + 12), false); GC.KeepAlive(this);
                 return _result;
             }
         }

@@ -194,7 +194,7 @@ namespace Occt
                 // The returned face wraps memory inside the native analyser at offset 12. It is
                 // only meaningful while this analyser is alive, and it reflects any later change
                 // made through the setter.
-                var __ret = new TopoDS_Face((global::TopoDS_Face*) ((byte*) Transient + 12));
+                var __ret = new TopoDS_Face((global::TopoDS_Face*) ((byte*) Transient + 12), false);
                 GC.KeepAlive(this);
                 return __ret;
             }

@@ -61,7 +61,7 @@ namespace Occt
             {
                 // The embedded map lives 8 bytes into the transient object; this wrapper points
                 // into it rather than copying.
-                var __netret = new TColStd_PackedMapOfInteger((global::TColStd_PackedMapOfInteger*)(((nint) this.Transient + 8)));
+                var __netret = new TColStd_PackedMapOfInteger((global::TColStd_PackedMapOfInteger*)(((nint) this.Transient + 8)), false);
                 GC.KeepAlive(this);
                 return __netret;
             }

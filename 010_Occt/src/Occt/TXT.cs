@@ -67,7 +67,7 @@ Module1.BRepFill_Generator_Perform(_this);
 				// Wraps the memory 28 bytes into the native generator. The shell aliases the
 				// generator's own storage and depends on the native object layout, so it must not
 				// outlive the generator.
-				TopoDS_Shell retVal = new TopoDS_Shell( (global::TopoDS_Shell *)((nint)this.NativeInstance + 28));
+				TopoDS_Shell retVal = new TopoDS_Shell( (global::TopoDS_Shell *)((nint)this.NativeInstance + 28), false);
 				GC.KeepAlive(this);
 				return retVal;
 			}
