@@ -31,6 +31,10 @@ namespace NativeHandles
 			_DeleteOnFinalize = true;
 		}
 
+		~NativeObjectBase16()
+		{
+			_CAD_Dispose();
+		}
 		/// <summary>
 		/// Ownership is dropped and the pointer cleared even when nothing was deleted, so a second
 		/// call does nothing.

@@ -381,11 +381,10 @@ namespace Occt
         {
             get
             {
-                // This is an address inside the classifier, not an allocation of its own. The
-                // owning wrapper built from it frees that embedded memory when it is disposed or
-                // finalized.
+                // This is an address inside the classifier, not an allocation of its own, so the
+                // wrapper built from it does not own it.
                 global::BRepClass_Intersector * tempInstance = (global::BRepClass_Intersector*)((byte *)NativeInstance+248);
-                BRepClass_Intersector result = new BRepClass_Intersector(tempInstance);
+                BRepClass_Intersector result = new BRepClass_Intersector(tempInstance, false);
                 GC.KeepAlive(this);
                 return result;
             }

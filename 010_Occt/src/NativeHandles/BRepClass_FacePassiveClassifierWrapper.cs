@@ -385,11 +385,10 @@ namespace Occt
         {
             get
             {
-                // Points into the middle of the classifier rather than at a separate allocation.
-                // Wrapping it with the owning constructor makes a later dispose or finalizer
-                // destroy memory that belongs to the classifier.
+                // Points into the middle of the classifier rather than at a separate allocation,
+                // so the wrapper does not own it.
                 global::BRepClass_Intersector * tempInstance = (global::BRepClass_Intersector*)((byte *)NativeInstance+248);
-                BRepClass_Intersector result = new BRepClass_Intersector(tempInstance);
+                BRepClass_Intersector result = new BRepClass_Intersector(tempInstance, false);
                 GC.KeepAlive(this);
                 return result;
             }

@@ -304,7 +304,7 @@ namespace Occt
             {
                 // Fixed byte offsets into native memory: wire at 12, vertex at 24, flags at 36 to
                 // 39. They must match the native layout exactly.
-                TopoDS_Wire wire = new TopoDS_Wire((global::TopoDS_Wire*) ((IntPtr) NativeInstance + 12));
+                TopoDS_Wire wire = new TopoDS_Wire((global::TopoDS_Wire*) ((IntPtr) NativeInstance + 12), false);
                 GC.KeepAlive(this);
                 return wire;
             }
@@ -313,7 +313,7 @@ namespace Occt
         {
             get
             {
-                TopoDS_Vertex vertex = new TopoDS_Vertex((global::TopoDS_Vertex *) ((IntPtr) NativeInstance + 24));
+                TopoDS_Vertex vertex = new TopoDS_Vertex((global::TopoDS_Vertex *) ((IntPtr) NativeInstance + 24), false);
                 GC.KeepAlive(this);
                 return vertex;
             }

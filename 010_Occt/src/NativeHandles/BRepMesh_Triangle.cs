@@ -35,6 +35,10 @@ namespace NativeHandles
 			_DeleteOnFinalize = true;
 		}
 
+		~NativeTriangleBase()
+		{
+			_CAD_Dispose();
+		}
 		private void _CAD_Dispose()
 		{
 			_Dispose();

@@ -51,11 +51,11 @@ public unsafe abstract class BezierCurveHandleBase : object, IDisposable, IClone
 		}
 	}
 	/// <summary>
-	/// Frees the held instance regardless of DeleteOnFinalize, then adopts the new pointer with the
-	/// flag unchanged.
+	/// Frees the held instance only when this wrapper owns it and the new pointer differs, then
+	/// adopts the new pointer with the flag unchanged.
 	/// </summary>
 	public void SetInstance (GeomConvert_BSplineCurveToBezierCurve* instance) {
-		DeleteInstance();
+		if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 		_NativeInstance=instance;
 	} // public void SetInstance (GeomConvert_BSplineCurveToBezierCurve* instance)
 	/// <summary>
@@ -79,8 +79,8 @@ public unsafe abstract class BezierCurveHandleBase : object, IDisposable, IClone
 			} else {
 				instance=(GeomConvert_BSplineCurveToBezierCurve*)intPtr.ToPointer();
 			}
-			// Free first, then store. Zero leaves the wrapper disposed.
-			DeleteInstance();
+			// Free first when owned and different, then store. Zero leaves the wrapper disposed.
+			if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance=instance;
 			GC.KeepAlive(this);
 		}

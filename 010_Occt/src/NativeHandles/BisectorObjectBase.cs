@@ -30,6 +30,10 @@ namespace NativeHandles
             Uninitialized = 0,
         }
 
+        ~BisectorObjectBase()
+        {
+            this.FinalizeInstance();
+        }
         private void FinalizeInstance()
         {
             this.DestroyInstance();

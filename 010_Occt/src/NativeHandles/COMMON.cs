@@ -47,6 +47,10 @@ namespace NativeHandles
 	    /// </summary>
 	    public unsafe NativeHandle9(BRepOffset_Analyse* instance) { _NativeInstance = instance; _DeleteOnFinalize = true; }
 
+        ~NativeHandle9()
+        {
+            FinalizeInstance();
+        }
         private void FinalizeInstance()
         {
             ReleaseInstance();

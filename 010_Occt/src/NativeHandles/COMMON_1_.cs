@@ -46,6 +46,10 @@ namespace NativeHandles
 	    /// </summary>
 	    public unsafe MakeOffsetNativeHandle(BRepOffset_MakeOffset* instance) { _NativeInstance = instance; _DeleteOnFinalize = true; }
 
+        ~MakeOffsetNativeHandle()
+        {
+            FinalizeInstance();
+        }
         private void FinalizeInstance()
         {
             ReleaseInstance();

@@ -40,6 +40,10 @@ namespace NativeHandles
 
         #region 内部方法
 
+        ~NativeObject2d()
+        {
+            _Release();
+        }
         /// <summary>
         /// 释放对象。
         /// </summary>

@@ -28,6 +28,9 @@ namespace NativeHandles
 		_DeleteOnFinalize = true;
 	  }
 
+	  ~NativeFilletAlgoBase() {
+		Destroy();
+	  }
 	  private void Destroy() {
 		ReleaseNative();
 	  }

@@ -33,6 +33,10 @@ namespace NativeHandles {
 				_NativeInstance = instance;
 				_DeleteOnFinalize = true;
 			}
+			~ClassiBase ()
+			{
+				_Finalize ();
+			}
 			private void _Finalize ()
 			{
 				_Dispose ();

@@ -258,11 +258,12 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Unconditionally deletes the current array before taking the new pointer.
+		/// Deletes the current array only when this wrapper owns it and the new pointer differs,
+		/// then takes the new pointer.
 		/// </summary>
 		public void SetInstance(NativeArray1Handle* instance)
 		{
-			DeleteInstance();
+			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
 
@@ -281,7 +282,7 @@ namespace NativeHandles
 			set
 			{
 				NativeArray1Handle* __instance = (value == IntPtr.Zero) ? null : (NativeArray1Handle*) value.ToPointer();
-				DeleteInstance();
+				if (_DeleteOnFinalize && __instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = __instance;
 				GC.KeepAlive(this);
 			}

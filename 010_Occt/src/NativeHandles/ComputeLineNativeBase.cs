@@ -29,6 +29,10 @@ namespace NativeHandles
 		}
 
 		
+		~ComputeLineNativeBase()
+		{
+			this.Finalise();
+		}
 		private void Finalise()
 		{
 			this.DisposeInstance ();

@@ -56,11 +56,12 @@ namespace NativeHandles {
 				}
 			}
 			/// <summary>
-			/// Frees the current object regardless of ownership before adopting the new pointer.
+			/// Frees the current object only when this wrapper owns it and the new pointer
+			/// differs, before adopting the new pointer.
 			/// </summary>
 			public unsafe void SetInstance (global::TopOpeBRepTool_connexity* instance)
 			{
-				DeleteInstance ();
+				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance ();
 				_NativeInstance = instance;
 			}
 			[System.Xml.Serialization.XmlIgnore]
@@ -73,8 +74,9 @@ namespace NativeHandles {
 				}
 				set {
 					global::TopOpeBRepTool_connexity* instance = (global::TopOpeBRepTool_connexity*) value;
-					// The old instance is freed first, even when borrowed.
-					DeleteInstance ();
+					// The old instance is freed first, only when this wrapper owns it and the new
+					// pointer differs.
+					if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance ();
 					_NativeInstance = instance;
 					GC.KeepAlive (this);
 				}

@@ -98,9 +98,9 @@ namespace NativeHandles
         /// <param name='instance'>The new C++ instance.</param>
         public unsafe void SetInstance(Contap_ContAna* instance)
         {
-            // The old pointer is released whatever DeleteOnFinalize says, and the flag stays as it
-            // was for the new one.
-            DeleteInstance();
+            // The old pointer is released only when this wrapper owns it and the new pointer
+            // differs, and the flag stays as it was for the new one.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         
@@ -132,8 +132,9 @@ namespace NativeHandles
                 {
                     pointerInstance = (Contap_ContAna*) intPtrInstance.ToPointer();
                 }
-                // The current pointer is released before replacement, whether owned or borrowed.
-                DeleteInstance();
+                // The current pointer is released before replacement, only when this wrapper
+                // owns it and the new pointer differs.
+                if (_DeleteOnFinalize && pointerInstance != _NativeInstance) DeleteInstance();
                 _NativeInstance = pointerInstance;
                 GC.KeepAlive(this);
             }

@@ -1,14 +1,14 @@
 namespace NativeHandles { public abstract class NativeCircLinBisecHandleBase : System.IDisposable, System.ICloneable { [System.Xml.Serialization.XmlIgnore]
 protected unsafe GccAna_CircLin2dBisec* _NativeInstance;[System.Xml.Serialization.XmlIgnore]
-protected bool _DeleteOnFinalize;public unsafe NativeCircLinBisecHandleBase(GccAna_CircLin2dBisec* instance, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize) { _NativeInstance = instance;_DeleteOnFinalize = deleteOnFinalize; }public unsafe NativeCircLinBisecHandleBase(GccAna_CircLin2dBisec* instance) { _NativeInstance = instance; _DeleteOnFinalize = true;; }private void Destroy() { Release(); }private unsafe void Release() { if(!IsDisposed) { if(_DeleteOnFinalize) { DeleteInstance(); }; _DeleteOnFinalize = false;_NativeInstance = null;; }; }public unsafe void SetInstance(GccAna_CircLin2dBisec* instance) { DeleteInstance(); _NativeInstance = instance; }[System.Xml.Serialization.XmlIgnore]
+protected bool _DeleteOnFinalize;public unsafe NativeCircLinBisecHandleBase(GccAna_CircLin2dBisec* instance, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize) { _NativeInstance = instance;_DeleteOnFinalize = deleteOnFinalize; }public unsafe NativeCircLinBisecHandleBase(GccAna_CircLin2dBisec* instance) { _NativeInstance = instance; _DeleteOnFinalize = true;; }private void Destroy() { Release(); }private unsafe void Release() { if(!IsDisposed) { if(_DeleteOnFinalize) { DeleteInstance(); }; _DeleteOnFinalize = false;_NativeInstance = null;; }; }public unsafe void SetInstance(GccAna_CircLin2dBisec* instance) { if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance(); _NativeInstance = instance; }[System.Xml.Serialization.XmlIgnore]
 [System.ComponentModel.Browsable(false)]
 public unsafe System.IntPtr NativeInstancePtr { get { var ret = new System.IntPtr((void*)_NativeInstance); System.GC.KeepAlive(this); return ret; } set { var tmpValue = value;; GccAna_CircLin2dBisec* newInstance = null;; if(tmpValue == System.IntPtr.Zero) { newInstance = null; }
 else { newInstance = (GccAna_CircLin2dBisec*)tmpValue.ToPointer(); }
-// Setting the pointer calls DeleteInstance on the old native object first, without checking
-// DeleteOnFinalize, and then keeps the new one. Zero becomes null, which puts the wrapper in the
+// Setting the pointer calls DeleteInstance on the old native object first, when owned and
+// different, and then keeps the new one. Zero becomes null, which puts the wrapper in the
 // disposed state. For this type, DeleteInstance makes one Module1.bpiv call and then nulls the
 // field. To is a bare cast that returns null for zero and transfers no ownership.
-; DeleteInstance(); _NativeInstance = newInstance;; System.GC.KeepAlive(this); } }public static unsafe GccAna_CircLin2dBisec* To(System.IntPtr intPtr) { if(intPtr == System.IntPtr.Zero) { return null; }
+; if(_DeleteOnFinalize && newInstance != _NativeInstance) DeleteInstance(); _NativeInstance = newInstance;; System.GC.KeepAlive(this); } }public static unsafe GccAna_CircLin2dBisec* To(System.IntPtr intPtr) { if(intPtr == System.IntPtr.Zero) { return null; }
 
 // The base Clone returns null, so a subclass must override it to produce a copy. IsDisposed, and
 // IsNULL with it, is true exactly when no native pointer is held. Equals matches on native

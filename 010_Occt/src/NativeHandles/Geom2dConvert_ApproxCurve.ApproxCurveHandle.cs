@@ -33,6 +33,10 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
 
+        ~ApproxCurveHandle()
+        {
+            Destroy();
+        }
         private void Destroy()
         {
             ReleaseNative();
@@ -197,8 +201,7 @@ namespace NativeHandles
         public void Dispose()
         {
             Dispose(true);
-            // No finalizer is declared here, so suppressing finalization only matters for a
-            // subclass that adds one.
+            // After an explicit Dispose the finalizer does not run.
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }

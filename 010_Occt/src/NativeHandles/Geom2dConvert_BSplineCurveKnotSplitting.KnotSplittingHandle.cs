@@ -30,6 +30,10 @@ namespace NativeHandles
             _DeleteOnFinalize = true;
         }
 
+        ~KnotSplittingHandle()
+        {
+            Destroy();
+        }
         private void Destroy()
         {
             ReleaseNative();

@@ -71,6 +71,10 @@ Uninitialized,
         }
 
 
+		~CornerStateHandle()
+		{
+            OnFinalize();
+		}
 		/// <summary>
 		/// Releases the underlying instance on finalization
 		/// </summary>

@@ -71,6 +71,10 @@ Uninitialized,
         }
 
 
+		~FillingHandle()
+		{
+            OnFinalize();
+		}
 		/// <summary>
 		/// Releases the underlying instance on finalization
 		/// </summary>

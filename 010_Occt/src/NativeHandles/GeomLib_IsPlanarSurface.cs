@@ -43,10 +43,10 @@ namespace NativeHandles {
             }
         }
         /// <summary>
-        /// The previous object is released regardless of DeleteOnFinalize.
+        /// The previous object is released only when this wrapper owns it and the new pointer differs.
         /// </summary>
         unsafe public void SetInstance(GeomLib_IsPlanarSurface* instance) {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
         [Browsable(false)]
@@ -67,8 +67,8 @@ namespace NativeHandles {
                 else {
                     p = (GeomLib_IsPlanarSurface*)(v.ToPointer());
                 }
-                // Writing zero frees the object and leaves the wrapper disposed.
-                DeleteInstance();
+                // Writing zero frees an owned object and leaves the wrapper disposed.
+                if (_DeleteOnFinalize && p != _NativeInstance) DeleteInstance();
                 _NativeInstance = p;
                 GC.KeepAlive(this);
             }

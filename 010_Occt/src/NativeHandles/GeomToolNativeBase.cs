@@ -56,12 +56,12 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Deletes the current instance even when not owned. With no override here, DeleteInstance
-        /// throws.
+        /// Deletes the current instance only when this wrapper owns it and the new pointer
+        /// differs. With no override here, DeleteInstance throws.
         /// </summary>
         public unsafe void SetInstance(global::TopOpeBRepTool_GeomTool* instance)
         {
-            DeleteInstance();
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
 
@@ -81,9 +81,9 @@ namespace NativeHandles
                 global::TopOpeBRepTool_GeomTool* instance = value == IntPtr.Zero
                     ? null
                     : (global::TopOpeBRepTool_GeomTool*)value.ToPointer();
-                // The old instance is deleted first, which throws unless a subclass overrides
-                // DeleteInstance.
-                DeleteInstance();
+                // The old instance, when owned and different, is deleted first, which throws unless
+                // a subclass overrides DeleteInstance.
+                if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);
             }

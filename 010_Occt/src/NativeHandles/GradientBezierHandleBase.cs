@@ -50,11 +50,12 @@ public abstract unsafe class GradientBezierHandleBase : IDisposable, ICloneable
     }
 
     /// <summary>
-    /// Deletes the current object whatever the ownership flag says, then stores the new pointer.
+    /// Deletes the current object only when this wrapper owns it and the new pointer differs,
+    /// then stores the new pointer.
     /// </summary>
     public void SetInstance(global::GeomInt_MyGradientOfTheComputeLineBezierOfWLApprox* instance)
     {
-        DeleteInstance();
+        if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
         _NativeInstance = instance;
     }
 
@@ -79,8 +80,9 @@ public abstract unsafe class GradientBezierHandleBase : IDisposable, ICloneable
             {
                 instance = (global::GeomInt_MyGradientOfTheComputeLineBezierOfWLApprox*)value.ToPointer();
             }
-            // The old native object is released before the new address is stored.
-            DeleteInstance();
+            // The old native object, when owned and different, is released before the new
+            // address is stored.
+            if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
             GC.KeepAlive(this);
         }

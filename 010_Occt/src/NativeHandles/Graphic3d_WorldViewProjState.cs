@@ -910,7 +910,7 @@ namespace Occt
                   {
                         // The tile wrapper points into the camera's memory at offset 220 and does
                         // not outlive the camera safely.
-                        Graphic3d_CameraTile result = new Graphic3d_CameraTile((global::Graphic3d_CameraTile*)((IntPtr)Transient + 220));
+                        Graphic3d_CameraTile result = new Graphic3d_CameraTile((global::Graphic3d_CameraTile*)((IntPtr)Transient + 220), false);
                         GC.KeepAlive(this);
                         return result;
                   }
