@@ -282,9 +282,8 @@ namespace Occt
         
         public override unsafe System.Object Clone()
         {
-            // Clone shares and owns the same pointer; disposing one leaves the other holding a
-            // freed object.
-            var val = new BRepBlend_BlendTool(this.NativeInstance);
+            // Clone shares the same pointer without owning it.
+            var val = new BRepBlend_BlendTool(this.NativeInstance, false);
 	        return val;
         }
 	}

@@ -311,9 +311,8 @@ namespace Occt
 		/// <returns>克隆出来的值.</returns>
 		public override object Clone()
 		{
-			// Cloning shares the native converter and gives the copy ownership too, so both
-			// wrappers would delete it.
-			var result = new Convert_ConicToBSplineCurve(this.NativeInstance);
+			// The clone shares the native converter without owning it.
+			var result = new Convert_ConicToBSplineCurve(this.NativeInstance, false);
 			return result;
 		}
 

@@ -314,9 +314,8 @@ namespace Occt
 		/// <returns>克隆出来的值.</returns>
 		public override object Clone()
 		{
-			// The clone wraps the same pointer with ownership too, so both wrappers would release
-			// it.
-			var result = new Contap_TheSearchInside(this.NativeInstance);
+			// The clone wraps the same pointer without owning it.
+			var result = new Contap_TheSearchInside(this.NativeInstance, false);
 			return result;
 		}
 

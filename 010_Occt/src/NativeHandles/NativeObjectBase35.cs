@@ -314,9 +314,8 @@ namespace Occt
 		/// <returns>克隆出来的值.</returns>
 		public override object Clone()
 		{
-			// The clone shares the same native pointer and also owns it, so disposing both frees
-			// the object twice unless one has DeleteOnFinalize set to false.
-			var result = new Contap_TheSearch(this.NativeInstance);
+			// The clone shares the same native pointer without owning it.
+			var result = new Contap_TheSearch(this.NativeInstance, false);
 			return result;
 		}
 

@@ -311,8 +311,8 @@ namespace Occt
 		/// <returns>克隆出来的值.</returns>
 		public override object Clone()
 		{
-			// The clone shares and owns the same segment, so both wrappers would delete it.
-			var result = new Contap_TheSegmentOfTheSearch(this.NativeInstance);
+			// The clone shares the same segment without owning it.
+			var result = new Contap_TheSegmentOfTheSearch(this.NativeInstance, false);
 			return result;
 		}
 

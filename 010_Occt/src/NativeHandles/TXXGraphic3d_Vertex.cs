@@ -270,9 +270,8 @@ namespace Occt
         /// Return clone copy of this.
         public override unsafe object Clone()
         {
-            // The clone wraps the same native pointer and, through the one-argument constructor,
-            // also claims ownership, so two wrappers can free the same memory.
-            return (new Graphic3d_Vertex(this.NativeInstance));
+            // The clone wraps the same native pointer without owning it.
+            return (new Graphic3d_Vertex(this.NativeInstance, false));
         }
 
         /// (Method defined in ../inc/Graphic3d_Vertex.hxx:40)
@@ -433,7 +432,7 @@ namespace Occt
         {
             // Shares the native list pointer with the original, so both wrappers refer to one
             // list.
-            return (new V3d_ListOfView(this.NativeInstance));
+            return (new V3d_ListOfView((global::NCollectionBaseListHandle*)this.NativeInstance, false));
         }
 
         /// Property accessor method

@@ -235,9 +235,8 @@ using System.Diagnostics; using System.ComponentModel; using System.Runtime.Inte
 		public override unsafe object Clone()
 		{
 			V3d_ImageDumpOptions V3d_ImageDumpOptions;
-			// Clone shares the native struct rather than copying it, and the copy is created with
-			// deleteOnFinalize true, so either handle can free memory the other still uses.
-			V3d_ImageDumpOptions = new V3d_ImageDumpOptions(this.NativeInstance);
+			// Clone shares the native struct rather than copying it, without owning it.
+			V3d_ImageDumpOptions = new V3d_ImageDumpOptions(this.NativeInstance, false);
 			return V3d_ImageDumpOptions;
         }
 		/// <summary>
@@ -567,7 +566,7 @@ public partial class NCollection_BaseList : NativeHandles.NativeCollectionBase9 
 			NCollection_BaseList NCollection_BaseList;
 			// Like the other Clone methods, this shares the native pointer instead of copying the
 			// list.
-			NCollection_BaseList = new NCollection_BaseList(this.NativeInstance);
+			NCollection_BaseList = new NCollection_BaseList(this.NativeInstance, false);
 			return NCollection_BaseList;
         }
 		public unsafe int Extent
@@ -645,9 +644,8 @@ public sealed partial class V3d_ListOfLight : NCollection_BaseList, INCollection
 		public override unsafe object Clone()
 		{
 			V3d_ListOfLight V3d_ListOfLight;
-			// Clone wraps the same native pointer with deleteOnFinalize true, so the copy and the
-			// original both own one native list.
-			V3d_ListOfLight = new V3d_ListOfLight(this.NativeInstance);
+			// Clone wraps the same native pointer without owning it.
+			V3d_ListOfLight = new V3d_ListOfLight((global::NativeLightList*)this.NativeInstance, false);
 			return V3d_ListOfLight;
         }
 		public unsafe int Size

@@ -59,10 +59,9 @@ public partial class BOPDS_FaceInfo : OwnedNativeFaceInfo
     }
 
 	/// <summary>
-	/// The clone shares the native pointer and, through the single-argument constructor, also
-	/// claims ownership of it, so two handles can free the same object.
+	/// The clone shares the native pointer without owning it.
 	/// </summary>
-	public override unsafe object Clone() { BOPDS_FaceInfo n__ = new BOPDS_FaceInfo(NativeInstance); return n__; }
+	public override unsafe object Clone() { BOPDS_FaceInfo n__ = new BOPDS_FaceInfo(NativeInstance, false); return n__; }
 	
 	/// <summary>
 	/// Translated from method BOPDS_FaceInfo::Clear

@@ -59,10 +59,9 @@ public sealed partial class BOPDS_MapOfPaveBlock : NCollection_BaseMap, INCollec
     }
 
 	/// <summary>
-	/// The clone shares the native map and is built with the owning constructor, so both handles
-	/// may free it.
+	/// The clone shares the native map without owning it.
 	/// </summary>
-	public sealed override unsafe object Clone() { BOPDS_MapOfPaveBlock n__ = new BOPDS_MapOfPaveBlock(NativeInstance); return n__; }
+	public sealed override unsafe object Clone() { BOPDS_MapOfPaveBlock n__ = new BOPDS_MapOfPaveBlock(NativeInstance, false); return n__; }
 	
 	/// <summary>
 	/// Translated from method NCollection_Map&lt;BOPDS_PaveBlock&gt;::ReSize

@@ -57,9 +57,9 @@ public partial class BOPDS_Pair : NativeHandles.OwnedNativePair
     }
 
 	/// <summary>
-	/// The clone shares the native pair and claims ownership of it.
+	/// The clone shares the native pair without owning it.
 	/// </summary>
-	public override unsafe object Clone() { BOPDS_Pair n__ = new BOPDS_Pair(NativeInstance); return n__; }
+	public override unsafe object Clone() { BOPDS_Pair n__ = new BOPDS_Pair(NativeInstance, false); return n__; }
 	
 	/// <summary>
 	/// Translated from method BOPDS_Pair::SetIndices

@@ -63,7 +63,7 @@ namespace Occt
         public override unsafe System.Object Clone()
         {
             // The clone shares the pointer rather than copying the native object.
-            var val = new BRepBlend_AppSurf(this.NativeInstance);
+            var val = new BRepBlend_AppSurf(this.NativeInstance, false);
 	        return val;
         }
 	}

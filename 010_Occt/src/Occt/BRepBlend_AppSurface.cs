@@ -65,7 +65,7 @@ namespace Occt
         public override unsafe System.Object Clone()
         {
             // The copy shares the native pointer; no native duplicate is made.
-            var val = new BRepBlend_AppSurface(this.NativeInstance);
+            var val = new BRepBlend_AppSurface(this.NativeInstance, false);
 	        return val;
         }
 	}

@@ -63,9 +63,8 @@ namespace Occt
         
         public override unsafe System.Object Clone()
         {
-            // The clone wraps the same native pointer through the single-argument constructor, so
-            // ownership matches that constructor's default.
-            var val = new BRepBlend_CurvPointRadInv(this.NativeInstance);
+            // The clone wraps the same native pointer without owning it.
+            var val = new BRepBlend_CurvPointRadInv(this.NativeInstance, false);
 	        return val;
         }
 	}

@@ -40,7 +40,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone() {
             object ret;
-            ret = new global::Occt.BRepFill_ApproxSeewing(this.NativeInstance);
+            ret = new global::Occt.BRepFill_ApproxSeewing(this.NativeInstance, false);
             return ret;
         }
         

@@ -57,7 +57,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             object ret;
-            ret = new global::Occt.BRepFill_MultiLine(this.NativeInstance);
+            ret = new global::Occt.BRepFill_MultiLine(this.NativeInstance, false);
             return ret;
         }
         

@@ -65,10 +65,9 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The clone shares the same native pointer and owns it, so two wrappers can each try to
-		/// free one object.
+		/// The clone shares the same native pointer without owning it.
 		/// </summary>
-		public override unsafe object Clone() => new BRepFill_TrimShellCorner(NativeInstance);
+		public override unsafe object Clone() => new BRepFill_TrimShellCorner(NativeInstance, false);
 
 		/// <summary>
 		/// Performs the computing of sections if needed and

@@ -92,9 +92,9 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The clone shares and owns the same native pointer as this wrapper.
+		/// The clone shares the same native pointer as this wrapper without owning it.
 		/// </summary>
-		public override unsafe object Clone() => new BRepFill_TrimSurfaceTool(NativeInstance);
+		public override unsafe object Clone() => new BRepFill_TrimSurfaceTool(NativeInstance, false);
 
 		/// <summary>
 		/// Returns the points on the trimmed curves.

@@ -67,7 +67,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             object ret;
-            ret = new global::Occt.BRepFilletAPI_MakeFillet(this.NativeInstance);
+            ret = new global::Occt.BRepFilletAPI_MakeFillet(this.NativeInstance, false);
             return ret;
         }
 

@@ -49,7 +49,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone() {
             object ret;
-            ret = new global::Occt.BRepFilletAPI_MakeFillet2d(this.NativeInstance);
+            ret = new global::Occt.BRepFilletAPI_MakeFillet2d(this.NativeInstance, false);
             return ret;
         }
         

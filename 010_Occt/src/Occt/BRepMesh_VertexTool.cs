@@ -67,7 +67,7 @@ namespace Occt
         {
             // The copy borrows the same native pointer and must not outlive this instance;
             // disposing this wrapper leaves the copy dangling.
-            return (new BRepMesh_VertexTool((global::BRepMesh_VertexTool*)this.NativeInstance));
+            return (new BRepMesh_VertexTool((global::BRepMesh_VertexTool*)this.NativeInstance, false));
         }
 
         /// <summary>

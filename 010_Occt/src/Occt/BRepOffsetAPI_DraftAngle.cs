@@ -59,7 +59,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // The clone borrows this pointer and becomes invalid once this wrapper is disposed.
-            return (new BRepOffsetAPI_DraftAngle((global::BRepOffsetAPI_DraftAngle*)this.NativeInstance));
+            return (new BRepOffsetAPI_DraftAngle((global::BRepOffsetAPI_DraftAngle*)this.NativeInstance, false));
         }
 
         /// <summary>

@@ -59,7 +59,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // The clone borrows the pointer and is not responsible for freeing it.
-            return (new BRepOffsetAPI_FindContigousEdges((global::BRepOffsetAPI_FindContigousEdges*)this.NativeInstance));
+            return (new BRepOffsetAPI_FindContigousEdges((global::BRepOffsetAPI_FindContigousEdges*)this.NativeInstance, false));
         }
 
         /// <summary>

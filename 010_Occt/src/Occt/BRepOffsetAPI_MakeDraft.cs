@@ -55,7 +55,7 @@ namespace Occt
         /// This new instance will not manage the underlying native instance.</returns>
         public override unsafe object Clone()
         {
-            return (new BRepOffsetAPI_MakeDraft((global::BRepOffsetAPI_MakeDraft*)this.NativeInstance));
+            return (new BRepOffsetAPI_MakeDraft((global::BRepOffsetAPI_MakeDraft*)this.NativeInstance, false));
         }
 
         /// <summary>

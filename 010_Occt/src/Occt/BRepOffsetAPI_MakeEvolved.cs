@@ -59,7 +59,7 @@ namespace Occt
         public override unsafe object Clone()
         {
             // The clone borrows the pointer; it is invalid after this wrapper is released.
-            return (new BRepOffsetAPI_MakeEvolved((global::BRepOffsetAPI_MakeEvolved*)this.NativeInstance));
+            return (new BRepOffsetAPI_MakeEvolved((global::BRepOffsetAPI_MakeEvolved*)this.NativeInstance, false));
         }
 
         /// <summary>

@@ -24,7 +24,7 @@ namespace Occt
     /// <summary>
     /// The clone wraps the same native pointer, so the two wrappers share one native object.
     /// </summary>
-    public override unsafe object Clone() => (object) new BRepOffset_Offset(NativeInstance);
+    public override unsafe object Clone() => (object) new BRepOffset_Offset(NativeInstance, false);
 
     /// <summary>
     /// Builds an offset face from a single edge. The double parameter is the offset value and keeps

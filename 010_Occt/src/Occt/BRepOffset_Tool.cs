@@ -20,6 +20,6 @@ namespace Occt
     /// <summary>
     /// Clone shares the native pointer, so both wrappers refer to the same tool.
     /// </summary>
-    public override unsafe object Clone() => (object) new BRepOffset_Tool(NativeInstance);
+    public override unsafe object Clone() => (object) new BRepOffset_Tool(NativeInstance, false);
   }
 }

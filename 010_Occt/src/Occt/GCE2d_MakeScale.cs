@@ -23,7 +23,7 @@ namespace Occt
 
         /// @return A clone of this GCE2d_MakeScale. 
         /// <summary>Creates a copy of the current GCE2d_MakeScale.</summary> 
-        public override unsafe object Clone() => new GCE2d_MakeScale(NativeInstance);
+        public override unsafe object Clone() => new GCE2d_MakeScale(NativeInstance, false);
         /// <summary>Returns the constructed transformation.</summary>
         public unsafe Geom2d_Transformation Value {
     // KeepAlive holds this wrapper until the native read returns, so a finalizer cannot free the

@@ -25,7 +25,7 @@ namespace Occt
 
         /// @return A clone of this GCE2d_MakeSegment. 
         /// <summary>Creates a copy of the current GCE2d_MakeSegment.</summary> 
-        public override unsafe object Clone() => new GCE2d_MakeSegment(NativeInstance);
+        public override unsafe object Clone() => new GCE2d_MakeSegment(NativeInstance, false);
         /// <summary>Returns the constructed segment.</summary>
         public unsafe Geom2d_TrimmedCurve Value {
     // KeepAlive keeps the wrapper reachable until the native call finishes, so finalization cannot

@@ -25,7 +25,7 @@ namespace Occt
 
         /// @return A clone of this GCE2d_MakeTranslation. 
         /// <summary>Creates a copy of the current GCE2d_MakeTranslation.</summary> 
-        public override unsafe object Clone() => new GCE2d_MakeTranslation(NativeInstance);
+        public override unsafe object Clone() => new GCE2d_MakeTranslation(NativeInstance, false);
         /// <summary>Returns the constructed transformation.</summary>
         public unsafe Geom2d_Transformation Value {
     // KeepAlive stops the finalizer freeing the native object before this native read returns.

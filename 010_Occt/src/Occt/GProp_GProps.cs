@@ -93,9 +93,9 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The clone shares and owns the same native pointer.
+		/// The clone shares the same native pointer without owning it.
 		/// </summary>
-		public override unsafe object Clone() => new GProp_GProps(NativeInstance);
+		public override unsafe object Clone() => new GProp_GProps(NativeInstance, false);
 
 		/// <summary>
 		/// Adds the properties of the  Global Property <paramref name="Item"/>

@@ -106,9 +106,9 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// The clone shares the native pointer and also owns it.
+		/// The clone shares the native pointer without owning it.
 		/// </summary>
-		public override unsafe object Clone() => new GProp_PrincipalProps(NativeInstance);
+		public override unsafe object Clone() => new GProp_PrincipalProps(NativeInstance, false);
 
 		/// <summary>
 		/// Tests whether the system is symmetric around an axis

@@ -47,12 +47,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone wraps the same native object; if both wrappers own it, disposing both would
-        /// free it twice.
+        /// The clone wraps the same native object without owning it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return (object)new Geom2dConvert_ApproxCurve(this.NativeInstance);
+            return (object)new Geom2dConvert_ApproxCurve(this.NativeInstance, false);
         }
 
         /// <summary>

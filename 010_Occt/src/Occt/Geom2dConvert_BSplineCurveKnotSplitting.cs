@@ -44,11 +44,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// Shares the native splitter; dispose only one of two owning wrappers.
+        /// Shares the native splitter without owning it.
         /// </summary>
         public override unsafe object Clone()
         {
-            return (object)new Geom2dConvert_BSplineCurveKnotSplitting(this.NativeInstance);
+            return (object)new Geom2dConvert_BSplineCurveKnotSplitting(this.NativeInstance, false);
         }
 
         public unsafe int NbSplits

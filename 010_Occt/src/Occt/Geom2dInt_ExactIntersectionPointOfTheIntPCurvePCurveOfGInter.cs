@@ -24,7 +24,7 @@ namespace Occt {
 			return instance == IntPtr.Zero ? null : new Geom2dInt_ExactIntersectionPointOfTheIntPCurvePCurveOfGInter((global::Geom2dInt_ExactIntersectionPointOfTheIntPCurvePCurveOfGInter*)instance.ToPointer());
 		}
 		/// <summary>
-		/// The clone shares the native intersection point and is also marked to delete it.
+		/// The clone shares the native intersection point without owning it.
 		/// </summary>
 		public override unsafe object Clone() {
 			return new Geom2dInt_ExactIntersectionPointOfTheIntPCurvePCurveOfGInter(NativeInstance, false);

@@ -39,7 +39,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            var ctor_retval = new Occt.GeomAPI_ExtremaSurfaceSurface(NativeInstance);
+            var ctor_retval = new Occt.GeomAPI_ExtremaSurfaceSurface(NativeInstance, false);
             return ctor_retval;
         }
 

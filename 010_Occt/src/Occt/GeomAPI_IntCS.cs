@@ -33,7 +33,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            var ctor_retval = new Occt.GeomAPI_IntCS(NativeInstance);
+            var ctor_retval = new Occt.GeomAPI_IntCS(NativeInstance, false);
             return ctor_retval;
         }
 

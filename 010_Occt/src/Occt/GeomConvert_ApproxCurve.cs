@@ -36,11 +36,11 @@ public unsafe partial class GeomConvert_ApproxCurve : NativeHandles.ApproxCurveH
 	}
 
 	/// <summary>
-	/// The clone wraps the same native pointer through the owning constructor. It does not copy the
-	/// native object.
+	/// The clone wraps the same native pointer without owning it. It does not copy the native
+	/// object.
 	/// </summary>
 	public override object Clone () {
-		GeomConvert_ApproxCurve __retval=new GeomConvert_ApproxCurve(NativeInstance);
+		GeomConvert_ApproxCurve __retval=new GeomConvert_ApproxCurve(NativeInstance,false);
 		return __retval;
 	}
 	public bool IsDone {

@@ -35,10 +35,10 @@ public unsafe partial class GeomConvert_ApproxSurface : NativeHandles.ApproxSurf
 		return new GeomConvert_ApproxSurface((global::GeomConvert_ApproxSurface*)instance.ToPointer());
 	}
 	/// <summary>
-	/// Shares the same native pointer through the owning constructor. No native copy is made.
+	/// Shares the same native pointer without owning it. No native copy is made.
 	/// </summary>
 	public override object Clone () {
-		GeomConvert_ApproxSurface __retval=new GeomConvert_ApproxSurface(NativeInstance);
+		GeomConvert_ApproxSurface __retval=new GeomConvert_ApproxSurface(NativeInstance,false);
 		return __retval;
 	}
 } // class GeomConvert_ApproxSurface

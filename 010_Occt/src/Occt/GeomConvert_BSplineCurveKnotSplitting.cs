@@ -35,11 +35,10 @@ public unsafe partial class GeomConvert_BSplineCurveKnotSplitting : NativeHandle
 		return new GeomConvert_BSplineCurveKnotSplitting((global::GeomConvert_BSplineCurveKnotSplitting*)instance.ToPointer());
 	}
 	/// <summary>
-	/// The new wrapper shares the pointer and, through the owning constructor, is also set to free
-	/// it.
+	/// The new wrapper shares the pointer without owning it.
 	/// </summary>
 	public override object Clone () {
-		GeomConvert_BSplineCurveKnotSplitting __retval=new GeomConvert_BSplineCurveKnotSplitting(NativeInstance);
+		GeomConvert_BSplineCurveKnotSplitting __retval=new GeomConvert_BSplineCurveKnotSplitting(NativeInstance,false);
 		return __retval;
 	}
 } // class GeomConvert_BSplineCurveKnotSplitting

@@ -35,11 +35,10 @@ public unsafe partial class GeomConvert_BSplineCurveToBezierCurve : NativeHandle
 		return new GeomConvert_BSplineCurveToBezierCurve((global::GeomConvert_BSplineCurveToBezierCurve*)instance.ToPointer());
 	}
 	/// <summary>
-	/// The clone shares the native pointer and, through the owning constructor, is also set to free
-	/// it.
+	/// The clone shares the native pointer without owning it.
 	/// </summary>
 	public override object Clone () {
-		GeomConvert_BSplineCurveToBezierCurve __retval=new GeomConvert_BSplineCurveToBezierCurve(NativeInstance);
+		GeomConvert_BSplineCurveToBezierCurve __retval=new GeomConvert_BSplineCurveToBezierCurve(NativeInstance,false);
 		return __retval;
 	}
 } // class GeomConvert_BSplineCurveToBezierCurve

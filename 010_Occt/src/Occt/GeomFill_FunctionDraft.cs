@@ -35,6 +35,6 @@ namespace Occt
         /// <summary>
         /// The clone wraps the same native instance rather than copying it.
         /// </summary>
-        public override unsafe object Clone() => new GeomFill_FunctionDraft(NativeInstance);
+        public override unsafe object Clone() => new GeomFill_FunctionDraft(NativeInstance, false);
     }
 }

@@ -34,6 +34,6 @@ namespace Occt
         /// <summary>
         /// The clone shares this native instance; no native copy is made.
         /// </summary>
-        public override unsafe object Clone() => new GeomFill_FunctionGuide(NativeInstance);
+        public override unsafe object Clone() => new GeomFill_FunctionGuide(NativeInstance, false);
     }
 }

@@ -34,6 +34,6 @@ namespace Occt
         /// <summary>
         /// The clone shares the native instance rather than duplicating it.
         /// </summary>
-        public override unsafe object Clone() => new GeomFill_Generator(NativeInstance);
+        public override unsafe object Clone() => new GeomFill_Generator(NativeInstance, false);
     }
 }

@@ -34,6 +34,6 @@ namespace Occt
         /// <summary>
         /// The clone wraps the same native instance.
         /// </summary>
-        public override unsafe object Clone() => new GeomFill_LocFunction(NativeInstance);
+        public override unsafe object Clone() => new GeomFill_LocFunction(NativeInstance, false);
     }
 }

@@ -34,6 +34,6 @@ namespace Occt
         /// <summary>
         /// The clone wraps the same native profiler, so both wrappers see one object.
         /// </summary>
-        public override unsafe object Clone() => new GeomFill_Profiler(NativeInstance);
+        public override unsafe object Clone() => new GeomFill_Profiler(NativeInstance, false);
     }
 }

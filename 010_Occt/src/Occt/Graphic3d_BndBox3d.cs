@@ -36,12 +36,11 @@ namespace Occt
 
         #region Clone
 		/// <summary>
-		/// The copy is built on the instance exposed by NativeInstance, using the owning
-		/// constructor.
+		/// The copy is built on the instance exposed by NativeInstance, without owning it.
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			Graphic3d_BndBox3d copy = new Graphic3d_BndBox3d(NativeInstance);
+			Graphic3d_BndBox3d copy = new Graphic3d_BndBox3d((NativeBndBox3d*)NativeInstance, false);
 			return copy;
 		}
         #endregion

@@ -176,7 +176,7 @@ namespace Occt
                 // Returns a wrapper over the vector inside the native object, not a copy, so it
                 // must not outlive this object.
                 var __ret = (global::NativeVec2*)((byte*)Transient + 40);
-                var __f__ret = new Occt.Graphic3d_Vec2(__ret);
+                var __f__ret = new Occt.Graphic3d_Vec2(__ret, false);
                 System.GC.KeepAlive(this);
                 return __f__ret;
                 
@@ -207,7 +207,7 @@ namespace Occt
             {
 
                 var __ret = (global::NativeVec2*)((byte*)Transient + 48);
-                var __f__ret = new Occt.Graphic3d_Vec2(__ret);
+                var __f__ret = new Occt.Graphic3d_Vec2(__ret, false);
                 System.GC.KeepAlive(this);
                 return __f__ret;
                 

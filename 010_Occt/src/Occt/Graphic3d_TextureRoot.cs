@@ -68,7 +68,7 @@ namespace Occt
 
                 // Wraps the string embedded at offset 12 in place rather than copying it.
                 var __ret = (global::TCollection_AsciiString*)((byte*)Transient + 12);
-                var __f__ret = new Occt.TCollection_AsciiString(__ret);
+                var __f__ret = new Occt.TCollection_AsciiString(__ret, false);
                 System.GC.KeepAlive(this);
                 return __f__ret;
                 

@@ -37,7 +37,7 @@ namespace Occt
         #region Clone
 		public override unsafe object Clone()
 		{
-			Graphic3d_Vec4b copy = new Graphic3d_Vec4b(NativeInstance);
+			Graphic3d_Vec4b copy = new Graphic3d_Vec4b((NativeVec4B*)NativeInstance, false);
 			return copy;
 		}
         #endregion

@@ -38,7 +38,7 @@ namespace Occt
         #region Clone
 		public override unsafe object Clone()
 		{
-			Graphic3d_Vec4ub copy = new Graphic3d_Vec4ub(NativeInstance);
+			Graphic3d_Vec4ub copy = new Graphic3d_Vec4ub((NativeVec4Ub*)NativeInstance, false);
 			return copy;
 		}
         #endregion

@@ -68,7 +68,7 @@ namespace Occt
         {
             get
             {
-                TCollection_AsciiString result = new TCollection_AsciiString((global::TCollection_AsciiString*)((long)this.NativeInstance + 0L));
+                TCollection_AsciiString result = new TCollection_AsciiString((global::TCollection_AsciiString*)((long)this.NativeInstance + 0L), false);
                 // KeepAlive stops this wrapper from being finalized, and its native instance
                 // released, while that memory is still being read.
                 GC.KeepAlive(this);
@@ -310,7 +310,7 @@ namespace Occt
             {
                 // Wraps the address of the 12-byte block at offset 56 (int at 56, floats at 60 and
                 // 64) that the SetDepthOffset methods write.
-                Graphic3d_PolygonOffset result = new Graphic3d_PolygonOffset((global::Graphic3d_PolygonOffset*)((long)this.NativeInstance + 56L));
+                Graphic3d_PolygonOffset result = new Graphic3d_PolygonOffset((global::Graphic3d_PolygonOffset*)((long)this.NativeInstance + 56L), false);
                 GC.KeepAlive(this);
                 return result;
             }

@@ -68,7 +68,7 @@ namespace Occt {
         public sealed override unsafe object Clone() {
             // The new wrapper holds the same native pointer as this one; no native data is
             // duplicated, so both wrappers refer to one array.
-            return (new HLRBRep_Array1OfEData(this.NativeInstance));
+            return (new HLRBRep_Array1OfEData(this.NativeInstance, false));
         }
         
         /// <summary>

@@ -67,7 +67,7 @@ namespace Occt {
         public sealed override unsafe object Clone() {
             // The new wrapper holds the same native pointer; the array data itself is not
             // duplicated.
-            return (new HLRBRep_Array1OfFData(this.NativeInstance));
+            return (new HLRBRep_Array1OfFData(this.NativeInstance, false));
         }
         
         /// <summary>

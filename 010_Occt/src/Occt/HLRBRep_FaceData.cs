@@ -48,7 +48,7 @@ namespace Occt {
         /// </summary>
         public override unsafe object Clone() {
             // Wraps the same native face record as this object; no native copy is made.
-            return (new HLRBRep_FaceData(this.NativeInstance));
+            return (new HLRBRep_FaceData(this.NativeInstance, false));
         }
     }
 }

@@ -30,7 +30,7 @@ namespace Occt
 
     public override object Clone()
     {
-      return (new IGESCAFControl_Writer(NativeInstance));
+      return (new IGESCAFControl_Writer(NativeInstance, false));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

@@ -32,9 +32,8 @@ namespace Occt
 
     public override object Clone()
     {
-      // The clone wraps the same native pointer with ownership on, so disposing both frees it
-      // twice.
-      return (new IGESControl_Writer(NativeInstance));
+      // The clone wraps the same native pointer without owning it.
+      return (new IGESControl_Writer(NativeInstance, false));
     }
 
     public IGESData_IGESModel Model

@@ -32,8 +32,8 @@ namespace Occt
 
     public override object Clone()
     {
-      // The clone shares the pointer and owns it too, so disposing both copies frees it twice.
-      return (new Image_ColorRGB(NativeInstance));
+      // The clone shares the pointer without owning it.
+      return (new Image_ColorRGB(NativeInstance, false));
     }
   }
 }

@@ -43,8 +43,8 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone shares the same native pointer rather than copying the quadric, so disposing
-        /// either object affects both.
+        /// The clone shares the same native pointer rather than copying the quadric, without owning
+        /// it.
         /// </summary>
         public override unsafe Object Clone() { return new IntAna_Quadric(NativeInstance, false); }
 
@@ -137,7 +137,7 @@ namespace Occt
                 // Reads the point list in place at byte offset 80 of the native quadric; the
                 // returned wrapper borrows that memory and is only valid while this quadric is
                 // alive.
-                IntAna_ListOfPnt ret = new IntAna_ListOfPnt((NativePntList*)(((Byte*)NativeInstance) + 80));
+                IntAna_ListOfPnt ret = new IntAna_ListOfPnt((NativePntList*)(((Byte*)NativeInstance) + 80), false);
                 GC.KeepAlive(this);
                 return ret;
             }

@@ -42,12 +42,11 @@ namespace Occt
             return _wrapper;
         }
         /// <summary>
-        /// The clone wraps the same native pointer as an owner, so disposing both the clone and the
-        /// original frees it twice.
+        /// The clone wraps the same native pointer without owning it.
         /// </summary>
         public unsafe override object Clone()
         {
-            return (new IntImpParGen_ImpTool(this.NativeInstance));
+            return (new IntImpParGen_ImpTool((IntImpParGen_ImpTool._Internal.InstanceType*)this.NativeInstance, false));
         }
     }
 

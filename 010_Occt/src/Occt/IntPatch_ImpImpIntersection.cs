@@ -56,12 +56,11 @@ namespace Occt
             }
         }
         /// <summary>
-        /// The copy shares the same native pointer and also owns it, so disposing both frees the
-        /// same object twice.
+        /// The copy shares the same native pointer without owning it.
         /// </summary>
         public override unsafe object Clone()
         {
-            IntPatch_ImpImpIntersection o = new IntPatch_ImpImpIntersection(NativeInstance);
+            IntPatch_ImpImpIntersection o = new IntPatch_ImpImpIntersection(NativeInstance, false);
             return o;
         }
     }

@@ -58,7 +58,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            IntPatch_InterferencePolyhedron o = new IntPatch_InterferencePolyhedron(NativeInstance);
+            IntPatch_InterferencePolyhedron o = new IntPatch_InterferencePolyhedron(NativeInstance, false);
             return o;
         }
     }

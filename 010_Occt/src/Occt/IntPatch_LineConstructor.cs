@@ -54,12 +54,11 @@ namespace Occt
             }
         }
         /// <summary>
-        /// The copy shares the same native pointer and also owns it, so disposing both frees the
-        /// same object twice.
+        /// The copy shares the same native pointer without owning it.
         /// </summary>
         public override unsafe object Clone()
         {
-            IntPatch_LineConstructor o = new IntPatch_LineConstructor(NativeInstance);
+            IntPatch_LineConstructor o = new IntPatch_LineConstructor(NativeInstance, false);
             return o;
         }
     }

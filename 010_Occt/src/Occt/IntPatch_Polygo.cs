@@ -107,7 +107,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            IntPatch_PolyArc o = new IntPatch_PolyArc(NativeInstance);
+            IntPatch_PolyArc o = new IntPatch_PolyArc(NativeInstance, false);
             return o;
         }
     }

@@ -40,11 +40,11 @@ namespace Occt
             return newObj;
         }
         /// <summary>
-        /// Shares the native pointer with the source, and the copy is created as an owner too.
+        /// Shares the native pointer with the source, without owning it.
         /// </summary>
         public override unsafe System.Object Clone()
         {
-            IntPatch_RstInt t = new IntPatch_RstInt(NativeInstance);
+            IntPatch_RstInt t = new IntPatch_RstInt(NativeInstance, false);
             return t;
         }
     }

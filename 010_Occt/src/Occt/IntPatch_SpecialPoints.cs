@@ -41,12 +41,11 @@ namespace Occt
             return newObj;
         }
         /// <summary>
-        /// No deep copy is made: the new wrapper points to the same native object and is marked to
-        /// delete it.
+        /// No deep copy is made: the new wrapper shares the native object without owning it.
         /// </summary>
         public override unsafe System.Object Clone()
         {
-            IntPatch_SpecialPoints t = new IntPatch_SpecialPoints(NativeInstance);
+            IntPatch_SpecialPoints t = new IntPatch_SpecialPoints(NativeInstance, false);
             return t;
         }
     }

@@ -44,12 +44,11 @@ namespace Occt
             return newObj;
         }
         /// <summary>
-        /// The copy points at the same native object, not a duplicate. It is built through the
-        /// owning constructor, so both wrappers consider themselves responsible for deleting it.
+        /// The copy points at the same native object, not a duplicate, without owning it.
         /// </summary>
         public override unsafe System.Object Clone()
         {
-            IntPatch_TheIWalking t = new IntPatch_TheIWalking(NativeInstance);
+            IntPatch_TheIWalking t = new IntPatch_TheIWalking(NativeInstance, false);
             return t;
         }
     }

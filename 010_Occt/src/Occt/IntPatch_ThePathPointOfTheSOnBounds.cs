@@ -42,12 +42,11 @@ namespace Occt
             return newObj;
         }
         /// <summary>
-        /// The clone shares the same native pointer and is itself marked as owner via the
-        /// one-argument constructor.
+        /// The clone shares the same native pointer without owning it.
         /// </summary>
         public override unsafe System.Object Clone()
         {
-            IntPatch_ThePathPointOfTheSOnBounds t = new IntPatch_ThePathPointOfTheSOnBounds(NativeInstance);
+            IntPatch_ThePathPointOfTheSOnBounds t = new IntPatch_ThePathPointOfTheSOnBounds(NativeInstance, false);
             return t;
         }
     }

@@ -40,11 +40,11 @@ namespace Occt
             return newObj;
         }
         /// <summary>
-        /// The copy refers to the same native object and is created as an owner.
+        /// The copy refers to the same native object without owning it.
         /// </summary>
         public override unsafe System.Object Clone()
         {
-            IntPatch_TheSearchInside t = new IntPatch_TheSearchInside(NativeInstance);
+            IntPatch_TheSearchInside t = new IntPatch_TheSearchInside(NativeInstance, false);
             return t;
         }
     }

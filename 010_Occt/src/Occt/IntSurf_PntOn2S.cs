@@ -43,13 +43,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The copy wraps the same native pointer rather than a new native object, and this
-        /// single-argument constructor sets deleteOnFinalize to true on it, so disposing both this
-        /// object and its clone frees that memory twice.
+        /// The copy wraps the same native pointer, not a new native object, without owning it.
         /// </summary>
         public override object Clone()
         {
-            var __retVal = new IntSurf_PntOn2S(this.NativeInstance);
+            var __retVal = new IntSurf_PntOn2S(this.NativeInstance, false);
             return __retVal;
         }
     }

@@ -44,12 +44,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// The copy wraps the same native pointer rather than a new native object, and the
-        /// single-argument constructor makes it an owner too, so disposing both frees it twice.
+        /// The copy wraps the same native pointer, not a new native object, without owning it.
         /// </summary>
         public override object Clone()
         {
-            var __retVal = new IntSurf_Transition(this.NativeInstance);
+            var __retVal = new IntSurf_Transition(this.NativeInstance, false);
             return __retVal;
         }
     }

@@ -36,7 +36,7 @@ namespace Occt
         }
         public override object Clone()
         {
-            return (new IntWalk_TheInt2S(this.NativeInstance));
+            return (new IntWalk_TheInt2S(this.NativeInstance, false));
         }
     }
 }

@@ -42,12 +42,11 @@ namespace Occt
             return _wrapper;
         }
         /// <summary>
-        /// The clone wraps the same native pointer as an owner, so disposing both the clone and the
-        /// original frees it twice.
+        /// The clone wraps the same native pointer without owning it.
         /// </summary>
         public unsafe override object Clone()
         {
-            return (new Interface_STAT(this.NativeInstance));
+            return (new Interface_STAT((Interface_STAT._Internal.InstanceType*)this.NativeInstance, false));
         }
     }
 

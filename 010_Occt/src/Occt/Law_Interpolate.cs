@@ -36,7 +36,7 @@ namespace Occt
         }
         public override object Clone()
         {
-            return (new Law_Interpolate(this.NativeInstance));
+            return (new Law_Interpolate(this.NativeInstance, false));
         }
     }
 }

@@ -39,9 +39,8 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            // Shares the same native pointer as an owning wrapper, so disposing both releases it
-            // twice.
-            PLib_DoubleJacobiPolynomial result = new PLib_DoubleJacobiPolynomial(NativeInstance);
+            // Shares the same native pointer without owning it.
+            PLib_DoubleJacobiPolynomial result = new PLib_DoubleJacobiPolynomial(NativeInstance, false);
             return result;
         }
 

@@ -40,9 +40,8 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            // Shares the same native pointer as an owning wrapper, so disposing both releases it
-            // twice.
-            Poly_CoherentLink result = new Poly_CoherentLink(NativeInstance);
+            // Shares the same native pointer without owning it.
+            Poly_CoherentLink result = new Poly_CoherentLink(NativeInstance, false);
             return result;
         }
     }

@@ -39,9 +39,8 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            // Shares the same native pointer as an owning wrapper, so disposing both releases it
-            // twice.
-            Poly_CoherentTriangle result = new Poly_CoherentTriangle(NativeInstance);
+            // Shares the same native pointer without owning it.
+            Poly_CoherentTriangle result = new Poly_CoherentTriangle(NativeInstance, false);
             return result;
         }
     }

@@ -67,9 +67,8 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			// The new wrapper holds the same native pointer, and the one-argument constructor
-			// makes it an owner too, so both wrappers would release it.
-			var ret = new SWDRAW_ShapeAnalysis(NativeInstance);
+			// The new wrapper holds the same native pointer without owning it.
+			var ret = new SWDRAW_ShapeAnalysis(NativeInstance, false);
 			return ret;
 		}
 

@@ -66,8 +66,8 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			// Both wrappers share one native pointer and both own it, so each would release it.
-			var ret = new SWDRAW_ShapeCustom(NativeInstance);
+			// Both wrappers share one native pointer; the clone does not own it.
+			var ret = new SWDRAW_ShapeCustom(NativeInstance, false);
 			return ret;
 		}
 

@@ -66,9 +66,8 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			// The copy shares the native pointer and also owns it, so both wrappers would release
-			// it.
-			var ret = new SWDRAW_ShapeExtend(NativeInstance);
+			// The copy shares the native pointer without owning it.
+			var ret = new SWDRAW_ShapeExtend(NativeInstance, false);
 			return ret;
 		}
 

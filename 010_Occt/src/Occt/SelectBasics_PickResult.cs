@@ -139,7 +139,7 @@ namespace Occt
             {
                 // The returned vector points into this pick result's memory and must not outlive
                 // it.
-                Graphic3d_Vec3 tmpRet = new Graphic3d_Vec3((FloatVec3Native*)((int)NativeInstance + 24));
+                Graphic3d_Vec3 tmpRet = new Graphic3d_Vec3((FloatVec3Native*)((int)NativeInstance + 24), false);
                 GC.KeepAlive(this);
                 return tmpRet;
             }

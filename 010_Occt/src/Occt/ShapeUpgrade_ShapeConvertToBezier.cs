@@ -40,7 +40,7 @@ namespace Occt
         /// <summary>
         /// Creates a new object of type ShapeUpgrade_ShapeConvertToBezier that references underlying native data structure
         /// </summary>
-        public override unsafe object Clone() => new ShapeUpgrade_ShapeConvertToBezier(NativeInstance);
+        public override unsafe object Clone() => new ShapeUpgrade_ShapeConvertToBezier(NativeInstance, false);
 
         /// <summary>
         /// The ten conversion flags below are read and written directly as one byte each, at

@@ -41,7 +41,7 @@ namespace Occt
         /// <summary>
         /// Creates a new object of type ShapeUpgrade_ShapeDivide that references underlying native data structure
         /// </summary>
-        public override unsafe object Clone() => new ShapeUpgrade_ShapeDivide(NativeInstance);
+        public override unsafe object Clone() => new ShapeUpgrade_ShapeDivide(NativeInstance, false);
 
         /// <summary>
         /// Load shape from which we will have to work

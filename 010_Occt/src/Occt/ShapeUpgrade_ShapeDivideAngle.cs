@@ -36,7 +36,7 @@ namespace Occt
         /// <summary>
         /// Creates a new object of type ShapeUpgrade_ShapeDivideAngle that references underlying native data structure
         /// </summary>
-        public override unsafe object Clone() => new ShapeUpgrade_ShapeDivideAngle(NativeInstance);
+        public override unsafe object Clone() => new ShapeUpgrade_ShapeDivideAngle(NativeInstance, false);
 
         /// <summary>
 		/// Init MaxAngle for future calculations.

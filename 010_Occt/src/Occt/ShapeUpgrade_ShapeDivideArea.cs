@@ -39,7 +39,7 @@ namespace Occt
         /// <summary>
         /// Creates a new object of type ShapeUpgrade_ShapeDivideArea that references underlying native data structure
         /// </summary>
-        public override unsafe object Clone() => new ShapeUpgrade_ShapeDivideArea(NativeInstance);
+        public override unsafe object Clone() => new ShapeUpgrade_ShapeDivideArea(NativeInstance, false);
 
         /// <summary>
 		/// Gets and Sets the value of Field _maxarea

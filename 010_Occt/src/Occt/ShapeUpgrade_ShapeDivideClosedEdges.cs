@@ -36,7 +36,7 @@ namespace Occt
         /// <summary>
         /// Creates a new object of type ShapeUpgrade_ShapeDivideClosedEdges that references underlying native data structure
         /// </summary>
-        public override unsafe object Clone() => new ShapeUpgrade_ShapeDivideClosedEdges(NativeInstance);
+        public override unsafe object Clone() => new ShapeUpgrade_ShapeDivideClosedEdges(NativeInstance, false);
 
         /// <summary>
 		/// Sets number of additional intervals at splitting bsplines

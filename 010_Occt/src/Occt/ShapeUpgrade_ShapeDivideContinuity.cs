@@ -36,7 +36,7 @@ namespace Occt
         /// <summary>
         /// Creates a new object of type ShapeUpgrade_ShapeDivideContinuity that references underlying native data structure
         /// </summary>
-        public override unsafe object Clone() => new ShapeUpgrade_ShapeDivideContinuity(NativeInstance);
+        public override unsafe object Clone() => new ShapeUpgrade_ShapeDivideContinuity(NativeInstance, false);
 
         /// <summary>
         /// Sets tolerance for distance between curves

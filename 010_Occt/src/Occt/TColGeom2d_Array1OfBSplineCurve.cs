@@ -62,7 +62,7 @@ namespace Occt
         /// </summary>
         public override unsafe object Clone()
         {
-            return (object)new TColGeom2d_Array1OfBSplineCurve(this.NativeInstance);
+            return (object)new TColGeom2d_Array1OfBSplineCurve(this.NativeInstance, false);
         }
 
         public unsafe int Size

@@ -57,10 +57,9 @@ public sealed partial class TColStd_DataMapOfIntegerInteger : NCollection_BaseMa
     }
 
 	/// <summary>
-	/// The clone shares the native map and claims ownership of it, so both handles may try to free
-	/// it.
+	/// The clone shares the native map without owning it.
 	/// </summary>
-	public sealed override unsafe object Clone() { TColStd_DataMapOfIntegerInteger n__ = new TColStd_DataMapOfIntegerInteger(NativeInstance); return n__; }
+	public sealed override unsafe object Clone() { TColStd_DataMapOfIntegerInteger n__ = new TColStd_DataMapOfIntegerInteger(NativeInstance, false); return n__; }
 	
 	/// <summary>
 	/// Translated from method NCollection_DataMap&lt;System.Int32,System.Int32&gt;::ReSize

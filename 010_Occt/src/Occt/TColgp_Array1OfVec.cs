@@ -33,7 +33,7 @@ namespace Occt
         /// </summary>
         public sealed override unsafe object Clone()
         {
-            var ctor_retval = new TColgp_Array1OfVec(NativeInstance);
+            var ctor_retval = new TColgp_Array1OfVec(NativeInstance, false);
             return ctor_retval;
         }
 

@@ -18,7 +18,7 @@ namespace Occt
         public static unsafe TDF_LabelList Cast(IntPtr instance) => instance != IntPtr.Zero ? new TDF_LabelList((LabelListNative*)instance.ToPointer()) : (TDF_LabelList)null;
 
         /// <summary>Clones this instance</summary>
-        public override sealed unsafe Object Clone() => new TDF_LabelList(NativeInstance);
+        public override sealed unsafe Object Clone() => new TDF_LabelList(NativeInstance, false);
 
         #endregion Methods
 

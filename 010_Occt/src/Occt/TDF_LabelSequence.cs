@@ -35,8 +35,8 @@ namespace Occt
 
     public override sealed object Clone()
     {
-      // The clone shares the native sequence and owns it as well.
-      return (new TDF_LabelSequence(NativeInstance));
+      // The clone shares the native sequence without owning it.
+      return (new TDF_LabelSequence(NativeInstance, false));
     }
 
     public int Size

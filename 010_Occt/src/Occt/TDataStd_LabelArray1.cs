@@ -18,7 +18,7 @@ namespace Occt
         public static unsafe TDataStd_LabelArray1 Cast(IntPtr instance) => instance != IntPtr.Zero ? new TDataStd_LabelArray1((LabelBase*)instance.ToPointer()) : (TDataStd_LabelArray1)null;
 
         /// <summary>Clones this instance</summary>
-        public override sealed unsafe Object Clone() => new TDataStd_LabelArray1(NativeInstance);
+        public override sealed unsafe Object Clone() => new TDataStd_LabelArray1((LabelBase*)NativeInstance, false);
 
         #endregion Methods
 

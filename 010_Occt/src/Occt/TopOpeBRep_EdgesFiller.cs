@@ -49,7 +49,7 @@ namespace Occt {
 		public override unsafe object Clone() {
 			// The clone wraps the same native pointer and copies no native data, so Equals between
 			// the clone and this wrapper is true.
-			return (new TopOpeBRep_EdgesFiller(this.NativeInstance));
+			return (new TopOpeBRep_EdgesFiller(this.NativeInstance, false));
 		}
 		/// <summary>
 		/// Returns the face of index I.

@@ -46,7 +46,7 @@ namespace Occt {
 		public override unsafe object Clone() {
 			// The clone shares the native pointer, so both wrappers compare equal and refer to one
 			// native filler.
-			return (new TopOpeBRep_FaceEdgeFiller(this.NativeInstance));
+			return (new TopOpeBRep_FaceEdgeFiller(this.NativeInstance, false));
 		}
 
 	}

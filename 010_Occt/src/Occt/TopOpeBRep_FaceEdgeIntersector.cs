@@ -48,7 +48,7 @@ namespace Occt {
 		public override unsafe object Clone() {
 			// The clone shares the native pointer with this wrapper, so both see the same
 			// intersection state and the same point cursor.
-			return (new TopOpeBRep_FaceEdgeIntersector(this.NativeInstance));
+			return (new TopOpeBRep_FaceEdgeIntersector(this.NativeInstance, false));
 		}
 		/// <summary>
 		/// Intersects F (TopoDS_Face) and E (TopoDS_Edge).

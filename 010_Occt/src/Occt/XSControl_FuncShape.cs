@@ -72,7 +72,7 @@ namespace Occt
 		/// </summary>
 		public override unsafe object Clone()
 		{
-			XSControl_FuncShape returnInstance=new XSControl_FuncShape(NativeInstance);
+			XSControl_FuncShape returnInstance=new XSControl_FuncShape(NativeInstance, false);
 			return returnInstance;
 		}
 		

@@ -74,7 +74,7 @@ namespace Occt
 		public override unsafe object Clone()
 		{
 			// The new wrapper shares the same native pointer. No native copy is made.
-			XSControl_Utils returnInstance=new XSControl_Utils(NativeInstance);
+			XSControl_Utils returnInstance=new XSControl_Utils(NativeInstance, false);
 			return returnInstance;
 		}
 		

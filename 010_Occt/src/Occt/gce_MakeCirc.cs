@@ -21,7 +21,7 @@ namespace Occt
 
         /// @return A clone of this gce_MakeCirc. 
         /// <summary>Creates a copy of the current gce_MakeCirc.</summary> 
-        public override unsafe object Clone() => new gce_MakeCirc(NativeInstance);
+        public override unsafe object Clone() => new gce_MakeCirc(NativeInstance, false);
         /// <summary>Returns the constructed circle.</summary> 
         public unsafe gp_Circ Value {
     // Check IsDone before reading; KeepAlive holds the wrapper until the native call returns.

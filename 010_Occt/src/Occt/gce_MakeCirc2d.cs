@@ -22,7 +22,7 @@ namespace Occt
 
         /// @return A clone of this gce_MakeCirc2d. 
         /// <summary>Creates a copy of the current gce_MakeCirc2d.</summary> 
-        public override unsafe object Clone() => new gce_MakeCirc2d(NativeInstance);
+        public override unsafe object Clone() => new gce_MakeCirc2d(NativeInstance, false);
         /// <summary>Returns the result of the construction algorithm.</summary> 
         public unsafe gp_Circ2d Value {
     // Check IsDone first; KeepAlive keeps the wrapper reachable during the native read.

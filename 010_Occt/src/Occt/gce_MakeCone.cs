@@ -21,7 +21,7 @@ namespace Occt
 
         /// @return A clone of this gce_MakeCone. 
         /// <summary>Creates a copy of the current gce_MakeCone.</summary> 
-        public override unsafe object Clone() => new gce_MakeCone(NativeInstance);
+        public override unsafe object Clone() => new gce_MakeCone(NativeInstance, false);
         /// <summary>
         /// Returns the constructed cone; check IsDone before reading.
         /// </summary>

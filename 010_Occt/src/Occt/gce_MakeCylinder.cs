@@ -21,7 +21,7 @@ namespace Occt
 
         /// @return A clone of this gce_MakeCylinder. 
         /// <summary>Creates a copy of the current gce_MakeCylinder.</summary> 
-        public override unsafe object Clone() => new gce_MakeCylinder(NativeInstance);
+        public override unsafe object Clone() => new gce_MakeCylinder(NativeInstance, false);
         /// <summary>
         /// Returns the constructed cylinder; check IsDone first.
         /// </summary>

@@ -21,7 +21,7 @@ namespace Occt
 
         /// @return A clone of this gce_MakeDir. 
         /// <summary>Creates a copy of the current gce_MakeDir.</summary> 
-        public override unsafe object Clone() => new gce_MakeDir(NativeInstance);
+        public override unsafe object Clone() => new gce_MakeDir(NativeInstance, false);
         /// <summary>
         /// Returns the constructed direction; check IsDone before reading.
         /// </summary>

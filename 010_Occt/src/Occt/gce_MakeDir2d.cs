@@ -22,7 +22,7 @@ namespace Occt
 
         /// @return A clone of this gce_MakeDir2d. 
         /// <summary>Creates a copy of the current gce_MakeDir2d.</summary> 
-        public override unsafe object Clone() => new gce_MakeDir2d(NativeInstance);
+        public override unsafe object Clone() => new gce_MakeDir2d(NativeInstance, false);
         /// <summary>
         /// Returns the constructed 2D direction; check IsDone first.
         /// </summary>

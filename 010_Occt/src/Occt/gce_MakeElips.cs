@@ -21,7 +21,7 @@ namespace Occt
 
         /// @return A clone of this gce_MakeElips. 
         /// <summary>Creates a copy of the current gce_MakeElips.</summary> 
-        public override unsafe object Clone() => new gce_MakeElips(NativeInstance);
+        public override unsafe object Clone() => new gce_MakeElips(NativeInstance, false);
         /// <summary>
         /// Returns the constructed ellipse; check IsDone before reading.
         /// </summary>

@@ -22,7 +22,7 @@ namespace Occt
 
         /// @return A clone of this gce_MakeElips2d. 
         /// <summary>Creates a copy of the current gce_MakeElips2d.</summary> 
-        public override unsafe object Clone() => new gce_MakeElips2d(NativeInstance);
+        public override unsafe object Clone() => new gce_MakeElips2d(NativeInstance, false);
         /// <summary>
         /// Returns the constructed 2D ellipse; check IsDone first.
         /// </summary>

@@ -21,7 +21,7 @@ namespace Occt
 
         /// @return A clone of this gce_MakeHypr. 
         /// <summary>Creates a copy of the current gce_MakeHypr.</summary> 
-        public override unsafe object Clone() => new gce_MakeHypr(NativeInstance);
+        public override unsafe object Clone() => new gce_MakeHypr(NativeInstance, false);
         /// <summary>
         /// Returns the constructed hyperbola; check IsDone before reading.
         /// </summary>

@@ -22,7 +22,7 @@ namespace Occt
 
         /// @return A clone of this gce_Root. 
         /// <summary>Creates a copy of the current gce_Root.</summary> 
-        public override unsafe object Clone() => new gce_Root(NativeInstance);
+        public override unsafe object Clone() => new gce_Root(NativeInstance, false);
         /// @brief Returns true if the construction algorithm succeeded.
         public unsafe bool IsDone {
     [return: MarshalAs(UnmanagedType.U1)]

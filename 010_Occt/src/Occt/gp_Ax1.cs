@@ -59,7 +59,7 @@ namespace Occt
 
 		public override unsafe object Clone()
 		{
-			gp_Ax1 result = new gp_Ax1(NativeInstance);
+			gp_Ax1 result = new gp_Ax1(NativeInstance, false);
 			return result;
 		}
 

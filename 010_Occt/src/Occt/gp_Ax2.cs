@@ -60,7 +60,7 @@ namespace Occt
 
 		public override unsafe object Clone()
 		{
-			gp_Ax2 result = new gp_Ax2(NativeInstance);
+			gp_Ax2 result = new gp_Ax2(NativeInstance, false);
 			return result;
 		}
 

@@ -61,7 +61,7 @@ namespace Occt
         public unsafe override object Clone()
         {
             gp_Ax3 ret0 = null;
-            ret0 = new gp_Ax3(NativeInstance);
+            ret0 = new gp_Ax3(NativeInstance, false);
             return ret0;
         }
         public unsafe void XReverse()

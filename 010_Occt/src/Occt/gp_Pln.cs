@@ -57,7 +57,7 @@ namespace Occt
         public unsafe override object Clone()
         {
             gp_Pln ret0 = null;
-            ret0 = new gp_Pln(NativeInstance);
+            ret0 = new gp_Pln(NativeInstance, false);
             return ret0;
         }
         public unsafe void UReverse()
