@@ -58,8 +58,8 @@ namespace NativeHandles
       set
       {
         IntPtr intPtr=value;
-        // Convert before deleting, so that IntPtr.Zero leaves the wrapper empty (null) once the
-        // old object is released.
+        // Convert before deleting, so that IntPtr.Zero leaves the wrapper empty (null) once an
+        // owned old object is released.
         global::AdvApp2Var_ApproxAFunc2Var* ptr=(intPtr==IntPtr.Zero?null:(global::AdvApp2Var_ApproxAFunc2Var*)intPtr.ToPointer());            
         if(_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
         _NativeInstance=ptr;

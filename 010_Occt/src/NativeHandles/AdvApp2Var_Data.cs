@@ -57,7 +57,8 @@ namespace NativeHandles
       set
       {
         IntPtr intPtr=value;
-        // Zero maps to null. The old instance is released before the new pointer is stored.
+        // Zero maps to null. The old instance is released, when this wrapper owns it and the new
+        // pointer differs, before the new pointer is stored.
         global::AdvApp2Var_Data* ptr=(intPtr==IntPtr.Zero?null:(global::AdvApp2Var_Data*)intPtr.ToPointer());            
         if(_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
         _NativeInstance=ptr;

@@ -57,7 +57,8 @@ namespace NativeHandles
       set
       {
         IntPtr intPtr=value;
-        // Zero becomes null before the current object is deleted and replaced.
+        // Zero becomes null before the current object is replaced and, when this wrapper owns it
+        // and the new pointer differs, deleted.
         global::AdvApp2Var_Framework* ptr=(intPtr==IntPtr.Zero?null:(global::AdvApp2Var_Framework*)intPtr.ToPointer());            
         if(_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
         _NativeInstance=ptr;

@@ -33,8 +33,9 @@ namespace NativeHandles {
         /// </summary>
         public unsafe void SetInstance(AppDef_MyGradientbisOfBSplineCompute* instance) { if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance(); _NativeInstance = instance; }
         /// <summary>
-        /// KeepAlive protects the wrapper during the read. The setter frees the current object
-        /// before adopting the new one, and zero empties the wrapper.
+        /// KeepAlive protects the wrapper during the read. The setter frees the current
+        /// object, when this wrapper owns it and the new pointer differs, before adopting the
+        /// new one, and zero empties the wrapper.
         /// </summary>
         [System.Xml.Serialization.XmlIgnore][System.ComponentModel.Browsable(false)]
         public unsafe System.IntPtr NativeInstancePtr { get { System.IntPtr retMarshalled = new System.IntPtr(_NativeInstance); System.GC.KeepAlive(this); return retMarshalled; } set { AppDef_MyGradientbisOfBSplineCompute* instance; var __p = value; if (__p == System.IntPtr.Zero) instance = null; else instance = (AppDef_MyGradientbisOfBSplineCompute*)__p.ToPointer(); if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance(); _NativeInstance = instance; System.GC.KeepAlive(this); } }

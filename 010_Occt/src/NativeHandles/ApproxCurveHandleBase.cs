@@ -80,8 +80,9 @@ public unsafe abstract class ApproxCurveHandleBase : object, IDisposable, IClone
 			} else {
 				instance=(GeomConvert_ApproxCurve*)intPtr.ToPointer();
 			}
-			// As in SetInstance, the old instance is freed before the new pointer is taken.
-			// Assigning IntPtr.Zero leaves the wrapper disposed.
+			// As in SetInstance, the old instance is freed, when this wrapper owns it and
+			// the new pointer differs, before the new pointer is taken. Assigning
+			// IntPtr.Zero leaves the wrapper disposed.
 			if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance=instance;
 			GC.KeepAlive(this);

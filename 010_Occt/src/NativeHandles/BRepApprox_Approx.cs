@@ -101,8 +101,8 @@ namespace NativeHandles
 						instance = (BRepApprox_Approx*)ptr;
 					}
 				}
-				// A zero value becomes null. The old instance is freed before the new pointer is
-				// stored.
+				// A zero value becomes null. The old instance is freed, when this wrapper owns
+				// it and the new pointer differs, before the new pointer is stored.
 				if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);

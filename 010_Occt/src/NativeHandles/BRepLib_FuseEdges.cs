@@ -81,8 +81,9 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 return ptr;
             }
-            // Any existing native object is deleted before the new address is stored; zero leaves
-            // the wrapper disposed.
+            // Any existing native object is deleted, when this wrapper owns it and the new
+            // pointer differs, before the new address is stored; zero leaves the wrapper
+            // disposed.
             set
             {
                 global::BRepLib_FuseEdges * intPtr = default(global::BRepLib_FuseEdges *);

@@ -78,7 +78,8 @@ namespace NativeHandles
        public unsafe IntPtr NativeInstancePtr
        {
            get { IntPtr __ret = new IntPtr(this._NativeInstance); GC.KeepAlive(this); return __ret; }
-           // Assigning a new pointer destroys the current instance first; zero stores null.
+           // Assigning a new pointer destroys the current instance first, when this wrapper owns
+           // it and the new pointer differs; zero stores null.
            set { var __dummy = value == IntPtr.Zero ? null : (global::BRepMAT2d_BisectingLocus*)value.ToPointer(); if (_DeleteOnFinalize && __dummy != _NativeInstance) DeleteInstance(); this._NativeInstance = __dummy; GC.KeepAlive(this); }
        }
        

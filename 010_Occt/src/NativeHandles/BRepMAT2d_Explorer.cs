@@ -66,7 +66,8 @@ namespace NativeHandles
        
        public unsafe void SetInstance(global::BRepMAT2d_Explorer* instance)
        {
-            // The old instance is destroyed before the new one is stored when this wrapper owns it.
+            // The old instance is destroyed before the new one is stored when this wrapper owns it
+            // and the new pointer differs.
             if (_DeleteOnFinalize && instance != this._NativeInstance) DeleteInstance();
            this._NativeInstance = instance;
        }

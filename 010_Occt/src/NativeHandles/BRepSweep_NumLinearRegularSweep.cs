@@ -51,8 +51,9 @@ namespace NativeHandles{
 				if(value == IntPtr.Zero){
 					 instance = null;
 				} else {
-					 // The previous instance is freed before the new pointer is stored, and a zero
-					 // value leaves the handle disposed.
+					 // The previous instance is freed, when this handle owns it and the new
+					 // pointer differs, before the new pointer is stored, and a zero value leaves
+					 // the handle disposed.
 					 instance = (BRepSweep_NumLinearRegularSweep*)value.ToPointer();}				if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);

@@ -82,8 +82,8 @@ namespace NativeHandles
 				{
 					sptr = (GeomInt_ParLeastSquareOfMyGradientOfTheComputeLineBezierOfWLApprox*) ptr.ToPointer();
 				}
-				// The previous object is freed before the new address is stored; zero leaves the
-				// wrapper disposed.
+				// The previous object is freed, when this wrapper owns it and the new pointer
+				// differs, before the new address is stored; zero leaves the wrapper disposed.
 				if(_DeleteOnFinalize && sptr != _NativeInstance) DeleteInstance();
 				_NativeInstance = sptr;
 				System.GC.KeepAlive(this);

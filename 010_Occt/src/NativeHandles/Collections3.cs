@@ -278,7 +278,7 @@ namespace NativeHandles
 				return __ret;
 			}
 			// A zero IntPtr stores null, which marks the wrapper disposed after the old instance
-			// is deleted.
+			// is deleted, when this wrapper owns it.
 			set
 			{
 				NativeArray1Handle* __instance = (value == IntPtr.Zero) ? null : (NativeArray1Handle*) value.ToPointer();

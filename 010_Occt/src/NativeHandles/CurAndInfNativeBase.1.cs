@@ -110,7 +110,7 @@ namespace NativeHandles
             }
             set
             {
-                // The conversion runs before the delete.
+                // The conversion runs before any delete.
                 var val = value == IntPtr.Zero ? null : (global::LProp_CurAndInf*)value.ToPointer();
                 if (_DeleteOnFinalize && val != _NativeInstance) DeleteInstance();
                 _NativeInstance = val;

@@ -54,7 +54,7 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// 切换本地实例的属性，注意该方法会先销毁本地实例
+		/// 切换本地实例的属性，注意该方法会先销毁所拥有且与新指针不同的本地实例
 		/// </summary>
 		/// <param name="instance"></param>
 		public unsafe void SetInstance(IntPatch_CurvIntSurf* instance)
@@ -75,7 +75,8 @@ namespace NativeHandles
 				System.GC.KeepAlive(this);
 				return tmp;
 			}
-			// Setting a new pointer destroys the old object first.
+			// Setting a new pointer destroys the old object first, when this wrapper owns it and the new
+			// pointer differs.
 			set
 			{
 				IntPatch_CurvIntSurf* tmp;

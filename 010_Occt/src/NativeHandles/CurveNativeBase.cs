@@ -64,7 +64,8 @@ public abstract class CurveNativeBase : IDisposable, ICloneable
 			GC.KeepAlive(this);
 			return ret;
 		}
-		// A zero value becomes null; the old instance is deleted before the new one is stored.
+		// A zero value becomes null; the old instance is deleted, when this wrapper owns it and the
+		// new pointer differs, before the new one is stored.
 		set
 		{
 			global::IntAna_Curve *ptmpInstance = (value == IntPtr.Zero) ? null : (global::IntAna_Curve*)value.ToPointer();

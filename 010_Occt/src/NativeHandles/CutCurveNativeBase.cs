@@ -132,9 +132,10 @@ namespace NativeHandles
                 {
                     ptr = (global::MAT2d_CutCurve*)value.ToPointer();
                 }
-                // Like SetInstance, this releases the old native object before adopting the new
-                // pointer. Assigning IntPtr.Zero therefore frees it and leaves the wrapper
-                // disposed.
+                // Like SetInstance, this releases the old native object, when this wrapper owns
+                // it and the new pointer differs, before adopting the new pointer. Assigning
+                // IntPtr.Zero therefore frees it, when this wrapper owns it, and leaves the
+                // wrapper disposed.
                 if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 GC.KeepAlive(this);

@@ -44,7 +44,8 @@ namespace NativeHandles {
 			}
 		}
 		/// <summary>
-		/// Constructs <see cref="global::TopOpeBRep_DSFiller"/> instance from native pointer ,this method will release native instance first.
+		/// Constructs <see cref="global::TopOpeBRep_DSFiller"/> instance from native pointer ,this method will release native instance first,
+		/// when this wrapper owns it and the new pointer differs.
 		/// </summary>
 		public unsafe void SetInstance(global::TopOpeBRep_DSFiller* instance) {
 			// The current instance is freed only when this wrapper owns it and the new pointer
@@ -74,8 +75,8 @@ namespace NativeHandles {
 				} else {
 					managed = ((global::TopOpeBRep_DSFiller*)(ptr.ToPointer()));
 				}
-				// Assigning frees the held instance first; assigning zero leaves the wrapper
-				// disposed.
+				// Assigning frees the held instance first, when this wrapper owns it and the
+				// new pointer differs; assigning zero leaves the wrapper disposed.
 				if (this._DeleteOnFinalize && managed != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = managed;
 				global::System.GC.KeepAlive(this);

@@ -54,8 +54,9 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// Releases the current object via DeleteInstance before storing the new one. The existing
-        /// DeleteOnFinalize value then applies to the new pointer.
+        /// Releases the current object via DeleteInstance, when this wrapper owns it and the new
+        /// pointer differs, before storing the new one. The existing DeleteOnFinalize value then
+        /// applies to the new pointer.
         /// </summary>
         public unsafe void SetInstance(global::Message_ExecStatus * instance)
         {

@@ -84,8 +84,9 @@ namespace NativeHandles
             {
                 // Cast to the native type.
                 global::Extrema_ExtCC2d* native_value = value == IntPtr.Zero ? null : (global::Extrema_ExtCC2d*)(void*)value;
-                // As with SetInstance, the held object is freed before the new pointer is stored.
-                // IntPtr.Zero leaves the wrapper disposed.
+                // As with SetInstance, the held object is freed, when this wrapper owns it and
+                // the new pointer differs, before the new pointer is stored. IntPtr.Zero leaves
+                // the wrapper disposed.
                 if (_DeleteOnFinalize && native_value != _NativeInstance) DeleteInstance();
                 _NativeInstance = native_value;
                 GC.KeepAlive(this);

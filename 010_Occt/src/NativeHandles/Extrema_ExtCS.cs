@@ -82,8 +82,8 @@ namespace NativeHandles
             {
                 // Cast to the native type.
                 global::Extrema_ExtCS* native_value = value == IntPtr.Zero ? null : (global::Extrema_ExtCS*)(void*)value;
-                // Frees the old object before adopting the new one. Zero leaves the wrapper in the
-                // disposed state.
+                // Frees the old object, when this wrapper owns it and the new pointer differs,
+                // before adopting the new one. Zero leaves the wrapper in the disposed state.
                 if (_DeleteOnFinalize && native_value != _NativeInstance) DeleteInstance();
                 _NativeInstance = native_value;
                 GC.KeepAlive(this);

@@ -80,8 +80,8 @@ namespace NativeHandles
             {
                 // Cast to the native type.
                 global::Extrema_ExtElC* native_value = value == IntPtr.Zero ? null : (global::Extrema_ExtElC*)(void*)value;
-                // The old object is released before replacement. IntPtr.Zero makes IsDisposed
-                // true.
+                // The old object is released, when this wrapper owns it and the new pointer
+                // differs, before replacement. IntPtr.Zero makes IsDisposed true.
                 if (_DeleteOnFinalize && native_value != _NativeInstance) DeleteInstance();
                 _NativeInstance = native_value;
                 GC.KeepAlive(this);

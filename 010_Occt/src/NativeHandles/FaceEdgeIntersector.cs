@@ -46,7 +46,8 @@ namespace NativeHandles {
 			}
 		}
 		/// <summary>
-		/// Constructs <see cref="global::TopOpeBRep_FaceEdgeIntersector"/> instance from native pointer ,this method will release native instance first.
+		/// Constructs <see cref="global::TopOpeBRep_FaceEdgeIntersector"/> instance from native pointer ,this method will release native instance first,
+		/// when this wrapper owns it and the new pointer differs.
 		/// </summary>
 		public unsafe void SetInstance(global::TopOpeBRep_FaceEdgeIntersector* instance) {
 			// The current instance is freed only when this wrapper owns it and the new pointer
@@ -76,8 +77,8 @@ namespace NativeHandles {
 				} else {
 					managed = ((global::TopOpeBRep_FaceEdgeIntersector*)(ptr.ToPointer()));
 				}
-				// Assigning a pointer frees the held instance first; assigning zero leaves the
-				// wrapper disposed.
+				// Assigning a pointer frees the held instance first, when this wrapper owns it
+				// and the new pointer differs; assigning zero leaves the wrapper disposed.
 				if (this._DeleteOnFinalize && managed != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = managed;
 				global::System.GC.KeepAlive(this);

@@ -46,7 +46,8 @@ namespace NativeHandles {
 			}
 		}
 		/// <summary>
-		/// Constructs <see cref="global::TopOpeBRep_EdgesFiller"/> instance from native pointer ,this method will release native instance first.
+		/// Constructs <see cref="global::TopOpeBRep_EdgesFiller"/> instance from native pointer ,this method will release native instance first,
+		/// when this wrapper owns it and the new pointer differs.
 		/// </summary>
 		public unsafe void SetInstance(global::TopOpeBRep_EdgesFiller* instance) {
 			// The current instance is freed only when owned and replaced; the ownership flag

@@ -119,8 +119,8 @@ namespace NativeHandles
 				// IntPtr.Zero becomes a null pointer, which leaves the wrapper in the disposed
 				// state.
 				global::DsgPrs_FilletRadiusPresentation* instance = ((!(value == IntPtr.Zero)) ? ((global::DsgPrs_FilletRadiusPresentation*)value.ToPointer()) : null);
-				// As with SetInstance, the old instance is released before the new address is
-				// stored.
+				// As with SetInstance, the old instance is released, when this wrapper owns
+				// it and the new pointer differs, before the new address is stored.
 				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);

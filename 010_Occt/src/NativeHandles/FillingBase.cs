@@ -83,7 +83,8 @@ public abstract unsafe class FillingBase : IDisposable, ICloneable
             {
                 instance = (global::BRepFill_Filling*)value.ToPointer();
             }
-            // Assigning through the property also deletes whatever instance was held before.
+            // Assigning through the property also deletes whatever instance was held before, when
+            // this wrapper owns it and the new pointer differs.
             if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
             GC.KeepAlive(this);

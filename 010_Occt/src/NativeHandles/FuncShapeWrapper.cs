@@ -73,8 +73,8 @@ namespace NativeHandles
                 GC.KeepAlive((object) this);
                 return num;
             }
-            // Zero becomes a null pointer. The old instance goes through DeleteInstance before it
-            // is replaced.
+            // Zero becomes a null pointer. The old instance goes through DeleteInstance, when
+            // this wrapper owns it and the new pointer differs, before it is replaced.
             set
             {
                 XSControl_FuncShape* instance;

@@ -142,7 +142,8 @@ namespace NativeHandles
         return __ret;
       }
 
-      // The old instance is freed before the new address is adopted.
+      // The old instance is freed, when this wrapper owns it and the new pointer differs,
+      // before the new address is adopted.
       set
       {
         global::gp_GTrsf2d* instance = To(value);

@@ -50,7 +50,8 @@ instance=null;
 else{
 instance=(TopOpeBRepDS_GapFiller*)((System.IntPtr)value_0).ToPointer();
 }
-// The old instance is deleted before the new address is stored.
+// The old instance is deleted, when this wrapper owns it and the new pointer differs, before the
+// new address is stored.
 if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 _NativeInstance=instance;
 GC.KeepAlive(this);

@@ -86,8 +86,9 @@ namespace NativeHandles
         /// <param name="instance">本机对象指针</param>
         public unsafe void SetInstance(global::GccEnt_QualifiedCirc * instance)
         {
-            // The current native object is freed before the new pointer is stored. The base
-            // DeleteInstance throws, so this works only through a subclass that overrides it.
+            // The current native object is freed, when this wrapper owns it and the new
+            // pointer differs, before the new pointer is stored. The base DeleteInstance
+            // throws, so this works only through a subclass that overrides it.
             if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
@@ -108,8 +109,9 @@ namespace NativeHandles
             }
             set
             {
-                // The incoming pointer is converted first and the old native object is freed
-                // before the new one is stored.
+                // The incoming pointer is converted first and the old native object is
+                // freed, when this wrapper owns it and the new pointer differs, before the
+                // new one is stored.
                 var val = value == IntPtr.Zero ? null : (global::GccEnt_QualifiedCirc *)value.ToPointer();
                 if (_DeleteOnFinalize && val != _NativeInstance) DeleteInstance();
                 _NativeInstance = val;

@@ -88,7 +88,8 @@ namespace NativeHandles
                 {
                     __objectPointer0 = (global::Geom2dConvert_BSplineCurveToBezierCurve*)((IntPtr)((void*)gchObjectPtr0)).ToPointer();
                 }
-                // The old native object is freed before the new address is stored.
+                // The old native object is freed, when this wrapper owns it and the new
+                // pointer differs, before the new address is stored.
                 if (_DeleteOnFinalize && __objectPointer0 != _NativeInstance) DeleteInstance();
                 _NativeInstance = __objectPointer0;
                 GC.KeepAlive(this);

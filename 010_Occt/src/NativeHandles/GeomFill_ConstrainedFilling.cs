@@ -110,7 +110,8 @@ Uninitialized,
 		}
 
 		/// <summary>
-		/// Delete old underlying instance and set new one
+		/// Delete old underlying instance, when this wrapper owns it and the new pointer differs, and
+		/// set new one
 		/// </summary>
 		public void SetInstance(GeomFill_ConstrainedFilling* instance)
 		{

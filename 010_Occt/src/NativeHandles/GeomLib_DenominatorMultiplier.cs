@@ -77,8 +77,9 @@ namespace NativeHandles {
                 else {
                     p = (GeomLib_DenominatorMultiplier*)(v.ToPointer());
                 }
-                // As in SetInstance, the current object is freed before the new pointer is stored.
-                // Assigning IntPtr.Zero therefore frees it and leaves the wrapper disposed.
+                // As in SetInstance, the current object is freed, when this wrapper owns it and
+                // the new pointer differs, before the new pointer is stored. Assigning IntPtr.Zero
+                // therefore frees it, when this wrapper owns it, and leaves the wrapper disposed.
                 if (_DeleteOnFinalize && p != _NativeInstance) DeleteInstance();
                 _NativeInstance = p;
                 GC.KeepAlive(this);

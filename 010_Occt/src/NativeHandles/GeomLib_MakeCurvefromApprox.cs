@@ -66,7 +66,8 @@ namespace NativeHandles {
                 else {
                     p = (GeomLib_MakeCurvefromApprox*)(v.ToPointer());
                 }
-                // Writing zero releases the object and marks the wrapper as disposed.
+                // Writing zero releases the object, when this wrapper owns it, and marks the
+                // wrapper as disposed.
                 if (_DeleteOnFinalize && p != _NativeInstance) DeleteInstance();
                 _NativeInstance = p;
                 GC.KeepAlive(this);

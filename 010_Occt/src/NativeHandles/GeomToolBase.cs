@@ -54,8 +54,9 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// The old object is passed to DeleteInstance before being replaced. The new pointer
-        /// inherits the current DeleteOnFinalize value.
+        /// The old object is passed to DeleteInstance, when this wrapper owns it and the new
+        /// pointer differs, before being replaced. The new pointer inherits the current
+        /// DeleteOnFinalize value.
         /// </summary>
         public unsafe void SetInstance(global::BRepMesh_GeomTool * instance)
         {

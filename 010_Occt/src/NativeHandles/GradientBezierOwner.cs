@@ -83,8 +83,9 @@ namespace NativeHandles
 				{
 					sptr = (GeomInt_ParameterAndOrientation*) ptr.ToPointer();
 				}
-				// Like SetInstance, this frees the current native object before taking the new
-				// pointer; a zero value leaves the wrapper disposed.
+				// Like SetInstance, this frees the current native object, when this wrapper
+				// owns it and the new pointer differs, before taking the new pointer; a zero
+				// value leaves the wrapper disposed.
 				if(_DeleteOnFinalize && sptr != _NativeInstance) DeleteInstance();
 				_NativeInstance = sptr;
 				System.GC.KeepAlive(this);

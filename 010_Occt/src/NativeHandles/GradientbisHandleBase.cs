@@ -80,7 +80,8 @@ public abstract unsafe class GradientbisHandleBase : IDisposable, ICloneable
             {
                 instance = (global::GeomInt_MyGradientbisOfTheComputeLineOfWLApprox*)value.ToPointer();
             }
-            // The previous native object is released before the new address takes its place.
+            // The previous native object is released, when this wrapper owns it and the new
+            // pointer differs, before the new address takes its place.
             if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
             GC.KeepAlive(this);

@@ -75,8 +75,8 @@ namespace NativeHandles
             set
             {
                 global::Graphic3d_GraduatedTrihedron* instance = value == IntPtr.Zero ? null : (global::Graphic3d_GraduatedTrihedron*)value.ToPointer();
-                // Like SetInstance, the previous instance is deleted before the new pointer is
-                // stored.
+                // Like SetInstance, the previous instance is deleted, when this wrapper owns
+                // it and the new pointer differs, before the new pointer is stored.
                 if (_DeleteOnFinalize && _NativeInstance != instance)
                     DeleteInstance();
                 _NativeInstance = instance;

@@ -55,8 +55,8 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Releases the current instance before adopting the new one. The ownership flag is not
-        /// changed.
+        /// Releases the current instance, when this wrapper owns it and the new pointer
+        /// differs, before adopting the new one. The ownership flag is not changed.
         /// </summary>
         public unsafe void SetInstance([In] global::HLRAlgo_Interference* instance)
         {

@@ -50,7 +50,8 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Releases the current projector before storing the new pointer.
+        /// Releases the current projector, when this wrapper owns it and the new pointer
+        /// differs, before storing the new pointer.
         /// </summary>
         public unsafe void SetInstance([In] global::HLRAlgo_Projector* instance)
         {

@@ -50,7 +50,8 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Releases the current edge data before adopting the new pointer.
+        /// Releases the current edge data, when this wrapper owns it and the new pointer differs,
+        /// before adopting the new pointer.
         /// </summary>
         public unsafe void SetInstance([In] global::HLRBRep_EdgeData* instance)
         {

@@ -92,8 +92,8 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 return result;
             }
-            // Converts IntPtr.Zero to null, then frees the old native object before taking the new
-            // pointer.
+            // Converts IntPtr.Zero to null, then frees the old native object, when this wrapper
+            // owns it and the new pointer differs, before taking the new pointer.
             set
             {
                 AppDef_Compute* temp = value == IntPtr.Zero ? null : (AppDef_Compute*)value.ToPointer();

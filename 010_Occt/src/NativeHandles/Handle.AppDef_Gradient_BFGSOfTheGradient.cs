@@ -61,8 +61,8 @@ namespace NativeHandles
         public unsafe void SetInstance(AppDef_Gradient_BFGSOfTheGradient* instance)
         {
 
-            // Frees the current native object before storing the new pointer; _DeleteOnFinalize
-            // keeps its old value.
+            // Frees the current native object, when this wrapper owns it and the new pointer
+            // differs, before storing the new pointer; _DeleteOnFinalize keeps its old value.
             if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
@@ -87,8 +87,8 @@ namespace NativeHandles
             }
             set
             {
-                // IntPtr.Zero becomes null; the old native object is freed before the new pointer
-                // is stored.
+                // IntPtr.Zero becomes null; the old native object is freed, when this wrapper
+                // owns it and the new pointer differs, before the new pointer is stored.
                 AppDef_Gradient_BFGSOfTheGradient* temp = value == IntPtr.Zero ? null : (AppDef_Gradient_BFGSOfTheGradient*)value.ToPointer();
                 if (_DeleteOnFinalize && temp != _NativeInstance) DeleteInstance();
                 _NativeInstance = temp;

@@ -87,8 +87,8 @@ namespace NativeHandles
             }
             set
             {
-                // IntPtr.Zero becomes null; the old native object is freed before the new pointer
-                // is stored.
+                // IntPtr.Zero becomes null; the old native object is freed, when this wrapper
+                // owns it and the new pointer differs, before the new pointer is stored.
                 AppDef_LinearCriteria* temp = value == IntPtr.Zero ? null : (AppDef_LinearCriteria*)value.ToPointer();
                 if (_DeleteOnFinalize && temp != _NativeInstance) DeleteInstance();
                 _NativeInstance = temp;

@@ -839,7 +839,8 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Releases the current string before storing the new one.
+        /// Releases the current string, when this wrapper owns it and the new pointer differs,
+        /// before storing the new one.
         /// </summary>
         public unsafe void SetInstance(global::TCollection_ExtendedString* instance)
         {

@@ -53,7 +53,8 @@ namespace NativeHandles
 
         public unsafe void SetInstance(BRepAlgo_Image* instance)
         {
-            // Any currently held image is freed before the new pointer is taken.
+            // Any currently held image is freed, when this wrapper owns it and the new pointer
+            // differs, before the new pointer is taken.
             if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
@@ -78,7 +79,8 @@ namespace NativeHandles
                     _temp = ((BRepAlgo_Image*)0);
                 else
                     _temp = (BRepAlgo_Image*)value.ToPointer();
-                // The old image is freed before the new address is stored.
+                // The old image is freed, when this wrapper owns it and the new pointer differs,
+                // before the new address is stored.
                 if (_DeleteOnFinalize && _temp != _NativeInstance) DeleteInstance();
                 _NativeInstance = _temp;
                 GC.KeepAlive(this);

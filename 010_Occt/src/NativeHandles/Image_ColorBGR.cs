@@ -34,8 +34,8 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Releases the existing pointer via DeleteInstance first. DeleteOnFinalize keeps its
-		/// value.
+		/// Releases the existing pointer via DeleteInstance first, when this wrapper owns it
+		/// and the new pointer differs. DeleteOnFinalize keeps its value.
 		/// </summary>
 		public unsafe void SetInstance(Image_ColorBGR* instance)
 		{
@@ -67,7 +67,7 @@ namespace NativeHandles
 				{
 					ptr = (Image_ColorBGR*)value.ToPointer();
 				}
-				// Release precedes the store.
+				// Any release precedes the store.
 				if (this._DeleteOnFinalize && ptr != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = ptr;
 				GC.KeepAlive(this);

@@ -34,8 +34,8 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// The old pointer goes through DeleteInstance before the new one is stored. The ownership
-		/// flag is left unchanged.
+		/// The old pointer goes through DeleteInstance, when this wrapper owns it and the new
+		/// pointer differs, before the new one is stored. The ownership flag is left unchanged.
 		/// </summary>
 		public unsafe void SetInstance(Image_ColorBGR32* instance)
 		{

@@ -34,8 +34,8 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Runs DeleteInstance on the current pointer, then stores the new one. It does not alter
-		/// DeleteOnFinalize.
+		/// Runs DeleteInstance on the current pointer, when this wrapper owns it and the new
+		/// pointer differs, then stores the new one. It does not alter DeleteOnFinalize.
 		/// </summary>
 		public unsafe void SetInstance(Image_ColorBGRA* instance)
 		{
@@ -67,7 +67,7 @@ namespace NativeHandles
 				{
 					ptr = (Image_ColorBGRA*)value.ToPointer();
 				}
-				// Freeing comes before storing.
+				// Any freeing comes before storing.
 				if (this._DeleteOnFinalize && ptr != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = ptr;
 				GC.KeepAlive(this);

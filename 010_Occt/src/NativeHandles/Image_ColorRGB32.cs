@@ -35,8 +35,9 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Releases the current pointer through DeleteInstance before storing the new one. It
-		/// leaves DeleteOnFinalize as it is.
+		/// Releases the current pointer through DeleteInstance, when this wrapper owns it and
+		/// the new pointer differs, before storing the new one. It leaves DeleteOnFinalize as
+		/// it is.
 		/// </summary>
 		public unsafe void SetInstance(Image_ColorRGB32* instance)
 		{

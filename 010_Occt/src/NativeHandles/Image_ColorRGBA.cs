@@ -34,8 +34,8 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Calls DeleteInstance on the current pointer before the swap. The ownership flag is
-		/// untouched.
+		/// Calls DeleteInstance on the current pointer, when this wrapper owns it and the new
+		/// pointer differs, before the swap. The ownership flag is untouched.
 		/// </summary>
 		public unsafe void SetInstance(Image_ColorRGBA* instance)
 		{
@@ -67,8 +67,8 @@ namespace NativeHandles
 				{
 					ptr = (Image_ColorRGBA*)value.ToPointer();
 				}
-				// The release happens first, so passing the current address stores a pointer that
-				// has just been freed.
+				// The release happens first, only when this wrapper owns it and the new pointer
+				// differs, so passing the current address frees nothing.
 				if (this._DeleteOnFinalize && ptr != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = ptr;
 				GC.KeepAlive(this);

@@ -64,7 +64,8 @@ public abstract class Int3PlnNativeBase : IDisposable, ICloneable
 			GC.KeepAlive(this);
 			return ret;
 		}
-		// A zero value becomes null; the previous instance is deleted first.
+		// A zero value becomes null; the previous instance is deleted first, when this
+		// wrapper owns it and the new pointer differs.
 		set
 		{
 			global::IntAna_Int3Pln *ptmpInstance = (value == IntPtr.Zero) ? null : (global::IntAna_Int3Pln*)value.ToPointer();

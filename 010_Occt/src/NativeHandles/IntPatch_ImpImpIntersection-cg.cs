@@ -93,7 +93,7 @@ namespace NativeHandles
             set
             {
                 // A zero handle stores null, leaving the wrapper in the disposed state after the
-                // old object is freed.
+                // old object is freed, when this handle owns it.
                 var instance = (value == IntPtr.Zero) ? null : (IntPatch_ImpImpIntersection*)value.ToPointer();
                 // The old object is deleted before the replacement is stored, only when this
                 // wrapper owns it and the new pointer differs.

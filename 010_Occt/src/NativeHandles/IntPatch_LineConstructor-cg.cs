@@ -92,7 +92,7 @@ namespace NativeHandles
             set
             {
                 // A zero handle stores null, leaving the wrapper in the disposed state after the
-                // old object is freed.
+                // old object is freed, when this handle owns it.
                 var instance = (value == IntPtr.Zero) ? null : (IntPatch_LineConstructor*)value.ToPointer();
                 if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;

@@ -74,8 +74,9 @@ namespace NativeHandles
                 return val;
 
             }
-            // Assigning a value deletes the old object first. IntPtr.Zero leaves the wrapper
-            // empty, and IsDisposed becomes true.
+            // Assigning a value deletes the old object first, when this wrapper owns it and
+            // the new pointer differs. IntPtr.Zero leaves the wrapper empty, and IsDisposed
+            // becomes true.
             set
             {
                 var p = (value == IntPtr.Zero) ? null : (IntPatch_SpecialPoints*)value.ToPointer();

@@ -72,8 +72,8 @@ namespace NativeHandles
                 return val;
 
             }
-            // The old object is deleted before the new pointer is stored. Zero leaves the wrapper
-            // in the disposed state.
+            // The old object is deleted, when this wrapper owns it and the new pointer differs,
+            // before the new pointer is stored. Zero leaves the wrapper in the disposed state.
             set
             {
                 var p = (value == IntPtr.Zero) ? null : (IntPatch_TheIWalking*)value.ToPointer();

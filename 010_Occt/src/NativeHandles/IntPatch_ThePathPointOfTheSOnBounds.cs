@@ -71,7 +71,8 @@ namespace NativeHandles
                 return val;
 
             }
-            // Deletes the old object before assigning. A zero value empties the wrapper.
+            // Deletes the old object, when this wrapper owns it and the new pointer differs, before
+            // assigning. A zero value empties the wrapper.
             set
             {
                 var p = (value == IntPtr.Zero) ? null : (IntPatch_ThePathPointOfTheSOnBounds*)value.ToPointer();

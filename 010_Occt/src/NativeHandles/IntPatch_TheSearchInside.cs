@@ -70,7 +70,8 @@ namespace NativeHandles
                 return val;
 
             }
-            // Setting a value deletes the previous object first. Zero leaves the wrapper disposed.
+            // Setting a value deletes the previous object first, when this wrapper owns it and the
+            // new pointer differs. Zero leaves the wrapper disposed.
             set
             {
                 var p = (value == IntPtr.Zero) ? null : (IntPatch_TheSearchInside*)value.ToPointer();

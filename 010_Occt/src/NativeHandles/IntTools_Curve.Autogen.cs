@@ -76,7 +76,8 @@ namespace NativeHandles
                     ptr = null;
                 else
                     ptr = (IntTools_Curve*)pointer.ToPointer();
-                // The previous curve is deleted before the new pointer is stored.
+                // The previous curve is deleted, when this wrapper owns it and
+                // the new pointer differs, before the new pointer is stored.
                 if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 GC.KeepAlive(this);

@@ -74,8 +74,9 @@ namespace NativeHandles
 				GC.KeepAlive(this);
 				return result;
 			}
-			// Zero becomes null, which leaves the wrapper disposed. The old instance is deleted
-			// before the new one is stored.
+			// Zero becomes null, which leaves the wrapper disposed. The old instance is
+			// deleted, when this wrapper owns it and the new pointer differs, before the new
+			// one is stored.
 			set
 			{
 				IntTools_FaceFace* newInstancePtr;

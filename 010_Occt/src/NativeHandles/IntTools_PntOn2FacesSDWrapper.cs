@@ -72,8 +72,9 @@ namespace NativeHandles
 				GC.KeepAlive(this);
 				return result;
 			}
-			// Zero stores null, which leaves the wrapper disposed. The old point is destroyed
-			// before the new pointer is stored.
+			// Zero stores null, which leaves the wrapper disposed. The old point is
+			// destroyed, when this wrapper owns it and the new pointer differs, before the
+			// new pointer is stored.
 			set
 			{
 				IntTools_PntOn2Faces* newInstancePtr;

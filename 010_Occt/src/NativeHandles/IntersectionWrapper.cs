@@ -59,8 +59,8 @@ namespace NativeHandles
 				GC.KeepAlive(this);
 				return intPtr;
 			}
-			// The old pointer is deleted before the new one is stored. Zero leaves the wrapper
-			// released.
+			// The old pointer is deleted, when this wrapper owns it and the new pointer
+			// differs, before the new one is stored. Zero leaves the wrapper released.
 			set
 			{
 				if (_DeleteOnFinalize && value.ToPointer() != _NativeInstance) DeleteInstance();

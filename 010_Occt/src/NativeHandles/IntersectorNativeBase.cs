@@ -41,7 +41,7 @@ namespace NativeHandles
 
                 // The object held before is released first through the subclass, only
                 // when this wrapper owns it and the new pointer differs. Assigning zero
-                // only releases.
+                // only releases an owned object.
                 if (_DeleteOnFinalize && ptrImpl != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptrImpl;
                 GC.KeepAlive(this);

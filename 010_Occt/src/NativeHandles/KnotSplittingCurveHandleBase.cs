@@ -79,7 +79,7 @@ public unsafe abstract class KnotSplittingCurveHandleBase : object, IDisposable,
 			} else {
 				instance=(GeomConvert_BSplineCurveKnotSplitting*)intPtr.ToPointer();
 			}
-			// Freeing comes before storing. Assigning zero leaves the wrapper disposed.
+			// Any freeing comes before storing. Assigning zero leaves the wrapper disposed.
 			if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance=instance;
 			GC.KeepAlive(this);

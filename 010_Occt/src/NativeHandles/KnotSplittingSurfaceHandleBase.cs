@@ -78,8 +78,8 @@ public unsafe abstract class KnotSplittingSurfaceHandleBase : object, IDisposabl
 			} else {
 				instance=(GeomConvert_BSplineSurfaceKnotSplitting*)intPtr.ToPointer();
 			}
-			// The old instance is freed before the new one is stored. Zero leaves the wrapper
-			// disposed.
+			// The old instance is freed, when this wrapper owns it and the new pointer
+			// differs, before the new one is stored. Zero leaves the wrapper disposed.
 			if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance=instance;
 			GC.KeepAlive(this);

@@ -68,7 +68,7 @@ namespace NativeHandles
             set
             {
                 LProp3d_CLProps* instance = value == IntPtr.Zero ? null : (LProp3d_CLProps*)value.ToPointer();
-                // The deletion happens before the store.
+                // Any deletion happens before the store.
                 if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);

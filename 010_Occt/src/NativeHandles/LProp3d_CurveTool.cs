@@ -67,7 +67,8 @@ namespace NativeHandles
             set
             {
                 LProp3d_CurveTool* instance = value == IntPtr.Zero ? null : (LProp3d_CurveTool*)value.ToPointer();
-                // Zero becomes null. The old object is deleted before the new pointer replaces it.
+                // Zero becomes null. The old object is deleted, when this wrapper owns it and the
+                // new pointer differs, before the new pointer replaces it.
                 if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);

@@ -81,8 +81,8 @@ namespace NativeHandles
 				{
 					sptr = (GeomInt_ParLeastSquareOfMyGradientbisOfTheComputeLineOfWLApprox*) ptr.ToPointer();
 				}
-				// Assigning a pointer frees the previous one first; assigning zero leaves the
-				// wrapper disposed.
+				// Assigning a pointer frees the previous one first, when this wrapper owns it
+				// and the new pointer differs; assigning zero leaves the wrapper disposed.
 				if(_DeleteOnFinalize && sptr != _NativeInstance) DeleteInstance();
 				_NativeInstance = sptr;
 				System.GC.KeepAlive(this);

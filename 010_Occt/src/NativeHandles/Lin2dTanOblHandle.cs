@@ -88,8 +88,8 @@ namespace NativeHandles
 				{
 					instance = null;
 				}
-				// The old instance is released through DeleteInstance before replacement, owned or
-				// not.
+				// The old instance is released through DeleteInstance before replacement, when
+				// this wrapper owns it and the new pointer differs.
 				if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = instance;
 				GC.KeepAlive(this);

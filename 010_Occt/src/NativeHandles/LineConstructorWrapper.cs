@@ -59,7 +59,8 @@ namespace NativeHandles
 				GC.KeepAlive(this);
 				return intPtr;
 			}
-			// The current pointer is deleted first. IntPtr.Zero leaves the wrapper released.
+			// The current pointer is deleted first, when this wrapper owns it and the new pointer
+			// differs. IntPtr.Zero leaves the wrapper released.
 			set
 			{
 				if (_DeleteOnFinalize && value.ToPointer() != _NativeInstance) DeleteInstance();

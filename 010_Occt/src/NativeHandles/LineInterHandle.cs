@@ -76,7 +76,8 @@ namespace NativeHandles
             }
             set
             {
-                // Assigning IntPtr.Zero frees the current object and leaves the handle disposed.
+                // Assigning IntPtr.Zero frees the current object, when this handle owns it, and
+                // leaves the handle disposed.
                 TopOpeBRep_LineInter* instance = value == IntPtr.Zero ? null : (TopOpeBRep_LineInter*)value.ToPointer();
                 if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;

@@ -70,8 +70,9 @@ namespace NativeHandles
             {
                 var ptr = value;
                 var __ptr = ptr == IntPtr.Zero ? (global::GeomFill_LocFunction*)null : (global::GeomFill_LocFunction*)ptr.ToPointer();
-                // The old instance is deleted before the new pointer is stored; assigning zero
-                // just releases it.
+                // The old instance is deleted, when this wrapper owns it and the new pointer
+                // differs, before the new pointer is stored; assigning zero just releases it,
+                // when this wrapper owns it.
                 if (_DeleteOnFinalize && __ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = __ptr;
                 GC.KeepAlive(this);

@@ -792,7 +792,8 @@ public abstract class GeneratorNative: System.IDisposable, System.ICloneable
             } else {
                 __value = (LocOpe_Generator*)value.ToPointer();
             }
-            // The held generator is released before the replacement is stored.
+            // The held generator is released, when this wrapper owns it and the new pointer
+            // differs, before the replacement is stored.
             if (_DeleteOnFinalize && __value != _NativeInstance) DeleteInstance();
             _NativeInstance = __value;
             GC.KeepAlive(this);

@@ -93,7 +93,8 @@ namespace NativeHandles
             {
                 System.IntPtr intPtr = value;
                 LocOpe_PntFace* temp;
-                // A zero value leaves the wrapper empty. Any previous object is still freed first.
+                // A zero value leaves the wrapper empty. Any previous object is still freed first,
+                // when this wrapper owns it and the new pointer differs.
                 if ((intPtr == System.IntPtr.Zero))
                 {
                     temp = ((LocOpe_PntFace*)(0));
@@ -102,8 +103,9 @@ namespace NativeHandles
                 {
                     temp = ((LocOpe_PntFace*)(intPtr.ToPointer()));
                 }
-                // The old native object is freed before the new pointer is stored. The assigned
-                // pointer gets the ownership flag the wrapper already has.
+                // The old native object is freed, when this wrapper owns it and the new pointer
+                // differs, before the new pointer is stored. The assigned pointer gets the
+                // ownership flag the wrapper already has.
                 if (this._DeleteOnFinalize && temp != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = temp;
                 System.GC.KeepAlive(this);

@@ -91,7 +91,8 @@ namespace NativeHandles
             {
                 System.IntPtr intPtr = value;
                 LocOpe_Revol* temp;
-                // A zero value leaves the wrapper empty. Any previous object is still freed first.
+                // A zero value leaves the wrapper empty. Any previous object is still freed first,
+                // when this wrapper owns it and the new pointer differs.
                 if ((intPtr == System.IntPtr.Zero))
                 {
                     temp = ((LocOpe_Revol*)(0));
@@ -100,8 +101,9 @@ namespace NativeHandles
                 {
                     temp = ((LocOpe_Revol*)(intPtr.ToPointer()));
                 }
-                // The old native object is freed before the new pointer is stored. The new pointer
-                // keeps the existing ownership flag.
+                // The old native object is freed, when this wrapper owns it and the new pointer
+                // differs, before the new pointer is stored. The new pointer keeps the existing
+                // ownership flag.
                 if (this._DeleteOnFinalize && temp != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = temp;
                 System.GC.KeepAlive(this);

@@ -69,7 +69,7 @@ namespace NativeHandles
             set
             {
                 // A zero value becomes a null pointer, which leaves the wrapper disposed after the
-                // old instance is deleted.
+                // old instance is deleted, when this wrapper owns it.
                 LocOpe_SplitShape* instance = value == IntPtr.Zero ? null : (LocOpe_SplitShape*)value.ToPointer();
                 if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;

@@ -47,7 +47,8 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Frees the old instance, owned or not, before taking the new pointer.
+        /// Frees the old instance, when this wrapper owns it and the new pointer differs, before
+        /// taking the new pointer.
         /// </summary>
         public void SetInstance(Standard_CLocaleSentry* instance)
         {
@@ -67,8 +68,8 @@ namespace NativeHandles
             }
             set
             {
-                // Zero maps to null; the previous instance is freed before the new pointer is
-                // stored.
+                // Zero maps to null; the previous instance is freed, when this wrapper owns
+                // it and the new pointer differs, before the new pointer is stored.
                 Standard_CLocaleSentry* v = value == System.IntPtr.Zero ? null : (Standard_CLocaleSentry*)value.ToPointer();
                 if (_DeleteOnFinalize && v != _NativeInstance) DeleteInstance();
                 _NativeInstance = v;

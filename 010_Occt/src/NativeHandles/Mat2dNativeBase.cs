@@ -129,8 +129,9 @@ namespace NativeHandles
                 {
                     ptr = (global::MAT2d_Mat2d*)value.ToPointer();
                 }
-                // The old native object is released before the new pointer is stored. Assigning
-                // IntPtr.Zero frees it and leaves the wrapper disposed.
+                // The old native object is released, when this wrapper owns it and the new
+                // pointer differs, before the new pointer is stored. Assigning IntPtr.Zero
+                // frees it, when this wrapper owns it, and leaves the wrapper disposed.
                 if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 GC.KeepAlive(this);

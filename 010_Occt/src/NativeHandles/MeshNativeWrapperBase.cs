@@ -97,7 +97,8 @@ namespace NativeHandles
                 return ret;
             }
 
-            // Assigning the pointer deletes the previous converter first.
+            // Assigning the pointer deletes the previous converter first, when this wrapper owns
+            // it and the new pointer differs.
             set
             {
                 RWMesh_CoordinateSystemConverter* p;

@@ -127,8 +127,9 @@ namespace NativeHandles
                 {
                     ptr = (global::MAT2d_MiniPath*)value.ToPointer();
                 }
-                // Releases the old object before storing the new pointer. Assigning IntPtr.Zero
-                // frees it and leaves the wrapper disposed.
+                // Releases the old object, when this wrapper owns it and the new pointer
+                // differs, before storing the new pointer. Assigning IntPtr.Zero frees it, when
+                // this wrapper owns it, and leaves the wrapper disposed.
                 if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 GC.KeepAlive(this);

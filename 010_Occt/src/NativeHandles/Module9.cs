@@ -75,7 +75,7 @@ namespace NativeHandles
 			set
 			{
 				// A zero IntPtr becomes null, which leaves the wrapper in the disposed state after
-				// the old instance is freed.
+				// the old instance is freed, when this wrapper owns it.
 				global::BRepFill_SectionPlacement* instance = value == IntPtr.Zero
 					? null
 					: (global::BRepFill_SectionPlacement*)value.ToPointer();

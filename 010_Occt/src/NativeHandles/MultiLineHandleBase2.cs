@@ -78,7 +78,7 @@ namespace NativeHandles
                     ptr = null;
                 else
                     ptr = (GeomInt_TheMultiLineOfWLApprox*)intPtr.ToPointer();
-                // Deletion happens before assignment.
+                // Any deletion happens before assignment.
                 if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 GC.KeepAlive(this);

@@ -83,7 +83,8 @@ namespace NativeHandles {
                 }
                 // Whatever pointer is currently held is freed before the new one is stored, only
                 // when this wrapper owns it and the new pointer differs. Setting IntPtr.Zero
-                // therefore frees the object and leaves the wrapper disposed.
+                // therefore frees the object, when this wrapper owns it, and leaves the wrapper
+                // disposed.
                 if (_DeleteOnFinalize && _nativeInstance != _NativeInstance) DeleteInstance();
                 _NativeInstance = _nativeInstance;
                 GC.KeepAlive(this);

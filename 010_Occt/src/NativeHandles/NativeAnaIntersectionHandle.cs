@@ -83,7 +83,8 @@ namespace NativeHandles
 					ptr = (IntAna2d_AnaIntersection*) 0;
 				else
 					ptr = (IntAna2d_AnaIntersection*) value;
-				// The old object is deleted first; assigning zero frees and clears it.
+				// The old object is deleted first, when this wrapper owns it and the new pointer
+				// differs; assigning zero frees and clears it, when this wrapper owns it.
 				if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
 				_NativeInstance = ptr;
 				GC.KeepAlive(this);

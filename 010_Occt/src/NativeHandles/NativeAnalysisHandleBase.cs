@@ -64,8 +64,8 @@ namespace NativeHandles
         }
     
         /// <summary>
-        /// Changes the underlying native instance for this object. Note that calling this method on an object that already
-        /// has an instance will delete the current instance before assigning the new one.
+        /// Changes the underlying native instance for this object. Note that calling this method on an object that owns an
+        /// instance other than the new one will delete the current instance before assigning the new one.
         /// </summary>
         /// <param name="instance"></param>
         public unsafe void SetInstance(global::ExprIntrp_Analysis* instance)
@@ -90,7 +90,8 @@ namespace NativeHandles
             set
             {
                 global::ExprIntrp_Analysis* ptr = (value == IntPtr.Zero) ? null : (global::ExprIntrp_Analysis*)value.ToPointer();
-                // The previous instance is freed before the new pointer is stored.
+                // The previous instance is freed, when this wrapper owns it and the new pointer differs, before the new
+                // pointer is stored.
                 if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 GC.KeepAlive(this);

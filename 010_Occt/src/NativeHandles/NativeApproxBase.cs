@@ -103,8 +103,9 @@ namespace NativeHandles
                     ptr = (AdvApprox_ApproxAFunction*)value.ToPointer();
                 }
 
-                // The old native object is deleted before the new pointer is stored; zero leaves
-                // the wrapper empty.
+                // The old native object is deleted, when this wrapper owns it and the new
+                // pointer differs, before the new pointer is stored; zero leaves the wrapper
+                // empty.
                 if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
 

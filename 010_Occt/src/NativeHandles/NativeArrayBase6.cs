@@ -83,7 +83,8 @@ namespace NativeHandles
                 {
                     pointer = (XyzArray2Native*)((void*)ptr);
                 }
-                // Assigning a pointer deletes the current native object first, whoever owns it.
+                // Assigning a pointer deletes the current native object first, when this
+                // wrapper owns it and the new pointer differs.
                 if (this._DeleteOnFinalize && pointer != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = pointer;
                 GC.KeepAlive(this);

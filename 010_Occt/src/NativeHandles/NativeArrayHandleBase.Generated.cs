@@ -99,8 +99,8 @@ namespace NativeHandles {
                 {
                     ptr = ((global::NativePinpointArray*)(val.ToPointer()));
                 }
-                // Setting the pointer deletes the previous native array first, as SetInstance
-                // does.
+                // Setting the pointer deletes the previous native array first, when this
+                // wrapper owns it and the new pointer differs, as SetInstance does.
                 if (_DeleteOnFinalize && ptr!=_NativeInstance) DeleteInstance();
                 this._NativeInstance = ptr;
                 GC.KeepAlive(this);

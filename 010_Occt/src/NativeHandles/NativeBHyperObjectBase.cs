@@ -112,8 +112,9 @@ namespace NativeHandles
             }
             set
             {
-                // The incoming pointer is converted first and the old native object is freed
-                // before the new one is stored.
+                // The incoming pointer is converted first and the old native object is
+                // freed, when this wrapper owns it and the new pointer differs, before the
+                // new one is stored.
                 var val = value == IntPtr.Zero ? null : (global::GccInt_BHyper *)value.ToPointer();
                 if (_DeleteOnFinalize && val != _NativeInstance) DeleteInstance();
                 _NativeInstance = val;

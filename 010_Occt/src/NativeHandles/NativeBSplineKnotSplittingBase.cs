@@ -65,7 +65,8 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The current native object goes through DeleteInstance before the new pointer is stored.
+        /// The current native object goes through DeleteInstance, when this wrapper owns it and the
+        /// new pointer differs, before the new pointer is stored.
         /// </summary>
         public void SetInstance(Law_BSplineKnotSplitting* instance)
         {

@@ -71,8 +71,9 @@ namespace NativeHandles
             {
                 return new IntPtr(_NativeInstance);
             }
-            // A zero value stores null. In every case the old instance is passed to DeleteInstance
-            // before the new pointer is kept.
+            // A zero value stores null. When this wrapper owns the old instance and the new
+            // pointer differs, the old instance is passed to DeleteInstance before the new pointer
+            // is kept.
             set
             {
                 global::BRepApprox_ParLeastSquareOfMyGradientOfTheComputeLineBezierOfApprox* instance;

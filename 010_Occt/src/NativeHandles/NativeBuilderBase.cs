@@ -79,8 +79,8 @@ namespace NativeHandles
                 return intPtr;
             }
 
-            // Setting the pointer deletes the current native builder first; IntPtr.Zero leaves the
-            // wrapper disposed.
+            // Setting the pointer deletes the current native builder first, when this wrapper owns
+            // it and the new pointer differs; IntPtr.Zero leaves the wrapper disposed.
             set
             {
                 global::BRepPrim_Builder* instance;

@@ -78,7 +78,8 @@ namespace NativeHandles
             set
             {
                 DsgPrs_Chamf2dPresentation* val = (DsgPrs_Chamf2dPresentation*) value.ToPointer();
-                // Frees the existing presentation before taking the new pointer.
+                // Frees the existing presentation, when this wrapper owns it and the new
+                // pointer differs, before taking the new pointer.
                 if (_DeleteOnFinalize && val != _NativeInstance) DeleteInstance();
                 _NativeInstance = val;
                 GC.KeepAlive( this );

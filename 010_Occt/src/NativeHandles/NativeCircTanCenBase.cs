@@ -127,7 +127,8 @@ namespace NativeHandles
     				else
     					tempptr = (Geom2dGcc_Circ2dTanCen*)ptr.ToPointer();
     			}
-    			// The previous native object is released before the new address replaces it.
+    			// The previous native object is released, when this wrapper owns it and the new pointer
+    			// differs, before the new address replaces it.
     			if (this._DeleteOnFinalize && tempptr != this._NativeInstance) this.DeleteInstance();
     			this._NativeInstance = tempptr;
     			// Prevent this from getting garbage collected

@@ -122,7 +122,8 @@ namespace NativeHandles
     				else
     					tempptr = (Geom2dGcc_Circ2dTanCenGeo*)ptr.ToPointer();
     			}
-    			// The previous native object is released before the new address is taken.
+    			// The previous native object is released, when this wrapper owns it and the new pointer
+    			// differs, before the new address is taken.
     			if (this._DeleteOnFinalize && tempptr != this._NativeInstance) this.DeleteInstance();
     			this._NativeInstance = tempptr;
     			// Prevent this from getting garbage collected

@@ -121,7 +121,8 @@ namespace NativeHandles
     				else
     					tempptr = (Geom2dGcc_Circ2dTanOnRad*)ptr.ToPointer();
     			}
-    			// The old native object is released before the new address is stored.
+    			// The old native object is released, when this wrapper owns it and the new pointer
+    			// differs, before the new address is stored.
     			if (this._DeleteOnFinalize && tempptr != this._NativeInstance) this.DeleteInstance();
     			this._NativeInstance = tempptr;
     			// Prevent this from getting garbage collected

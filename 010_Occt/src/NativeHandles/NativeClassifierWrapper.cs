@@ -44,7 +44,7 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// 如果已经存在实例，会销毁原来的实例占用的内存
+        /// 如果已经存在所拥有且与新指针不同的实例，会销毁原来的实例占用的内存
         /// </summary>
         /// <param name="instance"></param>
         public unsafe void SetInstance(BRepClass3d_SClassifier* instance)
@@ -72,7 +72,8 @@ namespace NativeHandles
                     ? default(BRepClass3d_SClassifier*)
                     : (BRepClass3d_SClassifier*)value.ToPointer();
 
-                // The old native object is freed even when the new value is IntPtr.Zero.
+                // The old native object is freed, when this wrapper owns it and the new pointer
+                // differs, even when the new value is IntPtr.Zero.
                 if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();
 
                 _NativeInstance = native;

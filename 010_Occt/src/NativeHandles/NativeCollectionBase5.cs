@@ -70,8 +70,8 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 return ret;
             }
-            // Replacing the pointer frees the previous array first; Zero leaves the wrapper
-            // disposed.
+            // Replacing the pointer frees the previous array first, when this wrapper owns
+            // it and the new pointer differs; Zero leaves the wrapper disposed.
             set
             {
                 Array1Native* instance = value == IntPtr.Zero ? (Array1Native*)0 : (Array1Native*)value.ToPointer();

@@ -100,8 +100,8 @@ namespace NativeHandles
 					value_native = (Convert_ConicToBSplineCurve*)value_managed.ToPointer();
 				}
 
-				// The setter releases the old converter first; assigning IntPtr.Zero leaves the
-				// wrapper empty.
+				// The setter releases the old converter first, when this wrapper owns it and
+				// the new pointer differs; assigning IntPtr.Zero leaves the wrapper empty.
 				if (_DeleteOnFinalize && value_native != _NativeInstance) DeleteInstance();
 				_NativeInstance = value_native;
 				GC.KeepAlive(this);

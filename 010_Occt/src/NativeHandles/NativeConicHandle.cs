@@ -85,7 +85,8 @@ namespace NativeHandles
 					ptr = (IntAna2d_Conic*) 0;
 				else
 					ptr = (IntAna2d_Conic*) value;
-				// As with SetInstance, the old object is deleted before the new pointer is stored.
+				// As with SetInstance, the old object is deleted, when this wrapper owns it and the new
+				// pointer differs, before the new pointer is stored.
 				if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
 				_NativeInstance = ptr;
 				GC.KeepAlive(this);

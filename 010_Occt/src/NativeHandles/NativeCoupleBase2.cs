@@ -53,8 +53,8 @@ namespace NativeHandles
                 {
                     instance = (IntPolyh_Couple*)ptr.ToPointer();
                 }
-                // The old instance is released only after conversion. Zero maps to null, so the
-                // wrapper then reports IsDisposed.
+                // An owned, different old instance is released only after conversion. Zero maps
+                // to null, so the wrapper then reports IsDisposed.
                 if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);

@@ -63,8 +63,8 @@ namespace NativeHandles
         }
         
         /// <summary>
-        /// Frees the current native object first, whoever owns it, then keeps the new pointer
-        /// without changing the ownership flag.
+        /// Frees the current native object first, when this wrapper owns it and the new
+        /// pointer differs, then keeps the new pointer without changing the ownership flag.
         /// </summary>
         public unsafe void SetInstance(global::BRepExtrema_ExtCC* instance)
         {
@@ -77,8 +77,8 @@ namespace NativeHandles
         public unsafe IntPtr NativeInstancePtr
         {
             get { var __ret = new IntPtr(_NativeInstance); GC.KeepAlive(this); return __ret; }
-            // Setting a zero pointer frees the current object and leaves the wrapper in the
-            // disposed state.
+            // Setting a zero pointer frees the current object, when this wrapper owns it,
+            // and leaves the wrapper in the disposed state.
             set { var toPtr = value == IntPtr.Zero ? null : (global::BRepExtrema_ExtCC*)value.ToPointer(); if (_DeleteOnFinalize && toPtr != _NativeInstance) DeleteInstance(); _NativeInstance = toPtr; GC.KeepAlive(this); }
         }
         

@@ -79,8 +79,9 @@ namespace NativeHandles
                     instance = null;
                 else
                     instance = (BRepMesh_Delaun*)intPtr.ToPointer();
-                // Same rule as SetInstance: the old native object is released before the new
-                // pointer is stored.
+                // Same rule as SetInstance: the old native object is released, when this
+                // wrapper owns it and the new pointer differs, before the new pointer is
+                // stored.
                 if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);

@@ -70,8 +70,9 @@ namespace NativeHandles
 			set
 			{
 				global::Prs3d_DimensionUnits* instance = value == IntPtr.Zero ? null : (global::Prs3d_DimensionUnits*)value.ToPointer();
-				// The old instance is freed before the new pointer is stored; setting zero leaves
-				// the wrapper disposed.
+				// The old instance is freed, when this wrapper owns it and the new pointer
+				// differs, before the new pointer is stored; setting zero leaves the wrapper
+				// disposed.
 				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);

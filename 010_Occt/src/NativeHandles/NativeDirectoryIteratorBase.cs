@@ -136,7 +136,8 @@ namespace NativeHandles
 				{
 					instance = (OSD_DirectoryIterator*)intPtr.ToPointer();
 				}
-				// Assigning releases the current iterator first, even for a zero address.
+				// Assigning releases the current iterator first, when this wrapper owns it and the new
+				// pointer differs, even for a zero address.
 				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);

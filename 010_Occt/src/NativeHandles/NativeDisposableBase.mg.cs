@@ -109,7 +109,7 @@ namespace NativeHandles {
                     value2 = (global::BRepOffsetAPI_FindContigousEdges*) ptr2.ToPointer();
                 }
                 // Assigning a pointer, IntPtr.Zero included, frees the current native instance
-                // first.
+                // first, when this wrapper owns it and the new pointer differs.
                 if (_DeleteOnFinalize && value2 != _NativeInstance) DeleteInstance();
                 _NativeInstance = value2;
                 GC.KeepAlive(this);

@@ -103,8 +103,8 @@ namespace NativeHandles
             }
             set
             {
-                // Assigning deletes the current native object first; the new address is then owned
-                // as before.
+                // Assigning deletes the current native object first, when this wrapper owns it and
+                // the new pointer differs; the new address is then owned as before.
                 if (_DeleteOnFinalize && value.ToPointer() != _NativeInstance) DeleteInstance();
                 _NativeInstance = (GCE2d_Root*)value.ToPointer();
                 GC.KeepAlive(this);

@@ -65,7 +65,8 @@ namespace NativeHandles
 				GC.KeepAlive(this);
 				return result;
 			}
-			// Zero maps to null; the old instance is deleted before the new one is stored.
+			// Zero maps to null; the old instance is deleted, when this wrapper owns it and the new
+			// pointer differs, before the new one is stored.
 			set
 			{
 				var ptrTmp = value;

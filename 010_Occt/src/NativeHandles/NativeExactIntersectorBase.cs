@@ -38,8 +38,8 @@ namespace NativeHandles
         #region Public Methods
 
         /// <summary>
-        /// Deletes the current object, then adopts the new pointer; the ownership flag is left as
-        /// it was.
+        /// Deletes the current object, when this wrapper owns it and the new pointer differs,
+        /// then adopts the new pointer; the ownership flag is left as it was.
         /// </summary>
         public void SetInstance(IntCurveSurface_TheExactHInter * instance)
         {

@@ -69,8 +69,9 @@ namespace NativeHandles
 		/// <param name="instance">新的实例</param>
 		public void SetInstance(TopOpeBRepDS_Explorer* instance)
 		{
-			// The old instance is released before the new pointer is stored, so the new one is
-			// never passed to DeleteInstance.
+			// The old instance is released, when this wrapper owns it and the new pointer
+			// differs, before the new pointer is stored, so the new one is never passed to
+			// DeleteInstance.
 			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}

@@ -84,7 +84,8 @@ public abstract class NativeExtSurfaceObject:IDisposable, ICloneable
     }
     set
     {
-      // Zero maps to null, and the old pointer is freed first.
+      // Zero maps to null, and the old pointer is freed first, when this wrapper owns it and the
+      // new pointer differs.
       global::Extrema_ExtPExtS* instance = ((value == IntPtr.Zero) ? null : (global::Extrema_ExtPExtS*)((IntPtr)value).ToPointer());
       if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       _NativeInstance = instance;

@@ -92,7 +92,8 @@ namespace NativeHandles {
             }
             set {
                 global::NativeFDataArray* instancePtr = ((global::NativeFDataArray*)(value.ToPointer()));
-                // The old array is deleted before the new address is adopted.
+                // The old array is deleted, when this wrapper owns it and the new pointer
+                // differs, before the new address is adopted.
                 if (this._DeleteOnFinalize && instancePtr != this._NativeInstance) this.DeleteInstance();
                 _NativeInstance = instancePtr;
                 GC.KeepAlive(this);

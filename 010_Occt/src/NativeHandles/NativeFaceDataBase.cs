@@ -92,7 +92,8 @@ namespace NativeHandles {
             }
             set {
                 global::HLRBRep_FaceData* instancePtr = ((global::HLRBRep_FaceData*)(value.ToPointer()));
-                // The old native record is deleted before the new address is adopted.
+                // The old native record is deleted, when this wrapper owns it and the new pointer
+                // differs, before the new address is adopted.
                 if (this._DeleteOnFinalize && instancePtr != this._NativeInstance) this.DeleteInstance();
                 _NativeInstance = instancePtr;
                 GC.KeepAlive(this);

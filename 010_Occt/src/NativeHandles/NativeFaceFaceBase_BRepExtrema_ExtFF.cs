@@ -76,7 +76,8 @@ namespace NativeHandles
         public unsafe IntPtr NativeInstancePtr
         {
             get { var __ret = new IntPtr(_NativeInstance); GC.KeepAlive(this); return __ret; }
-            // Assigning a zero pointer frees the current object and leaves the wrapper disposed.
+            // Assigning a zero pointer frees the current object, when this wrapper owns it, and
+            // leaves the wrapper disposed.
             set { var toPtr = value == IntPtr.Zero ? null : (global::BRepExtrema_ExtFF*)value.ToPointer(); if (_DeleteOnFinalize && toPtr != _NativeInstance) DeleteInstance(); _NativeInstance = toPtr; GC.KeepAlive(this); }
         }
         

@@ -61,7 +61,8 @@ namespace NativeHandles
 
 
         /// <summary>
-        ///     Sets new native instance, deleting the existing one.
+        ///     Sets new native instance, deleting the existing one when this wrapper owns it and
+        ///     the new pointer differs.
         /// </summary>
         /// <param name="instance"></param>
         public void SetInstance(OSD_FileIterator* instance)
@@ -90,7 +91,8 @@ namespace NativeHandles
             {
                 OSD_FileIterator* _ = value == IntPtr.Zero ? (OSD_FileIterator*) 0 : (OSD_FileIterator*) value.ToPointer();
 
-                // Like SetInstance, the old object is freed before the new pointer is stored.
+                // Like SetInstance, the old object is freed, when this wrapper owns it and the new
+                // pointer differs, before the new pointer is stored.
                 if (_DeleteOnFinalize && _ != _NativeInstance) DeleteInstance();
                 _NativeInstance = _;
                 GC.KeepAlive(this);

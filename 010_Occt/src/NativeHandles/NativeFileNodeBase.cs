@@ -136,8 +136,8 @@ namespace NativeHandles
 				{
 					instance = (OSD_FileNode*)intPtr.ToPointer();
 				}
-				// Setting a new address releases the current object first, even when the new value
-				// is zero.
+				// Setting a new address releases the current object first, when this wrapper owns
+				// it and the new pointer differs, even when the new value is zero.
 				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);

@@ -39,7 +39,8 @@ namespace NativeHandles
         #region Public Methods
 
         /// <summary>
-        /// Deletes the held object first, then adopts the new pointer; the ownership flag is kept.
+        /// Deletes the held object first, when this wrapper owns it and the new pointer differs,
+        /// then adopts the new pointer; the ownership flag is kept.
         /// </summary>
         public void SetInstance(math_FunctionSetRoot * instance)
         {

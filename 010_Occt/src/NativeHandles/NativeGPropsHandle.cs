@@ -84,8 +84,8 @@ namespace NativeHandles
 			}
 		}
 		/// <summary>
-		/// Frees the current object before adopting the new pointer; the existing ownership flag
-		/// carries over.
+		/// Frees the current object, when this wrapper owns it and the new pointer differs,
+		/// before adopting the new pointer; the existing ownership flag carries over.
 		/// </summary>
 		public unsafe void SetInstance(GProp_GProps* instance)
 		{
@@ -109,7 +109,8 @@ namespace NativeHandles
 			{
 				// A zero IntPtr becomes a null pointer, which marks the wrapper as disposed.
 				GProp_GProps* valueN = value == IntPtr.Zero ? null : (GProp_GProps*)value.ToPointer();
-				// The old object is freed before the new address is stored.
+				// The old object is freed, when this wrapper owns it and the new pointer differs,
+				// before the new address is stored.
 				if (this._DeleteOnFinalize && valueN != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = valueN;
 				GC.KeepAlive(this);

@@ -85,8 +85,8 @@ public unsafe abstract class NativeGeoWrapperBase : IDisposable, ICloneable
         set
         {
             global::Geom2dGcc_Circ2d2TanRadGeo* newInstance = value == IntPtr.Zero ? null : (global::Geom2dGcc_Circ2d2TanRadGeo*)value.ToPointer();
-            // The incoming value is converted first, and the old object is freed before the new
-            // pointer is stored.
+            // The incoming value is converted first, and the old object is freed, when this
+            // wrapper owns it and the new pointer differs, before the new pointer is stored.
             if (_DeleteOnFinalize && newInstance != _NativeInstance) DeleteInstance();
             _NativeInstance = newInstance;
             GC.KeepAlive(this);

@@ -76,7 +76,7 @@ namespace NativeHandles
         }
 
         ///--------------------------- NativeInstancePtr------------------------------
-        ///<summary>获取- 设置本身的NativeInstance(释放原有's Instance).enNativeInstance</summary>
+        ///<summary>获取- 设置本身的NativeInstance(拥有且指针不同时释放原有's Instance).enNativeInstance</summary>
         [Browsable(false)]
         [XmlIgnore] //not XML serializable
         public IntPtr NativeInstancePtr

@@ -50,9 +50,9 @@ namespace NativeHandles
 		// 用于赋值
 		public unsafe void SetInstance(Interface_Graph* instance)
 		{
-			// The current native object is released before the new pointer is stored, so replacing
-			// an owned instance cannot leak it. Ownership rules stay as they were:
-			// _DeleteOnFinalize is not changed.
+			// The current native object is released, when this wrapper owns it and the new pointer
+			// differs, before the new pointer is stored, so replacing an owned instance cannot
+			// leak it. Ownership rules stay as they were: _DeleteOnFinalize is not changed.
 			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}

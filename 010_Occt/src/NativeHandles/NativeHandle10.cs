@@ -75,8 +75,9 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 return ptr2;
             }
-            // Setting the property frees the previous native object and takes the new pointer
-            // without changing DeleteOnFinalize.
+            // Setting the property frees the previous native object, when this wrapper owns
+            // it and the new pointer differs, and takes the new pointer without changing
+            // DeleteOnFinalize.
             set
             {
                 BRepOffset_Tool* offsetToolPtr = value == System.IntPtr.Zero

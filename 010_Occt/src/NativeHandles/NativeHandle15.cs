@@ -79,7 +79,7 @@ namespace NativeHandles
         }
         #region 指向本地指针的操作
         /// <summary>
-        /// 先删除之前的本地对象,再设置本地指针
+        /// 先删除之前的本地对象(仅当本对象拥有且与新指针不同时),再设置本地指针
         /// </summary>
         /// <param name="instance">本地C++类型的指针</param>
         public unsafe void SetInstance(global::OpenGl_StateCounter* instance) {
@@ -113,8 +113,9 @@ namespace NativeHandles
                 else
                     val = (global::OpenGl_StateCounter*)inPtr.ToPointer();
 
-                // The current native object is deleted before the new address is stored, exactly
-                // as SetInstance does.
+                // The current native object is deleted, when this wrapper owns it and the new
+                // pointer differs, before the new address is stored, exactly as SetInstance
+                // does.
                 if (_DeleteOnFinalize && val != _NativeInstance) DeleteInstance();
                 _NativeInstance = val;
                 GC.KeepAlive(this);

@@ -87,8 +87,8 @@ namespace NativeHandles
                     _value = null;
                 else
                     _value = (FilletSurf_Builder*)ptr.ToPointer();
-                // The setter frees the previous instance before storing the new one, just as
-                // SetInstance does.
+                // The setter frees the previous instance, when this wrapper owns it and the
+                // new pointer differs, before storing the new one, just as SetInstance does.
                 if (_DeleteOnFinalize && _value != _NativeInstance) DeleteInstance();
                 _NativeInstance = _value; 
                 GC.KeepAlive(this);

@@ -94,8 +94,9 @@ namespace NativeHandles
 					pointer = null;
 				else
 					pointer = (IFSelect_SelectionIterator*) tmp_value;
-				// The old instance is deleted before the new pointer is stored; IntPtr.Zero leaves
-				// the wrapper disposed.
+				// The old instance is deleted, when this wrapper owns it and the new pointer
+				// differs, before the new pointer is stored; IntPtr.Zero leaves the wrapper
+				// disposed.
 				if (_DeleteOnFinalize && pointer != _NativeInstance) DeleteInstance();
 				_NativeInstance = pointer;
 				GC.KeepAlive(this);

@@ -56,8 +56,9 @@ namespace NativeHandles
         }
         
         /// <summary>
-        /// Releases the current instance through DeleteInstance before taking the new pointer; the
-        /// ownership flag is left unchanged.
+        /// Releases the current instance through DeleteInstance, when this wrapper owns it and the
+        /// new pointer differs, before taking the new pointer; the ownership flag is left
+        /// unchanged.
         /// </summary>
         public unsafe void SetInstance(XCAFDimTolObjects_Tool* instance)
         {
@@ -90,7 +91,8 @@ namespace NativeHandles
                 {
                     inst = ((XCAFDimTolObjects_Tool*)(intPtr.ToPointer()));
                 }
-                // The previous instance goes through DeleteInstance first.
+                // The previous instance goes through DeleteInstance first, when this wrapper owns
+                // it and the new pointer differs.
                 if (this._DeleteOnFinalize && inst != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = inst;
                 global::System.GC.KeepAlive(this);

@@ -98,7 +98,8 @@ namespace NativeHandles
                 {
                     tempPtr = (NativeArray1*)(tempIntPtr.ToPointer());
                 }
-                // The old native array is freed before the new pointer is stored.
+                // The old native array is freed, when this wrapper owns it and the new pointer
+                // differs, before the new pointer is stored.
                 if (_DeleteOnFinalize && tempPtr != _NativeInstance) DeleteInstance();
 
                 _NativeInstance = tempPtr;

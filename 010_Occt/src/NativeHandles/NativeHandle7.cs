@@ -101,7 +101,8 @@ namespace NativeHandles
 			{
 				// A zero IntPtr becomes a null pointer, leaving the wrapper in the disposed state.
 				BRepFill_TrimShellCorner* valueN = value == IntPtr.Zero ? null : (BRepFill_TrimShellCorner*)value.ToPointer();
-				// The old object is deleted before the new pointer is stored.
+				// The old object is deleted, when this wrapper owns it and the new pointer differs,
+				// before the new pointer is stored.
 				if (this._DeleteOnFinalize && valueN != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = valueN;
 				GC.KeepAlive(this);

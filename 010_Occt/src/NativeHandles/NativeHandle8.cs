@@ -49,7 +49,7 @@ namespace NativeHandles
             InternalDispose();
         }
 
-        /// 设置类型的实例指针，此函数会先释放原先权利实例指针的内存，请小心调用
+        /// 设置类型的实例指针，此函数会在拥有且与新指针不同时先释放原先权利实例指针的内存，请小心调用
         public unsafe void SetInstance(global::BRepGProp_Domain* instance)
         {
             // Frees the object currently held before taking the new one, only when this wrapper
@@ -75,7 +75,7 @@ namespace NativeHandles
             }
             set
             { 
-                // A zero IntPtr clears the wrapper after freeing the old instance.
+                // A zero IntPtr clears the wrapper after freeing an owned old instance.
                 global::BRepGProp_Domain* tmp = (value == IntPtr.Zero) ? default(global::BRepGProp_Domain*) : (global::BRepGProp_Domain*)value.ToPointer();
 
                 if (_DeleteOnFinalize && tmp != _NativeInstance) DeleteInstance();

@@ -60,7 +60,8 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Any current instance is passed to DeleteInstance before the new pointer is stored.
+        /// Any current instance is passed to DeleteInstance, when this wrapper owns it and the new
+        /// pointer differs, before the new pointer is stored.
         /// </summary>
         public unsafe void SetInstance(global::BRepApprox_MyGradientOfTheComputeLineBezierOfApprox* instance)
         {
@@ -77,7 +78,7 @@ namespace NativeHandles
                 return new IntPtr(_NativeInstance);
             }
             // IntPtr.Zero maps to a null pointer and leaves the wrapper empty. DeleteInstance runs
-            // on the old pointer before the new one is stored.
+            // on an owned, different old pointer before the new one is stored.
             set
             {
                 global::BRepApprox_MyGradientOfTheComputeLineBezierOfApprox* instance;

@@ -64,8 +64,8 @@ namespace NativeHandles
         }
     
         /// <summary>
-        /// Changes the underlying native instance for this object. Note that calling this method on an object that already
-        /// has an instance will delete the current instance before assigning the new one.
+        /// Changes the underlying native instance for this object. Note that calling this method on an object that owns an
+        /// instance other than the new one will delete the current instance before assigning the new one.
         /// </summary>
         /// <param name="instance"></param>
         public unsafe void SetInstance(global::DsgPrs_XYZAxisPresentation* instance)
@@ -91,8 +91,8 @@ namespace NativeHandles
             set
             {
                 global::DsgPrs_XYZAxisPresentation* ptr = (value == IntPtr.Zero) ? null : (global::DsgPrs_XYZAxisPresentation*)value.ToPointer();
-                // Setting the pointer frees the current instance first, the same way SetInstance
-                // does.
+                // Setting the pointer frees the current instance first, when this wrapper owns
+                // it and the new pointer differs, the same way SetInstance does.
                 if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 GC.KeepAlive(this);

@@ -93,7 +93,8 @@ namespace NativeHandles
 
             set 
             {
-                // Assigning frees the old native object first, just as SetInstance does.
+                // Assigning frees the old native object first, when this wrapper owns it and the
+                // new pointer differs, just as SetInstance does.
                 if (_DeleteOnFinalize && value.ToPointer () != _NativeInstance) DeleteInstance ();
                 _NativeInstance = (global::Expr_RelationIterator*) value.ToPointer ();
                 GC.KeepAlive (this);

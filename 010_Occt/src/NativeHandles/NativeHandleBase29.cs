@@ -81,8 +81,8 @@ public abstract unsafe class NativeHandleBase29 : IDisposable, ICloneable
             {
                 instance = (global::IntPatch_Point*)value.ToPointer();
             }
-            // As in SetInstance, the previous native object is deleted before the new address is
-            // stored.
+            // As in SetInstance, the previous native object is deleted, when this wrapper owns
+            // it and the new pointer differs, before the new address is stored.
             if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
             GC.KeepAlive(this);

@@ -49,7 +49,8 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The old pointer is freed before the new one is stored; DeleteOnFinalize is not changed.
+        /// The old pointer is freed, when this wrapper owns it and the new pointer differs, before
+        /// the new one is stored; DeleteOnFinalize is not changed.
         /// </summary>
         public unsafe void SetInstance(global::AppDef_ParLeastSquareOfTheGradient* instance)
         {
@@ -69,7 +70,8 @@ namespace NativeHandles
             {
                 // Zero maps to null, leaving the wrapper in the disposed state.
                 global::AppDef_ParLeastSquareOfTheGradient* instance = value == IntPtr.Zero ? null : (global::AppDef_ParLeastSquareOfTheGradient*)value.ToPointer();
-                // The previous object is freed before the new pointer is stored.
+                // The previous object is freed, when this wrapper owns it and the new pointer
+                // differs, before the new pointer is stored.
                 if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
             }

@@ -69,7 +69,8 @@ namespace NativeHandles
             }
             set
             {
-                // Setting a new pointer frees the old instance first, as SetInstance does.
+                // Setting a new pointer frees the old instance first, when this wrapper owns it
+                // and the new pointer differs, as SetInstance does.
                 ShapeUpgrade_ShellSewing* v = value == System.IntPtr.Zero ? null : (ShapeUpgrade_ShellSewing*)value.ToPointer();
                 if (_DeleteOnFinalize && v != _NativeInstance) DeleteInstance();
                 _NativeInstance = v;

@@ -67,7 +67,8 @@ public abstract class NativeHandleBase72 : IDisposable, ICloneable
 			GC.KeepAlive(this);
 			return result;
 		}
-		// A zero value leaves the wrapper disposed. The previous instance is deleted first.
+		// A zero value leaves the wrapper disposed. The previous instance is deleted first, when this
+		// wrapper owns it and the new pointer differs.
 		set
 		{
 			NativeVec4B* instance;

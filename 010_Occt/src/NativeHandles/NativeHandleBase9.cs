@@ -83,8 +83,8 @@ namespace NativeHandles
             }
             set
             {
-                // IntPtr.Zero becomes null, which leaves the handle disposed once the old instance
-                // has been deleted.
+                // IntPtr.Zero becomes null, which leaves the handle disposed once any owned old
+                // instance has been deleted.
                 Bnd_Range* instance = value == IntPtr.Zero ? null : (Bnd_Range*)value.ToPointer();
                 if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;

@@ -91,7 +91,7 @@ namespace NativeHandles
 					ptr = (NativeInt4*)intPtr.ToPointer();
 				}
 
-				// Deletion happens before the store.
+				// Any deletion happens before the store.
 				if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
 				_NativeInstance = ptr;
 				GC.KeepAlive(this);

@@ -83,8 +83,9 @@ namespace NativeHandles
 				GC.KeepAlive(this);
 				return result;
 			}
-			// The previous native array is deleted before the new pointer is stored, and Zero
-			// leaves the wrapper disposed.
+			// The previous native array is deleted, when this wrapper owns it and the new
+			// pointer differs, before the new pointer is stored, and Zero leaves the wrapper
+			// disposed.
 			set
 			{
 				NativeArray1Struct* pointer = (value == IntPtr.Zero) ? null : ((NativeArray1Struct*)value.ToPointer());

@@ -89,7 +89,7 @@ public abstract class NativeObject30:IDisposable, ICloneable
     set
     {
       // IntPtr.Zero maps to a null pointer, which leaves the wrapper disposed once the old
-      // instance is freed.
+      // instance is freed, when this wrapper owns it.
       global::Extrema_ExtPElC* instance = ((value == IntPtr.Zero) ? null : (global::Extrema_ExtPElC*)((IntPtr)value).ToPointer());
       if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       _NativeInstance = instance;

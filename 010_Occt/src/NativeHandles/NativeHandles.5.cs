@@ -122,8 +122,9 @@ namespace NativeHandles
 				{  
 					v = (XSControl_Writer*)p.ToPointer();
 				}
-                // Same rule as SetInstance: the old native object is deleted before the new
-                // pointer is stored. A Zero value leaves the wrapper disposed.
+                // Same rule as SetInstance: the old native object is deleted, when this
+                // wrapper owns it and the new pointer differs, before the new pointer is
+                // stored. A Zero value leaves the wrapper disposed.
                 if (this._DeleteOnFinalize && v != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = v;
                 GC.KeepAlive(this);

@@ -82,8 +82,9 @@ namespace NativeHandles
             }
             set
             {
-                // Zero maps to null, which leaves the handle disposed. The old object is freed
-                // before the new pointer is stored.
+                // Zero maps to null, which leaves the handle disposed. The old object is
+                // freed, when this handle owns it and the new pointer differs, before the new
+                // pointer is stored.
                 AppParCurves_ConstraintCouple* ret = (value == IntPtr.Zero ? null : (AppParCurves_ConstraintCouple*)value.ToPointer());
                 if (_DeleteOnFinalize && ret != _NativeInstance) DeleteInstance();
                 _NativeInstance = ret;

@@ -80,7 +80,8 @@ namespace NativeHandles
             }
             set
             {
-                // Zero becomes null. The previous object is freed before the new one is stored.
+                // Zero becomes null. The previous object is freed, when this wrapper owns it and
+                // the new pointer differs, before the new one is stored.
                 AppParCurves_MultiBSpCurve* ret = (value == IntPtr.Zero ? null : (AppParCurves_MultiBSpCurve*)value.ToPointer());
                 if (_DeleteOnFinalize && ret != _NativeInstance) DeleteInstance();
                 _NativeInstance = ret;

@@ -79,8 +79,8 @@ namespace NativeHandles
             }
             set
             {
-                // Zero becomes null; the previous object is freed before the new pointer is
-                // stored.
+                // Zero becomes null; the previous object is freed, when this wrapper owns
+                // it and the new pointer differs, before the new pointer is stored.
                 AppParCurves_MultiPoint* ret = (value == IntPtr.Zero ? null : (AppParCurves_MultiPoint*)value.ToPointer());
                 if (_DeleteOnFinalize && ret != _NativeInstance) DeleteInstance();
                 _NativeInstance = ret;

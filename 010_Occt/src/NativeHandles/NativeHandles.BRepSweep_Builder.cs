@@ -41,7 +41,7 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// 安全销毁原生对象内存
+        /// 安全销毁所拥有且与新指针不同的原生对象内存
         /// </summary>
         public unsafe void SetInstance(global::BRepSweep_Builder* instance)
         {

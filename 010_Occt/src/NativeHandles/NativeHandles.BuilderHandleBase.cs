@@ -71,7 +71,8 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 return ret;
             }
-            // Zero frees the current builder and leaves the wrapper disposed.
+            // Zero frees the current builder, when this wrapper owns it, and leaves the
+            // wrapper disposed.
             set
             {
                 global::TopoDS_Builder* valueLocal;

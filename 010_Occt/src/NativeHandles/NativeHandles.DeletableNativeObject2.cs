@@ -86,7 +86,7 @@ namespace NativeHandles
 			set
 			{
 				// IntPtr.Zero maps to null, which leaves the wrapper in the disposed state after
-				// the old object is deleted.
+				// the old object is deleted, when this wrapper owns it.
 				var instance = value == IntPtr.Zero ? null : (global::BRepLib_CheckCurveOnSurface*)value.ToPointer();
 				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;

@@ -119,7 +119,8 @@ namespace NativeHandles
                 return result;
             }
             // IntPtr.Zero is stored as a null pointer, which makes the wrapper report IsDisposed.
-            // The old object is freed before the new pointer is stored.
+            // The old object is freed, when this wrapper owns it and the new pointer differs,
+            // before the new pointer is stored.
             set
             {
                 global::GccAna_Lin2dTanPer* ptr;

@@ -112,8 +112,8 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 return result;
             }
-            // Zero becomes a null pointer. The old object is released first, then the new pointer
-            // is stored.
+            // Zero becomes a null pointer. The old object is released first, when this wrapper
+            // owns it and the new pointer differs, then the new pointer is stored.
             set
             {
                 global::GccAna_LinPnt2dBisec* ptr;

@@ -101,8 +101,9 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 return result;
             }
-            // A zero value leaves the wrapper reporting IsDisposed. The old object is released
-            // before the swap.
+            // A zero value leaves the wrapper reporting IsDisposed. The old object is
+            // released, when this wrapper owns it and the new pointer differs, before the
+            // swap.
             set
             {
                 global::GccAna_NoSolution* ptr;

@@ -100,7 +100,8 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 return result;
             }
-            // Zero becomes null. The old object is released before the new one is stored.
+            // Zero becomes null. The old object is released, when this wrapper owns it and the new
+            // pointer differs, before the new one is stored.
             set
             {
                 global::GccAna_Pnt2dBisec* ptr;

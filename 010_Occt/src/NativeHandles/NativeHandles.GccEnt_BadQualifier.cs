@@ -103,7 +103,8 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 return result;
             }
-            // Zero becomes null. The old object is released before the swap.
+            // Zero becomes null. The old object is released, when this wrapper owns it and the new
+            // pointer differs, before the swap.
             set
             {
                 global::GccEnt_BadQualifier* ptr;

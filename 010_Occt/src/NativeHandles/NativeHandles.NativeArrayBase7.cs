@@ -69,7 +69,8 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Sets the native instance of this wrapper class to the passed value deleting any existing instance.
+        /// Sets the native instance of this wrapper class to the passed value deleting any existing instance
+        /// this wrapper owns that differs from it.
         /// </summary>
         /// <param name="instance">Native instance pointer.</param>
         public unsafe void SetInstance( dkd* instance )
@@ -107,8 +108,8 @@ namespace NativeHandles
                 {
                     _tmp_value_tmp_ = (dkd*)_tmp_value.ToPointer();
                 }
-                // Setting the pointer deletes the previous array first, and the ownership flag is
-                // kept.
+                // Setting the pointer deletes the previous array first, when this wrapper owns it
+                // and the new pointer differs, and the ownership flag is kept.
                 if (_DeleteOnFinalize && _tmp_value_tmp_ != _NativeInstance) DeleteInstance();
                 _NativeInstance = _tmp_value_tmp_;
                 GC.KeepAlive(this);

@@ -72,8 +72,8 @@ namespace NativeHandles
             
             set
             {
-                // Replaces the instance after deleting the old one; zero marks the handle
-                // disposed.
+                // Replaces the instance after deleting the old one when this handle owns
+                // it and the new pointer differs; zero marks the handle disposed.
                 if (_DeleteOnFinalize && value.ToPointer() != _NativeInstance) DeleteInstance();
                 _NativeInstance = value == IntPtr.Zero ? null : (global::BOPDS_CoupleOfPaveBlocks*)value.ToPointer();
                 GC.KeepAlive(this);

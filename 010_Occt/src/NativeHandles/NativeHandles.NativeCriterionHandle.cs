@@ -82,7 +82,8 @@ namespace NativeHandles
             set
             {
                 // Reads the pointer-sized value out of the IntPtr's storage; the old instance is
-                // deleted before the new one is stored.
+                // deleted, when this wrapper owns it and the new pointer differs, before the new
+                // one is stored.
                 global::AdvApp2Var_Criterion* return_ = ((((global::AdvApp2Var_Criterion*)(System.Runtime.InteropServices.Marshal.ReadIntPtr(new IntPtr((void*)&value))))));
                 if (_DeleteOnFinalize && return_ != _NativeInstance) DeleteInstance();
                 _NativeInstance = return_;

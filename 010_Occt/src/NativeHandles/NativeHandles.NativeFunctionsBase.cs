@@ -102,7 +102,8 @@ namespace NativeHandles
                 {
                     tptr = (global::IFSelect_Functions*)wrappedInstance.ToPointer();
                 }
-                // Assigning a pointer deletes the current instance before storing the new one.
+                // Assigning a pointer deletes the current instance, when this wrapper owns it
+                // and the new pointer differs, before storing the new one.
                 if (_DeleteOnFinalize && tptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = tptr;
                 GC.KeepAlive(this);

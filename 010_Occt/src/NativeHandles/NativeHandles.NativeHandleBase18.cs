@@ -80,7 +80,8 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 return ret;
             }
-            // A zero value frees the current object and leaves the wrapper disposed.
+            // A zero value frees the current object, when this wrapper owns it, and leaves the
+            // wrapper disposed.
             set
             {
                 global::BRepPrim_FaceBuilder* valueLocal;

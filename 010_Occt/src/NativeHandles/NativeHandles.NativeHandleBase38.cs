@@ -80,7 +80,8 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Sets the native instances of this wrapper class to the passed value deleting any existing instance.
+        /// Sets the native instances of this wrapper class to the passed value deleting any existing instance
+        /// this wrapper owns that differs from it.
         /// </summary>
         /// <param name="instance">Native instance pointer.</param>
         public unsafe void SetInstance( Intf_Interference* instance )
@@ -122,8 +123,9 @@ namespace NativeHandles
                 {
                     _tmp_value_tmp_ = (Intf_Interference*)_tmp_value.ToPointer();
                 }
-                // Assigning a pointer first deletes the old instance; the new pointer takes over
-                // the existing DeleteOnFinalize setting.
+                // Assigning a pointer first deletes the old instance, when this wrapper owns it
+                // and the new pointer differs; the new pointer takes over the existing
+                // DeleteOnFinalize setting.
                 if (_DeleteOnFinalize && _tmp_value_tmp_ != _NativeInstance) DeleteInstance();
                 _NativeInstance = _tmp_value_tmp_;
                 GC.KeepAlive(this);

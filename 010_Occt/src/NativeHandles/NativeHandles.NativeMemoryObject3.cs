@@ -49,7 +49,8 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Set the instance of the C# class. The old instance is deleted first.
+        /// Set the instance of the C# class. The old instance is deleted first, when this wrapper
+        /// owns it and the new pointer differs.
         /// </summary>
         /// <param name="instance"></param>
         public unsafe void SetInstance(global::Standard_MMgrRoot* instance)
@@ -63,7 +64,7 @@ namespace NativeHandles
         /// <summary>
         /// Get the NativeInstanceType. Do not delete it! If you use this wrapper class the instance 
         /// is cleaned up when the GC collects this .NET instance. If you set this property, the
-        /// old instance is deleted.
+        /// old instance is deleted, when this wrapper owns it and the new pointer differs.
         /// </summary>
         [System.Xml.Serialization.XmlIgnore]
         [System.ComponentModel.Browsable(false)]
@@ -86,7 +87,8 @@ namespace NativeHandles
                 else
                     p = (global::Standard_MMgrRoot*)ipptr.ToPointer();
 
-                // The old instance is deleted before the new one is stored.
+                // The old instance is deleted, when this wrapper owns it and the new pointer
+                // differs, before the new one is stored.
                 if (this._DeleteOnFinalize && p != this._NativeInstance) this.DeleteInstance();
 
                 this._NativeInstance = p;

@@ -88,8 +88,9 @@ namespace NativeHandles
                     tmp = (NativeStruct*)(newvalue.ToPointer());
                 }
 
-                // The previous instance is deleted before the new pointer is stored; zero leaves
-                // the wrapper empty.
+                // The previous instance is deleted, when this wrapper owns it and the new
+                // pointer differs, before the new pointer is stored; zero leaves the wrapper
+                // empty.
                 if (this._DeleteOnFinalize && tmp != this._NativeInstance) this.DeleteInstance();
                 _NativeInstance = tmp;
                 GC.KeepAlive(this);

@@ -109,8 +109,8 @@ namespace NativeHandles
                 {
                     tptr = (global::IFSelect_ContextWrite*)wrappedInstance.ToPointer();
                 }
-                // Assigning a pointer deletes the current instance first, and the ownership flag
-                // stays as it was.
+                // Assigning a pointer deletes the current instance first, when this wrapper owns
+                // it and the new pointer differs, and the ownership flag stays as it was.
                 if (_DeleteOnFinalize && tptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = tptr;
                 GC.KeepAlive(this);

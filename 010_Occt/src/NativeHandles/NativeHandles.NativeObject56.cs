@@ -81,7 +81,7 @@ namespace NativeHandles
         /// </summary>
         public unsafe void SetInstance(ShapeUpgrade_ShapeDivide* instance)
         {
-            // If current instance hasn't been previously deleted, let's delete it
+            // If current instance is owned and not the new one, let's delete it
             if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 
             // The old instance is deleted before the new pointer is stored, only when this wrapper
@@ -116,7 +116,7 @@ namespace NativeHandles
                     newInstance = (ShapeUpgrade_ShapeDivide*)ip.ToPointer();
                 }
 
-                // If current instance hasn't been previously deleted, let's delete it
+                // If current instance is owned and not the new one, let's delete it
                 if (_DeleteOnFinalize && newInstance != _NativeInstance) DeleteInstance();
 
                 _NativeInstance = newInstance;

@@ -52,7 +52,8 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Set the instance of the C# class. The old instance is deleted first.
+        /// Set the instance of the C# class. The old instance is deleted first, when this wrapper
+        /// owns it and the new pointer differs.
         /// </summary>
         /// <param name="instance"></param>
         public unsafe void SetInstance(global::Standard_ErrorHandler* instance)
@@ -66,7 +67,7 @@ namespace NativeHandles
         /// <summary>
         /// Get the NativeInstanceType. Do not delete it! If you use this wrapper class the instance 
         /// is cleaned up when the GC collects this .NET instance. If you set this property, the
-        /// old instance is deleted.
+        /// old instance is deleted, when this wrapper owns it and the new pointer differs.
         /// </summary>
         [System.Xml.Serialization.XmlIgnore]
         [System.ComponentModel.Browsable(false)]

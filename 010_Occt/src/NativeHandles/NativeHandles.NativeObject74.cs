@@ -102,7 +102,8 @@ namespace NativeHandles
                 return __retval;
             }
             // IntPtr.Zero becomes a null pointer, which leaves the wrapper disposed. The old
-            // instance is deleted first, the same as in SetInstance.
+            // instance is deleted first, when this wrapper owns it and the new pointer
+            // differs, the same as in SetInstance.
             set
             {
                 global::NativeFloat4* p;

@@ -68,7 +68,8 @@ namespace NativeHandles
                 return res;
             }
 
-            // Zero becomes a null pointer. The previous instance is deleted first.
+            // Zero becomes a null pointer. The previous instance is deleted first, when this
+            // wrapper owns it and the new pointer differs.
             set
             {
                 IntPtr val = value;

@@ -79,8 +79,8 @@ namespace NativeHandles
                 return __ret;
             }
             
-            // Like SetInstance, this deletes the previous instance first. IntPtr.Zero leaves the
-            // handle disposed.
+            // Like SetInstance, this deletes the previous instance first, when this handle owns
+            // it and the new pointer differs. IntPtr.Zero leaves the handle disposed.
             set
             {
                 if (_DeleteOnFinalize && value.ToPointer() != _NativeInstance) DeleteInstance();

@@ -69,8 +69,8 @@ namespace NativeHandles
                 return res;
             }
 
-            // Zero maps to a null pointer. The old instance is deleted before the new pointer is
-            // stored.
+            // Zero maps to a null pointer. The old instance is deleted, when this wrapper owns
+            // it and the new pointer differs, before the new pointer is stored.
             set
             {
                 IntPtr val = value;

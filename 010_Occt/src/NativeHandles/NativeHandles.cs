@@ -73,7 +73,7 @@ public abstract class NativeObjectBase13: IDisposable , ICloneable
         }
     }
     /// <summary>
-    /// 设置本对象的指向。需要特别注意，1、如果本对象原来指向的内存块的责任由本身负责，它原来所占的内存会被从新设置。所以使用者必须明白在调用此方法之前本类实例是否能够丢弃原来的实例所占内存块；2、此函数不会应该删除传入的参数资源，由调用者负责；3、如果传入的是空指针，此函数相当于DeleteInstance();4、此方法不会改变_DeleteOnFinalize的值
+    /// 设置本对象的指向。需要特别注意，1、如果本对象原来指向的内存块的责任由本身负责且与新指针不同，它原来所占的内存会被从新设置。所以使用者必须明白在调用此方法之前本类实例是否能够丢弃原来的实例所占内存块；2、此函数不会应该删除传入的参数资源，由调用者负责；3、如果传入的是空指针，此函数在本对象负责时相当于DeleteInstance();4、此方法不会改变_DeleteOnFinalize的值
     /// </summary>
     /// <param name="instance"></param>
     unsafe public void SetInstance(Draw_Color* instance)
@@ -104,8 +104,9 @@ public abstract class NativeObjectBase13: IDisposable , ICloneable
                 ptr = null;
             else
                 ptr = (Draw_Color*)nativeOcctPtr.ToPointer();
-            // The previous instance is released before the new pointer is stored. Assigning
-            // IntPtr.Zero therefore only frees the old object.
+            // The previous instance is released, when this wrapper owns it and the new
+            // pointer differs, before the new pointer is stored. Assigning IntPtr.Zero
+            // therefore only frees the old object, when this wrapper owns it.
             if (_DeleteOnFinalize && ptr!=_NativeInstance) DeleteInstance();
             _NativeInstance = ptr;
             GC.KeepAlive(this);
@@ -353,7 +354,7 @@ public abstract class DisplayNativeBase: IDisposable , ICloneable
         }
     }
     /// <summary>
-    /// 设置本对象的指向。需要特别注意，1、如果本对象原来指向的内存块的责任由本身负责，它原来所占的内存会被从新设置。所以使用者必须明白在调用此方法之前本类实例是否能够丢弃原来的实例所占内存块；2、此函数不会应该删除传入的参数资源，由调用者负责；3、如果传入的是空指针，此函数相当于DeleteInstance();4、此方法不会改变_DeleteOnFinalize的值
+    /// 设置本对象的指向。需要特别注意，1、如果本对象原来指向的内存块的责任由本身负责且与新指针不同，它原来所占的内存会被从新设置。所以使用者必须明白在调用此方法之前本类实例是否能够丢弃原来的实例所占内存块；2、此函数不会应该删除传入的参数资源，由调用者负责；3、如果传入的是空指针，此函数在本对象负责时相当于DeleteInstance();4、此方法不会改变_DeleteOnFinalize的值
     /// </summary>
     /// <param name="instance"></param>
     unsafe public void SetInstance(Draw_Display* instance)
@@ -382,7 +383,8 @@ public abstract class DisplayNativeBase: IDisposable , ICloneable
                 ptr = null;
             else
                 ptr = (Draw_Display*)nativeOcctPtr.ToPointer();
-            // The old display is released before the new pointer is stored.
+            // The old display is released, when this wrapper owns it and the new pointer differs,
+            // before the new pointer is stored.
             if (_DeleteOnFinalize && ptr!=_NativeInstance) DeleteInstance();
             _NativeInstance = ptr;
             GC.KeepAlive(this);
@@ -762,7 +764,7 @@ public abstract class InterpreterNativeBase: IDisposable , ICloneable
         }
     }
     /// <summary>
-    /// 设置本对象的指向。需要特别注意，1、如果本对象原来指向的内存块的责任由本身负责，它原来所占的内存会被从新设置。所以使用者必须明白在调用此方法之前本类实例是否能够丢弃原来的实例所占内存块；2、此函数不会应该删除传入的参数资源，由调用者负责；3、如果传入的是空指针，此函数相当于DeleteInstance();4、此方法不会改变_DeleteOnFinalize的值
+    /// 设置本对象的指向。需要特别注意，1、如果本对象原来指向的内存块的责任由本身负责且与新指针不同，它原来所占的内存会被从新设置。所以使用者必须明白在调用此方法之前本类实例是否能够丢弃原来的实例所占内存块；2、此函数不会应该删除传入的参数资源，由调用者负责；3、如果传入的是空指针，此函数在本对象负责时相当于DeleteInstance();4、此方法不会改变_DeleteOnFinalize的值
     /// </summary>
     /// <param name="instance"></param>
     unsafe public void SetInstance(Draw_Interpretor* instance)
@@ -791,7 +793,8 @@ public abstract class InterpreterNativeBase: IDisposable , ICloneable
                 ptr = null;
             else
                 ptr = (Draw_Interpretor*)nativeOcctPtr.ToPointer();
-            // The old interpreter is released before the new pointer is stored.
+            // The old interpreter is released, when this wrapper owns it and the new pointer
+            // differs, before the new pointer is stored.
             if (_DeleteOnFinalize && ptr!=_NativeInstance) DeleteInstance();
             _NativeInstance = ptr;
             GC.KeepAlive(this);

@@ -86,7 +86,8 @@ public abstract class Native2dObject:IDisposable, ICloneable
     }
     set
     {
-      // Zero maps to null; the setter frees the old native object before storing the new one.
+      // Zero maps to null; the setter frees the old native object, when this wrapper owns it and
+      // the new pointer differs, before storing the new one.
       global::Extrema_ExtPElC2d* instance = ((value == IntPtr.Zero) ? null : (global::Extrema_ExtPElC2d*)((IntPtr)value).ToPointer());
       if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       _NativeInstance = instance;

@@ -84,7 +84,8 @@ public abstract class NativeSurfaceObject:IDisposable, ICloneable
     }
     set
     {
-      // IntPtr.Zero becomes null; the old instance is freed before the swap.
+      // IntPtr.Zero becomes null; the old instance is freed, when this wrapper owns it and the new
+      // pointer differs, before the swap.
       global::Extrema_ExtPElS* instance = ((value == IntPtr.Zero) ? null : (global::Extrema_ExtPElS*)((IntPtr)value).ToPointer());
       if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       _NativeInstance = instance;

@@ -84,7 +84,8 @@ public abstract class NativeExtShapeObject:IDisposable, ICloneable
     }
     set
     {
-      // Zero maps to null; the previous instance is freed before being replaced.
+      // Zero maps to null; the previous instance is freed, when this wrapper owns it and the new
+      // pointer differs, before being replaced.
       global::Extrema_ExtSS* instance = ((value == IntPtr.Zero) ? null : (global::Extrema_ExtSS*)((IntPtr)value).ToPointer());
       if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
       _NativeInstance = instance;

@@ -104,7 +104,8 @@ namespace NativeHandles
 			{
 				__ptr_value = (global::math_BissecNewton*)__tempIntPtr1.ToPointer();
 			}
-			// As in SetInstance, the old instance is deleted before the new pointer is stored.
+			// As in SetInstance, the old instance is deleted, when this wrapper owns it and the new pointer
+			// differs, before the new pointer is stored.
 			if (_DeleteOnFinalize && __ptr_value != _NativeInstance) DeleteInstance();
 			_NativeInstance = __ptr_value;
 			GC.KeepAlive(this);}
@@ -308,7 +309,8 @@ namespace NativeHandles
 			{
 				__ptr_value = (global::math_BracketedRoot*)__tempIntPtr1.ToPointer();
 			}
-			// The old instance is deleted before the new pointer is stored.
+			// The old instance is deleted, when this wrapper owns it and the new pointer differs, before the
+			// new pointer is stored.
 			if (_DeleteOnFinalize && __ptr_value != _NativeInstance) DeleteInstance();
 			_NativeInstance = __ptr_value;
 			GC.KeepAlive(this);}

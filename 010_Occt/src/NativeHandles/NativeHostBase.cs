@@ -59,7 +59,8 @@ namespace NativeHandles
 
 
         /// <summary>
-        ///     Sets new native instance, deleting the existing one.
+        ///     Sets new native instance, deleting the existing one when this wrapper owns it and
+        ///     the new pointer differs.
         /// </summary>
         /// <param name="instance"></param>
         public void SetInstance(OSD_Host* instance)
@@ -88,7 +89,8 @@ namespace NativeHandles
             {
                 OSD_Host* _ = value == IntPtr.Zero ? (OSD_Host*) 0 : (OSD_Host*) value.ToPointer();
 
-                // The old object is freed before the new pointer is stored.
+                // The old object is freed, when this wrapper owns it and the new pointer differs,
+                // before the new pointer is stored.
                 if (_DeleteOnFinalize && _ != _NativeInstance) DeleteInstance();
                 _NativeInstance = _;
                 GC.KeepAlive(this);

@@ -85,8 +85,8 @@ namespace NativeHandles
                 else
                     __instance = (IntImpParGen_ImpTool._Internal.InstanceType*)value.ToPointer();
                 // The setter also deletes the current instance first, only when this wrapper owns
-                // it and the new pointer differs; setting IntPtr.Zero just frees it and leaves
-                // the wrapper disposed.
+                // it and the new pointer differs; setting IntPtr.Zero just frees an owned one and
+                // leaves the wrapper disposed.
                 if (_DeleteOnFinalize && __instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = __instance;
                 GC.KeepAlive(this);

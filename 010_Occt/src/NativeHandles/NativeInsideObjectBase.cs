@@ -100,8 +100,9 @@ namespace NativeHandles
 					value_native = (Contap_TheSearchInside*)value_managed.ToPointer();
 				}
 
-				// The setter frees the object held before, then stores the new pointer; zero
-				// leaves the wrapper disposed.
+				// The setter frees the object held before, when this wrapper owns it and the
+				// new pointer differs, then stores the new pointer; zero leaves the wrapper
+				// disposed.
 				if (_DeleteOnFinalize && value_native != _NativeInstance) DeleteInstance();
 				_NativeInstance = value_native;
 				GC.KeepAlive(this);

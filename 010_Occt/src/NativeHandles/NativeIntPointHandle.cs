@@ -84,8 +84,9 @@ namespace NativeHandles
 					ptr = (IntAna2d_IntPoint*) 0;
 				else
 					ptr = (IntAna2d_IntPoint*) value;
-				// The old object is freed before the new pointer is stored; setting zero just
-				// frees and clears.
+				// The old object is freed, when this wrapper owns it and the new pointer
+				// differs, before the new pointer is stored; setting zero just frees an owned
+				// object and clears.
 				if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
 				_NativeInstance = ptr;
 				GC.KeepAlive(this);

@@ -107,8 +107,9 @@ namespace NativeHandles
 			{
 				// IntPtr.Zero is stored as a null pointer, which leaves the wrapper empty.
 				IntPolyh_Intersection * value2 = ((value == IntPtr.Zero) ? null : ((IntPolyh_Intersection *)value.ToPointer()));
-				// The old object is released before the new pointer is stored, so the old pointer
-				// is never lost while it is still held.
+				// The old object is released, when this wrapper owns it and the new pointer
+				// differs, before the new pointer is stored, so the old pointer is never lost
+				// while it is still held.
 				if (_DeleteOnFinalize && value2 != _NativeInstance) DeleteInstance();
 				_NativeInstance = value2;
 				GC.KeepAlive(this);

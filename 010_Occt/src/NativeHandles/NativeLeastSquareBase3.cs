@@ -72,8 +72,9 @@ namespace NativeHandles
             {
                 return new IntPtr(_NativeInstance);
             }
-            // A zero IntPtr empties the wrapper. The previous instance goes through DeleteInstance
-            // before the new pointer replaces it.
+            // A zero IntPtr empties the wrapper. The previous instance goes through
+            // DeleteInstance, when this wrapper owns it and the new pointer differs, before the
+            // new pointer replaces it.
             set
             {
                 global::BRepApprox_ParLeastSquareOfMyGradientbisOfTheComputeLineOfApprox* instance;

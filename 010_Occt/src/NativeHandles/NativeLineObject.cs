@@ -73,8 +73,9 @@ namespace NativeHandles
 				if (val == System.IntPtr.Zero) newInstance = (Hatch_Line *)0;
 				else newInstance = ( Hatch_Line* )val.ToPointer();
 
-				// The previous native object is deleted before the new pointer is stored, even
-				// when the value is zero.
+				// The previous native object is deleted, when this wrapper owns it and the new
+				// pointer differs, before the new pointer is stored, even when the value is
+				// zero.
 				if (_DeleteOnFinalize && newInstance != _NativeInstance) DeleteInstance();
 				_NativeInstance = newInstance;
 				System.GC.KeepAlive(this);

@@ -67,8 +67,8 @@ namespace NativeHandles
 		[XmlIgnore]
 		[Browsable(false)]
 		public unsafe IntPtr NativeInstancePtr { get { IntPtr intPtr1 = new IntPtr((void*)_NativeInstance); IntPtr intPtr2 = intPtr1; GC.KeepAlive(this); return intPtr2; }
-			// IntPtr.Zero is stored as a null pointer. DeleteInstance runs on the old instance
-			// before the new one is stored.
+			// IntPtr.Zero is stored as a null pointer. DeleteInstance runs on an owned,
+			// different old instance before the new one is stored.
 			set { HLRAppli_ReflectLines* intPtr; IntPtr intPtr1 = value; if (intPtr1 == IntPtr.Zero) { intPtr = (HLRAppli_ReflectLines*)0; } else { intPtr = (HLRAppli_ReflectLines*)intPtr1.ToPointer(); } if (this._DeleteOnFinalize && intPtr != this._NativeInstance) this.DeleteInstance(); this._NativeInstance = intPtr; GC.KeepAlive(this); }
 		}
 		

@@ -73,7 +73,8 @@ namespace NativeHandles
 					instance = null;
 				else
 					instance = (BRepApprox_TheMultiLineOfApprox*)value.ToPointer();
-				// Replaces the instance the same way SetInstance does, deleting the old one first.
+				// Replaces the instance the same way SetInstance does, deleting the old one first when this
+				// wrapper owns it and the new pointer differs.
 				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);

@@ -77,8 +77,9 @@ namespace NativeHandles
                 {
                     res = (BOPTools_Set*)__intPtr.ToPointer();
                 }
-                // The current native object is deleted before the new pointer is stored; a zero
-                // pointer leaves the wrapper disposed.
+                // The current native object is deleted, when this wrapper owns it and the new
+                // pointer differs, before the new pointer is stored; a zero pointer leaves the
+                // wrapper disposed.
                 if (_DeleteOnFinalize && res != _NativeInstance) DeleteInstance();
                 _NativeInstance = res;
                 GC.KeepAlive(this);

@@ -72,7 +72,7 @@ namespace NativeHandles
                     instance = ((global::BRepFill_ApproxSeewing*)(instancePtr.ToPointer()));
                 }
                 // Assigning the pointer also routes the old native object through DeleteInstance
-                // first.
+                // first, when this wrapper owns it and the new pointer differs.
                 if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = instance;
                 System.GC.KeepAlive(this);

@@ -90,7 +90,8 @@ namespace NativeHandles
 				GC.KeepAlive(this);
 				return ptr;
             }
-            // A zero pointer leaves the wrapper disposed; any earlier instance is deleted first.
+            // A zero pointer leaves the wrapper disposed; any earlier instance is deleted first,
+            // when this wrapper owns it and the new pointer differs.
             set
             {
 				BRepFill_Sweep* intPtr;

@@ -64,8 +64,8 @@ namespace NativeHandles
 
         public unsafe void SetInstance(global::gp_Ax22d* instance)
         {
-            // The old instance is deleted first, and ownership of the new one is left at its
-            // current flag.
+            // The old instance is deleted first, when this wrapper owns it and the new
+            // pointer differs, and ownership of the new one is left at its current flag.
             if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
@@ -84,7 +84,8 @@ namespace NativeHandles
             {
                 // A zero value stores a null pointer, which makes IsDisposed report true.
                 var ptr = value != IntPtr.Zero ? (global::gp_Ax22d*)value.ToPointer() : null;
-                // The previous native object is released before the new address replaces it.
+                // The previous native object is released, when this wrapper owns it and the new
+                // pointer differs, before the new address replaces it.
                 if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 GC.KeepAlive(this);

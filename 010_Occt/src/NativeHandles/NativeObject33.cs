@@ -84,7 +84,8 @@ namespace NativeHandles
         protected bool _DeleteOnFinalize;
 
         /// <summary>
-        /// Sets the specified pointer to a native object to the instance. The previous instance will be deleted, throughout using the DeleteInstance method.
+        /// Sets the specified pointer to a native object to the instance. The previous instance will be deleted, throughout using the DeleteInstance method,
+        /// when this wrapper owns it and the new pointer differs.
         /// </summary>
         /// <param name="instance">A pointer ot a native instance to be set.</param>
         public unsafe void SetInstance(Geom2dAPI_InterCurveCurve* instance)

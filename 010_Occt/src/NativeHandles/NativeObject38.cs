@@ -106,8 +106,9 @@ namespace NativeHandles
 				{
 					_ptr0 = (global::gp_Mat*) _ptr1.ToPointer();
 				}
-				// Setting a new pointer first deletes the one held now, so the wrapper owns at
-				// most one native object.
+				// Setting a new pointer first deletes the one held now, when this wrapper owns
+				// it and the new pointer differs, so the wrapper owns at most one native
+				// object.
 				if (_DeleteOnFinalize && _ptr0 != _NativeInstance) DeleteInstance();
 				_NativeInstance = _ptr0;
 				System.GC.KeepAlive(this);

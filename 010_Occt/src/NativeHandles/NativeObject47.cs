@@ -143,8 +143,8 @@ namespace NativeHandles
 				{
 					instance = (OpenGl_TileSampler*)intPtr.ToPointer();
 				}
-				// Assigning a new address first releases the object held now, even when the new
-				// address is zero.
+				// Assigning a new address first releases the object held now, when this wrapper
+				// owns it and the new pointer differs, even when the new address is zero.
 				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);

@@ -90,8 +90,8 @@ namespace NativeHandles
                 else
                     t = (global::TDF_IDFilter*)value.ToPointer();
 
-                // Assigning frees the old instance first; IntPtr.Zero leaves the wrapper empty and
-                // therefore disposed.
+                // Assigning frees the old instance first, when this wrapper owns it and the new
+                // pointer differs; IntPtr.Zero leaves the wrapper empty and therefore disposed.
                 if (_DeleteOnFinalize && t != _NativeInstance) DeleteInstance();
                 _NativeInstance = t;
 

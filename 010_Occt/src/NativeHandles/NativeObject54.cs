@@ -76,7 +76,8 @@ namespace NativeHandles
                 return result;
             }
             // The incoming pointer is converted before DeleteInstance runs because the local
-            // shadows the field; the old instance goes first, then the field takes the new one.
+            // shadows the field; the old instance goes first, when this wrapper owns it and the
+            // new pointer differs, then the field takes the new one.
             set
             {
                 ShapeAnalysis_Edge* _NativeInstance;

@@ -122,8 +122,9 @@ namespace NativeHandles
                 else
                     temp = (ShapeCustom_Curve*)value.ToPointer();
 
-                // Assigning a new pointer frees the current one first; assigning IntPtr.Zero frees
-                // it and leaves the wrapper disposed.
+                // Assigning a new pointer frees the current one first, when this wrapper owns it
+                // and the new pointer differs; assigning IntPtr.Zero frees it, when this wrapper
+                // owns it, and leaves the wrapper disposed.
                 if (this._DeleteOnFinalize && temp != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = temp;
                 GC.KeepAlive(this);

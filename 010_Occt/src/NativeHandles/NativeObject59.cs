@@ -84,7 +84,8 @@ namespace NativeHandles
             {
                 // IntPtr.Zero maps to null, which leaves the wrapper reporting disposed.
                 var ptrValue = value == IntPtr.Zero ? null : (StepData_SelectType*)value.ToPointer();
-                // The old instance goes through DeleteInstance before the new pointer is stored.
+                // The old instance goes through DeleteInstance, when this wrapper owns it and the
+                // new pointer differs, before the new pointer is stored.
                 if (_DeleteOnFinalize && ptrValue != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptrValue;
                 GC.KeepAlive(this);

@@ -84,8 +84,8 @@ namespace NativeHandles
             set
             {
                 StepRepr_ShapeDefinition* instance = (StepRepr_ShapeDefinition*) value;
-                // Assigning a new pointer deletes the old one first, with the same rule as
-                // SetInstance.
+                // Assigning a new pointer deletes the old one first, when this wrapper
+                // owns it and the new pointer differs, with the same rule as SetInstance.
                 if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
 

@@ -58,7 +58,8 @@ namespace NativeHandles
         global::System.GC.KeepAlive(this);
         return result;
       }
-      // Setting a zero handle deletes the current instance and leaves the wrapper disposed.
+      // Setting a zero handle deletes the current instance, when this handle owns it, and leaves
+      // the wrapper disposed.
       set{
         global::XCAFDoc_AssemblyItemId* instance = value == global::System.IntPtr.Zero ? null : (global::XCAFDoc_AssemblyItemId*)value.ToPointer();
         if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();

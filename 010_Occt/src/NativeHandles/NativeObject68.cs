@@ -73,8 +73,8 @@ public abstract unsafe class NativeObject68 : global::System.IDisposable, global
 	}
 
 	/// <summary>
-	/// Assigns new instance to this object after deleting the previous instance if any.
-	/// Use this method with care.
+	/// Assigns new instance to this object after deleting the previous instance, when
+	/// this wrapper owns it and the new pointer differs. Use this method with care.
 	/// </summary>
 	/// <param name="instance">The new instance.</param>
 	public void SetInstance(gp_Elips* instance)
@@ -99,8 +99,8 @@ public abstract unsafe class NativeObject68 : global::System.IDisposable, global
 
 		set {
 			var intPtr = value;
-			// Setting the pointer first deletes the current instance, so the previous native
-			// memory must belong to this object.
+			// Setting the pointer first deletes the current instance when this wrapper owns
+			// it and the new pointer differs.
 			if (_DeleteOnFinalize && intPtr.ToPointer() != _NativeInstance) DeleteInstance();
 			_NativeInstance = 
 				intPtr == global::System.IntPtr.Zero

@@ -90,8 +90,8 @@ namespace NativeHandles
                 {
                     ptr = (global::Quantity_ColorRGBA*)value0.ToPointer();
                 }
-                // Setting this property also deletes the previous native object first, with the
-                // same ownership caveat as SetInstance.
+                // Setting this property also deletes the previous native object first, when
+                // this wrapper owns it and the new pointer differs, as SetInstance does.
                 if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 GC.KeepAlive(this);

@@ -103,7 +103,8 @@ namespace NativeHandles
                 {
                     instance = (Bnd_Box*)value2.ToPointer();
                 }
-                // Replacing the pointer releases the old one first, exactly as SetInstance does.
+                // Replacing the pointer releases the old one first, when this wrapper owns it and
+                // the new pointer differs, exactly as SetInstance does.
                 if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);

@@ -58,7 +58,8 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// The current instance goes through DeleteInstance before the new pointer is stored.
+		/// The current instance goes through DeleteInstance, when this wrapper owns it and the new
+		/// pointer differs, before the new pointer is stored.
 		/// </summary>
 		public unsafe void SetInstance(Hatch_Parameter* instance)
 		{
@@ -71,7 +72,8 @@ namespace NativeHandles
 		[XmlIgnore]
 		public unsafe IntPtr NativeInstancePtr { get { IntPtr intPtr1 = new IntPtr((void*)_NativeInstance); IntPtr intPtr2 = intPtr1; GC.KeepAlive(this); return intPtr2; }
 			// IntPtr.Zero becomes a null pointer. The previous instance is passed to
-			// DeleteInstance before it is replaced.
+			// DeleteInstance, when this wrapper owns it and the new pointer differs,
+			// before it is replaced.
 			set { Hatch_Parameter* intPtr; IntPtr intPtr1 = value; if (intPtr1 == IntPtr.Zero) { intPtr = (Hatch_Parameter*)0; } else { intPtr = (Hatch_Parameter*)intPtr1.ToPointer(); } if (this._DeleteOnFinalize && intPtr != this._NativeInstance) this.DeleteInstance(); this._NativeInstance = intPtr; GC.KeepAlive(this); }
 		}
 		

@@ -75,8 +75,9 @@ namespace NativeHandles
 			set
 			{
 				global::Bisector_Bisec* native = value == IntPtr.Zero ? null : (global::Bisector_Bisec*) value.ToPointer ();
-				// Like SetInstance, the setter frees the current instance before taking the new
-				// one; IntPtr.Zero leaves the wrapper disposed.
+				// Like SetInstance, the setter frees the current instance, when this wrapper
+				// owns it and the new pointer differs, before taking the new one; IntPtr.Zero
+				// leaves the wrapper disposed.
 				if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance ();
 				_NativeInstance = native;
 				GC.KeepAlive (this);

@@ -92,8 +92,9 @@ namespace NativeHandles
                 {
                     instance = (NativeVec2dData*)intPtr.ToPointer();
                 }
-                // The old block goes through DeleteInstance before the new address is adopted. The
-                // ownership flag is not changed.
+                // The old block goes through DeleteInstance, when this wrapper owns it and the new
+                // pointer differs, before the new address is adopted. The ownership flag is not
+                // changed.
                 if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);

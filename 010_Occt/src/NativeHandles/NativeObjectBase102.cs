@@ -70,7 +70,8 @@ public abstract class NativeObjectBase102 : IDisposable, ICloneable
 			return result;
 		}
 		// IntPtr.Zero becomes a null pointer, which leaves the wrapper reporting IsDisposed. The
-		// old instance is deleted before the new one is stored.
+		// old instance is deleted, when this wrapper owns it and the new pointer differs, before
+		// the new one is stored.
 		set
 		{
 			NativeVec4Ub* instance;

@@ -112,8 +112,9 @@ namespace NativeHandles {
                 {
                     value2 = (global::BRepMesh_VertexTool*) ptr2.ToPointer();
                 }
-                // Like SetInstance, this frees the current instance before storing the new
-                // pointer, even when the new value is zero.
+                // Like SetInstance, this frees the current instance, when this wrapper
+                // owns it and the new pointer differs, before storing the new pointer,
+                // even when the new value is zero.
                 if (_DeleteOnFinalize && value2 != _NativeInstance) DeleteInstance();
                 _NativeInstance = value2;
                 GC.KeepAlive(this);

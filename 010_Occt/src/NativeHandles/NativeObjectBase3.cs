@@ -50,7 +50,8 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The current pointer is freed before the new one is stored; the flag is left unchanged.
+        /// The current pointer is freed, when this wrapper owns it and the new pointer differs,
+        /// before the new one is stored; the flag is left unchanged.
         /// </summary>
         public unsafe void SetInstance(global::AppDef_ParLeastSquareOfMyGradientOfCompute* instance)
         {
@@ -70,8 +71,9 @@ namespace NativeHandles
             {
                 // Zero becomes null, which leaves the wrapper reporting itself as disposed.
                 global::AppDef_ParLeastSquareOfMyGradientOfCompute* instance = value == IntPtr.Zero ? null : (global::AppDef_ParLeastSquareOfMyGradientOfCompute*)value.ToPointer();
-                // The old object is freed before the new pointer is stored, so the wrapper never
-                // holds two objects at once.
+                // The old object is freed, when this wrapper owns it and the new pointer
+                // differs, before the new pointer is stored, so the wrapper never holds two
+                // objects at once.
                 if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
             }

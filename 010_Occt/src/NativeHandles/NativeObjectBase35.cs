@@ -103,8 +103,9 @@ namespace NativeHandles
 					value_native = (Contap_TheSearch*)value_managed.ToPointer();
 				}
 
-				// Assigning a pointer deletes the old native object first; assigning IntPtr.Zero
-				// leaves the wrapper disposed.
+				// Assigning a pointer deletes the old native object first, when this wrapper
+				// owns it and the new pointer differs; assigning IntPtr.Zero leaves the wrapper
+				// disposed.
 				if (_DeleteOnFinalize && value_native != _NativeInstance) DeleteInstance();
 				_NativeInstance = value_native;
 				GC.KeepAlive(this);

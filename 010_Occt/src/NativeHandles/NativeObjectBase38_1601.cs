@@ -76,7 +76,8 @@ namespace NativeHandles
 			}
 			set
 			{
-				// Like SetInstance, the old object is freed before the new pointer is stored.
+				// Like SetInstance, the old object is freed, when this wrapper owns it and the new
+				// pointer differs, before the new pointer is stored.
 				var nativeValue = (DBRep_HideData*)((value) == IntPtr.Zero ? IntPtr.Zero : (IntPtr)(value));
 				if (_DeleteOnFinalize && nativeValue != _NativeInstance) DeleteInstance();
 				_NativeInstance = nativeValue;

@@ -93,8 +93,8 @@ namespace NativeHandles
 				{
 					ptr = (global::DsgPrs_ShadedPlanePresentation*)p.ToPointer();
 				}
-				// The old pointer is freed before the new one is stored, in the same way as
-				// SetInstance.
+				// The old pointer is freed, when this wrapper owns it and the new pointer
+				// differs, before the new one is stored, in the same way as SetInstance.
 				if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
 				_NativeInstance = ptr;
 				GC.KeepAlive(this);

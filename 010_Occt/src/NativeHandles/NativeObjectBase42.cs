@@ -93,8 +93,9 @@ namespace NativeHandles
 					__tr4 = ((FairCurve_Batten*)(__tr3.ToPointer()));
 				}
 				FairCurve_Batten* __tr2 = __tr4;
-				// The old instance is deleted before the new address replaces it, in the same
-				// order as SetInstance.
+				// The old instance is deleted, when this wrapper owns it and the new pointer
+				// differs, before the new address replaces it, in the same order as
+				// SetInstance.
 				if (_DeleteOnFinalize && __tr2 != _NativeInstance) DeleteInstance();
 				_NativeInstance = __tr2;
 				GC.KeepAlive(this);

@@ -89,7 +89,8 @@ namespace NativeHandles
                     pointer = (XyzArray1Native*)((void*)ptr);
                 }
                 // Like SetInstance, this deletes the old native object only when this wrapper
-                // owns it and the new pointer differs. Assigning IntPtr.Zero simply releases it.
+                // owns it and the new pointer differs. Assigning IntPtr.Zero simply releases an
+                // owned one.
                 if (this._DeleteOnFinalize && pointer != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = pointer;
                 GC.KeepAlive(this);

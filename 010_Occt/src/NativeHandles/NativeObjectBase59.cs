@@ -99,8 +99,8 @@ namespace NativeHandles
 				var tt = value;
 				if (tt != System.IntPtr.Zero) 
 					ptr = (NativeHandle24 *)tt.ToPointer();
-				// Setting a new pointer also frees the old one first; IntPtr.Zero leaves the
-				// wrapper disposed.
+				// Setting a new pointer also frees the old one first, when this wrapper owns
+				// it and the new pointer differs; IntPtr.Zero leaves the wrapper disposed.
 				if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
 				_NativeInstance = ptr;
 				GC.KeepAlive(this);

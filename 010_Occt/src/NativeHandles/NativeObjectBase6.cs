@@ -69,7 +69,8 @@ if (intPtr == IntPtr.Zero)
 Bnd_BoundSortBox_ = null;
 else
 Bnd_BoundSortBox_ = (Bnd_BoundSortBox*)intPtr.ToPointer();
-// Setting the pointer frees the previous instance before storing the new one.
+// Setting the pointer frees the previous instance, when this wrapper owns it and the new pointer
+// differs, before storing the new one.
 if (this._DeleteOnFinalize && Bnd_BoundSortBox_ != this._NativeInstance) this.DeleteInstance();
 this._NativeInstance = Bnd_BoundSortBox_;
 GC.KeepAlive(this);

@@ -96,8 +96,9 @@ namespace NativeHandles {
             }
             set {
                 global::NativeEDataArray* instancePtr = ((global::NativeEDataArray*)(value.ToPointer()));
-                // Setting the property deletes the old native object first, as SetInstance does,
-                // and then adopts the new address.
+                // Setting the property deletes the old native object first, when this wrapper
+                // owns it and the new pointer differs, as SetInstance does, and then adopts the
+                // new address.
                 if (this._DeleteOnFinalize && instancePtr != this._NativeInstance) this.DeleteInstance();
                 _NativeInstance = instancePtr;
                 GC.KeepAlive(this);

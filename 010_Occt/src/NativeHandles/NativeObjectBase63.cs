@@ -39,8 +39,9 @@ namespace NativeHandles
         #region Public Methods
 
         /// <summary>
-        /// Frees the current object when the override deletes it, then adopts the new pointer and
-        /// leaves _DeleteOnFinalize unchanged.
+        /// Frees the current object when this wrapper owns it, the new pointer differs and the
+        /// override deletes it, then adopts the new pointer and leaves _DeleteOnFinalize
+        /// unchanged.
         /// </summary>
         public void SetInstance(IntCurveSurface_ThePolyhedronOfHInter * instance)
         {

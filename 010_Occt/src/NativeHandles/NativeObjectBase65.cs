@@ -78,8 +78,8 @@ namespace NativeHandles
                 {
                     instance = (global::IntCurve_PConic*) value.ToPointer();
                 }
-                // Setting the property frees the previous native object first, just as SetInstance
-                // does.
+                // Setting the property frees the previous native object first, when this wrapper
+                // owns it and the new pointer differs, just as SetInstance does.
                 if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 System.GC.KeepAlive(this);

@@ -56,8 +56,8 @@ namespace NativeHandles
                 {
                     instance = (IntPatch_TheSegmentOfTheSOnBounds*)ptr.ToPointer();
                 }
-                // The old instance is released only after the new value is converted. Zero maps to
-                // null, which leaves the wrapper reporting IsDisposed.
+                // An owned, different old instance is released only after the new value is
+                // converted. Zero maps to null, which leaves the wrapper reporting IsDisposed.
                 if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);

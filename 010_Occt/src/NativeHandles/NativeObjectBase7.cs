@@ -79,8 +79,9 @@ namespace NativeHandles
                 {
                     __value = (global::BOPAlgo_SectionAttribute*)intPtr.ToPointer();
                 }
-                // Setting the pointer releases the previous instance first; assigning zero leaves
-                // the wrapper disposed.
+                // Setting the pointer releases the previous instance first, when this wrapper
+                // owns it and the new pointer differs; assigning zero leaves the wrapper
+                // disposed.
                 if (_DeleteOnFinalize && __value != _NativeInstance) DeleteInstance();
                 _NativeInstance = __value;
                 GC.KeepAlive(this);

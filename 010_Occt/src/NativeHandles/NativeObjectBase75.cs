@@ -72,8 +72,8 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 return result;
             }
-            // The value is converted before the old object is deleted. Zero leaves the wrapper
-            // empty.
+            // The value is converted before an owned, different old object is deleted. Zero
+            // leaves the wrapper empty.
             set
             {
                 global::OpenGl_RaytraceMaterial* instance = value == IntPtr.Zero ? null : (global::OpenGl_RaytraceMaterial*)value.ToPointer();

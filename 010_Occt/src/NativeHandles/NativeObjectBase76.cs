@@ -68,7 +68,7 @@ namespace NativeHandles
       }
 
       /// <summary>
-      /// 释放原有实体，更换最新的实体指针。
+      /// 释放原有实体(仅当本对象拥有且与新指针不同时)，更换最新的实体指针。
       /// </summary>
       //################################################################################
       public unsafe void SetInstance( global::OSD_SharedLibrary* instance )

@@ -42,8 +42,9 @@ namespace NativeHandles
                     _value = (ShapeAnalysis_FreeBounds*)0;
                 else
                     _value = (ShapeAnalysis_FreeBounds*)instancePtr.ToPointer();
-                // The old native object is released before the new pointer is stored, so the
-                // setter takes over the new pointer and frees what it held before.
+                // The old native object is released, when this wrapper owns it and the new
+                // pointer differs, before the new pointer is stored, so the setter takes
+                // over the new pointer and frees what it held before.
                 if (_DeleteOnFinalize && _value != _NativeInstance) DeleteInstance();
                 _NativeInstance = _value; GC.KeepAlive(this);
             }

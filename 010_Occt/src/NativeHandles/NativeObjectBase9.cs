@@ -92,8 +92,9 @@ public abstract class NativeObjectBase9 : System.IDisposable, System.ICloneable
             }
             else { v__ = (global::BOPDS_FaceInfo*)value.ToPointer(); };
 
-            // As in SetInstance, the previous object is freed before the new pointer is stored,
-            // even when the new value is zero.
+            // As in SetInstance, the previous object is freed, when this wrapper owns it and
+            // the new pointer differs, before the new pointer is stored, even when the new
+            // value is zero.
             if (_DeleteOnFinalize && v__ != _NativeInstance) DeleteInstance();
             _NativeInstance = v__;
             GC.KeepAlive(this);

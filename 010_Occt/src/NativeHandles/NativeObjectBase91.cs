@@ -70,7 +70,7 @@ namespace NativeHandles
 
         /// <summary>更新本托管类包含的非托管实例的指针值.</summary>
         /// <param name="instance">本托管类包含的非托管实例的指针.</param>
-        /// <remarks>销毁掉托管类之前包含的非托管实例的指针所指向的内存空间.</remarks>
+        /// <remarks>托管类拥有且与新指针不同时，销毁掉托管类之前包含的非托管实例的指针所指向的内存空间.</remarks>
         public unsafe void SetInstance(global::TopOpeBRepTool_REGUW* instance)
         {
             // The old instance is deleted here only when this wrapper owns it and the new pointer
@@ -107,8 +107,9 @@ namespace NativeHandles
                 else
                     tempInstance = (global::TopOpeBRepTool_REGUW*)tempValue.ToPointer();
 
-                // The previous instance is freed before the new address is stored, so the setter
-                // behaves like SetInstance.
+                // The previous instance is freed, when this wrapper owns it and the new pointer
+                // differs, before the new address is stored, so the setter behaves like
+                // SetInstance.
                 if (_DeleteOnFinalize && tempInstance != _NativeInstance) DeleteInstance();
                 _NativeInstance = tempInstance;
                 System.GC.KeepAlive(this);

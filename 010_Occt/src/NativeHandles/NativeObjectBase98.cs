@@ -103,8 +103,9 @@ namespace NativeHandles
                     ptr = (AdvApp2Var_SysBase*)value.ToPointer();
                 }
 
-                // The old native object is deleted before the new pointer is stored; a zero value
-                // just leaves the wrapper empty.
+                // The old native object is deleted, when this wrapper owns it and the new pointer
+                // differs, before the new pointer is stored; a zero value just leaves the wrapper
+                // empty.
                 if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
 

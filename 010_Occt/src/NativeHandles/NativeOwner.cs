@@ -91,8 +91,8 @@ namespace NativeHandles
 					p1 = null;
 				else
 					p1 = (global::TopOpeBRepBuild_LoopClassifier*)instancePtr.ToPointer();
-				// Assigning also deletes the previous instance; setting zero leaves the wrapper
-				// disposed.
+				// Assigning also deletes the previous instance, when this wrapper owns it and
+				// the new pointer differs; setting zero leaves the wrapper disposed.
 				if (_DeleteOnFinalize && p1 != _NativeInstance) DeleteInstance();
 				_NativeInstance = p1;
 				GC.KeepAlive(this);

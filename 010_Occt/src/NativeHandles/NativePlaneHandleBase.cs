@@ -64,8 +64,8 @@ namespace NativeHandles
         }
     
         /// <summary>
-        /// Changes the underlying native instance for this object. Note that calling this method on an object that already
-        /// has an instance will delete the current instance before assigning the new one.
+        /// Changes the underlying native instance for this object. Note that calling this method on an object that owns an
+        /// instance other than the new one will delete the current instance before assigning the new one.
         /// </summary>
         /// <param name="instance"></param>
         public unsafe void SetInstance(global::DsgPrs_XYZPlanePresentation* instance)
@@ -90,7 +90,8 @@ namespace NativeHandles
             set
             {
                 global::DsgPrs_XYZPlanePresentation* ptr = (value == IntPtr.Zero) ? null : (global::DsgPrs_XYZPlanePresentation*)value.ToPointer();
-                // Assigning the pointer frees the previous instance before storing the new one.
+                // Assigning the pointer frees the previous instance, when this wrapper owns it and the new pointer
+                // differs, before storing the new one.
                 if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 GC.KeepAlive(this);

@@ -96,8 +96,9 @@ namespace NativeHandles
                     rValue = (global::Blend_Point*)intPtrValue.ToPointer();
                 }
 
-                // Calls DeleteInstance on the previous object before storing the new address.
-                // IntPtr.Zero leaves the wrapper in the released state.
+                // Calls DeleteInstance on the previous object, when this wrapper owns it and
+                // the new pointer differs, before storing the new address. IntPtr.Zero leaves
+                // the wrapper in the released state.
                 if (_DeleteOnFinalize && rValue != _NativeInstance) DeleteInstance();
 
                 _NativeInstance = rValue;

@@ -99,8 +99,8 @@ namespace NativeHandles
 			}
 		}
 		/// <summary>
-		/// Deletes the current object before storing the new one; the DeleteOnFinalize flag is
-		/// kept.
+		/// Deletes the current object, when this wrapper owns it and the new pointer differs,
+		/// before storing the new one; the DeleteOnFinalize flag is kept.
 		/// </summary>
 		public unsafe void SetInstance(GProp_PrincipalProps* instance)
 		{
@@ -124,7 +124,8 @@ namespace NativeHandles
 			{
 				// A zero IntPtr becomes a null pointer, which marks the wrapper as disposed.
 				GProp_PrincipalProps* valueN = value == IntPtr.Zero ? null : (GProp_PrincipalProps*)value.ToPointer();
-				// The previous object is freed before the new address is stored.
+				// The previous object is freed, when this wrapper owns it and the new pointer
+				// differs, before the new address is stored.
 				if (this._DeleteOnFinalize && valueN != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = valueN;
 				GC.KeepAlive(this);

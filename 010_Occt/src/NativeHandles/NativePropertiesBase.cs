@@ -41,7 +41,8 @@ namespace NativeHandles
                     _value = (ShapeAnalysis_FreeBoundsProperties*)0;
                 else
                     _value = (ShapeAnalysis_FreeBoundsProperties*)instancePtr.ToPointer();
-                // The previous instance is freed before the new pointer is stored.
+                // The previous instance is freed, when this wrapper owns it and the new pointer
+                // differs, before the new pointer is stored.
                 if (_DeleteOnFinalize && _value != _NativeInstance) DeleteInstance();
                 _NativeInstance = _value; GC.KeepAlive(this);
             }

@@ -707,7 +707,7 @@ namespace NativeHandles
                 {
                     voidPtr = right.ToPointer();
                 }
-                // Deletion happens before the store; the ownership flag is left unchanged.
+                // Any deletion happens before the store; the ownership flag is left unchanged.
                 if (this._DeleteOnFinalize && voidPtr != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = (global::MoniTool_TimerSentry*) voidPtr;
                 GC.KeepAlive(this);

@@ -66,7 +66,8 @@ namespace NativeHandles
 			set
 			{
 				global::Prs3d_ToolQuadric* instance = value == IntPtr.Zero ? null : (global::Prs3d_ToolQuadric*)value.ToPointer();
-				// The previous instance is freed before the new pointer is stored.
+				// The previous instance is freed, when this wrapper owns it and the new pointer differs,
+				// before the new pointer is stored.
 				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);

@@ -70,8 +70,8 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 return result;
             }
-            // The value is converted before the old light is deleted. Zero leaves the wrapper
-            // empty.
+            // The value is converted before an owned, different old light is deleted. Zero
+            // leaves the wrapper empty.
             set
             {
                 global::OpenGl_RaytraceLight* instance = value == IntPtr.Zero ? null : (global::OpenGl_RaytraceLight*)value.ToPointer();

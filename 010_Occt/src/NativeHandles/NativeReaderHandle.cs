@@ -50,9 +50,9 @@ namespace NativeHandles
 		// 用于赋值
 		public unsafe void SetInstance(XSControl_Reader* instance)
 		{
-			// The current native object is released before the new pointer is stored.
-			// _DeleteOnFinalize is not changed, so the old ownership setting carries over to the
-			// new pointer.
+			// The current native object is released, when this wrapper owns it and the new
+			// pointer differs, before the new pointer is stored. _DeleteOnFinalize is not
+			// changed, so the old ownership setting carries over to the new pointer.
 			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}

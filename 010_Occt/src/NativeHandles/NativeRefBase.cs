@@ -49,8 +49,8 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The existing pointer is freed before the new one is stored; the ownership flag stays as
-        /// it was.
+        /// The existing pointer is freed, when this wrapper owns it and the new pointer differs,
+        /// before the new one is stored; the ownership flag stays as it was.
         /// </summary>
         public unsafe void SetInstance(global::AppDef_ResConstraintOfMyGradientbisOfBSplineCompute* instance)
         {
@@ -70,7 +70,8 @@ namespace NativeHandles
             {
                 // Zero is mapped to null, leaving the wrapper reporting itself as disposed.
                 global::AppDef_ResConstraintOfMyGradientbisOfBSplineCompute* instance = value == IntPtr.Zero ? null : (global::AppDef_ResConstraintOfMyGradientbisOfBSplineCompute*)value.ToPointer();
-                // The old object is freed before the replacement pointer is stored.
+                // The old object is freed, when this wrapper owns it and the new pointer differs,
+                // before the replacement pointer is stored.
                 if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
             }

@@ -89,8 +89,8 @@ namespace NativeHandles
                 {
                     instance = (NativeVec2iData*)intPtr.ToPointer();
                 }
-                // The old block is released through DeleteInstance before the new address is
-                // adopted.
+                // The old block is released through DeleteInstance, when this wrapper owns
+                // it and the new pointer differs, before the new address is adopted.
                 if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);

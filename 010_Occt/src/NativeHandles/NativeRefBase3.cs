@@ -66,8 +66,8 @@ public abstract class NativeRefBase3 : IDisposable, ICloneable
 			GC.KeepAlive(this);
 			return result;
 		}
-		// A zero value leaves the wrapper disposed. The old box is deleted before the new pointer
-		// is stored.
+		// A zero value leaves the wrapper disposed. The old box is deleted, when this wrapper
+		// owns it and the new pointer differs, before the new pointer is stored.
 		set
 		{
 			NativeBndBox3d* instance;

@@ -86,7 +86,8 @@ namespace NativeHandles
 					p1 = null;
 				else
 					p1 = (global::TopOpeBRepBuild_AreaBuilder*)instancePtr.ToPointer();
-				// Assigning deletes the previous instance; zero leaves the wrapper disposed.
+				// Assigning deletes the previous instance, when this wrapper owns it and the new
+				// pointer differs; zero leaves the wrapper disposed.
 				if (_DeleteOnFinalize && p1 != _NativeInstance) DeleteInstance();
 				_NativeInstance = p1;
 				GC.KeepAlive(this);

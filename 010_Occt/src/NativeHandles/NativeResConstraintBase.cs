@@ -71,8 +71,9 @@ namespace NativeHandles
             {
                 return new IntPtr(_NativeInstance);
             }
-            // A zero IntPtr clears the wrapper. The old instance goes through DeleteInstance
-            // before the new pointer is stored.
+            // A zero IntPtr clears the wrapper. The old instance goes through
+            // DeleteInstance, when this wrapper owns it and the new pointer differs, before
+            // the new pointer is stored.
             set
             {
                 global::BRepApprox_ResConstraintOfMyGradientbisOfTheComputeLineOfApprox* instance;

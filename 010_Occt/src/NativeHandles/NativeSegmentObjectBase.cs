@@ -99,8 +99,8 @@ namespace NativeHandles
 					value_native = (Contap_TheSegmentOfTheSearch*)value_managed.ToPointer();
 				}
 
-				// Assigning through the property releases the previous segment before storing the
-				// new one.
+				// Assigning through the property releases the previous segment, when this wrapper
+				// owns it and the new pointer differs, before storing the new one.
 				if (_DeleteOnFinalize && value_native != _NativeInstance) DeleteInstance();
 				_NativeInstance = value_native;
 				GC.KeepAlive(this);

@@ -72,8 +72,9 @@ namespace NativeHandles
 		/// <param name="instance">新的实例</param>
 		public void SetInstance(TopOpeBRepDS_ShapeShapeInterference* instance)
 		{
-			// The old instance is released before the new pointer is stored. Doing it in the other
-			// order would pass the new pointer to DeleteInstance.
+			// The old instance is released, when this wrapper owns it and the new pointer differs,
+			// before the new pointer is stored. Doing it in the other order would pass the new
+			// pointer to DeleteInstance.
 			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
 		}
@@ -107,7 +108,8 @@ namespace NativeHandles
 					nativeValue = (TopOpeBRepDS_ShapeShapeInterference*)temp2.ToPointer();
 				}
 				
-				// The current instance goes through DeleteInstance before being replaced.
+				// The current instance goes through DeleteInstance, when this wrapper owns it and the new
+				// pointer differs, before being replaced.
 				if (_DeleteOnFinalize && nativeValue != _NativeInstance) DeleteInstance();
 				_NativeInstance = nativeValue;
 				GC.KeepAlive(this);

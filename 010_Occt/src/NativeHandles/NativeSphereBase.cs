@@ -86,8 +86,9 @@ namespace NativeHandles
                 {
                     tmp = (gp_Sphere*) intPtr0.ToPointer();
                 }
-                // Setting the pointer releases the old native object first; assigning zero leaves
-                // the wrapper disposed.
+                // Setting the pointer releases the old native object first, when this wrapper
+                // owns it and the new pointer differs; assigning zero leaves the wrapper
+                // disposed.
                 if (_DeleteOnFinalize && tmp != _NativeInstance) DeleteInstance();
                 _NativeInstance = tmp;
                 GC.KeepAlive(this);

@@ -77,8 +77,8 @@ namespace NativeHandles
 			}
 		}
 		/// <summary>
-		/// Frees the current object first, then adopts the new pointer under the existing
-		/// DeleteOnFinalize flag.
+		/// Frees the current object first, when this wrapper owns it and the new pointer
+		/// differs, then adopts the new pointer under the existing DeleteOnFinalize flag.
 		/// </summary>
 		public unsafe void SetInstance(BRepFill_TrimSurfaceTool* instance)
 		{
@@ -102,7 +102,8 @@ namespace NativeHandles
 			{
 				// A zero IntPtr becomes a null pointer, leaving the wrapper in the disposed state.
 				BRepFill_TrimSurfaceTool* valueN = value == IntPtr.Zero ? null : (BRepFill_TrimSurfaceTool*)value.ToPointer();
-				// The old object is deleted before the new pointer is stored.
+				// The old object is deleted, when this wrapper owns it and the new pointer differs,
+				// before the new pointer is stored.
 				if (this._DeleteOnFinalize && valueN != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = valueN;
 				GC.KeepAlive(this);

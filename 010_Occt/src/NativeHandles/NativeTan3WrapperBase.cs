@@ -83,8 +83,8 @@ public unsafe abstract class NativeTan3WrapperBase : IDisposable, ICloneable
         set
         {
             global::Geom2dGcc_Circ2d3Tan* newInstance = value == IntPtr.Zero ? null : (global::Geom2dGcc_Circ2d3Tan*)value.ToPointer();
-            // The new value is converted first, and the old object is freed before the new pointer
-            // is stored.
+            // The new value is converted first, and the old object is freed, when this wrapper
+            // owns it and the new pointer differs, before the new pointer is stored.
             if (_DeleteOnFinalize && newInstance != _NativeInstance) DeleteInstance();
             _NativeInstance = newInstance;
             GC.KeepAlive(this);

@@ -71,7 +71,8 @@ namespace NativeHandles
 			set
 			{
 				global::IntRes2d_Transition* native = value == IntPtr.Zero ? null : (global::IntRes2d_Transition*) value.ToPointer ();
-				// Assigning frees the old instance first; IntPtr.Zero leaves the wrapper disposed.
+				// Assigning frees the old instance first, when this wrapper owns it and the new pointer
+				// differs; IntPtr.Zero leaves the wrapper disposed.
 				if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance ();
 				_NativeInstance = native;
 				GC.KeepAlive (this);

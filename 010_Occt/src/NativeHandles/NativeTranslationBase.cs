@@ -83,7 +83,8 @@ namespace NativeHandles
                 {
                     pointer = (Plate_GlobalTranslationConstraint*)((void*)ptr);
                 }
-                // Assigning deletes the current native object first; zero just releases it.
+                // Assigning deletes the current native object first, when this wrapper owns it and
+                // the new pointer differs; zero just releases it, when this wrapper owns it.
                 if (this._DeleteOnFinalize && pointer != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = pointer;
                 GC.KeepAlive(this);

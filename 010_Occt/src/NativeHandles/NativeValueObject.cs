@@ -65,7 +65,8 @@ namespace NativeHandles
 			}
 			set
 			{
-				// The new pointer is computed first, then the old instance is freed and replaced.
+				// The new pointer is computed first, then the old instance is freed, when this wrapper owns
+				// it and the new pointer differs, and replaced.
 				NativeVec2* p = (value == IntPtr.Zero)? null: (NativeVec2*) value.ToPointer();
 				if (_DeleteOnFinalize && p != _NativeInstance) DeleteInstance();
 				_NativeInstance =p;

@@ -72,7 +72,8 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 return ptr2;
             }
-            // Frees the previous native wedge before storing the new pointer.
+            // Frees the previous native wedge, when this wrapper owns it and the new pointer
+            // differs, before storing the new pointer.
             set
             {
                 BRepPrim_GWedge* gwedgePtr = value == System.IntPtr.Zero

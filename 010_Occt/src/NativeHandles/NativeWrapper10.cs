@@ -62,8 +62,8 @@ namespace NativeHandles
             set
             {
                 global::Geom2dLProp_Curve2dTool* instance;
-                // IntPtr.Zero becomes a null pointer, so after the old instance is deleted the
-                // wrapper reports itself disposed.
+                // IntPtr.Zero becomes a null pointer, so after the old instance is deleted,
+                // when this wrapper owns it, the wrapper reports itself disposed.
                 if (value == global::System.IntPtr.Zero)
                     instance = null;
                 else

@@ -68,8 +68,9 @@ namespace NativeHandles
 				GC.KeepAlive(this);
 				return intPtr;
 			}
-			// The current pointer goes through DeleteInstance before the new one is stored;
-			// IntPtr.Zero leaves the wrapper released.
+			// The current pointer goes through DeleteInstance, when this wrapper owns it
+			// and the new pointer differs, before the new one is stored; IntPtr.Zero leaves
+			// the wrapper released.
 			set
 			{
 				if (_DeleteOnFinalize && value.ToPointer() != _NativeInstance) DeleteInstance();

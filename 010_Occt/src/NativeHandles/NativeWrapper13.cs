@@ -89,8 +89,8 @@ namespace NativeHandles
 				GC.KeepAlive(this);
 				return result;
 			}
-			// Assigning frees the previous native object first; IntPtr.Zero leaves the wrapper
-			// disposed.
+			// Assigning frees the previous native object first, when this wrapper owns it and
+			// the new pointer differs; IntPtr.Zero leaves the wrapper disposed.
 			set
 			{
 				global::ShapeProcess_OperLibrary* pointer = (value == IntPtr.Zero) ? null : ((global::ShapeProcess_OperLibrary*)value.ToPointer());

@@ -56,7 +56,7 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// 如果已经存在实例，会销毁原来的实例占用的内存
+        /// 如果已经存在所拥有且与新指针不同的实例，会销毁原来的实例占用的内存
         /// </summary>
         /// <param name="instance"></param>
         public unsafe void SetInstance(BRepClass3d_SolidExplorer* instance)
@@ -87,8 +87,8 @@ namespace NativeHandles
                 else
                     native = (BRepClass3d_SolidExplorer*)intPtr.ToPointer();
 
-                // Setting the pointer frees the previous native object first, even when the new
-                // value is zero.
+                // Setting the pointer frees the previous native object first, when this wrapper
+                // owns it and the new pointer differs, even when the new value is zero.
                 if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();
 
                 _NativeInstance = native;

@@ -46,7 +46,8 @@ public abstract class NativeWrapper3 : IDisposable, System.ICloneable {
 
   /// <summary>
   /// Set the instance of the wrapper to native <paramref name="instance"/>,
-  /// the default behavior is to delete the old instance
+  /// the default behavior is to delete the old instance when this wrapper
+  /// owns it and the new pointer differs
   /// </summary>
   public unsafe void SetInstance(global::IntTools_Range* instance) {
     // The old instance is deleted only when this wrapper owns it and the new pointer differs.

@@ -48,8 +48,8 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The old pointer is freed before the new one is stored; the ownership flag is not
-        /// changed.
+        /// The old pointer is freed, when this wrapper owns it and the new pointer differs,
+        /// before the new one is stored; the ownership flag is not changed.
         /// </summary>
         public unsafe void SetInstance(global::AppDef_ResConstraintOfMyGradientOfCompute* instance)
         {
@@ -69,7 +69,8 @@ namespace NativeHandles
             {
                 // Zero maps to null, leaving the wrapper in the disposed state.
                 global::AppDef_ResConstraintOfMyGradientOfCompute* instance = value == IntPtr.Zero ? null : (global::AppDef_ResConstraintOfMyGradientOfCompute*)value.ToPointer();
-                // The previous object is freed before the new pointer is stored.
+                // The previous object is freed, when this wrapper owns it and the new pointer
+                // differs, before the new pointer is stored.
                 if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
             }

@@ -86,8 +86,9 @@ public unsafe abstract class NativeWrapperBase5 : IDisposable, ICloneable
         set
         {
             global::Geom2dGcc_Circ2d2TanRad* newInstance = value == IntPtr.Zero ? null : (global::Geom2dGcc_Circ2d2TanRad*)value.ToPointer();
-            // The replacement pointer is converted first, then the old native object is freed
-            // before it is stored.
+            // The replacement pointer is converted first, then the old native object is
+            // freed, when this wrapper owns it and the new pointer differs, before it is
+            // stored.
             if (_DeleteOnFinalize && newInstance != _NativeInstance) DeleteInstance();
             _NativeInstance = newInstance;
             GC.KeepAlive(this);

@@ -98,7 +98,8 @@ namespace NativeHandles
                 return ret;
             }
 
-            // Setting the pointer frees the previous native object first, the same as SetInstance.
+            // Setting the pointer frees the previous native object first, when this wrapper owns
+            // it and the new pointer differs, the same as SetInstance.
             set
             {
                 Resource_LexicalCompare* p;

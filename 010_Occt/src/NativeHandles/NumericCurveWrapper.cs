@@ -63,8 +63,8 @@ namespace NativeHandles
             set
             {
                 global::Geom2dLProp_NumericCurInf2d* instance;
-                // A zero handle stores null, so IsDisposed turns true once the previous instance
-                // has been deleted.
+                // A zero handle stores null, so IsDisposed turns true once any owned previous
+                // instance has been deleted.
                 if (value == global::System.IntPtr.Zero)
                     instance = null;
                 else

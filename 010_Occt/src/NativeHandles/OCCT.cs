@@ -72,8 +72,9 @@ namespace NativeHandles
     }
     
     /// <summary>
-    /// Destroy the current internal instance and assigned it with the new one. 
-    /// The new instance will be destroyed when finalized (as long <c>DeleteOnFinalize</c> is true)
+    /// Destroy the current internal instance, when this wrapper owns it and the new pointer
+    /// differs, and assigned it with the new one. The new instance will be destroyed when
+    /// finalized (as long <c>DeleteOnFinalize</c> is true)
     /// </summary>
     /// <param name="instance">The new native object to manage</param>
     public void SetInstance(global::OSD_Chronometer* instance)
@@ -87,7 +88,8 @@ namespace NativeHandles
     /// <summary>
     /// Reading returns the raw address and GC.KeepAlive keeps the wrapper reachable until the read
     /// completes, so the finalizer cannot free the object mid-call. Setting it deletes the current
-    /// instance first, and IntPtr.Zero leaves the wrapper disposed.
+    /// instance first, when this wrapper owns it and the new pointer differs, and IntPtr.Zero
+    /// leaves the wrapper disposed.
     /// </summary>
     [Browsable(false), XmlIgnore]
     public IntPtr NativeInstancePtr { get { IntPtr value = new IntPtr(_NativeInstance); GC.KeepAlive(this); return value; } set { if(_DeleteOnFinalize && value.ToPointer() != _NativeInstance) DeleteInstance(); _NativeInstance = value == IntPtr.Zero ? null : (global::OSD_Chronometer*) value.ToPointer(); GC.KeepAlive(this); } }

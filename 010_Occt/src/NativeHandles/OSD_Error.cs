@@ -92,8 +92,9 @@ namespace NativeHandles
                 {
                     instance = (global::OSD_Error*)intPtr.ToPointer();
                 }
-                // As with SetInstance, the previous native object is deleted before the new
-                // pointer is stored.
+                // As with SetInstance, the previous native object is deleted, when this
+                // wrapper owns it and the new pointer differs, before the new pointer is
+                // stored.
                 if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = instance;
                 GC.KeepAlive(this);

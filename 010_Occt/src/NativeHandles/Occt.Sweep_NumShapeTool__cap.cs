@@ -86,7 +86,8 @@ namespace NativeHandles
             {
                 __ptr = ((Sweep_NumShapeTool*)(__val.ToPointer()));
             }
-            // The old native tool is freed before the new pointer is stored.
+            // The old native tool is freed, when this wrapper owns it and the new pointer
+            // differs, before the new pointer is stored.
             if (_DeleteOnFinalize&&__ptr != _NativeInstance) DeleteInstance();
             _NativeInstance = __ptr;
             GC.KeepAlive(this);

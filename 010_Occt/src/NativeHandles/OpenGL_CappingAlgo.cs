@@ -77,8 +77,9 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// The previous native instance goes through DeleteInstance before the new pointer is
-		/// stored. The ownership flag is not changed.
+		/// The previous native instance goes through DeleteInstance, when this wrapper owns
+		/// it and the new pointer differs, before the new pointer is stored. The ownership
+		/// flag is not changed.
 		/// </summary>
 		public unsafe void SetInstance(OpenGl_CappingAlgo *instance)
 		{
@@ -110,7 +111,8 @@ namespace NativeHandles
 				if (newPtr != IntPtr.Zero)
 					newInst = (OpenGl_CappingAlgo*)newPtr;
 					
-				// The old instance is destroyed before the new one is stored, as in SetInstance.
+				// The old instance is destroyed, when this wrapper owns it and the new pointer differs,
+				// before the new one is stored, as in SetInstance.
 				if (_DeleteOnFinalize && newInst != _NativeInstance) DeleteInstance();
 				_NativeInstance = newInst;
 				GC.KeepAlive(this);

@@ -75,8 +75,9 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// The previous native instance goes through DeleteInstance before the new pointer is
-		/// stored. The ownership flag is not changed.
+		/// The previous native instance goes through DeleteInstance, when this wrapper owns
+		/// it and the new pointer differs, before the new pointer is stored. The ownership
+		/// flag is not changed.
 		/// </summary>
 		public unsafe void SetInstance(OpenGl_HaltonSampler *instance)
 		{
@@ -108,7 +109,8 @@ namespace NativeHandles
 				if (newPtr != IntPtr.Zero)
 					newInst = (OpenGl_HaltonSampler*)newPtr;
 					
-				// The old instance is destroyed before the new one is stored.
+				// The old instance is destroyed, when this wrapper owns it and the new pointer differs,
+				// before the new one is stored.
 				if (_DeleteOnFinalize && newInst != _NativeInstance) DeleteInstance();
 				_NativeInstance = newInst;
 				GC.KeepAlive(this);

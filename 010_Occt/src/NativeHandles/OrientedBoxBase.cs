@@ -68,7 +68,8 @@ if (intPtr == IntPtr.Zero)
 Bnd_OBB_ = null;
 else
 Bnd_OBB_ = (Bnd_OBB*)intPtr.ToPointer();
-// Any previous instance is freed before the new pointer is stored.
+// Any previous instance is freed, when this wrapper owns it and the new
+// pointer differs, before the new pointer is stored.
 if (this._DeleteOnFinalize && Bnd_OBB_ != this._NativeInstance) this.DeleteInstance();
 this._NativeInstance = Bnd_OBB_;
 GC.KeepAlive(this);

@@ -54,8 +54,9 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// The current object goes through DeleteInstance before the new pointer is stored.
-        /// DeleteOnFinalize keeps its value and then governs the new pointer.
+        /// The current object goes through DeleteInstance, when this wrapper owns it and
+        /// the new pointer differs, before the new pointer is stored. DeleteOnFinalize
+        /// keeps its value and then governs the new pointer.
         /// </summary>
         public unsafe void SetInstance(global::BRepMesh_OrientedEdge * instance)
         {

@@ -113,8 +113,8 @@ namespace NativeHandles
             }
             set
             {
-                // IntPtr.Zero leaves the wrapper disposed; the old instance is deleted first
-                // either way.
+                // IntPtr.Zero leaves the wrapper disposed; the old instance is deleted
+                // first, when this wrapper owns it and the new pointer differs, either way.
                 var new_val = value == IntPtr.Zero ? null : (global::Contap_ThePathPointOfTheSearch*)value.ToPointer();
                 if (_DeleteOnFinalize && new_val != _NativeInstance) DeleteInstance();
                 _NativeInstance = new_val;

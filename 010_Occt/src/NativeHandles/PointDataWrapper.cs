@@ -85,7 +85,8 @@ namespace NativeHandles
                 {
                     dataPtr = (global::Select3D_PointData*) ptr.ToPointer();
                 }
-                // Assigning the pointer deletes the current instance before the new one is stored.
+                // Assigning the pointer deletes the current instance, when this wrapper owns it
+                // and the new pointer differs, before the new one is stored.
                 if (this._DeleteOnFinalize && dataPtr != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = dataPtr;
                 GC.KeepAlive(this);

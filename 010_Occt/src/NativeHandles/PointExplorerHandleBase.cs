@@ -57,8 +57,9 @@ namespace NativeHandles {
 		}
 
 		/// <summary>
-		/// Frees the current native object through DeleteInstance before storing the new pointer;
-		/// the delete flag is left as it was.
+		/// Frees the current native object through DeleteInstance, when this wrapper owns it and
+		/// the new pointer differs, before storing the new pointer; the delete flag is left as it
+		/// was.
 		/// </summary>
 		public unsafe void SetInstance(global::TopOpeBRepDS_PointExplorer*  instance){
 			

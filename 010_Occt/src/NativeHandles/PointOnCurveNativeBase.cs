@@ -109,8 +109,8 @@ namespace NativeHandles
                 {
                     temporaryvalue_ = ((global::Extrema_POnCurv*)(parametersasintptr_.ToPointer()));
                 }
-                // The old native object is deleted before the new pointer is stored, just as in
-                // SetInstance.
+                // The old native object is deleted, when this wrapper owns it and the new
+                // pointer differs, before the new pointer is stored, just as in SetInstance.
                 if (this._DeleteOnFinalize && temporaryvalue_ != this._NativeInstance) this.DeleteInstance();
                 _NativeInstance = temporaryvalue_;
                 System.GC.KeepAlive(this);

@@ -93,7 +93,8 @@ public unsafe abstract class PointsToBSplineBase : IDisposable , ICloneable
     } 
     set
     { 
-      // Zero becomes null; the prior instance is freed before the new one is stored.
+      // Zero becomes null; the prior instance is freed, when this wrapper owns it
+      // and the new pointer differs, before the new one is stored.
       Geom2dAPI_PointsToBSpline* temp = value==IntPtr.Zero?null:(Geom2dAPI_PointsToBSpline*)value;
       if (_DeleteOnFinalize && temp != _NativeInstance) DeleteInstance();
       _NativeInstance = temp;

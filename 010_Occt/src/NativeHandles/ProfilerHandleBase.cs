@@ -71,8 +71,9 @@ namespace NativeHandles
             {
                 var ptr = value;
                 var __ptr = ptr == IntPtr.Zero ? (global::GeomFill_Profiler*)null : (global::GeomFill_Profiler*)ptr.ToPointer();
-                // The old instance is deleted before the new pointer is stored; assigning zero
-                // simply releases it.
+                // The old instance is deleted, when this wrapper owns it and the new pointer
+                // differs, before the new pointer is stored; assigning zero simply releases
+                // it, when this wrapper owns it.
                 if (_DeleteOnFinalize && __ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = __ptr;
                 GC.KeepAlive(this);

@@ -118,7 +118,7 @@ namespace NativeHandles
             }
             set
             {
-                // The conversion happens before the delete.
+                // The conversion happens before any delete.
                 var val = value == IntPtr.Zero ? null : (global::Geom2dInt_TheProjPCurOfGInter*)value.ToPointer();
                 if (_DeleteOnFinalize && val != _NativeInstance) DeleteInstance();
                 _NativeInstance = val;

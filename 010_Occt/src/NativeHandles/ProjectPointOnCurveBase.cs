@@ -71,7 +71,8 @@ namespace NativeHandles
             }
             set
             {
-                // Zero maps to null. The previous pointer is deleted before the new one is stored.
+                // Zero maps to null. The previous pointer is deleted, when this wrapper owns it
+                // and the new pointer differs, before the new one is stored.
                 global::GeomAPI_ProjectPointOnCurve* instance = value == IntPtr.Zero ? null : (global::GeomAPI_ProjectPointOnCurve*)value.ToPointer();
                 if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;

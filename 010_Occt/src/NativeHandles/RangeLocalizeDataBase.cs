@@ -71,7 +71,8 @@ namespace NativeHandles
             }
             set
             {
-                // Zero maps to null. The old data is deleted before the new pointer is stored.
+                // Zero maps to null. The old data is deleted, when this wrapper owns it and the
+                // new pointer differs, before the new pointer is stored.
                 global::IntTools_SurfaceRangeLocalizeData* instance = value == IntPtr.Zero ? null : (global::IntTools_SurfaceRangeLocalizeData*)value.ToPointer();
                 if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;

@@ -55,8 +55,8 @@ namespace NativeHandles {
 		}
 
 		/// <summary>
-		/// Frees the current native object before storing the new pointer; the delete flag is
-		/// unchanged.
+		/// Frees the current native object, when this wrapper owns it and the new pointer
+		/// differs, before storing the new pointer; the delete flag is unchanged.
 		/// </summary>
 		public unsafe void SetInstance(global::TopOpeBRepDS_Reducer*  instance){
 			

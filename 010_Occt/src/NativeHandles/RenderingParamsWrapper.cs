@@ -74,7 +74,8 @@ namespace NativeHandles
             set
             {
                 global::Graphic3d_RenderingParams* instance = value == IntPtr.Zero ? null : (global::Graphic3d_RenderingParams*)value.ToPointer();
-                // The old instance is deleted before the new pointer is stored, as in SetInstance.
+                // The old instance is deleted, when this wrapper owns it and the new pointer
+                // differs, before the new pointer is stored, as in SetInstance.
                 if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);

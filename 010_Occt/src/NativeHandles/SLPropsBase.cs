@@ -91,8 +91,9 @@ namespace NativeHandles
         #endregion
 
         /// <summary>
-        /// Sets the instance of the current object, deleting the old one if it is still allocated.
-        /// This method allows to free C++ memory without waiting for .NET finalization.
+        /// Sets the instance of the current object, deleting the old one if it is still allocated,
+        /// this wrapper owns it and the new pointer differs. This method allows to free C++ memory
+        /// without waiting for .NET finalization.
         /// </summary>
         /// <param name="instance">New native instance</param>
         public unsafe void SetInstance(GeomLProp_SLProps* instance)

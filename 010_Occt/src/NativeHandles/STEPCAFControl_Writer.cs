@@ -94,7 +94,8 @@ namespace NativeHandles
                 {
                     _value = (STEPCAFControl_Writer*)v.ToPointer();
                 }
-                // Deletes the previous native writer before storing the new address.
+                // Deletes the previous native writer, when this wrapper owns it and the new pointer
+                // differs, before storing the new address.
                 if (_DeleteOnFinalize && _value != _NativeInstance) DeleteInstance();
                 this._NativeInstance = _value;
                 GC.KeepAlive(this);

@@ -99,8 +99,9 @@ namespace NativeHandles
                 {
                     _value = (STEPControl_Writer*)v.ToPointer();
                 }
-                // The old native object is deleted before the new pointer is stored; a zero IntPtr
-                // leaves the wrapper disposed.
+                // The old native object is deleted, when this wrapper owns it and the new pointer
+                // differs, before the new pointer is stored; a zero IntPtr leaves the wrapper
+                // disposed.
                 if (_DeleteOnFinalize && _value != _NativeInstance) DeleteInstance();
                 this._NativeInstance = _value;
                 GC.KeepAlive(this);

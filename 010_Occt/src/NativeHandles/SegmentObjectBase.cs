@@ -93,7 +93,8 @@ namespace NativeHandles
                 {
                     instance = ((global::IntRes2d_IntersectionSegment*)pointer.ToPointer());
                 }
-                // The old object is freed before the new pointer replaces it.
+                // The old object is freed, when this wrapper owns it and the new pointer differs,
+                // before the new pointer replaces it.
                 if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = instance;
                 System.GC.KeepAlive(this);

@@ -58,7 +58,8 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// Call this method to dispose of the native instance, set to null and use a new one
+        /// Call this method to dispose of the native instance (when this wrapper owns it and the
+        /// new pointer differs), set to null and use a new one
         /// </summary>
         public unsafe void SetInstance(global::ShapeAnalysis_ShapeContents* instance)
         {

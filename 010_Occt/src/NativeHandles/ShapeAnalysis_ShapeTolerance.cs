@@ -52,7 +52,8 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// Call this method to dispose of the native instance, set to null and use a new one
+        /// Call this method to dispose of the native instance (when this wrapper owns it and the
+        /// new pointer differs), set to null and use a new one
         /// </summary>
         public unsafe void SetInstance(global::ShapeAnalysis_ShapeTolerance* instance)
         {
@@ -77,8 +78,8 @@ namespace NativeHandles
             set
             {
                 var native = (global::ShapeAnalysis_ShapeTolerance*)(value == System.IntPtr.Zero ? null : value.ToPointer());
-                // Freeing happens before the new pointer is stored; a zero value leaves the handle
-                // disposed.
+                // Any freeing happens before the new pointer is stored; a zero value leaves the
+                // handle disposed.
                 if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();
                 _NativeInstance = native;
                 System.GC.KeepAlive(this);

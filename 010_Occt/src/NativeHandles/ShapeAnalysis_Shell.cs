@@ -52,7 +52,8 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// Call this method to dispose of the native instance, set to null and use a new one
+        /// Call this method to dispose of the native instance (when this wrapper owns it and the
+        /// new pointer differs), set to null and use a new one
         /// </summary>
         public unsafe void SetInstance(global::ShapeAnalysis_Shell* instance)
         {
@@ -77,7 +78,8 @@ namespace NativeHandles
             set
             {
                 var native = (global::ShapeAnalysis_Shell*)(value == System.IntPtr.Zero ? null : value.ToPointer());
-                // The old instance is destroyed before the new pointer is stored.
+                // The old instance is destroyed, when this wrapper owns it and the new pointer
+                // differs, before the new pointer is stored.
                 if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();
                 _NativeInstance = native;
                 System.GC.KeepAlive(this);

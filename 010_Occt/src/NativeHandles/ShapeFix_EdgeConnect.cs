@@ -73,8 +73,8 @@ namespace NativeHandles
             {
                 IntPtr ptr = value;
                 global::ShapeFix_EdgeConnect* connectPtr = (ptr == IntPtr.Zero) ? null : ((global::ShapeFix_EdgeConnect*)ptr.ToPointer());
-                // As with SetInstance, the previous instance is deleted before the new pointer is
-                // stored.
+                // As with SetInstance, the previous instance is deleted, when this wrapper owns
+                // it and the new pointer differs, before the new pointer is stored.
                 if (this._DeleteOnFinalize && connectPtr != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = connectPtr;
                 GC.KeepAlive(this);

@@ -71,7 +71,8 @@ namespace NativeHandles
             {
                 IntPtr ptr = value;
                 global::ShapeFix_FaceConnect* connectPtr = (ptr == IntPtr.Zero) ? null : ((global::ShapeFix_FaceConnect*)ptr.ToPointer());
-                // The old instance is freed even when the new pointer is zero.
+                // The old instance is freed, when this wrapper owns it and the new pointer
+                // differs, even when the new pointer is zero.
                 if (this._DeleteOnFinalize && connectPtr != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = connectPtr;
                 GC.KeepAlive(this);

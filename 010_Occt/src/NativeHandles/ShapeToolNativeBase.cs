@@ -96,8 +96,8 @@ namespace NativeHandles
                 {
                     __native_value = ((global::BRepMesh_ShapeTool*)(intPtr.ToPointer()));
                 }
-                // As with SetInstance, the old instance is released before the replacement is
-                // stored.
+                // As with SetInstance, the old instance is released, when this wrapper owns
+                // it and the new pointer differs, before the replacement is stored.
                 if (_DeleteOnFinalize && __native_value != _NativeInstance) DeleteInstance();
                 _NativeInstance = __native_value;
                 GC.KeepAlive(this);

@@ -76,8 +76,8 @@ namespace NativeHandles
             }
             set
             {
-                // Assigning frees the current native object first; passing IntPtr.Zero leaves the
-                // wrapper empty.
+                // Assigning frees the current native object first, when this wrapper owns it and
+                // the new pointer differs; passing IntPtr.Zero leaves the wrapper empty.
                 if (_DeleteOnFinalize && (void*)value != _NativeInstance) DeleteInstance();
                 this._NativeInstance = (value == IntPtr.Zero) ? null : ((StdPrs_ToolTriangulatedShape*)(void*)value);
                 GC.KeepAlive(this);

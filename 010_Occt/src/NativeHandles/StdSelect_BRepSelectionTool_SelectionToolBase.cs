@@ -73,8 +73,8 @@ namespace NativeHandles
             }
             set
             {
-                // Assigning frees the current native object first; IntPtr.Zero leaves the wrapper
-                // empty.
+                // Assigning frees the current native object first, when this wrapper owns it and
+                // the new pointer differs; IntPtr.Zero leaves the wrapper empty.
                 if (_DeleteOnFinalize && (void*)value != _NativeInstance) DeleteInstance();
                 this._NativeInstance = (value == IntPtr.Zero) ? null : ((StdSelect_BRepSelectionTool*)(void*)value);
                 GC.KeepAlive(this);

@@ -131,8 +131,9 @@ namespace NativeHandles
             set
             {
                 IntPtr ptr = value;
-                // The previous pointer is handed to DeleteInstance before the new one is stored;
-                // IntPtr.Zero leaves the wrapper disposed.
+                // The previous pointer is handed to DeleteInstance, when this wrapper owns it
+                // and the new pointer differs, before the new one is stored; IntPtr.Zero leaves
+                // the wrapper disposed.
                 if (this._DeleteOnFinalize && ptr.ToPointer() != this._NativeInstance) this.DeleteInstance();
                 BOPDS_SubIterator* iteratorPtr = (ptr == IntPtr.Zero) ? null : ((BOPDS_SubIterator*) ptr.ToPointer());
                 this._NativeInstance = iteratorPtr;

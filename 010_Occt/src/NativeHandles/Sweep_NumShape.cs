@@ -52,7 +52,8 @@ namespace NativeHandles{
 				if(value == IntPtr.Zero){
 					 instance = null;
 				} else {
-					 // A zero value frees the current object and leaves the handle disposed.
+					 // A zero value frees the current object, when this handle owns it, and leaves the handle
+					 // disposed.
 					 instance = (Sweep_NumShape*)value.ToPointer();}				if(_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);

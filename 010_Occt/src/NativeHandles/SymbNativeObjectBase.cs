@@ -90,7 +90,8 @@ namespace NativeHandles
 				{
 					ptr = (global::DsgPrs_SymbPresentation*)p.ToPointer();
 				}
-				// The old pointer is freed before the new one is stored, as in SetInstance.
+				// The old pointer is freed, when this wrapper owns it and the new pointer differs, before
+				// the new one is stored, as in SetInstance.
 				if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
 				_NativeInstance = ptr;
 				GC.KeepAlive(this);

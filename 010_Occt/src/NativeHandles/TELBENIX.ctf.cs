@@ -98,8 +98,9 @@ namespace NativeHandles
                 var __value = value;
                 if (__value == IntPtr.Zero) __pointer = null;
                 else __pointer = (global::GeomAPI_IntCS*)__value.ToPointer();
-                // Setting this property also deletes the current instance before storing the new
-                // pointer, just like SetInstance.
+                // Setting this property also deletes the current instance, when this wrapper
+                // owns it and the new pointer differs, before storing the new pointer, just like
+                // SetInstance.
                 if (_DeleteOnFinalize && __pointer != _NativeInstance) DeleteInstance();
                 _NativeInstance = __pointer;
             }

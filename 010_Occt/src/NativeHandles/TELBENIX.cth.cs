@@ -92,7 +92,8 @@ namespace NativeHandles
                 var __value = value;
                 if (__value == IntPtr.Zero) __pointer = null;
                 else __pointer = (global::NativeArray1VecPtr*)__value.ToPointer();
-                // Setting this property deletes the current array before storing the new pointer.
+                // Setting this property deletes the current array, when this wrapper owns it and
+                // the new pointer differs, before storing the new pointer.
                 if (_DeleteOnFinalize && __pointer != _NativeInstance) DeleteInstance();
                 _NativeInstance = __pointer;
             }

@@ -94,8 +94,8 @@ namespace NativeHandles
                 var __value = value;
                 if (__value == IntPtr.Zero) __pointer = null;
                 else __pointer = (global::GeomAPI_Interpolate*)__value.ToPointer();
-                // Setting this property deletes the current instance first, the same as
-                // SetInstance.
+                // Setting this property deletes the current instance first, when this
+                // wrapper owns it and the new pointer differs, the same as SetInstance.
                 if (_DeleteOnFinalize && __pointer != _NativeInstance) DeleteInstance();
                 _NativeInstance = __pointer;
             }

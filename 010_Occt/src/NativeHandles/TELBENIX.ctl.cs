@@ -94,8 +94,8 @@ namespace NativeHandles
                 var __value = value;
                 if (__value == IntPtr.Zero) __pointer = null;
                 else __pointer = (global::GeomAPI_IntSS*)__value.ToPointer();
-                // Setting this property deletes the current instance before the new pointer is
-                // stored.
+                // Setting this property deletes the current instance, when this wrapper owns
+                // it and the new pointer differs, before the new pointer is stored.
                 if (_DeleteOnFinalize && __pointer != _NativeInstance) DeleteInstance();
                 _NativeInstance = __pointer;
             }

@@ -93,7 +93,8 @@ namespace NativeHandles
             {
 				IntPtr intPtr = (IntPtr)value;
 				Transfer_FindHasher* cVaue = intPtr == IntPtr.Zero ? null : (Transfer_FindHasher*)intPtr.ToPointer();
-                // Any assignment releases the current instance before storing the new one.
+                // Any assignment releases the current instance, when this wrapper owns it and the
+                // new pointer differs, before storing the new one.
                 if (_DeleteOnFinalize && cVaue != _NativeInstance) DeleteInstance();
 				this._NativeInstance = cVaue;
 				GC.KeepAlive(this);

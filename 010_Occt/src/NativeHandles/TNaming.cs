@@ -80,8 +80,8 @@ namespace NativeHandles {
         global::System.GC.KeepAlive(this);
         return result;
       }
-      // The new pointer is converted before the old one is deleted. IntPtr.Zero stores null, which
-      // leaves the wrapper disposed.
+      // The new pointer is converted before an owned, different old one is deleted. IntPtr.Zero
+      // stores null, which leaves the wrapper disposed.
       set {
         global::TNaming_UsedShapes * _NativeInstance;
         global::System.IntPtr intPtr = value;

@@ -58,8 +58,9 @@ namespace NativeHandles {
 		}
 
 		/// <summary>
-		/// Frees the current native object through DeleteInstance before taking the new pointer.
-		/// The ownership flag keeps its old value.
+		/// Frees the current native object through DeleteInstance, when this wrapper owns it and
+		/// the new pointer differs, before taking the new pointer. The ownership flag keeps its
+		/// old value.
 		/// </summary>
 		unsafe public void SetInstance(/*__in__ */BRepFill_Generator * instance)
 		{
@@ -78,8 +79,8 @@ namespace NativeHandles {
 				return handle;
 			}
 			set { 
-				// Zero becomes a null pointer, so assigning IntPtr.Zero frees the old instance and
-				// leaves the wrapper disposed.
+				// Zero becomes a null pointer, so assigning IntPtr.Zero frees the old instance,
+				// when this wrapper owns it, and leaves the wrapper disposed.
 				BRepFill_Generator * tempValue = (value == IntPtr.Zero) ? (BRepFill_Generator *)0 : (BRepFill_Generator *) value.ToPointer();
 				if (_DeleteOnFinalize && tempValue != _NativeInstance) DeleteInstance();
 				_NativeInstance = tempValue;

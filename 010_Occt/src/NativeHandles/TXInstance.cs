@@ -79,7 +79,8 @@ namespace NativeHandles
             set
             {
                 Draw_Viewer* val = (Draw_Viewer*) value.ToPointer();
-                // Setting destroys the current viewer before storing the new pointer.
+                // Setting destroys the current viewer, when this wrapper owns it and the new
+                // pointer differs, before storing the new pointer.
                 if (_DeleteOnFinalize && val != _NativeInstance) DeleteInstance();
                 _NativeInstance = val;
                 GC.KeepAlive( this );

@@ -88,8 +88,9 @@ namespace NativeHandles
                     ptr = (global::Aspect_SkydomeBackground*)0;
                 else
                     ptr = (global::Aspect_SkydomeBackground*)value.ToPointer();
-                // The setter also frees the current instance before storing the new pointer,
-                // including when the new value is zero.
+                // The setter also frees the current instance, when this wrapper owns it and
+                // the new pointer differs, before storing the new pointer, including when
+                // the new value is zero.
                 if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
                 _NativeInstance = ptr;
                 System.GC.KeepAlive(this);

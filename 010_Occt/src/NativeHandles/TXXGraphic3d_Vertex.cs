@@ -77,8 +77,9 @@ namespace NativeHandles
                 {
                     instance = (global::Graphic3d_Vertex*)value.ToPointer();
                 }
-                // As in SetInstance, the old object is freed before the new pointer is stored, and
-                // ownership is left as it was.
+                // As in SetInstance, the old object is freed, when this wrapper owns it and the
+                // new pointer differs, before the new pointer is stored, and ownership is left as
+                // it was.
                 if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 System.GC.KeepAlive(this);

@@ -87,8 +87,8 @@ namespace NativeHandles
                     tempreturn = ((global::Aspect_Background*) __value.ToPointer());
                 }
 
-                // The previous instance is freed before the new address is stored, matching
-                // SetInstance.
+                // The previous instance is freed, when this wrapper owns it and the new
+                // pointer differs, before the new address is stored, matching SetInstance.
                 if (_DeleteOnFinalize && tempreturn != _NativeInstance) DeleteInstance();
                 _NativeInstance = tempreturn;
                 global::System.GC.KeepAlive(this);

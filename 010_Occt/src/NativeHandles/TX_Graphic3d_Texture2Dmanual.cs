@@ -70,7 +70,8 @@ namespace NativeHandles
                     tempreturn = ((global::Graphic3d_CameraTile*) __value.ToPointer());
                 }
 
-                // Replacing the address frees the old instance first.
+                // Replacing the address frees the old instance first, when this wrapper owns it
+                // and the new pointer differs.
                 if (_DeleteOnFinalize && tempreturn != _NativeInstance) DeleteInstance();
                 _NativeInstance = tempreturn;
                 global::System.GC.KeepAlive(this);

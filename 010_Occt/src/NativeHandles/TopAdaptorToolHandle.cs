@@ -126,8 +126,9 @@ namespace NativeHandles
                 {
                     instance = (global::BRepTopAdaptor_Tool*)a_0.ToPointer();
                 }
-                // As in SetInstance, the old instance is deleted before the new pointer is stored;
-                // setting Zero frees it and leaves the wrapper empty.
+                // As in SetInstance, the old instance is deleted, when this wrapper owns it and
+                // the new pointer differs, before the new pointer is stored; setting Zero frees
+                // it, when this wrapper owns it, and leaves the wrapper empty.
                 if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = instance;
                 GC.KeepAlive(this);

@@ -73,8 +73,8 @@ namespace NativeHandles {
         global::System.GC.KeepAlive(this);
         return result;
       }
-      // The incoming value is converted first and the old instance is deleted afterwards. Zero
-      // leaves the wrapper disposed.
+      // The incoming value is converted first and the old instance is deleted afterwards, when
+      // this wrapper owns it and the new pointer differs. Zero leaves the wrapper disposed.
       set {
         global::TopCnx_EdgeFaceTransition * _NativeInstance;
         global::System.IntPtr intPtr = value;

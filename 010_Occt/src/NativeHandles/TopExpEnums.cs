@@ -72,7 +72,8 @@ namespace NativeHandles {
         global::System.GC.KeepAlive(this);
         return result;
       }
-      // Conversion happens before the old instance is deleted. Zero leaves the wrapper disposed.
+      // Conversion happens before an owned, different old instance is deleted. Zero leaves the
+      // wrapper disposed.
       set {
         global::TopExp_Explorer * _NativeInstance;
         global::System.IntPtr intPtr = value;

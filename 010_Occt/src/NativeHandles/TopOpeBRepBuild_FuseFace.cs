@@ -51,7 +51,8 @@ namespace NativeHandles
         #region METHODS
 
         /// <summary>
-        /// Deletes the instance and sets the new instance as replacement
+        /// Deletes the instance, when this wrapper owns it and the new pointer differs, and sets the new
+        /// instance as replacement
         /// </summary>
         public unsafe void SetInstance(TopOpeBRepBuild_FuseFace* instance)
         {

@@ -77,8 +77,8 @@ namespace NativeHandles
 					instance = null;
 				else
 					instance = (global::TopOpeBRepBuild_ShapeListOfShape*)value.ToPointer();
-				// Assigning a pointer frees the old native object first; a zero value leaves the
-				// wrapper disposed.
+				// Assigning a pointer frees the old native object first, when this wrapper owns
+				// it and the new pointer differs; a zero value leaves the wrapper disposed.
 				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;
 				GC.KeepAlive(this);

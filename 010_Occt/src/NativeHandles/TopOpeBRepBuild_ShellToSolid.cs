@@ -65,8 +65,8 @@ namespace NativeHandles
 				GC.KeepAlive(this);
 				return ptr;
 			}
-			// Frees the held object before adopting the new pointer; IntPtr.Zero leaves the handle
-			// empty.
+			// Frees the held object, when this handle owns it and the new pointer differs, before
+			// adopting the new pointer; IntPtr.Zero leaves the handle empty.
 			set
 			{
 				global::TopOpeBRepBuild_ShellToSolid* instance;

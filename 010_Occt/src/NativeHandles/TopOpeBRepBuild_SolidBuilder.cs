@@ -67,7 +67,8 @@ namespace NativeHandles
 				GC.KeepAlive(this);
 				return ptr;
 			}
-			// Setting the pointer first frees any held builder; zero leaves the wrapper disposed.
+			// Setting the pointer first frees any held builder, when this wrapper owns it and the new
+			// pointer differs; zero leaves the wrapper disposed.
 			set
 			{
 				global::TopOpeBRepBuild_SolidBuilder* instance;

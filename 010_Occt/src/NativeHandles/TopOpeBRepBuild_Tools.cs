@@ -66,8 +66,8 @@ namespace NativeHandles
 				GC.KeepAlive(this);
 				return ptr;
 			}
-			// Frees any held instance, then stores the new pointer; zero leaves the handle
-			// disposed.
+			// Frees any held instance, when this handle owns it and the new pointer
+			// differs, then stores the new pointer; zero leaves the handle disposed.
 			set
 			{
 				global::TopOpeBRepBuild_Tools* instance;

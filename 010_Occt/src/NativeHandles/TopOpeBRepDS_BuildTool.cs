@@ -64,7 +64,7 @@ namespace NativeHandles
     #region 函数
     /// <summary>
     /// 设置对象新的内存指针
-    /// 原内存都会被释放掉
+    /// 原内存在本对象拥有且与新指针不同时会被释放掉
     /// </summary>
     public unsafe void SetInstance(TopOpeBRepDS_BuildTool* instance)
     {

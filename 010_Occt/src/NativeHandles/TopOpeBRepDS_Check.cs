@@ -65,8 +65,9 @@ namespace NativeHandles
             }
             set
             {
-                // A zero value becomes null, and the old object goes through DeleteInstance before
-                // the replacement is stored.
+                // A zero value becomes null, and the old object goes through DeleteInstance, when
+                // this wrapper owns it and the new pointer differs, before the replacement is
+                // stored.
                 var param_ptr = value;
                 global::TopOpeBRepDS_Check* v;
                 if (param_ptr == global::System.IntPtr.Zero)

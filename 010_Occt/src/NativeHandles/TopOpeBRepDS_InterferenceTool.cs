@@ -67,8 +67,8 @@ namespace NativeHandles {
       get { var __retVal = new System.IntPtr((void*)_NativeInstance); GC.KeepAlive(this); return __retVal; }
       set
       {
-        // Assigning IntPtr.Zero releases the current object and leaves the wrapper in the disposed
-        // state.
+        // Assigning IntPtr.Zero releases the current object, when this wrapper owns it, and leaves
+        // the wrapper in the disposed state.
         global::TopOpeBRepDS_InterferenceTool* instance = value == System.IntPtr.Zero ? null : (global::TopOpeBRepDS_InterferenceTool*)value.ToPointer();
         if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
         _NativeInstance = instance;

@@ -66,7 +66,8 @@ namespace NativeHandles {
     public unsafe System.IntPtr NativeInstancePtr
     {
       get { var __retVal = new System.IntPtr((void*)_NativeInstance); GC.KeepAlive(this); return __retVal; }
-      // Assigning IntPtr.Zero frees the current object and leaves the wrapper disposed.
+      // Assigning IntPtr.Zero frees the current object, when this wrapper owns it, and leaves the
+      // wrapper disposed.
       set
       {
         global::TopOpeBRepDS_PointIterator* instance = value == System.IntPtr.Zero ? null : (global::TopOpeBRepDS_PointIterator*)value.ToPointer();

@@ -78,7 +78,8 @@ namespace NativeHandles
                 global::TopOpeBRepTool_CurveTool* instance = value == IntPtr.Zero
                     ? null
                     : (global::TopOpeBRepTool_CurveTool*)value.ToPointer();
-                // The old instance is freed before the new pointer is stored.
+                // The old instance is freed, when this wrapper owns it and the new pointer
+                // differs, before the new pointer is stored.
                 if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);

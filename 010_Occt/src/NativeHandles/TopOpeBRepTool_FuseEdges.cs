@@ -78,7 +78,8 @@ namespace NativeHandles
                 global::TopOpeBRepTool_FuseEdges* instance = value == IntPtr.Zero
                     ? null
                     : (global::TopOpeBRepTool_FuseEdges*)value.ToPointer();
-                // The old instance is freed before the new pointer replaces it.
+                // The old instance is freed, when this wrapper owns it and the new pointer differs,
+                // before the new pointer replaces it.
                 if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);

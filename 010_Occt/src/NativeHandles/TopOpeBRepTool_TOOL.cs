@@ -54,7 +54,7 @@ _NativeInstance=null;
 }
 
 /// <summary>
-/// 重新设置内部对象并删除原始内存
+/// 重新设置内部对象，并在拥有且与新指针不同时删除原始内存
 /// </summary>
 public void SetInstance(TopOpeBRepTool_TOOL* instance)
 {

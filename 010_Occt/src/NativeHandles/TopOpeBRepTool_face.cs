@@ -78,7 +78,8 @@ namespace NativeHandles
                 global::TopOpeBRepTool_face* instance = value == IntPtr.Zero
                     ? null
                     : (global::TopOpeBRepTool_face*)value.ToPointer();
-                // The previous instance is deleted before the new one is assigned.
+                // The previous instance is deleted, when this wrapper owns it and the new pointer
+                // differs, before the new one is assigned.
                 if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;
                 GC.KeepAlive(this);

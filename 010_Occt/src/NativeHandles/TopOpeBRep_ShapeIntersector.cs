@@ -44,7 +44,7 @@ _NativeInstance=null;
 }
 
 /// <summary>
-/// 重新设置内部对象并删除原始内存
+/// 重新设置内部对象，并在拥有且与新指针不同时删除原始内存
 /// </summary>
 public void SetInstance(TopOpeBRep_ShapeIntersector* instance)
 {
@@ -231,7 +231,7 @@ _NativeInstance=null;
 }
 
 /// <summary>
-/// 重新设置内部对象并删除原始内存
+/// 重新设置内部对象，并在拥有且与新指针不同时删除原始内存
 /// </summary>
 public void SetInstance(TopOpeBRep_ShapeIntersector2d* instance)
 {
@@ -260,7 +260,8 @@ ptr=null;
 {
 ptr=(TopOpeBRep_ShapeIntersector2d*)intptr.ToPointer();
 }
-// Frees the old object before taking the new pointer.
+// Frees the old object, when this wrapper owns it and the new
+// pointer differs, before taking the new pointer.
 if(_DeleteOnFinalize && ptr!=_NativeInstance) DeleteInstance();
 _NativeInstance=ptr;
 GC.KeepAlive(this);
@@ -417,7 +418,7 @@ _NativeInstance=null;
 }
 
 /// <summary>
-/// 重新设置内部对象并删除原始内存
+/// 重新设置内部对象，并在拥有且与新指针不同时删除原始内存
 /// </summary>
 public void SetInstance(TopOpeBRep_FacesFiller* instance)
 {

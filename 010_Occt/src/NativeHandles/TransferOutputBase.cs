@@ -99,7 +99,8 @@ namespace NativeHandles
 				{
 					native = null;
 				}
-				// The old pointer goes to DeleteInstance before the new one is stored.
+				// The old pointer goes to DeleteInstance, when this wrapper owns it and the new pointer
+				// differs, before the new one is stored.
 				if(_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();
 				_NativeInstance = native;
 				GC.KeepAlive(this);

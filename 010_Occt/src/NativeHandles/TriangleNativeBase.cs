@@ -94,7 +94,8 @@ namespace NativeHandles
                 {
                     __native_value = ((global::BRepMesh_Triangle*)(intPtr.ToPointer()));
                 }
-                // The old triangle is released before the new pointer is stored.
+                // The old triangle is released, when this wrapper owns it and the new pointer
+                // differs, before the new pointer is stored.
                 if (_DeleteOnFinalize && __native_value != _NativeInstance) DeleteInstance();
                 _NativeInstance = __native_value;
                 GC.KeepAlive(this);

@@ -71,7 +71,8 @@ namespace NativeHandles {
                 global::math_TrigonometricFunctionRoots* val;
                 if (value == IntPtr.Zero) val = null;
                 else val = (global::math_TrigonometricFunctionRoots*)value.ToPointer();
-                // Frees the existing native object before storing the new pointer.
+                // Frees the existing native object, when this wrapper owns it and the new pointer
+                // differs, before storing the new pointer.
                 if (_DeleteOnFinalize && val != _NativeInstance) DeleteInstance();
                 _NativeInstance = val;
                 GC.KeepAlive(this);

@@ -75,8 +75,8 @@ namespace NativeHandles
 		  set {
 		  	IntPtr ptr = value;
 		  	global::BRepOffset_MakeLoops* intPtr = ptr != IntPtr.Zero ? (global::BRepOffset_MakeLoops*)ptr.ToPointer() : null;
-		    // The old object is deleted before the new pointer is stored. A zero IntPtr leaves the
-		    // wrapper empty.
+		    // The old object is deleted, when this wrapper owns it and the new pointer differs,
+		    // before the new pointer is stored. A zero IntPtr leaves the wrapper empty.
 		    if(_DeleteOnFinalize && intPtr != _NativeInstance) DeleteInstance();
 		    _NativeInstance = intPtr;
 		    GC.KeepAlive(this);

@@ -72,8 +72,8 @@ namespace NativeHandles
 		  set {
 		  	IntPtr ptr = value;
 		  	global::BRepOffset_MakeSimpleOffset* intPtr = ptr != IntPtr.Zero ? (global::BRepOffset_MakeSimpleOffset*)ptr.ToPointer() : null;
-		    // Deletion comes before the store, so the old object is freed even if the new value is
-		    // zero.
+		    // Deletion comes before the store, so the old object is freed, when this wrapper owns
+		    // it and the new pointer differs, even if the new value is zero.
 		    if(_DeleteOnFinalize && intPtr != _NativeInstance) DeleteInstance();
 		    _NativeInstance = intPtr;
 		    GC.KeepAlive(this);

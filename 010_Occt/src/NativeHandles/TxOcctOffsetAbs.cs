@@ -72,7 +72,7 @@ namespace NativeHandles
 		  set {
 		  	IntPtr ptr = value;
 		  	global::BRepOffset_Offset* intPtr = ptr != IntPtr.Zero ? (global::BRepOffset_Offset*)ptr.ToPointer() : null;
-		    // A zero value clears the wrapper after deleting the old object.
+		    // A zero value clears the wrapper after deleting an owned old object.
 		    if(_DeleteOnFinalize && intPtr != _NativeInstance) DeleteInstance();
 		    _NativeInstance = intPtr;
 		    GC.KeepAlive(this);

@@ -53,7 +53,8 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// The old instance goes through DeleteInstance before the new pointer is stored.
+        /// The old instance goes through DeleteInstance, when this wrapper owns it and the new
+        /// pointer differs, before the new pointer is stored.
         /// </summary>
         public unsafe void SetInstance(XSControl_Utils* instance)
         {
@@ -72,8 +73,8 @@ namespace NativeHandles
                 GC.KeepAlive((object) this);
                 return num;
             }
-            // Zero maps to a null pointer. The previous instance is released before it is
-            // replaced.
+            // Zero maps to a null pointer. The previous instance is released, when this
+            // wrapper owns it and the new pointer differs, before it is replaced.
             set
             {
                 XSControl_Utils* instance;

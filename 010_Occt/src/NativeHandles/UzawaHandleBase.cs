@@ -73,7 +73,8 @@ namespace NativeHandles {
                 global::math_Uzawa* val;
                 if (value == IntPtr.Zero) val = null;
                 else val = (global::math_Uzawa*)value.ToPointer();
-                // Frees the previous native object before storing the new pointer.
+                // Frees the previous native object, when this wrapper owns it and the new
+                // pointer differs, before storing the new pointer.
                 if (_DeleteOnFinalize && val != _NativeInstance) DeleteInstance();
                 _NativeInstance = val;
                 GC.KeepAlive(this);

@@ -72,7 +72,8 @@ namespace NativeHandles {
                 global::math_ValueAndWeight* val;
                 if (value == IntPtr.Zero) val = null;
                 else val = (global::math_ValueAndWeight*)value.ToPointer();
-                // The old native object is freed before replacement.
+                // The old native object is freed, when this wrapper owns it and the new
+                // pointer differs, before replacement.
                 if (_DeleteOnFinalize && val != _NativeInstance) DeleteInstance();
                 _NativeInstance = val;
                 GC.KeepAlive(this);

@@ -69,7 +69,8 @@ namespace NativeHandles
         }
 
         ///<summary>
-        /// Deletes the current native instance and replaces it with the given one.
+        /// Deletes the current native instance, when this wrapper owns it and the new pointer
+        /// differs, and replaces it with the given one.
         /// </summary>
         public unsafe void SetInstance(gp_Vec2d* instance)
         {
@@ -99,7 +100,8 @@ namespace NativeHandles
                 if (tempValue == IntPtr.Zero) v1 = null;
                 else v1 = (gp_Vec2d*)tempValue.ToPointer();
 
-                // Setting this frees the old instance first, the same way SetInstance does.
+                // Setting this frees the old instance first, when this wrapper owns it and the new
+                // pointer differs, the same way SetInstance does.
                 if (_DeleteOnFinalize && v1 != _NativeInstance) DeleteInstance();
                 _NativeInstance = v1;
                 GC.KeepAlive(this);

@@ -92,7 +92,8 @@ namespace NativeHandles
                 {
                     __native_value = ((global::BRepMesh_Vertex*)(intPtr.ToPointer()));
                 }
-                // The old vertex is released before the new pointer is stored.
+                // The old vertex is released, when this wrapper owns it and the new pointer
+                // differs, before the new pointer is stored.
                 if (_DeleteOnFinalize && __native_value != _NativeInstance) DeleteInstance();
                 _NativeInstance = __native_value;
                 GC.KeepAlive(this);

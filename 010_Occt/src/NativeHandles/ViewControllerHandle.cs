@@ -81,8 +81,9 @@ namespace NativeHandles
 		public IntPtr NativeInstancePtr
 		{
 			get { var v = (IntPtr)_NativeInstance; GC.KeepAlive(this); return v; }
-			// The old instance is deleted before the new one is stored. KeepAlive stops the GC
-			// from collecting this wrapper while the native pointer is in use.
+			// The old instance is deleted, when this wrapper owns it and the new pointer
+			// differs, before the new one is stored. KeepAlive stops the GC from collecting
+			// this wrapper while the native pointer is in use.
 			set { var v = (value == IntPtr.Zero) ? null : ((AIS_ViewController*)value); if (_DeleteOnFinalize && v != _NativeInstance) DeleteInstance(); _NativeInstance = v; GC.KeepAlive(this); }
 		}
 

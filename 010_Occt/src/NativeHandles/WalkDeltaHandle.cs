@@ -78,8 +78,8 @@ namespace NativeHandles
 		public IntPtr NativeInstancePtr
 		{
 			get { var v = (IntPtr)_NativeInstance; GC.KeepAlive(this); return v; }
-			// A zero IntPtr stores null. The old native object is deleted first, then the new
-			// pointer is stored.
+			// A zero IntPtr stores null. The old native object is deleted first, when this
+			// wrapper owns it and the new pointer differs, then the new pointer is stored.
 			set { var v = (value == IntPtr.Zero) ? null : ((AIS_WalkDelta*)value); if (_DeleteOnFinalize && v != _NativeInstance) DeleteInstance(); _NativeInstance = v; GC.KeepAlive(this); }
 		}
 

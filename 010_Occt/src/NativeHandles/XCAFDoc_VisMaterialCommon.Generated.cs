@@ -104,7 +104,7 @@ namespace NativeHandles
             set
             {
                 // A zero value becomes a null pointer, leaving the handle disposed after the old
-                // object is freed.
+                // object is freed, when this handle owns it.
                 global::XCAFDoc_VisMaterialCommon* instance = value == IntPtr.Zero ? null : ((global::XCAFDoc_VisMaterialCommon*) ((IntPtr) value).ToPointer());
                 if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = instance;

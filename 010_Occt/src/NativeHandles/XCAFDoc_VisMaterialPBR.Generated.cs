@@ -105,7 +105,7 @@ namespace NativeHandles
             set
             {
                 // A zero value becomes a null pointer, leaving the handle disposed after the old
-                // object is freed.
+                // object is freed, when this handle owns it.
                 global::XCAFDoc_VisMaterialPBR* instance = value == IntPtr.Zero ? null : ((global::XCAFDoc_VisMaterialPBR*) ((IntPtr) value).ToPointer());
                 if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = instance;

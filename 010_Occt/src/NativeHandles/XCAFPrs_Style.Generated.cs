@@ -100,7 +100,7 @@ namespace NativeHandles
             set
             {
                 // A zero value becomes a null pointer, leaving the handle disposed after the old
-                // style is freed.
+                // style is freed, when this handle owns it.
                 global::XCAFPrs_Style* instance = value == IntPtr.Zero ? null : ((global::XCAFPrs_Style*) ((IntPtr) value).ToPointer());
                 if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = instance;

@@ -73,7 +73,8 @@ namespace NativeHandles
             }
             set
             {
-                // Deletes the old instance first, as SetInstance does.
+                // Deletes the old instance first, when this wrapper owns it and the new pointer
+                // differs, as SetInstance does.
                 global::Graphic3d_ZLayerSettings* instance = value == IntPtr.Zero ? null : (global::Graphic3d_ZLayerSettings*)value.ToPointer();
                 if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
                 _NativeInstance = instance;

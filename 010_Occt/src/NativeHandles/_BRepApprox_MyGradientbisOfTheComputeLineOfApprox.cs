@@ -79,7 +79,8 @@ namespace NativeHandles
             }
         }
         /// <summary>
-        /// Set the pointer of the instance object. Release the previous pointer.
+        /// Set the pointer of the instance object. Release the previous pointer when this wrapper
+        /// owns it and the new pointer differs.
         /// </summary>
         /// <param name="instance">New pointer</param>
         public void SetInstance(BRepApprox_MyGradientbisOfTheComputeLineOfApprox* instance)
@@ -107,8 +108,8 @@ namespace NativeHandles
                 return _NativeInstanceptr;
 #pragma warning restore CS0219
             }
-            // Setting the pointer frees the old native object first, with the same rule as
-            // SetInstance.
+            // Setting the pointer frees the old native object first, when this wrapper
+            // owns it and the new pointer differs, with the same rule as SetInstance.
             set
             {
                 BRepApprox_MyGradientbisOfTheComputeLineOfApprox* _Pointer;
@@ -119,8 +120,9 @@ namespace NativeHandles
                     _Pointer = null;
                 else
                     _Pointer = (BRepApprox_MyGradientbisOfTheComputeLineOfApprox*)valuePtr.ToPointer();
-                // The old object is released before the new pointer is stored; reversing these two
-                // steps would free the new object instead.
+                // The old object is released, when this wrapper owns it and the new pointer
+                // differs, before the new pointer is stored; reversing these two steps would free
+                // the new object instead.
                 if (this._DeleteOnFinalize && _Pointer != this._NativeInstance) this.DeleteInstance();
                 _NativeInstance = _Pointer;
                 GC.KeepAlive(this);

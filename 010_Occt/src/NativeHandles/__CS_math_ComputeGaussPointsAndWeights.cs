@@ -78,8 +78,8 @@ namespace NativeHandles
 			}
 			set
 			{
-				// A zero IntPtr maps to null. The old object is released before the new one is
-				// stored.
+				// A zero IntPtr maps to null. The old object is released, when this wrapper
+				// owns it and the new pointer differs, before the new one is stored.
 				math_ComputeGaussPointsAndWeights *arg = (value == System.IntPtr.Zero) ? null : (math_ComputeGaussPointsAndWeights *)value.ToPointer();
 				if (this._DeleteOnFinalize && arg != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = arg;

@@ -75,7 +75,7 @@ namespace NativeHandles
 			}
 			set
 			{
-				// IntPtr.Zero is stored as null, after the previous object has been released.
+				// IntPtr.Zero is stored as null, after any owned previous object has been released.
 				math_ComputeKronrodPointsAndWeights *arg = (value == System.IntPtr.Zero) ? null : (math_ComputeKronrodPointsAndWeights *)value.ToPointer();
 				if (this._DeleteOnFinalize && arg != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = arg;

@@ -75,7 +75,8 @@ namespace NativeHandles
 			}
 			set
 			{
-				// Zero maps to null. The prior object is released first.
+				// Zero maps to null. The prior object is released first, when this wrapper owns it and the new
+				// pointer differs.
 				math_Crout *arg = (value == System.IntPtr.Zero) ? null : (math_Crout *)value.ToPointer();
 				if (this._DeleteOnFinalize && arg != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = arg;

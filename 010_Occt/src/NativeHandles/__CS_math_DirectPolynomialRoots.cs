@@ -76,7 +76,8 @@ namespace NativeHandles
 			}
 			set
 			{
-				// A zero IntPtr becomes null. The existing object is released before the swap.
+				// A zero IntPtr becomes null. The existing object is released, when this wrapper owns it and
+				// the new pointer differs, before the swap.
 				math_DirectPolynomialRoots *arg = (value == System.IntPtr.Zero) ? null : (math_DirectPolynomialRoots *)value.ToPointer();
 				if (this._DeleteOnFinalize && arg != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = arg;

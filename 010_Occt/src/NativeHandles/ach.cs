@@ -87,7 +87,7 @@ namespace NativeHandles {
         
         /* <summary>
          * Sets a native instance of the wrapper. Deletes the current instance if
-         * possible.
+         * possible, when this wrapper owns it and the new pointer differs.
          * </summary>  */
         public unsafe void SetInstance(Bnd_B2f* instance) {
             // The old instance is deleted only when this wrapper owns it and the new pointer
@@ -103,8 +103,9 @@ namespace NativeHandles {
          * property, an existing native object wrapped by an instance of this
          * class can be switched to another native object, which has to be compatible
          * with this object. The old native object will be destroyed expressly
-         * if possible by calling DeleteInstance(), so you must pay attention
-         * when you get or set this property.
+         * if possible by calling DeleteInstance(), when this wrapper owns it and the
+         * new pointer differs, so you must pay attention when you get or set this
+         * property.
          * </summary>  */
         [Browsable(false)]
         [XmlIgnore()]

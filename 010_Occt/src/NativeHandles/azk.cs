@@ -73,7 +73,8 @@ namespace NativeHandles
           nptr = (IGESControl_Writer*)0;
         else
           nptr = (IGESControl_Writer*)iptr.ToPointer();
-        // Assigning a new pointer, zero included, first frees the current native object.
+        // Assigning a new pointer, zero included, first frees the current native object, when this
+        // wrapper owns it and the new pointer differs.
         if (this._DeleteOnFinalize && nptr != this._NativeInstance) this.DeleteInstance();
         this._NativeInstance = nptr;
         GC.KeepAlive(this);

@@ -72,7 +72,8 @@ namespace NativeHandles
           nptr = (Image_ColorRGB*)0;
         else
           nptr = (Image_ColorRGB*)iptr.ToPointer();
-        // Any previous native colour is freed before the new pointer is stored.
+        // Any previous native colour is freed, when this wrapper owns it and the new pointer
+        // differs, before the new pointer is stored.
         if (this._DeleteOnFinalize && nptr != this._NativeInstance) this.DeleteInstance();
         this._NativeInstance = nptr;
         GC.KeepAlive(this);

@@ -83,8 +83,8 @@ namespace NativeHandles {
             set {
                 // IntPtr.Zero maps to null, which leaves the wrapper in the disposed state.
                 FloatVec3Native* native = value == IntPtr.Zero ? null : (FloatVec3Native*)value.ToPointer();
-                // Same rule as SetInstance: the old memory is freed before the new pointer is
-                // stored.
+                // Same rule as SetInstance: the old memory is freed, when this wrapper owns
+                // it and the new pointer differs, before the new pointer is stored.
                 if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();  // 先释放指针
                 _NativeInstance = native;
 
@@ -249,7 +249,8 @@ namespace NativeHandles {
         /// </summary>
         /// <param name="instance"></param>
         unsafe public void SetInstance(DoubleVec3Native* instance) {
-            // Old memory is freed before the new pointer is stored.
+            // Old memory is freed, when this wrapper owns it and the new pointer differs, before
+            // the new pointer is stored.
             if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();  // 先释放指针
             _NativeInstance = instance;
         }
@@ -418,7 +419,8 @@ namespace NativeHandles {
         /// </summary>
         /// <param name="instance"></param>
         unsafe public void SetInstance(IntVec3Native* instance) {
-            // Old memory is freed before the new pointer is stored.
+            // Old memory is freed, when this wrapper owns it and the new pointer differs, before
+            // the new pointer is stored.
             if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();  // 先释放指针
             _NativeInstance = instance;
         }
@@ -585,7 +587,8 @@ namespace NativeHandles {
         /// </summary>
         /// <param name="instance"></param>
         unsafe public void SetInstance(UIntVec3Native* instance) {
-            // Old memory is freed before the new pointer is stored.
+            // Old memory is freed, when this wrapper owns it and the new pointer differs, before
+            // the new pointer is stored.
             if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();  // 先释放指针
             _NativeInstance = instance;
         }

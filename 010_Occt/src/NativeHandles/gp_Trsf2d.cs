@@ -89,7 +89,7 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 return _returnValue;
             }
-            // 这个set会delete到C++端
+            // 这个set在拥有且指针不同时会delete到C++端
             set
             {
                 // 增强健壮性
@@ -106,8 +106,8 @@ namespace NativeHandles
                     _val = (gp_Trsf2d*)_ptr.ToPointer();
                 }
 
-                // The old native instance is freed before the new pointer is stored, even when the
-                // new value is zero.
+                // The old native instance is freed, when this wrapper owns it and the new pointer
+                // differs, before the new pointer is stored, even when the new value is zero.
                 if (_DeleteOnFinalize && _val != _NativeInstance) DeleteInstance();
 
                 _NativeInstance = _val;

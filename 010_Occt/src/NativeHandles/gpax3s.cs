@@ -97,7 +97,8 @@ namespace NativeHandles
                 // IsDisposed.
                 global::gp_Ax3* instance = instancePtr == System.IntPtr.Zero ? null : (global::gp_Ax3*)instancePtr.ToPointer();
 
-                // The previous native object is released before the new pointer replaces it.
+                // The previous native object is released, when this wrapper owns it and the new
+                // pointer differs, before the new pointer replaces it.
                 if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = instance;
                 System.GC.KeepAlive(this);

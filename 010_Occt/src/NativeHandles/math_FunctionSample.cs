@@ -72,7 +72,8 @@ namespace NativeHandles {
                 else {
                     p = (math_FunctionSample*)(v.ToPointer());
                 }
-                // Any assignment, zero included, first releases the current object.
+                // Any assignment, zero included, first releases the current object, when this
+                // wrapper owns it and the new pointer differs.
                 if (_DeleteOnFinalize && p != _NativeInstance) DeleteInstance();
                 _NativeInstance = p;
                 GC.KeepAlive(this);

@@ -63,8 +63,9 @@ abstract public class NativeObject52 : IDisposable, ICloneable {
 				GC.KeepAlive(this);
 				return p;
 			}
-			// Assigning a pointer first deletes the held instance; assigning IntPtr.Zero therefore
-			// frees the old object and leaves the wrapper disposed.
+			// Assigning a pointer first deletes the held instance, when this wrapper owns it and
+			// the new pointer differs; assigning IntPtr.Zero therefore frees the old object, when
+			// this wrapper owns it, and leaves the wrapper disposed.
 			set {
 				ShapeAnalysis_WireOrder* p;
 				IntPtr p1 = value;

@@ -74,8 +74,9 @@ namespace NativeHandles {
             set {
                 DsgPrs_ConcentricPresentation* nativeInstance = value == IntPtr.Zero ? (DsgPrs_ConcentricPresentation*) 0 : ((DsgPrs_ConcentricPresentation*) value.ToPointer());
                 // Setting the pointer follows the same order as SetInstance: the old object is
-                // released, then the new one is stored. Assigning IntPtr.Zero releases the current
-                // object and leaves the wrapper in the disposed state.
+                // released, when this wrapper owns it and the new pointer differs, then the new
+                // one is stored. Assigning IntPtr.Zero releases the current object, when this
+                // wrapper owns it, and leaves the wrapper in the disposed state.
                 if (_DeleteOnFinalize && nativeInstance != _NativeInstance) DeleteInstance();
                 _NativeInstance = nativeInstance;
                 // The wrapper stays reachable until the new pointer has been stored, so the
@@ -290,8 +291,9 @@ namespace NativeHandles {
             }
             set {
                 Prs3d_Root* nativeInstance = value == IntPtr.Zero ? (Prs3d_Root*) 0 : ((Prs3d_Root*) value.ToPointer());
-                // Assigning a pointer releases the previously held object first. Assigning zero
-                // leaves the wrapper disposed.
+                // Assigning a pointer releases the previously held object first, when this
+                // wrapper owns it and the new pointer differs. Assigning zero leaves the
+                // wrapper disposed.
                 if (_DeleteOnFinalize && nativeInstance != _NativeInstance) DeleteInstance();
                 _NativeInstance = nativeInstance;
                 System.GC.KeepAlive(this);
@@ -487,7 +489,8 @@ namespace NativeHandles {
         /// Sets the instance.
         /// </summary>
         public unsafe void SetInstance(DsgPrs_DiameterPresentation* instance) {
-            // The object currently held is released before the new pointer is stored.
+            // The object currently held is released, when this wrapper owns it and the new pointer
+            // differs, before the new pointer is stored.
             if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
@@ -662,7 +665,8 @@ namespace NativeHandles {
         /// Sets the instance.
         /// </summary>
         public unsafe void SetInstance(DsgPrs_EllipseRadiusPresentation* instance) {
-            // The old object is released before the new pointer is stored.
+            // The old object is released, when this wrapper owns it and the new pointer differs,
+            // before the new pointer is stored.
             if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }
@@ -836,7 +840,8 @@ namespace NativeHandles {
         /// Sets the instance.
         /// </summary>
         public unsafe void SetInstance(DsgPrs_EqualDistancePresentation* instance) {
-            // The old object is released before the new pointer is stored.
+            // The old object is released, when this wrapper owns it and the new pointer differs,
+            // before the new pointer is stored.
             if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
             _NativeInstance = instance;
         }

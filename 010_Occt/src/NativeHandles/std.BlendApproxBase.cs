@@ -129,7 +129,8 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Deletes the current instance before replacing it.
+		/// Deletes the current instance, when this wrapper owns it and the new pointer
+		/// differs, before replacing it.
 		/// </summary>
 		public unsafe void SetInstance(AppBlend_Approx* instance)
 		{

@@ -129,7 +129,8 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Deletes the current object before taking the new pointer.
+		/// Deletes the current object, when this wrapper owns it and the new pointer differs,
+		/// before taking the new pointer.
 		/// </summary>
 		public unsafe void SetInstance(AppCont_Function* instance)
 		{

@@ -129,7 +129,8 @@ namespace NativeHandles
 		}
 
 		/// <summary>
-		/// Deletes the held object before replacing it.
+		/// Deletes the held object, when this wrapper owns it and the new
+		/// pointer differs, before replacing it.
 		/// </summary>
 		public unsafe void SetInstance(AppCont_LeastSquare* instance)
 		{

@@ -295,8 +295,9 @@ namespace NativeHandles
     			{
     				val = null;
     			}
-    			// The current instance is handed to DeleteInstance before the new pointer is
-    			// stored, so it is never leaked by being overwritten.
+    			// The current instance is handed to DeleteInstance, when this wrapper owns
+    			// it and the new pointer differs, before the new pointer is stored, so it is
+    			// never leaked by being overwritten.
     			if (this._DeleteOnFinalize && val != this._NativeInstance) this.DeleteInstance();
     			this._NativeInstance = val;
     			global::System.GC.KeepAlive(this);
@@ -304,8 +305,8 @@ namespace NativeHandles
     	}
     	public unsafe void SetInstance(global::BRepClass3d_SolidPassiveClassifier* instance)
     	{
-    		// The old instance is passed to DeleteInstance first; after that this wrapper refers
-    		// only to the new pointer.
+    		// The old instance is passed to DeleteInstance first, when this wrapper owns it and
+    		// the new pointer differs; after that this wrapper refers only to the new pointer.
     		if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
     		this._NativeInstance = instance;
     	}
@@ -692,8 +693,8 @@ namespace NativeHandles
     			{
     				val = null;
     			}
-    			// The current instance is handed to DeleteInstance before the new pointer replaces
-    			// it.
+    			// The current instance is handed to DeleteInstance, when this wrapper owns it and
+    			// the new pointer differs, before the new pointer replaces it.
     			if (this._DeleteOnFinalize && val != this._NativeInstance) this.DeleteInstance();
     			this._NativeInstance = val;
     			global::System.GC.KeepAlive(this);
@@ -996,8 +997,8 @@ namespace NativeHandles
     			{
     				val = null;
     			}
-    			// The current instance is handed to DeleteInstance before the new pointer is
-    			// stored.
+    			// The current instance is handed to DeleteInstance, when this wrapper owns
+    			// it and the new pointer differs, before the new pointer is stored.
     			if (this._DeleteOnFinalize && val != this._NativeInstance) this.DeleteInstance();
     			this._NativeInstance = val;
     			global::System.GC.KeepAlive(this);

@@ -98,8 +98,9 @@ namespace NativeHandles
 			}
 			set
 			{
-				// The old instance is freed before the new pointer is stored, so assigning the
-				// current pointer frees what is kept.
+				// The old instance is freed before the new pointer is stored, only when this
+				// wrapper owns it and the new pointer differs, so assigning the current
+				// pointer frees nothing.
 				var instance = value == System.IntPtr.Zero ? null : (global::Geom2dConvert_CompCurveToBSplineCurve*) value.ToPointer();
 				if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 				_NativeInstance = instance;

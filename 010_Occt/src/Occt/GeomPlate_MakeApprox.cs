@@ -279,8 +279,8 @@ namespace NativeHandles
 		}
 		
 		/// <summary>
-		/// The current instance is deleted before the new one is stored, and _DeleteOnFinalize
-		/// keeps its old value.
+		/// The current instance is deleted, when this wrapper owns it and the new pointer
+		/// differs, before the new one is stored, and _DeleteOnFinalize keeps its old value.
 		/// </summary>
 		public unsafe void SetInstance(global::GeomPlate_MakeApprox* instance)
 		{
@@ -311,8 +311,9 @@ namespace NativeHandles
 				{
 					native = (global::GeomPlate_MakeApprox*)intPtr.ToPointer();
 				}
-				// The held instance is deleted before the new pointer is stored; assigning Zero
-				// therefore deletes it and leaves the wrapper disposed.
+				// The held instance is deleted, when this wrapper owns it and the new pointer
+				// differs, before the new pointer is stored; assigning Zero therefore deletes
+				// it, when this wrapper owns it, and leaves the wrapper disposed.
 				if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();
 				_NativeInstance = native;
 				GC.KeepAlive(this);

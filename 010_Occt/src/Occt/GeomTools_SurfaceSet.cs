@@ -188,8 +188,8 @@ namespace NativeHandles
 		}
 		
 		/// <summary>
-		/// The held set is deleted before the new pointer is stored, and the ownership flag is
-		/// kept.
+		/// The held set is deleted, when this wrapper owns it and the new pointer differs,
+		/// before the new pointer is stored, and the ownership flag is kept.
 		/// </summary>
 		public unsafe void SetInstance(global::GeomTools_SurfaceSet* instance)
 		{
@@ -219,8 +219,8 @@ namespace NativeHandles
 				{
 					native = (global::GeomTools_SurfaceSet*)intPtr.ToPointer();
 				}
-				// Deletes the held set first, so assigning Zero frees it and leaves the wrapper
-				// disposed.
+				// Deletes the held set first, when this wrapper owns it and the new pointer
+				// differs, so assigning Zero frees it and leaves the wrapper disposed.
 				if (_DeleteOnFinalize && native != _NativeInstance) DeleteInstance();
 				_NativeInstance = native;
 				GC.KeepAlive(this);

@@ -418,8 +418,9 @@ namespace NativeHandles
 		/// </param>
 		public unsafe void SetInstance(global::gp_Torus* instance)
 		{
-			// The current instance is deleted before the new pointer is stored, so the old one is
-			// never left unreferenced.
+			// The current instance is deleted, when this wrapper owns it and the new pointer
+			// differs, before the new pointer is stored, so the old one is never left
+			// unreferenced.
 			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
@@ -443,8 +444,9 @@ namespace NativeHandles
 				{
 					ptr = ((global::gp_Torus*)(void*)value);
 				}
-				// A replacement deletes the current instance first, the same way SetInstance does.
-				// Assigning IntPtr.Zero therefore frees the instance and leaves the wrapper
+				// A replacement deletes the current instance first, when this wrapper owns it and
+				// the new pointer differs, the same way SetInstance does. Assigning IntPtr.Zero
+				// therefore frees the instance, when this wrapper owns it, and leaves the wrapper
 				// disposed.
 				if (this._DeleteOnFinalize && ptr != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = ptr;
@@ -1210,7 +1212,8 @@ namespace NativeHandles
 		/// </param>
 		public unsafe void SetInstance(global::NativeArray2Data2* instance)
 		{
-			// The current block is deleted before the new pointer is stored.
+			// The current block is deleted, when this wrapper owns it and the new pointer differs,
+			// before the new pointer is stored.
 			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
 		}
@@ -1233,8 +1236,9 @@ namespace NativeHandles
 				{
 					ptr = ((global::NativeArray2Data2*)(void*)value);
 				}
-				// A replacement deletes the current block first. Assigning IntPtr.Zero frees it
-				// and leaves the wrapper disposed.
+				// A replacement deletes the current block first, when this wrapper owns it and
+				// the new pointer differs. Assigning IntPtr.Zero frees it, when this wrapper
+				// owns it, and leaves the wrapper disposed.
 				if (this._DeleteOnFinalize && ptr != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = ptr;
 				System.GC.KeepAlive(this);

@@ -191,8 +191,9 @@ namespace NativeHandles
                 {
                     fPtr = ((HLRTopoBRep_FaceData*)(intPtr.ToPointer()));
                 }
-                // Assigning a pointer frees the previous instance through DeleteInstance first. An
-                // IntPtr.Zero value leaves the handle empty, so it then reports IsDisposed.
+                // Assigning a pointer frees the previous instance through DeleteInstance first,
+                // when this handle owns it and the new pointer differs. An IntPtr.Zero value
+                // leaves the handle empty, so it then reports IsDisposed.
                 if (this._DeleteOnFinalize && fPtr != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = fPtr;
                 System.GC.KeepAlive(this);
@@ -615,8 +616,9 @@ namespace NativeHandles
                 {
                     fPtr = ((HLRTopoBRep_VData*)(intPtr.ToPointer()));
                 }
-                // The previous instance is freed before the replacement is stored. IntPtr.Zero
-                // leaves the handle empty.
+                // The previous instance is freed, when this handle owns it and the new pointer
+                // differs, before the replacement is stored. IntPtr.Zero leaves the handle
+                // empty.
                 if (this._DeleteOnFinalize && fPtr != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = fPtr;
                 System.GC.KeepAlive(this);
@@ -903,7 +905,8 @@ namespace NativeHandles
         }
         
         /// <summary>
-        /// The current iterator is deleted before the new pointer replaces it.
+        /// The current iterator is deleted, when this wrapper owns it and the new pointer differs,
+        /// before the new pointer replaces it.
         /// </summary>
         unsafe public void SetInstance(Interface_EntityIterator* instance)
         {
@@ -934,8 +937,8 @@ namespace NativeHandles
                 {
                     iPtr = ((Interface_EntityIterator*)(intPtr.ToPointer()));
                 }
-                // Replacing the pointer deletes the old iterator first. Zero leaves the handle
-                // disposed.
+                // Replacing the pointer deletes the old iterator first, when this handle owns
+                // it and the new pointer differs. Zero leaves the handle disposed.
                 if (this._DeleteOnFinalize && iPtr != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = iPtr;
                 System.GC.KeepAlive(this);

@@ -434,8 +434,9 @@ namespace NativeHandles
                 {
                     combo = ((global::BRepCheck_Analyzer*)(ptr.ToPointer()));
                 }
-                // Same rule as SetInstance: the old pointer is deleted before the new value is
-                // stored. Setting zero frees the object and leaves the handle disposed.
+                // Same rule as SetInstance: the old pointer is deleted, when this handle owns
+                // it and the new pointer differs, before the new value is stored. Setting zero
+                // frees the object, when this handle owns it, and leaves the handle disposed.
                 if (this._DeleteOnFinalize && combo != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = combo;
                 System.GC.KeepAlive(this);
@@ -1356,7 +1357,8 @@ namespace NativeHandles
                 {
                     combo = ((global::BRepClass3d_Intersector3d*)(ptr.ToPointer()));
                 }
-                // Storing a new pointer frees the old one first. Zero leaves the handle disposed.
+                // Storing a new pointer frees the old one first, when this handle owns it and the
+                // new pointer differs. Zero leaves the handle disposed.
                 if (this._DeleteOnFinalize && combo != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = combo;
                 System.GC.KeepAlive(this);

@@ -902,7 +902,7 @@ namespace NativeHandles
  }
  set
  {
- // A zero IntPtr becomes null. The old instance is released first through DeleteInstance.
+ // A zero IntPtr becomes null. The old instance is released first through DeleteInstance, when this wrapper owns it and the new pointer differs.
  global::gp_Vec* temp_pThis = value == IntPtr.Zero ? null : (global::gp_Vec*)value.ToPointer();
  if (_DeleteOnFinalize && temp_pThis != _NativeInstance) DeleteInstance();
  _NativeInstance = temp_pThis;

@@ -381,8 +381,9 @@ namespace NativeHandles
 		set
 		{
 			Plate_Plate* _ptr = value == IntPtr.Zero ? null : (Plate_Plate*)value.ToPointer();
-			// Assigning a value deletes the current native object first. Assigning IntPtr.Zero
-			// therefore deletes it and leaves the wrapper disposed.
+			// Assigning a value deletes the current native object first, when this wrapper
+			// owns it and the new pointer differs. Assigning IntPtr.Zero therefore deletes it,
+			// when this wrapper owns it, and leaves the wrapper disposed.
 			if (_DeleteOnFinalize && _ptr != _NativeInstance) DeleteInstance();
 			_NativeInstance = _ptr;
 			GC.KeepAlive(this);

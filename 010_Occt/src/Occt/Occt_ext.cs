@@ -672,8 +672,9 @@ namespace NativeHandles
 				{
 					_tmpValue = (global::Bnd_Box2d*)ptmpValue.ToPointer();
 				}
-				// Same as SetInstance: the old native box is freed before the new pointer is
-				// stored, and assigning IntPtr.Zero leaves this object disposed.
+				// Same as SetInstance: the old native box is freed, when this wrapper owns
+				// it and the new pointer differs, before the new pointer is stored, and
+				// assigning IntPtr.Zero leaves this object disposed.
 				if (_DeleteOnFinalize && _tmpValue != _NativeInstance) DeleteInstance();
 				this._NativeInstance = _tmpValue;
 				GC.KeepAlive(this);	// NativeInstancePtr

@@ -419,8 +419,8 @@ namespace NativeHandles
                     v = (global::TopOpeBRepBuild_VertexInfo*) param_ptr.ToPointer();
                 }
 
-                // The previous object goes through DeleteInstance before the replacement is
-                // stored.
+                // The previous object goes through DeleteInstance, when this wrapper owns
+                // it and the new pointer differs, before the replacement is stored.
                 if (this._DeleteOnFinalize && v != this._NativeInstance) this.DeleteInstance();
                 this._NativeInstance = v;
                 global::System.GC.KeepAlive(this);
@@ -705,7 +705,7 @@ namespace NativeHandles
                 return ptr;
             }
             // A zero value is stored as null, and the old object goes through DeleteInstance
-            // first.
+            // first, when this wrapper owns it and the new pointer differs.
             set
             {
                 var param_ptr = value;

@@ -118,8 +118,9 @@ namespace NativeHandles
 			}
 			set
 			{
-				// The pointer is converted before the old instance is released. IntPtr.Zero
-				// becomes null, which leaves the wrapper reporting IsDisposed.
+				// The pointer is converted before an owned, different old instance is
+				// released. IntPtr.Zero becomes null, which leaves the wrapper reporting
+				// IsDisposed.
 				TopOpeBRepDS_Curve* tmp = value == IntPtr.Zero ? null : (TopOpeBRepDS_Curve*)value.ToPointer();
 
 				if (_DeleteOnFinalize && tmp != _NativeInstance) DeleteInstance();

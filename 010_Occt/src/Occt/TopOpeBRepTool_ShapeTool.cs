@@ -198,7 +198,7 @@ namespace NativeHandles
             set
             {
                 // Zero maps to null. The old instance is deleted before the new pointer is stored,
-                // with the same disregard for ownership as SetInstance.
+                // only when this wrapper owns it and the new pointer differs, as in SetInstance.
                 global::gp_XY* inst;
                 System.IntPtr val = value;
                 if ((val == System.IntPtr.Zero))

@@ -106,7 +106,8 @@ namespace NativeHandles
             }
             set
             {
-                // Zero leaves the handle empty after the current instance is freed.
+                // Zero leaves the handle empty after the current instance is freed, when this
+                // handle owns it.
                 global::TopOpeBRep_FFTransitionTool *instance = (value == System.IntPtr.Zero) ? null : (global::TopOpeBRep_FFTransitionTool *) value.ToPointer ();
                 if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance ();
                 this._NativeInstance = instance;

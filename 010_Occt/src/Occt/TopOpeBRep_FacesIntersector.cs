@@ -107,7 +107,8 @@ namespace NativeHandles
             }
             set
             {
-                // Setting zero frees the current instance and leaves the handle disposed.
+                // Setting zero frees the current instance, when this handle owns it, and leaves
+                // the handle disposed.
                 global::TopOpeBRep_FacesIntersector *instance = (value == System.IntPtr.Zero) ? null : (global::TopOpeBRep_FacesIntersector *) value.ToPointer ();
                 if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance ();
                 this._NativeInstance = instance;

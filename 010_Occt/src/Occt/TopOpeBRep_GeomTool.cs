@@ -106,7 +106,8 @@ namespace NativeHandles
             }
             set
             {
-                // A zero value frees the old instance and leaves the handle empty.
+                // A zero value frees the old instance, when this handle owns it, and leaves the
+                // handle empty.
                 global::TopOpeBRep_GeomTool *instance = (value == System.IntPtr.Zero) ? null : (global::TopOpeBRep_GeomTool *) value.ToPointer ();
                 if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance ();
                 this._NativeInstance = instance;

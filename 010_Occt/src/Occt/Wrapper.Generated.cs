@@ -394,7 +394,8 @@ namespace NativeHandles {
             global::BRepOffset_Interval* __result0;
             if ((System.IntPtr.Zero != value)) __result0 = ((global::BRepOffset_Interval*)value.ToPointer()); else  __result0 = (global::BRepOffset_Interval*)0;
             var __nativeInstance = __result0;
-            // The old instance is freed before the new one is stored.
+            // The old instance is freed, when this wrapper owns it and the new pointer differs,
+            // before the new one is stored.
             if (_DeleteOnFinalize&&__nativeInstance != _NativeInstance) DeleteInstance ();
             _NativeInstance = __nativeInstance;
             System.GC.KeepAlive(this);

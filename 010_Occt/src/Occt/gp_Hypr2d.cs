@@ -400,8 +400,8 @@ namespace NativeHandles
                 // A zero pointer leaves the wrapper holding null, which makes IsDisposed true.
                 if(value == IntPtr.Zero) __result__ = null;
                 else __result__ = (global::gp_Hypr2d*) value.ToPointer();
-                // As in SetInstance, the previous native object is released before the new one is
-                // adopted.
+                // As in SetInstance, the previous native object is released, when this wrapper
+                // owns it and the new pointer differs, before the new one is adopted.
                 if(_DeleteOnFinalize && __result__ != _NativeInstance) DeleteInstance();
                 _NativeInstance = __result__;
                 GC.KeepAlive(this);

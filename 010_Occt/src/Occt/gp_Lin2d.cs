@@ -338,7 +338,8 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// DeleteInstance releases the current native line before the new pointer is stored.
+        /// DeleteInstance releases the current native line, when this wrapper owns it and the new
+        /// pointer differs, before the new pointer is stored.
         /// </summary>
         public unsafe void SetInstance(global::gp_Lin2d* instance)
         {
@@ -360,7 +361,8 @@ namespace NativeHandles
                 global::gp_Lin2d* __result__;
                 if(value == IntPtr.Zero) __result__ = null;
                 else __result__ = (global::gp_Lin2d*) value.ToPointer();
-                // The previous native line is released before the new value is adopted.
+                // The previous native line is released, when this wrapper owns it and the new
+                // pointer differs, before the new value is adopted.
                 if(_DeleteOnFinalize && __result__ != _NativeInstance) DeleteInstance();
                 _NativeInstance = __result__;
                 GC.KeepAlive(this);

@@ -221,8 +221,8 @@ namespace NativeHandles
             // KeepAlive keeps the wrapper, and so its native memory, alive until the pointer has
             // been copied out.
             get { IntPtr ret = new IntPtr(_NativeInstance); GC.KeepAlive(this); return ret ; }
-            // Setting the pointer deletes the current instance first; IntPtr.Zero leaves the
-            // wrapper empty.
+            // Setting the pointer deletes the current instance first, when this wrapper owns
+            // it and the new pointer differs; IntPtr.Zero leaves the wrapper empty.
             set { NativeArrayElement* intPtr; IntPtr val = value; if (val == IntPtr.Zero) intPtr = null; else intPtr = (NativeArrayElement*)val.ToPointer(); if (_DeleteOnFinalize && intPtr != _NativeInstance) DeleteInstance(); _NativeInstance = intPtr; GC.KeepAlive(this);}
         }
         
