@@ -25,20 +25,19 @@ namespace Bravevia.Laser.CommonControls
             {
                 Type oTable = typeof(LuaTable);
                 Type value = dictElement.Value.GetType();
+                int a = -1;
+                // Integer-like keys are written as [n]= so they stay numeric indices; any
+                // other key is written as a bare name.
+                string key = int.TryParse(dictElement.Key.ToString(), out a) ? string.Format("[{0}]", dictElement.Key.ToString()) : dictElement.Key.ToString();
                 if (value == oTable)
                 {
-                    int a = -1;
-                    // Integer-like keys are written as [n]= so they stay numeric indices; any
-                    // other key is written as a bare name.
-                    luaString.Append(int.TryParse(dictElement.Key.ToString(), out a) ? string.Format("\r\n\t{0}[{1}]=", dseeph, dictElement.Key.ToString()) : string.Format("\r\n\t{0}{1}=", dseeph, dictElement.Key.ToString()));
+                    luaString.Append(string.Format("\r\n\t{0}{1}=", dseeph, key));
                     LuaTableToString(lua, (LuaTable)dictElement.Value, luaString, deep + 1);
                 }
                 else
                 {
                     double d;
                     bool b;
-                    int a;
-                    string key = int.TryParse(dictElement.Key.ToString(), out a) ? string.Format("[{0}]", dictElement.Key.ToString()) : dictElement.Key.ToString();
                     // Numbers and booleans are written unquoted and lowercased, so True becomes
                     // true; every other value is wrapped in [[ ]] long brackets.
                     luaString.Append((double.TryParse(dictElement.Value.ToString(), out d) || bool.TryParse(dictElement.Value.ToString(), out b)) ? string.Format("\r\n\t{0}{1}={2},", dseeph, key, dictElement.Value.ToString().ToLower()) : string.Format("\r\n\t{0}{1}=[[{2}]],", dseeph, key, dictElement.Value.ToString()));

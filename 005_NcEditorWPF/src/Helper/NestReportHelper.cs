@@ -405,15 +405,14 @@ namespace NcEditorWPF.Helper
                         }
                         if (!dialogExsit)
                         {
-                            // The JSON detector starts before the modal progress window opens,
-                            // since ShowDialog blocks until it closes.
-                            JsonTimerStart();
                             if (reportProcessWindow == null)
                             {
                                 MessageBox.Show(Localizer.LS("NcEditorWPF.NestReport.ExistAnotherExe", "存在其他套料进程！"));
-                                NestReportExit();
                                 break;
                             }
+                            // The JSON detector starts before the modal progress window opens,
+                            // since ShowDialog blocks until it closes.
+                            JsonTimerStart();
                             reportProcessWindow.Owner = Application.Current.MainWindow;
                             reportProcessWindow.Visibility = Visibility.Hidden;
                             reportProcessWindow.ShowDialog();

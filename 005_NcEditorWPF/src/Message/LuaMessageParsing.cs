@@ -320,7 +320,7 @@ namespace NcEditorWPF.Message
 
             DeserializeLuaTableAttribute tableAttri = luaElementAttribute as DeserializeLuaTableAttribute;
             if (tableAttri != null)
-                return Deserializer(prop, data);
+                return Deserializer(tableAttri, prop, data);
 
             DeserializeLuaTableArrayAttribute tableArrayAttri = luaElementAttribute as DeserializeLuaTableArrayAttribute;
             if (tableArrayAttri != null)
@@ -400,10 +400,9 @@ namespace NcEditorWPF.Message
             return true;
         }
 
-        private bool Deserializer(PropertyInfo prop, object data)
+        private bool Deserializer(DeserializeLuaTableAttribute tableAttri, PropertyInfo prop, object data)
         {
             object obj = prop.GetValue(data);
-            DeserializeLuaTableAttribute tableAttri = prop.GetCustomAttribute<DeserializeLuaTableAttribute>();
             if (!Lua.Enter(tableAttri.Name))
             {
                 Lua.Leave();

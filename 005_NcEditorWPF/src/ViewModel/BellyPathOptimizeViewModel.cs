@@ -525,7 +525,7 @@ namespace NcEditorWPF.ViewModel
                  stringBuilder.Append((IsCompleteTruncat ? 1 : 0).ToString() + ",");
                  // Goes straight to the meter field through ToField rather than the
                  // ClearRootOffset property, so it does not pass through the display getter.
-                 stringBuilder.Append(Convert.ToString(UnitHelpers.ToField(_clearRootOffset), CultureInfo.InvariantCulture) + ",");
+                 stringBuilder.Append(UnitHelpers.ToField(_clearRootOffset).ToString(CultureInfo.InvariantCulture) + ",");
                  stringBuilder.Append(((int)RootCleanApplyTo).ToString() + ",");
                  stringBuilder.Append(RootCleanRatio.ToString(CultureInfo.InvariantCulture) + ",");
                  stringBuilder.Append(((int)LeaveRootType).ToString() + ",");
