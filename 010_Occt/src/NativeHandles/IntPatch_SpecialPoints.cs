@@ -191,6 +191,10 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+        ~NativeHandleBase42()
+        {
+            this.Dispose(false);
+        }
     }
     public abstract partial class SimpleNativeHandle : NativeHandleBase42
     {
