@@ -166,6 +166,10 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+        ~SearchInsideHandleBase()
+        {
+            this.Dispose(false);
+        }
     }
     public abstract partial class SearchInsideNativeHandle : SearchInsideHandleBase
     {
