@@ -202,6 +202,11 @@ namespace NativeHandles
 			this.ReleaseNativeInstance();
 		}
 		
+		~IntegerVectorBase()
+		{
+			this.Dispose(false);
+		}
+		
 		/// <summary>
 		/// Disposes this instance.
 		/// </summary>
