@@ -33,6 +33,11 @@ namespace NativeHandles
             this._DeleteOnFinalize = true;
         }
 
+        ~IteratorHandleBase()
+        {
+            this.Dispose(false);
+        }
+
         [SpecialName, HandleProcessCorruptedStateExceptions]
         private void ReleaseInstance()
         {
