@@ -148,6 +148,11 @@ namespace NativeHandles
             ReleaseNative();
         }
 
+        ~CurveToolHandleBase()
+        {
+            Dispose(false);
+        }
+
         public void Dispose()
         {
             Dispose(true);
