@@ -50,6 +50,11 @@ namespace NativeHandles
             }
         }
 
+        ~LeastSquaresNativeBase()
+        {
+            Dispose(false);
+        }
+
 
 
         /// <summary>
