@@ -220,6 +220,11 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 
+		~Lin2d2TanHandle()
+		{
+			this.Dispose(false);
+		}
+
 		public enum InitMode
 		{
 			Uninitialized
