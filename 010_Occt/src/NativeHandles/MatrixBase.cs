@@ -215,6 +215,14 @@ namespace NativeHandles
 		}
 		
 		/// <summary>
+		/// Releases the native matrix when the wrapper is collected without Dispose.
+		/// </summary>
+		~MatrixBase()
+		{
+			this.Dispose(false);
+		}
+		
+		/// <summary>
 		/// 初始化模式枚举类
 		/// </summary>
 		public enum InitMode
