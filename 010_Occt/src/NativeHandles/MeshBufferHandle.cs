@@ -223,5 +223,12 @@ namespace NativeHandles
 			System.GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
 		}
+		/// <summary>
+		/// 终结器, 未调用Dispose时释放C++对象
+		/// </summary>
+		~MeshBufferHandle()
+		{
+			Dispose(false);
+		}
 	}
 }
