@@ -206,6 +206,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeAxisObject()
+        {
+            this.Dispose(false);
+        }
+
         public enum InitMode : int
         {
             Uninitialized,
