@@ -169,6 +169,11 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 
+		~NativeCircle2dBase()
+		{
+			Dispose(false);
+		}
+
 		/// <summary>用于指定类初始化方式</summary>
 		public enum InitMode
 		{
