@@ -162,6 +162,11 @@ namespace NativeHandles
 			this._Dispose();
 		}
 		
+		~NativeEllipse2dBase()
+		{
+			Dispose(false);
+		}
+		
 		public void Dispose()
 		{
 			Dispose(true);
