@@ -184,6 +184,11 @@ public abstract class NativeExtSurfaceObject:IDisposable, ICloneable
     ReleaseNativeInstance();
   }
 
+  ~NativeExtSurfaceObject()
+  {
+    Dispose(disposing: false);
+  }
+
   public void Dispose()
   {
     Dispose(disposing: true);
