@@ -164,6 +164,11 @@ namespace NativeHandles
             throw new Exception("必须自己实现销毁内存!");
         }
 
+        ~NativeFunctionBase()
+        {
+            this.Dispose(false);
+        }
+
         public void Dispose()
         {
             this.Dispose(true);
