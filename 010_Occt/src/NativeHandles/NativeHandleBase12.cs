@@ -34,6 +34,11 @@ namespace NativeHandles
             this._DeleteOnFinalize = true;
         }
 
+        ~NativeHandleBase12()
+        {
+            this.Dispose(false);
+        }
+
         /// <summary>
         /// Guarded by IsDisposed, so this deletes at most once and then clears the pointer and the
         /// ownership flag.
