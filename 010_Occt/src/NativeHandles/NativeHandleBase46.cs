@@ -209,5 +209,10 @@ namespace NativeHandles
             System.GC.SuppressFinalize(this);
             System.GC.KeepAlive(this);
         }
+
+        ~NativeHandleBase46()
+        {
+            Dispose(false);
+        }
     }
 }
