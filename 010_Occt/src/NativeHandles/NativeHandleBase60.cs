@@ -191,6 +191,11 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        ~NativeHandleBase60()
+        {
+            Dispose(false);
+        }
     
         public enum InitMode
         {
