@@ -86,5 +86,23 @@ namespace Occt.Tests
             fix.SetInstance((global::SWDRAW_ShapeFix*)0x2000);
             Assert.Equal(new System.IntPtr(0x2000), fix.NativeInstancePtr);
         }
+
+        class CountingFunction : NativeHandles.NativeFunctionBase
+        {
+            public static int Deletes;
+            public unsafe CountingFunction() : base((global::math_Function*)0x1000) { }
+            protected override void DeleteInstance() { Deletes++; }
+        }
+
+        [Fact]
+        public void OwningWrapper_DroppedWithoutDispose_IsReleasedWhenCollected()
+        {
+            var thread = new System.Threading.Thread(() => new CountingFunction());
+            thread.Start();
+            thread.Join();
+            System.GC.Collect();
+            System.GC.WaitForPendingFinalizers();
+            Assert.Equal(1, CountingFunction.Deletes);
+        }
     }
 }
