@@ -240,6 +240,12 @@ namespace NativeHandles
             System.GC.KeepAlive(this);
         }
 
+        /// <summary>垃圾回收时销毁本实例.</summary>
+        ~NativeClassifierBase3()
+        {
+            Dispose(false);
+        }
+
         /// <summary>
         /// Single-value placeholder that nothing shown uses.
         /// </summary>
