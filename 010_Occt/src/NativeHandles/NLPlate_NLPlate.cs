@@ -200,6 +200,11 @@ namespace NativeHandles
             System.GC.KeepAlive(this);
         }
         
+        ~NLPlateNativeBase()
+        {
+            this.Dispose(false);
+        }
+        
         public enum InitMode
         {
             

@@ -230,6 +230,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeBSplineHandle()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized,

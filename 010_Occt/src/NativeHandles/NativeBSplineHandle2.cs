@@ -151,6 +151,11 @@ namespace NativeHandles
             GC.KeepAlive (this);
         }
 
+        ~NativeBSplineHandle2 ()
+        {
+            Dispose (false);
+        }
+
         #endregion
     }
 

@@ -208,5 +208,12 @@ namespace NativeHandles
             System.GC.SuppressFinalize(this);
             System.GC.KeepAlive(this);
         }
+        /// <summary>
+        /// Releases an owned native object that was never disposed.
+        /// </summary>
+        ~NativeBSplineKnotSplittingBase()
+        {
+            Dispose(false);
+        }
     }
 }

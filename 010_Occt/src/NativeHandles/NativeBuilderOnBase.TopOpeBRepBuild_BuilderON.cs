@@ -170,13 +170,18 @@ namespace NativeHandles
 		
 		
 		/// <summary>
-		/// Call Dispose explicitly; no finalizer appears here.
+		/// Releases now; otherwise the finalizer releases an owned builder.
 		/// </summary>
 		public void Dispose()
 		{
 			Dispose(true);
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
+		}
+		
+		~NativeBuilderOnBase()
+		{
+			Dispose(false);
 		}
 	}
 }

@@ -170,13 +170,18 @@ namespace NativeHandles
 		
 		
 		/// <summary>
-		/// Nothing here frees native memory without an explicit Dispose call.
+		/// Releases now; otherwise the finalizer releases an owned face corrector.
 		/// </summary>
 		public void Dispose()
 		{
 			Dispose(true);
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
+		}
+		
+		~NativeCorrectFaceBase()
+		{
+			Dispose(false);
 		}
 	}
 }
