@@ -38,6 +38,10 @@ public unsafe abstract class NativeGeoWrapperBase : IDisposable, ICloneable
         // it being freed on disposal.
         _DeleteOnFinalize = true;
     }
+    ~NativeGeoWrapperBase()
+    {
+        Dispose(false);
+    }
     private void FinalizeForce()
     {
         this.DisposeInstance();
