@@ -160,6 +160,11 @@ namespace NativeHandles
             ReleaseInstance();
         }
 
+        ~NativeHandleBase33()
+        {
+            Dispose(false);
+        }
+
         public void Dispose()
         {
             Dispose(true);
