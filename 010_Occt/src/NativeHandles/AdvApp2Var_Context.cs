@@ -185,6 +185,11 @@ namespace NativeHandles
       GC.SuppressFinalize(this);
       GC.KeepAlive(this);
     }
+
+    ~ContextNativeBase()
+    {
+      Dispose(false);
+    }
     /// <summary>
     /// Initialization mode.
     /// </summary>

@@ -225,6 +225,11 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 		
+		~AppDefVariationalBase()
+		{
+			this.Dispose(false);
+		}
+		
 		/// <summary>
 		/// 初始化模式枚举类
 		/// </summary>

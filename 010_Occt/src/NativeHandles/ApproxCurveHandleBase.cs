@@ -182,5 +182,8 @@ public unsafe abstract class ApproxCurveHandleBase : object, IDisposable, IClone
 		// Finalization is suppressed after release so the GC does not release a second time.
 		GC.KeepAlive(this);
 	}
+	~ApproxCurveHandleBase () {
+		Dispose (false);
+	}
 }
 } // NativeHandles

@@ -177,5 +177,8 @@ public unsafe abstract class ApproxSurfaceHandleBase : object, IDisposable, IClo
 		// Suppressing finalization after release stops the GC from releasing a second time.
 		GC.KeepAlive(this);
 	}
+	~ApproxSurfaceHandleBase () {
+		Dispose (false);
+	}
 }
 } // NativeHandles

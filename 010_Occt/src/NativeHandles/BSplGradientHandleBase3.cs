@@ -199,6 +199,11 @@ public abstract unsafe class BSplGradientHandleBase3 : IDisposable, ICloneable
         GC.KeepAlive(this);
     }
 
+    ~BSplGradientHandleBase3()
+    {
+        Dispose(false);
+    }
+
     public enum InitMode : int
     {
         Uninitialized = 0,

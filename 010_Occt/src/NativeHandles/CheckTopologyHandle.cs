@@ -221,5 +221,10 @@ namespace NativeHandles
 			System.GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
 		}
+		/// <summary>未调用Dispose时释放C++对象</summary>
+		~CheckTopologyHandle()
+		{
+			Dispose(false);
+		}
 	}
 }

@@ -203,10 +203,15 @@ namespace NativeHandles
 		public void Dispose()
 		{
 			this.Dispose(true);
-			// No finalizer is declared in this class, so this only matters for subclasses that add
-			// one.
+			// The native object is already released, so the finalizer is skipped.
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
+		}
+		
+		/// <summary> 未调用Dispose时销毁。</summary>
+		~ClassifierHandleBase()
+		{
+			this.Dispose(false);
 		}
 	}
 }

@@ -164,6 +164,11 @@ public abstract class ClosureToolHandleBase : IDisposable, ICloneable
     GC.KeepAlive(this);
   }
 
+  ~ClosureToolHandleBase()
+  {
+    Dispose(false);
+  }
+
   public enum InitMode : int
   {
     Uninitialized,

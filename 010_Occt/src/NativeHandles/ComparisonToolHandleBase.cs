@@ -165,6 +165,11 @@ public abstract class ComparisonToolHandleBase : IDisposable, ICloneable
     GC.KeepAlive(this);
   }
 
+  ~ComparisonToolHandleBase()
+  {
+    Dispose(false);
+  }
+
   public enum InitMode : int
   {
     Uninitialized,

@@ -282,6 +282,12 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        /// <summary>Releases an owned native object that was not disposed.</summary>
+        ~ComputeCLineBase()
+        {
+            Dispose(false);
+        }
     }
 
     /// <summary>

@@ -273,6 +273,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~ComputeDataHandleBase()
+        {
+            this.Dispose(false);
+        }
+
         /// <summary>
         /// Initialization mode.
         /// </summary>

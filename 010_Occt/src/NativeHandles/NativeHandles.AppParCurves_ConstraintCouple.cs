@@ -208,6 +208,11 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+        /// <summary>Releases an owned native object that was not disposed.</summary>
+        ~ConstraintCoupleBase()
+        {
+            this.Dispose(false);
+        }
         public enum InitMode
         {
             Uninitialized = 0

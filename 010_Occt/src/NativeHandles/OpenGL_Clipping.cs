@@ -251,6 +251,12 @@ namespace NativeHandles
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this) ;
 		}
+		
+		/// <summary>Releases an owned native object that was not disposed.</summary>
+		~ClippingNativeHandle()
+		{
+			Dispose(false);
+		}
 
 
 	}

@@ -146,6 +146,11 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 
+		~BSplineToBezierSurfaceNativeBase()
+		{
+			Dispose(false);
+		}
+
 		public enum InitMode
 		{
 			Uninitialized = 0,

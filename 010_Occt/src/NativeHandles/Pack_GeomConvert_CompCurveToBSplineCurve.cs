@@ -141,6 +141,11 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 
+		~CompCurveNativeBase()
+		{
+			Dispose(false);
+		}
+
 		public enum InitMode
 		{
 			Uninitialized = 0,

@@ -160,6 +160,10 @@ Dispose(true);
 GC.SuppressFinalize(this);
 GC.KeepAlive(this);
 }
+~BipointWrapperBase()
+{
+Dispose(false);
+}
 }   /// <summary>
 /// 重定向TK:TopOpeBRep:TopOpeBRep_Bipoint.hxx,全局函数与类型
 /// </summary>

@@ -171,6 +171,11 @@ namespace NativeHandles
 			global::System.GC.SuppressFinalize(this);
 			global::System.GC.KeepAlive(this);
 		}
+
+		~Axis1NativeBase()
+		{
+			Dispose(false);
+		}
 	}
 	public abstract partial class Axis1NativeHandle : Axis1NativeBase
 	{

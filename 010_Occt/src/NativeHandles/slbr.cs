@@ -177,6 +177,10 @@ namespace NativeHandles {
             System.GC.KeepAlive(this);
         }    
 
+        ~ConcentricPresentationBase() {
+            Dispose(false);
+        }
+
         /// <summary>
         /// The base wrapper produces no copy. Derived wrapper classes override this.
         /// </summary>
@@ -582,6 +586,10 @@ namespace NativeHandles {
             System.GC.KeepAlive(this);
         }    
 
+        ~DiameterPresentationBase() {
+            Dispose(false);
+        }
+
         public virtual object Clone() {
             return null;            
         }
@@ -757,6 +765,10 @@ namespace NativeHandles {
             System.GC.KeepAlive(this);
         }    
 
+        ~EllipseRadiusPresentationBase() {
+            Dispose(false);
+        }
+
         public virtual object Clone() {
             return null;            
         }
@@ -931,6 +943,10 @@ namespace NativeHandles {
             System.GC.SuppressFinalize(this);
             System.GC.KeepAlive(this);
         }    
+
+        ~EqualDistancePresentationBase() {
+            Dispose(false);
+        }
 
         public virtual object Clone() {
             return null;            
