@@ -184,6 +184,11 @@ namespace NativeHandles
       GC.SuppressFinalize(this);
       GC.KeepAlive(this);
     }
+
+    ~DataNativeBase()
+    {
+      Dispose(false);
+    }
     /// <summary>
     /// Initialization mode.
     /// </summary>

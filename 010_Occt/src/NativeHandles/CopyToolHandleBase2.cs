@@ -164,6 +164,11 @@ public abstract class CopyToolHandleBase2 : IDisposable, ICloneable
     GC.KeepAlive(this);
   }
 
+  ~CopyToolHandleBase2()
+  {
+    Dispose(false);
+  }
+
   public enum InitMode : int
   {
     Uninitialized,

@@ -207,6 +207,11 @@ namespace NativeHandles
 
 		}
 
+		~CurvIntSurfObjectBase()
+		{
+			Dispose(false);
+		}
+
 		public enum InitMode : int
 		{
 			Uninitialized

@@ -180,6 +180,10 @@ namespace NativeHandles
 		GC.SuppressFinalize(this);
 		GC.KeepAlive(this);
 	}
+
+	~Curve2dNativeHandle(){
+		Dispose(false);
+	}
 #endregion
 
 	}

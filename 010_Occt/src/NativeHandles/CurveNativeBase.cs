@@ -154,6 +154,11 @@ public abstract class CurveNativeBase : IDisposable, ICloneable
 		GC.KeepAlive(this);
 	}
 
+	~CurveNativeBase()
+	{
+		Dispose(false);
+	}
+
 	public enum InitMode : int
 	{
 		Uninitialized = 0,

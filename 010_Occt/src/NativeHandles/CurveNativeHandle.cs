@@ -178,6 +178,10 @@ namespace NativeHandles
 		GC.SuppressFinalize(this);
 		GC.KeepAlive(this);
 	}
+
+	~CurveNativeHandle(){
+		Dispose(false);
+	}
 #endregion
 
 	}

@@ -202,6 +202,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~DomainNativeBase()
+        {
+            this.Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized = 0

@@ -170,6 +170,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~DumperHandleBase()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized = 0,

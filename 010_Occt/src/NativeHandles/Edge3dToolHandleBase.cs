@@ -173,6 +173,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~Edge3dToolHandleBase()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized = 0,

@@ -177,6 +177,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~EdgeInterferenceHandleBase()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized = 0,

@@ -198,6 +198,11 @@ public abstract class EigenValuesSearcherBase : IDisposable, ICloneable
         GC.KeepAlive(this);
     }
 
+    ~EigenValuesSearcherBase()
+    {
+        Dispose(false);
+    }
+
     public enum InitMode
     {
         Uninitialized = 0

@@ -203,9 +203,15 @@ namespace NativeHandles
 		public void Dispose()
 		{
 			this.Dispose(true);
-			// This class declares no finalizer; the call only matters for subclasses that add one.
+			// The native object is already released, so the finalizer is skipped.
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
+		}
+		
+		/// <summary> 未调用Dispose时销毁。</summary>
+		~ElementHandleBase()
+		{
+			this.Dispose(false);
 		}
 	}
 }

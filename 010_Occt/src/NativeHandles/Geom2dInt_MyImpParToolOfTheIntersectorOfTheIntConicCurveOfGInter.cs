@@ -224,6 +224,12 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 
+		/// <summary>Releases an owned native object that was not disposed.</summary>
+		~CurveLocatorNativeWrapper()
+		{
+			Dispose(false);
+		}
+
 
 	};
 

@@ -187,6 +187,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~CurveNativeObject()
+        {
+            this.Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized = 0

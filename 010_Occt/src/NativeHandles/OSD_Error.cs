@@ -215,6 +215,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~ErrorHandleBase()
+        {
+            this.Dispose(false);
+        }
+
         /// <summary>
         /// 类的初始化模式。
         /// </summary>

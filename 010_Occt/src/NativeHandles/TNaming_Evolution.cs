@@ -163,6 +163,10 @@ namespace NativeHandles
 			System.GC.SuppressFinalize((object) this);
 			System.GC.KeepAlive((object) this);
 		}
+		~EvolutionBase()
+		{
+			Dispose(false);
+		}
 #endregion Dispose_MethodGen
 	}
 }
