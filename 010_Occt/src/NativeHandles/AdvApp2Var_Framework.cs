@@ -183,6 +183,11 @@ namespace NativeHandles
       GC.SuppressFinalize(this);
       GC.KeepAlive(this);
     }
+
+    ~FrameworkNativeBase()
+    {
+      Dispose(false);
+    }
     /// <summary>
     /// Initialization mode.
     /// </summary>

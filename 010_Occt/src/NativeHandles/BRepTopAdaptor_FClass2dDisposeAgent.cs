@@ -177,6 +177,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~FClass2dHandleBase()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode : int
         {
             Uninitialized = 0,

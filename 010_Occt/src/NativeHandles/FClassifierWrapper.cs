@@ -203,5 +203,10 @@ namespace NativeHandles {
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
 		}
+		
+		/// <summary>未调用Dispose时释放</summary>
+		~FClassifierWrapper() {
+			Dispose(false);
+		}
 	}
 }

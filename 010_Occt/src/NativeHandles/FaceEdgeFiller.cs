@@ -185,6 +185,10 @@ namespace NativeHandles {
 			global::System.GC.KeepAlive(this);
 		}
     
+		~FaceEdgeFillerWrapperBase() {
+			this.Dispose(false);
+		}
+    
 		public enum InitMode {
         
 			Uninitialized = 0,

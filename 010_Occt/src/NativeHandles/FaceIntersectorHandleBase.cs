@@ -268,6 +268,11 @@ namespace NativeHandles
       GC.KeepAlive(this);
     }
     
+    ~FaceIntersectorHandleBase()
+    {
+      Dispose(false);
+    }
+    
 
     
     

@@ -161,6 +161,10 @@ namespace NativeHandles
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
 		}
+		~FileParameterHandleBase()
+		{
+			Dispose(false);
+		}
 		public enum InitMode
 		{
 			Uninitialized

@@ -128,6 +128,9 @@ Dispose(true);
 GC.SuppressFinalize(this);
 GC.KeepAlive(this);
 }
+~FilterHandleBase(){
+Dispose(false);
+}
 public enum InitMode{
 Uninitialized}
  }

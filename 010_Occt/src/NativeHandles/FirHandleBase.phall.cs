@@ -109,6 +109,9 @@ Dispose(true);
 GC.SuppressFinalize(this);
 GC.KeepAlive(this);
 }
+~FirHandleBase(){
+Dispose(false);
+}
 public enum InitMode{
 Uninitialized}
  }

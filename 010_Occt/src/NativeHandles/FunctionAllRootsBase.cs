@@ -198,6 +198,11 @@ public abstract class FunctionAllRootsBase : IDisposable, ICloneable
         GC.KeepAlive(this);
     }
 
+    ~FunctionAllRootsBase()
+    {
+        Dispose(false);
+    }
+
     public enum InitMode
     {
         Uninitialized = 0

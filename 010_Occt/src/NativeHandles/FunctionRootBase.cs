@@ -198,6 +198,11 @@ public abstract class FunctionRootBase : IDisposable, ICloneable
         GC.KeepAlive(this);
     }
 
+    ~FunctionRootBase()
+    {
+        Dispose(false);
+    }
+
     public enum InitMode
     {
         Uninitialized = 0

@@ -110,6 +110,9 @@ Dispose(true);
 GC.SuppressFinalize(this);
 GC.KeepAlive(this);
 }
+~GapFillerHandleBase(){
+Dispose(false);
+}
 public enum InitMode{
 Uninitialized}
  }

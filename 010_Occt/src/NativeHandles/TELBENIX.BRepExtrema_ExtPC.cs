@@ -126,5 +126,8 @@ namespace NativeHandles {
 			System.GC.SuppressFinalize(this);
 			System.GC.KeepAlive(this);
 		}
+		~ExtPCNativeBase() {
+			Dispose(false);
+		}
 	}
 }

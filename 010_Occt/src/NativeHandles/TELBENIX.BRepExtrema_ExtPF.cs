@@ -124,5 +124,8 @@ namespace NativeHandles {
 			System.GC.SuppressFinalize(this);
 			System.GC.KeepAlive(this);
 		}
+		~ExtPFNativeBase() {
+			Dispose(false);
+		}
 	}
 }

@@ -230,6 +230,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~FuseFaceWrapperBase()
+        {
+            Dispose(disposing: false);
+        }
+
         #endregion
     }
 

@@ -228,6 +228,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~GIterWrapperBase()
+        {
+            Dispose(disposing: false);
+        }
+
         #endregion
     }
 

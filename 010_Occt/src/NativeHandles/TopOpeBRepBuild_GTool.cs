@@ -228,6 +228,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~GToolWrapperBase()
+        {
+            Dispose(disposing: false);
+        }
+
         #endregion
     }
 

@@ -228,6 +228,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~GTopoWrapperBase()
+        {
+            Dispose(disposing: false);
+        }
+
         #endregion
     }
 

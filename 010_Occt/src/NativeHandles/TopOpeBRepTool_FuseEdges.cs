@@ -178,6 +178,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~FuseEdgesNativeBase()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode : int
         {
             Uninitialized = 0,

@@ -527,6 +527,10 @@ Dispose(true);
 GC.SuppressFinalize(this);
 GC.KeepAlive(this);
 }
+~FacesFillerWrapperBase()
+{
+Dispose(false);
+}
 }   /// <summary>
 /// 重定向TK:TopOpeBRep:TopOpeBRep_FacesFiller.hxx,全局函数与类型
 /// </summary>

@@ -145,6 +145,9 @@ public abstract class GCRootHandleBase: IDisposable, ICloneable  {
         GC.SuppressFinalize(this);
         GC.KeepAlive(this);
     }
+    ~GCRootHandleBase() {
+        Dispose(false);
+    }
     public enum InitMode: int {
         Uninitialized = 0,
     }

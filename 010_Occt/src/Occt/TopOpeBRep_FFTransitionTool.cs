@@ -213,6 +213,11 @@ namespace NativeHandles
             System.GC.SuppressFinalize (this);
             System.GC.KeepAlive (this);
         }
+        
+        ~FFTransitionToolHandle ()
+        {
+            Dispose (false);
+        }
     }
 
     public unsafe abstract partial class OwnedFFTransitionToolHandle : FFTransitionToolHandle

@@ -221,6 +221,11 @@ namespace NativeHandles
             System.GC.SuppressFinalize (this);
             System.GC.KeepAlive (this);
         }
+        
+        ~FacesIntersectorHandle ()
+        {
+            Dispose (false);
+        }
     }
 
     public unsafe abstract partial class OwnedFacesIntersectorHandle : FacesIntersectorHandle
