@@ -189,6 +189,11 @@ namespace NativeHandles
       GC.SuppressFinalize(this);
       GC.KeepAlive(this);
     }
+
+    ~NativeObjectBase96()
+    {
+      Dispose(false);
+    }
     /// <summary>
     /// Initialization mode.
     /// </summary>

@@ -183,6 +183,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativePointOnRstBase()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode : int
         {
             Uninitialized = 0,

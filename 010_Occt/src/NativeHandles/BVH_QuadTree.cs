@@ -234,6 +234,10 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+        ~NativeQuadTreeObject()
+        {
+            Dispose(false);
+        }
     }
     public abstract partial class QuadTreeNative : NativeQuadTreeObject
     {

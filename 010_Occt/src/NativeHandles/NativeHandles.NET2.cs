@@ -149,6 +149,10 @@ namespace NativeHandles {
             System.GC.SuppressFinalize(this);
             System.GC.KeepAlive(this);
         }
+        /// <summary>垃圾回收时释放资源。</summary>
+        ~NativePaveBase() {
+            Dispose(false);
+        }
         /// <summary>Initialization modes available for the handles</summary>
         public enum InitMode {
             /// <summary>The object is uninitialized</summary>

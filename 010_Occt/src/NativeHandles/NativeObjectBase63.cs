@@ -221,10 +221,14 @@ namespace NativeHandles
         public void Dispose()
         {
             this.Dispose(true);
-            // No finalizer is declared here, but SuppressFinalize still stops any finalizer a
-            // subclass adds.
+            // Already released, so the finalizer need not run.
             System.GC.SuppressFinalize(this);
             System.GC.KeepAlive(this);
+        }
+
+        ~NativeObjectBase63()
+        {
+            this.Dispose(false);
         }
 
         #endregion IDisposable Members

@@ -181,6 +181,11 @@ namespace NativeHandles
             System.GC.KeepAlive(this);
         }
 
+        ~NativeObjectBase65()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized = 0,

@@ -208,6 +208,11 @@ namespace NativeHandles
 
 		}
 
+		~NativeObjectBase66()
+		{
+			Dispose(false);
+		}
+
 		public enum InitMode : int
 		{
 			Uninitialized

@@ -176,6 +176,10 @@ namespace NativeHandles
             System.GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+        ~NativeObjectBase67()
+        {
+            Dispose(false);
+        }
         private void DisposeUnManagedResources()
         {
             // This guard makes repeated disposal a no-op.

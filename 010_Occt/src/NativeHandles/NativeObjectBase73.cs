@@ -198,6 +198,11 @@ public abstract class NativeObjectBase73 : IDisposable, ICloneable
         GC.KeepAlive(this);
     }
 
+    ~NativeObjectBase73()
+    {
+        Dispose(false);
+    }
+
     public enum InitMode
     {
         Uninitialized = 0

@@ -276,6 +276,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeObjectBase81()
+        {
+            Dispose(false);
+        }
+
         #endregion IDisposable implementation
 
     }

@@ -214,6 +214,10 @@ namespace NativeHandles {
             GC.KeepAlive(this);
         }
 
+        ~NativeObjectBase84() {
+            Dispose(false);
+        }
+
         public enum InitMode {
             Uninitialized
         }

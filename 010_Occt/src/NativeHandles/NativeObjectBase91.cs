@@ -254,6 +254,12 @@ namespace NativeHandles
             System.GC.KeepAlive(this);
         }
 
+        /// <summary>垃圾回收时销毁本实例.</summary>
+        ~NativeObjectBase91()
+        {
+            Dispose(false);
+        }
+
         /// <summary>
         /// Placeholder with a single value. Nothing shown uses it.
         /// </summary>

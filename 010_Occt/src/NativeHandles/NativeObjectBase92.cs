@@ -220,6 +220,10 @@ namespace NativeHandles {
       global::System.GC.SuppressFinalize(this);
       global::System.GC.KeepAlive(this);
     }
+
+    ~NativeObjectBase92() {
+      this.Dispose(false);
+    }
     
     /// <summary>
     /// Represents a InitMode type.

@@ -184,14 +184,18 @@ namespace NativeHandles
         }
 
         /// <summary>
-        /// Finalization is suppressed after release. The class declares no finalizer, so native
-        /// memory is freed only through Dispose.
+        /// Finalization is suppressed after release.
         /// </summary>
         public void Dispose()
         {
             this.Dispose(true);
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
+        }
+
+        ~NativeObjectXY()
+        {
+            this.Dispose(false);
         }
         // Nested Types
         public enum InitMode

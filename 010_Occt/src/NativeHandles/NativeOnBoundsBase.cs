@@ -169,6 +169,10 @@ namespace NativeHandles
             System.GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+        ~NativeOnBoundsBase()
+        {
+            Dispose(false);
+        }
         private void DisposeUnManagedResources()
         {
             // Repeated disposal is a no-op.

@@ -217,6 +217,10 @@ namespace NativeHandles
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
 		}
+		~NativePrincipalPropsHandle()
+		{
+			Dispose(false);
+		}
 		#endregion
 
 	}

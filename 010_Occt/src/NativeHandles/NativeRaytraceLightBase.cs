@@ -183,6 +183,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeRaytraceLightBase()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized = 0,

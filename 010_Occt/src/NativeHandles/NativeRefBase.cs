@@ -156,6 +156,11 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
         }
 
+        ~NativeRefBase()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized = 0,

@@ -171,6 +171,10 @@ namespace NativeHandles
 			System.GC.SuppressFinalize((object) this);
 			System.GC.KeepAlive((object) this);
 		}
+		~NativeObjectBase83()
+		{
+			Dispose(false);
+		}
 #endregion Dispose_MethodGen
 	}
 }

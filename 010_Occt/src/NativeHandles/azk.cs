@@ -178,6 +178,11 @@ namespace NativeHandles
       GC.KeepAlive(this);
     }
 
+    ~NativeObjectBase62()
+    {
+      Dispose(false);
+    }
+
     public enum InitMode : int
     {
       Uninitialized = 0,

@@ -1180,6 +1180,11 @@ namespace NativeHandles
             System.GC.SuppressFinalize(this);
             System.GC.KeepAlive(this);
         }
+
+        ~NativePnt2dObject()
+        {
+            Dispose(false);
+        }
         
         public enum InitMode
     {
