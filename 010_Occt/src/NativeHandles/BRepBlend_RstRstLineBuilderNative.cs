@@ -179,6 +179,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeRstRstLineBuilderBase()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode : int
         {
             Uninitialized = 0,

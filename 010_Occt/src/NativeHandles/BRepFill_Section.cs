@@ -197,6 +197,10 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+        ~NativeSectionBase()
+        {
+            this.Dispose(false);
+        }
         #endregion
     }
     //---------------------------------------------------------------------

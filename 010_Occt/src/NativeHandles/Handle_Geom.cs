@@ -968,6 +968,11 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        ~NativeStringBase2()
+        {
+            Dispose(false);
+        }
     }
 
     public abstract partial class ExtendedStringHandle : NativeStringBase2

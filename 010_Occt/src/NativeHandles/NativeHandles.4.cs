@@ -338,6 +338,11 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
         }
 
+        ~NativeSurfaceHandleBase()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized = 0,

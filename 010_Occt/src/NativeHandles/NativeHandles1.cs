@@ -190,6 +190,11 @@ public abstract class NativeSurfaceObject:IDisposable, ICloneable
     GC.SuppressFinalize(this);
     GC.KeepAlive(this);
   }
+
+  ~NativeSurfaceObject()
+  {
+    Dispose(false);
+  }
 }
 public abstract partial class OwnedNativeSurfaceObject : NativeSurfaceObject
 {

@@ -199,6 +199,11 @@ public abstract class NativeRefBase3 : IDisposable, ICloneable
 		GC.KeepAlive(this);
 	}
 
+	~NativeRefBase3()
+	{
+		this.Dispose(false);
+	}
+
 	[XmlIgnore]
 	protected unsafe NativeBndBox3d* _NativeInstance;
 

@@ -189,6 +189,11 @@ namespace NativeHandles
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
 		}
+
+		~NativeRegulWrapper()
+		{
+			Dispose(false);
+		}
 		
 		public enum InitMode : int
 		{

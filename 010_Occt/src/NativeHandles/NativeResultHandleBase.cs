@@ -168,6 +168,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeResultHandleBase()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode : int
         {
             Uninitialized = 0,

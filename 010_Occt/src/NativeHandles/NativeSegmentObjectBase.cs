@@ -229,6 +229,11 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 
+		~NativeSegmentObjectBase()
+		{
+			Dispose(false);
+		}
+
 		public enum InitMode
 		{
 			Uninitialized = 0,

@@ -239,6 +239,12 @@ namespace NativeHandles
             System.GC.KeepAlive(this);
         }
 
+        /// <summary>垃圾回收时销毁本实例.</summary>
+        ~NativeSolidClassifierBase()
+        {
+            Dispose(false);
+        }
+
         /// <summary>
         /// Single-value placeholder that nothing shown uses.
         /// </summary>

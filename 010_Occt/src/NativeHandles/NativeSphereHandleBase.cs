@@ -185,6 +185,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeSphereHandleBase()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode : int
         {
             Uninitialized = 0,

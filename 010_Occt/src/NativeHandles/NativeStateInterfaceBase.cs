@@ -229,14 +229,18 @@ namespace NativeHandles {
         }
 
         /// <summary>
-        /// SuppressFinalize comes after the release; the native memory is freed only through
-        /// Dispose.
+        /// SuppressFinalize comes after the release.
         /// </summary>
         public void Dispose()
         {
             this.Dispose( true );
             GC.SuppressFinalize( this );
             GC.KeepAlive( this );
+        }
+
+        ~NativeStateInterfaceBase()
+        {
+            this.Dispose( false );
         }
         #endregion
     }

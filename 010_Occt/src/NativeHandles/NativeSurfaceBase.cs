@@ -175,6 +175,11 @@ namespace NativeHandles
             global::System.GC.KeepAlive(this);
         }
 
+        ~NativeSurfaceBase()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode : int
         {
             Uninitialized = 0,

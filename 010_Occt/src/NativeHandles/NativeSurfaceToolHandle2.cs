@@ -196,6 +196,10 @@ namespace NativeHandles
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
 		}
+		~NativeSurfaceToolHandle2()
+		{
+			Dispose(false);
+		}
 		#endregion
 
 	}

@@ -201,6 +201,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeSweepBase()
+        {
+            this.Dispose(false);
+        }
+
         public enum InitMode : int
         {
             Uninitialized,

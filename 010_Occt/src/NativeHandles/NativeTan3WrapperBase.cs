@@ -200,5 +200,10 @@ public unsafe abstract class NativeTan3WrapperBase : IDisposable, ICloneable
 		GC.SuppressFinalize(this);
 		GC.KeepAlive(this);
 	}
+
+	~NativeTan3WrapperBase()
+	{
+		Dispose(false);
+	}
 }
 }

@@ -161,6 +161,11 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 
+		~NativeTextBase()
+		{
+			Dispose(false);
+		}
+
 		public enum InitMode
 		{
 			Uninitialized = 0

@@ -183,6 +183,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeTextBuilderBase()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized = 0,

@@ -175,6 +175,11 @@ namespace NativeHandles
 			GC.KeepAlive (this);
 		}
 
+		~NativeTransitionObject ()
+		{
+			Dispose (false);
+		}
+
 		public enum InitMode
 		{
 			Uninitialized = 0,

@@ -203,6 +203,10 @@ namespace NativeHandles
          GC.SuppressFinalize(this); // Suppress the depeer call to Finalize.
          GC.KeepAlive(this);
       }
+      ~NativeToolBase3()
+      {
+         Dispose(false);
+      }
       #endregion
     }
 }

@@ -184,6 +184,10 @@ namespace NativeHandles
             System.GC.SuppressFinalize(this);
             System.GC.KeepAlive(this);
         }
+        ~NativeToleranceHandle()
+        {
+            this.Dispose(false);
+        }
         public enum InitMode
         {
             Uninitialized = 0

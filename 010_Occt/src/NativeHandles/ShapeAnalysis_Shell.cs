@@ -183,6 +183,10 @@ namespace NativeHandles
             System.GC.SuppressFinalize(this);
             System.GC.KeepAlive(this);
         }
+        ~NativeShellHandle()
+        {
+            this.Dispose(false);
+        }
         public enum InitMode
         {
             Uninitialized = 0

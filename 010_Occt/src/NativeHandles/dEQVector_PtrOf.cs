@@ -564,6 +564,10 @@ namespace NativeHandles {
             GC.KeepAlive(this);
         }
 
+        ~NativeUIntObject() {
+            Dispose(false);
+        }
+
         /// <summary>
         /// Idempotent release; ownership is cleared together with the pointer.
         /// </summary>
