@@ -213,6 +213,11 @@ public abstract class OffsetAncestorsBase : IDisposable, ICloneable
 		  GC.KeepAlive(this);
 		}
 
+		~OffsetAncestorsBase()
+		{
+		  Dispose(false);
+		}
+
 		#endregion
 	
 		#region Enumerations

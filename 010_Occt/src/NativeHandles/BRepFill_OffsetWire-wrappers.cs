@@ -214,6 +214,11 @@ public abstract class OffsetWireBase : IDisposable, ICloneable
 		  GC.KeepAlive(this);
 		}
 
+		~OffsetWireBase()
+		{
+		  Dispose(false);
+		}
+
 		#endregion
 	
 		#region Enumerations

@@ -194,6 +194,10 @@ namespace NativeHandles {
 			global::System.GC.SuppressFinalize(this);
 			global::System.GC.KeepAlive(this);
 		}
+
+		~NativeWrapperBase10() {
+			this.Dispose(false);
+		}
     
 		public enum InitMode {
         

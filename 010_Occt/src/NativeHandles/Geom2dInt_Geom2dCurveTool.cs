@@ -238,6 +238,12 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 
+		/// <summary>Releases an owned native object when the wrapper is collected without Dispose.</summary>
+		~NativeWrapper9()
+		{
+			Dispose(false);
+		}
+
 
 	};
 

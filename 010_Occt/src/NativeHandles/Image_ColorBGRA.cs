@@ -173,6 +173,11 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 
+		~NativeWrapperBGRA()
+		{
+			this.Dispose(false);
+		}
+
 		[XmlIgnore]
 		protected unsafe Image_ColorBGRA* _NativeInstance;
 

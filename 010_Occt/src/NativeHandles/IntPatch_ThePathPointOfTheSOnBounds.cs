@@ -173,6 +173,10 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+        ~PathPointHandleBase()
+        {
+            this.Dispose(false);
+        }
     }
     public abstract partial class PathPointNativeHandle : PathPointHandleBase
     {

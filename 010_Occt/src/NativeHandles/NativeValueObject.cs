@@ -180,6 +180,11 @@ namespace NativeHandles
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
 		}
+
+		~NativeValueObject()
+		{
+			Dispose(false);
+		}
 	}
 
 	public abstract partial class SizedNativeObject2 : NativeValueObject

@@ -169,6 +169,10 @@ namespace NativeHandles
             System.GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+        ~NativeWLineToolBase()
+        {
+            Dispose(false);
+        }
         private void DisposeUnManagedResources()
         {
             // Repeated disposal is a no-op.

@@ -155,6 +155,10 @@ namespace NativeHandles
             global::System.GC.SuppressFinalize(this);
             global::System.GC.KeepAlive(this);
         }
+        ~NativeWrapper10()
+        {
+            Dispose(false);
+        }
         public enum InitMode : int
         {
             Uninitialized = 0,

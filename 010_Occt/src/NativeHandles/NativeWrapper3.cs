@@ -180,6 +180,11 @@ public abstract class NativeWrapper3 : IDisposable, System.ICloneable {
     System.GC.KeepAlive(this);
   }
 
+  /// <summary>Release memory when the GC collects this wrapper</summary>
+  ~NativeWrapper3() {
+    Dispose(false);
+  }
+
   /// <summary>
   /// InitMode
   /// </summary>

@@ -181,6 +181,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeWrapper4()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode : int
         {
             Uninitialized = 0,

@@ -190,6 +190,11 @@ namespace NativeHandles
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
 		}
+
+		~NativeWrapper5()
+		{
+			Dispose(false);
+		}
 		
 		public enum InitMode : int
 		{

@@ -203,5 +203,10 @@ namespace NativeHandles {
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
 		}
+
+		/// <summary>垃圾回收时释放</summary>
+		~NativeWrapper8() {
+			Dispose(false);
+		}
 	}
 }

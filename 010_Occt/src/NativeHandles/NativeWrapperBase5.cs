@@ -206,5 +206,10 @@ public unsafe abstract class NativeWrapperBase5 : IDisposable, ICloneable
 		GC.SuppressFinalize(this);
 		GC.KeepAlive(this);
 	}
+
+	~NativeWrapperBase5()
+	{
+		Dispose(false);
+	}
 }
 }

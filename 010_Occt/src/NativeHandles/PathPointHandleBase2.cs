@@ -264,6 +264,11 @@ namespace NativeHandles
       GC.SuppressFinalize(this);
       GC.KeepAlive(this);
     }
+
+    ~PathPointHandleBase2()
+    {
+      Dispose(false);
+    }
     
 
     

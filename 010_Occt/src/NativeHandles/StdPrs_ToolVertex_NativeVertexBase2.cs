@@ -170,6 +170,10 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+        ~NativeVertexBase2()
+        {
+            this.Dispose(false);
+        }
     }
     public abstract partial class VertexHandle3 : NativeVertexBase2
     {

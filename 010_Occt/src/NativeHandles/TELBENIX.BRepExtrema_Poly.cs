@@ -133,5 +133,8 @@ namespace NativeHandles {
 			System.GC.SuppressFinalize(this);
 			System.GC.KeepAlive(this);
 		}
+		~PackedMapNativeBase() {
+			Dispose(false);
+		}
 	}
 }

@@ -234,6 +234,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeWrapperBase8()
+        {
+            Dispose(false);
+        }
+
         #endregion
     }
 

@@ -182,6 +182,10 @@ Dispose(true);
 GC.SuppressFinalize(this);
 GC.KeepAlive(this);
 }
+~NativeWrapperBase9()
+{
+Dispose(false);
+}
 }   /// <summary>
 /// 重定向TK:TopOpeBRepTool:TopOpeBRepTool_TOOL.hxx,全局函数与类型
 /// </summary>

@@ -194,6 +194,11 @@ namespace NativeHandles
             System.GC.SuppressFinalize(this);
             System.GC.KeepAlive(this);
         }
+
+        ~PEquationNativeBase()
+        {
+            this.Dispose(false);
+        }
         
         public enum InitMode
         {

@@ -182,6 +182,11 @@ namespace NativeHandles
 			global::System.GC.SuppressFinalize(this);
 			global::System.GC.KeepAlive(this);
 		}
+
+		~ParabNativeBase()
+		{
+			Dispose(false);
+		}
 	}
 	public abstract partial class ParabNativeHandle : ParabNativeBase
 	{

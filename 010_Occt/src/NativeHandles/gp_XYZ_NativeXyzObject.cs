@@ -163,6 +163,11 @@ namespace NativeHandles
 			global::System.GC.KeepAlive( this );
 		}
 
+		~NativeXyzBase()
+		{
+			Dispose( false );
+		}
+
 		public enum InitMode
 		{
 			Uninitialized = 0,
