@@ -228,6 +228,10 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+        ~NativeAnaFilletObject()
+        {
+            Dispose(false);
+        }
     }
     public abstract partial class AnaFilletNative : NativeAnaFilletObject
     {

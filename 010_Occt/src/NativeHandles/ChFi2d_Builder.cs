@@ -227,6 +227,10 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+        ~NativeBuilderObject()
+        {
+            Dispose(false);
+        }
     }
     public abstract partial class BuilderNative : NativeBuilderObject
     {

@@ -188,6 +188,10 @@ namespace NativeHandles {
 			global::System.GC.KeepAlive(this);
 		}
     
+		~IntersectorWrapperBase() {
+			this.Dispose(false);
+		}
+    
 		public enum InitMode {
         
 			Uninitialized = 0,

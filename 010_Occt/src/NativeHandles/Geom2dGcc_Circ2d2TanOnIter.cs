@@ -138,6 +138,10 @@ namespace NativeHandles
 			System.GC.SuppressFinalize(this);
 			System.GC.KeepAlive(this);
 		}
+		~GccIterHandle()
+		{
+			Dispose(false);
+		}
 		public enum InitMode
 		{
 			Uninitialized = 0,

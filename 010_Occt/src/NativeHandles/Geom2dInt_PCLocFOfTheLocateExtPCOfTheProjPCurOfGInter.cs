@@ -225,6 +225,14 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 
+		/// <summary>
+		/// Frees the native object when the wrapper is collected without Dispose.
+		/// </summary>
+		~LocateExtPCNativeWrapper()
+		{
+			Dispose(false);
+		}
+
 
 	};
 

@@ -182,6 +182,11 @@ namespace NativeHandles
             System.GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        ~GradientNativeBase()
+        {
+            this.Dispose(false);
+        }
     }
     public abstract partial class GradientNativeOwner : GradientNativeBase
     {

@@ -192,6 +192,11 @@ public abstract unsafe class GradientbisHandleBase : IDisposable, ICloneable
         GC.KeepAlive(this);
     }
 
+    ~GradientbisHandleBase()
+    {
+        Dispose(false);
+    }
+
     public enum InitMode : int
     {
         Uninitialized = 0,

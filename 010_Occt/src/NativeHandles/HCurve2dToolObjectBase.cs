@@ -208,6 +208,11 @@ namespace NativeHandles
 
 		}
 
+		~HCurve2dToolObjectBase()
+		{
+			Dispose(false);
+		}
+
 		public enum InitMode : int
 		{
 			Uninitialized

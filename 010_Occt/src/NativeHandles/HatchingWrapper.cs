@@ -199,5 +199,12 @@ namespace NativeHandles {
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
 		}
+		
+		/// <summary>
+		/// 终结器，未调用Dispose时释放原生实例
+		/// </summary>
+		~HatchingWrapper() {
+			Dispose(false);
+		}
 	}
 }

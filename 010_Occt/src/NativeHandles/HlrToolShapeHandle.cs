@@ -177,6 +177,11 @@ namespace NativeHandles
 			System.GC.KeepAlive(this);
 		}
 
+		~HlrToolShapeHandle()
+		{
+			Dispose(false);
+		}
+
 	}
 
 	public unsafe abstract partial class HlrToolShapeOwner : HlrToolShapeHandle

@@ -153,6 +153,11 @@ public abstract class Int3PlnNativeBase : IDisposable, ICloneable
 		GC.KeepAlive(this);
 	}
 
+	~Int3PlnNativeBase()
+	{
+		Dispose(false);
+	}
+
 	public enum InitMode : int
 	{
 		Uninitialized = 0,

@@ -176,5 +176,8 @@ public unsafe abstract class KnotSplittingCurveHandleBase : object, IDisposable,
 		// No finalization is needed once the instance has been released.
 		GC.KeepAlive(this);
 	}
+	~KnotSplittingCurveHandleBase () {
+		Dispose(false);
+	}
 }
 } // NativeHandles

@@ -178,5 +178,8 @@ public unsafe abstract class KnotSplittingSurfaceHandleBase : object, IDisposabl
 		// Finalization is suppressed once release is done, so the GC does not release again.
 		GC.KeepAlive(this);
 	}
+	~KnotSplittingSurfaceHandleBase () {
+		Dispose(false);
+	}
 }
 } // NativeHandles

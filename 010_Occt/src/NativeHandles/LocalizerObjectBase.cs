@@ -214,6 +214,10 @@ namespace NativeHandles {
             GC.KeepAlive(this);
         }
 
+        ~LocalizerObjectBase() {
+            Dispose(false);
+        }
+
         public enum InitMode {
             Uninitialized
         }

@@ -221,6 +221,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
         
+        ~MirrorMakerBase()
+        {
+            Dispose(false);
+        }
+        
         public enum InitMode
         {
             

@@ -213,6 +213,10 @@ namespace NativeHandles {
             GC.KeepAlive(this);
         }
 
+        ~NamingToolObjectBase() {
+            Dispose(false);
+        }
+
         public enum InitMode {
             Uninitialized
         }

@@ -145,6 +145,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeClassifierWrapper()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized = 0,

@@ -166,6 +166,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeClipRangeBase()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized = 0,

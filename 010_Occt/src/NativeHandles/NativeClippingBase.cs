@@ -229,14 +229,19 @@ namespace NativeHandles {
         }
 
         /// <summary>
-        /// SuppressFinalize comes after the release; the native memory is freed only through
-        /// Dispose.
+        /// SuppressFinalize comes after the release, so the finalizer does not free the native
+        /// memory again.
         /// </summary>
         public void Dispose()
         {
             this.Dispose( true );
             GC.SuppressFinalize( this );
             GC.KeepAlive( this );
+        }
+
+        ~NativeClippingBase()
+        {
+            this.Dispose( false );
         }
         #endregion
     }

@@ -201,6 +201,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeConstraintBase()
+        {
+            this.Dispose(false);
+        }
+
         // Nested Types
         public enum InitMode
         {

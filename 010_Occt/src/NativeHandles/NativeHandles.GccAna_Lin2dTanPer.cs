@@ -238,6 +238,14 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        /// <summary>
+        /// Frees the native object when the wrapper is collected without Dispose.
+        /// </summary>
+        ~Lin2dTanPerWrapperBase()
+        {
+            Dispose(false);
+        }
         #endregion
         #endregion
 

@@ -218,6 +218,11 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        ~LinPnt2dBisecWrapperBase()
+        {
+            Dispose(false);
+        }
         #endregion
         #endregion
 

@@ -151,6 +151,10 @@ protected virtual void DeleteInstance()
 		GC.SuppressFinalize(this);
 		GC.KeepAlive(this);
 	}
+	~NativeCommonPrtBase()
+	{
+		Dispose(false);
+	}
 
 public enum InitMode : int{
 Uninitialized=0,

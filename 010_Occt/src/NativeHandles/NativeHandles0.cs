@@ -192,6 +192,11 @@ public abstract class Native2dObject:IDisposable, ICloneable
     GC.SuppressFinalize(this);
     GC.KeepAlive(this);
   }
+
+  ~Native2dObject()
+  {
+    Dispose(disposing: false);
+  }
 }
 public abstract partial class Owned2dNativeObject : Native2dObject
 {

@@ -161,6 +161,10 @@ namespace NativeHandles
 			System.GC.SuppressFinalize((object) this);
 			System.GC.KeepAlive((object) this);
 		}
+		~IdentifierBase()
+		{
+			this.Dispose(false);
+		}
 #endregion Dispose_MethodGen
 	}
 }

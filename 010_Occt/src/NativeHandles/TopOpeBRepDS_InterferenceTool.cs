@@ -152,6 +152,11 @@ namespace NativeHandles {
       GC.KeepAlive(this);
     }
 
+    ~InterferenceToolWrapper()
+    {
+      Dispose(false);
+    }
+
     public enum InitMode : int
     {
       Uninitialized = 0,

@@ -173,6 +173,11 @@ namespace NativeHandles
       GC.KeepAlive(this);
     }
 
+    ~NativeColorRgbBase()
+    {
+      this.Dispose(false);
+    }
+
     public enum InitMode : int
     {
       Uninitialized = 0,

@@ -166,6 +166,11 @@ namespace NativeHandles
 			global::System.GC.KeepAlive( this );
 		}
 
+		~NativeCircleBase()
+		{
+			Dispose( false );
+		}
+
 		public enum InitMode
 		{
 			Uninitialized = 0,

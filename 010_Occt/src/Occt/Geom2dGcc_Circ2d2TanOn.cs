@@ -177,6 +177,10 @@ namespace NativeHandles
 			System.GC.SuppressFinalize(this);
 			System.GC.KeepAlive(this);
 		}
+		~GccHandle()
+		{
+			Dispose(false);
+		}
 		public enum InitMode
 		{
 			Uninitialized = 0,

@@ -189,6 +189,10 @@ namespace NativeHandles
 			System.GC.SuppressFinalize(this);
 			System.GC.KeepAlive(this);
 		}
+		~GccGeoHandle()
+		{
+			Dispose(false);
+		}
 		public enum InitMode
 		{
 			Uninitialized = 0,

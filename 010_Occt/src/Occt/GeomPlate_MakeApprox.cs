@@ -441,6 +441,11 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 		
+		~GeomPlate_MakeApproxHandle()
+		{
+			Dispose(false);
+		}
+		
 	} // end class GeomPlate_MakeApproxHandle
 	
 	#pragma warning restore 1591

@@ -276,6 +276,11 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 		
+		~GeomTools_Curve2dSetHandle()
+		{
+			Dispose(false);
+		}
+		
 	} // end class GeomTools_Curve2dSetHandle
 	
 	#pragma warning restore 1591

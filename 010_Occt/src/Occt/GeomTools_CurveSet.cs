@@ -271,6 +271,11 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 		
+		~GeomTools_CurveSetHandle()
+		{
+			Dispose(false);
+		}
+		
 	} // end class GeomTools_CurveSetHandle
 	
 	#pragma warning restore 1591

@@ -334,6 +334,11 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 		
+		~GeomTools_SurfaceSetHandle()
+		{
+			Dispose(false);
+		}
+		
 	} // end class GeomTools_SurfaceSetHandle
 	
 	#pragma warning restore 1591

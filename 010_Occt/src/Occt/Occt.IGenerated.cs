@@ -1517,6 +1517,14 @@ namespace NativeHandles
         }
         
         /// <summary>
+        /// 终结器，未调用Dispose时释放原生对象
+        /// </summary>
+        ~IntersectorHandleBase()
+        {
+            this.Dispose(false);
+        }
+        
+        /// <summary>
         /// 是否构造时初始化原生对象
         /// </summary>
         public enum InitMode

@@ -214,6 +214,11 @@ namespace NativeHandles
             System.GC.SuppressFinalize (this);
             System.GC.KeepAlive (this);
         }
+        
+        ~GeomToolHandle ()
+        {
+            this.Dispose (false);
+        }
     }
     
     public unsafe abstract partial class OwnedGeomToolHandle : GeomToolHandle

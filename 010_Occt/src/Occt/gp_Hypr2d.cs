@@ -504,6 +504,11 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        ~HyperbolaHandleBase()
+        {
+            Dispose(false);
+        }
     }
 }
 

@@ -454,6 +454,11 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        ~LineHandleBase()
+        {
+            Dispose(false);
+        }
     }
 }
 
