@@ -190,6 +190,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeEdgeDataHandle()
+        {
+            this.Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized = 0

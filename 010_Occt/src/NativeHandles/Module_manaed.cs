@@ -226,6 +226,11 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        ~NativeHandle2()
+        {
+            this.Dispose(false);
+        }
         #endregion
     }
 

@@ -200,6 +200,13 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+        /// <summary>
+        /// 终结器，未调用Dispose时释放内存
+        /// </summary>
+        ~NativeContextHandle()
+        {
+            Dispose(false);
+        }
 
     }
 }

@@ -172,6 +172,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeDistShapeWrapper()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode : int
         {
             Uninitialized = 0,

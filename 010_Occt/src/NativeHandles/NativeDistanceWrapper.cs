@@ -172,6 +172,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeDistanceWrapper()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode : int
         {
             Uninitialized = 0,

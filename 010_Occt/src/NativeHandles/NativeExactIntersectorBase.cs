@@ -217,9 +217,14 @@ namespace NativeHandles
         public void Dispose()
         {
             this.Dispose(true);
-            // Stops any finalizer in a subclass after an explicit Dispose.
+            // Stops the finalizer after an explicit Dispose.
             System.GC.SuppressFinalize(this);
             System.GC.KeepAlive(this);
+        }
+
+        ~NativeExactIntersectorBase()
+        {
+            this.Dispose(false);
         }
 
         #endregion IDisposable Members

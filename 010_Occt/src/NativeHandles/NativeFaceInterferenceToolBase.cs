@@ -237,6 +237,11 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 		
+		~NativeFaceInterferenceToolBase()
+		{
+			Dispose(false);
+		}
+		
 		
 		#endregion
 	}

@@ -190,6 +190,11 @@ namespace NativeHandles
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
 		}
+	
+		~NativeFaceInterferenceWrapper()
+		{
+			Dispose(false);
+		}
 		
 		public enum InitMode : int
 		{

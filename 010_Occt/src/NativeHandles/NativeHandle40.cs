@@ -234,6 +234,11 @@ namespace NativeHandles
             global::System.GC.KeepAlive(this);
         }
         
+        ~NativeHandle40()
+        {
+            this.Dispose(false);
+        }
+        
         public enum InitMode
         {
             

@@ -503,6 +503,11 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
         }
 
+        ~NativeConstraintHandleBase()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized = 0,

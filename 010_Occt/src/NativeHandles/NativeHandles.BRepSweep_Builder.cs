@@ -155,6 +155,11 @@ namespace NativeHandles
         {
             Dispose(true); GC.SuppressFinalize(this); GC.KeepAlive(this);
         }
+
+        ~NativeHandle11 ()
+        {
+            Dispose(false);
+        }
         public enum  InitMode
         {
             Uninitialized = 0,

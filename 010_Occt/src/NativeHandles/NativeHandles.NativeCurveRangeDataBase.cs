@@ -144,6 +144,10 @@ protected virtual void DeleteInstance()
 		GC.SuppressFinalize(this);
 		GC.KeepAlive(this);
 	}
+	~NativeCurveRangeDataBase()
+	{
+		Dispose(false);
+	}
 
 public enum InitMode : int{
 Uninitialized=0,

@@ -146,6 +146,10 @@ protected virtual void DeleteInstance()
 		GC.SuppressFinalize(this);
 		GC.KeepAlive(this);
 	}
+	~NativeEdgeEdgeBase()
+	{
+		Dispose(false);
+	}
 
 public enum InitMode : int{
 Uninitialized=0,

@@ -145,6 +145,10 @@ protected virtual void DeleteInstance()
 		GC.SuppressFinalize(this);
 		GC.KeepAlive(this);
 	}
+	~NativeEdgeFaceBase()
+	{
+		Dispose(false);
+	}
 
 public enum InitMode : int{
 Uninitialized=0,

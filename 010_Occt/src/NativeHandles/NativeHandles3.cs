@@ -190,6 +190,11 @@ public abstract class NativeExtShapeObject:IDisposable, ICloneable
     GC.SuppressFinalize(this);
     GC.KeepAlive(this);
   }
+
+  ~NativeExtShapeObject()
+  {
+    Dispose(disposing: false);
+  }
 }
 public abstract partial class OwnedNativeExtShapeObject : NativeExtShapeObject
 {

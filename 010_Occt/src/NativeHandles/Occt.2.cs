@@ -181,6 +181,11 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 
+		~NativeHandle41()
+		{
+			Dispose(false);
+		}
+
 		public enum InitMode
 		{
 			Uninitialized = 0

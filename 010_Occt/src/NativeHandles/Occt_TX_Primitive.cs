@@ -234,6 +234,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeHandle39()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized = 0

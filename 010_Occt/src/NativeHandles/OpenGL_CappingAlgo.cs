@@ -255,6 +255,14 @@ namespace NativeHandles
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this) ;
 		}
+		
+		/// <summary>
+		/// Releases the native object when this is collected without Dispose.
+		/// </summary>
+		~NativeHandle31()
+		{
+			Dispose(false);
+		}
 
 
 	}

@@ -168,6 +168,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeCurveObject()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized = 0,

@@ -196,6 +196,13 @@ namespace NativeHandles
             System.GC.SuppressFinalize(this);
             System.GC.KeepAlive(this);
         }
+        /// <summary>
+        /// Dispose native memory when the instance is collected without Dispose
+        /// </summary>
+        ~NativeHandle33()
+        {
+            this.Dispose(false);
+        }
         public enum InitMode
         {
             Uninitialized = 0

@@ -181,6 +181,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeEdgeHandle3()
+        {
+            Dispose(false);
+        }
+
         #endregion
     }
 

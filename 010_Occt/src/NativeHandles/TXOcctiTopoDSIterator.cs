@@ -222,6 +222,14 @@ namespace NativeHandles
         }
 
         /// <summary>
+        /// 未调用Dispose时由终结器释放对象.
+        /// </summary>
+        ~NativeHandle37()
+        {
+            Dispose(false);
+        }
+
+        /// <summary>
         /// 对象初始化方式.
         /// </summary>
 		public enum InitMode

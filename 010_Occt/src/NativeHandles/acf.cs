@@ -275,6 +275,13 @@ namespace NativeHandles {
             System.GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+        
+        /* <summary>
+         * Frees the native instance when the object is collected without Dispose.
+         * </summary>  */
+        ~NativeHandle2d() {
+            this.Dispose(false);
+        }
         #endregion
     }
     

@@ -244,6 +244,10 @@ namespace NativeHandles {
             this.ReleaseNative();
         }
 
+        ~NativeDoubleObject() {
+            this.Dispose(false);
+        }
+
         /// <summary>
         /// 设置句柄
         /// </summary>

@@ -815,6 +815,10 @@ namespace NativeHandles
     		global::System.GC.SuppressFinalize(this);
     		global::System.GC.KeepAlive(this);
     	}
+    	~NativeEdgeHandle()
+    	{
+    		this.Dispose(false);
+    	}
     	public enum InitMode
     	{
     		Uninitialized = 0
@@ -1113,6 +1117,10 @@ namespace NativeHandles
     		this.Dispose(true);
     		global::System.GC.SuppressFinalize(this);
     		global::System.GC.KeepAlive(this);
+    	}
+    	~NativeFaceExplorerHandle()
+    	{
+    		this.Dispose(false);
     	}
     	public enum InitMode
     	{

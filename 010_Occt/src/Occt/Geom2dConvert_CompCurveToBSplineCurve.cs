@@ -182,6 +182,10 @@ namespace NativeHandles
 			System.GC.SuppressFinalize(this);
 			System.GC.KeepAlive(this);
 		}
+		~NativeHandle21()
+		{
+			Dispose(false);
+		}
 		public enum InitMode
 		{
 			Uninitialized = 0,

@@ -849,6 +849,14 @@ namespace NativeHandles
         }
 
         /// <summary>
+        /// Frees the native pointer when the handle is collected without Dispose.
+        /// </summary>
+        ~NativeHandle28 ()
+        {
+            this.Dispose (false);
+        }
+
+        /// <summary>
         /// Marker used by the wrapper constructors that start without a native instance.
         /// </summary>
         public enum InitMode : int

@@ -542,6 +542,11 @@ namespace NativeHandles
 		  GC.KeepAlive(this);
 		}
 
+		~NativeGeometryObject()
+		{
+			Dispose(false);
+		}
+
 		public enum InitMode
 		{
 		  Uninitialized = 0
@@ -791,6 +796,11 @@ namespace NativeHandles
 		  Dispose(true);
 		  System.GC.SuppressFinalize(this);
 		  GC.KeepAlive(this);
+		}
+
+		~NativeExplorerObject()
+		{
+			Dispose(false);
 		}
 
 		public enum InitMode
