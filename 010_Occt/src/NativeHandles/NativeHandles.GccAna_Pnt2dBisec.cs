@@ -214,6 +214,11 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        ~Pnt2dBisecWrapperBase()
+        {
+            Dispose(false);
+        }
         #endregion
         #endregion
 

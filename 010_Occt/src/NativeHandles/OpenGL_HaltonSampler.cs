@@ -249,6 +249,14 @@ namespace NativeHandles
 			GC.KeepAlive(this) ;
 		}
 
+		/// <summary>
+		/// Releases the native object when this was never disposed.
+		/// </summary>
+		~SamplerNativeHandle()
+		{
+			Dispose(false);
+		}
+
 
 	}
 }

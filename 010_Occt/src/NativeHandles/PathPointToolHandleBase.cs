@@ -262,6 +262,11 @@ namespace NativeHandles
       GC.SuppressFinalize(this);
       GC.KeepAlive(this);
     }
+
+    ~PathPointToolHandleBase()
+    {
+      Dispose(false);
+    }
     
 
     

@@ -160,6 +160,11 @@ namespace NativeHandles
             System.GC.KeepAlive(this);
         }
 
+        ~PlaneConstraintHandleBase()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode : int
         {
             Uninitialized = 0,

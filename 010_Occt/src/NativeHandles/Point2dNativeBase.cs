@@ -166,7 +166,6 @@ namespace NativeHandles
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
 		{
-			// Release happens only through explicit disposal; the class defines no finalizer.
 			ReleaseNative();
 		}
 
@@ -175,6 +174,11 @@ namespace NativeHandles
 			Dispose(true);
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
+		}
+
+		~Point2dNativeBase()
+		{
+			Dispose(false);
 		}
 
 		public enum InitMode : int

@@ -202,6 +202,14 @@ namespace NativeHandles
             System.GC.SuppressFinalize(this); 
             GC.KeepAlive(this);
         }
+
+        /// <summary>
+        /// Called by the GC when the application did not call Dispose
+        /// </summary>
+        ~PolynomialConvertorBase()
+        {
+            Dispose( false );
+        }
         
 
 public enum InitMode

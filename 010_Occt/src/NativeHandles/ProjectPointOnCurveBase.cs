@@ -182,6 +182,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~ProjectPointOnCurveBase()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode : int
         {
             Uninitialized = 0,

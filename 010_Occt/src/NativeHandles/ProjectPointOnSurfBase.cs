@@ -183,6 +183,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~ProjectPointOnSurfBase()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode : int
         {
             Uninitialized = 0,

@@ -206,9 +206,14 @@ namespace NativeHandles
 		public void Dispose()
 		{
 			this.Dispose(true);
-			// This class declares no finalizer; this only affects subclasses that add one.
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
+		}
+
+		/// <summary> 析构。未调用Dispose时由GC触发。</summary>
+		~QCurveHandleBase()
+		{
+			this.Dispose(false);
 		}
 	}
 }

@@ -265,6 +265,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~QuadricHandleBase()
+        {
+            this.Dispose(false);
+        }
+
         /// <summary>
         /// Initialization mode.
         /// </summary>

@@ -150,6 +150,11 @@ public abstract class QuadricNativeBase : IDisposable, ICloneable
 		GC.KeepAlive(this);
 	}
 
+	~QuadricNativeBase()
+	{
+		Dispose(false);
+	}
+
 	public enum InitMode : int
 	{
 		Uninitialized = 0,

@@ -261,6 +261,11 @@ namespace NativeHandles
       GC.SuppressFinalize(this);
       GC.KeepAlive(this);
     }
+
+    ~QuadricToolHandleBase()
+    {
+      Dispose(false);
+    }
     
 
     

@@ -204,9 +204,14 @@ namespace NativeHandles
 		public void Dispose()
 		{
 			this.Dispose(true);
-			// With no finalizer declared here, this only has an effect in subclasses that add one.
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
+		}
+
+		/// <summary> 析构。未调用Dispose时由GC触发。</summary>
+		~QualifiedCurveHandleBase()
+		{
+			this.Dispose(false);
 		}
 	}
 }

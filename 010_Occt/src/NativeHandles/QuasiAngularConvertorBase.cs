@@ -200,6 +200,14 @@ namespace NativeHandles
             System.GC.SuppressFinalize(this); 
             GC.KeepAlive(this);
         }
+
+        /// <summary>
+        /// Called by the GC when the application did not call Dispose
+        /// </summary>
+        ~QuasiAngularConvertorBase()
+        {
+            Dispose( false );
+        }
         
 
 public enum InitMode

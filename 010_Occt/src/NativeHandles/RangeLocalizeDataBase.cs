@@ -181,6 +181,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~RangeLocalizeDataBase()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode : int
         {
             Uninitialized = 0,

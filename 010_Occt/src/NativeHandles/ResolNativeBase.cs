@@ -182,6 +182,11 @@ namespace NativeHandles
             System.GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        ~ResolNativeBase()
+        {
+            Dispose(false);
+        }
     }
     public abstract partial class ResolNativeOwner : ResolNativeBase
     {

@@ -280,6 +280,14 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        /// <summary>
+        /// Finalizer, for a wrapper that was never disposed.
+        /// </summary>
+        ~SLPropsBase()
+        {
+            Dispose(false);
+        }
     }
 
     /// <summary>

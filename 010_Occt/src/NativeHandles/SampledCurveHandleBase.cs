@@ -161,6 +161,11 @@ namespace NativeHandles
             System.GC.KeepAlive(this);
         }
 
+        ~SampledCurveHandleBase()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode : int
         {
             Uninitialized = 0,

@@ -220,6 +220,11 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        ~ScaleMakerBase()
+        {
+            Dispose(false);
+        }
         
         public enum InitMode
         {

@@ -237,6 +237,11 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 
+		~ShapeAnalysisBase()
+		{
+			Dispose(false);
+		}
+
 		public enum InitMode : int
 		{
 			Uninitialized = 0,

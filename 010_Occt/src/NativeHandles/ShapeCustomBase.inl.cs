@@ -232,6 +232,11 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 
+		~ShapeCustomBase()
+		{
+			Dispose(false);
+		}
+
 		public enum InitMode : int
 		{
 			Uninitialized = 0,

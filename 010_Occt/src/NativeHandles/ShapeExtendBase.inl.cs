@@ -231,6 +231,11 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 
+		~ShapeExtendBase()
+		{
+			Dispose(false);
+		}
+
 		public enum InitMode : int
 		{
 			Uninitialized = 0,

@@ -169,6 +169,10 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+        ~SelectionToolBase()
+        {
+            this.Dispose(false);
+        }
     }
     public abstract partial class SelectionToolHandle : SelectionToolBase
     {

@@ -154,6 +154,11 @@ namespace NativeHandles {
       GC.KeepAlive(this);
     }
 
+    ~PointWrapper()
+    {
+      Dispose(false);
+    }
+
     public enum InitMode : int
     {
       Uninitialized = 0,

@@ -156,6 +156,11 @@ namespace NativeHandles {
       GC.KeepAlive(this);
     }
 
+    ~PointIteratorWrapper()
+    {
+      Dispose(false);
+    }
+
     public enum InitMode : int
     {
       Uninitialized = 0,

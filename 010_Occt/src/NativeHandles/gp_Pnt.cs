@@ -172,6 +172,11 @@ namespace NativeHandles
             global::System.GC.SuppressFinalize(this);
             global::System.GC.KeepAlive(this);
         }
+
+        ~PointNativeBase()
+        {
+            this.Dispose(false);
+        }
     }
     public abstract partial class PointNativeHandle : global::NativeHandles.PointNativeBase
     {

@@ -195,6 +195,11 @@ namespace NativeHandles
             System.GC.SuppressFinalize(this);
             System.GC.KeepAlive(this);
         }
+
+        ~QuaternionNLerpNativeBase()
+        {
+            this.Dispose(false);
+        }
         
         public enum InitMode
         {

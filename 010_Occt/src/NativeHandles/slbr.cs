@@ -379,6 +379,10 @@ namespace NativeHandles {
             System.GC.KeepAlive(this);
         }    
 
+        ~Prs3dRootBase() {
+            Dispose(false);
+        }
+
         public virtual object Clone() {
             return null;            
         }
