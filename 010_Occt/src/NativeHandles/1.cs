@@ -220,6 +220,11 @@ namespace NativeHandles
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
 		}
+
+		~ShapeFixBase()
+		{
+			Dispose(false);
+		}
 	}
 
 	public abstract partial class ShapeFixHandle : ShapeFixBase

@@ -220,6 +220,11 @@ namespace NativeHandles
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
 		}
+
+		~ShapeProcessBase()
+		{
+			Dispose(false);
+		}
 	}
 
 	public abstract partial class ShapeProcessHandle : ShapeProcessBase

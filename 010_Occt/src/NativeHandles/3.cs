@@ -221,6 +221,11 @@ namespace NativeHandles
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
 		}
+
+		~ShapeProcessApiBase()
+		{
+			Dispose(false);
+		}
 	}
 
 	public abstract partial class ShapeProcessApiHandle : ShapeProcessApiBase

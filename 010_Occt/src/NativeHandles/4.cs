@@ -220,6 +220,11 @@ namespace NativeHandles
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
 		}
+
+		~ShapeToolBase()
+		{
+			Dispose(false);
+		}
 	}
 
 	public abstract partial class ShapeToolHandle2 : ShapeToolBase

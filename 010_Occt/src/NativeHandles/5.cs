@@ -216,6 +216,11 @@ namespace NativeHandles
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
 		}
+
+		~ShapeUpgradeBase()
+		{
+			Dispose(false);
+		}
 	}
 
 	public abstract partial class ShapeUpgradeHandle : ShapeUpgradeBase

@@ -174,6 +174,10 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+        ~WalkingHandleBase()
+        {
+            this.Dispose(false);
+        }
     }
     public abstract partial class WalkingNativeHandle : WalkingHandleBase
     {

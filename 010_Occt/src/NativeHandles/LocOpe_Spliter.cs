@@ -163,6 +163,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~SpliterHandleBase()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized = 0,

@@ -171,6 +171,11 @@ namespace NativeHandles
 			System.GC.KeepAlive(this);
 		}
 
+		~WireSegmentHandleBase()
+		{
+			Dispose(false);
+		}
+
 		public enum InitMode
         	{
 			Uninitialized

@@ -214,6 +214,10 @@ namespace NativeHandles {
             GC.KeepAlive(this);
         }
 
+        ~ShapesSetObjectBase() {
+            Dispose(false);
+        }
+
         public enum InitMode {
             Uninitialized
         }

@@ -211,5 +211,10 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        ~ShapesSetObjectBase2()
+        {
+            Dispose(false);
+        }
     }
 }

@@ -110,6 +110,9 @@ Dispose(true);
 GC.SuppressFinalize(this);
 GC.KeepAlive(this);
 }
+~SurfaceHandleBase(){
+Dispose(false);
+}
 public enum InitMode{
 Uninitialized}
  }

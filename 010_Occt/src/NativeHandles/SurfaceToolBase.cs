@@ -156,6 +156,11 @@ namespace NativeHandles
             global::System.GC.KeepAlive(this);
         }
 
+        ~SurfaceToolBase()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized = 0,

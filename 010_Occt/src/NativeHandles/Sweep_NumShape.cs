@@ -118,6 +118,9 @@ namespace NativeHandles{
 			GC.SuppressFinalize(this);
             GC.KeepAlive(this);
 		}
+		~SweepShapeHandleBase() {
+			Dispose(false);
+		}
 	}
 }
 namespace NativeHandles{

@@ -211,5 +211,10 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        ~ToolObjectBase()
+        {
+            Dispose(false);
+        }
     }
 }

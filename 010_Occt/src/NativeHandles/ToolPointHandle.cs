@@ -171,6 +171,11 @@ namespace NativeHandles
 			System.GC.KeepAlive(this);
 		}
 
+		~ToolPointHandle()
+		{
+			Dispose(false);
+		}
+
 	}
 
 	public unsafe abstract partial class ToolPointOwner : ToolPointHandle

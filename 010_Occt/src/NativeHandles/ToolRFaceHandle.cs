@@ -178,6 +178,11 @@ namespace NativeHandles
 			System.GC.KeepAlive(this);
 		}
 
+		~ToolRFaceHandle()
+		{
+			Dispose(false);
+		}
+
 	}
 
 	public unsafe abstract partial class ToolRFaceOwner : ToolRFaceHandle

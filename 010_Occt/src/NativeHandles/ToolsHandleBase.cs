@@ -210,5 +210,10 @@ namespace NativeHandles
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
 		}
+
+		~ToolsHandleBase()
+		{
+			this.Dispose(false);
+		}
 	}
 }

@@ -170,6 +170,11 @@ namespace NativeHandles
 			GC.SuppressFinalize(this);
 		}
 
+		~TransitionNativeBase2()
+		{
+			Dispose(false);
+		}
+
 		public enum InitMode : int
 		{
 			Uninitialized = 0,

@@ -153,6 +153,10 @@ Dispose(true);
 GC.SuppressFinalize(this);
 GC.KeepAlive(this);
 }
+~ShapeIntersectorWrapperBase()
+{
+Dispose(false);
+}
 }   /// <summary>
 /// 重定向TK:TopOpeBRep:TopOpeBRep_ShapeIntersector.hxx,全局函数与类型
 /// </summary>
@@ -339,6 +343,10 @@ public void Dispose()
 Dispose(true);
 GC.SuppressFinalize(this);
 GC.KeepAlive(this);
+}
+~ShapeIntersector2dWrapperBase()
+{
+Dispose(false);
 }
 }   /// <summary>
 /// 重定向TK:TopOpeBRep:TopOpeBRep_ShapeIntersector2d.hxx,全局函数与类型

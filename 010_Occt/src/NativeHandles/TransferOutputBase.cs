@@ -221,6 +221,11 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 
+		~TransferOutputBase()
+		{
+			Dispose(false);
+		}
+
 
 	}
 }

@@ -214,5 +214,10 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        ~TranslationWrapperBase()
+        {
+            this.Dispose(false);
+        }
     }
 }

@@ -214,6 +214,11 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        ~TriangleNativeBase()
+        {
+            Dispose(false);
+        }
         
         /// <summary>
         /// Represents the init mode for a CLR Object Do NOT initialize the native instance

@@ -216,6 +216,11 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 
+		~UnitsSentenceBase()
+		{
+			Dispose(false);
+		}
+
 
 	}
 }

@@ -213,6 +213,11 @@ namespace NativeHandles
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
 		}
+
+		~VectorBase()
+		{
+			this.Dispose(false);
+		}
 		
 		/// <summary>
 		/// 初始化模式枚举类

@@ -211,6 +211,11 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        ~VertexNativeBase()
+        {
+            Dispose(false);
+        }
         
         /// <summary>
         /// Represents the init mode for a CLR Object Do NOT initialize the native instance

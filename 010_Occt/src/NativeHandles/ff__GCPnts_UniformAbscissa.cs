@@ -157,6 +157,9 @@ public abstract class UniformAbscissaHandleBase: IDisposable, ICloneable  {
         GC.SuppressFinalize(this);
         GC.KeepAlive(this);
     }
+    ~UniformAbscissaHandleBase() {
+        Dispose(false);
+    }
     public enum InitMode: int {
         Uninitialized = 0,
     }

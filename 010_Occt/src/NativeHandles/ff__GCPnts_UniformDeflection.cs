@@ -145,6 +145,9 @@ public abstract class UniformDeflectionHandleBase: IDisposable, ICloneable  {
         GC.SuppressFinalize(this);
         GC.KeepAlive(this);
     }
+    ~UniformDeflectionHandleBase() {
+        Dispose(false);
+    }
     public enum InitMode: int {
         Uninitialized = 0,
     }

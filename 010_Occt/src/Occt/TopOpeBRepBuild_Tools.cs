@@ -274,6 +274,14 @@ namespace NativeHandles
             global::System.GC.SuppressFinalize(this);
             global::System.GC.KeepAlive(this);
         }
+
+        /// <summary>
+        /// Releases the native object when the wrapper is collected without Dispose.
+        /// </summary>
+        ~Tools2dHandleBase()
+        {
+            this.Dispose(false);
+        }
     }
 
     public abstract partial class Tools2dHandle : global::NativeHandles.Tools2dHandleBase
@@ -537,6 +545,11 @@ namespace NativeHandles
             this.Dispose(true);
             global::System.GC.SuppressFinalize(this);
             global::System.GC.KeepAlive(this);
+        }
+
+        ~VertexInfoHandleBase()
+        {
+            this.Dispose(false);
         }
     }
 
@@ -831,6 +844,11 @@ namespace NativeHandles
             this.Dispose(true);
             global::System.GC.SuppressFinalize(this);
             global::System.GC.KeepAlive(this);
+        }
+
+        ~WireToFaceHandleBase()
+        {
+            this.Dispose(false);
         }
     }
 
