@@ -207,6 +207,11 @@ namespace NativeHandles
 
 		}
 
+		~HInterToolObjectBase()
+		{
+			Dispose(false);
+		}
+
 		public enum InitMode : int
 		{
 			Uninitialized

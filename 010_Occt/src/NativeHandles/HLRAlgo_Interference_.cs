@@ -203,6 +203,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeObject40()
+        {
+            this.Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized = 0

@@ -172,6 +172,10 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+        ~ImageNativeObject()
+        {
+            Dispose(false);
+        }
         public enum InitMode
         {
             Uninitialized,

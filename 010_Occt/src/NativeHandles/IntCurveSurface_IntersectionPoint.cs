@@ -165,6 +165,11 @@ public unsafe abstract class NativeObject20 : IDisposable, ICloneable
 				GC.KeepAlive(this);
             }
 
+            ~NativeObject20()
+            {
+                Dispose(false);
+            }
+
             /// <summary>
             /// Running this twice is harmless. The first pass nulls the pointer, so IsDisposed
             /// stops any second free.

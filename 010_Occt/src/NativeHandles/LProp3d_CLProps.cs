@@ -156,6 +156,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~CLPropsHandleBase()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized = 0,

@@ -221,6 +221,11 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 
+		~Lin2d2TanIterHandle()
+		{
+			this.Dispose(false);
+		}
+
 		public enum InitMode
 		{
 			Uninitialized

@@ -223,6 +223,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~GluerBase()
+        {
+            this.Dispose(false);
+        }
+
         /// <summary>
         /// Selects the constructor that leaves the native object unset.
         /// </summary>

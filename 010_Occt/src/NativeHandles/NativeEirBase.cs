@@ -236,6 +236,11 @@ namespace NativeHandles
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
 		}
+
+		~NativeEirBase()
+		{
+			Dispose(false);
+		}
 		
 		
 		#endregion

@@ -202,6 +202,10 @@ namespace NativeHandles
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
 		}
+		~NativeGPropsHandle()
+		{
+			Dispose(false);
+		}
 		#endregion
 
 	}

@@ -180,6 +180,9 @@ namespace NativeHandles
 		GC.SuppressFinalize(this);
 		GC.KeepAlive(this);
 	}
+	~NativeHandle16(){
+		Dispose(false);
+	}
 #endregion
 
 	}

@@ -196,5 +196,9 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+        ~NativeHandle17()
+        {
+            Dispose(false);
+        }
     }
 }

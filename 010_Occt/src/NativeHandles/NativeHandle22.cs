@@ -151,6 +151,11 @@ namespace NativeHandles
             GC.KeepAlive (this);
         }
 
+        ~NativeHandle22 ()
+        {
+            Dispose (false);
+        }
+
         #endregion
     }
 

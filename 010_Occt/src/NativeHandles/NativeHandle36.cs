@@ -167,6 +167,11 @@ public abstract class NativeHandle36 : IDisposable, ICloneable
     GC.KeepAlive(this);
   }
 
+  ~NativeHandle36()
+  {
+    Dispose(false);
+  }
+
   public enum InitMode : int
   {
     Uninitialized,

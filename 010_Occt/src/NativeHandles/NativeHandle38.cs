@@ -220,6 +220,11 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 
+		~NativeHandle38()
+		{
+			Dispose(false);
+		}
+
 
 	}
 }

@@ -168,6 +168,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeHandleBase35()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode : int
         {
             Uninitialized = 0,

@@ -173,6 +173,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeHandleBase65()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized = 0,
