@@ -190,6 +190,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeProjectorHandle()
+        {
+            this.Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized = 0

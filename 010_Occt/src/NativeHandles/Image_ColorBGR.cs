@@ -174,6 +174,11 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 
+		~NativeWrapperBGR()
+		{
+			this.Dispose(false);
+		}
+
 		[XmlIgnore]
 		protected unsafe Image_ColorBGR* _NativeInstance;
 

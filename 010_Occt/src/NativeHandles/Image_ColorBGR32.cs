@@ -171,6 +171,11 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 
+		~NativeWrapperBGR32()
+		{
+			this.Dispose(false);
+		}
+
 		[XmlIgnore]
 		protected unsafe Image_ColorBGR32* _NativeInstance;
 

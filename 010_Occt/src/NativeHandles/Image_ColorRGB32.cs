@@ -178,6 +178,11 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 
+		~NativeWrapperRGB32()
+		{
+			this.Dispose(false);
+		}
+
 		[XmlIgnore]
 		protected unsafe Image_ColorRGB32* _NativeInstance;
 

@@ -175,6 +175,11 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 
+		~NativeWrapperRGBA()
+		{
+			this.Dispose(false);
+		}
+
 		[XmlIgnore]
 		protected unsafe Image_ColorRGBA* _NativeInstance;
 

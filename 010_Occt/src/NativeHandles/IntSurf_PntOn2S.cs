@@ -238,6 +238,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeObjectBase34()
+        {
+            this.Dispose(false);
+        }
+
         public enum InitMode 
         {
             /// <summary>

@@ -233,6 +233,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeTransitionBase()
+        {
+            this.Dispose(false);
+        }
+
         public enum InitMode 
         {
             /// <summary>

@@ -222,6 +222,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~OperationBase()
+        {
+            this.Dispose(false);
+        }
+
         /// <summary>
         /// Selects the constructor that leaves the native object unset.
         /// </summary>

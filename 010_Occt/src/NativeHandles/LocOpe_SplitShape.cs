@@ -157,6 +157,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~SplitShapeHandleBase()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized = 0,
