@@ -190,6 +190,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeHandleBase15()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode : int
         {
             Uninitialized = 0,

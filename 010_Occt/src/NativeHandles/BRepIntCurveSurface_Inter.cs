@@ -188,6 +188,11 @@ public unsafe abstract class NativeInterObject : IDisposable, ICloneable
 			        InnerDispose();
 				}
             }
+
+            ~NativeInterObject()
+            {
+                Dispose(false);
+            }
         }
 
         public unsafe abstract partial class NativeDeletableInterObject : NativeInterObject

@@ -228,6 +228,11 @@ public abstract class NativeHandleBase17 : IDisposable, ICloneable
 		  GC.KeepAlive(this);
 		}
 
+		~NativeHandleBase17()
+		{
+		  Dispose(false);
+		}
+
 		#endregion
 	
 		#region Enumerations

@@ -213,6 +213,11 @@ namespace NativeHandles
             System.GC.SuppressFinalize(this);
             System.GC.KeepAlive(this);
         }
+
+        ~NativeHandleBase21()
+        {
+            this.Dispose(false);
+        }
         public enum InitMode
         {
             Uninitialized = 0,

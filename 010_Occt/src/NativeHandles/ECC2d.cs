@@ -218,6 +218,11 @@ namespace NativeHandles
             System.GC.SuppressFinalize(this);
             System.GC.KeepAlive(this);
         }
+
+        ~NativeHandleBase2d()
+        {
+            this.Dispose(false);
+        }
         public enum InitMode
         {
             Uninitialized = 0,

@@ -198,6 +198,11 @@ namespace NativeHandles
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
 		}
+
+		~NativeHandle7()
+		{
+			Dispose(false);
+		}
 		#endregion
 
 	}

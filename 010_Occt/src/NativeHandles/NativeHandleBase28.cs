@@ -212,10 +212,14 @@ namespace NativeHandles
 		public void Dispose()
 		{
 			this.Dispose(true);
-			// No finalizer is declared in this class, so this only matters for subclasses that add
-			// one.
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
+		}
+
+		/// <summary> 未调用 Dispose 而被回收时释放所拥有的本地实例。</summary>
+		~NativeHandleBase28()
+		{
+			this.Dispose(false);
 		}
 	}
 }

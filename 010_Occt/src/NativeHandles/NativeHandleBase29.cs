@@ -196,6 +196,11 @@ public abstract unsafe class NativeHandleBase29 : IDisposable, ICloneable
         GC.KeepAlive(this);
     }
 
+    ~NativeHandleBase29()
+    {
+        Dispose(false);
+    }
+
     public enum InitMode : int
     {
         Uninitialized = 0,

@@ -155,6 +155,11 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
         }
 
+        ~NativeHandleBase3()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized = 0,

@@ -157,6 +157,11 @@ namespace NativeHandles
 			GC.KeepAlive (this);
 		}
 
+		~NativeHandleBase36 ()
+		{
+			Dispose (false);
+		}
+
 		public enum InitMode
 		{
 			Uninitialized = 0,

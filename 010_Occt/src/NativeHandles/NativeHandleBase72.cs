@@ -201,6 +201,11 @@ public abstract class NativeHandleBase72 : IDisposable, ICloneable
 		GC.KeepAlive(this);
 	}
 
+	~NativeHandleBase72()
+	{
+		this.Dispose(false);
+	}
+
 	[XmlIgnore]
 	protected unsafe NativeVec4B* _NativeInstance;
 

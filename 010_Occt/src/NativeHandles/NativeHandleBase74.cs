@@ -165,6 +165,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeHandleBase74()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized = 0,

@@ -189,6 +189,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeHandleBase9()
+        {
+            Dispose(false);
+        }
+
         /// <summary>
         /// A value used to ask for a handle that has no native object yet.
         /// </summary>

@@ -179,6 +179,11 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
         }
 
+        ~NativeHandleBase67()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized = 0,

@@ -230,6 +230,12 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 
+		/// <summary>Frees an owned native object when the wrapper is collected without Dispose.</summary>
+		~NativeInsideObjectBase()
+		{
+			Dispose(false);
+		}
+
 		public enum InitMode
 		{
 			Uninitialized = 0,

@@ -208,5 +208,11 @@ namespace NativeHandles
             System.GC.SuppressFinalize(this);
             System.GC.KeepAlive(this);
         }
+
+        /// <summary>Frees an owned native object when the wrapper is collected without Dispose.</summary>
+        ~NativeInterpolateBase()
+        {
+            Dispose(false);
+        }
     }
 }

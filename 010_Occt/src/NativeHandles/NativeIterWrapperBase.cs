@@ -199,5 +199,10 @@ public unsafe abstract class NativeIterWrapperBase : IDisposable, ICloneable
 		GC.SuppressFinalize(this);
 		GC.KeepAlive(this);
 	}
+
+	~NativeIterWrapperBase()
+	{
+		Dispose(false);
+	}
 }
 }

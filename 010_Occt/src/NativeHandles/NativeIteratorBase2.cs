@@ -212,6 +212,10 @@ namespace NativeHandles {
       global::System.GC.SuppressFinalize(this);
       global::System.GC.KeepAlive(this);
     }
+
+    ~NativeIteratorBase2() {
+      this.Dispose(false);
+    }
     
     /// <summary>
     /// Represents a InitMode type.

@@ -231,6 +231,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeLeastSquareHandle()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized,

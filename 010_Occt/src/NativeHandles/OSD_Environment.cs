@@ -217,6 +217,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeHandleBase53()
+        {
+            this.Dispose(false);
+        }
+
         /// <summary>
         /// 类的初始化模式。
         /// </summary>

@@ -154,6 +154,11 @@ namespace NativeHandles {
             System.GC.SuppressFinalize(this);
             System.GC.KeepAlive(this);
         }
+
+        /// <summary>未调用 Dispose 而被回收时释放所拥有的本地实例。</summary>
+        ~NativeIndexRangeBase() {
+            Dispose(false);
+        }
         /// <summary>Initialization modes available for the handles</summary>
         public enum InitMode {
             /// <summary>The object is uninitialized</summary>

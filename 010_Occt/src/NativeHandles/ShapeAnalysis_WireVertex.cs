@@ -192,6 +192,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeHandleBase56()
+        {
+            Dispose(false);
+        }
+
         #endregion
     }
 

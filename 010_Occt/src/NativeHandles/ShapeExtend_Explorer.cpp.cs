@@ -174,6 +174,11 @@ namespace NativeHandles
 			System.GC.SuppressFinalize(this);
 			System.GC.KeepAlive(this);
 		}
+
+		~NativeHandleBase58()
+		{
+			Dispose(false);
+		}
 								
 		public enum InitMode
         	{

@@ -174,6 +174,11 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        ~NativeHandleBase61()
+        {
+            this.Dispose(false);
+        }
     }
     public abstract partial class TriangulatedShapeHandle : NativeHandleBase61
     {

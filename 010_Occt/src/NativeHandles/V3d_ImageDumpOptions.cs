@@ -188,6 +188,11 @@ public abstract class NativeHandle46 : IDisposable, ICloneable
 		GC.SuppressFinalize(this);
 		GC.KeepAlive(this);
     }
+
+	~NativeHandle46()
+	{
+		this.Dispose(false);
+	}
 }
 public abstract partial class DeletingNativeHandle : NativeHandle46
 {

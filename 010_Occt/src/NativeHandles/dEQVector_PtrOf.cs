@@ -57,6 +57,10 @@ namespace NativeHandles {
             this.ReleaseNative();
         }
 
+        ~NativeObject81() {
+            Dispose(false);
+        }
+
         /// <summary>
         /// 设置句柄
         /// </summary>
@@ -416,6 +420,10 @@ namespace NativeHandles {
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose(bool disposing) {
             this.ReleaseNative();
+        }
+
+        ~NativeIntObject() {
+            Dispose(false);
         }
 
         /// <summary>

@@ -166,6 +166,11 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        ~NativeHandleBase57()
+        {
+            Dispose(false);
+        }
         public enum InitMode
         {
             Uninitialized

@@ -438,6 +438,12 @@ namespace NativeHandles
     		global::System.GC.SuppressFinalize(this);
     		global::System.GC.KeepAlive(this);
     	}
+
+    	/// <summary>Frees an owned native object when the wrapper is collected without Dispose.</summary>
+    	~NativeHandle5()
+    	{
+    		this.Dispose(false);
+    	}
     	public enum InitMode
     	{
     		Uninitialized = 0

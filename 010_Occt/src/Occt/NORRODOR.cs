@@ -590,6 +590,11 @@ namespace NativeHandles
 			System.GC.SuppressFinalize(this);
 			System.GC.KeepAlive(this);
 		}
+
+		~NativeHandleBase69()
+		{
+			this.Dispose(false);
+		}
 	}
 }
 namespace NativeHandles

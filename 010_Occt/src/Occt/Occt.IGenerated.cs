@@ -601,6 +601,12 @@ namespace NativeHandles
             System.GC.SuppressFinalize(this);
             System.GC.KeepAlive(this);
         }
+
+        /// <summary>未调用 Dispose 而被回收时释放所拥有的本地实例。</summary>
+        ~NativeHandleBase13()
+        {
+            this.Dispose(false);
+        }
         
         /// <summary>
         /// 是否构造时初始化原生对象

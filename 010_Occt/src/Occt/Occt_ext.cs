@@ -779,6 +779,11 @@ namespace NativeHandles
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
 		}
+
+		~NativeHandleBase7()
+		{
+			Dispose(false);
+		}
 		#endregion
 		
 		public enum InitMode : int

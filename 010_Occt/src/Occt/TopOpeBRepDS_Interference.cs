@@ -208,6 +208,11 @@ namespace NativeHandles
 		  GC.KeepAlive(this);
 		}
 
+		~NativeObject64()
+		{
+		  Dispose(false);
+		}
+
 		public enum InitMode
 		{
 		  Uninitialized = 0
@@ -1007,6 +1012,11 @@ namespace NativeHandles
 		  Dispose(true);
 		  System.GC.SuppressFinalize(this);
 		  GC.KeepAlive(this);
+		}
+
+		~NativeIteratorObject()
+		{
+		  Dispose(false);
 		}
 
 		public enum InitMode
