@@ -235,6 +235,11 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        ~NativeObject25()
+        {
+            Dispose(false);
+        }
     }
     public abstract partial class BinaryTreeNative : NativeObject25
     {

@@ -236,6 +236,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeLineBase()
+        {
+            this.Dispose(false);
+        }
+
         public enum InitMode 
         {
             /// <summary>

@@ -197,6 +197,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeObject12()
+        {
+            this.Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized = 0

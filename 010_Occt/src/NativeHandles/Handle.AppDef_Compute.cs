@@ -273,6 +273,12 @@ namespace NativeHandles
 
 
         }
+
+        /// <summary>未调用 Dispose 而被回收时释放所拥有的本地实例。</summary>
+        ~NativeObject6()
+        {
+            Dispose(false);
+        }
         #endregion // 24B61CA9-5F5F0405-D8C32A27-BD264F6E
 
 

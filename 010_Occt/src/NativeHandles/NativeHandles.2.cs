@@ -197,6 +197,11 @@ public abstract class NativeObject30:IDisposable, ICloneable
     GC.SuppressFinalize(this);
     GC.KeepAlive(this);
   }
+
+  ~NativeObject30()
+  {
+    Dispose(disposing: false);
+  }
 }
 public abstract partial class OwnedNativeObject6 : NativeObject30
 {

@@ -232,6 +232,12 @@ namespace NativeHandles
             System.GC.SuppressFinalize(this);
             System.GC.KeepAlive(this);
         }
+
+        /// <summary>Frees an owned native object when the wrapper is collected without Dispose.</summary>
+        ~NativeObject57()
+        {
+            this.Dispose(false);
+        }
         ///<summary>Defines the mode object creation and initialisation</summary>
         public enum InitMode
         {

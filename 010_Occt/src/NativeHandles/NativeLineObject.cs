@@ -175,5 +175,10 @@ namespace NativeHandles
             System.GC.SuppressFinalize(this);
             System.GC.KeepAlive(this);
         }
+
+        ~NativeLineObject()
+        {
+            Dispose(false);
+        }
     }
 }

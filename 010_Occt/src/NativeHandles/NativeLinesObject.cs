@@ -155,5 +155,10 @@ namespace NativeHandles
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
 		}
+
+		~NativeLinesObject()
+		{
+			this.Dispose(false);
+		}
 	}
 }

@@ -187,6 +187,11 @@ namespace NativeHandles
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
 		}
+
+		~NativeMapWrapper()
+		{
+			Dispose(false);
+		}
 		
 		public enum InitMode : int
 		{

@@ -153,6 +153,11 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 
+		~NativeMultiLineObject()
+		{
+			Dispose(false);
+		}
+
 		public enum InitMode : int
 		{
 			Uninitialized = 0,

@@ -211,6 +211,10 @@ namespace NativeHandles {
       global::System.GC.SuppressFinalize(this);
       global::System.GC.KeepAlive(this);
     }
+
+    ~NativeMutexBase() {
+      this.Dispose(false);
+    }
     
     /// <summary>
     /// Represents a InitMode type.

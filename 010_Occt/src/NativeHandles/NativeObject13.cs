@@ -231,5 +231,10 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        ~NativeObject13()
+        {
+            Dispose(disposed: false);
+        }
     }
 }

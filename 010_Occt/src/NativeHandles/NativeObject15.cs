@@ -186,6 +186,11 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        ~NativeObject15()
+        {
+            Dispose(false);
+        }
         public enum InitMode
         {
             Uninitialized,

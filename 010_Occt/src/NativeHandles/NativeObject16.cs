@@ -154,6 +154,11 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 
+		~NativeObject16()
+		{
+			Dispose(false);
+		}
+
 		public enum InitMode : int
 		{
 			Uninitialized = 0,

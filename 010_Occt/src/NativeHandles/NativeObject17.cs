@@ -176,6 +176,10 @@ namespace NativeHandles
             System.GC.SuppressFinalize(this);
             System.GC.KeepAlive(this);
         }
+
+        ~NativeObject17() {
+            this.Dispose(false);
+        }
         
         public enum InitMode {
             

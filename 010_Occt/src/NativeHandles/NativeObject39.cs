@@ -177,5 +177,10 @@ namespace NativeHandles
             System.GC.SuppressFinalize(this);
             System.GC.KeepAlive(this);
         }
+
+        ~NativeObject39()
+        {
+            Dispose(false);
+        }
     }
 }

@@ -240,6 +240,11 @@ namespace NativeHandles {
             GC.SuppressFinalize( this );
             GC.KeepAlive( this );
         }
+
+        ~NativeObject46()
+        {
+            this.Dispose( false );
+        }
         #endregion
     }
 }

@@ -213,5 +213,10 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        ~NativeObject49()
+        {
+            Dispose(false);
+        }
     }
 }

@@ -204,5 +204,10 @@ namespace NativeHandles
             GC.KeepAlive(this);
 
         }
+
+        ~NativeObject54()
+        {
+            Dispose(false);
+        }
     }
 }

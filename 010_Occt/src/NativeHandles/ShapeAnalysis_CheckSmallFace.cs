@@ -179,6 +179,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeObject53()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized = 0,

@@ -183,6 +183,10 @@ namespace NativeHandles {
       GC.SuppressFinalize(this);
       GC.KeepAlive(this);
     }
+
+    ~NativeObject43() {
+      this.Dispose(false);
+    }
   }
 }
 

@@ -168,6 +168,10 @@ abstract public class NativeObject52 : IDisposable, ICloneable {
 			GC.KeepAlive(this);
 		}
 
+		~NativeObject52() {
+			Dispose(false);
+		}
+
 		public enum InitMode {
 			Uninitialized,
 		}

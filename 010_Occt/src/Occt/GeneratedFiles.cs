@@ -1152,6 +1152,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeObject42()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode : int
         {
             Uninitialized = 0,

@@ -330,6 +330,11 @@ namespace NativeHandles
             System.GC.SuppressFinalize(this);
             System.GC.KeepAlive(this);
         }
+
+        ~NativeObject3()
+        {
+            Dispose(false);
+        }
         
         public enum InitMode
     {
