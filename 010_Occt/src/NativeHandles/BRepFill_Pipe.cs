@@ -221,6 +221,11 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        ~NativeObjectBase21()
+        {
+            this.Dispose(false);
+        }
         #endregion
     }
     //---------------------------------------------------------------------

@@ -134,6 +134,10 @@ namespace NativeHandles{
 			GC.SuppressFinalize(this);
             GC.KeepAlive(this);
 		}
+
+		~NativeObjectBase28() {
+			Dispose(false);
+		}
 	}
 }
 namespace NativeHandles{

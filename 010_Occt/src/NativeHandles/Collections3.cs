@@ -194,6 +194,11 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 
+		~NativeObjectBase19()
+		{
+			Dispose(false);
+		}
+
 		public enum InitMode : int
 		{
 			Uninitialized = 0,

@@ -287,6 +287,12 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        /// <summary>Frees an owned native object when the wrapper is collected without Dispose.</summary>
+        ~NativeObjectBase20()
+        {
+            Dispose(false);
+        }
     }
 
     /// <summary>

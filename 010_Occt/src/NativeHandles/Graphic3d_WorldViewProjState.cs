@@ -217,6 +217,12 @@ namespace NativeHandles
                   GC.KeepAlive(this);
             }
 
+            /// <summary>Frees an owned native object when the wrapper is collected without Dispose.</summary>
+            ~NativeObject77()
+            {
+                  this.Dispose(false);
+            }
+
             public enum InitMode
             {
                   Uninitialized

@@ -239,4 +239,10 @@ public abstract unsafe class NativeObject68 : global::System.IDisposable, global
 		global::System.GC.SuppressFinalize(this);
 		global::System.GC.KeepAlive(this);
 	}
+
+	/// <summary>Frees an owned native object when the wrapper is collected without Dispose.</summary>
+	~NativeObject68()
+	{
+		Dispose(false);
+	}
 }

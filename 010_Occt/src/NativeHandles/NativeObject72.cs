@@ -185,6 +185,11 @@ namespace NativeHandles
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
 		}
+
+		~NativeObject72()
+		{
+			Dispose(false);
+		}
 	}
 	
 		public abstract partial class MaterialAspectBase : NativeObject72

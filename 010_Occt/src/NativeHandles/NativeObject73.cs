@@ -205,6 +205,11 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        ~NativeObject73()
+        {
+            Dispose(false);
+        }
         #endregion
     }
 

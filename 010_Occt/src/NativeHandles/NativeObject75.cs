@@ -254,6 +254,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeObject75()
+        {
+            Dispose(false);
+        }
+
         #endregion
     }
 

@@ -157,6 +157,10 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeObject82() {
+            Dispose(false);
+        }
+
         public enum InitMode : int {
             Uninitialized = 0,
         }

@@ -168,6 +168,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeObject83()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized = 0,

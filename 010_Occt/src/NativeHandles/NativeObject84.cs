@@ -127,6 +127,11 @@ namespace NativeHandles
             System.GC.SuppressFinalize(this);
             System.GC.KeepAlive(this);
         }
+
+        ~NativeObject84()
+        {
+            Dispose(false);
+        }
         public enum InitMode
         {
             Uninitialized = 0

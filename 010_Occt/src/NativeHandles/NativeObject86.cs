@@ -160,5 +160,10 @@ namespace NativeHandles
 			GC.SuppressFinalize(this);
 			GC.KeepAlive(this);
 		}
+
+		~NativeObject86()
+		{
+			this.Dispose(false);
+		}
 	}
 }

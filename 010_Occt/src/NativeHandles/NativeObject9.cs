@@ -182,6 +182,11 @@ namespace NativeHandles
 			GC.KeepAlive (this);
 		}
 
+		~NativeObject9 ()
+		{
+			Dispose (false);
+		}
+
 		public enum InitMode
 		{
 			Uninitialized = 0,

@@ -191,6 +191,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeObjectBase10()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode : int
         {
             Uninitialized = 0,

@@ -187,6 +187,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeObjectBase101()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized

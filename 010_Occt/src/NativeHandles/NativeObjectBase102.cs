@@ -210,6 +210,12 @@ public abstract class NativeObjectBase102 : IDisposable, ICloneable
 		GC.KeepAlive(this);
 	}
 
+	/// <summary>Frees an owned native object when the wrapper is collected without Dispose.</summary>
+	~NativeObjectBase102()
+	{
+		this.Dispose(false);
+	}
+
 	[XmlIgnore]
 	protected unsafe NativeVec4Ub* _NativeInstance;
 

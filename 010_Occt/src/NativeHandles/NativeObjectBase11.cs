@@ -211,6 +211,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeObjectBase11()
+        {
+            this.Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized = 0

@@ -158,6 +158,11 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
         }
 
+        ~NativeObjectBase3()
+        {
+            Dispose(false);
+        }
+
         public enum InitMode
         {
             Uninitialized = 0,

@@ -273,6 +273,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeObjectBase33()
+        {
+            this.Dispose(false);
+        }
+
         /// <summary>
         /// Initialization mode.
         /// </summary>

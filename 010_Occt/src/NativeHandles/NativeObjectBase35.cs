@@ -235,6 +235,12 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 
+		/// <summary>Frees an owned native object when the wrapper is collected without Dispose.</summary>
+		~NativeObjectBase35()
+		{
+			Dispose(false);
+		}
+
 		public enum InitMode
 		{
 			Uninitialized = 0,

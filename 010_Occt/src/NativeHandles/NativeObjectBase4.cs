@@ -189,6 +189,11 @@ namespace NativeHandles
             System.GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        ~NativeObjectBase4()
+        {
+            Dispose(false);
+        }
     }
     public abstract partial class ResConstraintNativeBase : NativeObjectBase4
     {

@@ -172,9 +172,13 @@ namespace NativeHandles
         public void Dispose()
         {
             Dispose(true);
-            // No finalizer is declared here; SuppressFinalize only matters if a subclass adds one.
             global::System.GC.SuppressFinalize(this);
             global::System.GC.KeepAlive(this);
+        }
+
+        ~NativeObjectBase50()
+        {
+            Dispose(false);
         }
 
         public enum InitMode : int

@@ -204,6 +204,12 @@ namespace NativeHandles
             System.GC.SuppressFinalize(this); 
             GC.KeepAlive(this);
         }
+
+        /// <summary>Frees an owned native object when the wrapper is collected without Dispose.</summary>
+        ~NativeObjectBase51()
+        {
+            Dispose( false );
+        }
         
 
 public enum InitMode

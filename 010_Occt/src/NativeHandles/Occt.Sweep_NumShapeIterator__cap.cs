@@ -214,6 +214,11 @@ namespace NativeHandles
          GC.SuppressFinalize(this); // Suppress the depeer call to Finalize.
          GC.KeepAlive(this);
       }
+
+      ~NativeObject61()
+      {
+         Dispose(false);
+      }
       #endregion
     }
 }

@@ -188,6 +188,11 @@ namespace NativeHandles
             System.GC.KeepAlive(this);
         }
 
+        ~NativeObject80()
+        {
+            Dispose(false);
+        }
+
         /// <summary>
         /// \brief 初始化时创建的模式的类型
         /// </summary>

@@ -1009,6 +1009,11 @@ namespace NativeHandles
  GC.SuppressFinalize(this);
  GC.KeepAlive(this);
  }
+
+ ~NativeObject67()
+ {
+ Dispose(false);
+ }
  }
  public abstract partial class OwnedNativeObject17 : NativeObject67
  {
