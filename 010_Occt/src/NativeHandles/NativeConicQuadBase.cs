@@ -152,9 +152,6 @@ namespace NativeHandles
             throw new Exception("必须自己实现销毁内存!");
         }
 
-        /// <summary>
-        /// No finalizer is declared here, so the native object is freed only through Dispose.
-        /// </summary>
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
         {
@@ -166,6 +163,11 @@ namespace NativeHandles
             Dispose(true);
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
+        }
+
+        ~NativeConicQuadBase()
+        {
+            Dispose(false);
         }
 
         public enum InitMode : int

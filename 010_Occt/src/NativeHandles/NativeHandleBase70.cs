@@ -192,6 +192,10 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+        ~NativeHandleBase70()
+        {
+            Dispose(false);
+        }
         #endregion
     }
 }

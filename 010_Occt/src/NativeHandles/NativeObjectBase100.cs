@@ -198,6 +198,10 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+        ~NativeObjectBase100()
+        {
+            Dispose(false);
+        }
         #endregion
     }
 }

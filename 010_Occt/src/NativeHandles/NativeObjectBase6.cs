@@ -148,5 +148,9 @@ this.Dispose(true);
 GC.SuppressFinalize(this);
 GC.KeepAlive(this);
 }
+~NativeObjectBase6()
+{
+this.Dispose(false);
+}
 }
 }

@@ -149,9 +149,6 @@ namespace NativeHandles
             throw new Exception("必须自己实现销毁内存!");
         }
 
-        /// <summary>
-        /// No finalizer is declared here, so cleanup depends on Dispose being called.
-        /// </summary>
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
         {
@@ -163,6 +160,11 @@ namespace NativeHandles
             Dispose(true);
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
+        }
+
+        ~NativeQuadQuadBase()
+        {
+            Dispose(false);
         }
 
         public enum InitMode : int

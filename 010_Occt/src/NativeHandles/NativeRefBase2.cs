@@ -192,6 +192,10 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+        ~NativeRefBase2()
+        {
+            Dispose(false);
+        }
         #endregion
     }
 }

@@ -192,6 +192,10 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+        ~NativeValueBase()
+        {
+            Dispose(false);
+        }
         #endregion
     }
 }

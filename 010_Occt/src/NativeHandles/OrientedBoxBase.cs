@@ -147,5 +147,9 @@ this.Dispose(true);
 GC.SuppressFinalize(this);
 GC.KeepAlive(this);
 }
+~OrientedBoxBase()
+{
+this.Dispose(false);
+}
 }
 }

@@ -47,9 +47,9 @@ namespace NativeHandles
       _DeleteOnFinalize = true;
     }
     
-    //析构代码块,废除析构语法.使用Dispose,控制内存释放
+    //析构代码块.使用Dispose,控制内存释放
     /// <summary>
-    /// 析构代码块,废除析构语法.使用Dispose,能够更好地控制内存释放
+    /// 析构代码块.使用Dispose,能够更好地控制内存释放
     /// </summary>
     void FreedOccPropertiesCppInstance()
     {
@@ -282,6 +282,14 @@ namespace NativeHandles
       GC.SuppressFinalize(this);
       // Keeps the wrapper alive through the calls above.
       GC.KeepAlive(this);
+    }
+
+    /// <summary>
+    /// Called by the GC when the application did not call Dispose.
+    /// </summary>
+    ~PsoHandleBase()
+    {
+      Dispose(false);
     }
 
     /// <summary>

@@ -199,6 +199,11 @@ namespace NativeHandles
             global::System.GC.KeepAlive(this);
         }
         
+        ~NativeObject76()
+        {
+            this.Dispose(false);
+        }
+        
         public enum InitMode
         {
             Uninitialized = 0

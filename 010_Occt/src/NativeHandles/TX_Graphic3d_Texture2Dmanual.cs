@@ -176,6 +176,11 @@ namespace NativeHandles
             global::System.GC.KeepAlive(this);
         }
         
+        ~NativeTileObject()
+        {
+            this.Dispose(false);
+        }
+        
         public enum InitMode
         {
             Uninitialized = 0

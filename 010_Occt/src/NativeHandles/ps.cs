@@ -235,6 +235,14 @@ namespace NativeHandles
         }
 
         /// <summary>
+        /// 未调用Dispose而被回收时释放
+        /// </summary>
+        ~CylinderWrapperBase()
+        {
+            this.Dispose(false);
+        }
+
+        /// <summary>
         /// 初始化方式
         /// </summary>
         public enum InitMode : int
