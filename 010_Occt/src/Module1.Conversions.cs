@@ -513,9 +513,19 @@ internal partial class Module1
 		return new global::Occt.gp_Ax1(val);
 	}
 
+	internal static unsafe global::Occt.gp_Ax1 _ToNET(global::gp_Ax1* val, bool deleteOnFinalize)
+	{
+		return new global::Occt.gp_Ax1(val, deleteOnFinalize);
+	}
+
 	internal static unsafe global::Occt.gp_Ax2 _ToNET(global::gp_Ax2* val)
 	{
 		return new global::Occt.gp_Ax2(val);
+	}
+
+	internal static unsafe global::Occt.gp_Ax2 _ToNET(global::gp_Ax2* val, bool deleteOnFinalize)
+	{
+		return new global::Occt.gp_Ax2(val, deleteOnFinalize);
 	}
 
 	internal static unsafe global::Occt.gp_Ax22d _ToNET(global::gp_Ax22d* val)
@@ -523,14 +533,29 @@ internal partial class Module1
 		return new global::Occt.gp_Ax22d(val);
 	}
 
+	internal static unsafe global::Occt.gp_Ax22d _ToNET(global::gp_Ax22d* val, bool deleteOnFinalize)
+	{
+		return new global::Occt.gp_Ax22d(val, deleteOnFinalize);
+	}
+
 	internal static unsafe global::Occt.gp_Ax2d _ToNET(global::gp_Ax2d* val)
 	{
 		return new global::Occt.gp_Ax2d(val);
 	}
 
+	internal static unsafe global::Occt.gp_Ax2d _ToNET(global::gp_Ax2d* val, bool deleteOnFinalize)
+	{
+		return new global::Occt.gp_Ax2d(val, deleteOnFinalize);
+	}
+
 	internal static unsafe global::Occt.gp_Ax3 _ToNET(global::gp_Ax3* val)
 	{
 		return new global::Occt.gp_Ax3(val);
+	}
+
+	internal static unsafe global::Occt.gp_Ax3 _ToNET(global::gp_Ax3* val, bool deleteOnFinalize)
+	{
+		return new global::Occt.gp_Ax3(val, deleteOnFinalize);
 	}
 
 	internal static unsafe global::Occt.gp_Circ _ToNET(global::gp_Circ* val)
@@ -558,9 +583,19 @@ internal partial class Module1
 		return new global::Occt.gp_Dir(val);
 	}
 
+	internal static unsafe global::Occt.gp_Dir _ToNET(global::gp_Dir* val, bool deleteOnFinalize)
+	{
+		return new global::Occt.gp_Dir(val, deleteOnFinalize);
+	}
+
 	internal static unsafe global::Occt.gp_Dir2d _ToNET(global::gp_Dir2d* val)
 	{
 		return new global::Occt.gp_Dir2d(val);
+	}
+
+	internal static unsafe global::Occt.gp_Dir2d _ToNET(global::gp_Dir2d* val, bool deleteOnFinalize)
+	{
+		return new global::Occt.gp_Dir2d(val, deleteOnFinalize);
 	}
 
 	internal static unsafe global::Occt.gp_Elips _ToNET(global::gp_Elips* val)
@@ -576,6 +611,11 @@ internal partial class Module1
 	internal static unsafe global::Occt.gp_GTrsf _ToNET(global::gp_GTrsf* val)
 	{
 		return new global::Occt.gp_GTrsf(val);
+	}
+
+	internal static unsafe global::Occt.gp_GTrsf _ToNET(global::gp_GTrsf* val, bool deleteOnFinalize)
+	{
+		return new global::Occt.gp_GTrsf(val, deleteOnFinalize);
 	}
 
 	internal static unsafe global::Occt.gp_Hypr _ToNET(global::gp_Hypr* val)
@@ -598,9 +638,19 @@ internal partial class Module1
 		return new global::Occt.gp_Mat(val);
 	}
 
+	internal static unsafe global::Occt.gp_Mat _ToNET(global::gp_Mat* val, bool deleteOnFinalize)
+	{
+		return new global::Occt.gp_Mat(val, deleteOnFinalize);
+	}
+
 	internal static unsafe global::Occt.gp_Mat2d _ToNET(global::gp_Mat2d* val)
 	{
 		return new global::Occt.gp_Mat2d(val);
+	}
+
+	internal static unsafe global::Occt.gp_Mat2d _ToNET(global::gp_Mat2d* val, bool deleteOnFinalize)
+	{
+		return new global::Occt.gp_Mat2d(val, deleteOnFinalize);
 	}
 
 	internal static unsafe global::Occt.gp_Parab _ToNET(global::gp_Parab* val)
@@ -618,9 +668,19 @@ internal partial class Module1
 		return new global::Occt.gp_Pln(val);
 	}
 
+	internal static unsafe global::Occt.gp_Pln _ToNET(global::gp_Pln* val, bool deleteOnFinalize)
+	{
+		return new global::Occt.gp_Pln(val, deleteOnFinalize);
+	}
+
 	internal static unsafe global::Occt.gp_Pnt _ToNET(global::gp_Pnt* val)
 	{
 		return new global::Occt.gp_Pnt(val);
+	}
+
+	internal static unsafe global::Occt.gp_Pnt _ToNET(global::gp_Pnt* val, bool deleteOnFinalize)
+	{
+		return new global::Occt.gp_Pnt(val, deleteOnFinalize);
 	}
 
 	internal static unsafe global::Occt.gp_Pnt2d _ToNET(global::gp_Pnt2d* val)
@@ -643,9 +703,19 @@ internal partial class Module1
 		return new global::Occt.gp_Vec(val);
 	}
 
+	internal static unsafe global::Occt.gp_Vec _ToNET(global::gp_Vec* val, bool deleteOnFinalize)
+	{
+		return new global::Occt.gp_Vec(val, deleteOnFinalize);
+	}
+
 	internal static unsafe global::Occt.gp_Vec2d _ToNET(global::gp_Vec2d* val)
 	{
 		return new global::Occt.gp_Vec2d(val);
+	}
+
+	internal static unsafe global::Occt.gp_Vec2d _ToNET(global::gp_Vec2d* val, bool deleteOnFinalize)
+	{
+		return new global::Occt.gp_Vec2d(val, deleteOnFinalize);
 	}
 
 	internal static unsafe global::Occt.gp_XY _ToNET(global::gp_XY* val)
@@ -736,6 +806,11 @@ internal partial class Module1
 	internal static unsafe global::Occt.TopLoc_Location _ToNET(global::TopLoc_Location* val)
 	{
 		return new global::Occt.TopLoc_Location(val);
+	}
+
+	internal static unsafe global::Occt.TopLoc_Location _ToNET(global::TopLoc_Location* val, bool deleteOnFinalize)
+	{
+		return new global::Occt.TopLoc_Location(val, deleteOnFinalize);
 	}
 
 	internal static unsafe global::Occt.TopoDS_Shape _ToNET(global::TopoDS_Shape* val)

@@ -251,7 +251,7 @@ public partial class gp_Parab
 		{
 			get
 			{
-				global::Occt.gp_Ax1 result = Module1._ToNET((global::gp_Ax1*)this.NativeInstance);
+				global::Occt.gp_Ax1 result = Module1._ToNET((global::gp_Ax1*)this.NativeInstance, false);
 				global::System.GC.KeepAlive(this);
 				return result;
 			}
@@ -282,7 +282,7 @@ public partial class gp_Parab
 		{
 			get
 			{
-				global::Occt.gp_Pnt result = Module1._ToNET((global::gp_Pnt *)this.NativeInstance);
+				global::Occt.gp_Pnt result = Module1._ToNET((global::gp_Pnt *)this.NativeInstance, false);
 				global::System.GC.KeepAlive(this);
 				return result;
 			}
@@ -301,7 +301,7 @@ public partial class gp_Parab
 		{
 			get
 			{
-				global::Occt.gp_Ax2 result = Module1._ToNET((global::gp_Ax2 *)this.NativeInstance);
+				global::Occt.gp_Ax2 result = Module1._ToNET((global::gp_Ax2 *)this.NativeInstance, false);
 				global::System.GC.KeepAlive(this);
 				return result;
 			}

@@ -255,7 +255,7 @@ namespace Occt
 		}
 		public unsafe global::Occt.gp_XYZ Coord()
 		{
-			global::Occt.gp_XYZ result = Module1._ToNET((global::gp_XYZ *)this.NativeInstance);
+			global::Occt.gp_XYZ result = Module1._ToNET((global::gp_XYZ *)this.NativeInstance, false);
 			global::System.GC.KeepAlive(this);
 			return result;
 		}
@@ -311,7 +311,7 @@ namespace Occt
 		{
 			get
 			{
-				global::Occt.gp_XYZ result = Module1._ToNET((global::gp_XYZ *)this.NativeInstance);
+				global::Occt.gp_XYZ result = Module1._ToNET((global::gp_XYZ *)this.NativeInstance, false);
 				global::System.GC.KeepAlive(this);
 				return result;
 			}

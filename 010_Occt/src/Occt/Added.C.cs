@@ -19,7 +19,7 @@ internal partial class Module1
 		var list = new System.Collections.Generic.List<global::Occt.Graphic3d_Vec3>();
 		for (byte* item = (byte*)*(int*)val; item < (byte*)*((int*)val + 1); item += 12)
 		{
-			list.Add(new global::Occt.Graphic3d_Vec3((global::Graphic3d_Vec3*)item));
+			list.Add(new global::Occt.Graphic3d_Vec3((global::FloatVec3Native*)item, false));
 		}
 		return list;
 	}
@@ -29,7 +29,7 @@ internal partial class Module1
 		var list = new System.Collections.Generic.List<global::Occt.Graphic3d_Vec2>();
 		for (byte* item = (byte*)*(int*)val; item < (byte*)*((int*)val + 1); item += 8)
 		{
-			list.Add(new global::Occt.Graphic3d_Vec2((global::NativeVec2*)item));
+			list.Add(new global::Occt.Graphic3d_Vec2((global::NativeVec2*)item, false));
 		}
 		return list;
 	}
@@ -39,7 +39,7 @@ internal partial class Module1
 		var list = new System.Collections.Generic.List<global::Occt.Poly_Triangle>();
 		for (byte* item = (byte*)*(int*)val; item < (byte*)*((int*)val + 1); item += 12)
 		{
-			list.Add(new global::Occt.Poly_Triangle((global::Poly_Triangle*)item));
+			list.Add(new global::Occt.Poly_Triangle((global::Poly_Triangle*)item, false));
 		}
 		return list;
 	}

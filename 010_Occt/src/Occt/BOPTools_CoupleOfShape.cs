@@ -75,7 +75,7 @@ namespace Occt
             get
             {
                 // The first shape sits at the start of the native pair.
-                TopoDS_Shape __ret = Module1._ToNET((global::TopoDS_Shape*)NativeInstance);
+                TopoDS_Shape __ret = Module1._ToNET((global::TopoDS_Shape*)NativeInstance, false);
 
                 // Keeps this wrapper alive until the native read ends, so finalization cannot free
                 // the pair while it is being read.
@@ -93,7 +93,7 @@ namespace Occt
             {
                 // The second shape sits 12 bytes in, which assumes a 32-bit layout where each
                 // shape takes 12 bytes.
-                TopoDS_Shape __ret = Module1._ToNET((global::TopoDS_Shape*)((IntPtr)NativeInstance + 12));
+                TopoDS_Shape __ret = Module1._ToNET((global::TopoDS_Shape*)((IntPtr)NativeInstance + 12), false);
 
                 GC.KeepAlive(this);
                 return __ret;

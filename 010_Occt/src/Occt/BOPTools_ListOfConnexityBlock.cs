@@ -170,7 +170,7 @@ public sealed partial class BOPTools_ListOfConnexityBlock : NCollection_BaseList
       get {
         // The element is read at a fixed offset of 4 from the node that the iterator points to.
         // This needs a live iterator, so call it only after a successful MoveNext.
-        BOPTools_ConnexityBlock itk_result = new BOPTools_ConnexityBlock((global::BOPTools_ConnexityBlock*)(*(int*)_iterator + 4));
+        BOPTools_ConnexityBlock itk_result = new BOPTools_ConnexityBlock((global::BOPTools_ConnexityBlock*)(*(int*)_iterator + 4), false);
         GC.KeepAlive(this);
         return itk_result;
       }
@@ -178,7 +178,7 @@ public sealed partial class BOPTools_ListOfConnexityBlock : NCollection_BaseList
 
     unsafe object System.Collections.IEnumerator.Current {
       get {
-        BOPTools_ConnexityBlock itk_result = new BOPTools_ConnexityBlock((global::BOPTools_ConnexityBlock*)(*(int*)_iterator + 4));
+        BOPTools_ConnexityBlock itk_result = new BOPTools_ConnexityBlock((global::BOPTools_ConnexityBlock*)(*(int*)_iterator + 4), false);
         GC.KeepAlive(this);
         return itk_result;
       }

@@ -219,7 +219,7 @@ namespace Occt
                 {
                     // The first word of the iterator points to the current node, and the item sits
                     // 4 bytes past the node's next pointer.
-                    BOPTools_CoupleOfShape __ret = new global::Occt.BOPTools_CoupleOfShape((global::BOPTools_CoupleOfShape*)((*(int*)_iterator) + 4));
+                    BOPTools_CoupleOfShape __ret = new global::Occt.BOPTools_CoupleOfShape((global::BOPTools_CoupleOfShape*)((*(int*)_iterator) + 4), false);
 
                     GC.KeepAlive(this);
                     return __ret;
@@ -230,7 +230,7 @@ namespace Occt
             {
                 get
                 {
-                    BOPTools_CoupleOfShape __ret = new global::Occt.BOPTools_CoupleOfShape((global::BOPTools_CoupleOfShape*)((*(int*)_iterator) + 4));
+                    BOPTools_CoupleOfShape __ret = new global::Occt.BOPTools_CoupleOfShape((global::BOPTools_CoupleOfShape*)((*(int*)_iterator) + 4), false);
 
                     GC.KeepAlive(this);
                     return __ret;

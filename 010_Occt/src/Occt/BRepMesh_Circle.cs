@@ -43,7 +43,7 @@ namespace Occt
         public unsafe gp_XY Location
         {
             // Reads the location straight from the start of the native object.
-            get { var ret_val = Module1._ToNET((global::gp_XY*)NativeInstance); GC.KeepAlive(this); return ret_val; }
+            get { var ret_val = Module1._ToNET((global::gp_XY*)NativeInstance, false); GC.KeepAlive(this); return ret_val; }
         }
 
         /// <summary>

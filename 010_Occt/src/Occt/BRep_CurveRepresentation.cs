@@ -85,7 +85,7 @@ namespace Occt
             {
                 // The location is read at a fixed 8-byte offset inside the native object, so this
                 // depends on that layout staying the same.
-                TopLoc_Location ret = Module1._ToNET((global::TopLoc_Location*)(((byte*)this.Transient) + 8));
+                TopLoc_Location ret = Module1._ToNET((global::TopLoc_Location*)(((byte*)this.Transient) + 8), false);
                 GC.KeepAlive(this);
                 return ret;
             }

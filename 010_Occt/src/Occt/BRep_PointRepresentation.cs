@@ -67,7 +67,7 @@ namespace Occt
             {
                 // The location field is taken to sit 8 bytes into the native object. If the native
                 // layout changes, this offset must change with it.
-                var ret = global::Module1._ToNET((global::TopLoc_Location *)((byte *)Transient + 8));
+                var ret = global::Module1._ToNET((global::TopLoc_Location *)((byte *)Transient + 8), false);
                 // Keeps this wrapper reachable until the raw pointer read is done, so finalization
                 // cannot release the native object midway.
                 GC.KeepAlive(this);

@@ -69,7 +69,7 @@ namespace Occt
 
         public TopLoc_Location Location
         {
-                get {var ret = Module1._ToNET((global::TopLoc_Location *) ((byte *) Transient + 60)); GC.KeepAlive(this); return ret;}
+                get {var ret = Module1._ToNET((global::TopLoc_Location *) ((byte *) Transient + 60), false); GC.KeepAlive(this); return ret;}
         // Converts the managed location and assigns it into the native location list at offset 60,
         // so it replaces the face's current placement.
         set {var thisptr = this.Transient; var _value_ = Module1._ToCPP(value);Module1.bqid((global::TopLoc_SListOfItemLocation *) ((byte *) thisptr + 60), (global::TopLoc_SListOfItemLocation *) _value_); GC.KeepAlive(this);}

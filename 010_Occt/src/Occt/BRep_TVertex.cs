@@ -72,7 +72,7 @@ namespace Occt
 		{
 			get
 			{
-				var ret_val = NativeMethods._ToNET(((global::gp_Pnt*)((byte*)Transient + 32)));
+				var ret_val = NativeMethods._ToNET(((global::gp_Pnt*)((byte*)Transient + 32)), false);
 				GC.KeepAlive(this);
 				return ret_val;
 			}

@@ -99,7 +99,7 @@ public Bnd_Box First
 get
 {
 // Offset 12 holds the element buffer, and First converts the element it points to.
-var Bnd_Box_t = global::Module1._ToNET((global::Bnd_Box*)(*(Int32*)((Byte*)this.NativeInstance + 12)));
+var Bnd_Box_t = global::Module1._ToNET((global::Bnd_Box*)(*(Int32*)((Byte*)this.NativeInstance + 12)), false);
 GC.KeepAlive(this);
 return Bnd_Box_t;
 }
@@ -111,7 +111,7 @@ get
 var Bnd_Array1OfBox_1 = this.NativeInstance;
 // Elements are 64 bytes apart, so the last one starts at buffer plus count times 64 minus 64; with
 // 3 elements that is buffer plus 128. On an empty array this points before the buffer.
-var Bnd_Box_t = global::Module1._ToNET((global::Bnd_Box*)(*(Int32*)((Byte*)Bnd_Array1OfBox_1 + 12) + *(Int32*)((Byte*)Bnd_Array1OfBox_1 + 8) * 64 - 64));
+var Bnd_Box_t = global::Module1._ToNET((global::Bnd_Box*)(*(Int32*)((Byte*)Bnd_Array1OfBox_1 + 12) + *(Int32*)((Byte*)Bnd_Array1OfBox_1 + 8) * 64 - 64), false);
 GC.KeepAlive(this);
 return Bnd_Box_t;
 }

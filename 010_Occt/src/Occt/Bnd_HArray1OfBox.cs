@@ -47,7 +47,7 @@ public Bnd_Array1OfBox Array1
 get
 {
 // The view shares the handle's native storage, so it is only valid while this handle is alive.
-var Bnd_Array1OfBox_t = new Bnd_Array1OfBox((NativeHandle*) this.Transient);
+var Bnd_Array1OfBox_t = new Bnd_Array1OfBox((NativeHandle*) this.Transient, false);
 GC.KeepAlive(this);
 return Bnd_Array1OfBox_t;
 }
@@ -117,7 +117,7 @@ public virtual Bnd_Box First
 {
 get
 {
-var Bnd_Box_t = global::Module1._ToNET((global::Bnd_Box*)(*(Int32*)((Byte*)this.Transient + 12)));
+var Bnd_Box_t = global::Module1._ToNET((global::Bnd_Box*)(*(Int32*)((Byte*)this.Transient + 12)), false);
 GC.KeepAlive(this);
 return Bnd_Box_t;
 }
@@ -128,7 +128,7 @@ get
 {
 var Bnd_Array1OfBox_1 = this.Transient;
 // Same 64-byte element stride as the plain array; the result is invalid when the count is zero.
-var Bnd_Box_t = global::Module1._ToNET((global::Bnd_Box*)(*(Int32*)((Byte*)Bnd_Array1OfBox_1 + 12) + *(Int32*)((Byte*)Bnd_Array1OfBox_1 + 8) * 64 - 64));
+var Bnd_Box_t = global::Module1._ToNET((global::Bnd_Box*)(*(Int32*)((Byte*)Bnd_Array1OfBox_1 + 12) + *(Int32*)((Byte*)Bnd_Array1OfBox_1 + 8) * 64 - 64), false);
 GC.KeepAlive(this);
 return Bnd_Box_t;
 }

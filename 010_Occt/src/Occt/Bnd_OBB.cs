@@ -59,7 +59,7 @@ public gp_XYZ Center
 get
 {
 // The center is stored at offset 0 as three doubles.
-var gp_XYZ_t = global::Module1._ToNET((global::gp_XYZ*)this.NativeInstance);
+var gp_XYZ_t = global::Module1._ToNET((global::gp_XYZ*)this.NativeInstance, false);
 GC.KeepAlive(this);
 return gp_XYZ_t;
 }
@@ -70,7 +70,7 @@ get
 {
 // The axes are stored one after another, 24 bytes (three doubles) apart: X at 24, Y at 48, Z at
 // 72.
-var gp_XYZ_t = global::Module1._ToNET((global::gp_XYZ*)((Byte*)this.NativeInstance + 24));
+var gp_XYZ_t = global::Module1._ToNET((global::gp_XYZ*)((Byte*)this.NativeInstance + 24), false);
 GC.KeepAlive(this);
 return gp_XYZ_t;
 }
@@ -79,7 +79,7 @@ public gp_XYZ YDirection
 {
 get
 {
-var gp_XYZ_t = global::Module1._ToNET((global::gp_XYZ*)((Byte*)this.NativeInstance + 48));
+var gp_XYZ_t = global::Module1._ToNET((global::gp_XYZ*)((Byte*)this.NativeInstance + 48), false);
 GC.KeepAlive(this);
 return gp_XYZ_t;
 }
@@ -88,7 +88,7 @@ public gp_XYZ ZDirection
 {
 get
 {
-var gp_XYZ_t = global::Module1._ToNET((global::gp_XYZ*)((Byte*)this.NativeInstance + 72));
+var gp_XYZ_t = global::Module1._ToNET((global::gp_XYZ*)((Byte*)this.NativeInstance + 72), false);
 GC.KeepAlive(this);
 return gp_XYZ_t;
 }

@@ -96,7 +96,7 @@ namespace Occt
             get
             {
                 // The centre is the first field, so the object pointer itself is read as a gp_XYZ.
-                var __ret__ = Module1._ToNET((global::gp_XYZ*)NativeInstance);
+                var __ret__ = Module1._ToNET((global::gp_XYZ*)NativeInstance, false);
                 GC.KeepAlive(this);
                 return __ret__;
             }

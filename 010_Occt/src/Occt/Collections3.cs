@@ -117,7 +117,7 @@ namespace Occt {
                 {
                         // Offset 12 holds the element data pointer. The returned wrapper points
                         // into that buffer rather than holding a copy.
-                        var __ret = new Occt.ChFiDS_CircSection(*(global::ChFiDS_CircSection**)((byte*) this.NativeInstance + 12));
+                        var __ret = new Occt.ChFiDS_CircSection(*(global::ChFiDS_CircSection**)((byte*) this.NativeInstance + 12), false);
                         GC.KeepAlive(this);
                         return __ret;
                 }
@@ -241,7 +241,7 @@ namespace Occt {
             {
                 // Reinterprets the Transient pointer as an array handle. The wrapper shares the
                 // same memory and does not take a separate copy.
-                var __ret = new Occt.ChFiDS_SecArray1(((NativeArray1Handle*) this.Transient));
+                var __ret = new Occt.ChFiDS_SecArray1(((NativeArray1Handle*) this.Transient), false);
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -317,7 +317,7 @@ namespace Occt {
         {
             get
             {
-                var __ret = new Occt.ChFiDS_CircSection(*(global::ChFiDS_CircSection**)((byte*) this.Transient + 12));
+                var __ret = new Occt.ChFiDS_CircSection(*(global::ChFiDS_CircSection**)((byte*) this.Transient + 12), false);
                 GC.KeepAlive(this);
                 return __ret;
             }

@@ -61,7 +61,7 @@ namespace Occt
             {
                 // The hatcher pointer itself is wrapped as the intersector, so the returned
                 // wrapper aliases memory owned by this hatcher and must not outlive it.
-                Geom2dHatch_Intersector __retval = new Geom2dHatch_Intersector((global::Geom2dHatch_Intersector*)(NativeInstance));
+                Geom2dHatch_Intersector __retval = new Geom2dHatch_Intersector((global::Geom2dHatch_Intersector*)(NativeInstance), false);
                 // Keeps this wrapper reachable until the native read has finished, so a finalizer
                 // cannot free the hatcher mid-call.
                 GC.KeepAlive(this);

@@ -1145,7 +1145,7 @@ namespace Occt
             {
                 // The polygon pointer is read as a Bnd_Box, so the box must stay the first member
                 // of the native layout for this to return the bounding box.
-                Bnd_Box _result_ = ( Module1._ToNET( (global::Bnd_Box*) this.NativeInstance));
+                Bnd_Box _result_ = ( Module1._ToNET( (global::Bnd_Box*) this.NativeInstance, false));
                 GC.KeepAlive( this );
                 return _result_;
             }

@@ -113,7 +113,7 @@ public class Graphic3d_ClipPlane : Standard_Transient {
 	}
 	
 	}	public unsafe global::Occt.gp_Pln Plane { get {
-		var __ret = Module1._ToNET((global::gp_Pln*)((IntPtr)base.Transient + 32));
+		var __ret = Module1._ToNET((global::gp_Pln*)((IntPtr)base.Transient + 32), false);
 
 		GC.KeepAlive(this);
 		return __ret;
@@ -160,7 +160,7 @@ public class Graphic3d_ClipPlane : Standard_Transient {
 	}	public unsafe global::Occt.Graphic3d_MaterialAspect CappingMaterial { get {
 		// This reads word 2 of the object as a 32-bit pointer and adds 28 to it. That pointer
 		// arithmetic only holds in a 32-bit process.
-		var __ret = new global::Occt.Graphic3d_MaterialAspect(((global::Graphic3d_MaterialAspect*)(((uint*)base.Transient)[2] + 28)));
+		var __ret = new global::Occt.Graphic3d_MaterialAspect(((global::Graphic3d_MaterialAspect*)(((uint*)base.Transient)[2] + 28)), false);
 		
 		GC.KeepAlive(this);
 		return __ret;

@@ -47,7 +47,7 @@ namespace Occt {
             get {
                 // The shape is stored inline at byte offset 8. The field offsets used below (8,
                 // 20, 24, 88, 108, 112) follow the native layout and must change together with it.
-                TopoDS_Shape __ret = (TopoDS_Shape) Module1._ToNET((global::TopoDS_Shape*) (((byte*) NativeInstance) + 8));
+                TopoDS_Shape __ret = (TopoDS_Shape) Module1._ToNET((global::TopoDS_Shape*) (((byte*) NativeInstance) + 8), false);
                 System.GC.KeepAlive(this);
                 return __ret;
             }            set {
@@ -73,13 +73,13 @@ namespace Occt {
         }
         public unsafe Bnd_Box Box {
             get {
-                Bnd_Box __ret = (Bnd_Box) Module1._ToNET((global::Bnd_Box*) (((byte*) NativeInstance) + 24));
+                Bnd_Box __ret = (Bnd_Box) Module1._ToNET((global::Bnd_Box*) (((byte*) NativeInstance) + 24), false);
                 System.GC.KeepAlive(this);
                 return __ret;
             }        }
         public unsafe Bnd_Box ChangeBox {
             get {
-                // Unlike Box, this passes false to _ToNET, so the returned wrapper does not own
+                // Like Box, this passes false to _ToNET, so the returned wrapper does not own
                 // the inline box. It stays valid only while this shape info lives.
                 Bnd_Box __ret = (Bnd_Box) Module1._ToNET((global::Bnd_Box*) (((byte*) NativeInstance) + 24), false);
                 System.GC.KeepAlive(this);

@@ -135,9 +135,9 @@ namespace Occt {
         {
             get
             {
-                // The element block address is stored at offset 12. The wrapper returned here owns
-                // that address and would free it on dispose.
-                Plate_PinpointConstraint ret = new Plate_PinpointConstraint(*(global::Plate_PinpointConstraint**)((byte*)NativeInstance+12));
+                // The element block address is stored at offset 12. The wrapper returned here does
+                // not own that address.
+                Plate_PinpointConstraint ret = new Plate_PinpointConstraint(*(global::Plate_PinpointConstraint**)((byte*)NativeInstance+12), false);
                 GC.KeepAlive(this);
                 return ret;
             }
@@ -151,7 +151,7 @@ namespace Occt {
                 // Elements are 48 bytes each, and the last one starts at base + Length*48 - 48.
                 // For example, base 1000 and length 3 give 1096. With length 0 this points before
                 // the block.
-                Plate_PinpointConstraint ret = new Plate_PinpointConstraint((global::Plate_PinpointConstraint*)(*(byte**)((byte*)__nativeThis+12)+*(int*)((byte*)__nativeThis+8)*48-48));
+                Plate_PinpointConstraint ret = new Plate_PinpointConstraint((global::Plate_PinpointConstraint*)(*(byte**)((byte*)__nativeThis+12)+*(int*)((byte*)__nativeThis+8)*48-48), false);
                 GC.KeepAlive(this);
                 return ret;
             }

@@ -86,9 +86,9 @@ namespace Occt {
                 {
                     arrayAddress = 0;
                 }
-                // The array wrapper is built with the owning constructor although the array
-                // belongs to this constraint. It is valid only while this constraint lives.
-                Plate_Array1OfPinpointConstraint ret = new Plate_Array1OfPinpointConstraint((global::NativePinpointArray*)arrayAddress);
+                // The array belongs to this constraint, so the wrapper does not own it. It is valid
+                // only while this constraint lives.
+                Plate_Array1OfPinpointConstraint ret = new Plate_Array1OfPinpointConstraint((global::NativePinpointArray*)arrayAddress, false);
                 GC.KeepAlive(this);
                 return ret;
             }

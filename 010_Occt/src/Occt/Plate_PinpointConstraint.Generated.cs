@@ -76,7 +76,7 @@ namespace Occt {
             {
                 // The 2D point is read at byte offset 24 of the native object and converted to a
                 // managed gp_XY.
-                gp_XY ret = Module1._ToNET(((global::gp_XY*)((byte*)NativeInstance+24)));
+                gp_XY ret = Module1._ToNET(((global::gp_XY*)((byte*)NativeInstance+24)), false);
                 GC.KeepAlive(this);
                 return ret;
             }
@@ -117,7 +117,7 @@ namespace Occt {
             get
             {
                 // The required value is stored at offset 0, the start of the native object.
-                gp_XYZ ret = Module1._ToNET(((global::gp_XYZ*)(NativeInstance)));
+                gp_XYZ ret = Module1._ToNET(((global::gp_XYZ*)(NativeInstance)), false);
                 GC.KeepAlive(this);
                 return ret;
             }

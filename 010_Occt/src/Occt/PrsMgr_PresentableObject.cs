@@ -473,7 +473,7 @@ namespace Occt
                 gp_GTrsf __result0;
                 // Offset 96 holds the inverse; it is read, never recomputed here, so it reflects
                 // whatever the native side last stored.
-                __result0 = Module1._ToNET((global::gp_GTrsf*)((byte*)Transient + 96));
+                __result0 = Module1._ToNET((global::gp_GTrsf*)((byte*)Transient + 96), false);
                 GC.KeepAlive(this);				
                 return __result0;
             }

@@ -150,7 +150,7 @@ namespace Occt
             get
             {
 
-                var __ret = Module1._ToNET((global::gp_Pnt2d*)*(int*)((byte*)NativeInstance + 12));
+                var __ret = Module1._ToNET((global::gp_Pnt2d*)*(int*)((byte*)NativeInstance + 12), false);
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -162,7 +162,7 @@ namespace Occt
             {
                 var __this = NativeInstance;
 
-                var __ret = Module1._ToNET((global::gp_Pnt2d*)(*(int*)((byte*)__this + 12) + *(int*)((byte*)__this + 8) * 16 - 16));
+                var __ret = Module1._ToNET((global::gp_Pnt2d*)(*(int*)((byte*)__this + 12) + *(int*)((byte*)__this + 8) * 16 - 16), false);
                 GC.KeepAlive(this);
                 return __ret;
             }

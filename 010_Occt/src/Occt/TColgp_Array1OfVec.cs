@@ -114,7 +114,7 @@ namespace Occt
             {
                 // The element buffer address is read as a 32-bit int at offset 12, so this layout
                 // assumes a 32-bit process.
-                var __ret = Module1._ToNET((global::gp_Vec*)*(int*)((byte*)NativeInstance + 12));
+                var __ret = Module1._ToNET((global::gp_Vec*)*(int*)((byte*)NativeInstance + 12), false);
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -126,7 +126,7 @@ namespace Occt
             {
                 // Each gp_Vec takes 24 bytes (three doubles), so the last element is at start +
                 // count*24 - 24. For count 3 that is start + 48.
-                var __ret = Module1._ToNET((global::gp_Vec*)(*(int*)((byte*)NativeInstance + 12) + *(int*)((byte*)NativeInstance + 8) * 24 - 24));
+                var __ret = Module1._ToNET((global::gp_Vec*)(*(int*)((byte*)NativeInstance + 12) + *(int*)((byte*)NativeInstance + 8) * 24 - 24), false);
                 GC.KeepAlive(this);
                 return __ret;
             }

@@ -130,7 +130,7 @@ namespace Occt
     get
     { 
       // The data pointer at offset 12 points to the first element.
-      var _NativeResult = Module1._ToNET(*(global::gp_Vec2d**)((byte*)NativeInstance + 12));
+      var _NativeResult = Module1._ToNET(*(global::gp_Vec2d**)((byte*)NativeInstance + 12), false);
       GC.KeepAlive(this);
       return _NativeResult; 
     } 
@@ -145,7 +145,7 @@ namespace Occt
     { 
       // Each element takes 16 bytes, so the last one lies at data + Size*16 - 16; with Size 3 that
       // is data + 32. On an empty array this address falls before the data.
-      var _NativeResult = Module1._ToNET((global::gp_Vec2d*)(*(byte**)((byte*)NativeInstance + 12) + *(int*)((byte*)NativeInstance + 8) * 16 - 16));
+      var _NativeResult = Module1._ToNET((global::gp_Vec2d*)(*(byte**)((byte*)NativeInstance + 12) + *(int*)((byte*)NativeInstance + 8) * 16 - 16), false);
       GC.KeepAlive(this);
       return _NativeResult; 
     } 

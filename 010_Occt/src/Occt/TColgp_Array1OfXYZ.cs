@@ -132,7 +132,7 @@ namespace Occt
             {
                 // Offset 12 holds the data pointer, read as an int; First converts the element it
                 // points to.
-                gp_XYZ point = Module1._ToNET((global::gp_XYZ*)(*((int*)(((long) this.NativeInstance) + 12))));
+                gp_XYZ point = Module1._ToNET((global::gp_XYZ*)(*((int*)(((long) this.NativeInstance) + 12))), false);
                 GC.KeepAlive(this);
                 return point;
             }
@@ -145,7 +145,7 @@ namespace Occt
                 XyzArray1Native* nativeInstance = this.NativeInstance;
                 // Each gp_XYZ takes 0x18 bytes, three doubles. With 4 elements, Last is at data +
                 // 4*24 - 24 = data + 72. An empty array gives an address before the data.
-                gp_XYZ point = Module1._ToNET(((global::gp_XYZ*)((*((int*)(((long) nativeInstance) + 12)) + (*((int*)(((long) nativeInstance) + 8)) * 0x18)) - 0x18)));
+                gp_XYZ point = Module1._ToNET(((global::gp_XYZ*)((*((int*)(((long) nativeInstance) + 12)) + (*((int*)(((long) nativeInstance) + 8)) * 0x18)) - 0x18)), false);
                 GC.KeepAlive(this);
                 return point;
             }

@@ -49,7 +49,7 @@ namespace Occt
             get {
                 // The Array1 view is built on the same native pointer, so it sees the same storage
                 // rather than a copy.
-                TColgp_Array1OfPnt returnVal = new TColgp_Array1OfPnt((NativeArrayElement*)Transient);
+                TColgp_Array1OfPnt returnVal = new TColgp_Array1OfPnt((NativeArrayElement*)Transient, false);
                 System.GC.KeepAlive(this);
                 return returnVal;
             }
@@ -108,7 +108,7 @@ namespace Occt
         public virtual unsafe gp_Pnt First {
             get {
                 // The data pointer is at offset 12, and First is the element it points to.
-                gp_Pnt returnVal = Module1._ToNET(*(global::gp_Pnt**) ((IntPtr)(Transient) + 12));
+                gp_Pnt returnVal = Module1._ToNET(*(global::gp_Pnt**) ((IntPtr)(Transient) + 12), false);
                 System.GC.KeepAlive(this);
                 return returnVal;
             }
@@ -118,7 +118,7 @@ namespace Occt
                 NativeArrayElement* temp = (NativeArrayElement*)Transient;
                 // Each point takes 24 bytes (three doubles), so Last is at data + (Length - 1) *
                 // 24; for example Length 4 gives an offset of 72. An empty array gives data - 24.
-                gp_Pnt returnVal = Module1._ToNET((global::gp_Pnt*) ((IntPtr)(*(global::gp_Pnt**) ((IntPtr)(temp) + 12)) + *(int*) ((IntPtr)(temp) + 8) * 24 - 24));
+                gp_Pnt returnVal = Module1._ToNET((global::gp_Pnt*) ((IntPtr)(*(global::gp_Pnt**) ((IntPtr)(temp) + 12)) + *(int*) ((IntPtr)(temp) + 8) * 24 - 24), false);
                 System.GC.KeepAlive(this);
                 return returnVal;
             }

@@ -86,7 +86,7 @@ namespace Occt
 		{
 			get
 			{
-				var retVal = new TColgp_Array1OfPnt2d((NativeArray1Header*)Transient);
+				var retVal = new TColgp_Array1OfPnt2d((NativeArray1Header*)Transient, false);
 				GC.KeepAlive(this);
 				return retVal;
 			}
@@ -186,7 +186,7 @@ namespace Occt
 			{
 				// First reads the data pointer at offset 12 with no length check, so on an empty
 				// array it is not a valid element.
-				var retVal = Module1._ToNET(*(global::gp_Pnt2d**)((IntPtr)Transient + 12));
+				var retVal = Module1._ToNET(*(global::gp_Pnt2d**)((IntPtr)Transient + 12), false);
 				GC.KeepAlive(this);
 				return retVal;
 			}
@@ -203,7 +203,7 @@ namespace Occt
 				var data = *(byte**)((IntPtr)header + 12);
 				// Each point takes 16 bytes, so the last element is at data + Length*16 - 16; with
 				// Length 3 that is offset 32.
-				var retVal = Module1._ToNET((global::gp_Pnt2d*)(data + *(int*)((IntPtr)header + 8) * 16 - 16));
+				var retVal = Module1._ToNET((global::gp_Pnt2d*)(data + *(int*)((IntPtr)header + 8) * 16 - 16), false);
 				GC.KeepAlive(this);
 				return retVal;
 			}

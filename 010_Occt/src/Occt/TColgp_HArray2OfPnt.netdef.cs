@@ -62,7 +62,7 @@ namespace Occt
 			get
 			{
 				// The view shares native storage with this handle.
-				var result = new TColgp_Array2OfPnt((NativeArray2Data2*)Transient);
+				var result = new TColgp_Array2OfPnt((NativeArray2Data2*)Transient, false);
 
 				GC.KeepAlive(this);
 				return result;

@@ -284,7 +284,7 @@ namespace Occt
                     // Follows the iterator's node pointer and reads the point 8 bytes into that
                     // node; this needs a live iterator, and a null _iterator gets dereferenced
                     // here.
-                    gp_Pnt tmpResult = Module1._ToNET(((global::gp_Pnt*)(*((int*)(_iterator)) + 8)));
+                    gp_Pnt tmpResult = Module1._ToNET(((global::gp_Pnt*)(*((int*)(_iterator)) + 8)), false);
                     global::System.GC.KeepAlive(this);
                     return ((gp_Pnt)(tmpResult));
                 }
@@ -294,7 +294,7 @@ namespace Occt
             {
                 get
                 {
-                    gp_Pnt tmpResult = Module1._ToNET(((global::gp_Pnt*)(*((int*)(_iterator)) + 8)));
+                    gp_Pnt tmpResult = Module1._ToNET(((global::gp_Pnt*)(*((int*)(_iterator)) + 8)), false);
                     global::System.GC.KeepAlive(this);
                     return ((gp_Pnt)(tmpResult));
                 }

@@ -226,7 +226,7 @@ namespace Occt
                 {
                     // The point is stored 8 bytes into the current sequence node. Reading Current
                     // before the iterator is created dereferences a null pointer.
-                    gp_Pnt2d __ret = Occt.Module1._ToNET((global::gp_Pnt2d*)((byte*)_iterator->item + 8));
+                    gp_Pnt2d __ret = Occt.Module1._ToNET((global::gp_Pnt2d*)((byte*)_iterator->item + 8), false);
                     GC.KeepAlive(this);
                     return __ret;
                 }
@@ -236,7 +236,7 @@ namespace Occt
             {
                 get
                 {
-                    gp_Pnt2d __ret = Occt.Module1._ToNET((global::gp_Pnt2d*)((byte*)_iterator->item + 8));
+                    gp_Pnt2d __ret = Occt.Module1._ToNET((global::gp_Pnt2d*)((byte*)_iterator->item + 8), false);
                     GC.KeepAlive(this);
                     return __ret;
                 }

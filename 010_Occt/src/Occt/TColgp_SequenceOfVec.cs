@@ -232,7 +232,7 @@ namespace Occt
                 {
                     // Reads the element at offset 8 inside the node the iterator points to; this
                     // needs a non-null iterator.
-                    gp_Vec __ResultVar__ = Module1._ToNET((global::gp_Vec*)(*(byte**)_iterator + 8));
+                    gp_Vec __ResultVar__ = Module1._ToNET((global::gp_Vec*)(*(byte**)_iterator + 8), false);
                     GC.KeepAlive(this);
                     return __ResultVar__;
                 }
@@ -242,7 +242,7 @@ namespace Occt
             {
                 get
                 {
-                    gp_Vec __ResultVar__ = Module1._ToNET((global::gp_Vec*)(*(byte**)_iterator + 8));
+                    gp_Vec __ResultVar__ = Module1._ToNET((global::gp_Vec*)(*(byte**)_iterator + 8), false);
                     GC.KeepAlive(this);
                     return __ResultVar__;
                 }

@@ -41,8 +41,8 @@ namespace Occt
             /// Reads the element stored 8 bytes into the node the iterator points at; _iterator
             /// must be non-null here or this dereferences null.
             /// </summary>
-            public virtual gp_XY Current { get { var __ret = Module1._ToNET((global::gp_XY*)(*(byte**)_iterator + 8)); GC.KeepAlive(this); return __ret; } }
-            unsafe object System.Collections.IEnumerator.Current { get { var __ret = Module1._ToNET((global::gp_XY*)(*(byte**)_iterator + 8)); GC.KeepAlive(this); return __ret; } }
+            public virtual gp_XY Current { get { var __ret = Module1._ToNET((global::gp_XY*)(*(byte**)_iterator + 8), false); GC.KeepAlive(this); return __ret; } }
+            unsafe object System.Collections.IEnumerator.Current { get { var __ret = Module1._ToNET((global::gp_XY*)(*(byte**)_iterator + 8), false); GC.KeepAlive(this); return __ret; } }
             
             /// <summary>
             /// Releases the iterator without clearing the field, so calling it twice would delete

@@ -40,8 +40,8 @@ namespace Occt
             /// The element sits 8 bytes into the iterator's current node; calling this with a null
             /// iterator dereferences null.
             /// </summary>
-            public virtual gp_XYZ Current { get { var __ret = Module1._ToNET((global::gp_XYZ*)(*(byte**)_iterator + 8)); GC.KeepAlive(this); return __ret; } }
-            unsafe object System.Collections.IEnumerator.Current { get { var __ret = Module1._ToNET((global::gp_XYZ*)(*(byte**)_iterator + 8)); GC.KeepAlive(this); return __ret; } }
+            public virtual gp_XYZ Current { get { var __ret = Module1._ToNET((global::gp_XYZ*)(*(byte**)_iterator + 8), false); GC.KeepAlive(this); return __ret; } }
+            unsafe object System.Collections.IEnumerator.Current { get { var __ret = Module1._ToNET((global::gp_XYZ*)(*(byte**)_iterator + 8), false); GC.KeepAlive(this); return __ret; } }
             
             /// <summary>
             /// Leaves _iterator set after delete, so this must run at most once per iterator.

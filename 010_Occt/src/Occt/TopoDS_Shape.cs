@@ -113,7 +113,7 @@ namespace Occt
 			get
 			{
 			// The location is stored at byte offset 4 of the native shape.
-			TopLoc_Location __ret = Module1._ToNET((global::TopLoc_Location*)((byte*)NativeInstance + 4));
+			TopLoc_Location __ret = Module1._ToNET((global::TopLoc_Location*)((byte*)NativeInstance + 4), false);
 			GC.KeepAlive(this);
 			return __ret;
 			}

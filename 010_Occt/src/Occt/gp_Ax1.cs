@@ -70,7 +70,7 @@ namespace Occt
 				// Direction is three doubles at byte offset 24, right after the three-double
 				// location.
 				global::gp_Dir *ptr = (global::gp_Dir *)((byte *)NativeInstance + 24);
-				gp_Dir result = Module1._ToNET(ptr);
+				gp_Dir result = Module1._ToNET(ptr, false);
 				GC.KeepAlive(this);
 				return result;
 			}
@@ -82,7 +82,7 @@ namespace Occt
 			{
 				// Location is the first three doubles, at offset 0.
 				global::gp_Pnt *instance = (global::gp_Pnt *)NativeInstance;
-				gp_Pnt result = Module1._ToNET(instance);
+				gp_Pnt result = Module1._ToNET(instance, false);
 				GC.KeepAlive(this);
 				return result;
 			}

@@ -71,7 +71,7 @@ namespace Occt
 				// The gp_Ax1 part (location plus main direction) starts at offset 0, so the object
 				// pointer is reused as a gp_Ax1 pointer.
 				global::gp_Ax1* instance = (global::gp_Ax1 *)NativeInstance;
-				gp_Ax1 result = Module1._ToNET(instance);
+				gp_Ax1 result = Module1._ToNET(instance, false);
 				GC.KeepAlive(this);
 				return result;
 			}
@@ -91,7 +91,7 @@ namespace Occt
 				// Main direction is the second block of three doubles, at byte offset 24, right
 				// after the location.
 				global::gp_Dir *ptr = (global::gp_Dir *)((byte *)NativeInstance + 24);
-				gp_Dir result = Module1._ToNET(ptr);
+				gp_Dir result = Module1._ToNET(ptr, false);
 				GC.KeepAlive(this);
 				return result;
 			}
@@ -110,7 +110,7 @@ namespace Occt
 			{
 				// Location is the first three doubles at offset 0.
 				global::gp_Pnt *instance = (global::gp_Pnt *)NativeInstance;
-				gp_Pnt result = Module1._ToNET(instance);
+				gp_Pnt result = Module1._ToNET(instance, false);
 				GC.KeepAlive(this);
 				return result;
 			}
@@ -123,7 +123,7 @@ namespace Occt
 				// XDirection is the fourth block of three doubles, at byte offset 72. It comes
 				// after YDirection at 48, not before it.
 				global::gp_Dir *ptr = (global::gp_Dir *)((byte *)NativeInstance + 72);
-				gp_Dir result = Module1._ToNET(ptr);
+				gp_Dir result = Module1._ToNET(ptr, false);
 				GC.KeepAlive(this);
 				return result;
 			}
@@ -142,7 +142,7 @@ namespace Occt
 			{
 				// YDirection is the third block of three doubles, at byte offset 48.
 				global::gp_Dir *ptr = (global::gp_Dir *)((byte *)NativeInstance + 48);
-				gp_Dir result = Module1._ToNET(ptr);
+				gp_Dir result = Module1._ToNET(ptr, false);
 				GC.KeepAlive(this);
 				return result;
 			}

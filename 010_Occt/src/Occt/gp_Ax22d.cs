@@ -82,7 +82,7 @@ namespace Occt
             get
             {
                 // The location point is read straight from offset 0 of the native layout.
-                var result = Module1._ToNET((global::gp_Pnt2d*)NativeInstance);
+                var result = Module1._ToNET((global::gp_Pnt2d*)NativeInstance, false);
                 GC.KeepAlive(this);
                 return result;
             }
@@ -99,7 +99,7 @@ namespace Occt
                 // XDirection is read from byte offset 32 and YDirection from offset 16. The native
                 // layout puts the location at 0 (two doubles), then the Y direction, then the X
                 // direction.
-                var result = Module1._ToNET((global::gp_Dir2d*)((IntPtr)NativeInstance + 32));
+                var result = Module1._ToNET((global::gp_Dir2d*)((IntPtr)NativeInstance + 32), false);
                 GC.KeepAlive(this);
                 return result;
             }
@@ -121,7 +121,7 @@ namespace Occt
             get
             {
                 // Offset 16 is the Y direction, which sits before X in the native layout.
-                var result = Module1._ToNET((global::gp_Dir2d*)((IntPtr)NativeInstance + 16));
+                var result = Module1._ToNET((global::gp_Dir2d*)((IntPtr)NativeInstance + 16), false);
                 GC.KeepAlive(this);
                 return result;
             }

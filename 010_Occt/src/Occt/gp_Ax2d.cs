@@ -90,7 +90,7 @@ namespace Occt
         {
             get
             {
-                gp_Pnt2d _returnValue = (gp_Pnt2d)Module1._ToNET((global::gp_Pnt2d*)this.NativeInstance);
+                gp_Pnt2d _returnValue = (gp_Pnt2d)Module1._ToNET((global::gp_Pnt2d*)this.NativeInstance, false);
                 GC.KeepAlive(this);
                 return _returnValue;
             }
@@ -101,7 +101,7 @@ namespace Occt
             get
             {
                 // The direction is stored 16 bytes in, right after the two location doubles.
-                gp_Dir2d _returnValue = (gp_Dir2d)Module1._ToNET((global::gp_Dir2d*)((byte*)this.NativeInstance + 16));
+                gp_Dir2d _returnValue = (gp_Dir2d)Module1._ToNET((global::gp_Dir2d*)((byte*)this.NativeInstance + 16), false);
                 GC.KeepAlive(this);
                 return _returnValue;
             }

@@ -116,7 +116,7 @@ namespace Occt
             {
                 // The axis is read from the start of the native object: the location at 0 followed
                 // by the main direction at 24.
-                gp_Ax1 tmp = Module1._ToNET((global::gp_Ax1*)NativeInstance);
+                gp_Ax1 tmp = Module1._ToNET((global::gp_Ax1*)NativeInstance, false);
                 GC.KeepAlive(this);
                 return tmp;
             }
@@ -125,7 +125,7 @@ namespace Occt
         {
             get
             {
-                gp_Dir tmp = Module1._ToNET((global::gp_Dir*)((byte*)NativeInstance + 24));
+                gp_Dir tmp = Module1._ToNET((global::gp_Dir*)((byte*)NativeInstance + 24), false);
                 GC.KeepAlive(this);
                 return tmp;
             }
@@ -144,7 +144,7 @@ namespace Occt
             get
             {
                 // The location point is the first 24 bytes of the native object, three doubles.
-                gp_Pnt tmp = Module1._ToNET((global::gp_Pnt*)NativeInstance);
+                gp_Pnt tmp = Module1._ToNET((global::gp_Pnt*)NativeInstance, false);
                 GC.KeepAlive(this);
                 return tmp;
             }
@@ -153,7 +153,7 @@ namespace Occt
         {
             get
             {
-                gp_Dir tmp = Module1._ToNET((global::gp_Dir*)((byte*)NativeInstance + 72));
+                gp_Dir tmp = Module1._ToNET((global::gp_Dir*)((byte*)NativeInstance + 72), false);
                 GC.KeepAlive(this);
                 return tmp;
             }
@@ -169,7 +169,7 @@ namespace Occt
         {
             get
             {
-                gp_Dir tmp = Module1._ToNET((global::gp_Dir*)((byte*)NativeInstance + 48));
+                gp_Dir tmp = Module1._ToNET((global::gp_Dir*)((byte*)NativeInstance + 48), false);
                 GC.KeepAlive(this);
                 return tmp;
             }

@@ -76,7 +76,7 @@ namespace Occt
 				global::Occt.gp_Ax1 __result;
 			
 				// The cast relies on the axis data sitting at the start of the native circle.
-				__result = global::Module1._ToNET( ( global::gp_Ax1* )NativeInstance );
+				__result = global::Module1._ToNET( ( global::gp_Ax1* )NativeInstance, false );
 				global::System.GC.KeepAlive( this );
 				return __result;
 			}
@@ -112,7 +112,7 @@ namespace Occt
 				global::Occt.gp_Pnt __result;
 			
 				// The location is read as the leading coordinates of the native object.
-				__result = global::Module1._ToNET( ( global::gp_Pnt* )NativeInstance );
+				__result = global::Module1._ToNET( ( global::gp_Pnt* )NativeInstance, false );
 				global::System.GC.KeepAlive( this );
 				return __result;
 			}
@@ -125,7 +125,7 @@ namespace Occt
 				// Method 'Position' of type 'gp_Circ'
 				global::Occt.gp_Ax2 __result;
 			
-				__result = global::Module1._ToNET( ( global::gp_Ax2* )NativeInstance );
+				__result = global::Module1._ToNET( ( global::gp_Ax2* )NativeInstance, false );
 				global::System.GC.KeepAlive( this );
 				return __result;
 			}

@@ -102,7 +102,7 @@ namespace Occt
 			{
 				// The location is read from the start of the native struct, where the axis origin
 				// sits.
-				var ret = Module1._ToNET((global::gp_Pnt2d*)NativeInstance);
+				var ret = Module1._ToNET((global::gp_Pnt2d*)NativeInstance, false);
 				GC.KeepAlive (this);
 				return ret;
 			}
@@ -129,7 +129,7 @@ namespace Occt
 		{
 			get 
 			{
-				var ret = Module1._ToNET((global::gp_Ax22d*)NativeInstance);
+				var ret = Module1._ToNET((global::gp_Ax22d*)NativeInstance, false);
 				GC.KeepAlive (this);
 				return ret;
 			}
@@ -139,7 +139,7 @@ namespace Occt
 		{
 			get 
 			{
-				var ret = Module1._ToNET((global::gp_Ax22d*)NativeInstance);
+				var ret = Module1._ToNET((global::gp_Ax22d*)NativeInstance, false);
 				GC.KeepAlive (this);
 				return ret;
 			}

@@ -110,7 +110,7 @@ namespace Occt
             get
             {
                 // The axis is read from the start of the object, which the gp_Ax1 view assumes.
-                gp_Ax1 __result1292 = Module1._ToNET((global::gp_Ax1*)this.NativeInstance);
+                gp_Ax1 __result1292 = Module1._ToNET((global::gp_Ax1*)this.NativeInstance, false);
                     
                 System.GC.KeepAlive(this);
                 return __result1292;
@@ -125,7 +125,7 @@ namespace Occt
             get
             {
                 // The location is the first three doubles of the object.
-                gp_Pnt __result1297 = Module1._ToNET((global::gp_Pnt*)this.NativeInstance);
+                gp_Pnt __result1297 = Module1._ToNET((global::gp_Pnt*)this.NativeInstance, false);
                     
                 System.GC.KeepAlive(this);
                 return __result1297;
@@ -139,7 +139,7 @@ namespace Occt
         {
             get
             {
-                gp_Ax3 __result1298 = Module1._ToNET((global::gp_Ax3*)this.NativeInstance);
+                gp_Ax3 __result1298 = Module1._ToNET((global::gp_Ax3*)this.NativeInstance, false);
                     
                 System.GC.KeepAlive(this);
                 return __result1298;

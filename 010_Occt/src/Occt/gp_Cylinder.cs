@@ -113,7 +113,7 @@ namespace Occt
             get
             {
                 // The axis is read from the start of the object, which the gp_Ax1 view assumes.
-                gp_Ax1 __result1277 = Module1._ToNET((global::gp_Ax1*)this.NativeInstance);
+                gp_Ax1 __result1277 = Module1._ToNET((global::gp_Ax1*)this.NativeInstance, false);
                     
                 System.GC.KeepAlive(this);
                 return __result1277;
@@ -128,7 +128,7 @@ namespace Occt
             get
             {
                 // The location is the first three doubles of the object.
-                gp_Pnt __result1280 = Module1._ToNET((global::gp_Pnt*)this.NativeInstance);
+                gp_Pnt __result1280 = Module1._ToNET((global::gp_Pnt*)this.NativeInstance, false);
                     
                 System.GC.KeepAlive(this);
                 return __result1280;
@@ -142,7 +142,7 @@ namespace Occt
         {
             get
             {
-                gp_Ax3 __result1281 = Module1._ToNET((global::gp_Ax3*)this.NativeInstance);
+                gp_Ax3 __result1281 = Module1._ToNET((global::gp_Ax3*)this.NativeInstance, false);
                     
                 System.GC.KeepAlive(this);
                 return __result1281;

@@ -133,7 +133,7 @@ public unsafe partial class gp_Elips : NativeHandles.FreeableNativeObject
         {
             // The axis is read straight from the start of the native object, which begins with its
             // coordinate system.
-            gp_Ax1 result = Module1._ToNET((global::gp_Ax1*)NativeInstance);
+            gp_Ax1 result = Module1._ToNET((global::gp_Ax1*)NativeInstance, false);
             GC.KeepAlive(this);
             return result;
         }
@@ -193,7 +193,7 @@ public unsafe partial class gp_Elips : NativeHandles.FreeableNativeObject
         {
             // The center is the first three doubles of the native object, the origin of its
             // coordinate system.
-            gp_Pnt result = Module1._ToNET((global::gp_Pnt*)NativeInstance);
+            gp_Pnt result = Module1._ToNET((global::gp_Pnt*)NativeInstance, false);
             GC.KeepAlive(this);
             return result;
         }
@@ -284,7 +284,7 @@ public unsafe partial class gp_Elips : NativeHandles.FreeableNativeObject
         {
             // Returns the full local coordinate system, origin and both axes, from the start of
             // the object.
-            gp_Ax2 result = Module1._ToNET((global::gp_Ax2*)NativeInstance);
+            gp_Ax2 result = Module1._ToNET((global::gp_Ax2*)NativeInstance, false);
             GC.KeepAlive(this);
             return result;
         }

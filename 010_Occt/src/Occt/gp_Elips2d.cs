@@ -179,7 +179,7 @@ public unsafe partial class gp_Elips2d : NativeHandles.NativeEllipse2d
         {
             // The location is read from the start of the native object, where the axis origin
             // lies.
-            Occt.gp_Pnt2d __ret = Module1._ToNET((global::gp_Pnt2d*)NativeInstance);
+            Occt.gp_Pnt2d __ret = Module1._ToNET((global::gp_Pnt2d*)NativeInstance, false);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -257,7 +257,7 @@ public unsafe partial class gp_Elips2d : NativeHandles.NativeEllipse2d
         get 
         {
             // Converts the leading gp_Ax22d part of the native ellipse into a managed axis object.
-            Occt.gp_Ax22d __ret = Module1._ToNET((global::gp_Ax22d*)NativeInstance);
+            Occt.gp_Ax22d __ret = Module1._ToNET((global::gp_Ax22d*)NativeInstance, false);
             GC.KeepAlive(this);
             return __ret;
         }

@@ -166,7 +166,7 @@ namespace Occt
             {
                 // The getter reads at byte offset 72 directly while the setter goes through a
                 // native call, so both rely on the same native layout.
-                gp_XYZ ret_val = Module1._ToNET((global::gp_XYZ*)((nint)NativeInstance + 72));
+                gp_XYZ ret_val = Module1._ToNET((global::gp_XYZ*)((nint)NativeInstance + 72), false);
                 GC.KeepAlive(this);
                 return ret_val;
             }
@@ -190,7 +190,7 @@ namespace Occt
             {
                 // Converts the native matrix at the start of the object into a managed gp_Mat
                 // value.
-                gp_Mat ret_val = Module1._ToNET((global::gp_Mat*)NativeInstance);
+                gp_Mat ret_val = Module1._ToNET((global::gp_Mat*)NativeInstance, false);
                 GC.KeepAlive(this);
                 return ret_val;
             }

@@ -99,7 +99,7 @@ namespace Occt
 		public unsafe gp_XY TranslationPart {
 			get {
 				// The translation part sits at byte offset 32, after the matrix at offset 0.
-				gp_XY result = Module1._ToNET((global::gp_XY *)(((byte*)NativeInstance) + 32));
+				gp_XY result = Module1._ToNET((global::gp_XY *)(((byte*)NativeInstance) + 32), false);
 				System.GC.KeepAlive(this);
 				return result;
 			}
@@ -113,7 +113,7 @@ namespace Occt
 
 		public unsafe gp_Mat2d VectorialPart {
 			get {
-				gp_Mat2d result = Module1._ToNET((global::gp_Mat2d *)NativeInstance);
+				gp_Mat2d result = Module1._ToNET((global::gp_Mat2d *)NativeInstance, false);
 				System.GC.KeepAlive(this);
 				return result;
 			}

@@ -107,7 +107,7 @@ public unsafe partial class gp_Hypr : NativeHandles.HyprNativeObject
     {
         get
         {
-            gp_Ax1 result = Module1._ToNET((global::gp_Ax1*)NativeInstance);
+            gp_Ax1 result = Module1._ToNET((global::gp_Ax1*)NativeInstance, false);
             GC.KeepAlive(this);
             return result;
         }
@@ -160,7 +160,7 @@ public unsafe partial class gp_Hypr : NativeHandles.HyprNativeObject
     {
         get
         {
-            gp_Pnt result = Module1._ToNET((global::gp_Pnt*)NativeInstance);
+            gp_Pnt result = Module1._ToNET((global::gp_Pnt*)NativeInstance, false);
             GC.KeepAlive(this);
             return result;
         }
@@ -246,7 +246,7 @@ public unsafe partial class gp_Hypr : NativeHandles.HyprNativeObject
     {
         get
         {
-            gp_Ax2 result = Module1._ToNET((global::gp_Ax2*)NativeInstance);
+            gp_Ax2 result = Module1._ToNET((global::gp_Ax2*)NativeInstance, false);
             GC.KeepAlive(this);
             return result;
         }

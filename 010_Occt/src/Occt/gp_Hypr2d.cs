@@ -114,7 +114,7 @@ public unsafe partial class gp_Hypr2d : NativeHandles.HyperbolaHandle
         get 
         {
             // The location is taken from the start of the native object.
-            Occt.gp_Pnt2d __ret = Module1._ToNET((global::gp_Pnt2d*)NativeInstance);
+            Occt.gp_Pnt2d __ret = Module1._ToNET((global::gp_Pnt2d*)NativeInstance, false);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -180,7 +180,7 @@ public unsafe partial class gp_Hypr2d : NativeHandles.HyperbolaHandle
     {
         get 
         {
-            Occt.gp_Ax22d __ret = Module1._ToNET((global::gp_Ax22d*)NativeInstance);
+            Occt.gp_Ax22d __ret = Module1._ToNET((global::gp_Ax22d*)NativeInstance, false);
             GC.KeepAlive(this);
             return __ret;
         }

@@ -93,7 +93,7 @@ public unsafe partial class gp_Lin : NativeHandles.LinNativeObject
         get
         {
             // Reads the direction from offset 24 in place.
-            gp_Dir result = Module1._ToNET((global::gp_Dir*)((byte*)NativeInstance + 24));
+            gp_Dir result = Module1._ToNET((global::gp_Dir*)((byte*)NativeInstance + 24), false);
             GC.KeepAlive(this);
             return result;
         }
@@ -108,7 +108,7 @@ public unsafe partial class gp_Lin : NativeHandles.LinNativeObject
         get
         {
             // The location is the first three doubles of the line.
-            gp_Pnt result = Module1._ToNET((global::gp_Pnt*)NativeInstance);
+            gp_Pnt result = Module1._ToNET((global::gp_Pnt*)NativeInstance, false);
             GC.KeepAlive(this);
             return result;
         }
@@ -122,7 +122,7 @@ public unsafe partial class gp_Lin : NativeHandles.LinNativeObject
     {
         get
         {
-            gp_Ax1 result = Module1._ToNET((global::gp_Ax1*)NativeInstance);
+            gp_Ax1 result = Module1._ToNET((global::gp_Ax1*)NativeInstance, false);
             GC.KeepAlive(this);
             return result;
         }

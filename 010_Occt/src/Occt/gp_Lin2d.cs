@@ -94,7 +94,7 @@ public unsafe partial class gp_Lin2d : NativeHandles.LineHandle
         get 
         {
             // Reads the direction stored at offset 16.
-            Occt.gp_Dir2d __ret = Module1._ToNET((global::gp_Dir2d*)(((byte*)NativeInstance) + 16));
+            Occt.gp_Dir2d __ret = Module1._ToNET((global::gp_Dir2d*)(((byte*)NativeInstance) + 16), false);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -107,7 +107,7 @@ public unsafe partial class gp_Lin2d : NativeHandles.LineHandle
     {
         get 
         {
-            Occt.gp_Pnt2d __ret = Module1._ToNET((global::gp_Pnt2d*)NativeInstance);
+            Occt.gp_Pnt2d __ret = Module1._ToNET((global::gp_Pnt2d*)NativeInstance, false);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -121,7 +121,7 @@ public unsafe partial class gp_Lin2d : NativeHandles.LineHandle
         get 
         {
             // Location and direction together form the gp_Ax2d at the start of the native line.
-            Occt.gp_Ax2d __ret = Module1._ToNET((global::gp_Ax2d*)NativeInstance);
+            Occt.gp_Ax2d __ret = Module1._ToNET((global::gp_Ax2d*)NativeInstance, false);
             GC.KeepAlive(this);
             return __ret;
         }

@@ -94,7 +94,7 @@ namespace Occt
         {
             get
             {
-                gp_Ax1 tmp = Module1._ToNET((global::gp_Ax1*)NativeInstance);
+                gp_Ax1 tmp = Module1._ToNET((global::gp_Ax1*)NativeInstance, false);
                 GC.KeepAlive(this);
                 return tmp;
             }
@@ -103,7 +103,7 @@ namespace Occt
         {
             get
             {
-                gp_Pnt tmp = Module1._ToNET((global::gp_Pnt*)NativeInstance);
+                gp_Pnt tmp = Module1._ToNET((global::gp_Pnt*)NativeInstance, false);
                 GC.KeepAlive(this);
                 return tmp;
             }
@@ -114,7 +114,7 @@ namespace Occt
             {
                 // Reads the whole coordinate system from offset 0, since the plane is its
                 // position.
-                gp_Ax3 tmp = Module1._ToNET((global::gp_Ax3*)NativeInstance);
+                gp_Ax3 tmp = Module1._ToNET((global::gp_Ax3*)NativeInstance, false);
                 GC.KeepAlive(this);
                 return tmp;
             }

@@ -186,7 +186,7 @@ namespace Occt
         {
             get
             {
-                gp_XY _returnValue = (gp_XY)Module1._ToNET((global::gp_XY*)this.NativeInstance);
+                gp_XY _returnValue = (gp_XY)Module1._ToNET((global::gp_XY*)this.NativeInstance, false);
                 GC.KeepAlive(this);
                 return _returnValue;
             }

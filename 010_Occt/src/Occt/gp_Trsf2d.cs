@@ -197,7 +197,7 @@ namespace Occt
         public unsafe Occt.gp_XY TranslationPart {
             get
             {
-                Occt.gp_XY __ret = Module1._ToNET((global::gp_XY*)((byte*)NativeInstance + 48));
+                Occt.gp_XY __ret = Module1._ToNET((global::gp_XY*)((byte*)NativeInstance + 48), false);
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -209,7 +209,7 @@ namespace Occt
         public unsafe Occt.gp_Mat2d HVectorialPart {
             get
             {
-                Occt.gp_Mat2d __ret = Module1._ToNET((global::gp_Mat2d*)((byte*)NativeInstance + 16));
+                Occt.gp_Mat2d __ret = Module1._ToNET((global::gp_Mat2d*)((byte*)NativeInstance + 16), false);
                 GC.KeepAlive(this);
                 return __ret;
             }

@@ -127,9 +127,9 @@ public partial class gp_Vec : global::NativeHandles.OwnedNativeObject17 {
 	/// <include file='gp_Vec.xml' path='doc/field[@name="XYZ"]/*' />
 	public unsafe gp_XYZ XYZ {
 		get {
-			// The coordinates are converted into a managed gp_XYZ value, so later changes to this
-			// vector do not change the returned value.
-			var __ret = Module1._ToNET((global::gp_XYZ*)NativeInstance);
+			// The coordinates are wrapped in place without being owned, so later changes to this
+			// vector show in the returned value.
+			var __ret = Module1._ToNET((global::gp_XYZ*)NativeInstance, false);
 			global::System.GC.KeepAlive(this);
 			return __ret;
 		}

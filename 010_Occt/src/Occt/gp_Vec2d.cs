@@ -103,7 +103,7 @@ namespace Occt
         {
             get
             {
-                global::Occt.gp_XY _returnValue = Occt.Module1._ToNET((global::gp_XY*)NativeInstance);
+                global::Occt.gp_XY _returnValue = Occt.Module1._ToNET((global::gp_XY*)NativeInstance, false);
                 GC.KeepAlive(this);
                 return _returnValue;
             }
