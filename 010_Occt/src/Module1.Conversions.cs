@@ -693,6 +693,11 @@ internal partial class Module1
 		return new global::Occt.gp_Trsf(val);
 	}
 
+	internal static unsafe global::Occt.gp_Trsf _ToNET(global::gp_Trsf* val, bool deleteOnFinalize)
+	{
+		return new global::Occt.gp_Trsf(val, deleteOnFinalize);
+	}
+
 	internal static unsafe global::Occt.gp_Trsf2d _ToNET(global::gp_Trsf2d* val)
 	{
 		return new global::Occt.gp_Trsf2d(val);

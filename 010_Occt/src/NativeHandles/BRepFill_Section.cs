@@ -297,7 +297,7 @@ namespace Occt
             {
                 // Treats the start of the native section as the original shape, which relies on
                 // the shape being the first member.
-                TopoDS_Shape val = Module1._ToNET((global::TopoDS_Shape*) (NativeInstance));
+                TopoDS_Shape val = Module1._ToNET((global::TopoDS_Shape*) (NativeInstance), false);
                 GC.KeepAlive(this);
                 return val;
             }

@@ -560,7 +560,7 @@ namespace Occt
                         // Reads the stored direction directly at offset 32 rather than through a
                         // native getter, so the value reflects the native object layout at that
                         // offset.
-                        gp_Dir result = Module1._ToNET((global::gp_Dir*)((IntPtr)Transient + 32));
+                        gp_Dir result = Module1._ToNET((global::gp_Dir*)((IntPtr)Transient + 32), false);
                         GC.KeepAlive(this);
                         return result;
                   }
@@ -577,7 +577,7 @@ namespace Occt
             {
                   get
                   {
-                        gp_Dir result = Module1._ToNET((global::gp_Dir*)((IntPtr)Transient + 8));
+                        gp_Dir result = Module1._ToNET((global::gp_Dir*)((IntPtr)Transient + 8), false);
                         GC.KeepAlive(this);
                         return result;
                   }
@@ -600,7 +600,7 @@ namespace Occt
             {
                   get
                   {
-                        gp_Pnt result = Module1._ToNET((global::gp_Pnt*)((IntPtr)Transient + 56));
+                        gp_Pnt result = Module1._ToNET((global::gp_Pnt*)((IntPtr)Transient + 56), false);
                         GC.KeepAlive(this);
                         return result;
                   }
@@ -679,7 +679,7 @@ namespace Occt
             {
                   get
                   {
-                        gp_XYZ result = Module1._ToNET((global::gp_XYZ*)((IntPtr)Transient + 88));
+                        gp_XYZ result = Module1._ToNET((global::gp_XYZ*)((IntPtr)Transient + 88), false);
                         GC.KeepAlive(this);
                         return result;
                   }

@@ -278,7 +278,7 @@ namespace Occt
         /// The native layout begins with the point's three coordinates, doubles 0 to 2. The point
         /// is read straight from the start of the instance.
         /// </summary>
-        public gp_Pnt Pnt { get { var result = Module1._ToNET((global::gp_Pnt*)NativeInstance); GC.KeepAlive(this); return result; } }
+        public gp_Pnt Pnt { get { var result = Module1._ToNET((global::gp_Pnt*)NativeInstance, false); GC.KeepAlive(this); return result; } }
         /// <summary>
         /// Read by raw offset, not through a native call. U sits at double index 3, right after the
         /// point's X, Y, Z at indices 0 to 2. V is at 4 and W at 5, so W ends at byte 48.

@@ -197,11 +197,11 @@ namespace Occt
 		/// <summary>
 		/// DU begins at offset 0 of the native struct.
 		/// </summary>
-		public gp_XYZ DU => Module1._ToNET((global::gp_XYZ*)NativeInstance);
+		public gp_XYZ DU => Module1._ToNET((global::gp_XYZ*)NativeInstance, false);
 
 		/// <summary>
 		/// DV follows DU at offset 24, which is three 8-byte doubles.
 		/// </summary>
-		public gp_XYZ DV => Module1._ToNET((global::gp_XYZ*)((IntPtr)NativeInstance + 24));
+		public gp_XYZ DV => Module1._ToNET((global::gp_XYZ*)((IntPtr)NativeInstance + 24), false);
 	}
 }

@@ -563,7 +563,7 @@ namespace Occt
 			get {
 				// Dereferences the iterator to reach the current node, then steps NodeValueOffset
 				// bytes in to the stored point; the iterator must be non-null.
-				IntRes2d_IntersectionPoint tt = new IntRes2d_IntersectionPoint((global::IntRes2d_IntersectionPoint*)(*(byte**)_iterator + NodeValueOffset));
+				IntRes2d_IntersectionPoint tt = new IntRes2d_IntersectionPoint((global::IntRes2d_IntersectionPoint*)(*(byte**)_iterator + NodeValueOffset), false);
 				GC.KeepAlive(this);
 				return tt;
 			}
@@ -571,7 +571,7 @@ namespace Occt
 
 		unsafe Object IEnumerator.Current {
 			get {
-				IntRes2d_IntersectionPoint tt = new IntRes2d_IntersectionPoint((global::IntRes2d_IntersectionPoint*)(*(byte**)_iterator + NodeValueOffset));
+				IntRes2d_IntersectionPoint tt = new IntRes2d_IntersectionPoint((global::IntRes2d_IntersectionPoint*)(*(byte**)_iterator + NodeValueOffset), false);
 				GC.KeepAlive(this);
 				return tt;
 			}

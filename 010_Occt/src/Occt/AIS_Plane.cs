@@ -122,7 +122,7 @@ namespace Occt
         ///  Returns the gp_Ax1 object which locates  the principal axis of the surface.<br/><br/>
         ///   For example, for a cone or a cylinder, the "Axis" is the geometric axis<br/>
         ///   of the object, for a plane, the "Axis" is the normal to the plane.<br/><br/>
-        ///   Returns a copy as local variable
+        ///   Wraps the value inside the surface without owning it; not a copy
         /// </summary>
         public gp_Ax1 Axis
         {
@@ -131,8 +131,8 @@ namespace Occt
                 // Axis, Location and Position all read from byte offset 8 of the native object,
                 // each reinterpreted as a different type. Changing one offset does not move the
                 // others.
-                gp_Ax1 dup1 = Module1._ToNET((global::gp_Ax1*)((byte*)Transient + 8));
-                // KeepAlive stops finalization from freeing the native object while the copy is
+                gp_Ax1 dup1 = Module1._ToNET((global::gp_Ax1*)((byte*)Transient + 8), false);
+                // KeepAlive stops finalization from freeing the native object while the wrapper is
                 // being made.
                 GC.KeepAlive(this);
                 return dup1;
@@ -142,26 +142,26 @@ namespace Occt
         ///  Returns the local <b>Location</b>  of the surface.<br/><br/>
         ///   For example, the "Location" of  a cone is its vertex.<br/>
         ///   For the for a cylinder, the "Location" is the origin the local coordinate system :<br/><br/>
-        ///   Returns a copy as local variable
+        ///   Wraps the value inside the surface without owning it; not a copy
         /// </summary>
         public gp_Pnt Location
         {
             get
             {
-                gp_Pnt dup2 = Module1._ToNET((global::gp_Pnt*)((byte*)Transient + 8));
+                gp_Pnt dup2 = Module1._ToNET((global::gp_Pnt*)((byte*)Transient + 8), false);
                 GC.KeepAlive(this);
                 return dup2;
             }
         }
         /// <summary>
         ///  Returns the gp_Ax3 coordinate system of this surface.<br/><br/>
-        ///   Returns a copy as local variable
+        ///   Wraps the value inside the surface without owning it; not a copy
         /// </summary>
         public gp_Ax3 Position
         {
             get
             {
-                gp_Ax3 dup3 = Module1._ToNET((global::gp_Ax3*)((byte*)Transient + 8));
+                gp_Ax3 dup3 = Module1._ToNET((global::gp_Ax3*)((byte*)Transient + 8), false);
                 GC.KeepAlive(this);
                 return dup3;
             }

@@ -65,7 +65,7 @@ namespace Occt
             get {
                 // The result shape lives inline at byte offset 40 of the native builder, so it is
                 // read without an accessor call.
-                TopoDS_Shape __ret = Module1._ToNET((global::TopoDS_Shape*)((IntPtr)NativeInstance + 40));
+                TopoDS_Shape __ret = Module1._ToNET((global::TopoDS_Shape*)((IntPtr)NativeInstance + 40), false);
                 GC.KeepAlive(this);
                 return __ret;
             }

@@ -33,7 +33,7 @@ namespace Occt
 			get
 			{
 				// Converts the shape embedded at offset 112 with _ToNET.
-				var result = Module1._ToNET((global::TopoDS_Shape*)((System.IntPtr)(this.NativeInstance) + (int)112));
+				var result = Module1._ToNET((global::TopoDS_Shape*)((System.IntPtr)(this.NativeInstance) + (int)112), false);
 				System.GC.KeepAlive(this);
 				
 				return result;

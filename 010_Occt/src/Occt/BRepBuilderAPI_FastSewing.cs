@@ -130,7 +130,7 @@ namespace Occt
 			{
 				// The result shape is taken from byte offset 8 of the native object and depends on
 				// that layout in the same way.
-				var ret = Occt.Module1._ToNET((global::TopoDS_Shape*)((byte*)Transient + 8));
+				var ret = Occt.Module1._ToNET((global::TopoDS_Shape*)((byte*)Transient + 8), false);
 				GC.KeepAlive(this);
 				return ret;
 			}

@@ -165,8 +165,8 @@ namespace Occt
     		{
     			global::Occt.gp_Pnt __result;
     			// The point is read at offset 0, the very start of the native object, and
-    			// converted to a managed value.
-    			__result = global::Occt.Module1._ToNET((global::gp_Pnt*)this.NativeInstance);
+    			// wrapped without being owned.
+    			__result = global::Occt.Module1._ToNET((global::gp_Pnt*)this.NativeInstance, false);
     			global::System.GC.KeepAlive(this);
     			return __result;
     		}
@@ -926,7 +926,7 @@ namespace Occt
     			// The edge is read from the start of the native BRepClass_Edge. The returned
     			// TopoDS_Edge points into this object's memory, so it is only meaningful while
     			// this wrapper has not been disposed.
-    			__result = new global::Occt.TopoDS_Edge((global::TopoDS_Edge*)this.NativeInstance);
+    			__result = new global::Occt.TopoDS_Edge((global::TopoDS_Edge*)this.NativeInstance, false);
     			global::System.GC.KeepAlive(this);
     			return __result;
     		}

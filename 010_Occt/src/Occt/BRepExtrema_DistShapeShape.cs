@@ -149,7 +149,7 @@ namespace Occt
         /// </summary>
         public unsafe Occt.gp_Pnt PointOnShape1(int N)
         { 
-            Occt.gp_Pnt __ret =  Module1._ToNET((global::gp_Pnt*)((byte*)Module1.bste((global::NativeSolutionElement*)((byte*)NativeInstance + 12), N) + 8)); 
+            Occt.gp_Pnt __ret =  Module1._ToNET((global::gp_Pnt*)((byte*)Module1.bste((global::NativeSolutionElement*)((byte*)NativeInstance + 12), N) + 8), false); 
             GC.KeepAlive(this);
             return __ret;
         }
@@ -159,7 +159,7 @@ namespace Occt
         /// </summary>
         public unsafe Occt.gp_Pnt PointOnShape2(int N)
         { 
-            Occt.gp_Pnt __ret =  Module1._ToNET((global::gp_Pnt*)((byte*)Module1.bste((global::NativeSolutionElement*)((byte*)NativeInstance + 40), N) + 8)); 
+            Occt.gp_Pnt __ret =  Module1._ToNET((global::gp_Pnt*)((byte*)Module1.bste((global::NativeSolutionElement*)((byte*)NativeInstance + 40), N) + 8), false); 
             GC.KeepAlive(this);
             return __ret;
         }

@@ -268,7 +268,7 @@ namespace Occt
                 {
                     // The iterator holds a pointer to the current node, and the element data
                     // starts 8 bytes into that node.
-                    BRepExtrema_SolutionElem __ret = new BRepExtrema_SolutionElem((global::BRepExtrema_SolutionElem*)(*(byte**)_iterator + 8));
+                    BRepExtrema_SolutionElem __ret = new BRepExtrema_SolutionElem((global::BRepExtrema_SolutionElem*)(*(byte**)_iterator + 8), false);
                     GC.KeepAlive(this);
                     return __ret;
                 } 
@@ -277,7 +277,7 @@ namespace Occt
             object System.Collections.IEnumerator.Current { 
                 get
                 {
-                    BRepExtrema_SolutionElem __ret = new BRepExtrema_SolutionElem((global::BRepExtrema_SolutionElem*)(*(byte**)_iterator + 8));
+                    BRepExtrema_SolutionElem __ret = new BRepExtrema_SolutionElem((global::BRepExtrema_SolutionElem*)(*(byte**)_iterator + 8), false);
                     GC.KeepAlive(this);
                     return __ret;
                 } 

@@ -61,7 +61,7 @@ namespace Occt
         {
             get
             {
-                gp_Pnt __ret = Module1._ToNET((global::gp_Pnt*)((byte*)this.NativeInstance + 8));
+                gp_Pnt __ret = Module1._ToNET((global::gp_Pnt*)((byte*)this.NativeInstance + 8), false);
                 GC.KeepAlive(this);
                 return __ret;
             }

@@ -100,7 +100,7 @@ namespace Occt
         {
             // The shape lives at byte offset 8 of the native object, and the getter converts that
             // field at that address.
-            get { var ret_val = Module1._ToNET((global::TopoDS_Shape*)((System.IntPtr)Transient + 8)); GC.KeepAlive(this); return ret_val; }
+            get { var ret_val = Module1._ToNET((global::TopoDS_Shape*)((System.IntPtr)Transient + 8), false); GC.KeepAlive(this); return ret_val; }
             // The setter assigns into the native field through AssignShape instead of replacing
             // the pointer.
             set { var p = Transient; global::TopoDS_Shape* ptr = Module1._ToCPP(value); Module1.AssignShape((global::TopoDS_Shape*)((System.IntPtr)p + 8), ptr); GC.KeepAlive(this); }

@@ -392,7 +392,7 @@ namespace Occt
     public unsafe TopoDS_Shape InitialShape()
     {
       // Reinterprets the offset's own native pointer as a TopoDS_Shape pointer and converts it.
-      TopoDS_Shape topoDsShape = Module1._ToNET((global::TopoDS_Shape*) NativeInstance);
+      TopoDS_Shape topoDsShape = Module1._ToNET((global::TopoDS_Shape*) NativeInstance, false);
       GC.KeepAlive((object) this);
       return topoDsShape;
     }

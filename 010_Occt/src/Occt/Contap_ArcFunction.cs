@@ -121,7 +121,7 @@ namespace Occt
             {
                 // The last point is read at byte offset 88 of the native object, and the
                 // conversion reads whatever point is stored there.
-                gp_Pnt __ret = Module1._ToNET((global::gp_Pnt*)((IntPtr) NativeInstance + 88));
+                gp_Pnt __ret = Module1._ToNET((global::gp_Pnt*)((IntPtr) NativeInstance + 88), false);
                 GC.KeepAlive(this);
                 return __ret;
             }

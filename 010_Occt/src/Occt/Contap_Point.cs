@@ -84,7 +84,7 @@ namespace Occt
             get {
                 // Treats the object's start as a gp_Pnt, so the point must be the first field of
                 // the native layout.
-                var __retVal = Module1._ToNET((global::gp_Pnt *)this.NativeInstance);
+                var __retVal = Module1._ToNET((global::gp_Pnt *)this.NativeInstance, false);
                 GC.KeepAlive(this);
                 return __retVal;
             }

@@ -109,7 +109,7 @@ namespace Occt
             {
                 // The point is converted from the native storage at offset 96; it reflects the
                 // last evaluation done on the native side.
-                var ret_val = Module1._ToNET((global::gp_Pnt*)((nint)this.NativeInstance + 96));
+                var ret_val = Module1._ToNET((global::gp_Pnt*)((nint)this.NativeInstance + 96), false);
                 GC.KeepAlive(this);
                 return ret_val;
             }
@@ -175,7 +175,7 @@ namespace Occt
         {
             get
             {
-                var ret_val = Module1._ToNET((global::gp_Pnt*)((nint)this.NativeInstance + 48));
+                var ret_val = Module1._ToNET((global::gp_Pnt*)((nint)this.NativeInstance + 48), false);
                 GC.KeepAlive(this);
                 return ret_val;
             }
@@ -188,7 +188,7 @@ namespace Occt
         {
             get
             {
-                var ret_val = Module1._ToNET((global::gp_Dir*)((nint)this.NativeInstance + 24));
+                var ret_val = Module1._ToNET((global::gp_Dir*)((nint)this.NativeInstance + 24), false);
                 GC.KeepAlive(this);
                 return ret_val;
             }

@@ -136,7 +136,7 @@ namespace Occt
             {
                 // Reads the location through the embedded system at offset 8; its first two
                 // doubles are the point.
-                var result = Module1._ToNET((global::gp_Pnt2d*)((IntPtr)Transient + 8));
+                var result = Module1._ToNET((global::gp_Pnt2d*)((IntPtr)Transient + 8), false);
                 GC.KeepAlive(this);
                 return result;
             }
@@ -156,7 +156,7 @@ namespace Occt
             {
                 // The result wraps the embedded system inside the curve's memory, so it is only
                 // valid while the curve is alive.
-                var result = Module1._ToNET((global::gp_Ax22d*)((IntPtr)Transient + 8));
+                var result = Module1._ToNET((global::gp_Ax22d*)((IntPtr)Transient + 8), false);
                 GC.KeepAlive(this);
                 return result;
             }

@@ -224,7 +224,7 @@ namespace Occt
                 {
                     // Wraps the element stored at offset 8 in the current node; this fails if no
                     // iterator has been created.
-                    GeomPlate_Aij __ResultVar__ = new GeomPlate_Aij((global::GeomPlate_Aij*)(*(byte**)_iterator + 8));
+                    GeomPlate_Aij __ResultVar__ = new GeomPlate_Aij((global::GeomPlate_Aij*)(*(byte**)_iterator + 8), false);
                     GC.KeepAlive(this);
                     return __ResultVar__;
                 }
@@ -234,7 +234,7 @@ namespace Occt
             {
                 get
                 {
-                    GeomPlate_Aij __ResultVar__ = new GeomPlate_Aij((global::GeomPlate_Aij*)(*(byte**)_iterator + 8));
+                    GeomPlate_Aij __ResultVar__ = new GeomPlate_Aij((global::GeomPlate_Aij*)(*(byte**)_iterator + 8), false);
                     GC.KeepAlive(this);
                     return __ResultVar__;
                 }

@@ -84,7 +84,7 @@ namespace Occt
 			get {
 				// Position and Orientation both read from offset 24; the point is the origin of
 				// the axis placement stored there.
-				gp_Pnt result = Module1._ToNET((global::gp_Pnt *)(((byte*)Transient) + 24));
+				gp_Pnt result = Module1._ToNET((global::gp_Pnt *)(((byte*)Transient) + 24), false);
 				System.GC.KeepAlive(this);
 				return result;
 			}
@@ -99,7 +99,7 @@ namespace Occt
 		}
 		public unsafe gp_Ax2 Orientation {
 			get {
-				gp_Ax2 result = Module1._ToNET((global::gp_Ax2 *)(((byte*)Transient) + 24));
+				gp_Ax2 result = Module1._ToNET((global::gp_Ax2 *)(((byte*)Transient) + 24), false);
 				System.GC.KeepAlive(this);
 				return result;
 			}

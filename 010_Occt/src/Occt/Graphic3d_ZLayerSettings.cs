@@ -104,7 +104,7 @@ namespace Occt
         {
             get
             {
-                gp_XYZ result = Module1._ToNET((global::gp_XYZ*)((long)this.NativeInstance + 16L));
+                gp_XYZ result = Module1._ToNET((global::gp_XYZ*)((long)this.NativeInstance + 16L), false);
                 GC.KeepAlive(this);
                 return result;
             }

@@ -106,9 +106,9 @@ namespace Occt
         {
             get
             {
-                // Converts the transform stored at byte offset 0xf0 into a managed value. The
+                // Wraps the transform stored at byte offset 0xf0 without owning it. The
                 // offset depends on the native layout.
-                gp_Trsf trsf = Module1._ToNET((global::gp_Trsf*) (((byte*) this.NativeInstance) + 0xf0));
+                gp_Trsf trsf = Module1._ToNET((global::gp_Trsf*) (((byte*) this.NativeInstance) + 0xf0), false);
                 GC.KeepAlive(this);
                 return trsf;
             }
@@ -118,8 +118,8 @@ namespace Occt
         {
             get
             {
-                // Converts the transform stored at byte offset 0x10.
-                gp_Trsf trsf = Module1._ToNET((global::gp_Trsf*) (((byte*) this.NativeInstance) + 0x10));
+                // Wraps the transform stored at byte offset 0x10 without owning it.
+                gp_Trsf trsf = Module1._ToNET((global::gp_Trsf*) (((byte*) this.NativeInstance) + 0x10), false);
                 GC.KeepAlive(this);
                 return trsf;
             }

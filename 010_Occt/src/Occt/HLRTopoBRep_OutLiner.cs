@@ -62,7 +62,7 @@ namespace Occt
             {
                 // The shape is converted from the native shape at offset 8, and the outlined shape
                 // is at offset 20.
-                TopoDS_Shape ret = Module1._ToNET((global::TopoDS_Shape*)((byte*)Transient + 8));
+                TopoDS_Shape ret = Module1._ToNET((global::TopoDS_Shape*)((byte*)Transient + 8), false);
                 System.GC.KeepAlive(this);
                 return ret;
             }
@@ -80,7 +80,7 @@ namespace Occt
         {
             get 
             {
-                TopoDS_Shape ret = Module1._ToNET((global::TopoDS_Shape*)((byte*)Transient + 20));
+                TopoDS_Shape ret = Module1._ToNET((global::TopoDS_Shape*)((byte*)Transient + 20), false);
                 System.GC.KeepAlive(this);
                 return ret;
             }

@@ -62,7 +62,7 @@ namespace Occt
             get {
             // The shape is read 8 bytes past the start of the native object. With Transient at
             // 0x1000 it is read at 0x1008, and this offset must match the native layout.
-            var result = Module1._ToNET((global::TopoDS_Shape*)((System.UInt64)Transient+(System.UInt64)8)); GC.KeepAlive(this);  return result;
+            var result = Module1._ToNET((global::TopoDS_Shape*)((System.UInt64)Transient+(System.UInt64)8), false); GC.KeepAlive(this);  return result;
             }
             set {
 

@@ -45,7 +45,7 @@ namespace Occt
 			{
 				// The point lives at offset 24 inside the native object; the result is built from
 				// that embedded memory.
-				var ret_val = Module1._ToNET((global::gp_Pnt2d*) ((byte*) NativeInstance + 24));
+				var ret_val = Module1._ToNET((global::gp_Pnt2d*) ((byte*) NativeInstance + 24), false);
 				GC.KeepAlive(this);
 				return ret_val;
 			}

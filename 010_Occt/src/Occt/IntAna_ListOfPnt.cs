@@ -121,7 +121,7 @@ public sealed partial class IntAna_ListOfPnt : NCollection_BaseList, INCollectio
 	{
 		get
 		{
-			gp_Pnt ret = Module1._ToNET((global::gp_Pnt*)(*(Int32*)_iterator+8));
+			gp_Pnt ret = Module1._ToNET((global::gp_Pnt*)(*(Int32*)_iterator+8), false);
 			GC.KeepAlive(this);
 			return ret;
 		}
@@ -134,7 +134,7 @@ public sealed partial class IntAna_ListOfPnt : NCollection_BaseList, INCollectio
 	{
 		get
 		{
-			gp_Pnt ret = Module1._ToNET((global::gp_Pnt*)(*(Int32*)_iterator+8));
+			gp_Pnt ret = Module1._ToNET((global::gp_Pnt*)(*(Int32*)_iterator+8), false);
 			GC.KeepAlive(this);
 			return ret;
 		}

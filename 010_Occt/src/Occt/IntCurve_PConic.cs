@@ -113,7 +113,7 @@ namespace Occt
             {
                 // The native object's start is read as a gp_Ax22d, so the axis must be the first
                 // member in the layout.
-                var __ret = Module1._ToNET((global::gp_Ax22d*) NativeInstance);
+                var __ret = Module1._ToNET((global::gp_Ax22d*) NativeInstance, false);
                 System.GC.KeepAlive(this);
                 return __ret;
             }

@@ -70,7 +70,7 @@ namespace Occt
                 global::Occt.gp_Pnt2d result;
                 // The native object starts with its point, so the object's own address is read as
                 // a gp_Pnt2d.
-                var value = Module1._ToNET((global::gp_Pnt2d*)this.NativeInstance);
+                var value = Module1._ToNET((global::gp_Pnt2d*)this.NativeInstance, false);
                 result = value;
                 System.GC.KeepAlive(this);
                 return result;
