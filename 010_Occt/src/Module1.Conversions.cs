@@ -563,6 +563,11 @@ internal partial class Module1
 		return new global::Occt.gp_Circ(val);
 	}
 
+	internal static unsafe global::Occt.gp_Circ _ToNET(global::gp_Circ* val, bool deleteOnFinalize)
+	{
+		return new global::Occt.gp_Circ(val, deleteOnFinalize);
+	}
+
 	internal static unsafe global::Occt.gp_Circ2d _ToNET(global::gp_Circ2d* val)
 	{
 		return new global::Occt.gp_Circ2d(val);

@@ -44,7 +44,7 @@ namespace Occt
             {
                 // The closed-wires compound is taken at the start of the native object. It is
                 // valid only while this wrapper's native object is alive.
-                TopoDS_Compound ret = new TopoDS_Compound((global::TopoDS_Compound*)((global::ShapeFix_FreeBounds*)NativeInstance));
+                TopoDS_Compound ret = new TopoDS_Compound((global::TopoDS_Compound*)((global::ShapeFix_FreeBounds*)NativeInstance), false);
                 System.GC.KeepAlive(this);
                 return ret;
             }
@@ -68,7 +68,7 @@ namespace Occt
             {
                 // The shape is read from a further fixed offset inside the native object and
                 // converted through Module1._ToNET.
-                TopoDS_Shape ret = Module1._ToNET((global::TopoDS_Shape*)((byte*)NativeInstance + 24));
+                TopoDS_Shape ret = Module1._ToNET((global::TopoDS_Shape*)((byte*)NativeInstance + 24), false);
                 System.GC.KeepAlive(this);
                 return ret;
             }

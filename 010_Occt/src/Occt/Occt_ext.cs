@@ -229,7 +229,7 @@ namespace Occt
 			// PointOnC1 read the same memory, so all three return the same point.
 			get
 			{
-				var ret = Module1._ToNET((global::gp_Pnt*)NativeInstance);
+				var ret = Module1._ToNET((global::gp_Pnt*)NativeInstance, false);
 				GC.KeepAlive(this);
 				return ret;
 			}
@@ -243,7 +243,7 @@ namespace Occt
 			get
 			{
 				// PointOnC and PointOnC2 read this same second point at SecondPointOffset.
-				var ret = Module1._ToNET((global::gp_Pnt*)((byte*)NativeInstance + SecondPointOffset));
+				var ret = Module1._ToNET((global::gp_Pnt*)((byte*)NativeInstance + SecondPointOffset), false);
 				GC.KeepAlive(this);
 				return ret;
 			}
@@ -282,7 +282,7 @@ namespace Occt
 		{
 			get
 			{
-				var ret = Module1._ToNET((global::gp_Pnt*)NativeInstance);
+				var ret = Module1._ToNET((global::gp_Pnt*)NativeInstance, false);
 				GC.KeepAlive(this);
 				return ret;
 			}
@@ -295,7 +295,7 @@ namespace Occt
 		{
 			get
 			{
-				var ret = Module1._ToNET((global::gp_Pnt*)((byte*)NativeInstance + SecondPointOffset));
+				var ret = Module1._ToNET((global::gp_Pnt*)((byte*)NativeInstance + SecondPointOffset), false);
 				GC.KeepAlive(this);
 				return ret;
 			}
@@ -347,7 +347,7 @@ namespace Occt
 		{
 			get
 			{
-				var ret = Module1._ToNET((global::gp_Pnt*)NativeInstance);
+				var ret = Module1._ToNET((global::gp_Pnt*)NativeInstance, false);
 				GC.KeepAlive(this);
 				return ret;
 			}
@@ -360,7 +360,7 @@ namespace Occt
 		{
 			get
 			{
-				var ret = Module1._ToNET((global::gp_Pnt*)((byte*)NativeInstance + SecondPointOffset));
+				var ret = Module1._ToNET((global::gp_Pnt*)((byte*)NativeInstance + SecondPointOffset), false);
 				GC.KeepAlive(this);
 				return ret;
 			}

@@ -49,7 +49,7 @@ namespace Occt
 			{
 				// The three points lie 24 bytes apart, at 616, 640 and 664, so each gp_Pnt slot
 				// takes 24 bytes.
-				var r = global::Occt.Module1._ToNET((global::gp_Pnt*) ((byte*) Transient + 616));
+				var r = global::Occt.Module1._ToNET((global::gp_Pnt*) ((byte*) Transient + 616), false);
 				// Keeps this wrapper reachable until the native memory has been read, so
 				// finalization cannot free it mid-read.
 				GC.KeepAlive(this);
@@ -61,7 +61,7 @@ namespace Occt
 		{
 			get
 			{
-				var r = global::Occt.Module1._ToNET((global::gp_Pnt*) ((byte*) Transient + 640));
+				var r = global::Occt.Module1._ToNET((global::gp_Pnt*) ((byte*) Transient + 640), false);
 				GC.KeepAlive(this);
 				return r;
 			}
@@ -71,7 +71,7 @@ namespace Occt
 		{
 			get
 			{
-				var r = global::Occt.Module1._ToNET((global::gp_Pnt*) ((byte*) Transient + 664));
+				var r = global::Occt.Module1._ToNET((global::gp_Pnt*) ((byte*) Transient + 664), false);
 				GC.KeepAlive(this);
 				return r;
 			}
@@ -83,7 +83,7 @@ namespace Occt
 			{
 				// The shapes lie 12 bytes apart, at 688, 700 and 712, so each TopoDS_Shape slot
 				// takes 12 bytes.
-				var r = global::Occt.Module1._ToNET((global::TopoDS_Shape*) ((byte*) Transient + 688));
+				var r = global::Occt.Module1._ToNET((global::TopoDS_Shape*) ((byte*) Transient + 688), false);
 				GC.KeepAlive(this);
 				return r;
 			}
@@ -93,7 +93,7 @@ namespace Occt
 		{
 			get
 			{
-				var r = global::Occt.Module1._ToNET((global::TopoDS_Shape*) ((byte*) Transient + 700));
+				var r = global::Occt.Module1._ToNET((global::TopoDS_Shape*) ((byte*) Transient + 700), false);
 				GC.KeepAlive(this);
 				return r;
 			}
@@ -103,7 +103,7 @@ namespace Occt
 		{
 			get
 			{
-				var r = global::Occt.Module1._ToNET((global::TopoDS_Shape*) ((byte*) Transient + 712));
+				var r = global::Occt.Module1._ToNET((global::TopoDS_Shape*) ((byte*) Transient + 712), false);
 				GC.KeepAlive(this);
 				return r;
 			}

@@ -44,7 +44,7 @@ namespace Occt
 		{
 			get
 			{
-				var r = global::Occt.Module1._ToNET((global::gp_Circ*) ((byte*) Transient + 608));
+				var r = global::Occt.Module1._ToNET((global::gp_Circ*) ((byte*) Transient + 608), false);
 				GC.KeepAlive(this);
 				return r;
 			}
@@ -54,7 +54,7 @@ namespace Occt
 		{
 			get
 			{
-				var r = global::Occt.Module1._ToNET((global::TopoDS_Shape*) ((byte*) Transient + 736));
+				var r = global::Occt.Module1._ToNET((global::TopoDS_Shape*) ((byte*) Transient + 736), false);
 				GC.KeepAlive(this);
 				return r;
 			}

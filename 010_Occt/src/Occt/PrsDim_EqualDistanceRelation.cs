@@ -44,7 +44,7 @@ namespace Occt
 		{
 			get
 			{
-				var r = global::Occt.Module1._ToNET((global::TopoDS_Shape*) ((byte*) Transient + 680));
+				var r = global::Occt.Module1._ToNET((global::TopoDS_Shape*) ((byte*) Transient + 680), false);
 				GC.KeepAlive(this);
 				return r;
 			}
@@ -65,7 +65,7 @@ namespace Occt
 		{
 			get
 			{
-				var r = global::Occt.Module1._ToNET((global::TopoDS_Shape*) ((byte*) Transient + 692));
+				var r = global::Occt.Module1._ToNET((global::TopoDS_Shape*) ((byte*) Transient + 692), false);
 				GC.KeepAlive(this);
 				return r;
 			}

@@ -40,13 +40,13 @@ public static unsafe PrsDim_LengthDimension DownCast(IntPtr val) {
 public unsafe gp_Pnt FirstPoint {
 	// Reads the first point from offset 608; the second point follows 24 bytes later at 632, three
 	// doubles each.
-	get { var __ret = Module1._ToNET((global::gp_Pnt*)((byte*)Transient + 608));
+	get { var __ret = Module1._ToNET((global::gp_Pnt*)((byte*)Transient + 608), false);
 	GC.KeepAlive(this);
 	return __ret; }
 }
 
 public unsafe gp_Pnt SecondPoint {
-	get { var __ret = Module1._ToNET((global::gp_Pnt*)((byte*)Transient + 632));
+	get { var __ret = Module1._ToNET((global::gp_Pnt*)((byte*)Transient + 632), false);
 	GC.KeepAlive(this);
 	return __ret; }
 }
@@ -54,13 +54,13 @@ public unsafe gp_Pnt SecondPoint {
 public unsafe TopoDS_Shape FirstShape {
 	// The first shape sits at offset 656 and the second at 668, 12 bytes apart; both depend on the
 	// native layout.
-	get { var __ret = Module1._ToNET((global::TopoDS_Shape*)((byte*)Transient + 656));
+	get { var __ret = Module1._ToNET((global::TopoDS_Shape*)((byte*)Transient + 656), false);
 	GC.KeepAlive(this);
 	return __ret; }
 }
 
 public unsafe TopoDS_Shape SecondShape {
-	get { var __ret = Module1._ToNET((global::TopoDS_Shape*)((byte*)Transient + 668));
+	get { var __ret = Module1._ToNET((global::TopoDS_Shape*)((byte*)Transient + 668), false);
 	GC.KeepAlive(this);
 	return __ret; }
 }

@@ -38,7 +38,7 @@ public static unsafe PrsDim_MidPointRelation DownCast(IntPtr val) {
 
 public unsafe TopoDS_Shape Tool {
 	// The tool shape lives at offset 680 inside the native relation.
-	get { var __ret = Module1._ToNET((global::TopoDS_Shape*)((byte*)Transient + 680));
+	get { var __ret = Module1._ToNET((global::TopoDS_Shape*)((byte*)Transient + 680), false);
 	GC.KeepAlive(this);
 	return __ret; }
 	// Assigns in place through the native shape assign instead of replacing the pointer, so the

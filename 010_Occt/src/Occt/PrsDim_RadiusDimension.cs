@@ -40,20 +40,20 @@ public static unsafe PrsDim_RadiusDimension DownCast(IntPtr val) {
 public unsafe gp_Circ Circle {
 	// The circle lies at offset 608 and the anchor point at 712; a change in native layout would
 	// break both reads.
-	get { var __ret = Module1._ToNET((global::gp_Circ*)((byte*)Transient + 608));
+	get { var __ret = Module1._ToNET((global::gp_Circ*)((byte*)Transient + 608), false);
 	GC.KeepAlive(this);
 	return __ret; }
 }
 
 public unsafe gp_Pnt AnchorPoint {
-	get { var __ret = Module1._ToNET((global::gp_Pnt*)((byte*)Transient + 712));
+	get { var __ret = Module1._ToNET((global::gp_Pnt*)((byte*)Transient + 712), false);
 	GC.KeepAlive(this);
 	return __ret; }
 }
 
 public unsafe TopoDS_Shape Shape {
 	// The measured shape is read from offset 736 inside the native dimension.
-	get { var __ret = Module1._ToNET((global::TopoDS_Shape*)((byte*)Transient + 736));
+	get { var __ret = Module1._ToNET((global::TopoDS_Shape*)((byte*)Transient + 736), false);
 	GC.KeepAlive(this);
 	return __ret; }
 }

@@ -38,7 +38,7 @@ public static unsafe PrsDim_SymmetricRelation DownCast(IntPtr val) {
 
 public unsafe TopoDS_Shape Tool {
 	// The tool shape is at offset 680, the same offset the midpoint relation uses.
-	get { var __ret = Module1._ToNET((global::TopoDS_Shape*)((byte*)Transient + 680));
+	get { var __ret = Module1._ToNET((global::TopoDS_Shape*)((byte*)Transient + 680), false);
 	GC.KeepAlive(this);
 	return __ret; }
 	// Copies the value into the embedded native shape by assignment, so the native object keeps

@@ -178,7 +178,7 @@ namespace Occt
     {
       get
       {
-        var ret = Module1._ToNET((global::gp_Ax3*)((byte*)Transient + 240)) ;
+        var ret = Module1._ToNET((global::gp_Ax3*)((byte*)Transient + 240), false) ;
         GC.KeepAlive(this) ;
         return ret ;
       }
@@ -234,7 +234,7 @@ namespace Occt
     {
       get
       {
-        var ret = Module1._ToNET((global::gp_Ax3*)((byte*)Transient + 144)) ;
+        var ret = Module1._ToNET((global::gp_Ax3*)((byte*)Transient + 144), false) ;
         GC.KeepAlive(this) ;
         return ret ;
       }

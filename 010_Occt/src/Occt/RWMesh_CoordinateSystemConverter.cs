@@ -94,7 +94,7 @@ GC.KeepAlive(this); return __ret != 0; }}
         /// </summary>
         public unsafe gp_Ax3 InputCoordinateSystem{get
         {
-            var __ret = Module1._ToNET((global::gp_Ax3*)NativeInstance);
+            var __ret = Module1._ToNET((global::gp_Ax3*)NativeInstance, false);
             
 GC.KeepAlive(this); return __ret; }set
         {
@@ -129,7 +129,7 @@ GC.KeepAlive(this); return __ret != 0; }}
         /// </summary>
         public unsafe gp_Ax3 OutputCoordinateSystem{get
         {
-            var __ret = Module1._ToNET((global::gp_Ax3*)((nint)NativeInstance + 96));
+            var __ret = Module1._ToNET((global::gp_Ax3*)((nint)NativeInstance + 96), false);
             
 GC.KeepAlive(this); return __ret; }set
         {

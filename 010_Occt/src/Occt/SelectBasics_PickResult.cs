@@ -100,8 +100,8 @@ namespace Occt
         {
             get
             {
-                // Converted from the native point at offset 0 before it is returned.
-                gp_Pnt tmpRet = Module1._ToNET((global::gp_Pnt*)NativeInstance);
+                // Wraps the native point at offset 0 without owning it.
+                gp_Pnt tmpRet = Module1._ToNET((global::gp_Pnt*)NativeInstance, false);
                 GC.KeepAlive(this);
                 return tmpRet;
             }

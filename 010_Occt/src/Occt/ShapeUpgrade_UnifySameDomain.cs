@@ -168,7 +168,7 @@ namespace Occt
             {
                 // Reads the result shape in place at offset 48 of the native object, so its
                 // meaning depends on the native layout.
-                TopoDS_Shape retval = Module1._ToNET((global::TopoDS_Shape*)((IntPtr)Transient + 48));
+                TopoDS_Shape retval = Module1._ToNET((global::TopoDS_Shape*)((IntPtr)Transient + 48), false);
                 GC.KeepAlive(this);
                 return retval;
             }

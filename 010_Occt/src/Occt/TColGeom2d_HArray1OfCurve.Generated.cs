@@ -92,7 +92,7 @@ namespace Occt {
             {
                 // The returned array wrapper views the same native memory as this object. It is
                 // valid only while this object is alive and not disposed.
-                global::Occt.TColGeom2d_Array1OfCurve ret = new global::Occt.TColGeom2d_Array1OfCurve((global::NativeCurveArray*)Transient);
+                global::Occt.TColGeom2d_Array1OfCurve ret = new global::Occt.TColGeom2d_Array1OfCurve((global::NativeCurveArray*)Transient, false);
                 // Keeps this wrapper reachable until the native read is done, so the finalizer
                 // cannot free the memory in the middle of the call.
                 GC.KeepAlive(this);

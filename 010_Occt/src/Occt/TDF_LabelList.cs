@@ -93,7 +93,7 @@ namespace Occt
             }
 
             /// <summary>Gets the current label</summary>
-            public virtual unsafe TDF_Label Current => Module1._ToNET((global::TDF_Label*)(*(int*)_iterator + 4));
+            public virtual unsafe TDF_Label Current => new TDF_Label((global::TDF_Label*)(*(int*)_iterator + 4), false);
 
             /// <summary>
             /// The non-generic Current returns the same label as the typed one, boxed.

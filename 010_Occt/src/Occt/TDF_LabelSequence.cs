@@ -187,7 +187,7 @@ namespace Occt
         get
         {
           // The current label sits 0x8 bytes into the node the iterator points to.
-          TDF_Label result = Module1._ToNET((global::TDF_Label*)(*((sbyte**)(this._iterator)) + (0x8)));
+          TDF_Label result = new TDF_Label((global::TDF_Label*)(*((sbyte**)(this._iterator)) + (0x8)), false);
           GC.KeepAlive(this);
           return result;
         }
@@ -197,7 +197,7 @@ namespace Occt
       {
         get
         {
-          TDF_Label result = Module1._ToNET((global::TDF_Label*)(*((sbyte**)(this._iterator)) + (0x8)));
+          TDF_Label result = new TDF_Label((global::TDF_Label*)(*((sbyte**)(this._iterator)) + (0x8)), false);
           GC.KeepAlive(this);
           return result;
         }

@@ -98,10 +98,10 @@ namespace Occt
         }
 
         /// <summary>Firsts this instance</summary>
-        public virtual unsafe TDF_Label First => Module1._ToNET((global::TDF_Label*)*(int*)((byte*)Transient + 12));
+        public virtual unsafe TDF_Label First => new TDF_Label((global::TDF_Label*)*(int*)((byte*)Transient + 12), false);
 
         /// <summary>Lasts this instance</summary>
-        public virtual unsafe TDF_Label Last => Module1._ToNET((global::TDF_Label*)(*(int*)((byte*)Transient + 8) * 4 + *(int*)((byte*)Transient + 12) - 4));
+        public virtual unsafe TDF_Label Last => new TDF_Label((global::TDF_Label*)(*(int*)((byte*)Transient + 8) * 4 + *(int*)((byte*)Transient + 12) - 4), false);
 
         /// <summary>Gets the l value</summary>
         public virtual unsafe TDF_Label this[Int32 theIndex]

@@ -54,10 +54,10 @@ namespace Occt
         }
 
         /// <summary>Firsts this instance</summary>
-        public unsafe TDF_Label First => Module1._ToNET((global::TDF_Label*)*(int*)((byte*)NativeInstance + 12));
+        public unsafe TDF_Label First => new TDF_Label((global::TDF_Label*)*(int*)((byte*)NativeInstance + 12), false);
 
         /// <summary>Lasts this instance</summary>
-        public unsafe TDF_Label Last => Module1._ToNET((global::TDF_Label*)(*(int*)((byte*)NativeInstance + 8) * 4 + *(int*)((byte*)NativeInstance + 12) - 4));
+        public unsafe TDF_Label Last => new TDF_Label((global::TDF_Label*)(*(int*)((byte*)NativeInstance + 8) * 4 + *(int*)((byte*)NativeInstance + 12) - 4), false);
 
         /// <summary>Gets the l value</summary>
         public unsafe TDF_Label this[Int32 theIndex]

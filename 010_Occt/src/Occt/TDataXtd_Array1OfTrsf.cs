@@ -99,7 +99,7 @@ public sealed partial class TDataXtd_Array1OfTrsf : NativeArrayBase9,INCollectio
     {
         get
         {
-            gp_Trsf value = Module1._ToNET((global::gp_Trsf*)(*((int*)((byte*)this.NativeInstance + 12))));
+            gp_Trsf value = Module1._ToNET((global::gp_Trsf*)(*((int*)((byte*)this.NativeInstance + 12))), false);
             GC.KeepAlive(this);
             return value;
         }
@@ -109,7 +109,7 @@ public sealed partial class TDataXtd_Array1OfTrsf : NativeArrayBase9,INCollectio
         get
         {
             NativeStruct3* arg_List_CS_Instanc = this.NativeInstance;
-            gp_Trsf value = Module1._ToNET((global::gp_Trsf*)((*((int*)((byte*)arg_List_CS_Instanc + 12)) + (*((int*)((byte*)arg_List_CS_Instanc + 8)) * 112)) - 112));
+            gp_Trsf value = Module1._ToNET((global::gp_Trsf*)((*((int*)((byte*)arg_List_CS_Instanc + 12)) + (*((int*)((byte*)arg_List_CS_Instanc + 8)) * 112)) - 112), false);
             GC.KeepAlive(this);
             return value;
         }

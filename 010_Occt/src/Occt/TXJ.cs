@@ -333,7 +333,7 @@ Module1.GeomFill_SequenceOfTrsf_InsertAfter(_this, theIndex, _theItem);
 					gp_Trsf retVal;
 					// The item is read 8 bytes past the node address held in the iterator, so this
 					// depends on the native node layout.
-					retVal = (Module1._ToNET((global::gp_Trsf *)(*(int *)_iterator + 8)));
+					retVal = (Module1._ToNET((global::gp_Trsf *)(*(int *)_iterator + 8), false));
 					GC.KeepAlive(this);
 					return retVal;
 				}
@@ -342,7 +342,7 @@ Module1.GeomFill_SequenceOfTrsf_InsertAfter(_this, theIndex, _theItem);
 			unsafe object System.Collections.IEnumerator.Current {
 				get {
 					gp_Trsf retVal;
-					retVal = (Module1._ToNET((global::gp_Trsf *)(*(int *)_iterator + 8)));
+					retVal = (Module1._ToNET((global::gp_Trsf *)(*(int *)_iterator + 8), false));
 					GC.KeepAlive(this);
 					return retVal;
 				}

@@ -66,7 +66,7 @@ namespace Occt
             {
                 // The transformation lives at byte offset 8 of the native object and is passed by
                 // address, so the result depends on this object staying alive.
-                gp_Trsf result = Module1._ToNET((global::gp_Trsf*)((byte*)base.Transient + 8));
+                gp_Trsf result = Module1._ToNET((global::gp_Trsf*)((byte*)base.Transient + 8), false);
                 GC.KeepAlive(this);
                 return result;
             }
@@ -79,7 +79,7 @@ namespace Occt
             {
                 // Reads the same offset 8 as Transformation, so both properties always return the
                 // same transformation.
-                gp_Trsf result = Module1._ToNET((global::gp_Trsf*)((byte*)base.Transient + 8));
+                gp_Trsf result = Module1._ToNET((global::gp_Trsf*)((byte*)base.Transient + 8), false);
                 GC.KeepAlive(this);
                 return result;
             }

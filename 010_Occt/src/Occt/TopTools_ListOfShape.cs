@@ -187,7 +187,7 @@ namespace Occt
                     TopoDS_Shape val2;
                     // The shape lies 4 bytes into the current node. This needs a valid iterator,
                     // since a null iterator would be dereferenced.
-                    val2 = Module1._ToNET((global::TopoDS_Shape*) (*(byte**) _iterator + 4));
+                    val2 = Module1._ToNET((global::TopoDS_Shape*) (*(byte**) _iterator + 4), false);
 				    GC.KeepAlive(this);
 		            return val2;
                 }
@@ -198,7 +198,7 @@ namespace Occt
                 get
                 {
                     TopoDS_Shape val2;
-                    val2 = Module1._ToNET((global::TopoDS_Shape*) (*(byte**) _iterator + 4));
+                    val2 = Module1._ToNET((global::TopoDS_Shape*) (*(byte**) _iterator + 4), false);
 				    GC.KeepAlive(this);
 		            return val2;
                 }

@@ -235,7 +235,7 @@ namespace Occt
         {
           // Reads the element through the iterator's stored pointer plus an 8-byte offset; needs a
           // live, non-null iterator.
-          TopoDS_Shape __retVal = Module1._ToNET((global::TopoDS_Shape*)(*(int*)this._iterator + 8));
+          TopoDS_Shape __retVal = Module1._ToNET((global::TopoDS_Shape*)(*(int*)this._iterator + 8), false);
           GC.KeepAlive(this);
           return __retVal;
         }
@@ -245,7 +245,7 @@ namespace Occt
       {
         get
         {
-          TopoDS_Shape __retVal = Module1._ToNET((global::TopoDS_Shape*)(*(int*)this._iterator + 8));
+          TopoDS_Shape __retVal = Module1._ToNET((global::TopoDS_Shape*)(*(int*)this._iterator + 8), false);
           GC.KeepAlive(this);
           return __retVal;
         }

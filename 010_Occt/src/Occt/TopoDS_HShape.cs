@@ -87,7 +87,7 @@ namespace Occt
 		/// The wrapped shape is read and written at byte offset 8 of the native transient object.
 		/// Changing that layout on the native side breaks both the getter and the setter.
 		/// </summary>
-		public new Occt.TopoDS_Shape Shape { get { var __ret = Module1._ToNET((global::TopoDS_Shape*)(((byte*)this.Transient) + 8)); GC.KeepAlive(this); return __ret; } set { Module1.aqmb((global::TopoDS_Shape*)(((byte*)this.Transient) + 8), Module1._ToCPP(value)); GC.KeepAlive(this); } }
+		public new Occt.TopoDS_Shape Shape { get { var __ret = Module1._ToNET((global::TopoDS_Shape*)(((byte*)this.Transient) + 8), false); GC.KeepAlive(this); return __ret; } set { Module1.aqmb((global::TopoDS_Shape*)(((byte*)this.Transient) + 8), Module1._ToCPP(value)); GC.KeepAlive(this); } }
         #endregion
     }
 }

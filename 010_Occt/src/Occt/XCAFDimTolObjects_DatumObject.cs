@@ -281,7 +281,7 @@ namespace Occt
 				{
 					// The plane is read from a fixed offset 200 in the native datum and is only
 					// meaningful when HasPlane is true.
-					gp_Ax2 __ret = Module1._ToNET((global::gp_Ax2*)((byte*) Transient + 200));GC.KeepAlive(this);
+					gp_Ax2 __ret = Module1._ToNET((global::gp_Ax2*)((byte*) Transient + 200), false);GC.KeepAlive(this);
 					return __ret;
 				}
 			}
@@ -295,7 +295,7 @@ namespace Occt
 				get
 				{
 					// Read from offset 296; check HasPoint before relying on it.
-					gp_Pnt __ret = Module1._ToNET((global::gp_Pnt*)((byte*) Transient + 296));GC.KeepAlive(this);
+					gp_Pnt __ret = Module1._ToNET((global::gp_Pnt*)((byte*) Transient + 296), false);GC.KeepAlive(this);
 					return __ret;
 				}
 			}
@@ -309,7 +309,7 @@ namespace Occt
 				get
 				{
 					// Read from offset 320; check HasPointText before relying on it.
-					gp_Pnt __ret = Module1._ToNET((global::gp_Pnt*)((byte*) Transient + 320));GC.KeepAlive(this);
+					gp_Pnt __ret = Module1._ToNET((global::gp_Pnt*)((byte*) Transient + 320), false);GC.KeepAlive(this);
 					return __ret;
 				}
 			}

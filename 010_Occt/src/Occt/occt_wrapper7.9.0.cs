@@ -387,7 +387,7 @@ namespace Occt
         public unsafe gp_Pnt First
         {
             // First reads the fourth int of the header as the address of the point data.
-            get { gp_Pnt ret = global::Module1._ToNET((global::gp_Pnt*)(((int*)NativeInstance)[3])); GC.KeepAlive(this); return ret; }
+            get { gp_Pnt ret = global::Module1._ToNET((global::gp_Pnt*)(((int*)NativeInstance)[3]), false); GC.KeepAlive(this); return ret; }
         }
 
         public unsafe gp_Pnt Last
@@ -395,7 +395,7 @@ namespace Occt
             // Last reads the element at the data pointer plus (Length - 1) * 24 bytes, the 24
             // being three doubles per point; with Length 3 and data at D this reads D + 48. On an
             // empty array the offset is -24, before the data.
-            get { gp_Pnt ret = global::Module1._ToNET((global::gp_Pnt*)(((int*)NativeInstance)[3] + ((int*)NativeInstance)[2] * 24 - 24)); GC.KeepAlive(this); return ret; }
+            get { gp_Pnt ret = global::Module1._ToNET((global::gp_Pnt*)(((int*)NativeInstance)[3] + ((int*)NativeInstance)[2] * 24 - 24), false); GC.KeepAlive(this); return ret; }
         }
 
         public unsafe gp_Pnt this[int theIndex]
@@ -864,7 +864,7 @@ namespace Occt
 
         public unsafe gp_XYZ XYZ
         {
-            get { gp_XYZ ret = global::Module1._ToNET((global::gp_XYZ*)_NativeInstance); GC.KeepAlive(this); return ret; }
+            get { gp_XYZ ret = global::Module1._ToNET((global::gp_XYZ*)_NativeInstance, false); GC.KeepAlive(this); return ret; }
             set { global::gp_XYZ* local_value;  local_value = Module1._ToCPP(value); global::Module1.bpjn(_NativeInstance, local_value); GC.KeepAlive(this); }
         }
 
