@@ -188,6 +188,11 @@ namespace NativeHandles
             ReleaseNative();
         }
         
+        ~NativeCriterionHandle()
+        {
+            Dispose(false);
+        }
+
 		public void Dispose()
         {
             Dispose(true);
