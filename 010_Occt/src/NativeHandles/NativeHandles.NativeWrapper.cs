@@ -201,6 +201,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeWrapper()
+        {
+            Dispose(false);
+        }
+
     	public enum InitMode : int
     	{
     		Uninitialized = 0
