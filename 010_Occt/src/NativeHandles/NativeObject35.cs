@@ -204,6 +204,11 @@ namespace NativeHandles
             }
         }
 
+        ~NativeObject35()
+        {
+            Dispose(false);
+        }
+
         public void Dispose()
         {
             Dispose(true);
