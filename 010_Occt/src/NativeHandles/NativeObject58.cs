@@ -120,6 +120,10 @@ namespace NativeHandles
         protected virtual void DeleteInstance() {
             throw new Exception("必须自己实现销毁内存!");
         }
+        ~NativeObject58()
+        {
+            Dispose(false);
+        }
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.I1)] bool disposing)
         {
