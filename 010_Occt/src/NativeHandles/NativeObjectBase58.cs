@@ -210,6 +210,11 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
+        ~NativeObjectBase58()
+        {
+            this.Dispose(false);
+        }
+
         // Nested Types
         public enum InitMode
         {
