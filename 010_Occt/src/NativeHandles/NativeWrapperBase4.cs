@@ -49,7 +49,7 @@ namespace NativeHandles
             _Finalize();
         }
         /// <summary>
-        /// Nothing in this class calls this; it shares _Dispose so both paths free at most once.
+        /// Called by the finalizer; it shares _Dispose so both paths free at most once.
         /// </summary>
         private void _Finalize()
         {
