@@ -190,7 +190,7 @@ namespace NativeHandles
         
         ~NativeCriterionHandle()
         {
-            Dispose(false);
+            DestroyNative();
         }
 
 		public void Dispose()
