@@ -104,6 +104,11 @@ namespace NativeHandles
             }
         }
 
+        ~PointHandleBase()
+        {
+            this.Dispose(false);
+        }
+
         public override unsafe int GetHashCode()
         {
             // The pointer is truncated to 32 bits, so handles can share a hash on 64-bit builds
