@@ -213,6 +213,11 @@ namespace NativeHandles
             }
         }
         
+        ~ShapeToolNativeBase()
+        {
+            Dispose(false);
+        }
+        
         public void Dispose()
         {
             Dispose(true);
