@@ -90,6 +90,11 @@ namespace NativeHandles
             return false;
         }
 
+        ~SubIteratorHandleBase()
+        {
+            this.Dispose(false);
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
         {
