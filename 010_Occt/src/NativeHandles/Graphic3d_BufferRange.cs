@@ -32,6 +32,10 @@ namespace NativeHandles
         /// <summary>
         /// ///////////////////////////////////DESTRUCTORS////////////////////////////////////
         /// </summary>
+        ~NativeObject()
+        {
+            this.FinalizeNative();
+        }
         private void FinalizeNative()
         {
             this.ReleaseNative();

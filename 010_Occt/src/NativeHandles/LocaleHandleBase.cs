@@ -175,6 +175,11 @@ namespace NativeHandles
             }
         }
 
+        ~LocaleHandleBase()
+        {
+            Dispose(false);
+        }
+
         /// <summary>
         /// Suppresses finalization so the native sentry is not released twice.
         /// </summary>
