@@ -277,10 +277,9 @@ namespace Occt
         {
             get
             {
-                // Reads this writer's own address as a STEPControl_Writer and wraps it with the
-                // owning constructor, so disposing the result frees memory that this wrapper still
-                // uses.
-                STEPControl_Writer ret = new STEPControl_Writer((global::STEPControl_Writer*)NativeInstance);
+                // Reads this writer's own address as a STEPControl_Writer and wraps it without
+                // ownership, so disposing the result leaves this writer alive.
+                STEPControl_Writer ret = new STEPControl_Writer((global::STEPControl_Writer*)NativeInstance, false);
                 GC.KeepAlive(this);
                 return ret;
             }
