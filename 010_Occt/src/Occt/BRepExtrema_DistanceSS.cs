@@ -75,7 +75,7 @@ namespace Occt
                 // The first solution sequence sits at offset 0 and the second at byte 28. Both
                 // views borrow memory owned by this DistanceSS and must not be used after it is
                 // disposed.
-                BRepExtrema_SeqOfSolution __ret = new BRepExtrema_SeqOfSolution((NativeSolutionElement*)this.NativeInstance);
+                BRepExtrema_SeqOfSolution __ret = new BRepExtrema_SeqOfSolution((NativeSolutionElement*)this.NativeInstance, false);
                 GC.KeepAlive(this);
                 return __ret;
             }

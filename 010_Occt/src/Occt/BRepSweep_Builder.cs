@@ -53,7 +53,7 @@ namespace Occt
             {
                 // The BRep_Builder is made from this object's native pointer, reinterpreted as a
                 // BRep_Builder pointer.
-                var __ret = new Occt.BRep_Builder((global::BRep_Builder *)NativeInstance);
+                var __ret = new Occt.BRep_Builder((global::BRep_Builder *)NativeInstance, false);
                 GC.KeepAlive(this);
                 return __ret;
             }

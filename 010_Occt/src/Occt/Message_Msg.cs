@@ -112,7 +112,7 @@ namespace Occt
             {
                 // Original is read at offset 0 of the native message; the wrapper does not copy
                 // the text.
-                var __netret = new TCollection_ExtendedString((global::TCollection_ExtendedString*)this.NativeInstance);
+                var __netret = new TCollection_ExtendedString((global::TCollection_ExtendedString*)this.NativeInstance, false);
                 GC.KeepAlive(this);
                 return __netret;
             }

@@ -43,7 +43,7 @@ namespace Occt
             {
                 // The closed-wires compound is read from offset 0 of the native object and is not
                 // copied, so it lives only as long as this wrapper.
-                var _result = new Occt.TopoDS_Compound((global::TopoDS_Compound*)NativeInstance); GC.KeepAlive(this);
+                var _result = new Occt.TopoDS_Compound((global::TopoDS_Compound*)NativeInstance, false); GC.KeepAlive(this);
                 return _result;
             }
         }
