@@ -87,6 +87,14 @@ namespace Occt.Tests
             Assert.Equal(new System.IntPtr(0x2000), fix.NativeInstancePtr);
         }
 
+        [Fact]
+        public unsafe void WriterView_OfAStepCafWriter_LeavesItsMemoryToTheWriter()
+        {
+            var view = new STEPCAFControl_Writer((global::STEPCAFControl_Writer*)0x1000, false).Writer;
+            System.GC.SuppressFinalize(view);
+            Assert.False(view.DeleteOnFinalize);
+        }
+
         class CountingFunction : NativeHandles.NativeFunctionBase
         {
             public static int Deletes;
