@@ -175,6 +175,7 @@ namespace Occt
 				{
 					Module1.delete(__ptr, 8U);
 				}
+				_iterator = null;
 				GC.KeepAlive(this);
 			}
 			
