@@ -175,8 +175,7 @@ namespace Occt
             }
             
             /// <summary>
-            /// The pointer is not set back to null after the delete, so a second call would free it
-            /// again.
+            /// The pointer is set back to null after the delete, so a second call does nothing.
             /// </summary>
             private unsafe void DeleteIterator()
             {
@@ -185,6 +184,7 @@ namespace Occt
                     Module1.delete(_iterator,8U);
                 }
                 
+                _iterator = null;
                 GC.KeepAlive(this);
             }
             
