@@ -45,9 +45,8 @@ namespace Occt
 		{
 			get
 			{
-			    // Wraps the native set with the default owning constructor, so finalizing this
-			    // wrapper may delete a set the splitter still references.
-			    var __ret = new BOPAlgo_WireEdgeSet(Module1.WireSplitterWireEdgeSet(this.NativeInstance));
+			    // Wraps the native set without ownership, since the splitter still references it.
+			    var __ret = new BOPAlgo_WireEdgeSet(Module1.WireSplitterWireEdgeSet(this.NativeInstance), false);
 			    GC.KeepAlive(this);
 			    return __ret;
 			}
