@@ -349,6 +349,7 @@ namespace Occt {
       private unsafe void ReleaseIterator() {
         NativeListOfPaveBlockIterator* __iter = _iterator;
         if(__iter != null) Module1.delete(__iter, 8U);
+        _iterator = null;
         GC.KeepAlive(this);
       }
 
