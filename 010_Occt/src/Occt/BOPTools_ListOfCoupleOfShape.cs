@@ -242,10 +242,12 @@ namespace Occt
                 NativeCoupleIterator* __instance = _iterator;
                 if (__instance != null)
                 {
-                    // The pointer is not cleared after the delete, so only the first dispose is
-                    // valid.
+                    // The pointer is cleared after the delete, so a later dispose or reset does
+                    // nothing.
                     Module1.delete((void*)__instance, 8u);
                 }
+
+                _iterator = null;
 
                 GC.KeepAlive(this);
             }
