@@ -95,9 +95,9 @@ namespace Occt
             }
             global::Blend_Point* arg_P_1 = P.NativeInstance;
 
-            // The managed index is one-based and the native call takes a zero-based one, so Index
+            // The managed index and the native call are both one-based, so Index
             // 1 inserts at the front.
-            BRepBlend_LineNative.InsertBefore(&this.Transient->_Sequence,Index - 1,arg_P_1);
+            BRepBlend_LineNative.InsertBefore(&this.Transient->_Sequence,Index,arg_P_1);
             GC.KeepAlive(this);
         }
         public unsafe void Set(IntSurf_TypeTrans Trans)
