@@ -199,9 +199,9 @@ namespace Occt
         {
             get
             {
-                // The element wrapper points into the sequence's storage and owns it by default,
-                // so disposing it would free memory that belongs to the sequence.
-                BRepExtrema_SolutionElem __ret = new BRepExtrema_SolutionElem(Module1.SeqOfSolutionValue(this.NativeInstance, theIndex));
+                // The element wrapper points into the sequence's storage and does not own it,
+                // so disposing it leaves the memory that belongs to the sequence untouched.
+                BRepExtrema_SolutionElem __ret = new BRepExtrema_SolutionElem(Module1.SeqOfSolutionValue(this.NativeInstance, theIndex), false);
                 GC.KeepAlive(this);
                 return __ret;
             }
