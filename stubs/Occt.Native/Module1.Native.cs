@@ -5509,6 +5509,7 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern double btlu(global::TopoDS_Shape* p0, global::GProp_GProps* p1, double p2, bool p3, bool p4);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void btlu(global::TopoDS_Shape* p0, global::GProp_GProps* p1, bool p2, bool p3, bool p4);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern double btlv(global::TopoDS_Shape* p0, global::GProp_GProps* p1, double p2, bool p3);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void btlv(global::TopoDS_Shape* p0, global::GProp_GProps* p1, bool p2, bool p3);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void btlw(global::TopoDS_Shape* p0, global::GProp_GProps* p1, bool p2, bool p3);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern double btma(global::GProp_GProps* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::gp_Vec* btmc(global::GProp_PrincipalProps* p0);

@@ -18,8 +18,8 @@ namespace Occt
         public static void LinearProperties(TopoDS_Shape S, out GProp_GProps LProps)
         {
             LProps = new GProp_GProps();
-            // Linear properties go through btlw, the same native call the no-tolerance
-            // SurfaceProperties overloads use below; only the arguments differ.
+            // Linear properties go through btlw; the SurfaceProperties overloads below use
+            // btlv instead.
             Module1.btlw(Module1._ToCPP(S), LProps.NativeInstance, false, false);
         }
 
@@ -42,8 +42,8 @@ namespace Occt
         public static double SurfaceProperties(TopoDS_Shape S, out GProp_GProps SProps, double Eps)
         {
             SProps = new GProp_GProps();
-            // Surface properties with a tolerance use btlv, not btlw, so the Eps overloads and the
-            // flag-only overloads may take different native paths.
+            // Surface properties with a tolerance use btlv, not btlw, as do the flag-only
+            // overloads below with different arguments.
             return Module1.btlv(Module1._ToCPP(S), SProps.NativeInstance, Eps, false);
         }
 
@@ -56,21 +56,21 @@ namespace Occt
         public static void SurfaceProperties(TopoDS_Shape S, out GProp_GProps SProps)
         {
             SProps = new GProp_GProps();
-            // Calls btlw exactly as LinearProperties does, so these flag-only surface overloads
-            // pass the same arguments as the linear ones.
-            Module1.btlw(Module1._ToCPP(S), SProps.NativeInstance, false, false);
+            // Calls btlv without a tolerance, so these flag-only surface overloads pass
+            // SkipShared and UseTriangulation instead of Eps.
+            Module1.btlv(Module1._ToCPP(S), SProps.NativeInstance, false, false);
         }
 
         public static void SurfaceProperties(TopoDS_Shape S, out GProp_GProps SProps, [MarshalAs(UnmanagedType.U1)] bool SkipShared)
         {
             SProps = new GProp_GProps();
-            Module1.btlw(Module1._ToCPP(S), SProps.NativeInstance, SkipShared, false);
+            Module1.btlv(Module1._ToCPP(S), SProps.NativeInstance, SkipShared, false);
         }
 
         public static void SurfaceProperties(TopoDS_Shape S, out GProp_GProps SProps, [MarshalAs(UnmanagedType.U1)] bool SkipShared, [MarshalAs(UnmanagedType.U1)] bool UseTriangulation)
         {
             SProps = new GProp_GProps();
-            Module1.btlw(Module1._ToCPP(S), SProps.NativeInstance, SkipShared, UseTriangulation);
+            Module1.btlv(Module1._ToCPP(S), SProps.NativeInstance, SkipShared, UseTriangulation);
         }
 
         public static double VolumeProperties(TopoDS_Shape S, out GProp_GProps VProps, double Eps)
