@@ -113,11 +113,12 @@ namespace Occt
         public void SetTolerance(double theToleranceX, double theToleranceY)
         {
             // Body
-            Module1.axyb(
-                this.NativeInstance,
-                theToleranceX,
-                theToleranceY
-            );
+            global::BRepMesh_VertexTool* t = NativeInstance;
+            byte* raw = (byte*)t;
+            *(double*)(raw + SquaredToleranceUOffset) = theToleranceX * theToleranceX;
+            *(double*)(raw + SquaredToleranceVOffset) = theToleranceY * theToleranceY;
+            *(double*)(raw + ToleranceUOffset) = theToleranceX;
+            *(double*)(raw + ToleranceVOffset) = theToleranceY;
             GC.KeepAlive(this);
         }
 
@@ -132,7 +133,7 @@ namespace Occt
             global::BRepMesh_VertexTool* t = NativeInstance;
             byte* raw = (byte*)t;
             *(double*)(raw + SquaredToleranceUOffset) = theTolerance * theTolerance;
-            *(double*)(raw + SquaredToleranceVOffset) = 0.0;
+            *(double*)(raw + SquaredToleranceVOffset) = theTolerance * theTolerance;
             *(double*)(raw + ToleranceUOffset) = theTolerance;
             *(double*)(raw + ToleranceVOffset) = theTolerance;
             GC.KeepAlive(this);
@@ -147,8 +148,7 @@ namespace Occt
             byte* raw = (byte*)t;
             theToleranceX = *(double*)(raw + ToleranceUOffset);
             theToleranceY = *(double*)(raw + ToleranceVOffset);
-            // This reads the same two offsets that SetTolerance(double) writes; SetTolerance(x, y)
-            // goes through a native call instead.
+            // This reads the same two offsets that both SetTolerance overloads write.
             GC.KeepAlive(this);
         }
 
