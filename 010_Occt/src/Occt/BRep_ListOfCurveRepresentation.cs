@@ -143,12 +143,13 @@ namespace Occt
 
 
     /// <summary>
-    /// Leaves _iterator unchanged after freeing it, so Reset and this method must not both free the
+    /// Clears _iterator after freeing it, so Reset and this method cannot both free the
     /// same iterator.
     /// </summary>
     void DeleteIterator()
     {
         if(_iterator!=null) Module1.delete(_iterator, 8);
+        _iterator = null;
         GC.KeepAlive(this);
     }
 
