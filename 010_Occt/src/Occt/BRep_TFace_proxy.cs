@@ -54,11 +54,11 @@ namespace Occt
         }
 
         /// <summary>
-        /// Wraps the surface handle stored at offset 56 of the native face.
+        /// Wraps the surface handle stored at offset 32 of the native face.
         /// </summary>
         public Geom_Surface Surface
         {
-                get {var ret = Module1._ToNET((opencascade.NativeGeomSurface *) ((byte *) Transient + 56)); GC.KeepAlive(this); return ret;}
+                get {var ret = Module1._ToNET((opencascade.NativeGeomSurface *) ((byte *) Transient + 32)); GC.KeepAlive(this); return ret;}
         }
 
         public Poly_Triangulation Triangulation
