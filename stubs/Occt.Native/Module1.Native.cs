@@ -368,6 +368,7 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool Bnd_B3d_IsOut(global::Bnd_B3d* p0, global::gp_XYZ* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool Bnd_B3d_Limit(global::Bnd_B3d* p0, global::Bnd_B3d* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void Bnd_B3d_SetCenter(global::Bnd_B3d* p0, global::gp_XYZ* p1);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void Bnd_B3d_SetHSize(global::Bnd_B3d* p0, global::gp_XYZ* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void Bnd_B3d_SetVoid(global::Bnd_B3d* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern double Bnd_B3d_SquareExtent(global::Bnd_B3d* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void Bnd_B3f_Add(global::Bnd_B3f* p0, global::Bnd_B3f* p1);

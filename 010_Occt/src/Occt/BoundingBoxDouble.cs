@@ -146,8 +146,8 @@ namespace Occt
 		{
 			global::Bnd_B3d* nativeInstance = NativeInstance;
 			global::gp_XYZ* native_theHSize = Module1._ToCPP(theHSize);
-			// This calls Bnd_B3d_SetCenter with theHSize, not a half-size setter.
-			Module1.Bnd_B3d_SetCenter(nativeInstance, native_theHSize);
+			// This calls the native half-size setter with theHSize.
+			Module1.Bnd_B3d_SetHSize(nativeInstance, native_theHSize);
 			GC.KeepAlive(this);
 		}
 	}
