@@ -383,6 +383,7 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool Bnd_B3f_IsOut(global::Bnd_B3f* p0, global::gp_XYZ* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool Bnd_B3f_Limit(global::Bnd_B3f* p0, global::Bnd_B3f* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void Bnd_B3f_SetCenter(global::Bnd_B3f* p0, global::gp_XYZ* p1);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void Bnd_B3f_SetHSize(global::Bnd_B3f* p0, global::gp_XYZ* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void Bnd_B3f_SetVoid(global::Bnd_B3f* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern double Bnd_B3f_SquareExtent(global::Bnd_B3f* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void BossEdges(global::BRepFeat_MakeDPrism* p0, int p1);

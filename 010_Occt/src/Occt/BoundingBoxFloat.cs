@@ -144,8 +144,8 @@ namespace Occt
 		{
 			global::Bnd_B3f* nativeInstance = NativeInstance;
 			global::gp_XYZ* native_theHSize = Module1._ToCPP(theHSize);
-			// This calls Bnd_B3f_SetCenter with theHSize, not a half-size setter.
-			Module1.Bnd_B3f_SetCenter(nativeInstance, native_theHSize);
+			// This calls Bnd_B3f_SetHSize with theHSize.
+			Module1.Bnd_B3f_SetHSize(nativeInstance, native_theHSize);
 			GC.KeepAlive(this);
 		}
 	}
