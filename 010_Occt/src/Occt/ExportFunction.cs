@@ -204,6 +204,7 @@ namespace Occt
 				{
 					Module1.delete(this._iterator, 8);
 				}
+				this._iterator = null;
 				System.GC.KeepAlive(this);
 			}
 			protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool A_0)
