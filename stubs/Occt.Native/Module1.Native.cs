@@ -7101,6 +7101,7 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bywa(global::GProp_PGProps* p0, global::gp_Pnt* p1, double p2);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bywa(global::GProp_PGProps* p0, global::gp_Pnt* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool bywe(global::GProp_PrincipalProps* p0, double p1);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool bywe(global::GProp_PrincipalProps* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool bywf(global::GProp_PrincipalProps* p0, double p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool bywf(global::GProp_PrincipalProps* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bywj(global::gp_Ax1* p0, global::gp_Ax2* p1);

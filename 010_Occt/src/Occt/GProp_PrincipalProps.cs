@@ -156,9 +156,9 @@ namespace Occt
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool HasSymmetryPoint()
 		{
-			// Calls the same native function as HasSymmetryAxis() with no tolerance.
+			// Calls the point-symmetry native function with no tolerance, so the native default applies.
 			bool __MarshalResult;
-			__MarshalResult = Module1.bywf(NativeInstance);
+			__MarshalResult = Module1.bywe(NativeInstance);
 			GC.KeepAlive(this);
 			return __MarshalResult;
 		}
