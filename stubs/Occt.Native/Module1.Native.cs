@@ -3498,6 +3498,7 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bdqp(global::Graphic3d_ArrayOfPrimitives* p0, int p1, double p2, double p3, double p4);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bdqp(global::Graphic3d_ArrayOfPrimitives* p0, int p1, global::gp_Dir* p2);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int bdqu(global::Graphic3d_ArrayOfPrimitives* p0, global::NativeInt4* p1);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int bdqu(global::Graphic3d_ArrayOfPrimitives* p0, int p1, int p2, int p3, int p4);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int bdqw(global::Graphic3d_ArrayOfPrimitives* p0, int p1, double p2, double p3, double p4);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int bdqw(global::Graphic3d_ArrayOfPrimitives* p0, int p1, global::Quantity_Color* p2);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int bdqw(global::Graphic3d_ArrayOfPrimitives* p0, int p1);

@@ -338,9 +338,8 @@ namespace Occt
             return returnVal;
         }
         public unsafe int AddQuadTriangleEdges(int theVertexIndex1, int theVertexIndex2, int theVertexIndex3, int theVertexIndex4) {
-            // Calls the same native entry as AddQuadEdges, so with four integer indices the two
-            // methods behave the same; only the Vec4i overload uses a different call.
-            int returnVal = Module1.bxcu(((global::Graphic3d_ArrayOfPrimitives*)Transient), theVertexIndex1, theVertexIndex2, theVertexIndex3, theVertexIndex4);
+            // Calls the same native entry as the Vec4i overload, with four integer indices.
+            int returnVal = Module1.bdqu(((global::Graphic3d_ArrayOfPrimitives*)Transient), theVertexIndex1, theVertexIndex2, theVertexIndex3, theVertexIndex4);
             System.GC.KeepAlive(this);
             return returnVal;
         }
