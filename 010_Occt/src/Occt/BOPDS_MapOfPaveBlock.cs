@@ -349,10 +349,10 @@ public sealed partial class BOPDS_MapOfPaveBlock : NCollection_BaseMap, INCollec
         {
             if (null != _iterator)
             {
-                // _iterator is not cleared here, so a later MoveNext or Current would use freed
-                // memory.
+                // _iterator is cleared here, so a later MoveNext builds a fresh iterator.
                 Module1.delete((void*)_iterator, 16u);
             }
+            _iterator = null;
             GC.KeepAlive(this);
         }
 
