@@ -63,8 +63,8 @@ namespace Occt
         }
 
         /// <summary>
-        /// The clone wraps the same pointer, and this overload is the owning one. The clone
-        /// does not own it.
+        /// The clone wraps the same pointer without owning it, so only the original wrapper
+        /// deletes the native object.
         /// </summary>
         public override object Clone()
         {
