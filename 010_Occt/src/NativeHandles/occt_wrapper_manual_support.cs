@@ -578,12 +578,13 @@ namespace Occt
 		}
 
 		unsafe private void destroy() {
-			// Unlike Reset, this does not clear _iterator, so a later Reset or Dispose would free
-			// the same block again.
+			// Like Reset, this clears _iterator, so a later Reset or Dispose does not free the
+			// same block again.
 			aqf.Iterator* it = _iterator;
 			if (it != null) {
 				Module1.delete((void*) it, 8);
 			}
+			_iterator = null;
 			GC.KeepAlive(this);
 		}
 
