@@ -53,8 +53,8 @@ namespace Occt
             {
                 if (instance == System.IntPtr.Zero)
                     return null;
-                // Uses the single-argument constructor, which sets DeleteOnFinalize to true.
-                return new AIS_Manipulator.OptionsForAttach((global::AIS_Manipulator.OptionsForAttach*)instance.ToPointer());
+                // Passes false, so the returned wrapper does not delete the instance pointer.
+                return new AIS_Manipulator.OptionsForAttach((global::AIS_Manipulator.OptionsForAttach*)instance.ToPointer(), false);
             }
             public override object Clone()
             {
@@ -178,8 +178,8 @@ namespace Occt
             {
                 if (instance == System.IntPtr.Zero)
                     return null;
-                // Uses the single-argument constructor, which sets DeleteOnFinalize to true.
-                return new AIS_Manipulator.BehaviorOnTransform((global::AIS_Manipulator.BehaviorOnTransform*)instance.ToPointer());
+                // Passes false, so the returned wrapper does not delete the instance pointer.
+                return new AIS_Manipulator.BehaviorOnTransform((global::AIS_Manipulator.BehaviorOnTransform*)instance.ToPointer(), false);
             }
             public override object Clone()
             {
