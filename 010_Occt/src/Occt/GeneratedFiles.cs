@@ -200,8 +200,8 @@ namespace Occt
             }
         
             /// <summary>
-            /// Frees the native iterator, but unlike Reset it leaves the pointer set, so the
-            /// enumerator must not be used after disposal.
+            /// Frees the native iterator and, like Reset, nulls the pointer afterwards so it is
+            /// not freed twice.
             /// </summary>
             private unsafe void InternalDispose()
             {
@@ -209,6 +209,7 @@ namespace Occt
                 {
                     Module1.delete((void*)_iterator, 8u);
                 }
+                _iterator = null;
                 GC.KeepAlive(this);
             }
 
