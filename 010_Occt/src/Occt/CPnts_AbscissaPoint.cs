@@ -44,8 +44,7 @@ namespace Occt
 		#region 方法
 		public override unsafe object Clone()
 		{
-			// Shares the native pointer, so the second disposal frees that address again. The
-			// clone does not own it.
+			// Shares the native pointer; only the original owns it, so the clone never frees it.
 			return new CPnts_AbscissaPoint(this.NativeInstance, false);
 		}
 
