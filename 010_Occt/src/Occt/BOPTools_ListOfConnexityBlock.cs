@@ -42,8 +42,8 @@ public sealed partial class BOPTools_ListOfConnexityBlock : NCollection_BaseList
   /// otherwise a new instance of <see cref="Occt.BOPTools_ListOfConnexityBlock">Occt.BOPTools_ListOfConnexityBlock</see> which points to
   /// the same native instance as <paramref name="instance"/></returns>
   public static unsafe BOPTools_ListOfConnexityBlock Cast(IntPtr instance) {
-    // This overload leaves the delete-on-finalize choice to the wrapper's default constructor.
-    return (instance == System.IntPtr.Zero) ? null : new BOPTools_ListOfConnexityBlock((NativeConnexityBlockList*)instance.ToPointer());
+    // This overload passes false, so the wrapper does not delete the native list.
+    return (instance == System.IntPtr.Zero) ? null : new BOPTools_ListOfConnexityBlock((NativeConnexityBlockList*)instance.ToPointer(), false);
   }
 
   /// Rule of three: clone constructor.

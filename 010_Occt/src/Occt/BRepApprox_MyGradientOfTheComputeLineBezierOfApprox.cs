@@ -43,9 +43,9 @@ namespace Occt
         /// <returns>BRepApprox_MyGradientOfTheComputeLineBezierOfApprox object</returns>
         public unsafe static new BRepApprox_MyGradientOfTheComputeLineBezierOfApprox Cast(IntPtr instance)
         {
-            // Passes no ownership flag, so the single-argument constructor decides ownership. Zero
+            // Passes false, so the wrapper does not own the native object. Zero
             // still yields null.
-            return (instance == IntPtr.Zero) ? null : new BRepApprox_MyGradientOfTheComputeLineBezierOfApprox((global::BRepApprox_MyGradientOfTheComputeLineBezierOfApprox*)instance.ToPointer());
+            return (instance == IntPtr.Zero) ? null : new BRepApprox_MyGradientOfTheComputeLineBezierOfApprox((global::BRepApprox_MyGradientOfTheComputeLineBezierOfApprox*)instance.ToPointer(), false);
         }
 		#endregion
 

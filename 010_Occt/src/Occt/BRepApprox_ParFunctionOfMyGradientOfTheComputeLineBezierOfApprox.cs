@@ -44,9 +44,9 @@ namespace Occt
         /// <returns>BRepApprox_ParFunctionOfMyGradientOfTheComputeLineBezierOfApprox object</returns>
         public unsafe static new BRepApprox_ParFunctionOfMyGradientOfTheComputeLineBezierOfApprox Cast(IntPtr instance)
         {
-            // Passes no flag, so ownership follows the single-argument constructor. Zero still
+            // Passes false, so the wrapper does not own the native object. Zero still
             // gives null.
-            return (instance == IntPtr.Zero) ? null : new BRepApprox_ParFunctionOfMyGradientOfTheComputeLineBezierOfApprox((global::BRepApprox_ParFunctionOfMyGradientOfTheComputeLineBezierOfApprox*)instance.ToPointer());
+            return (instance == IntPtr.Zero) ? null : new BRepApprox_ParFunctionOfMyGradientOfTheComputeLineBezierOfApprox((global::BRepApprox_ParFunctionOfMyGradientOfTheComputeLineBezierOfApprox*)instance.ToPointer(), false);
         }
 		#endregion
 

@@ -44,9 +44,9 @@ namespace Occt
         /// <returns>BRepApprox_ParFunctionOfMyGradientbisOfTheComputeLineOfApprox object</returns>
         public unsafe static new BRepApprox_ParFunctionOfMyGradientbisOfTheComputeLineOfApprox Cast(IntPtr instance)
         {
-            // Leaves ownership to the single-argument constructor. A zero pointer still returns
+            // Passes false, so the wrapper does not own the native object. A zero pointer still returns
             // null.
-            return (instance == IntPtr.Zero) ? null : new BRepApprox_ParFunctionOfMyGradientbisOfTheComputeLineOfApprox((global::BRepApprox_ParFunctionOfMyGradientbisOfTheComputeLineOfApprox*)instance.ToPointer());
+            return (instance == IntPtr.Zero) ? null : new BRepApprox_ParFunctionOfMyGradientbisOfTheComputeLineOfApprox((global::BRepApprox_ParFunctionOfMyGradientbisOfTheComputeLineOfApprox*)instance.ToPointer(), false);
         }
 		#endregion
 

@@ -44,9 +44,9 @@ namespace Occt
         /// <returns>BRepApprox_ParLeastSquareOfMyGradientOfTheComputeLineBezierOfApprox object</returns>
         public unsafe static new BRepApprox_ParLeastSquareOfMyGradientOfTheComputeLineBezierOfApprox Cast(IntPtr instance)
         {
-            // Through the single-argument base constructor this wrapper takes ownership. Zero
+            // Passes false, so this wrapper does not take ownership. Zero
             // still yields null.
-            return (instance == IntPtr.Zero) ? null : new BRepApprox_ParLeastSquareOfMyGradientOfTheComputeLineBezierOfApprox((global::BRepApprox_ParLeastSquareOfMyGradientOfTheComputeLineBezierOfApprox*)instance.ToPointer());
+            return (instance == IntPtr.Zero) ? null : new BRepApprox_ParLeastSquareOfMyGradientOfTheComputeLineBezierOfApprox((global::BRepApprox_ParLeastSquareOfMyGradientOfTheComputeLineBezierOfApprox*)instance.ToPointer(), false);
         }
 		#endregion
 

@@ -44,9 +44,9 @@ namespace Occt
         /// <returns>BRepApprox_ParLeastSquareOfMyGradientbisOfTheComputeLineOfApprox object</returns>
         public unsafe static new BRepApprox_ParLeastSquareOfMyGradientbisOfTheComputeLineOfApprox Cast(IntPtr instance)
         {
-            // The single-argument base constructor sets the ownership flag to true. A zero pointer
+            // Passes false, so the ownership flag stays off. A zero pointer
             // still returns null.
-            return (instance == IntPtr.Zero) ? null : new BRepApprox_ParLeastSquareOfMyGradientbisOfTheComputeLineOfApprox((global::BRepApprox_ParLeastSquareOfMyGradientbisOfTheComputeLineOfApprox*)instance.ToPointer());
+            return (instance == IntPtr.Zero) ? null : new BRepApprox_ParLeastSquareOfMyGradientbisOfTheComputeLineOfApprox((global::BRepApprox_ParLeastSquareOfMyGradientbisOfTheComputeLineOfApprox*)instance.ToPointer(), false);
         }
 		#endregion
 

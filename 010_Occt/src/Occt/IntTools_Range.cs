@@ -40,9 +40,9 @@ public partial class IntTools_Range : NativeHandles.RangeNativeWrapper {
   /// otherwise a new instance of <see cref="Occt.IntTools_Range">Occt.IntTools_Range</see> which points to
   /// the same native instance as <paramref name="instance"/></returns>
   public static unsafe IntTools_Range Cast(IntPtr instance) {
-    // This overload uses the constructor that sets delete-on-finalize to true, so the wrapper will
+    // This overload passes false for delete-on-finalize, so the wrapper does not
     // free the native range.
-    return (instance == System.IntPtr.Zero) ? null : new IntTools_Range((global::IntTools_Range*)instance.ToPointer());
+    return (instance == System.IntPtr.Zero) ? null : new IntTools_Range((global::IntTools_Range*)instance.ToPointer(), false);
   }
 
   /// Rule of three: clone constructor.

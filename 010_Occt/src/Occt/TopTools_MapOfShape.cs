@@ -43,7 +43,7 @@ public sealed partial class TopTools_MapOfShape : NCollection_BaseMap, INCollect
   /// otherwise a new instance of <see cref="Occt.TopTools_MapOfShape">Occt.TopTools_MapOfShape</see> which points to
   /// the same native instance as <paramref name="instance"/></returns>
   public static unsafe TopTools_MapOfShape Cast(IntPtr instance) {
-    return (instance == System.IntPtr.Zero) ? null : new TopTools_MapOfShape((NativeMapOfShape*)instance.ToPointer());
+    return (instance == System.IntPtr.Zero) ? null : new TopTools_MapOfShape((NativeMapOfShape*)instance.ToPointer(), false);
   }
 
   /// Rule of three: clone constructor.

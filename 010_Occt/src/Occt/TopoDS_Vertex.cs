@@ -51,9 +51,9 @@ namespace Occt
         {
             if (instance == System.IntPtr.Zero)
                 return null;
-            // Uses the single-argument constructor, whose ownership default is set in the
-            // TopoDS_Shape hierarchy.
-            return new TopoDS_Vertex((global::TopoDS_Vertex*)instance.ToPointer());
+            // Passes false, so the wrapper does not own the native vertex; the one-argument constructor
+            // would own it.
+            return new TopoDS_Vertex((global::TopoDS_Vertex*)instance.ToPointer(), false);
         }
         public override object Clone()
         {
