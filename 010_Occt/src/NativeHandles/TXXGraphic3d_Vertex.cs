@@ -563,10 +563,11 @@ namespace Occt
                 ListIteratorHandle2* itera = _iterator;
                 if (itera != null)
                 {
-                    // Unlike Reset, this frees the iterator without clearing _iterator, so it is
-                    // only reached once, through Dispose(true).
+                    // Like Reset, this clears _iterator after freeing it, so a second Dispose or a
+                    // later Reset frees nothing.
                     Module1.delete(itera, 8);
                 }
+                _iterator = ((ListIteratorHandle2*)0);
                 System.GC.KeepAlive(this);
             }
 

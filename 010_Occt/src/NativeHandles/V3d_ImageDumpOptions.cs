@@ -767,10 +767,11 @@ public sealed partial class V3d_ListOfLight : NCollection_BaseList, INCollection
 			global::NativeListIterator7* value = this._iterator;
 			if (value != null)
 			{
-				// Frees the iterator but leaves the field as it was, so this must run only once
-				// for a given iterator.
+				// Frees the iterator, and the next line clears the field, so a second Dispose or
+				// a later Reset frees nothing.
 				Module1.delete((void*)value, 8u);
             }
+            this._iterator = (global::NativeListIterator7*)0;
             GC.KeepAlive(this);
         }
 		protected virtual void Dispose([MarshalAs (UnmanagedType.U1)]bool disposing)

@@ -241,14 +241,15 @@ namespace Occt
             }
 
             /// <summary>
-            /// The freed iterator pointer is left in place, so calling Current after Dispose is
-            /// invalid.
+            /// Clears _iterator after freeing it, so a second Dispose or a later Reset frees
+            /// nothing.
             /// </summary>
             private void Destructor()
             {
                 {
                     if (null != _iterator)
                         Module1.delete((void*)_iterator, 8u);
+                    _iterator = null;
                     GC.KeepAlive(this);
                 }
             }

@@ -196,7 +196,8 @@ namespace Occt
             }
 
             /// <summary>
-            /// Frees the iterator but does not null the field, so Reset afterwards must not run.
+            /// Frees the iterator and nulls the field, so a second Dispose or a later Reset frees
+            /// nothing.
             /// </summary>
             private unsafe void ReleaseIterator()
             {
@@ -205,6 +206,7 @@ namespace Occt
                 {
                     Module1.delete((void*) iteratorPtr, 8u);
                 }
+                this._iterator = (NativeListIterator3*) 0;
                 GC.KeepAlive(this);
             }
 

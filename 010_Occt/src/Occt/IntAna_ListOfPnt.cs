@@ -144,6 +144,7 @@ public sealed partial class IntAna_ListOfPnt : NCollection_BaseList, INCollectio
 	{
 		global::NativePntListIterator *ptmpIterator = _iterator;
 		if (ptmpIterator != null) Module1.delete((void*)ptmpIterator, 8);
+		_iterator = (global::NativePntListIterator *) 0;
 		GC.KeepAlive(this);
 	}
 	protected virtual void Dispose([MarshalAsAttribute(UnmanagedType.I1)] bool disposing)

@@ -264,12 +264,14 @@ public sealed unsafe partial class IntPatch_SequenceOfLine:
         private void __NativeDispose__()
         {
             {
-                // The field is not cleared here; Reset clears it, Dispose does not.
+                // The field is cleared after the free, as in Reset, so a second Dispose or a later
+                // Reset frees nothing.
                 ContourNode.Iterator* ptr = _iterator;
                 if(ptr != null)
                 {
                     Module1.delete(ptr, 8U);
                 }
+                _iterator = null;
                 
             }
             GC.KeepAlive(this);

@@ -196,6 +196,7 @@ namespace Occt
                 {
                     Module1.delete(_iterator, 8u);
                 }
+                _iterator = null;
                 GC.KeepAlive(this);
             }
 

@@ -169,7 +169,8 @@ namespace Occt
 			}
 
 			/// <summary>
-			/// The iterator pointer is not cleared after delete.
+			/// The iterator pointer is cleared after delete, so a second Dispose or a later Reset
+			/// frees nothing.
 			/// </summary>
 			private unsafe void DisposeUnmanaged()
 			{
@@ -177,6 +178,7 @@ namespace Occt
 				{
 					Module1.delete(_iterator, (uint)8);
 				}
+				_iterator = null;
 				System.GC.KeepAlive(this);
 			}
 

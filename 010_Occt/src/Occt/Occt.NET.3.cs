@@ -257,10 +257,11 @@ namespace Occt {
             private unsafe void ReleaseIterator() {
                 var this_ = _iterator;
                 if (this_ != null) {
-                    // The pointer is freed, but the field is not cleared here, so calling Dispose
-                    // twice would free it twice.
+                    // The pointer is freed and the field cleared below, so a second Dispose or a
+                    // later Reset frees nothing.
                     Module1.delete((void*) this_, 16u);
                 }
+                _iterator = null;
                 System.GC.KeepAlive(this);
             }
             /// <summary>释放资源，清除托管资源时释放<see cref="T:TColStd_MapOfIntegerEnum" />类的指定实例。</summary>

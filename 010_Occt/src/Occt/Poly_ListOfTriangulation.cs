@@ -132,6 +132,7 @@ namespace Occt
     void DeleteIterator()
     {
         if(_iterator!=null) Module1.delete(_iterator, 8);
+        _iterator = null;
         GC.KeepAlive(this);
     }
 

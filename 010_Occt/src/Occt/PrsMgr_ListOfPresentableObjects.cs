@@ -116,9 +116,10 @@ GC.KeepAlive(this);
             private unsafe void NCollection_BaseListIteratorDestroy()
             {
                 var ptr = this._iterator;
-                // The field is not cleared here, so Reset after Dispose would free the same
-                // pointer again.
+                // The field is cleared after the free, so a second Dispose or a later Reset
+                // frees nothing.
                 if (ptr != null) Module1.delete(ptr, 8U);
+                this._iterator = null;
                 
 GC.KeepAlive(this);
             }

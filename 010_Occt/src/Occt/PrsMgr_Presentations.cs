@@ -152,9 +152,10 @@ GC.KeepAlive(this);
             private unsafe void NCollection_BaseSequenceIteratorDestroy()
             {
                 var ptr = this._iterator;
-                // Unlike Reset, this leaves the field set, so a Reset after Dispose would free the
-                // same pointer again.
+                // Like Reset, this clears the field after the free, so a second Dispose or a later
+                // Reset frees nothing.
                 if (ptr != null) Module1.delete(ptr, 8U);
+                this._iterator = null;
                 
 GC.KeepAlive(this);
             }

@@ -202,13 +202,15 @@ namespace Occt
             }
 
             /// <summary>
-            /// Frees the iterator but leaves the field set, so it must not be used after this.
+            /// Frees the iterator and clears the field, so a second Dispose or a later Reset frees
+            /// nothing.
             /// </summary>
             private unsafe void DeleteIterator() {
                 NativeSequenceOfOwner.Iterator* iter = _iterator;
                 if (iter != null) {
                     SelectMgrModule.delete((void*) iter, 8U);
                 }
+                _iterator = null;
                 GC.KeepAlive(this);
             }
             protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {

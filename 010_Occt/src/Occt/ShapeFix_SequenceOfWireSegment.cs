@@ -252,6 +252,7 @@ namespace Occt
                 {
                     Module1.delete((void*)iteratorPtr, 8u);
                 }
+                this._iterator = null;
                 GC.KeepAlive(this);
             }
 

@@ -205,7 +205,8 @@ namespace Occt
             }
             
             /// <summary>
-            /// Frees the iterator without clearing _iterator.
+            /// Frees the iterator and clears _iterator, so a second Dispose or a later Reset frees
+            /// nothing.
             /// </summary>
             private unsafe void __Dispose()
             {
@@ -214,6 +215,7 @@ namespace Occt
                 {
                     Occt.Module1.delete((void*) __iterator, 8);
                 }
+                _iterator = null;
                 System.GC.KeepAlive(this);
             }
             

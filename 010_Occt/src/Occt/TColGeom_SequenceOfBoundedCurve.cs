@@ -208,7 +208,8 @@ namespace Occt
             }
             
             /// <summary>
-            /// Frees the iterator, but unlike Reset it does not null the field.
+            /// Frees the iterator and, like Reset, nulls the field, so a second Dispose or a later
+            /// Reset frees nothing.
             /// </summary>
             private unsafe void __Dispose()
             {
@@ -217,6 +218,7 @@ namespace Occt
                 {
                     Occt.Module1.delete((void*) __iterator, 8);
                 }
+                _iterator = null;
                 System.GC.KeepAlive(this);
             }
             

@@ -208,8 +208,8 @@ namespace Occt
             }
             
             /// <summary>
-            /// Frees the iterator but leaves the field set, so calling this twice, or after Reset,
-            /// would hand delete the same pointer again.
+            /// Frees the iterator and clears the field, so a second Dispose or a later Reset frees
+            /// nothing.
             /// </summary>
             private unsafe void __Dispose()
             {
@@ -218,6 +218,7 @@ namespace Occt
                 {
                     Occt.Module1.delete((void*) __iterator, 8);
                 }
+                _iterator = null;
                 System.GC.KeepAlive(this);
             }
             

@@ -149,12 +149,13 @@ namespace Occt
       }}
 
       /// <summary>
-      /// The iterator pointer is not cleared here, so this must not run after Reset without a new
-      /// iterator.
+      /// The iterator pointer is cleared after the free, so a second Dispose or a later Reset
+      /// frees nothing.
       /// </summary>
       private unsafe void DisposeNative(){
         global::NativeListIterator6* deletePtr = this._iterator;
         if (deletePtr != null) Module1.@delete(deletePtr,(uint)(8));
+        this._iterator = null;
         
         global::System.GC.KeepAlive(this);
       }

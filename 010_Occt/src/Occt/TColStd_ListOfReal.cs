@@ -117,6 +117,7 @@ public sealed partial class TColStd_ListOfReal : NCollection_BaseList, INCollect
 	{
 		global::NativeRealListIterator *ptmpIterator = _iterator;
 		if (ptmpIterator != null) Module1.delete((void*)ptmpIterator, 8);
+		_iterator = (global::NativeRealListIterator *) 0;
 		GC.KeepAlive(this);
 	}
 	/// <summary>

@@ -120,13 +120,14 @@ public partial class TColStd_ListOfTransientEnum : IEnumerator<Standard_Transien
 		return __ret; } }
 
 	/// <summary>
-	/// Deletes the native iterator but leaves the field set, so only one dispose path may run for a
-	/// given iterator.
+	/// Deletes the native iterator and clears the field, so a second Dispose or a later Reset frees
+	/// nothing.
 	/// </summary>
 	private unsafe void _Dispose () {
 		var temp = _iterator;
 		if(temp!=null)
 		Module1.delete((void*)temp, 8u);
+		_iterator = null;
 		GC.KeepAlive(this);
 	}
 

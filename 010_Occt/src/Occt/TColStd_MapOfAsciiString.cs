@@ -285,7 +285,8 @@ namespace Occt
             }
             #endregion
             /// <summary>
-            /// Frees the iterator block; the pointer is not cleared, so this must run only once.
+            /// Frees the iterator block and clears the pointer, so a second Dispose or a later Reset
+            /// frees nothing.
             /// </summary>
             void _Destruct()
             {
@@ -294,6 +295,7 @@ namespace Occt
                 {
                     ExternalMethods.delete((void*)iterator, (nuint)16);
                 }
+                _iterator = null;
                 GC.KeepAlive(this);
             }
             protected virtual void Dispose([MarshalAs(UnmanagedType.I1)]bool disposing)

@@ -291,10 +291,11 @@ namespace Occt
             private unsafe void ReleaseIterator()
             {
                 
-                // Frees the iterator but does not null it, so a Reset after Dispose frees the same
-                // memory again.
+                // Frees the iterator and nulls it, so a second Dispose or a later Reset frees
+                // nothing.
                 var __old = this._iterator;
                 if (__old != null) Module1.delete(__old, 8);
+                this._iterator = null;
                 GC.KeepAlive(this);
             }
             

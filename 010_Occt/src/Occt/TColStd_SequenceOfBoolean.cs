@@ -185,10 +185,11 @@ namespace Occt
 
             private unsafe void DisposeUnmanaged()
             {
-                // Frees the native iterator if present; the field is not cleared here, so disposal
-                // should run once only.
+                // Frees the native iterator if present and clears the field, so a second Dispose
+                // or a later Reset frees nothing.
                 if (this._iterator != null)
                     Module1.delete((void*)this._iterator, 8u);
+                _iterator = null;
                 GC.KeepAlive(this);
             }
 

@@ -195,6 +195,7 @@ namespace Occt
                 {
                     __Internal.delete(_iterator);
                 }
+                _iterator = null;
                 System.GC.KeepAlive(this);
             }
 

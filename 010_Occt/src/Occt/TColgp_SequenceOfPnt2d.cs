@@ -251,6 +251,7 @@ namespace Occt
                     void* ptr = _iterator;
                     Occt.Module1.delete(ptr, 8U);
                 }
+                _iterator = null;
                 GC.KeepAlive(this);
             }
 

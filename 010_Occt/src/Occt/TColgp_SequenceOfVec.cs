@@ -249,14 +249,15 @@ namespace Occt
             }
 
             /// <summary>
-            /// Unlike Reset, this leaves _iterator set after freeing it, so the enumerator must not
-            /// be used again afterwards.
+            /// Like Reset, this clears _iterator after freeing it, so a second Dispose or a later
+            /// Reset frees nothing.
             /// </summary>
             private void Destructor()
             {
                 {
                     if (null != _iterator)
                         Module1.delete((void*)_iterator, 8u);
+                    _iterator = null;
                     GC.KeepAlive(this);
                 }
             }

@@ -45,13 +45,14 @@ namespace Occt
             unsafe object System.Collections.IEnumerator.Current { get { var __ret = Module1._ToNET((global::gp_XY*)(*(byte**)_iterator + 8), false); GC.KeepAlive(this); return __ret; } }
             
             /// <summary>
-            /// Releases the iterator without clearing the field, so calling it twice would delete
-            /// the same memory twice.
+            /// Releases the iterator and clears the field, so a second Dispose or a later Reset
+            /// frees nothing.
             /// </summary>
             private void DtorIterator()
             {
                 if (_iterator != null)
                     Module1.delete(_iterator, 8u);
+                _iterator = null;
                 GC.KeepAlive(this);
             }
             

@@ -44,12 +44,13 @@ namespace Occt
             unsafe object System.Collections.IEnumerator.Current { get { var __ret = Module1._ToNET((global::gp_XYZ*)(*(byte**)_iterator + 8), false); GC.KeepAlive(this); return __ret; } }
             
             /// <summary>
-            /// Leaves _iterator set after delete, so this must run at most once per iterator.
+            /// Clears _iterator after delete, so a second Dispose or a later Reset frees nothing.
             /// </summary>
             private void DtorIterator()
             {
                 if (_iterator != null)
                     Module1.delete(_iterator, 8u);
+                _iterator = null;
                 GC.KeepAlive(this);
             }
             

@@ -198,7 +198,7 @@ namespace Occt
             /// The null check lets dispose run safely when enumeration never started or Reset
             /// already freed the iterator.
             /// </summary>
-            void _dispose() { if (_iterator != null) { Module1.delete(_iterator, 8); } GC.KeepAlive(this); }
+            void _dispose() { if (_iterator != null) { Module1.delete(_iterator, 8); } _iterator = null; GC.KeepAlive(this); }
 
             protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool A_0)
             {

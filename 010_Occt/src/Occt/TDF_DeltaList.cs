@@ -138,9 +138,10 @@ namespace Occt
 			private void DisposeUnmanaged() 
 			{
 				var iterator_1 = this._iterator;
-				// Unlike Reset, this does not clear _iterator afterwards, so calling Reset after
-				// Dispose would free the iterator a second time.
+				// Like Reset, this clears _iterator afterwards, so a second Dispose or a later
+				// Reset frees nothing.
 				if (iterator_1 != null) Module1.delete(iterator_1, 8u);
+				this._iterator = null;
 				GC.KeepAlive(this);
 			}
 

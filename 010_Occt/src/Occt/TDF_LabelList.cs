@@ -101,8 +101,8 @@ namespace Occt
             object System.Collections.IEnumerator.Current => Current;
 
             /// <summary>
-            /// Frees the iterator but leaves the field as it is; Reset is the method that also
-            /// clears it to null.
+            /// Frees the iterator and, like Reset, clears the field to null, so a second Dispose
+            /// or a later Reset frees nothing.
             /// </summary>
             private unsafe void ReleaseIterator()
             {
@@ -110,6 +110,7 @@ namespace Occt
                 {
                     Module1.delete(_iterator, 8u);
                 }
+                _iterator = null;
             }
 
             protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -206,10 +206,11 @@ namespace Occt
       private void ReleaseIterator()
       {
         var tmp = this._iterator;
-        // The field is not cleared afterwards, so a later Reset would free the same iterator a
-        // second time.
+        // The field is cleared afterwards, so a second Dispose or a later Reset frees
+        // nothing.
         if (tmp != null)
           Module1.delete((void*)tmp, 8u);
+        this._iterator = (NativeLabelSequence.Iterator*)(0);
         GC.KeepAlive(this);
       }
 

@@ -684,13 +684,14 @@ namespace Occt
 
             private unsafe void ReleaseIterator()
             {
-                // The field is not cleared after the delete, so disposing twice, or disposing
-                // after Reset, frees nothing new only if Reset already set it to null.
+                // The field is cleared after the delete, so a second Dispose or a later Reset
+                // frees nothing.
                 global::AttributeListIteratorBlock* iterator = _iterator;
                 if (iterator != null)
                 {
                     global::Module1.delete((void*) iterator, 8);
                 }
+                _iterator = null;
                 GC.KeepAlive(this);
             }
 

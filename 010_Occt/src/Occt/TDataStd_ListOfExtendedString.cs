@@ -170,13 +170,14 @@ namespace Occt
             }
 
             /// <summary>
-            /// This frees the iterator but keeps the pointer. Calling it twice, or calling Reset
-            /// afterwards, frees the same block again.
+            /// This frees the iterator and clears the pointer, so a second Dispose or a later Reset
+            /// frees nothing.
             /// </summary>
             private void ReleaseIterator()
             {
                 if (_iterator != null)
                     delete(_iterator, 8U);
+                _iterator = null;
                 GC.KeepAlive(this);
             }
 

@@ -353,6 +353,7 @@ Module1.GeomFill_SequenceOfTrsf_InsertAfter(_this, theIndex, _theItem);
 				NativeTrsfSequence.Iterator * tmpIter;
 				tmpIter = _iterator;
 				if (tmpIter != null ) { Module1.delete((void *)tmpIter, 8u); }
+				_iterator = null;
 				GC.KeepAlive(this);
 			}
 
@@ -531,6 +532,7 @@ Module1.NCollection_BaseSequence_Exchange(_this, I, J);
 				NativeDistanceArray.Iterator * tmpIter;
 				tmpIter = _iterator;
 				if (tmpIter != null ) { Module1.delete((void *)tmpIter, 8u); }
+				_iterator = null;
 				GC.KeepAlive(this);
 			}
 

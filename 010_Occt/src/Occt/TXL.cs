@@ -231,6 +231,7 @@ Module1.NCollection_BaseSequence_Exchange(_this, I, J);
 				NativeCurve2dSequence.Iterator * tmpIter;
 				tmpIter = _iterator;
 				if (tmpIter != null ) { Module1.delete((void *)tmpIter, 8u); }
+				_iterator = null;
 				GC.KeepAlive(this);
 			}
 

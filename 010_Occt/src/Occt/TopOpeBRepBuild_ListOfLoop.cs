@@ -131,14 +131,15 @@ namespace Occt
 			}
 
 			/// <summary>
-			/// Frees the iterator without nulling it; a Reset after Dispose would free it a second
-			/// time.
+			/// Frees the iterator and nulls it, so a second Dispose or a later Reset frees
+			/// nothing.
 			/// </summary>
 			void finalize1 ()
 			{
 				var tmp = _iterator;
 				if(tmp != null)
 					Module1.delete ((void*)tmp, 8);
+				_iterator = null;
 				GC.KeepAlive(this);
 			}
 

@@ -233,6 +233,7 @@ namespace Occt
                     Module1.delete((void*)__instance, 8u);
                 }
 
+                _iterator = null;
                 GC.KeepAlive(this);
             }
 

@@ -205,8 +205,8 @@ namespace Occt
             }
             
             /// <summary>
-            /// The pointer is not set back to null here, so calling this twice would delete the
-            /// same iterator again.
+            /// The pointer is set back to null here, so a second Dispose or a later Reset frees
+            /// nothing.
             /// </summary>
             private unsafe void DeleteIterator()
             {
@@ -215,6 +215,7 @@ namespace Occt
                     Module1.delete(_iterator,8U);
                 }
                 
+                _iterator = null;
                 GC.KeepAlive(this);
             }
             

@@ -63,6 +63,7 @@ namespace Occt
 					{
 						Module1.delete((void*)iterator, 8u);
 					}
+					_iterator = null;
 				}
 			}
 
