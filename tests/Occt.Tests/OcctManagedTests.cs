@@ -77,6 +77,24 @@ namespace Occt.Tests
         }
     }
 
+    public class VertexToolTests
+    {
+        [Fact]
+        public unsafe void SetTolerance_SetsEachDirectionAndItsSquare()
+        {
+            var raw = new double[21];
+            fixed (double* p = raw)
+            {
+                var tool = new BRepMesh_VertexTool((global::BRepMesh_VertexTool*)p, false);
+                tool.SetTolerance(0.5);
+                Assert.Equal(0.25, raw[(72 + 24) / 8]);
+                tool.SetTolerance(0.5, 0.25);
+                tool.GetTolerance(out double x, out double y);
+                Assert.Equal(new[] { 0.5, 0.25, 0.25, 0.0625 }, new[] { x, y, raw[(72 + 16) / 8], raw[(72 + 24) / 8] });
+            }
+        }
+    }
+
     public class WrapperOwnershipTests
     {
         [Fact]
@@ -93,6 +111,14 @@ namespace Occt.Tests
             var view = new STEPCAFControl_Writer((global::STEPCAFControl_Writer*)0x1000, false).Writer;
             System.GC.SuppressFinalize(view);
             Assert.False(view.DeleteOnFinalize);
+        }
+
+        [Fact]
+        public void OneArgumentCast_OfManipulatorOptions_LeavesTheInstanceToItsOwner()
+        {
+            var options = AIS_Manipulator.OptionsForAttach.Cast(new System.IntPtr(0x1000));
+            System.GC.SuppressFinalize(options);
+            Assert.False(options.DeleteOnFinalize);
         }
 
         class CountingFunction : NativeHandles.NativeFunctionBase
