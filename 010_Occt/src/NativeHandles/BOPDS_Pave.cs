@@ -165,7 +165,7 @@ namespace Occt {
 
     public unsafe BOPDS_Pave First {
       get {
-        BOPDS_Pave ret = new BOPDS_Pave(Module1.brqk(NativeInstance));
+        BOPDS_Pave ret = new BOPDS_Pave((global::BOPDS_Pave*)Module1.brqk(NativeInstance), false);
         GC.KeepAlive(this);
         return ret;
       }
@@ -173,7 +173,7 @@ namespace Occt {
 
     public unsafe BOPDS_Pave Last {
       get {
-        BOPDS_Pave ret = new BOPDS_Pave(Module1.brqj(NativeInstance));
+        BOPDS_Pave ret = new BOPDS_Pave((global::BOPDS_Pave*)Module1.brqj(NativeInstance), false);
         GC.KeepAlive(this);
         return ret;
       }

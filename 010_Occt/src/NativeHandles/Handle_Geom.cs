@@ -641,7 +641,7 @@ namespace Occt
             get
             {
                 // The manager wraps memory owned by this selector and must not outlive it.
-                var ret = new SelectMgr_SelectingVolumeManager(Module1.bjtp(Transient));
+                var ret = new SelectMgr_SelectingVolumeManager(Module1.bjtp(Transient), false);
                 GC.KeepAlive(this);
                 return ret;
             }
@@ -655,7 +655,7 @@ namespace Occt
             get
             {
                 // The set wraps memory owned by this selector.
-                var ret = new SelectMgr_SelectableObjectSet(Module1.bjtq(Transient));
+                var ret = new SelectMgr_SelectableObjectSet(Module1.bjtq(Transient), false);
                 GC.KeepAlive(this);
                 return ret;
             }

@@ -275,7 +275,7 @@ namespace Occt
             get {
                 // TotalSize sits at offset 0 and TileSize at 8, Offset at 16, IsTopDown at 24;
                 // each vector wraps memory inside the tile.
-                Graphic3d_Vec2i temp = new Graphic3d_Vec2i(((global::NativeVec2iData*) NativeInstance));
+                Graphic3d_Vec2i temp = new Graphic3d_Vec2i(((global::NativeVec2iData*) NativeInstance), false);
                 global::System.GC.KeepAlive(this);
                 return temp;
             }

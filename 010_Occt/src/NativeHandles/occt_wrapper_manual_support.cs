@@ -511,7 +511,7 @@ namespace Occt
 	public unsafe new IntRes2d_IntersectionPoint this[int theIndex] { get {
 			IntRes2d_IntersectionPoint __result0;
 
-			 __result0 = new IntRes2d_IntersectionPoint( Module1.bzec(NativeInstance, theIndex) ) ;
+			 __result0 = new IntRes2d_IntersectionPoint( Module1.bzec(NativeInstance, theIndex), false ) ;
 			GC.KeepAlive(this);
 			return __result0;
 		} }

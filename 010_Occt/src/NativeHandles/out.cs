@@ -858,9 +858,9 @@ namespace Occt
         {
             get
             {
-                // The new array wrapper shares this object's native storage. It uses the default
-                // owning constructor, so it is set to delete on dispose.
-                TColGeom_Array2OfSurface result = new TColGeom_Array2OfSurface((NativeArray2Data*)this.Transient);
+                // The new array wrapper shares this object's native storage. It is built without
+                // ownership, so disposing it leaves the storage to this object.
+                TColGeom_Array2OfSurface result = new TColGeom_Array2OfSurface((NativeArray2Data*)this.Transient, false);
                 GC.KeepAlive(this);
                 return result;
             }

@@ -66,9 +66,9 @@ namespace Occt
 			get
 			{
 				BOPAlgo_CheckResult val2;
-				// The wrapper created around the list's first item owns it by default, so
-				// disposing it deletes an element the list still holds.
-				val2 = new BOPAlgo_CheckResult(Module1.broh(this.NativeInstance));
+				// The wrapper created around the list's first item does not own it, so
+				// disposing it leaves the element to the list.
+				val2 = new BOPAlgo_CheckResult(Module1.broh(this.NativeInstance), false);
 				GC.KeepAlive(this);
 				return val2;
 			}
@@ -79,7 +79,7 @@ namespace Occt
 			get
 			{
 				BOPAlgo_CheckResult val2;
-				val2 = new BOPAlgo_CheckResult(Module1.brog(this.NativeInstance));
+				val2 = new BOPAlgo_CheckResult(Module1.brog(this.NativeInstance), false);
 				GC.KeepAlive(this);
 				return val2;
 			}
@@ -155,9 +155,9 @@ namespace Occt
                 get
                 {
                     BOPAlgo_CheckResult val2;
-                    // The result lies 8 bytes into the node, and the new wrapper owns it by
-                    // default. Disposing the wrapper would delete a live list element.
-                    val2 = new BOPAlgo_CheckResult((global::BOPAlgo_CheckResult*) (*(byte**) _iterator + 8));
+                    // The result lies 8 bytes into the node, and the new wrapper does not
+                    // own it. Disposing the wrapper leaves the live list element alone.
+                    val2 = new BOPAlgo_CheckResult((global::BOPAlgo_CheckResult*) (*(byte**) _iterator + 8), false);
 				    GC.KeepAlive(this);
 		            return val2;
                 }
@@ -168,7 +168,7 @@ namespace Occt
                 get
                 {
                     BOPAlgo_CheckResult val2;
-                    val2 = new BOPAlgo_CheckResult((global::BOPAlgo_CheckResult*) (*(byte**) _iterator + 8));
+                    val2 = new BOPAlgo_CheckResult((global::BOPAlgo_CheckResult*) (*(byte**) _iterator + 8), false);
 				    GC.KeepAlive(this);
 		            return val2;
                 }

@@ -70,7 +70,7 @@ public sealed partial class BOPTools_ListOfConnexityBlock : NCollection_BaseList
   public unsafe BOPTools_ConnexityBlock First {
     get {
       // The result wraps a native element pointer returned by the native call.
-      BOPTools_ConnexityBlock itk_result = new BOPTools_ConnexityBlock(Module1.bsck(NativeInstance));
+      BOPTools_ConnexityBlock itk_result = new BOPTools_ConnexityBlock(Module1.bsck(NativeInstance), false);
       GC.KeepAlive(this);
       return itk_result;
     }
@@ -78,7 +78,7 @@ public sealed partial class BOPTools_ListOfConnexityBlock : NCollection_BaseList
 
   public unsafe BOPTools_ConnexityBlock Last {
     get {
-      BOPTools_ConnexityBlock itk_result = new BOPTools_ConnexityBlock(Module1.bscj(NativeInstance));
+      BOPTools_ConnexityBlock itk_result = new BOPTools_ConnexityBlock(Module1.bscj(NativeInstance), false);
       GC.KeepAlive(this);
       return itk_result;
     }

@@ -87,10 +87,10 @@ namespace Occt
         {
             get
             {
-                // The returned wrapper points into the list's own storage and owns it, so a
-                // dispose could free a node the list still holds; calling this on an empty list
+                // The returned wrapper points into the list's own storage and does not own it, so a
+                // dispose leaves the node to the list; calling this on an empty list
                 // also reads invalid memory.
-                BOPTools_CoupleOfShape __ret = new global::Occt.BOPTools_CoupleOfShape(Module1.bscm(NativeInstance));
+                BOPTools_CoupleOfShape __ret = new global::Occt.BOPTools_CoupleOfShape(Module1.bscm(NativeInstance), false);
 
                 GC.KeepAlive(this);
                 return __ret;
@@ -105,7 +105,7 @@ namespace Occt
             get
             {
                 // Same ownership and empty-list rule as First.
-                BOPTools_CoupleOfShape __ret = new global::Occt.BOPTools_CoupleOfShape(Module1.bscl(NativeInstance));
+                BOPTools_CoupleOfShape __ret = new global::Occt.BOPTools_CoupleOfShape(Module1.bscl(NativeInstance), false);
 
                 GC.KeepAlive(this);
                 return __ret;

@@ -163,7 +163,7 @@ namespace Occt
         {
             // The returned point wraps memory inside the line's sequence and is only valid while
             // the line lives and the sequence is not changed.
-            Blend_Point ret = new Blend_Point(BRepBlend_LineNative.Point(&this.Transient->_Sequence,Index));
+            Blend_Point ret = new Blend_Point((global::Blend_Point*)BRepBlend_LineNative.Point(&this.Transient->_Sequence,Index), false);
             GC.KeepAlive(this);
             return ret;
         }

@@ -112,7 +112,7 @@ namespace Occt
         {
             NativeMapOfShapeTool* instance = this.NativeInstance;
             global::TopoDS_Shape* shapePtr = Module1._ToCPP(theKey);
-            BRepTopAdaptor_Tool tool = new BRepTopAdaptor_Tool(Module1.bxkc(instance, shapePtr));
+            BRepTopAdaptor_Tool tool = new BRepTopAdaptor_Tool(Module1.bxkc(instance, shapePtr), false);
             GC.KeepAlive(this);
             return tool;
         }
@@ -138,7 +138,7 @@ namespace Occt
                 global::TopoDS_Shape* shapePtr = Module1._ToCPP(key);
                 // The getter and setter both go through the same native accessor, so they address
                 // the same stored item.
-                BRepTopAdaptor_Tool tool = new BRepTopAdaptor_Tool(Module1.bxkh(instance, shapePtr));
+                BRepTopAdaptor_Tool tool = new BRepTopAdaptor_Tool(Module1.bxkh(instance, shapePtr), false);
                 GC.KeepAlive(this);
                 return tool;
             }

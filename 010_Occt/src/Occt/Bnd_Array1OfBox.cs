@@ -122,7 +122,7 @@ get
 {
 // Indexing goes through the native accessor and uses the array's own bounds, not zero-based
 // positions.
-var Bnd_Box_t = global::Module1._ToNET(global::Module1.brmf(this.NativeInstance, theIndex));
+var Bnd_Box_t = global::Module1._ToNET(global::Module1.brmf(this.NativeInstance, theIndex), false);
 GC.KeepAlive(this);
 return Bnd_Box_t;
 }

@@ -137,7 +137,7 @@ public virtual Bnd_Box this[Int32 theIndex]
 {
 get
 {
-var Bnd_Box_t = global::Module1._ToNET(global::Module1.brmf((NativeHandle*)this.Transient, theIndex));
+var Bnd_Box_t = global::Module1._ToNET(global::Module1.brmf((NativeHandle*)this.Transient, theIndex), false);
 GC.KeepAlive(this);
 return Bnd_Box_t;
 }

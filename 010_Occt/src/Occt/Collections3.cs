@@ -142,7 +142,7 @@ namespace Occt {
                 {
                     // The returned section points into array storage, so it becomes stale after
                     // Resize or after the array is freed.
-                    var __ret = new Occt.ChFiDS_CircSection(Module1.bszd(NativeInstance, ((int) theIndex)));
+                    var __ret = new Occt.ChFiDS_CircSection(Module1.bszd(NativeInstance, ((int) theIndex)), false);
                     GC.KeepAlive(this);
                     return __ret;
                 }
@@ -341,7 +341,7 @@ namespace Occt {
             {
                 // Indexing goes through the native accessor on the Transient pointer cast to an
                 // array handle.
-                var __ret = new Occt.ChFiDS_CircSection(Module1.bszd((NativeArray1Handle*) Transient, ((int) theIndex)));
+                var __ret = new Occt.ChFiDS_CircSection(Module1.bszd((NativeArray1Handle*) Transient, ((int) theIndex)), false);
                 GC.KeepAlive(this);
                 return __ret;
             }

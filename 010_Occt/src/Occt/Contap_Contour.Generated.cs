@@ -122,7 +122,7 @@ namespace Occt
             var _Index = Index;
             // The index is passed unchecked; the line wrapper points into memory owned by this
             // contour.
-            ret_val = new Contap_Line(Module1.Contap_Contour_Line(this.NativeInstance, _Index));
+            ret_val = new Contap_Line(Module1.Contap_Contour_Line(this.NativeInstance, _Index), false);
             GC.KeepAlive(this);
             return ret_val;
         }
@@ -148,7 +148,7 @@ namespace Occt
             get
             {
                 // The returned wrapper points at the function inside this contour, not at a copy.
-                var ret_val = new Contap_SurfFunction(Module1.Contap_Contour_SurfaceFunction(this.NativeInstance));
+                var ret_val = new Contap_SurfFunction(Module1.Contap_Contour_SurfaceFunction(this.NativeInstance), false);
                 GC.KeepAlive(this);
                 return ret_val;
             }

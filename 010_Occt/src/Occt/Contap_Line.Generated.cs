@@ -113,9 +113,9 @@ namespace Occt
         {
             Contap_Point ret_val;
             var _Index = Index;
-            // The returned wrapper is built with the one-argument constructor on a pointer owned
-            // by this line; whether disposing it deletes that memory depends on that constructor.
-            ret_val = new Contap_Point(Module1.Contap_Line_Vertex(this.NativeInstance, _Index));
+            // The returned wrapper is built without ownership on a pointer owned by this line, so
+            // disposing it leaves that memory to the line.
+            ret_val = new Contap_Point(Module1.Contap_Line_Vertex(this.NativeInstance, _Index), false);
             GC.KeepAlive(this);
             return ret_val;
         }
@@ -157,7 +157,7 @@ namespace Occt
             var _Index = Index;
             // The index is passed through unchecked; its valid range is decided by the native
             // side.
-            ret_val = new IntSurf_PntOn2S(Module1.Contap_Line_Point(this.NativeInstance, _Index));
+            ret_val = new IntSurf_PntOn2S(Module1.Contap_Line_Point(this.NativeInstance, _Index), false);
             GC.KeepAlive(this);
             return ret_val;
         }

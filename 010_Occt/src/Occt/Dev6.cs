@@ -236,7 +236,7 @@ namespace Occt
                 // The getter returns a new managed wrapper around the native value at that 1-based
                 // index.
                 var __ret = NativeInstance->Value(theIndex);
-                __result0 = new TCollection_ExtendedString(__ret);
+                __result0 = new TCollection_ExtendedString(__ret, false);
                 
                 GC.KeepAlive(this);
                 return __result0;
@@ -308,7 +308,7 @@ namespace Occt
                     // Current reads through the native iterator, so it is only meaningful while an
                     // iterator exists.
                     var __ret = ((*_iterator).Value());
-                    __result0 = new TCollection_ExtendedString(__ret);
+                    __result0 = new TCollection_ExtendedString(__ret, false);
                     
                     System.GC.KeepAlive(this);
                     return __result0;
@@ -321,7 +321,7 @@ namespace Occt
                 {
                     TCollection_ExtendedString __result0;
                     var __ret = ((*_iterator).Value());
-                    __result0 = new TCollection_ExtendedString(__ret);
+                    __result0 = new TCollection_ExtendedString(__ret, false);
                     
                     System.GC.KeepAlive(this);
                     return __result0;
@@ -560,7 +560,7 @@ namespace Occt
             {
                 Quantity_Color __result0;
                 var __ret = NativeInstance->Value(theIndex);
-                __result0 = new Quantity_Color(__ret);
+                __result0 = new Quantity_Color(__ret, false);
                 
                 GC.KeepAlive(this);
                 return __result0;
@@ -606,7 +606,7 @@ namespace Occt
                 {
                     Quantity_Color __result0;
                     var __ret = ((*_iterator).Value());
-                    __result0 = new Quantity_Color(__ret);
+                    __result0 = new Quantity_Color(__ret, false);
                     
                     System.GC.KeepAlive(this);
                     return __result0;
@@ -619,7 +619,7 @@ namespace Occt
                 {
                     Quantity_Color __result0;
                     var __ret = ((*_iterator).Value());
-                    __result0 = new Quantity_Color(__ret);
+                    __result0 = new Quantity_Color(__ret, false);
                     
                     System.GC.KeepAlive(this);
                     return __result0;

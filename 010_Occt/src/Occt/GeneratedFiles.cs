@@ -304,9 +304,9 @@ namespace Occt
         {
             get
             {
-                // The returned sequence wraps the handle's own storage through the single-argument
-                // constructor and does not copy it, so changes through it show in this handle.
-                TColStd_SequenceOfTransient _temp = new TColStd_SequenceOfTransient((global::NativeTransientSequence*)Transient);
+                // The returned sequence wraps the handle's own storage without owning it
+                // and does not copy it, so changes through it show in this handle.
+                TColStd_SequenceOfTransient _temp = new TColStd_SequenceOfTransient((global::NativeTransientSequence*)Transient, false);
                 GC.KeepAlive(this);
                 return _temp;
             }
@@ -495,7 +495,7 @@ namespace Occt
         {
             get
             {
-                TColStd_SequenceOfInteger _temp = new TColStd_SequenceOfInteger((global::IndexArray*)Transient);
+                TColStd_SequenceOfInteger _temp = new TColStd_SequenceOfInteger((global::IndexArray*)Transient, false);
                 GC.KeepAlive(this);
                 return _temp;
             }
@@ -660,7 +660,7 @@ namespace Occt
         {
             get
             {
-                TColStd_SequenceOfHAsciiString _temp = new TColStd_SequenceOfHAsciiString((global::NativeAsciiStringSequence*)Transient);
+                TColStd_SequenceOfHAsciiString _temp = new TColStd_SequenceOfHAsciiString((global::NativeAsciiStringSequence*)Transient, false);
                 GC.KeepAlive(this);
                 return _temp;
             }

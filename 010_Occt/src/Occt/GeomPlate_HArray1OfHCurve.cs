@@ -46,7 +46,7 @@ namespace Occt
             // rather than becoming a small bogus address.
             return GeomPlate_HArray1OfHCurve.DownCast((global::GeomPlate_HArray1OfHCurve*)(val.ToPointer() == null ? null : (global::GeomPlate_HArray1OfHCurve*)((byte*)val.ToPointer() - 0x14)));
         }
-        public GeomPlate_Array1OfHCurve Array1 { get {var __ret = new GeomPlate_Array1OfHCurve((Array1Native*)Transient); GC.KeepAlive(this);return __ret;} }
+        public GeomPlate_Array1OfHCurve Array1 { get {var __ret = new GeomPlate_Array1OfHCurve((Array1Native*)Transient, false); GC.KeepAlive(this);return __ret;} }
         /// <summary>
         /// Size, Length and IsEmpty all read the same int at offset 8 of the native object, so they
         /// always agree.

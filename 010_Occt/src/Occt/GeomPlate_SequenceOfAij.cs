@@ -169,7 +169,7 @@ namespace Occt
         {
             get
             {
-                GeomPlate_Aij __MarshalOut__ = new GeomPlate_Aij(Module1.bwoa(((PlateSequenceNative*)NativeInstance), theIndex));
+                GeomPlate_Aij __MarshalOut__ = new GeomPlate_Aij(Module1.bwoa(((PlateSequenceNative*)NativeInstance), theIndex), false);
                 GC.KeepAlive(this);
                 return __MarshalOut__;
             }

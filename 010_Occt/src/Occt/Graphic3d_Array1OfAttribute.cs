@@ -132,7 +132,7 @@ namespace Occt
                 // The element data pointer is at offset 12. The returned wrapper points into the
                 // array's storage, not at a copy of it.
                 global::Graphic3d_Attribute* _data = *(global::Graphic3d_Attribute**)((byte*)_refThis + 12);
-                Graphic3d_Attribute _result = new Graphic3d_Attribute(_data);
+                Graphic3d_Attribute _result = new Graphic3d_Attribute(_data, false);
                 GC.KeepAlive(this);
                 return _result;
             }
@@ -146,7 +146,7 @@ namespace Occt
                 global::Graphic3d_Attribute* _data = *(global::Graphic3d_Attribute**)((byte*)_refThis + 12);
                 // This is pointer arithmetic on elements, not bytes. On an empty array it points
                 // before the data.
-                Graphic3d_Attribute _result = new Graphic3d_Attribute(_data + *(int*)((byte*)_refThis + 8) - 1);
+                Graphic3d_Attribute _result = new Graphic3d_Attribute(_data + *(int*)((byte*)_refThis + 8) - 1, false);
                 GC.KeepAlive(this);
                 return _result;
             }
@@ -162,7 +162,7 @@ namespace Occt
                 NativeArrayStruct2* _refThis = NativeInstance;
                 // The index is taken relative to Lower, not 0, and is passed to the native
                 // accessor unchanged.
-                Graphic3d_Attribute _result = new Graphic3d_Attribute(Module1.Graphic3d_Array1OfAttribute_Value(_refThis, theIndex));
+                Graphic3d_Attribute _result = new Graphic3d_Attribute(Module1.Graphic3d_Array1OfAttribute_Value(_refThis, theIndex), false);
                 GC.KeepAlive(this);
                 return _result;
             }

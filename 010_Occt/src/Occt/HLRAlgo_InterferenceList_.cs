@@ -78,7 +78,7 @@ namespace Occt
             get
             {
                 // Wraps the element in place; nothing is copied or removed.
-                HLRAlgo_Interference interference = new HLRAlgo_Interference(Module1.bxkb(this.NativeInstance));
+                HLRAlgo_Interference interference = new HLRAlgo_Interference(Module1.bxkb(this.NativeInstance), false);
                 GC.KeepAlive(this);
                 return interference;
             }
@@ -88,7 +88,7 @@ namespace Occt
         {
             get
             {
-                HLRAlgo_Interference interference = new HLRAlgo_Interference(Module1.bxka(this.NativeInstance));
+                HLRAlgo_Interference interference = new HLRAlgo_Interference(Module1.bxka(this.NativeInstance), false);
                 GC.KeepAlive(this);
                 return interference;
             }
@@ -179,7 +179,7 @@ namespace Occt
                 {
                     // Reads the element at byte offset 8 from the node the iterator points to.
                     // This requires a live, positioned iterator and the native node layout.
-                    HLRAlgo_Interference interference = new HLRAlgo_Interference((global::HLRAlgo_Interference*) (*((byte**) this._iterator) + 8));
+                    HLRAlgo_Interference interference = new HLRAlgo_Interference((global::HLRAlgo_Interference*) (*((byte**) this._iterator) + 8), false);
                     GC.KeepAlive(this);
                     return interference;
                 }
@@ -189,7 +189,7 @@ namespace Occt
             {
                 get
                 {
-                    HLRAlgo_Interference interference = new HLRAlgo_Interference((global::HLRAlgo_Interference*) (*((byte**) this._iterator) + 8));
+                    HLRAlgo_Interference interference = new HLRAlgo_Interference((global::HLRAlgo_Interference*) (*((byte**) this._iterator) + 8), false);
                     GC.KeepAlive(this);
                     return interference;
                 }

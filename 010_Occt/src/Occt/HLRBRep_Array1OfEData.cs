@@ -175,7 +175,7 @@ namespace Occt {
             get {
                 // Wraps the address of the first slot of the native data block; the array must be
                 // non-empty for this to name a real element.
-                Occt.HLRBRep_EdgeData ret =  new Occt.HLRBRep_EdgeData(*(global::HLRBRep_EdgeData**)((byte*)this.NativeInstance + 12));
+                Occt.HLRBRep_EdgeData ret =  new Occt.HLRBRep_EdgeData(*(global::HLRBRep_EdgeData**)((byte*)this.NativeInstance + 12), false);
                 GC.KeepAlive(this);
                 return ret;
             }
@@ -190,7 +190,7 @@ namespace Occt {
                 // the first. For a count of 4 this gives the fourth slot; on an empty array the
                 // array must not be used this way.
                 Occt.HLRBRep_EdgeData ret =  new Occt.HLRBRep_EdgeData((*(global::HLRBRep_EdgeData**)((byte*)this.NativeInstance + 12)) 
-                            + (*(int*)((byte*)this.NativeInstance + 8) - 1));
+                            + (*(int*)((byte*)this.NativeInstance + 8) - 1), false);
                 GC.KeepAlive(this);
                 return ret;
             }
@@ -204,7 +204,7 @@ namespace Occt {
             get {
                 // The index uses the array's own bounds, Lower through Upper, not a zero-based
                 // offset.
-                Occt.HLRBRep_EdgeData ret =  new Occt.HLRBRep_EdgeData(HLRBRep_Array1OfEData__getitem(this.NativeInstance, theIndex));
+                Occt.HLRBRep_EdgeData ret =  new Occt.HLRBRep_EdgeData(HLRBRep_Array1OfEData__getitem(this.NativeInstance, theIndex), false);
                 GC.KeepAlive(this);
                 return ret;
             }

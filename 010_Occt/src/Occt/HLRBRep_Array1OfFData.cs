@@ -171,7 +171,7 @@ namespace Occt {
             get {
                 // Wraps the address of the first slot; the array must be non-empty for this to be
                 // a real element.
-                Occt.HLRBRep_FaceData ret =  new Occt.HLRBRep_FaceData(*(global::HLRBRep_FaceData**)((byte*)this.NativeInstance + 12));
+                Occt.HLRBRep_FaceData ret =  new Occt.HLRBRep_FaceData(*(global::HLRBRep_FaceData**)((byte*)this.NativeInstance + 12), false);
                 GC.KeepAlive(this);
                 return ret;
             }
@@ -185,7 +185,7 @@ namespace Occt {
                 // Element-sized pointer arithmetic steps count minus one records past the first. A
                 // count of 5 gives the fifth slot; an empty array must not be used here.
                 Occt.HLRBRep_FaceData ret =  new Occt.HLRBRep_FaceData((*(global::HLRBRep_FaceData**)((byte*)this.NativeInstance + 12)) 
-                            + (*(int*)((byte*)this.NativeInstance + 8) - 1));
+                            + (*(int*)((byte*)this.NativeInstance + 8) - 1), false);
                 GC.KeepAlive(this);
                 return ret;
             }
@@ -198,7 +198,7 @@ namespace Occt {
         public unsafe Occt.HLRBRep_FaceData this[int theIndex] {
             get {
                 // Indices follow the array's bounds, Lower through Upper.
-                Occt.HLRBRep_FaceData ret =  new Occt.HLRBRep_FaceData(HLRBRep_Array1OfFData__getitem(this.NativeInstance, theIndex));
+                Occt.HLRBRep_FaceData ret =  new Occt.HLRBRep_FaceData(HLRBRep_Array1OfFData__getitem(this.NativeInstance, theIndex), false);
                 GC.KeepAlive(this);
                 return ret;
             }

@@ -237,7 +237,7 @@ namespace Occt
             {
                 // The returned wrapper points at the item held inside the sequence, so it can be
                 // affected by later Remove, Exchange or insert calls on this sequence.
-                HLRBRep_ShapeBounds ret = new HLRBRep_ShapeBounds(Module1.bxlk(this.NativeInstance, theIndex));
+                HLRBRep_ShapeBounds ret = new HLRBRep_ShapeBounds(Module1.bxlk(this.NativeInstance, theIndex), false);
                 GC.KeepAlive(this);
                 return ret;
             }
@@ -309,7 +309,7 @@ namespace Occt
                 {
                     // Current reads the node pointer from the iterator and skips 8 bytes of node
                     // header to reach the stored item; it needs a non-null iterator.
-                    HLRBRep_ShapeBounds ret = new HLRBRep_ShapeBounds(((global::HLRBRep_ShapeBounds*)((*(int*)(this._iterator)) + 8)));
+                    HLRBRep_ShapeBounds ret = new HLRBRep_ShapeBounds(((global::HLRBRep_ShapeBounds*)((*(int*)(this._iterator)) + 8)), false);
                     GC.KeepAlive(this);
                     return ret;
                 }
@@ -319,7 +319,7 @@ namespace Occt
             {
                 get
                 {
-                    HLRBRep_ShapeBounds ret = new HLRBRep_ShapeBounds(((global::HLRBRep_ShapeBounds*)((*(int*)(this._iterator)) + 8)));
+                    HLRBRep_ShapeBounds ret = new HLRBRep_ShapeBounds(((global::HLRBRep_ShapeBounds*)((*(int*)(this._iterator)) + 8)), false);
                     GC.KeepAlive(this);
                     return ret;
                 }

@@ -61,14 +61,14 @@ namespace Occt
         {
             // Wraps the element at the data pointer held at offset 12; no bounds check is made, so
             // an empty array yields whatever that pointer holds.
-            get { Quantity_Color result = new Quantity_Color(*(global::Quantity_Color**)((byte*)NativeInstance + 12)); GC.KeepAlive(this); return result; }
+            get { Quantity_Color result = new Quantity_Color(*(global::Quantity_Color**)((byte*)NativeInstance + 12), false); GC.KeepAlive(this); return result; }
         }
         public unsafe Quantity_Color Last
         {
             // The last element sits at the data pointer (offset 12) plus (Length - 1) * 12 bytes,
             // the per-element stride used here; with Length 4 that is data + 36. Reading it on an
             // empty array points before the data.
-            get { global::NativeObjectHandle* nativeInstance = NativeInstance; Quantity_Color result = new Quantity_Color((global::Quantity_Color*)(*(byte**)((byte*)nativeInstance + 12) + *(int*)((byte*)nativeInstance + 8) * 12 - 12)); GC.KeepAlive(this); return result; }
+            get { global::NativeObjectHandle* nativeInstance = NativeInstance; Quantity_Color result = new Quantity_Color((global::Quantity_Color*)(*(byte**)((byte*)nativeInstance + 12) + *(int*)((byte*)nativeInstance + 8) * 12 - 12), false); GC.KeepAlive(this); return result; }
         }
         /// <summary>
         /// Index checking and element access are delegated to the native Value and SetValue calls;
@@ -76,7 +76,7 @@ namespace Occt
         /// </summary>
         public unsafe Quantity_Color this[int theIndex]
         {
-            get { Quantity_Color result = new Quantity_Color(Module1.Quantity_Array1OfColor_Value(NativeInstance, theIndex)); GC.KeepAlive(this); return result; }
+            get { Quantity_Color result = new Quantity_Color(Module1.Quantity_Array1OfColor_Value(NativeInstance, theIndex), false); GC.KeepAlive(this); return result; }
             set { Module1.Quantity_Array1OfColor_SetValue(NativeInstance, theIndex, value.NativeInstance); GC.KeepAlive(this); }
         }
         /// <summary>
@@ -176,7 +176,7 @@ namespace Occt
         {
             get
             {
-                var result = new Quantity_Array1OfColor((global::NativeObjectHandle*)Transient);
+                var result = new Quantity_Array1OfColor((global::NativeObjectHandle*)Transient, false);
                 GC.KeepAlive(this);
                 return result;
             }
@@ -201,7 +201,7 @@ namespace Occt
         {
             get
             {
-                var result = new Quantity_Color(*(global::Quantity_Color**)((byte*)Transient + 12));
+                var result = new Quantity_Color(*(global::Quantity_Color**)((byte*)Transient + 12), false);
                 GC.KeepAlive(this);
                 return result;
             }
@@ -212,7 +212,7 @@ namespace Occt
             {
                 var nativeInstance = (global::NativeObjectHandle*)Transient;
                 // Same last-element arithmetic as the plain array: data + (Length - 1) * 12.
-                var result = new Quantity_Color((global::Quantity_Color*)(*(byte**)((byte*)nativeInstance + 12) + *(int*)((byte*)nativeInstance + 8) * 12 - 12));
+                var result = new Quantity_Color((global::Quantity_Color*)(*(byte**)((byte*)nativeInstance + 12) + *(int*)((byte*)nativeInstance + 8) * 12 - 12), false);
                 GC.KeepAlive(this);
                 return result;
             }
@@ -221,7 +221,7 @@ namespace Occt
         {
             get
             {
-                var result = new Quantity_Color(Module1.Quantity_Array1OfColor_Value((global::NativeObjectHandle*)Transient, theIndex));
+                var result = new Quantity_Color(Module1.Quantity_Array1OfColor_Value((global::NativeObjectHandle*)Transient, theIndex), false);
                 GC.KeepAlive(this);
                 return result;
             }

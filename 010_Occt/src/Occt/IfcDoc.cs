@@ -53,19 +53,19 @@ namespace Occt
         public unsafe bool IsDeletable { get { var result = *((byte*)NativeInstance + 16) != 0; GC.KeepAlive(this); return result; } }
         public unsafe gp_Dir First
         {
-            // Converts the element at the data pointer (offset 12) to a managed gp_Dir through
-            // _ToNET; no bounds check is made.
-            get { gp_Dir result = Module1._ToNET(*(global::gp_Dir**)((byte*)NativeInstance + 12)); GC.KeepAlive(this); return result; }
+            // Wraps the element at the data pointer (offset 12) in a managed gp_Dir that does not
+            // own it; no bounds check is made.
+            get { gp_Dir result = Module1._ToNET(*(global::gp_Dir**)((byte*)NativeInstance + 12), false); GC.KeepAlive(this); return result; }
         }
         public unsafe gp_Dir Last
         {
             // Direction elements use a 24-byte stride, so the last one is data + (Length - 1) *
             // 24; with Length 3 that is data + 48.
-            get { global::NativeArrayHandle* nativeInstance = NativeInstance; gp_Dir result = Module1._ToNET((global::gp_Dir*)(*(byte**)((byte*)nativeInstance + 12) + *(int*)((byte*)nativeInstance + 8) * 24 - 24)); GC.KeepAlive(this); return result; }
+            get { global::NativeArrayHandle* nativeInstance = NativeInstance; gp_Dir result = Module1._ToNET((global::gp_Dir*)(*(byte**)((byte*)nativeInstance + 12) + *(int*)((byte*)nativeInstance + 8) * 24 - 24), false); GC.KeepAlive(this); return result; }
         }
         public unsafe gp_Dir this[int theIndex]
         {
-            get { gp_Dir result = Module1._ToNET(Module1.TColgp_Array1OfDir_Value(NativeInstance, theIndex)); GC.KeepAlive(this); return result; }
+            get { gp_Dir result = Module1._ToNET(Module1.TColgp_Array1OfDir_Value(NativeInstance, theIndex), false); GC.KeepAlive(this); return result; }
             // The managed value is converted to a native pointer first, then passed to the native
             // SetValue.
             set { var theNativeItemPtr = Module1._ToCPP(value); Module1.TColgp_Array1OfDir_SetValue(NativeInstance, theIndex, theNativeItemPtr); GC.KeepAlive(this); }
@@ -162,7 +162,7 @@ namespace Occt
         {
             get
             {
-                var result = new TColgp_Array1OfDir((global::NativeArrayHandle*)Transient);
+                var result = new TColgp_Array1OfDir((global::NativeArrayHandle*)Transient, false);
                 GC.KeepAlive(this);
                 return result;
             }
@@ -183,7 +183,7 @@ namespace Occt
         {
             get
             {
-                var result = Module1._ToNET(*(global::gp_Dir**)((byte*)Transient + 12));
+                var result = Module1._ToNET(*(global::gp_Dir**)((byte*)Transient + 12), false);
                 GC.KeepAlive(this);
                 return result;
             }
@@ -194,7 +194,7 @@ namespace Occt
             {
                 var nativeInstance = (global::NativeArrayHandle*)Transient;
                 // Last element: data + (Length - 1) * 24, with the same stride as the plain array.
-                var result = Module1._ToNET((global::gp_Dir*)(*(byte**)((byte*)nativeInstance + 12) + *(int*)((byte*)nativeInstance + 8) * 24 - 24));
+                var result = Module1._ToNET((global::gp_Dir*)(*(byte**)((byte*)nativeInstance + 12) + *(int*)((byte*)nativeInstance + 8) * 24 - 24), false);
                 GC.KeepAlive(this);
                 return result;
             }
@@ -203,7 +203,7 @@ namespace Occt
         {
             get
             {
-                var result = Module1._ToNET(Module1.TColgp_Array1OfDir_Value((global::NativeArrayHandle*)Transient, theIndex));
+                var result = Module1._ToNET(Module1.TColgp_Array1OfDir_Value((global::NativeArrayHandle*)Transient, theIndex), false);
                 GC.KeepAlive(this);
                 return result;
             }

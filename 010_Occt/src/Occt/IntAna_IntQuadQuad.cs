@@ -167,7 +167,7 @@ namespace Occt
         {
             // The curve wraps memory returned by the native call and should not be used after this
             // object is disposed or performed again.
-            IntAna_Curve ret = new IntAna_Curve(Module1.byas(NativeInstance, N));
+            IntAna_Curve ret = new IntAna_Curve(Module1.byas(NativeInstance, N), false);
             GC.KeepAlive(this);
             return ret;
         }
@@ -203,7 +203,7 @@ namespace Occt
         public unsafe gp_Pnt Point(Int32 N)
         {
             // N runs from 1 to NbPnt; isolated points are counted separately from curves.
-            gp_Pnt ret = Module1._ToNET(Module1.byar(NativeInstance, N));
+            gp_Pnt ret = Module1._ToNET(Module1.byar(NativeInstance, N), false);
             GC.KeepAlive(this);
             return ret;
         }

@@ -47,9 +47,9 @@ public sealed partial class IntAna_ListOfPnt : NCollection_BaseList, INCollectio
 	{
 		get
 		{
-			// Converts the native first point into a managed copy; an empty list is not checked
+			// Wraps the native first point without owning it; an empty list is not checked
 			// here.
-			gp_Pnt ret = Module1._ToNET(Module1.byaa(NativeInstance));
+			gp_Pnt ret = Module1._ToNET(Module1.byaa(NativeInstance), false);
 			GC.KeepAlive(this);
 			return ret;
 		}
@@ -59,7 +59,7 @@ public sealed partial class IntAna_ListOfPnt : NCollection_BaseList, INCollectio
 	{
 		get
 		{
-			gp_Pnt ret = Module1._ToNET(Module1.bxzz(NativeInstance));
+			gp_Pnt ret = Module1._ToNET(Module1.bxzz(NativeInstance), false);
 			GC.KeepAlive(this);
 			return ret;
 		}

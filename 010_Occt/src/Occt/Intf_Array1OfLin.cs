@@ -102,7 +102,7 @@ namespace Occt
             get {
             // Offset 12 holds the pointer to the element storage; First reads element zero.
             var _tmp_ = *((global::gp_Lin**)((IntPtr)NativeInstance+12));
-                    var _tmp_ret_tmp_=Occt.Module1._ToNET(_tmp_);
+                    var _tmp_ret_tmp_=new gp_Lin(_tmp_, false);
                     GC.KeepAlive(this);
                     return _tmp_ret_tmp_;
                 }
@@ -114,7 +114,7 @@ namespace Occt
             // Elements are 48 bytes each, so the last element is at data + Length*48 - 48. With
             // Length 3 that is byte offset 96. An empty array reads before the buffer.
             var _tmp_ = (global::gp_Lin*)((IntPtr)(*((global::gp_Lin**)((IntPtr)NativeInstance+12)))+*((int*)((IntPtr)NativeInstance+8))*48-48);
-                    var _tmp_ret_tmp_=Occt.Module1._ToNET(_tmp_);
+                    var _tmp_ret_tmp_=new gp_Lin(_tmp_, false);
                     GC.KeepAlive(this);
                     return _tmp_ret_tmp_;
                 }
@@ -125,7 +125,7 @@ namespace Occt
             get {
             // Index bounds follow the native Lower..Upper range, not zero-based indexing.
             var _tmp_ = Module1.bydl(NativeInstance,theIndex);
-                    var _tmp_ret_tmp_=Occt.Module1._ToNET(_tmp_);
+                    var _tmp_ret_tmp_=new gp_Lin(_tmp_, false);
                     GC.KeepAlive(this);
                     return _tmp_ret_tmp_;
                 }

@@ -55,7 +55,7 @@ namespace Occt
 			{
 				// The returned message wraps the native first element; it is built from the
 				// pointer the native call returns.
-				var __ret = new Message_Msg(Module1.calu(NativeInstance));
+				var __ret = new Message_Msg(Module1.calu(NativeInstance), false);
 				System.GC.KeepAlive(this);
 				return __ret;
 			}
@@ -65,7 +65,7 @@ namespace Occt
 		{
 			get
 			{
-				var __ret = new Message_Msg(Module1.calt(NativeInstance));
+				var __ret = new Message_Msg(Module1.calt(NativeInstance), false);
 				System.GC.KeepAlive(this);
 				return __ret;
 			}
@@ -144,7 +144,7 @@ namespace Occt
 				{ 
 					// The current item is read at byte offset 4 from the iterator's node pointer,
 					// so this depends on the native node layout.
-					var __ret = new Message_Msg((global::Message_Msg*) (*(byte**) _iterator + 4));
+					var __ret = new Message_Msg((global::Message_Msg*) (*(byte**) _iterator + 4), false);
 					System.GC.KeepAlive(this);
 					return __ret;
 				}
@@ -154,7 +154,7 @@ namespace Occt
 			{
 				get
 				{ 
-					var __ret = new Message_Msg((global::Message_Msg*) (*(byte**) _iterator + 4));
+					var __ret = new Message_Msg((global::Message_Msg*) (*(byte**) _iterator + 4), false);
 					System.GC.KeepAlive(this);
 					return __ret;
 				}

@@ -1621,7 +1621,7 @@ namespace Occt
 				// negative, and the cast turns it into a very large unsigned index that is passed
 				// on unchecked.
 				uint theIndex = ((uint)((((theRow - _NativeInstance->RowStart) * _NativeInstance->ColLength) - _NativeInstance->ColStart) + theCol));
-				gp_Pnt result = Module1._ToNET(Module1.chuh(((global::NativeArrayElement*)_NativeInstance), theIndex));
+				gp_Pnt result = Module1._ToNET(Module1.chuh(((global::NativeArrayElement*)_NativeInstance), theIndex), false);
 				System.GC.KeepAlive(this);
 				return result;
 			}

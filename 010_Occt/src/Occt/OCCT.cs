@@ -287,7 +287,7 @@ public sealed partial class BOPDS_MapOfPair : NCollection_BaseMap, INCollection_
                 BOPDS_Pair __ret;
                 // Each access wraps the pair the iterator currently points at in a new BOPDS_Pair
                 // object.
-                __ret = new BOPDS_Pair(Module1.brpy(this._iterator));
+                __ret = new BOPDS_Pair(Module1.brpy(this._iterator), false);
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -296,7 +296,7 @@ public sealed partial class BOPDS_MapOfPair : NCollection_BaseMap, INCollection_
         unsafe object System.Collections.IEnumerator.Current {
             get {
                 BOPDS_Pair __ret;
-                __ret = new BOPDS_Pair(Module1.brpy(this._iterator));
+                __ret = new BOPDS_Pair(Module1.brpy(this._iterator), false);
                 GC.KeepAlive(this);
                 return __ret;
             }

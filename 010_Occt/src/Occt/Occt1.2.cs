@@ -136,7 +136,7 @@ namespace Occt
 	{
 		get
 		{
-			TColgp_Array2OfXYZ result = new TColgp_Array2OfXYZ((NativeXYZArray2*)Transient);
+			TColgp_Array2OfXYZ result = new TColgp_Array2OfXYZ((global::TColgp_Array2OfXYZ*)Transient, false);
 			GC.KeepAlive(this);
 			return result;
 		}
@@ -276,7 +276,7 @@ namespace Occt
 			// cell (2, 3) gives 1*3 - 1 + 3 = 5. The uint cast turns a row or column below its
 			// lower bound into a very large value instead of a negative one.
 			uint index = (uint)((theRow - *(int*)((byte*)_this + 20)) * *(int*)((byte*)_this + 32) - *(int*)((byte*)_this + 28) + theCol);
-			gp_XYZ result = Module1._ToNET(Module1.TColgp_HArray2OfXYZ_Value_((NativeXYZArray2Base*)_this, index));
+			gp_XYZ result = Module1._ToNET(Module1.TColgp_HArray2OfXYZ_Value_((NativeXYZArray2Base*)_this, index), false);
 			GC.KeepAlive(this);
 			return result;
 		}

@@ -161,9 +161,9 @@ namespace Occt {
         {
             get
             {
-                // The wrapper views an element inside the array's storage but is built with the
-                // owning constructor, so disposing it releases that element's memory.
-                Plate_PinpointConstraint ret = new Plate_PinpointConstraint(Module1.bwpj(NativeInstance, @theIndex));
+                // The wrapper views an element inside the array's storage and is built with the
+                // non-owning constructor, so disposing it leaves that element's memory alone.
+                Plate_PinpointConstraint ret = new Plate_PinpointConstraint(Module1.bwpj(NativeInstance, @theIndex), false);
                 GC.KeepAlive(this);
                 return ret;
             }

@@ -46,7 +46,7 @@ namespace Occt
             // this wrapper holds it.
             get
             {
-                var result = new Plate_LinearXYZConstraint(NativeInstance->LXYZC());
+                var result = new Plate_LinearXYZConstraint(NativeInstance->LXYZC(), false);
                 // Keeps the wrapper reachable until the native call returns, so it is not released
                 // mid-call.
                 GC.KeepAlive(this);

@@ -35,7 +35,7 @@ namespace Occt
         {
             get
             {
-                var result = new Plate_LinearScalarConstraint(NativeInstance->LSC());
+                var result = new Plate_LinearScalarConstraint(NativeInstance->LSC(), false);
                 GC.KeepAlive(this);
                 return result;
             }

@@ -31,7 +31,7 @@ namespace Occt
         {
             get
             {
-                var result = new Plate_LinearXYZConstraint(NativeInstance->LXYZC());
+                var result = new Plate_LinearXYZConstraint(NativeInstance->LXYZC(), false);
                 GC.KeepAlive(this);
                 return result;
             }

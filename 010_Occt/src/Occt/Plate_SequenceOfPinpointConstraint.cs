@@ -152,7 +152,7 @@ namespace Occt
         {
             get
             {
-                var result = new Plate_PinpointConstraint(NativeInstance->Value(theIndex));
+                var result = new Plate_PinpointConstraint(NativeInstance->Value(theIndex), false);
                 GC.KeepAlive(this);
                 return result;
             }
@@ -215,7 +215,7 @@ namespace Occt
             {
                 get
                 {
-                    var result = new Plate_PinpointConstraint(_iterator->Value());
+                    var result = new Plate_PinpointConstraint(_iterator->Value(), false);
                     GC.KeepAlive(this);
                     return result;
                 }
@@ -224,7 +224,7 @@ namespace Occt
             {
                 get
                 {
-                    var result = new Plate_PinpointConstraint(_iterator->Value());
+                    var result = new Plate_PinpointConstraint(_iterator->Value(), false);
                     GC.KeepAlive(this);
                     return result;
                 }

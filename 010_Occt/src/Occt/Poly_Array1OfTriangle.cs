@@ -109,9 +109,9 @@ namespace Occt
         {
             get
             {
-                // The returned triangle wraps memory inside the array; it is built with the owning
-                // constructor.
-                Poly_Triangle result = new Poly_Triangle(*(global::Poly_Triangle**)((IntPtr)this.NativeInstance + 12));
+                // The returned triangle wraps memory inside the array; it is built with the
+                // non-owning constructor.
+                Poly_Triangle result = new Poly_Triangle(*(global::Poly_Triangle**)((IntPtr)this.NativeInstance + 12), false);
                 GC.KeepAlive(this);
                 return result;
             }
@@ -124,7 +124,7 @@ namespace Occt
                 aex* ptr = this.NativeInstance;
                 // Each triangle takes 12 bytes, so the last one starts at data + length*12 - 12;
                 // for length 3 that is data + 24. An empty array points before the data.
-                Poly_Triangle result = new Poly_Triangle((global::Poly_Triangle*)(*(byte**)((IntPtr)ptr + 12) + *(int*)((IntPtr)ptr + 8) * 12 - 12));
+                Poly_Triangle result = new Poly_Triangle((global::Poly_Triangle*)(*(byte**)((IntPtr)ptr + 12) + *(int*)((IntPtr)ptr + 8) * 12 - 12), false);
                 GC.KeepAlive(this);
                 return result;
             }
@@ -136,7 +136,7 @@ namespace Occt
             {
                 // The element is read through the native accessor, which takes a bound-relative
                 // index.
-                Poly_Triangle result = new Poly_Triangle(Module1.bsne(this.NativeInstance, theIndex));
+                Poly_Triangle result = new Poly_Triangle((global::Poly_Triangle*)Module1.bsne(this.NativeInstance, theIndex), false);
                 GC.KeepAlive(this);
                 return result;
             }

@@ -148,7 +148,7 @@ namespace Occt
         {
             // Triangle indices are passed through unshifted to the triangle array accessor at
             // offset 40, unlike nodes.
-            Poly_Triangle result = new Poly_Triangle(Module1.bsne((aex*)((IntPtr)this.Transient + 40), theIndex));
+            Poly_Triangle result = new Poly_Triangle((global::Poly_Triangle*)Module1.bsne((aex*)((IntPtr)this.Transient + 40), theIndex), false);
             GC.KeepAlive(this);
             return result;
         }

@@ -90,8 +90,8 @@ namespace Occt
             if (Object.ReferenceEquals(theKey, null)) throw new NullReferenceException();
             global::TCollection_AsciiString* _pTheKey = theKey.NativeInstance;
             // The result is wrapped in a new TCollection_AsciiString built from the native value.
-            // Its ownership is set by that constructor.
-            var _result = new Occt.TCollection_AsciiString(Module1.brfb(_this, _pTheKey));
+            // It does not own the value, which stays in the map.
+            var _result = new Occt.TCollection_AsciiString((global::TCollection_AsciiString*)Module1.brfb(_this, _pTheKey), false);
             GC.KeepAlive(this);
             return _result;
         }
@@ -119,7 +119,7 @@ namespace Occt
                 NativeDataMap2* _this = this.NativeInstance;
                 if (Object.ReferenceEquals(key, null)) throw new NullReferenceException();
                 global::TCollection_AsciiString* _pKey = key.NativeInstance;
-                var _result = new Occt.TCollection_AsciiString(Module1.brfr(_this, _pKey));
+                var _result = new Occt.TCollection_AsciiString((global::TCollection_AsciiString*)Module1.brfr(_this, _pKey), false);
                 GC.KeepAlive(this);
                 return _result;
             }

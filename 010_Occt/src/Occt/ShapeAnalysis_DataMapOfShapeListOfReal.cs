@@ -82,7 +82,7 @@ namespace Occt
 
             // The returned list wraps the result of the native lookup and is not a separate
             // managed copy.
-            TColStd_ListOfReal __ret = new TColStd_ListOfReal(Module1.cabe(__NativeInstance, __dereference_theKey));
+            TColStd_ListOfReal __ret = new TColStd_ListOfReal((global::NativeListOfReal*)Module1.cabe(__NativeInstance, __dereference_theKey), false);
             GC.KeepAlive(this);
 
             return __ret;
@@ -109,7 +109,7 @@ namespace Occt
 
                 global::TopoDS_Shape * __dereference_key = Module1._ToCPP(key);
 
-                TColStd_ListOfReal __ret = new TColStd_ListOfReal(Module1.cabh(__NativeInstance, __dereference_key));
+                TColStd_ListOfReal __ret = new TColStd_ListOfReal((global::NativeListOfReal*)Module1.cabh(__NativeInstance, __dereference_key), false);
                 GC.KeepAlive(this);
 
                 return __ret;

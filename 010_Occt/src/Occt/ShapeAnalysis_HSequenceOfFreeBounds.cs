@@ -71,9 +71,9 @@ namespace Occt
         {
             get
             {
-                // The wrapper shares the embedded sequence instead of copying it and deletes it
-                // when finalized by default.
-                var _result = new global::Occt.ShapeAnalysis_SequenceOfFreeBounds((global::ShapeAnalysis_SequenceOfFreeBounds*)Transient); GC.KeepAlive(this);
+                // The wrapper shares the embedded sequence instead of copying it and does not
+                // delete it when finalized.
+                var _result = new global::Occt.ShapeAnalysis_SequenceOfFreeBounds((global::ShapeAnalysis_SequenceOfFreeBounds*)Transient, false); GC.KeepAlive(this);
                 return _result;
             }
         }

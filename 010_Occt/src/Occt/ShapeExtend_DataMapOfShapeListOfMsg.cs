@@ -66,7 +66,7 @@ namespace Occt
 		
 		public unsafe Message_ListOfMsg Find(TopoDS_Shape theKey)
 		{
-			var __ret = new Message_ListOfMsg(Module1.calr(NativeInstance, Module1._ToCPP(theKey)));
+			var __ret = new Message_ListOfMsg((global::NativeMessageList*)Module1.calr(NativeInstance, Module1._ToCPP(theKey)), false);
 			System.GC.KeepAlive(this);
 			return __ret;
 		}
@@ -87,7 +87,7 @@ namespace Occt
 		{
 			get
 			{
-				var __ret = new Message_ListOfMsg(Module1.calz(NativeInstance, Module1._ToCPP(key)));
+				var __ret = new Message_ListOfMsg((global::NativeMessageList*)Module1.calz(NativeInstance, Module1._ToCPP(key)), false);
 				System.GC.KeepAlive(this);
 				return __ret;
 			}

@@ -182,7 +182,7 @@ namespace Occt
             {
                 // The returned wrapper points into the sequence's own storage; it is invalid once
                 // that element is removed or the sequence is freed.
-                ShapeFix_WireSegment segment = new ShapeFix_WireSegment(Module1.camw(this.NativeInstance, theIndex));
+                ShapeFix_WireSegment segment = new ShapeFix_WireSegment(Module1.camw(this.NativeInstance, theIndex), false);
                 GC.KeepAlive(this);
                 return segment;
             }
@@ -262,7 +262,7 @@ namespace Occt
                 {
                     // The current item sits 8 bytes into the node the iterator points to, after
                     // the node header; the wrapper aliases that node.
-                    ShapeFix_WireSegment segment = new ShapeFix_WireSegment((global::ShapeFix_WireSegment*)(*(byte**)this._iterator + 8));
+                    ShapeFix_WireSegment segment = new ShapeFix_WireSegment((global::ShapeFix_WireSegment*)(*(byte**)this._iterator + 8), false);
                     GC.KeepAlive(this);
                     return segment;
                 }
@@ -272,7 +272,7 @@ namespace Occt
             {
                 get
                 {
-                    ShapeFix_WireSegment segment = new ShapeFix_WireSegment((global::ShapeFix_WireSegment*)(*(byte**)this._iterator + 8));
+                    ShapeFix_WireSegment segment = new ShapeFix_WireSegment((global::ShapeFix_WireSegment*)(*(byte**)this._iterator + 8), false);
                     GC.KeepAlive(this);
                     return segment;
                 }

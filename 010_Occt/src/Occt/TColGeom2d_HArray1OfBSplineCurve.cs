@@ -73,7 +73,7 @@ namespace Occt
             get
             {
                 // The result views the same native memory as this handle and does not copy it.
-                TColGeom2d_Array1OfBSplineCurve __result0 = new TColGeom2d_Array1OfBSplineCurve((NativeHandleStruct2*)this.Transient);
+                TColGeom2d_Array1OfBSplineCurve __result0 = new TColGeom2d_Array1OfBSplineCurve((NativeHandleStruct2*)this.Transient, false);
                 GC.KeepAlive((object)this);
                 return __result0;
             }

@@ -92,7 +92,7 @@ namespace Occt
             {
                 // This view shares the native array in place and copies nothing, so it is only
                 // valid while this handle object is alive.
-                var _result = new global::Occt.TColGeom_Array1OfBSplineCurve((NativeStruct2*)this.Transient);
+                var _result = new global::Occt.TColGeom_Array1OfBSplineCurve((NativeStruct2*)this.Transient, false);
                 GC.KeepAlive(this);
                 return _result;
             }

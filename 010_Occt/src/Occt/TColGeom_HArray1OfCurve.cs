@@ -74,14 +74,14 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// Returns an owning Array1 wrapper over the same memory as this transient. Disposing it
-		/// frees memory this object still uses, unless DeleteOnFinalize is turned off first.
+		/// Returns a non-owning Array1 wrapper over the same memory as this transient. Disposing it
+		/// leaves that memory to this object.
 		/// </summary>
 		public unsafe TColGeom_Array1OfCurve Array1
 		{
 			get
 			{
-				TColGeom_Array1OfCurve result = new TColGeom_Array1OfCurve((NativeArray1Struct*)this.Transient);
+				TColGeom_Array1OfCurve result = new TColGeom_Array1OfCurve((NativeArray1Struct*)this.Transient, false);
 				GC.KeepAlive(this);
 				return result;
 			}

@@ -220,7 +220,7 @@ namespace Occt
             get
             {
                 // The index uses the array's own bounds from Lower to Upper, not zero-based.
-                TCollection_ExtendedString ret_val = new TCollection_ExtendedString(global::Module1.cbvd(NativeInstance, theIndex));
+                TCollection_ExtendedString ret_val = new TCollection_ExtendedString((global::TCollection_ExtendedString*)global::Module1.cbvd(NativeInstance, theIndex), false);
                 GC.KeepAlive(this);
                 return ret_val;
             }

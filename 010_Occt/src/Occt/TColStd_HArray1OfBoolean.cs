@@ -99,9 +99,9 @@ namespace Occt
 		{
 			get
 			{
-				// The array view points into this handle's native memory and owns it by default,
-				// so disposing it can free storage this handle still uses.
-				var retVal = new TColStd_Array1OfBoolean((Buffer*)Transient);
+				// The array view points into this handle's native memory and does not own it,
+				// so disposing it leaves the storage to this handle.
+				var retVal = new TColStd_Array1OfBoolean((Buffer*)Transient, false);
 				GC.KeepAlive(this);
 				return retVal;
 			}

@@ -78,9 +78,9 @@ namespace Occt
         public unsafe TColStd_Array1OfByte Array1
         {
             get {
-                // Transient is reinterpreted as array data, and the wrapper built on it owns that
-                // pointer by default.
-                TColStd_Array1OfByte ret = new TColStd_Array1OfByte((global::NativeArrayData*)Transient);
+                // Transient is reinterpreted as array data, and the wrapper built on it does not
+                // own that pointer.
+                TColStd_Array1OfByte ret = new TColStd_Array1OfByte((global::NativeArrayData*)Transient, false);
                 System.GC.KeepAlive(this);
                 return ret;
             }

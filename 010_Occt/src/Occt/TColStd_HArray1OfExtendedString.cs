@@ -89,7 +89,7 @@ namespace Occt
             {
                 // The array view is built over the same native block, so writes through it reach
                 // this array.
-                var __ret = new TColStd_Array1OfExtendedString((ExtStringBlock*)Transient);
+                var __ret = new TColStd_Array1OfExtendedString((ExtStringBlock*)Transient, false);
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -215,7 +215,7 @@ namespace Occt
             {
                 // The index passed in is the caller's own index, based on Lower, not a zero-based
                 // offset.
-                var __ret = new TCollection_ExtendedString(cbvd((ExtStringBlock*)Transient, theIndex));
+                var __ret = new TCollection_ExtendedString((global::TCollection_ExtendedString*)cbvd((ExtStringBlock*)Transient, theIndex), false);
                 GC.KeepAlive(this);
                 return __ret;
             }

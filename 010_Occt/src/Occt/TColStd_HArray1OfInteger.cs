@@ -72,7 +72,7 @@ namespace Occt
         /// Constructs an array of integers.
 
         /// </summary>
-        public TColStd_Array1OfInteger Array1 { get { TColStd_Array1OfInteger __result = new TColStd_Array1OfInteger((IntBuffer*) Transient); GC.KeepAlive(this); return __result; } }
+        public TColStd_Array1OfInteger Array1 { get { TColStd_Array1OfInteger __result = new TColStd_Array1OfInteger((IntBuffer*) Transient, false); GC.KeepAlive(this); return __result; } }
 
         /// <summary>
         /// Returns the number of items stored in this array.

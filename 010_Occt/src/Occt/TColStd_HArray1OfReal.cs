@@ -70,7 +70,7 @@ namespace Occt
             {
                 // The returned array wraps the same native block as this handle, read through the
                 // NativeRealArray view.
-                TColStd_Array1OfReal returnVal = new TColStd_Array1OfReal(((NativeRealArray*)(Transient)));
+                TColStd_Array1OfReal returnVal = new TColStd_Array1OfReal(((NativeRealArray*)(Transient)), false);
                 TColStd_Array1OfReal result = returnVal;
                 
                 // Keeps this wrapper reachable until the native read finishes, so a finalizer

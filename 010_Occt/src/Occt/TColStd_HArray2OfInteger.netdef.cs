@@ -65,7 +65,7 @@ namespace Occt
 			{
 				// The array view shares the transient's memory, so it must not outlive this
 				// object.
-				var result = new TColStd_Array2OfInteger((NativeInstanceStruct*)Transient);
+				var result = new TColStd_Array2OfInteger((NativeInstanceStruct*)Transient, false);
 
 				GC.KeepAlive(this);
 				return result;

@@ -66,7 +66,7 @@ namespace Occt
             get
             {
                 // The returned 2D array wraps the same native block as this handle.
-                TColStd_Array2OfReal returnVal = new TColStd_Array2OfReal(((NativeArray2*)(Transient)));
+                TColStd_Array2OfReal returnVal = new TColStd_Array2OfReal(((NativeArray2*)(Transient)), false);
                 TColStd_Array2OfReal result = returnVal;
                 
                 GC.KeepAlive(this);

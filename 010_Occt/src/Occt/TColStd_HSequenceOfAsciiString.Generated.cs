@@ -216,7 +216,7 @@ namespace Occt
                 global::TColStd_HSequenceOfAsciiString* __instance;
                 __instance = Transient;
                 // The getter wraps the native element it finds at theIndex, which is 1-based.
-                __ret = new Occt.TCollection_AsciiString (Occt.Module1.brez((ann*)__instance, theIndex));
+                __ret = new Occt.TCollection_AsciiString ((global::TCollection_AsciiString*)Occt.Module1.brez((ann*)__instance, theIndex), false);
                 GC.KeepAlive(this);
                 return __ret;
             }

@@ -88,7 +88,7 @@ namespace Occt
                 // must not outlive this object.
                 var __ret = Transient->Sequence();
                 GC.KeepAlive(this);
-                return new TColStd_SequenceOfExtendedString(__ret);
+                return new TColStd_SequenceOfExtendedString((global::native.TColStd_ASequenceOfExtendedString*)__ret, false);
             }
         }
 
@@ -189,7 +189,7 @@ namespace Occt
                 // Indexes follow the native sequence range from Lower to Upper.
                 var __ret = Transient->Value(theIndex);
                 GC.KeepAlive(this);
-                return new TCollection_ExtendedString(__ret);
+                return new TCollection_ExtendedString(__ret, false);
             }
 
             set

@@ -76,7 +76,7 @@ namespace Occt {
         {
             get
             {
-                TColStd_SequenceOfReal _result = new TColStd_SequenceOfReal((global::NativeDistanceArray*)Transient);
+                TColStd_SequenceOfReal _result = new TColStd_SequenceOfReal((global::NativeDistanceArray*)Transient, false);
                 GC.KeepAlive(this);
                 return _result;
             }

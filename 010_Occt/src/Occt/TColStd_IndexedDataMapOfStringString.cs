@@ -80,9 +80,9 @@ namespace Occt
         /// </summary>
         public TCollection_AsciiString FindKey(int theIndex)
 		{
-			// The result wraps the pointer returned from native code with default ownership, so
-			// disposing it may free memory inside the map.
-			TCollection_AsciiString __ret = new TCollection_AsciiString(__Internal.FindKey(NativeInstance, theIndex));
+			// The result wraps the pointer returned from native code without ownership, so
+			// disposing it leaves the memory inside the map alone.
+			TCollection_AsciiString __ret = new TCollection_AsciiString((global::TCollection_AsciiString*)__Internal.FindKey(NativeInstance, theIndex), false);
 			System.GC.KeepAlive(this);
 			return __ret;
 		}
@@ -92,7 +92,7 @@ namespace Occt
         /// </summary>
         public TCollection_AsciiString FindFromIndex(int theIndex)
 		{
-			TCollection_AsciiString __ret = new TCollection_AsciiString(__Internal.FindFromIndex(NativeInstance, theIndex));
+			TCollection_AsciiString __ret = new TCollection_AsciiString((global::TCollection_AsciiString*)__Internal.FindFromIndex(NativeInstance, theIndex), false);
 			System.GC.KeepAlive(this);
 			return __ret;
 		}
@@ -103,7 +103,7 @@ namespace Occt
         public TCollection_AsciiString FindFromKey(TCollection_AsciiString theKey1)
 		{
 			// A missing key makes the native call throw instead of returning null.
-			TCollection_AsciiString __ret = new TCollection_AsciiString(__Internal.FindFromKey(NativeInstance, (global::TCollection_AsciiString*) theKey1.NativeInstance));
+			TCollection_AsciiString __ret = new TCollection_AsciiString((global::TCollection_AsciiString*)__Internal.FindFromKey(NativeInstance, (global::TCollection_AsciiString*) theKey1.NativeInstance), false);
 			System.GC.KeepAlive(this);
 			return __ret;
 		}

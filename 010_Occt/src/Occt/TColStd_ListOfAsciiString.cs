@@ -43,7 +43,7 @@ namespace Occt
     public unsafe Occt.TCollection_AsciiString First{get{
       Occt.TCollection_AsciiString __result0;
       global::NativeList* __nativeThis__ = this.NativeInstance;
-      __result0 = new Occt.TCollection_AsciiString(Module1.First((__nativeThis__)));
+      __result0 = new Occt.TCollection_AsciiString((global::TCollection_AsciiString*)Module1.First((__nativeThis__)), false);
       global::System.GC.KeepAlive(this);
       return __result0;
     }}
@@ -51,7 +51,7 @@ namespace Occt
     public unsafe Occt.TCollection_AsciiString Last{get{
       Occt.TCollection_AsciiString __result0;
       global::NativeList* __nativeThis__ = this.NativeInstance;
-      __result0 = new Occt.TCollection_AsciiString(Module1.Last((__nativeThis__)));
+      __result0 = new Occt.TCollection_AsciiString((global::TCollection_AsciiString*)Module1.Last((__nativeThis__)), false);
       global::System.GC.KeepAlive(this);
       return __result0;
     }}
@@ -137,13 +137,13 @@ namespace Occt
       /// valid while the iterator exists.
       /// </summary>
       public virtual unsafe Occt.TCollection_AsciiString Current{get{
-        Occt.TCollection_AsciiString __result0 = new Occt.TCollection_AsciiString((global::TCollection_AsciiString*)(*(int*)this._iterator + 4));
+        Occt.TCollection_AsciiString __result0 = new Occt.TCollection_AsciiString((global::TCollection_AsciiString*)(*(int*)this._iterator + 4), false);
         global::System.GC.KeepAlive(this);
         return __result0;
       }}
 
       unsafe object global::System.Collections.IEnumerator.Current{get{
-        Occt.TCollection_AsciiString __result0 = new Occt.TCollection_AsciiString((global::TCollection_AsciiString*)(*(int*)this._iterator + 4));
+        Occt.TCollection_AsciiString __result0 = new Occt.TCollection_AsciiString((global::TCollection_AsciiString*)(*(int*)this._iterator + 4), false);
         global::System.GC.KeepAlive(this);
         return __result0;
       }}

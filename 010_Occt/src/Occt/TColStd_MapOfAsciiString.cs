@@ -269,7 +269,7 @@ namespace Occt
                 {
                     // Each read makes a new wrapper around the key returned by the native
                     // iterator.
-                    var result = new TCollection_AsciiString(ExternalMethods.bzss(_iterator));
+                    var result = new TCollection_AsciiString((global::TCollection_AsciiString*)ExternalMethods.bzss(_iterator), false);
                     GC.KeepAlive(this);
                     return result;
                 }
@@ -278,7 +278,7 @@ namespace Occt
             {
                 get
                 {
-                    var result = new TCollection_AsciiString(ExternalMethods.bzss(_iterator));
+                    var result = new TCollection_AsciiString((global::TCollection_AsciiString*)ExternalMethods.bzss(_iterator), false);
                     GC.KeepAlive(this);
                     return result;
                 }

@@ -192,8 +192,8 @@ namespace Occt
             {
                 
                 // Each read builds a new wrapper around the native element.
-                var __ret = new TCollection_AsciiString(Module1.brez(
-                    this.NativeInstance, theIndex));
+                var __ret = new TCollection_AsciiString((global::TCollection_AsciiString*)Module1.brez(
+                    this.NativeInstance, theIndex), false);
                 GC.KeepAlive(this);
                 return __ret;
             }

@@ -276,9 +276,9 @@ namespace Occt
             get
             {
                 // The wrapped sequence starts at the transient object's address, and this wrapper
-                // owns that memory under the single-argument constructor.
+                // does not own that memory, which stays with this object.
                 var __nativeThisPtr = (global::NativeSequence4*)(this.Transient);
-                var __netret = new TColStd_SequenceOfHExtendedString(__nativeThisPtr);
+                var __netret = new TColStd_SequenceOfHExtendedString(__nativeThisPtr, false);
                 GC.KeepAlive(this);
                 return __netret;
             }

@@ -168,14 +168,14 @@ namespace Occt
             }
         }
         /// <summary>
-        /// theIndex must lie in Lower..Upper. Values are converted by copy, so changing a returned
-        /// point does not change the array.
+        /// theIndex must lie in Lower..Upper. The point is wrapped in place without ownership, so
+        /// changing a returned point changes the array.
         /// </summary>
         public gp_Pnt2d this[int theIndex]
         {
             get
             {
-                var __ret = Module1._ToNET(Module1.TColgp_Array1OfPnt2d_Value(NativeInstance, theIndex));
+                var __ret = Module1._ToNET(Module1.TColgp_Array1OfPnt2d_Value(NativeInstance, theIndex), false);
 
                 GC.KeepAlive(this);
                 return __ret;

@@ -139,7 +139,7 @@ namespace Occt
         {
             get
             {
-                var __ret = Module1._ToNET(Module1.bwib(NativeInstance, theIndex));
+                var __ret = Module1._ToNET(Module1.bwib(NativeInstance, theIndex), false);
                 GC.KeepAlive(this);
                 return __ret;
             }

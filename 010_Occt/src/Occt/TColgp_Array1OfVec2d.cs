@@ -159,7 +159,7 @@ namespace Occt
     get
     {
       // The index is in the array's own bounds (Lower..Upper), not zero-based.
-      var _NativeResult = Module1._ToNET(Module1.bvxw(NativeInstance,theIndex));
+      var _NativeResult = Module1._ToNET(Module1.bvxw(NativeInstance,theIndex), false);
       GC.KeepAlive(this);
       return _NativeResult;
     }

@@ -157,7 +157,7 @@ namespace Occt
             {
                 // Bounds are checked, if at all, by the native accessor, which takes the user
                 // index with its Lower offset.
-                gp_XYZ point = Module1._ToNET(Module1.XyzArray1Value(this.NativeInstance, theIndex));
+                gp_XYZ point = Module1._ToNET(Module1.XyzArray1Value(this.NativeInstance, theIndex), false);
                 GC.KeepAlive(this);
                 return point;
             }

@@ -185,7 +185,7 @@ namespace Occt
                 uint index = (uint) ((((theRow - *((int*)(((long) nativeInstance) + 20))) * *((int*)(((long) nativeInstance) + 0x20))) - *((int*)(((long) nativeInstance) + 0x1c))) + theCol);
                 // The 2D pointer is passed to the shared element accessor, which works on the flat
                 // index.
-                gp_XYZ point = Module1._ToNET(Module1.XyzArrayElement((XyzArray1Native*) nativeInstance, index));
+                gp_XYZ point = Module1._ToNET(Module1.XyzArrayElement((XyzArray1Native*) nativeInstance, index), false);
                 GC.KeepAlive(this);
                 return point;
             }

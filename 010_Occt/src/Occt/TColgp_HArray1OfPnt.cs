@@ -127,7 +127,7 @@ namespace Occt
             get {
                 // Indexing goes through the native accessor, so the array's own lower bound
                 // applies rather than zero.
-                gp_Pnt returnVal = Module1._ToNET(Module1.bpko(((NativeArrayElement*)Transient), theIndex));
+                gp_Pnt returnVal = Module1._ToNET(Module1.bpko(((NativeArrayElement*)Transient), theIndex), false);
                 System.GC.KeepAlive(this);
                 return returnVal;
             }

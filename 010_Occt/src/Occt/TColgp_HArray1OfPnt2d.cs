@@ -220,7 +220,7 @@ namespace Occt
 			{
 				// The index is based on Lower, not zero; range checking, if any, is left to native
 				// code.
-				var retVal = Module1._ToNET(Module1.bpgb((NativeArray1Header*)Transient, theIndex));
+				var retVal = Module1._ToNET(Module1.bpgb((NativeArray1Header*)Transient, theIndex), false);
 				GC.KeepAlive(this);
 				return retVal;
 			}

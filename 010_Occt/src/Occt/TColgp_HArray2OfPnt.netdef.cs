@@ -186,9 +186,9 @@ namespace Occt
 		{
 			get
 			{
-				// Converts the indexed native point to a managed gp_Pnt; the index is computed as
+				// Wraps the indexed native point without owning it; the index is computed as
 				// for the integer array, with no bounds check. There is no setter.
-				var result = Module1._ToNET(Module1.chuh((NativeArrayElement*)Transient, (UInt32)((theRow - Transient->LowerRow) * Transient->RowLength - Transient->LowerCol + theCol)));
+				var result = Module1._ToNET(Module1.chuh((NativeArrayElement*)Transient, (UInt32)((theRow - Transient->LowerRow) * Transient->RowLength - Transient->LowerCol + theCol)), false);
 
 				GC.KeepAlive(this);
 				return result;

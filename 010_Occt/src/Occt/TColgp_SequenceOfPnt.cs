@@ -223,7 +223,7 @@ namespace Occt
             {
                 NativePointSequence* _this = this.NativeInstance;
                 // theIndex is 1-based, like Lower and Upper.
-                gp_Pnt tmpResult = Module1._ToNET(Module1.Value(_this, theIndex));
+                gp_Pnt tmpResult = Module1._ToNET(Module1.Value(_this, theIndex), false);
                 global::System.GC.KeepAlive(this);
                 return ((gp_Pnt)(tmpResult));
             }

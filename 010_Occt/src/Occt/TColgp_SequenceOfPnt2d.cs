@@ -166,7 +166,7 @@ namespace Occt
             get
             {
                 // theIndex is 1-based and is not range-checked here.
-                gp_Pnt2d __ret = Occt.Module1._ToNET(Occt.Module1.bzyr(NativeInstance, theIndex));
+                gp_Pnt2d __ret = Occt.Module1._ToNET(Occt.Module1.bzyr(NativeInstance, theIndex), false);
                 GC.KeepAlive(this);
                 return __ret;
             }

@@ -167,14 +167,14 @@ namespace Occt
         }
 
         /// <summary>
-        /// Each read converts the native element into a new managed vector, so changing the result
-        /// does not change the sequence.
+        /// Each read wraps the native element in place without owning it, so changing the result
+        /// changes the sequence.
         /// </summary>
         public gp_Vec this[int theIndex]
         {
             get
             {
-                gp_Vec __MarshalOut__ = Module1._ToNET(Module1.bwoc(((VecSequenceNative*)NativeInstance), theIndex));
+                gp_Vec __MarshalOut__ = Module1._ToNET(Module1.bwoc(((VecSequenceNative*)NativeInstance), theIndex), false);
                 GC.KeepAlive(this);
                 return __MarshalOut__;
             }

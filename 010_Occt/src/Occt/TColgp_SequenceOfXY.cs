@@ -125,7 +125,7 @@ namespace Occt
             Module1.bwou(NativeInstance, theIndex, Module1._ToCPP(theItem));
             GC.KeepAlive(this);
         }
-        public unsafe gp_XY this[Int32 theIndex] { get {var __ret = Module1._ToNET(Module1.bwot(NativeInstance, theIndex)); GC.KeepAlive(this); return __ret;} }
+        public unsafe gp_XY this[Int32 theIndex] { get {var __ret = Module1._ToNET(Module1.bwot(NativeInstance, theIndex), false); GC.KeepAlive(this); return __ret;} }
         public IEnumerator<gp_XY> GetEnumerator()
         {
             return new TColgp_SequenceOfXYEnum(NativeInstance);

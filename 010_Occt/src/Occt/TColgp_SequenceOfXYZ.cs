@@ -122,7 +122,7 @@ namespace Occt
             Module1.bwos(NativeInstance, theIndex, Module1._ToCPP(theItem));
             GC.KeepAlive(this);
         }
-        public unsafe gp_XYZ this[Int32 theIndex] { get {var __ret = Module1._ToNET(Module1.bwor(NativeInstance, theIndex)); GC.KeepAlive(this); return __ret;} }
+        public unsafe gp_XYZ this[Int32 theIndex] { get {var __ret = Module1._ToNET(Module1.bwor(NativeInstance, theIndex), false); GC.KeepAlive(this); return __ret;} }
         public IEnumerator<gp_XYZ> GetEnumerator()
         {
             return new TColgp_SequenceOfXYZEnum(NativeInstance);

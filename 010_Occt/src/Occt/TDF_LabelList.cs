@@ -28,10 +28,10 @@ namespace Occt
         public unsafe Int32 Size => *(int*)((byte*)NativeInstance + 16);
 
         /// <summary>Firsts this instance</summary>
-        public unsafe TDF_Label First => Module1._ToNET(Module1.LabelListFirst(NativeInstance));
+        public unsafe TDF_Label First => new TDF_Label(Module1.LabelListFirst(NativeInstance), false);
 
         /// <summary>Lasts this instance</summary>
-        public unsafe TDF_Label Last => Module1._ToNET(Module1.LabelListLast(NativeInstance));
+        public unsafe TDF_Label Last => new TDF_Label(Module1.LabelListLast(NativeInstance), false);
 
         #endregion Properties
 

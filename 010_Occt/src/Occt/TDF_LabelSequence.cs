@@ -134,7 +134,7 @@ namespace Occt
     {
       get
       {
-        TDF_Label result = Module1._ToNET(Module1.bxwu(this.NativeInstance, theIndex));
+        TDF_Label result = new TDF_Label(Module1.bxwu(this.NativeInstance, theIndex), false);
         GC.KeepAlive(this);
         return result;
       }

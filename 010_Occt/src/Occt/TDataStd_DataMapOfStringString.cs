@@ -80,7 +80,7 @@ namespace Occt
       StringKeyMapZ* _this = NativeInstance;
       if (ReferenceEquals(theKey, null)) throw new NullReferenceException();
       global::TCollection_ExtendedString* theKey_ = theKey.NativeInstance;
-      var _result = new TCollection_ExtendedString(Module1.DataMapOfStringString_Find(_this, theKey_));
+      var _result = new TCollection_ExtendedString((global::TCollection_ExtendedString*)Module1.DataMapOfStringString_Find(_this, theKey_), false);
       GC.KeepAlive(this);
       return _result;
     }
@@ -111,7 +111,7 @@ namespace Occt
         StringKeyMapZ* _this = NativeInstance;
         if (ReferenceEquals(key, null)) throw new NullReferenceException();
         global::TCollection_ExtendedString* Key_ = key.NativeInstance;
-        var _result = new TCollection_ExtendedString(Module1.DataMapOfStringString_ChangeFind(_this, Key_));
+        var _result = new TCollection_ExtendedString((global::TCollection_ExtendedString*)Module1.DataMapOfStringString_ChangeFind(_this, Key_), false);
         GC.KeepAlive(this);
         return _result;
       }

@@ -65,7 +65,7 @@ namespace Occt
         #region Properties
 
         /// <summary>Arrays1</summary>
-        public unsafe TDataStd_LabelArray1 Array1 => new TDataStd_LabelArray1((LabelBase*)Transient);
+        public unsafe TDataStd_LabelArray1 Array1 => new TDataStd_LabelArray1((LabelBase*)Transient, false);
 
         #region Inherited
 
@@ -108,7 +108,7 @@ namespace Occt
         {
             // These accessors read through Transient viewed as the array itself, the same layout
             // that Array1 wraps, so both views index the same native storage.
-            get => Module1._ToNET(Module1.LabelArray1Value((LabelBase*)Transient, theIndex));
+            get => new TDF_Label(Module1.LabelArray1Value((LabelBase*)Transient, theIndex), false);
             // The value is converted to native form before it is stored, so later changes to the
             // managed label are not seen by the array.
             set => Module1.LabelArray1SetValue((LabelBase*)Transient, theIndex, Module1._ToCPP(value));

@@ -64,7 +64,7 @@ namespace Occt
         {
             // Indexing goes through the native accessors rather than the raw offsets, so theIndex
             // is taken in the array's own bounds from Lower to Upper, not from zero.
-            get => Module1._ToNET(Module1.LabelArray1Value(NativeInstance, theIndex));
+            get => new TDF_Label(Module1.LabelArray1Value(NativeInstance, theIndex), false);
             // The value is converted to its native form before it is stored; the managed label
             // passed in is not kept by the array.
             set => Module1.LabelArray1SetValue(NativeInstance, theIndex, Module1._ToCPP(value));

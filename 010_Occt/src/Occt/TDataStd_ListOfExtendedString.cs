@@ -57,7 +57,7 @@ namespace Occt
             get
             {
                 var thisPtr_ = NativeInstance;
-                var __ret = new TCollection_ExtendedString(cbvq(thisPtr_));
+                var __ret = new TCollection_ExtendedString((global::TCollection_ExtendedString*)cbvq(thisPtr_), false);
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -68,7 +68,7 @@ namespace Occt
             get
             {
                 var thisPtr_ = NativeInstance;
-                var __ret = new TCollection_ExtendedString(cbvp(thisPtr_));
+                var __ret = new TCollection_ExtendedString((global::TCollection_ExtendedString*)cbvp(thisPtr_), false);
                 GC.KeepAlive(this);
                 return __ret;
             }

@@ -118,7 +118,7 @@ public sealed partial class TDataXtd_Array1OfTrsf : NativeArrayBase9,INCollectio
     {
         get
         {
-            gp_Trsf value = Module1._ToNET(Module1.ccgz(this.NativeInstance, theIndex));
+            gp_Trsf value = Module1._ToNET(Module1.ccgz(this.NativeInstance, theIndex), false);
             GC.KeepAlive(this);
             return value;
         }

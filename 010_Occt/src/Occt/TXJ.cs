@@ -281,8 +281,8 @@ Module1.GeomFill_SequenceOfTrsf_InsertAfter(_this, theIndex, _theItem);
 		
 		unsafe public gp_Trsf this[/*__in__ */int theIndex] {
 			get { // @gp_Trsf
-				// Converts the native gp_Trsf at the 1-based index into a managed value.
-				gp_Trsf retVal = Module1._ToNET(Module1.GeomFill_SequenceOfTrsf_Value(this.NativeInstance, theIndex));
+				// Wraps the native gp_Trsf at the 1-based index without owning it.
+				gp_Trsf retVal = Module1._ToNET(Module1.GeomFill_SequenceOfTrsf_Value(this.NativeInstance, theIndex), false);
 				GC.KeepAlive(this);
 				return retVal;
 			}

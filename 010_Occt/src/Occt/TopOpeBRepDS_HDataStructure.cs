@@ -76,7 +76,7 @@ namespace Occt {
     {
       // Wraps the reference returned by DS() on every call, so two reads give two wrappers over
       // the same native data structure.
-      get { var __retVal = new TopOpeBRepDS_DataStructure(this.Transient->DS());GC.KeepAlive(this); return __retVal;}
+      get { var __retVal = new TopOpeBRepDS_DataStructure(this.Transient->DS(), false);GC.KeepAlive(this); return __retVal;}
       // Copies value into the native data structure in place. The setter does not replace the
       // reference. A null value throws NullReferenceException, not ArgumentNullException.
       set { if (Object.ReferenceEquals(value, null)) throw new System.NullReferenceException() ;var __arg0 = value.NativeInstance; Module1.bnvu(this.Transient->DS(), __arg0);GC.KeepAlive(this); }
@@ -112,7 +112,7 @@ namespace Occt {
     public  unsafe TopOpeBRepDS_Surface Surface( int I)
     {
       // The returned wrapper points into this structure's storage at index I.
-      var __retVal = new TopOpeBRepDS_Surface(this.Transient->Surface(I));
+      var __retVal = new TopOpeBRepDS_Surface(this.Transient->Surface(I), false);
       GC.KeepAlive(this);
       return __retVal;
     }
@@ -135,7 +135,7 @@ namespace Occt {
     /// </summary>
     public  unsafe TopOpeBRepDS_Curve Curve( int I)
     {
-      var __retVal = new TopOpeBRepDS_Curve(this.Transient->Curve(I));
+      var __retVal = new TopOpeBRepDS_Curve(this.Transient->Curve(I), false);
       GC.KeepAlive(this);
       return __retVal;
     }
@@ -145,7 +145,7 @@ namespace Occt {
     /// </summary>
     public  unsafe TopOpeBRepDS_Point Point( int I)
     {
-      var __retVal = new TopOpeBRepDS_Point(this.Transient->Point(I));
+      var __retVal = new TopOpeBRepDS_Point(this.Transient->Point(I), false);
       GC.KeepAlive(this);
       return __retVal;
     }
@@ -186,7 +186,7 @@ namespace Occt {
     public  unsafe TopoDS_Shape Shape( int I)
     {
       // Looks up the shape with FindKeep true by default.
-      TopoDS_Shape __retVal = Module1._ToNET(this.Transient->Shape(I, true));
+      TopoDS_Shape __retVal = Module1._ToNET(this.Transient->Shape(I, true), false);
       GC.KeepAlive(this);
       return __retVal;
     }
@@ -196,7 +196,7 @@ namespace Occt {
     /// </summary>
     public  unsafe TopoDS_Shape Shape( int I,  bool FindKeep)
     {
-      TopoDS_Shape __retVal = Module1._ToNET(this.Transient->Shape(I, FindKeep));
+      TopoDS_Shape __retVal = Module1._ToNET(this.Transient->Shape(I, FindKeep), false);
       GC.KeepAlive(this);
       return __retVal;
     }

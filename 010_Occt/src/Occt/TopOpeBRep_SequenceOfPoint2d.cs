@@ -160,9 +160,9 @@ namespace Occt
 			get
 			{
 				// The returned wrapper points at the element inside the sequence and uses the
-				// default-ownership constructor; it stays valid only while the element is in the
+				// non-owning constructor; it stays valid only while the element is in the
 				// sequence.
-				var ret = new TopOpeBRep_Point2d(Module1.SequenceOfPoint2d_Value(NativeInstance, theIndex));
+				var ret = new TopOpeBRep_Point2d(Module1.SequenceOfPoint2d_Value(NativeInstance, theIndex), false);
 					GC.KeepAlive (this);
 				return ret ;
 			}
@@ -223,12 +223,12 @@ namespace Occt
 			{
 				// Current dereferences the iterator, so it needs an iterator already set up; the
 				// element sits at offset 8 from the address read through it.
-				get { var ret = new TopOpeBRep_Point2d((global::TopOpeBRep_Point2d*)(*(int*)_iterator + 8)); GC.KeepAlive(this); return ret; }
+				get { var ret = new TopOpeBRep_Point2d((global::TopOpeBRep_Point2d*)(*(int*)_iterator + 8), false); GC.KeepAlive(this); return ret; }
 			}
 
 			unsafe object System.Collections.IEnumerator.Current
 			{
-				get { var ret = new TopOpeBRep_Point2d((global::TopOpeBRep_Point2d*)(*(int*)_iterator + 8)); GC.KeepAlive(this); return ret; }
+				get { var ret = new TopOpeBRep_Point2d((global::TopOpeBRep_Point2d*)(*(int*)_iterator + 8), false); GC.KeepAlive(this); return ret; }
 			}
 
 			#region IDispose Support.

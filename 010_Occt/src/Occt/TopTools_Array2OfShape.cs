@@ -236,7 +236,7 @@ namespace Occt
 			{
 				NativeArray2Struct* array = NativeInstance;
 				uint index = FlatIndex(array, theRow, theCol);
-				TopoDS_Shape shape = Module1._ToNET(Module1.chun((NativeArrayStruct*)array, index));
+				TopoDS_Shape shape = Module1._ToNET(Module1.chun((NativeArrayStruct*)array, index), false);
 				GC.KeepAlive(this);
 				return shape;
 			}

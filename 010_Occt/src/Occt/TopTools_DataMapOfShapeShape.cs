@@ -73,7 +73,7 @@ namespace Occt
             NativeDataMapOfShapeShape* thisPtr = NativeInstance;
             global::TopoDS_Shape* tempTheKey = Module1._ToCPP(theKey);
             TopoDS_Shape __MarshalFrom_ret;
-            __MarshalFrom_ret = Module1._ToNET(Module1.bsih(thisPtr, tempTheKey));
+            __MarshalFrom_ret = Module1._ToNET(Module1.bsih(thisPtr, tempTheKey), false);
             GC.KeepAlive(this);
             return __MarshalFrom_ret;
         }
@@ -99,7 +99,7 @@ namespace Occt
                 NativeDataMapOfShapeShape* thisPtr = NativeInstance;
                 global::TopoDS_Shape* tempKey = Module1._ToCPP(key);
                 TopoDS_Shape __MarshalFrom_ret;
-                __MarshalFrom_ret = Module1._ToNET(Module1.bsii(thisPtr, tempKey));
+                __MarshalFrom_ret = Module1._ToNET(Module1.bsii(thisPtr, tempKey), false);
                 GC.KeepAlive(this);
                 return __MarshalFrom_ret;
             }

@@ -128,14 +128,14 @@ namespace Occt
 		#region Properties
 
 		/// <summary>
-		/// The returned wrapper is built with the default ownership flag over memory this handle
-		/// also references, so its lifetime has to be managed with that in mind.
+		/// The returned wrapper is built without ownership over memory this handle
+		/// also references, so it must not outlive this handle.
 		/// </summary>
 		public unsafe TopTools_Array2OfShape Array2
 		{
 			get
 			{
-				TopTools_Array2OfShape array2 = new TopTools_Array2OfShape((NativeArray2Struct*)Transient);
+				TopTools_Array2OfShape array2 = new TopTools_Array2OfShape((NativeArray2Struct*)Transient, false);
 				GC.KeepAlive(this);
 				return array2;
 			}
@@ -269,7 +269,7 @@ namespace Occt
 				// Flat index as in TopTools_Array2OfShape.FlatIndex; out-of-range rows or columns
 				// are not rejected here.
 				uint index = TopTools_Array2OfShape.FlatIndex(array, theRow, theCol);
-				TopoDS_Shape shape = Module1._ToNET(Module1.chun((NativeArrayStruct*)array, index));
+				TopoDS_Shape shape = Module1._ToNET(Module1.chun((NativeArrayStruct*)array, index), false);
 				GC.KeepAlive(this);
 				return shape;
 			}

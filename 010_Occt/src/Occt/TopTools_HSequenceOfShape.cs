@@ -96,7 +96,7 @@ namespace Occt
             {
                 NativeSequence* ii = (NativeSequence*)(Transient);
                 TopTools_SequenceOfShape result =
-                            new TopTools_SequenceOfShape(ii);
+                            new TopTools_SequenceOfShape(ii, false);
                 GC.KeepAlive(this);
                 return result;
             }
@@ -213,7 +213,7 @@ namespace Occt
             get
             {
                 TopoDS_Shape result = Module1._ToNET(Module1.bsyq((NativeSequence*)(Transient),
-                                theIndex));
+                                theIndex), false);
                 GC.KeepAlive(this);
                 return result;
             }

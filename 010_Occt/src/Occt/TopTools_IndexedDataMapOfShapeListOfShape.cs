@@ -173,7 +173,7 @@ namespace Occt
         /// <param name="theIndex"></param>
         public TopoDS_Shape FindKey(int theIndex)
         {
-            TopoDS_Shape __ret = Module1._ToNET(Module1.brkq(NativeInstance, theIndex));
+            TopoDS_Shape __ret = Module1._ToNET(Module1.brkq(NativeInstance, theIndex), false);
 
             GC.KeepAlive(this);
             return __ret;
@@ -188,7 +188,7 @@ namespace Occt
         {
             // The returned list points into the map's storage, so it becomes invalid once that
             // entry is removed.
-            TopTools_ListOfShape __ret = new global::Occt.TopTools_ListOfShape(Module1.brkp(NativeInstance, theIndex));
+            TopTools_ListOfShape __ret = new global::Occt.TopTools_ListOfShape((NativeListOfShape*)Module1.brkp(NativeInstance, theIndex), false);
 
             GC.KeepAlive(this);
             return __ret;
@@ -203,7 +203,7 @@ namespace Occt
             IndexedShapeMapNative* __instance0 = NativeInstance;
             global::TopoDS_Shape* __arg0 = Module1._ToCPP(theKey1);
             // An unbound key makes the native side raise an error rather than return null.
-            TopTools_ListOfShape __result0 = new global::Occt.TopTools_ListOfShape(Module1.bscc(__instance0, __arg0));
+            TopTools_ListOfShape __result0 = new global::Occt.TopTools_ListOfShape((NativeListOfShape*)Module1.bscc(__instance0, __arg0), false);
 
             GC.KeepAlive(this);
             return __result0;

@@ -98,19 +98,19 @@ namespace Occt
 		/// </summary>
 		public unsafe TopoDS_Shape FindKey(int theIndex)
 		{
-			TopoDS_Shape __retVal = Module1._ToNET(Module1.IndexedDataMapFindKey(NativeInstance, theIndex));
+			TopoDS_Shape __retVal = Module1._ToNET(Module1.IndexedDataMapFindKey(NativeInstance, theIndex), false);
 			GC.KeepAlive(this);
 			return __retVal;
 		}
 		public unsafe TopoDS_Shape FindFromIndex(int theIndex)
 		{
-			TopoDS_Shape __retVal = Module1._ToNET(Module1.IndexedDataMapFindFromIndex(NativeInstance, theIndex));
+			TopoDS_Shape __retVal = Module1._ToNET(Module1.IndexedDataMapFindFromIndex(NativeInstance, theIndex), false);
 			GC.KeepAlive(this);
 			return __retVal;
 		}
 		public unsafe TopoDS_Shape FindFromKey(TopoDS_Shape theKey1)
 		{
-			TopoDS_Shape __retVal = Module1._ToNET(Module1.IndexedDataMapFindFromKey(NativeInstance, Module1._ToCPP(theKey1)));
+			TopoDS_Shape __retVal = Module1._ToNET(Module1.IndexedDataMapFindFromKey(NativeInstance, Module1._ToCPP(theKey1)), false);
 			GC.KeepAlive(this);
 			return __retVal;
 		}

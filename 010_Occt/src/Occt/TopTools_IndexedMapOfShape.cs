@@ -116,7 +116,7 @@ namespace Occt
         public unsafe TopoDS_Shape FindKey(int theIndex)
         {
             // The returned wrapper is built from the native key at theIndex.
-            TopoDS_Shape __ret = Module1._ToNET(Module1.brko(NativeInstance, theIndex));
+            TopoDS_Shape __ret = Module1._ToNET(Module1.brko(NativeInstance, theIndex), false);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -127,7 +127,7 @@ namespace Occt
             // Same lookup as FindKey, exposed as an indexer.
             get
             {
-                TopoDS_Shape __ret = Module1._ToNET(Module1.brko(NativeInstance, theIndex));
+                TopoDS_Shape __ret = Module1._ToNET(Module1.brko(NativeInstance, theIndex), false);
                 GC.KeepAlive(this);
                 return __ret;
             }

@@ -88,7 +88,7 @@ namespace Occt
             {
                 // The returned inner list lives inside a node of this list; on an empty list this
                 // reads invalid memory.
-                TopTools_ListOfShape __ret = new global::Occt.TopTools_ListOfShape(Module1.bsci(NativeInstance));
+                TopTools_ListOfShape __ret = new global::Occt.TopTools_ListOfShape((NativeListOfShape*)Module1.bsci(NativeInstance), false);
 
                 GC.KeepAlive(this);
                 return __ret;
@@ -102,7 +102,7 @@ namespace Occt
         {
             get
             {
-                TopTools_ListOfShape __ret = new global::Occt.TopTools_ListOfShape(Module1.bsch(NativeInstance));
+                TopTools_ListOfShape __ret = new global::Occt.TopTools_ListOfShape((NativeListOfShape*)Module1.bsch(NativeInstance), false);
 
                 GC.KeepAlive(this);
                 return __ret;
@@ -207,7 +207,7 @@ namespace Occt
                 {
                     // The item sits 4 bytes past the start of the current node, just after the
                     // next pointer.
-                    TopTools_ListOfShape __ret = new global::Occt.TopTools_ListOfShape((NativeListOfShape*)((*(int*)_iterator) + 4));
+                    TopTools_ListOfShape __ret = new global::Occt.TopTools_ListOfShape((NativeListOfShape*)((*(int*)_iterator) + 4), false);
 
                     GC.KeepAlive(this);
                     return __ret;
@@ -218,7 +218,7 @@ namespace Occt
             {
                 get
                 {
-                    TopTools_ListOfShape __ret = new global::Occt.TopTools_ListOfShape((NativeListOfShape*)((*(int*)_iterator) + 4));
+                    TopTools_ListOfShape __ret = new global::Occt.TopTools_ListOfShape((NativeListOfShape*)((*(int*)_iterator) + 4), false);
 
                     GC.KeepAlive(this);
                     return __ret;

@@ -79,7 +79,7 @@ namespace Occt
 				TopoDS_Shape val2;
 				// On an empty list the behaviour depends on the native accessor, so check Size
 				// first.
-				val2 = Module1._ToNET(Module1.broj(this.NativeInstance));
+				val2 = Module1._ToNET(Module1.broj(this.NativeInstance), false);
 				GC.KeepAlive(this);
 				return val2;
 			}
@@ -93,7 +93,7 @@ namespace Occt
 			get
 			{
 				TopoDS_Shape val2;
-				val2 = Module1._ToNET(Module1.broi(this.NativeInstance));
+				val2 = Module1._ToNET(Module1.broi(this.NativeInstance), false);
 				GC.KeepAlive(this);
 				return val2;
 			}

@@ -336,9 +336,9 @@ public sealed partial class TopTools_MapOfShape : NCollection_BaseMap, INCollect
     /// Returns: The element in the collection at the current position of the enumerator.
     public virtual unsafe TopoDS_Shape Current {
       get {
-        // The current shape is converted back to a managed shape; call this only after MoveNext
+        // The current shape is wrapped without being owned; call this only after MoveNext
         // has returned true.
-        TopoDS_Shape itk_result = Module1._ToNET(Module1.bscb(_iterator));
+        TopoDS_Shape itk_result = Module1._ToNET(Module1.bscb(_iterator), false);
         GC.KeepAlive(this);
         return itk_result;
       }
@@ -346,7 +346,7 @@ public sealed partial class TopTools_MapOfShape : NCollection_BaseMap, INCollect
 
     unsafe object System.Collections.IEnumerator.Current {
       get {
-        TopoDS_Shape itk_result = Module1._ToNET(Module1.bscb(_iterator));
+        TopoDS_Shape itk_result = Module1._ToNET(Module1.bscb(_iterator), false);
         GC.KeepAlive(this);
         return itk_result;
       }

@@ -167,7 +167,7 @@ namespace Occt
       {
         // Index is 1-based and passes through unchecked; bounds handling is left to the native
         // side.
-        TopoDS_Shape __retVal = Module1._ToNET(Module1.bsyq(this.NativeInstance, theIndex));
+        TopoDS_Shape __retVal = Module1._ToNET(Module1.bsyq(this.NativeInstance, theIndex), false);
         GC.KeepAlive(this);
         return __retVal;
       }

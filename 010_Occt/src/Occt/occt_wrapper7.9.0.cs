@@ -402,7 +402,7 @@ namespace Occt
         {
             // Element access goes through native calls with the caller's index as given, so the
             // Lower-based numbering applies.
-            get { gp_Pnt ret = global::Module1._ToNET(global::Module1.bpko(NativeInstance, theIndex)); GC.KeepAlive(this); return ret; }
+            get { gp_Pnt ret = global::Module1._ToNET(global::Module1.bpko(NativeInstance, theIndex), false); GC.KeepAlive(this); return ret; }
             set { global::gp_Pnt* local_value;  local_value = Module1._ToCPP(value); global::Module1.bpkn(NativeInstance, theIndex, local_value); GC.KeepAlive(this); }
         }
 
