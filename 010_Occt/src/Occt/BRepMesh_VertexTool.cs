@@ -112,7 +112,8 @@ namespace Occt
         /// <param name="theToleranceY">In the Y direction.</param>
         public void SetTolerance(double theToleranceX, double theToleranceY)
         {
-            // Body
+            // The fields are written directly with no native call, so any derived state the native
+            // setter would refresh is left unchanged.
             global::BRepMesh_VertexTool* t = NativeInstance;
             byte* raw = (byte*)t;
             *(double*)(raw + SquaredToleranceUOffset) = theToleranceX * theToleranceX;
@@ -128,15 +129,7 @@ namespace Occt
         /// <param name="theTolerance">In both X and Y directions.</param>
         public unsafe void SetTolerance(double theTolerance)
         {
-            // The fields are written directly with no native call, so any derived state the native
-            // setter would refresh is left unchanged.
-            global::BRepMesh_VertexTool* t = NativeInstance;
-            byte* raw = (byte*)t;
-            *(double*)(raw + SquaredToleranceUOffset) = theTolerance * theTolerance;
-            *(double*)(raw + SquaredToleranceVOffset) = theTolerance * theTolerance;
-            *(double*)(raw + ToleranceUOffset) = theTolerance;
-            *(double*)(raw + ToleranceVOffset) = theTolerance;
-            GC.KeepAlive(this);
+            SetTolerance(theTolerance, theTolerance);
         }
 
         /// <summary>
