@@ -65,15 +65,15 @@ namespace Occt
         {
             get
             {
-                // The address is narrowed to int before the offset is added, so this only holds
-                // for 32-bit addresses.
-                sbyte tmpRet = *(sbyte*)((int)NativeInstance + 1);
+                // The offset is added to the byte pointer itself, so this holds
+                // for any address width.
+                sbyte tmpRet = *((sbyte*)(NativeInstance) + 1);
                 GC.KeepAlive(this);
                 return tmpRet;
             }
             set
             {
-                *(sbyte*)((int)NativeInstance + 1) = value;
+                *((sbyte*)(NativeInstance) + 1) = value;
                 GC.KeepAlive(this);
             }
         }
@@ -81,13 +81,13 @@ namespace Occt
         {
             get
             {
-                sbyte tmpRet = *(sbyte*)((int)NativeInstance + 2);
+                sbyte tmpRet = *((sbyte*)(NativeInstance) + 2);
                 GC.KeepAlive(this);
                 return tmpRet;
             }
             set
             {
-                *(sbyte*)((int)NativeInstance + 2) = value;
+                *((sbyte*)(NativeInstance) + 2) = value;
                 GC.KeepAlive(this);
             }
         }
