@@ -67,15 +67,15 @@ namespace Occt
         {
             get
             {
-                // The address is narrowed to int before the offset is added, so this only holds
-                // for 32-bit addresses.
-                byte tmpRet = *(byte*)((int)NativeInstance + 1);
+                // The offset is added to the full-width byte pointer, so this holds for any
+                // address size.
+                byte tmpRet = *((byte*)NativeInstance + 1);
                 GC.KeepAlive(this);
                 return tmpRet;
             }
             set
             {
-                *(byte*)((int)NativeInstance + 1) = value;
+                *((byte*)NativeInstance + 1) = value;
                 GC.KeepAlive(this);
             }
         }
@@ -83,13 +83,13 @@ namespace Occt
         {
             get
             {
-                byte tmpRet = *(byte*)((int)NativeInstance + 2);
+                byte tmpRet = *((byte*)NativeInstance + 2);
                 GC.KeepAlive(this);
                 return tmpRet;
             }
             set
             {
-                *(byte*)((int)NativeInstance + 2) = value;
+                *((byte*)NativeInstance + 2) = value;
                 GC.KeepAlive(this);
             }
         }
