@@ -327,12 +327,13 @@ namespace Occt
             
             private unsafe void ReleaseIterator()
             {
-                // Frees the iterator but does not null the field, unlike Reset.
+                // Frees the iterator and nulls the field, like Reset.
                 NativeSequence5.Iterator* __local = this._iterator;
                 if ((__local != null))
                 {
                     Module1.delete(((void*)(__local)), 8);
                 }
+                this._iterator = null;
                 GC.KeepAlive(this);
             }
             
