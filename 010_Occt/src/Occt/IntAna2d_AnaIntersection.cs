@@ -279,9 +279,9 @@ namespace Occt
 		/// </summary>
 		public IntAna2d_IntPoint Point(int N)
 		{
-			// The returned point is wrapped with the owning constructor, so disposing or
-			// finalizing it frees the native pointer it receives.
-			var ret_val = new IntAna2d_IntPoint(Module1.bxys(NativeInstance, N));
+			// The returned point wraps memory held by this intersection and does not delete it
+			// when disposed or finalized.
+			var ret_val = new IntAna2d_IntPoint(Module1.bxys(NativeInstance, N), false);
 			GC.KeepAlive(this);
 			return ret_val;
 		}
