@@ -260,9 +260,9 @@ __nativeP, Tolang, Tol, Len);
             global::IntAna_Quadric* __nativeQ = Q.NativeInstance;
             global::gp_Hypr* __nativeH = Module1._ToCPP(H);
             Module1.byab(__nativeInstance, __nativeH, __nativeQ);
-            // Only this wrapper is kept alive; the caller must keep Q alive until the call
-            // returns.
+            // Both this wrapper and Q are kept alive until the call returns.
             GC.KeepAlive(this);
+            GC.KeepAlive(Q);
         }
 
         ///功能：
@@ -286,6 +286,7 @@ __nativeP, Tolang, Tol, Len);
             global::gp_Parab* __nativeP = Module1._ToCPP(P);
             Module1.byab(__nativeInstance, __nativeP, __nativeQ);
             GC.KeepAlive(this);
+            GC.KeepAlive(Q);
         }
 
         ///功能：
