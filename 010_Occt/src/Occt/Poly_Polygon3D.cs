@@ -193,7 +193,7 @@ namespace Occt
                     lenght = 0;
                 }
                 // An empty handle yields an array built with zero.
-                global::Occt.TColStd_Array1OfReal __ret = new Occt.TColStd_Array1OfReal(lenght);
+                global::Occt.TColStd_Array1OfReal __ret = (lenght != 0) ? new Occt.TColStd_Array1OfReal(((global::NativeRealArray*)(lenght)), false) : new Occt.TColStd_Array1OfReal(lenght);
                 GC.KeepAlive(this);
                 return __ret;
             }
