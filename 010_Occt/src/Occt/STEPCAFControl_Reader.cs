@@ -30,12 +30,12 @@ namespace Occt
             return result;
         } }
         /// <summary>
-        /// Each read builds a new wrapper around the inner STEPControl_Reader using the
-        /// single-argument constructor.
+        /// Each read builds a new wrapper around the inner STEPControl_Reader with
+        /// deleteOnFinalize false, so the inner reader stays with its owner.
         /// </summary>
         public unsafe STEPControl_Reader Reader {
          get {
-            var result = new STEPControl_Reader(Module1.cbem(NativeInstance));
+            var result = new STEPControl_Reader(Module1.cbem(NativeInstance), false);
             GC.KeepAlive(this);
             return result;
         }
@@ -49,7 +49,7 @@ namespace Occt
             GC.KeepAlive(this);
         } }
         /// <summary>
-        /// Unlike Reader, this wrapper is built with deleteOnFinalize false, so disposing it leaves
+        /// Like Reader, this wrapper is built with deleteOnFinalize false, so disposing it leaves
         /// the inner reader to its owner. A null native result gives null.
         /// </summary>
         public unsafe STEPControl_Reader ChangeReader {
