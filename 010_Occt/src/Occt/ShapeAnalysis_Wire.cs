@@ -380,8 +380,8 @@ namespace Occt
         [return: MarshalAs(UnmanagedType.U1)]
         public bool CheckDegenerated(int num, [Out] gp_Pnt2d dgnr1, [Out] gp_Pnt2d dgnr2)
         {
-            var __arg1 = new gp_Pnt2d();
-            var __arg2 = new gp_Pnt2d();
+            var __arg1 = dgnr1 ?? new gp_Pnt2d();
+            var __arg2 = dgnr2 ?? new gp_Pnt2d();
             var __ret = Module1.cagf(Transient, num, Module1._ToCPP(__arg1), Module1._ToCPP(__arg2));
             GC.KeepAlive(this);
             return __ret;
@@ -438,8 +438,8 @@ namespace Occt
         [return: MarshalAs(UnmanagedType.U1)]
         public bool CheckLacking(int num, double Tolerance, [Out] gp_Pnt2d p2d1, [Out] gp_Pnt2d p2d2)
         {
-            var __arg2 = new gp_Pnt2d();
-            var __arg3 = new gp_Pnt2d();
+            var __arg2 = p2d1 ?? new gp_Pnt2d();
+            var __arg3 = p2d2 ?? new gp_Pnt2d();
             var __ret = Module1.caga(Transient, num, Tolerance, Module1._ToCPP(__arg2), Module1._ToCPP(__arg3));
             GC.KeepAlive(this);
             return __ret;
