@@ -301,13 +301,14 @@ namespace Occt
             }
             private unsafe void DisposeNative()
             {
-                // The pointer is not cleared after the delete, so calling this twice frees the
-                // same memory twice.
+                // The pointer is cleared after the delete, so calling this twice frees the
+                // memory only once.
                 NativePointSequence.Iterator* tmpIterValue = _iterator;
                 if ((tmpIterValue != null))
                 {
                     global::Occt.Module1.delete(((void*)(tmpIterValue)), ((uint)(8)));
                 }
+                _iterator = ((NativePointSequence.Iterator*)(null));
                 global::System.GC.KeepAlive(this);
             }
 
