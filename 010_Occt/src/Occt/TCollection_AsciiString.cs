@@ -420,12 +420,12 @@ namespace Occt
         }
 
         /// <summary>
-        /// Unlike the other members there is no KeepAlive here, so the handle can be finalized
-        /// while the call is still running.
+        /// Like the other members, the handle is kept alive until the native call returns.
         /// </summary>
         public unsafe void SetValue (int where, sbyte what)
         {
 			ChanelCalc.cbos(NativeInstance, where, what);
+			System.GC.KeepAlive(this);
         }
 
         public  unsafe void Trunc (int ahowmany)
