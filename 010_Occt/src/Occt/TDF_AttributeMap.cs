@@ -340,8 +340,8 @@ namespace Occt
             }
             
             /// <summary>
-            /// Frees the iterator but leaves the field set, so calling Reset afterwards would free
-            /// it a second time.
+            /// Frees the iterator and clears the field, so a later Reset or Dispose frees nothing
+            /// a second time.
             /// </summary>
             private unsafe void ReleaseIterator()
             {
@@ -349,6 +349,7 @@ namespace Occt
                 {
                     Module1.delete(((void*)(this._iterator)), 16u);
                 }
+                this._iterator = null;
                 GC.KeepAlive(this);
             }
             
