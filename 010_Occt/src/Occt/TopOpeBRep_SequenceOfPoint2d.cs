@@ -179,9 +179,9 @@ namespace Occt
 		/// <summary>Enumerator for getting values</summary>
 		public unsafe System.Collections.Generic.IEnumerator<TopOpeBRep_Point2d> GetEnumerator()
 		{
-			// The enumerator holds the raw native pointer without a reference to this wrapper, so
-			// the sequence must outlive the enumeration.
-			return new TopOpeBRep_SequenceOfPoint2dEnum((global::TopOpeBRep_SequenceOfPoint2d.Native*)(NativeInstance));
+			// The enumerator holds the raw native pointer and a reference to this wrapper, so
+			// the sequence outlives the enumeration.
+			return new TopOpeBRep_SequenceOfPoint2dEnum((global::TopOpeBRep_SequenceOfPoint2d.Native*)(NativeInstance)) { _owner = this };
 		}
 
 		public System.Collections.IEnumerator GetEnumerator1()
@@ -200,6 +200,7 @@ namespace Occt
 		{
 			private unsafe global::TopOpeBRep_SequenceOfPoint2d.Native* _mixinVector;
 			private unsafe global::TopOpeBRep_SequenceOfPoint2d.Native.Iterator* _iterator;
+			internal object _owner;
 
 			// Enumerators are positioned before the first element
 			// until the first MoveNext() call.
