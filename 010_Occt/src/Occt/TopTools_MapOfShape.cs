@@ -249,9 +249,9 @@ public sealed partial class TopTools_MapOfShape : NCollection_BaseMap, INCollect
   /// this may invalidate iterator
   /// </summary>
   public unsafe IEnumerator<TopoDS_Shape> GetEnumerator() {
-    // The enumerator holds only the raw native pointer, so keep the map alive for as long as it is
-    // used.
-    return new TopTools_MapOfShapeEnum(NativeInstance);
+    // The enumerator holds the native pointer and a reference to this map, which keeps the map
+    // alive for as long as the enumerator is used.
+    return new TopTools_MapOfShapeEnum(NativeInstance) { _owner = this };
   }
 
   public IEnumerator GetEnumerator1() {
@@ -268,6 +268,7 @@ public sealed partial class TopTools_MapOfShape : NCollection_BaseMap, INCollect
   public class TopTools_MapOfShapeEnum : IEnumerator<TopoDS_Shape>
   {
     private unsafe NativeMapOfShape* _mixinVector;
+    internal TopTools_MapOfShape _owner;
     private unsafe NativeMapOfShape.Iterator* _iterator ;
     
     private int position = -1;
