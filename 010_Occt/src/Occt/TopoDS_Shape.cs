@@ -120,10 +120,10 @@ namespace Occt
 			set
 			{
 			var __instance = (global::TopoDS_Shape*)NativeInstance;
-			// The converted location is cleared before it is assigned into the shape's location
-			// list at offset 4.
+			// The shape's location list at offset 4 is cleared before the converted location is
+			// assigned into it.
 			var thePos = Module1._ToCPP(value);
-			Module1.Clear(thePos);
+			Module1.Clear((global::TopLoc_Location*)((byte*)__instance + 4));
 			Module1.AssignLocationList((TopLoc_SListOfItemLocation*)((byte*)__instance + 4), (TopLoc_SListOfItemLocation*)thePos);
 			GC.KeepAlive(this);
 			}
