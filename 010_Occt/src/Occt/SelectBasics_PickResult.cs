@@ -54,7 +54,7 @@ namespace Occt
             {
                 // double.MaxValue in the depth field marks an invalid result, so a depth set to
                 // MaxValue also reads as invalid.
-                int tmpPw3 = ((*(double*)((int)NativeInstance + 40)) != double.MaxValue) ? 1 : 0;
+                int tmpPw3 = ((*(double*)((byte*)NativeInstance + 40)) != double.MaxValue) ? 1 : 0;
                 GC.KeepAlive(this);
                 return (0 != tmpPw3);
             }
@@ -73,13 +73,13 @@ namespace Occt
         {
             get
             {
-                double tmpRet = *(double*)((int)NativeInstance + 40);
+                double tmpRet = *(double*)((byte*)NativeInstance + 40);
                 GC.KeepAlive(this);
                 return tmpRet;
             }
             set
             {
-                *(double*)((int)NativeInstance + 40) = value;
+                *(double*)((byte*)NativeInstance + 40) = value;
                 GC.KeepAlive(this);
             }
         }
@@ -111,13 +111,13 @@ namespace Occt
         {
             get
             {
-                double tmpRet = *(double*)((int)NativeInstance + 48);
+                double tmpRet = *(double*)((byte*)NativeInstance + 48);
                 GC.KeepAlive(this);
                 return tmpRet;
             }
             set
             {
-                *(double*)((int)NativeInstance + 48) = value;
+                *(double*)((byte*)NativeInstance + 48) = value;
                 GC.KeepAlive(this);
             }
         }
@@ -139,7 +139,7 @@ namespace Occt
             {
                 // The returned vector points into this pick result's memory and must not outlive
                 // it.
-                Graphic3d_Vec3 tmpRet = new Graphic3d_Vec3((FloatVec3Native*)((int)NativeInstance + 24), false);
+                Graphic3d_Vec3 tmpRet = new Graphic3d_Vec3((FloatVec3Native*)((byte*)NativeInstance + 24), false);
                 GC.KeepAlive(this);
                 return tmpRet;
             }
