@@ -95,6 +95,24 @@ namespace Occt.Tests
         }
     }
 
+    public class PolygonTests
+    {
+        [Fact]
+        public unsafe void Parameters_WrapsTheArrayThePolygonHolds()
+        {
+            var raw = new byte[64];
+            fixed (byte* p = raw)
+            {
+                *(System.IntPtr*)(p + 36) = new System.IntPtr(0x1000 + 20);
+                var polygon = new Poly_Polygon3D((global::Poly_Polygon3D*)p);
+                System.GC.SuppressFinalize(polygon);
+                var parameters = polygon.Parameters;
+                System.GC.SuppressFinalize(parameters);
+                Assert.Equal(new System.IntPtr(0x1000), (System.IntPtr)parameters.NativeInstance);
+            }
+        }
+    }
+
     public class WrapperOwnershipTests
     {
         [Fact]
