@@ -532,9 +532,9 @@ namespace Occt
         {
             get
             {
-                // A new wrapper over the native first point is created on each call with the
-                // default ownership.
-                IntCurveSurface_IntersectionPoint _result_ =  new IntCurveSurface_IntersectionPoint( Module1.bycl(this.NativeInstance));
+                // A new wrapper over the native first point is created on each call without
+                // ownership.
+                IntCurveSurface_IntersectionPoint _result_ =  new IntCurveSurface_IntersectionPoint( Module1.bycl(this.NativeInstance), false);
                 GC.KeepAlive( this );
                 return _result_;
             }
@@ -547,7 +547,7 @@ namespace Occt
         {
             get
             {
-                IntCurveSurface_IntersectionPoint _result_ =  new IntCurveSurface_IntersectionPoint( Module1.byck(this.NativeInstance));
+                IntCurveSurface_IntersectionPoint _result_ =  new IntCurveSurface_IntersectionPoint( Module1.byck(this.NativeInstance), false);
                 GC.KeepAlive( this );
                 return _result_;
             }
@@ -831,7 +831,7 @@ namespace Occt
         /// <param name="Index"> </param>
         public unsafe IntCurveSurface_IntersectionPoint Point(Int32 Index)
         {
-            IntCurveSurface_IntersectionPoint _result_ =  new IntCurveSurface_IntersectionPoint( Module1.byco(this.NativeInstance, Index));
+            IntCurveSurface_IntersectionPoint _result_ =  new IntCurveSurface_IntersectionPoint( Module1.byco(this.NativeInstance, Index), false);
             GC.KeepAlive( this );
             return _result_;
         }
@@ -855,9 +855,9 @@ namespace Occt
         /// <param name="Index"> </param>
         public unsafe IntCurveSurface_IntersectionSegment Segment(Int32 Index)
         {
-            // Each call returns a new wrapper around the native segment with default ownership;
+            // Each call returns a new wrapper around the native segment that does not own it;
             // repeated calls create separate wrappers over the same pointer.
-            IntCurveSurface_IntersectionSegment _result_ =  new IntCurveSurface_IntersectionSegment( Module1.bycn(this.NativeInstance, Index));
+            IntCurveSurface_IntersectionSegment _result_ =  new IntCurveSurface_IntersectionSegment( Module1.bycn(this.NativeInstance, Index), false);
             GC.KeepAlive( this );
             return _result_;
         }
