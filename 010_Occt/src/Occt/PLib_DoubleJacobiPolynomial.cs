@@ -99,6 +99,7 @@ namespace Occt
             if (ReferenceEquals(JacCoeff, null))
                 throw new NullReferenceException();
             Module1.PLib_DoubleJacobiPolynomial_WDoubleJacobiToCoefficients(native, Dimension, DegreeU, DegreeV, JacCoeff.NativeInstance, coefficientsNative);
+            GC.KeepAlive(this);
         }
     }
 }
