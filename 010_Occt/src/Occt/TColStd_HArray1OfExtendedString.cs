@@ -190,7 +190,7 @@ namespace Occt
             {
                 var thisPtr_ = Transient;
                 // First points at the start of the data block, whatever Lower is.
-                var __ret = new TCollection_ExtendedString(*(int*)((long)thisPtr_ + 12));
+                var __ret = new TCollection_ExtendedString((global::TCollection_ExtendedString*)(*(int*)((long)thisPtr_ + 12)), false);
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -203,7 +203,7 @@ namespace Occt
                 var thisPtr_ = Transient;
                 // Last is data + count*8 - 8, so 3 elements at data 1000 give 1016. With a count
                 // of zero this lands before the block.
-                var __ret = new TCollection_ExtendedString(*(int*)((long)thisPtr_ + 8) * 8 + *(int*)((long)thisPtr_ + 12) - 8);
+                var __ret = new TCollection_ExtendedString((global::TCollection_ExtendedString*)(*(int*)((long)thisPtr_ + 8) * 8 + *(int*)((long)thisPtr_ + 12) - 8), false);
                 GC.KeepAlive(this);
                 return __ret;
             }
