@@ -190,7 +190,7 @@ namespace Occt
             {
                 // The first element is at the storage address itself, read without a bounds check,
                 // so it is not valid for an empty array.
-                TCollection_ExtendedString ret_val = new TCollection_ExtendedString(*(Int32*)((Byte*)NativeInstance + 12));
+                TCollection_ExtendedString ret_val = new TCollection_ExtendedString((global::TCollection_ExtendedString*)(*(Int32*)((Byte*)NativeInstance + 12)), false);
                 GC.KeepAlive(this);
                 return ret_val;
             }
@@ -206,7 +206,7 @@ namespace Occt
                 global::ExtStringBlock* mixin = NativeInstance;
                 // Last is at storage plus 8 times length, minus 8; for length 4 that is storage
                 // plus 24. Not valid when empty.
-                TCollection_ExtendedString ret_val = new TCollection_ExtendedString(*(Int32*)((Byte*)mixin + 8) * 8 + *(Int32*)((Byte*)mixin + 12) - 8);
+                TCollection_ExtendedString ret_val = new TCollection_ExtendedString((global::TCollection_ExtendedString*)(*(Int32*)((Byte*)mixin + 8) * 8 + *(Int32*)((Byte*)mixin + 12) - 8), false);
                 GC.KeepAlive(this);
                 return ret_val;
             }
