@@ -150,9 +150,9 @@ namespace Occt
                 get
                 {
                     var thisPtr_ = _iterator;
-                    // The current value is built from the int stored at the iterator's address
-                    // plus 4. Reading it before an iterator exists dereferences null.
-                    var __ret = new TCollection_ExtendedString(*(int*)thisPtr_ + 4);
+                    // The current value is the node address stored in the iterator plus 4, wrapped
+                    // without ownership. Reading it before an iterator exists dereferences null.
+                    var __ret = new TCollection_ExtendedString((global::TCollection_ExtendedString*)(*(int*)thisPtr_ + 4), false);
                     GC.KeepAlive(this);
                     return __ret;
                 }
@@ -163,7 +163,7 @@ namespace Occt
                 get
                 {
                     var thisPtr_ = _iterator;
-                    var __ret = new TCollection_ExtendedString(*(int*)thisPtr_ + 4);
+                    var __ret = new TCollection_ExtendedString((global::TCollection_ExtendedString*)(*(int*)thisPtr_ + 4), false);
                     GC.KeepAlive(this);
                     return __ret;
                 }
