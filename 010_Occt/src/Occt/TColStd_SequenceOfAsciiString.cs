@@ -264,8 +264,8 @@ namespace Occt
                 get
                 {
                     // The iterator's first int is read and 8 is added to that value, not to the
-                    // pointer; the result is handed to the string wrapper's constructor.
-                    var __ret = new TCollection_AsciiString(*(int*)(this._iterator)+8);
+                    // pointer; the result is the element's address, wrapped without ownership.
+                    var __ret = new TCollection_AsciiString((global::TCollection_AsciiString*)(*(int*)(this._iterator)+8), false);
                     GC.KeepAlive(this);
                     return __ret;
                 }
@@ -276,7 +276,7 @@ namespace Occt
             {
                 get
                 {
-                    var __ret = new TCollection_AsciiString(*(int*)(this._iterator)+8);
+                    var __ret = new TCollection_AsciiString((global::TCollection_AsciiString*)(*(int*)(this._iterator)+8), false);
                     GC.KeepAlive(this);
                     return __ret;
                 }
