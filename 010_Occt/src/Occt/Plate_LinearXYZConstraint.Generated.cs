@@ -114,7 +114,7 @@ namespace Occt {
                     arrayAddress = 0;
                 }
                 // Each read makes a new wrapper over the constraint's own coefficient table.
-                TColStd_Array2OfReal ret = new TColStd_Array2OfReal(arrayAddress);
+                TColStd_Array2OfReal ret = (arrayAddress != 0) ? new TColStd_Array2OfReal((global::NativeArray2*)arrayAddress, false) : new TColStd_Array2OfReal(arrayAddress);
                 GC.KeepAlive(this);
                 return ret;
             }
