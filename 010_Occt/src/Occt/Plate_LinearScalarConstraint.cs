@@ -62,7 +62,7 @@ namespace Occt
                 // Subtracting 20 turns the stored field address into the start of the object that
                 // is wrapped.
                 uint num2 = (0 != num) ? (num - 20) : 0;
-                Plate_Array1OfPinpointConstraint pinpoints = new Plate_Array1OfPinpointConstraint(num2);
+                Plate_Array1OfPinpointConstraint pinpoints = (num2 != 0) ? new Plate_Array1OfPinpointConstraint((global::NativePinpointArray*)num2, false) : new Plate_Array1OfPinpointConstraint(num2);
                 GC.KeepAlive(this);
                 return pinpoints;
             }
@@ -75,7 +75,7 @@ namespace Occt
                 uint num = (uint) (*((int*)(((long) this.NativeInstance) + 4)));
                 // The same adjustment with 0x24 for the coefficient array; 0 stays 0.
                 uint num2 = (0 != num) ? (num - 0x24) : 0;
-                TColgp_Array2OfXYZ coefficients = new TColgp_Array2OfXYZ(num2);
+                TColgp_Array2OfXYZ coefficients = (num2 != 0) ? new TColgp_Array2OfXYZ((global::XyzArray2Native*)num2, false) : new TColgp_Array2OfXYZ(num2);
                 GC.KeepAlive(this);
                 return coefficients;
             }
