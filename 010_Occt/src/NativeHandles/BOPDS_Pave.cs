@@ -202,9 +202,9 @@ namespace Occt {
     }
 
     public unsafe System.Collections.Generic.IEnumerator<BOPDS_Pave> GetEnumerator() {
-      // The enumerator keeps the raw list pointer and does not keep this wrapper alive, so the
-      // list must outlive the enumeration.
-      return new BOPDS_ListOfPaveEnum(NativeInstance);
+      // The enumerator keeps the raw list pointer and a reference to this wrapper, which keeps
+      // the list alive for the enumeration.
+      return new BOPDS_ListOfPaveEnum(NativeInstance) { _owner = this };
     }
 
     public System.Collections.IEnumerator GetEnumerator1() {
@@ -218,6 +218,7 @@ namespace Occt {
     public partial class BOPDS_ListOfPaveEnum : global::System.Collections.Generic.IEnumerator<BOPDS_Pave> {
       private unsafe NativeListOfPave* _mixinVector;
       private unsafe NativeListOfPaveIterator* _iterator;
+      internal object _owner;
       private int position;
 
       public unsafe BOPDS_ListOfPaveEnum(NativeListOfPave* mixinVector) {

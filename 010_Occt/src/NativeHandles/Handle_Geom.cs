@@ -260,6 +260,7 @@ namespace Occt
             /// Native iterator, created lazily; it stays null until the first advance.
             /// </summary>
             private unsafe NativeListOfIntegerIterator* _iterator;
+            internal object _owner;
 
             private Int32 position;
             public unsafe TColStd_ListOfIntegerEnum(NativeListOfInteger* mixinVector)
@@ -394,9 +395,9 @@ namespace Occt
         /// <returns></returns>
         public unsafe new System.Collections.Generic.IEnumerator<Int32> GetEnumerator()
         {
-            // The enumerator holds the raw list pointer without keeping this wrapper alive, so the
-            // list must outlive the enumeration.
-            return new TColStd_ListOfIntegerEnum(NativeInstance);
+            // The enumerator holds the raw list pointer and a reference to this wrapper, so the
+            // list outlives the enumeration.
+            return new TColStd_ListOfIntegerEnum(NativeInstance) { _owner = this };
         }
 
         public new System.Collections.IEnumerator GetEnumerator1()

@@ -487,9 +487,9 @@ namespace Occt
 
         public unsafe new global::System.Collections.Generic.IEnumerator<V3d_View> GetEnumerator()
         {
-            // Each enumerator holds the raw list pointer and not this wrapper, so the list must
-            // stay alive while it is enumerated.
-            return new V3d_ListOfView.V3d_ListOfViewEnum((global::NCollectionBaseListHandle*)this.NativeInstance);
+            // Each enumerator holds the raw list pointer and a reference to this wrapper, so the
+            // list stays alive while it is enumerated.
+            return new V3d_ListOfView.V3d_ListOfViewEnum((global::NCollectionBaseListHandle*)this.NativeInstance) { _owner = this };
         }
 
         public new global::System.Collections.IEnumerator GetEnumerator1()
@@ -506,6 +506,7 @@ namespace Occt
         {
             private unsafe NCollectionBaseListHandle* _mixinVector;
             private unsafe ListIteratorHandle2* _iterator;
+            internal object _owner;
             private int position;
 
             public unsafe V3d_ListOfViewEnum(NCollectionBaseListHandle* mixinVector)

@@ -696,9 +696,9 @@ public sealed partial class V3d_ListOfLight : NCollection_BaseList, INCollection
         }
 		public unsafe IEnumerator<Graphic3d_CLight> GetEnumerator()
 		{
-			// The enumerator holds only the raw native pointer, so the list must stay alive and
-			// unchanged while it is enumerated.
-			return new V3d_ListOfLightEnum((global::NativeLightList*)this.NativeInstance);
+			// The enumerator holds the raw native pointer and a reference to this wrapper, which
+			// keeps the list alive; the list must stay unchanged while it is enumerated.
+			return new V3d_ListOfLightEnum((global::NativeLightList*)this.NativeInstance) { _owner = this };
         }
 		public IEnumerator GetEnumerator1()
 		{
@@ -716,6 +716,7 @@ public sealed partial class V3d_ListOfLight : NCollection_BaseList, INCollection
 	{
 		private unsafe global::NativeLightList *_mixinVector;
 		private unsafe global::NativeListIterator7 *_iterator;
+		internal object _owner;
 		private int position;
 		public unsafe V3d_ListOfLightEnum(global::NativeLightList* mixinVector)
 		{

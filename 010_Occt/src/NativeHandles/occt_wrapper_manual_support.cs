@@ -519,7 +519,7 @@ namespace Occt
 	
 
 	public unsafe new IEnumerator<IntRes2d_IntersectionPoint> GetEnumerator() {
-		return new IntRes2d_SequenceOfIntersectionPointEnum( NativeInstance );
+		return new IntRes2d_SequenceOfIntersectionPointEnum( NativeInstance ) { _owner = this };
 	}
 
 	public IEnumerator GetEnumerator1() {
@@ -538,6 +538,7 @@ namespace Occt
 
 		private unsafe aqf* _mixinVector;
 		private unsafe aqf.Iterator* _iterator;
+		internal object _owner;
 		private int position;
 
 		/// <summary>

@@ -101,9 +101,9 @@ namespace Occt
 
 		public unsafe IEnumerator<AIS_InteractiveObject> GetEnumerator()
 		{
-			// The enumerator holds the raw list pointer, so this wrapper must stay alive while it
-			// is in use.
-			return new AIS_ListOfInteractiveEnum(NativeInstance);
+			// The enumerator holds the raw list pointer and a reference to this wrapper, which
+			// keeps it alive while it is in use.
+			return new AIS_ListOfInteractiveEnum(NativeInstance) { _owner = this };
 		}
 
 		public System.Collections.IEnumerator GetEnumerator1()
@@ -123,6 +123,7 @@ namespace Occt
 			/// </summary>
 			private unsafe NativeInteractiveList* _mixinVector;
 			private unsafe NativeIterator* _iterator;
+			internal object _owner;
 			private int position;
 
 			public unsafe AIS_ListOfInteractiveEnum(NativeInteractiveList* mixinVector)

@@ -101,12 +101,12 @@ namespace Occt
         }
 
         /// <summary>
-        /// As with the map, the enumerator holds only the raw pointer, so the list must stay alive
-        /// while it is used.
+        /// The enumerator holds the raw pointer and a reference to this wrapper, so the list stays
+        /// alive while it is used.
         /// </summary>
         public unsafe System.Collections.Generic.IEnumerator<SelectMgr_EntityOwner> GetEnumerator()
         {
-            return new AIS_NListOfEntityOwnerEnum((global::NativeBaseList*)this.NativeInstance);
+            return new AIS_NListOfEntityOwnerEnum((global::NativeBaseList*)this.NativeInstance) { _owner = this };
         }
 
         public System.Collections.IEnumerator GetEnumerator1()
@@ -124,6 +124,7 @@ namespace Occt
         {
             private unsafe NativeBaseList* _mixinVector;
             private unsafe NativeListIterator8* _iterator;
+            internal object _owner;
             private int position;
 
             /// <summary>

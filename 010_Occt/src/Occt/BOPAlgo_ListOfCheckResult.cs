@@ -110,7 +110,7 @@ namespace Occt
         public unsafe IEnumerator<global::Occt.BOPAlgo_CheckResult> GetEnumerator()
         {
             // The enumerator starts before the first element with no native iterator.
-            return new BOPAlgo_ListOfCheckResultEnum((global::ate*)this.NativeInstance);
+            return new BOPAlgo_ListOfCheckResultEnum((global::ate*)this.NativeInstance) { _owner = this };
         }
         
         public System.Collections.IEnumerator GetEnumerator1()
@@ -128,6 +128,7 @@ namespace Occt
 			private unsafe ate* _mixinVector;
 			
 			private unsafe atf* _iterator;
+			internal object _owner;
 			
 			private int position = -1;
 			

@@ -219,7 +219,7 @@ public sealed partial class BOPDS_MapOfPaveBlock : NCollection_BaseMap, INCollec
 	{
         // Each call returns a new enumerator over the live native map; changing the map while
         // enumerating leaves the iterator in an undefined state.
-        return new BOPDS_MapOfPaveBlockEnum(NativeInstance);
+        return new BOPDS_MapOfPaveBlockEnum(NativeInstance) { _owner = this };
 	}
 	
 	/// <summary>
@@ -255,6 +255,7 @@ public sealed partial class BOPDS_MapOfPaveBlock : NCollection_BaseMap, INCollec
         /// The iterator of the enumerator
         /// </summary>
         unsafe private NativeMapOfPaveBlock.Iterator *_iterator;
+        internal object _owner;
 
         /// <summary>
         /// The current position of the iterator

@@ -300,7 +300,7 @@ namespace Occt {
     }
 
     public unsafe System.Collections.Generic.IEnumerator<BOPDS_PaveBlock> GetEnumerator() {
-      return new BOPDS_ListOfPaveBlockEnum(NativeInstance);
+      return new BOPDS_ListOfPaveBlockEnum(NativeInstance) { _owner = this };
     }
 
     public System.Collections.IEnumerator GetEnumerator1() {
@@ -314,6 +314,7 @@ namespace Occt {
     public partial class BOPDS_ListOfPaveBlockEnum : global::System.Collections.Generic.IEnumerator<BOPDS_PaveBlock> {
       private unsafe NativeListOfPaveBlock* _mixinVector;
       private unsafe NativeListOfPaveBlockIterator* _iterator;
+      internal object _owner;
       private int position;
 
       public unsafe BOPDS_ListOfPaveBlockEnum(NativeListOfPaveBlock* mixinVector) {

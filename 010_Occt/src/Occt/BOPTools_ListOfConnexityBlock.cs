@@ -119,9 +119,9 @@ public sealed partial class BOPTools_ListOfConnexityBlock : NCollection_BaseList
   /// this may invalidate iterator
   /// </summary>
   public unsafe IEnumerator<BOPTools_ConnexityBlock> GetEnumerator() {
-    // The enumerator keeps only the raw native pointer and not this wrapper, so the list must stay
-    // alive and unchanged while it is enumerated.
-    return new BOPTools_ListOfConnexityBlockEnum(NativeInstance);
+    // The enumerator keeps the raw native pointer and a reference to this wrapper, which keeps the
+    // list alive; the list must stay unchanged while it is enumerated.
+    return new BOPTools_ListOfConnexityBlockEnum(NativeInstance) { _owner = this };
   }
 
   public IEnumerator GetEnumerator1() {
@@ -143,6 +143,7 @@ public sealed partial class BOPTools_ListOfConnexityBlock : NCollection_BaseList
     /// starts again from the beginning.
     /// </summary>
     private unsafe ListIteratorHandle* _iterator ;
+    internal object _owner;
     
     /// <summary>
     /// This field is set but never read; the native iterator alone tracks the position.

@@ -166,9 +166,9 @@ namespace Occt
         /// </summary>
         public IEnumerator<BOPTools_CoupleOfShape> GetEnumerator()
         {
-            // The enumerator holds only a raw pointer, so this list must stay alive while it is in
-            // use.
-            return new BOPTools_ListOfCoupleOfShapeEnum(NativeInstance);
+            // The enumerator holds a raw pointer and a reference to this list, which keeps it alive
+            // while it is in use.
+            return new BOPTools_ListOfCoupleOfShapeEnum(NativeInstance) { _owner = this };
         }
 
         public IEnumerator GetEnumerator1()
@@ -189,6 +189,7 @@ namespace Occt
         {
             private NativeCoupleList* _mixinVector;
             private NativeCoupleIterator* _iterator;
+            internal object _owner;
             /// <summary>
             /// Position is never advanced in the code shown.
             /// </summary>

@@ -73,7 +73,7 @@ namespace Occt
         {
             // Each call creates a new enumerator over the same native list, with no iterator
             // allocated yet.
-            return new BRepCheck_ListOfStatusEnum((global::NativeStatusList*)this.NativeInstance);
+            return new BRepCheck_ListOfStatusEnum((global::NativeStatusList*)this.NativeInstance) { _owner = this };
         }
         public System.Collections.IEnumerator GetEnumerator1()
         {
@@ -87,6 +87,7 @@ namespace Occt
         {
             private NativeStatusList* _mixinVector;
             private NativeStatusIterator* _iterator;
+            internal object _owner;
             /// <summary>
             /// The position starts at -1, before the first element.
             /// </summary>

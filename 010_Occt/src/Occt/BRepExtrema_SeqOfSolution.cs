@@ -227,7 +227,7 @@ namespace Occt
         /// </returns>
         public System.Collections.Generic.IEnumerator<BRepExtrema_SolutionElem> GetEnumerator()
         {
-            return new BRepExtrema_SeqOfSolutionEnum(this.NativeInstance);
+            return new BRepExtrema_SeqOfSolutionEnum(this.NativeInstance) { _owner = this };
         }
         
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
@@ -242,6 +242,7 @@ namespace Occt
         {
             private NativeSolutionElement* _mixinVector;
             private NativeSolutionElement.Iterator* _iterator;
+            internal object _owner;
             private int position;
                
             public BRepExtrema_SeqOfSolutionEnum(NativeSolutionElement* mixinVector)

@@ -74,12 +74,12 @@ namespace Occt
         #region BRep_ListOfCurveRepresentation
 
         /// <summary>
-        /// Each call makes a fresh enumerator over the same native list; the list must outlive the
-        /// enumerator.
+        /// Each call makes a fresh enumerator over the same native list; it holds a reference to
+        /// this list, which keeps the list alive.
         /// </summary>
         public IEnumerator<BRep_CurveRepresentation> GetEnumerator()
         {
-            return new BRep_ListOfCurveRepresentationEnum((global::NativeCurveRepresentationList*)NativeInstance);
+            return new BRep_ListOfCurveRepresentationEnum((global::NativeCurveRepresentationList*)NativeInstance) { _owner = this };
         }
 
         public IEnumerator GetEnumerator1()
@@ -96,6 +96,7 @@ namespace Occt
         {
             private NativeCurveRepresentationList* _mixinVector;
             private NativeCurveListIterator* _iterator;
+            internal object _owner;
             private int position;
 
             /// <summary>

@@ -101,6 +101,7 @@ namespace Occt
 		{
 			NativeList2* _mixinVector;
 			NativeListIterator* _iterator;
+			internal object _owner;
 			int position;
 
 			/// <summary>
@@ -183,7 +184,7 @@ namespace Occt
 		{
 			// Each call makes a new enumerator over the same native list, so enumerations do not
 			// share position.
-			return new BRep_ListOfPointRepresentationEnum((global::NativeList2*)NativeInstance);
+			return new BRep_ListOfPointRepresentationEnum((global::NativeList2*)NativeInstance) { _owner = this };
 		}
 
 		public System.Collections.IEnumerator GetEnumerator1()

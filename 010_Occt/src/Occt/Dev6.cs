@@ -257,7 +257,7 @@ namespace Occt
         {
             // Each call makes a fresh enumerator over the same native sequence. It starts before
             // the first item.
-            return new TColStd_SequenceOfExtendedStringEnum((global::native.TColStd_ASequenceOfExtendedString*)NativeInstance);
+            return new TColStd_SequenceOfExtendedStringEnum((global::native.TColStd_ASequenceOfExtendedString*)NativeInstance) { _owner = this };
         }
         /// <summary>
         /// A non-generic route to the same enumerator, for callers that need the plain IEnumerator.
@@ -280,6 +280,7 @@ namespace Occt
             /// </summary>
             native.TColStd_ASequenceOfExtendedString* _mixinVector = null;
             native.TColStd_ASequenceOfExtendedString.Iterator* _iterator = null;
+            internal object _owner;
             /// <summary>
             /// -1 marks the state before the first item, following the IEnumerator convention.
             /// </summary>
@@ -570,7 +571,7 @@ namespace Occt
 
         public IEnumerator<Quantity_Color> GetEnumerator()
         {
-            return new Aspect_SequenceOfColorEnum((global::native.Aspect_ASequenceOfColor*)NativeInstance);
+            return new Aspect_SequenceOfColorEnum((global::native.Aspect_ASequenceOfColor*)NativeInstance) { _owner = this };
         }
         public System.Collections.IEnumerator GetEnumerator1()
         {
@@ -584,6 +585,7 @@ namespace Occt
         {
             native.Aspect_ASequenceOfColor* _mixinVector = null;
             native.Aspect_ASequenceOfColor.Iterator* _iterator = null;
+            internal object _owner;
             int position = -1;
             
             public Aspect_SequenceOfColorEnum(native.Aspect_ASequenceOfColor* mixinVector)

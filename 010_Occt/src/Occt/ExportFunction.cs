@@ -145,9 +145,9 @@ namespace Occt
 		}
 		public unsafe System.Collections.Generic.IEnumerator<ChFiDS_SurfData> GetEnumerator()
 		{
-			// The enumerator holds the raw native pointer, not this wrapper, so the sequence must
-			// stay alive for as long as it is enumerated.
-			return new ChFiDS_SequenceOfSurfDataEnum((global::NativeSequence2*)NativeInstance);
+			// The enumerator holds the raw native pointer and a reference to this wrapper, so the
+			// sequence stays alive for as long as it is enumerated.
+			return new ChFiDS_SequenceOfSurfDataEnum((global::NativeSequence2*)NativeInstance) { _owner = this };
 		}
 		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
         {
@@ -161,6 +161,7 @@ namespace Occt
 		{
 			private unsafe NativeSequence2* _mixinVector;
 			private unsafe NativeSequence2.Iterator* _iterator;
+			internal object _owner;
 			private int position;
 			public unsafe ChFiDS_SequenceOfSurfDataEnum(NativeSequence2* mixinVector)
 			{

@@ -138,9 +138,9 @@ namespace Occt
         
         public new IEnumerator<Font_SystemFont> GetEnumerator()
         {
-			// The enumerator holds the raw list pointer, not this wrapper. The wrapper must
-			// outlive the enumeration.
-			return new Font_NListOfSystemFontEnum((global::NativeSystemFontList*)this.NativeInstance);
+			// The enumerator holds the raw list pointer and a reference to this wrapper, which
+			// keeps the wrapper alive for the enumeration.
+			return new Font_NListOfSystemFontEnum((global::NativeSystemFontList*)this.NativeInstance) { _owner = this };
 		}
 		
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
@@ -159,6 +159,7 @@ namespace Occt
             private unsafe NativeSystemFontList* _mixinVector;
             
             private unsafe NativeListIterator2* _iterator;
+            internal object _owner;
             
             /// <summary>
             /// Starts at -1, before the first element.
@@ -358,7 +359,7 @@ namespace Occt
         
         public new IEnumerator<TCollection_HAsciiString> GetEnumerator()
         {
-			return new TColStd_SequenceOfHAsciiStringEnum((global::NativeAsciiStringSequence*)this.NativeInstance);
+			return new TColStd_SequenceOfHAsciiStringEnum((global::NativeAsciiStringSequence*)this.NativeInstance) { _owner = this };
 		}
 		
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
@@ -377,6 +378,7 @@ namespace Occt
             private unsafe NativeAsciiStringSequence* _mixinVector;
             
             private unsafe NativeAsciiStringSequence.Iterator* _iterator;
+            internal object _owner;
             
             private int position;
 

@@ -128,7 +128,7 @@ namespace Occt
 
         public unsafe IEnumerator<Standard_Transient> GetEnumerator()
         {
-            var _enumerator = new TColStd_SequenceOfTransientEnum((global::NativeTransientSequence*)NativeInstance);
+            var _enumerator = new TColStd_SequenceOfTransientEnum((global::NativeTransientSequence*)NativeInstance) { _owner = this };
             return _enumerator;
         }
         
@@ -145,11 +145,12 @@ namespace Occt
         public partial class TColStd_SequenceOfTransientEnum : IEnumerator<Standard_Transient>
         {
             /// <summary>
-            /// The enumerator holds a raw pointer and does not keep the owning wrapper alive, so
-            /// the sequence must outlive the enumeration.
+            /// The enumerator holds a raw pointer and a reference that keeps the owning wrapper
+            /// alive, so the sequence outlives the enumeration.
             /// </summary>
             private unsafe global::NativeTransientSequence* _mixinVector;
             private unsafe global::NativeTransientSequence.Iterator* _iterator;
+            internal object _owner;
             /// <summary>
             /// Position starts at -1, meaning before the first element.
             /// </summary>
@@ -387,9 +388,9 @@ namespace Occt
 
         public virtual unsafe IEnumerator<Standard_Transient> GetEnumerator()
         {
-            // The enumerator reads this handle's storage directly; keep the handle alive for as
-            // long as the enumerator is used.
-            var _enumerator = new TColStd_SequenceOfTransient.TColStd_SequenceOfTransientEnum((global::NativeTransientSequence*)Transient);
+            // The enumerator reads this handle's storage directly; its reference to this handle
+            // keeps the handle alive for as long as the enumerator is used.
+            var _enumerator = new TColStd_SequenceOfTransient.TColStd_SequenceOfTransientEnum((global::NativeTransientSequence*)Transient) { _owner = this };
             GC.KeepAlive(this);
             return _enumerator;
         }
@@ -584,7 +585,7 @@ namespace Occt
 
         public virtual unsafe IEnumerator<int> GetEnumerator()
         {
-            var _enumerator = new TColStd_SequenceOfInteger.TColStd_SequenceOfIntegerEnum((global::IndexArray*)Transient);
+            var _enumerator = new TColStd_SequenceOfInteger.TColStd_SequenceOfIntegerEnum((global::IndexArray*)Transient) { _owner = this };
             GC.KeepAlive(this);
             return _enumerator;
         }
@@ -741,7 +742,7 @@ namespace Occt
 
         public virtual unsafe IEnumerator<TCollection_HAsciiString> GetEnumerator()
         {
-            var _enumerator = new TColStd_SequenceOfHAsciiString.TColStd_SequenceOfHAsciiStringEnum((global::NativeAsciiStringSequence*)Transient);
+            var _enumerator = new TColStd_SequenceOfHAsciiString.TColStd_SequenceOfHAsciiStringEnum((global::NativeAsciiStringSequence*)Transient) { _owner = this };
             GC.KeepAlive(this);
             return _enumerator;
         }

@@ -176,12 +176,12 @@ namespace Occt
         }
 
         /// <summary>
-        /// Only the raw native pointer is kept, so this wrapper must stay undisposed until
-        /// enumeration ends.
+        /// The raw native pointer and a reference to this wrapper are kept, which keeps it alive;
+        /// it must stay undisposed until enumeration ends.
         /// </summary>
         public IEnumerator<GeomPlate_Aij> GetEnumerator()
         {
-            return new GeomPlate_SequenceOfAijEnum(((PlateSequenceNative*)NativeInstance));
+            return new GeomPlate_SequenceOfAijEnum(((PlateSequenceNative*)NativeInstance)) { _owner = this };
         }
 
         public System.Collections.IEnumerator GetEnumerator1()
@@ -198,6 +198,7 @@ namespace Occt
         {
             private PlateSequenceNative* _mixinVector;
             private PlateSequenceNative.Iterator* _iterator;
+            internal object _owner;
             private int position = -1;
 
             public GeomPlate_SequenceOfAijEnum(PlateSequenceNative* mixinVector)

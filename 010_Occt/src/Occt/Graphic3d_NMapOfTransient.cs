@@ -275,9 +275,9 @@ namespace Occt
 
         public unsafe System.Collections.Generic.IEnumerator<global::Occt.Standard_Transient> GetEnumerator()
         {
-            // The enumerator receives the raw object pointer and keeps no reference to this
-            // wrapper. The map has to outlive the enumeration.
-            return new Graphic3d_NMapOfTransientEnum((NativeObject*) this.Transient);
+            // The enumerator receives the raw object pointer and keeps a reference to this
+            // wrapper, so the map outlives the enumeration.
+            return new Graphic3d_NMapOfTransientEnum((NativeObject*) this.Transient) { _owner = this };
         }
 
         public System.Collections.IEnumerator GetEnumerator1()
@@ -295,6 +295,7 @@ namespace Occt
         {
             private unsafe NativeObject* _mixinVector;
             private unsafe NativeBaseMap.Iterator* _iterator;
+            internal object _owner;
             private int position;
 
             /// <summary>

@@ -131,7 +131,7 @@ namespace Occt
         public unsafe IEnumerator<HLRAlgo_Interference> GetEnumerator()
         {
             // Each call builds a fresh enumerator over the same native list.
-            return new HLRAlgo_InterferenceListEnum(this.NativeInstance);
+            return new HLRAlgo_InterferenceListEnum(this.NativeInstance) { _owner = this };
         }
 
         public IEnumerator GetEnumerator1()
@@ -148,6 +148,7 @@ namespace Occt
         {
             private unsafe NativeInterferenceList* _mixinVector;
             private unsafe NativeListIterator3* _iterator;
+            internal object _owner;
             private int position;
 
             /// <summary>

@@ -259,9 +259,9 @@ namespace Occt
         
         public unsafe System.Collections.Generic.IEnumerator<HLRBRep_ShapeBounds> GetEnumerator()
         {
-            // The enumerator keeps a raw pointer to the native sequence; this wrapper must stay
-            // alive while it is used.
-            return new HLRBRep_SeqOfShapeBoundsEnum(this.NativeInstance);
+            // The enumerator keeps a raw pointer to the native sequence and a reference to this
+            // wrapper, which keeps it alive while it is used.
+            return new HLRBRep_SeqOfShapeBoundsEnum(this.NativeInstance) { _owner = this };
         }
         
         public System.Collections.IEnumerator GetEnumerator1()
@@ -281,6 +281,7 @@ namespace Occt
         {
             private unsafe NativeSequence5* _mixinVector;
             private unsafe NativeSequence5.Iterator* _iterator;
+            internal object _owner;
             private int position;
             
             public unsafe HLRBRep_SeqOfShapeBoundsEnum(NativeSequence5* mixinVector)

@@ -95,6 +95,7 @@ public sealed partial class IntAna_ListOfPnt : NCollection_BaseList, INCollectio
 	{
 	unsafe private global::NativePntList *_mixinVector;
 	unsafe private global::NativePntListIterator *_iterator;
+	internal object _owner;
 	private int position;
 	/// <summary>
 	/// Starts before the first element, position -1, with no native iterator yet.
@@ -166,7 +167,7 @@ public sealed partial class IntAna_ListOfPnt : NCollection_BaseList, INCollectio
 	public unsafe IEnumerator< gp_Pnt> GetEnumerator()
 	{
 		// A new enumerator over the shared native list.
-		return new IntAna_ListOfPnt.IntAna_ListOfPntEnum((global::NativePntList*)NativeInstance);
+		return new IntAna_ListOfPnt.IntAna_ListOfPntEnum((global::NativePntList*)NativeInstance) { _owner = this };
 	}
 	IEnumerator IEnumerable.GetEnumerator()
 	{

@@ -202,11 +202,12 @@ public sealed unsafe partial class IntPatch_SequenceOfLine:
         System.Collections.Generic.IEnumerator<IntPatch_Line>
     {
         /// <summary>
-        /// The enumerator holds the sequence's raw pointer without owning it, so the sequence must
-        /// outlive the enumerator.
+        /// The enumerator holds the sequence's raw pointer without owning it; _owner keeps the
+        /// sequence alive while the enumerator is in use.
         /// </summary>
         private ContourNode* _mixinVector;
         private ContourNode.Iterator* _iterator;
+        internal object _owner;
         private int position;
         
         /// <summary>
@@ -300,7 +301,7 @@ public sealed unsafe partial class IntPatch_SequenceOfLine:
     GetEnumerator()
     {
         // Each call gives an independent enumerator over the same native sequence.
-        return new IntPatch_SequenceOfLineEnum(NativeInstance);
+        return new IntPatch_SequenceOfLineEnum(NativeInstance) { _owner = this };
     }
     
     public System.Collections.IEnumerator GetEnumerator1()

@@ -106,9 +106,9 @@ namespace Occt
         //---------------------------------------------------------------------
         public System.Collections.Generic.IEnumerator<Message_Alert> GetEnumerator()
         {
-            // Each call creates a new enumerator over the native list. The list wrapper has to
-            // stay alive while the enumeration runs.
-            return new Message_ListOfAlertEnum((global::NativeAlertList*)this.NativeInstance);
+            // Each call creates a new enumerator over the native list. It references the list
+            // wrapper, which keeps it alive while the enumeration runs.
+            return new Message_ListOfAlertEnum((global::NativeAlertList*)this.NativeInstance) { _owner = this };
         }
 
         //---------------------------------------------------------------------
@@ -139,6 +139,7 @@ namespace Occt
             /// </summary>
             private NativeAlertList* _mixinVector;
             private NativeAlertIterator* _iterator;
+            internal object _owner;
             private int position;
 
             //-----------------------------------------------------------------

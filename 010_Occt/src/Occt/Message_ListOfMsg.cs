@@ -98,9 +98,9 @@ namespace Occt
 
 		public unsafe System.Collections.Generic.IEnumerator<Message_Msg> GetEnumerator()
       	{
-        	// Each call creates its own enumerator over the same native list; the list has to stay
-        	// alive while the enumerator is in use.
-        	return new Message_ListOfMsgEnum((global::NativeMessageList*)NativeInstance); 
+        	// Each call creates its own enumerator over the same native list; it references this
+        	// list, which keeps it alive while the enumerator is in use.
+        	return new Message_ListOfMsgEnum((global::NativeMessageList*)NativeInstance) { _owner = this }; 
       	}
 
 		public System.Collections.IEnumerator GetEnumerator1()
@@ -117,6 +117,7 @@ namespace Occt
 		{
 			private NativeMessageList* _mixinVector;
 			private NativeListIterator5* _iterator;
+			internal object _owner;
 			private int position;
 
 			public unsafe Message_ListOfMsgEnum(NativeMessageList* mixinVector)

@@ -190,11 +190,11 @@ public sealed partial class BOPDS_MapOfPair : NCollection_BaseMap, INCollection_
     }
 
     /// <summary>
-    /// Each call starts a new enumerator over the same native map. The map is not copied, so it
-    /// must stay alive and unchanged while it is being enumerated.
+    /// Each call starts a new enumerator over the same native map, which it keeps alive. The map
+    /// is not copied, so it must stay unchanged while it is being enumerated.
     /// </summary>
     public unsafe IEnumerator<BOPDS_Pair> GetEnumerator() {
-        return new BOPDS_MapOfPairEnum(this.NativeInstance);
+        return new BOPDS_MapOfPairEnum(this.NativeInstance) { _owner = this };
     }
     
     /// <summary>
@@ -215,6 +215,7 @@ public sealed partial class BOPDS_MapOfPair : NCollection_BaseMap, INCollection_
     public class BOPDS_MapOfPairEnum : IEnumerator<BOPDS_Pair> {
         private unsafe NativeMapOfPair* _mixinVector;
         private unsafe NativeMapOfPair.Iterator* _iterator;
+        internal object _owner;
         private int position;
         
         /// <summary>

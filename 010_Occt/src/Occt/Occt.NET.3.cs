@@ -154,10 +154,10 @@ namespace Occt {
             return __ret;
         }
         public unsafe System.Collections.Generic.IEnumerator<int> GetEnumerator() {
-            // The enumerator keeps only the raw native pointer and no reference to this map.
-            // Disposing or collecting the map while enumerating leaves the enumerator reading
-            // freed memory.
-            return new TColStd_MapOfInteger.TColStd_MapOfIntegerEnum(NativeInstance);
+            // The enumerator keeps the raw native pointer and a reference to this map, so the map
+            // is not collected while enumerating; disposing it while enumerating leaves the
+            // enumerator reading freed memory.
+            return new TColStd_MapOfInteger.TColStd_MapOfIntegerEnum(NativeInstance) { _owner = this };
         }
         /// <summary>为此实例返回实现<see cref="System.Collections.IEnumerator" /> 的对象。</summary>
         public System.Collections.IEnumerator GetEnumerator1() {
@@ -173,6 +173,7 @@ namespace Occt {
         public class TColStd_MapOfIntegerEnum : System.Collections.Generic.IEnumerator<int> {
             private unsafe NativeMapHandle* _mixinVector;
             private unsafe NativeMapHandle.Iterator* _iterator;
+            internal object _owner;
             private int position;
             /// <summary>初始化<see cref="TColStd_MapOfIntegerEnum" />类的新实例</summary>
             /// <param name="mixinVector"></param>

@@ -96,9 +96,9 @@ namespace Occt
         
         public unsafe System.Collections.Generic.IEnumerator<byte> GetEnumerator()
         {
-            // The enumerator borrows the native list, so the list has to stay alive while it is
-            // used.
-            return new TDataStd_ListOfByteEnum((global::NativeByteList*)NativeInstance);
+            // The enumerator borrows the native list and references this wrapper, which keeps the
+            // list alive while it is used.
+            return new TDataStd_ListOfByteEnum((global::NativeByteList*)NativeInstance) { _owner = this };
         }
         
         public System.Collections.IEnumerator GetEnumerator1()
@@ -119,6 +119,7 @@ namespace Occt
             /// </summary>
             private unsafe NativeByteList* _mixinVector;
             private unsafe NativeByteListIterator* _iterator;
+            internal object _owner;
             private int position;
             
             public unsafe TDataStd_ListOfByteEnum(NativeByteList* mixinVector)

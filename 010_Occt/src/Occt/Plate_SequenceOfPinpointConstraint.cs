@@ -159,12 +159,12 @@ namespace Occt
         }
 
         /// <summary>
-        /// The enumerator holds the native sequence pointer without keeping this wrapper alive, so
-        /// the sequence must outlive the enumeration.
+        /// The enumerator holds the native sequence pointer and a reference to this wrapper, so
+        /// the sequence outlives the enumeration.
         /// </summary>
         public unsafe System.Collections.Generic.IEnumerator<Plate_PinpointConstraint> GetEnumerator()
         {
-            return new Plate_SequenceOfPinpointConstraintEnum((global::NativeSequence3*)NativeInstance);
+            return new Plate_SequenceOfPinpointConstraintEnum((global::NativeSequence3*)NativeInstance) { _owner = this };
         }
 
         public System.Collections.IEnumerator GetEnumerator1()
@@ -188,6 +188,7 @@ namespace Occt
             /// null check.
             /// </summary>
             private unsafe global::NativeSequence3.Iterator* _iterator;
+            internal object _owner;
             private int position;
 
             public unsafe Plate_SequenceOfPinpointConstraintEnum(global::NativeSequence3* mixinVector)

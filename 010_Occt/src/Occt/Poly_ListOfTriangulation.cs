@@ -64,7 +64,7 @@ namespace Occt
 
         public IEnumerator<Poly_Triangulation> GetEnumerator()
         {
-            return new Poly_ListOfTriangulationEnum((global::NativeTriangulationList*)NativeInstance);
+            return new Poly_ListOfTriangulationEnum((global::NativeTriangulationList*)NativeInstance) { _owner = this };
         }
 
         public IEnumerator GetEnumerator1()
@@ -81,6 +81,7 @@ namespace Occt
         {
             private NativeTriangulationList* _mixinVector;
             private NativeTriangulationIterator* _iterator;
+            internal object _owner;
             private int position;
 
             /// <summary>

@@ -68,7 +68,7 @@ GC.KeepAlive(this);
         public unsafe System.Collections.Generic.IEnumerator<PrsMgr_PresentableObject> GetEnumerator()
         {
             // The enumerator borrows the native list pointer and does not own it.
-            return new PrsMgr_ListOfPresentableObjectsEnum((global::NativeChildList*)NativeInstance);
+            return new PrsMgr_ListOfPresentableObjectsEnum((global::NativeChildList*)NativeInstance) { _owner = this };
         }
         public System.Collections.IEnumerator GetEnumerator1() => GetEnumerator();
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator ()
@@ -80,6 +80,7 @@ GC.KeepAlive(this);
         {
             private unsafe NativeChildList* _mixinVector = null;
             private unsafe global::NativeListIterator4* _iterator = null;
+            internal object _owner;
             /// <summary>
             /// Position starts at -1, before the first item.
             /// </summary>

@@ -103,7 +103,7 @@ GC.KeepAlive(this);
         /// </summary>
         public unsafe System.Collections.Generic.IEnumerator<PrsMgr_Presentation> GetEnumerator()
         {
-            return new PrsMgr_PresentationsEnum(NativeInstance);
+            return new PrsMgr_PresentationsEnum(NativeInstance) { _owner = this };
         }
         public System.Collections.IEnumerator GetEnumerator1() => GetEnumerator();
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator ()
@@ -115,6 +115,7 @@ GC.KeepAlive(this);
         {
             private unsafe NativePresentationList* _mixinVector = null;
             private unsafe global::NativePresentationList.Iterator* _iterator = null;
+            internal object _owner;
             /// <summary>
             /// Position starts at -1, before the first item, as IEnumerator requires.
             /// </summary>

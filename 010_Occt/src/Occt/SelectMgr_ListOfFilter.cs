@@ -103,8 +103,8 @@ namespace Occt
         }
 
         public unsafe IEnumerator<SelectMgr_Filter> GetEnumerator() {
-            // The enumerator holds the raw native list pointer, so it must not outlive this list.
-            return new SelectMgr_ListOfFilterEnum((global::NativeListOfFilter*)NativeInstance);
+            // The enumerator holds the raw list pointer and a reference that keeps this list alive.
+            return new SelectMgr_ListOfFilterEnum((global::NativeListOfFilter*)NativeInstance) { _owner = this };
         }
 
         public unsafe IEnumerator GetEnumerator1() {
@@ -122,6 +122,7 @@ namespace Occt
             /// Native list iterator; null until created and freed again by Reset or Dispose.
             /// </summary>
             private unsafe NativeListOfFilterIterator* _iterator;
+            internal object _owner;
 
             private int position;
 

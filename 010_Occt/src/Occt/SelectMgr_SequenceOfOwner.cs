@@ -144,8 +144,8 @@ namespace Occt
         }
 
         public unsafe IEnumerator<SelectMgr_EntityOwner> GetEnumerator() {
-            // The enumerator holds the raw native pointer, so it must not outlive this sequence.
-            return new SelectMgr_SequenceOfOwnerEnum((global::NativeSequenceOfOwner*)NativeInstance);
+            // The enumerator holds the raw pointer and a reference that keeps this sequence alive.
+            return new SelectMgr_SequenceOfOwnerEnum((global::NativeSequenceOfOwner*)NativeInstance) { _owner = this };
         }
 
         public unsafe IEnumerator GetEnumerator1() {
@@ -163,6 +163,7 @@ namespace Occt
             /// Native iterator; null until created and freed again by Reset or Dispose.
             /// </summary>
             private unsafe NativeSequenceOfOwner.Iterator* _iterator;
+            internal object _owner;
 
             private int position;
 

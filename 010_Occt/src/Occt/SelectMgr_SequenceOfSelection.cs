@@ -144,8 +144,8 @@ namespace Occt
         }
 
         public unsafe IEnumerator<SelectMgr_Selection> GetEnumerator() {
-            // The enumerator holds the raw native pointer, so it must not outlive this sequence.
-            return new SelectMgr_SequenceOfSelectionEnum((global::NativeSequenceOfSelection*)NativeInstance);
+            // The enumerator holds the raw pointer and a reference that keeps this sequence alive.
+            return new SelectMgr_SequenceOfSelectionEnum((global::NativeSequenceOfSelection*)NativeInstance) { _owner = this };
         }
 
         public unsafe IEnumerator GetEnumerator1() {
@@ -166,6 +166,7 @@ namespace Occt
             /// Native iterator; null until created and freed again by Reset or Dispose.
             /// </summary>
             private unsafe NativeSequenceOfSelection.Iterator* _iterator;
+            internal object _owner;
 
             private int position;
 

@@ -150,9 +150,9 @@ namespace Occt
         }
         public virtual unsafe IEnumerator<ShapeAnalysis_FreeBoundData> GetEnumerator()
         {
-            // The enumerator borrows the native sequence, so this handle must stay alive while the
-            // enumerator is in use.
-            var _result = new global::Occt.ShapeAnalysis_SequenceOfFreeBounds.ShapeAnalysis_SequenceOfFreeBoundsEnum((global::ShapeAnalysis_SequenceOfFreeBounds*)Transient); GC.KeepAlive(this);
+            // The enumerator borrows the native sequence and references this handle, which keeps it
+            // alive while the enumerator is in use.
+            var _result = new global::Occt.ShapeAnalysis_SequenceOfFreeBounds.ShapeAnalysis_SequenceOfFreeBoundsEnum((global::ShapeAnalysis_SequenceOfFreeBounds*)Transient) { _owner = this }; GC.KeepAlive(this);
             return _result;
         }
         public virtual System.Collections.IEnumerator GetEnumerator1()

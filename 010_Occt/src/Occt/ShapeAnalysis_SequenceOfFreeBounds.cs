@@ -14,6 +14,7 @@ namespace Occt
             #region Private Members
             private unsafe global::ShapeAnalysis_SequenceOfFreeBounds* _mixinVector;
             private unsafe global::ShapeAnalysis_SequenceOfFreeBounds.Iterator* _iterator;
+            internal object _owner;
             /// <summary>
             /// -1 means the enumerator is before the first element.
             /// </summary>
@@ -186,9 +187,9 @@ namespace Occt
         }
         public unsafe IEnumerator<ShapeAnalysis_FreeBoundData> GetEnumerator()
         {
-            // The enumerator borrows the native pointer and does not keep this wrapper alive, so
-            // the sequence must outlive it.
-            return new ShapeAnalysis_SequenceOfFreeBoundsEnum(NativeInstance);
+            // The enumerator borrows the native pointer and references this wrapper, so the
+            // sequence outlives it.
+            return new ShapeAnalysis_SequenceOfFreeBoundsEnum(NativeInstance) { _owner = this };
         }
         public System.Collections.IEnumerator GetEnumerator1()
         {

@@ -202,12 +202,12 @@ namespace Occt
         }
 
         /// <summary>
-        /// The enumerator keeps only a raw pointer to the sequence, so the sequence must outlive
-        /// the enumeration.
+        /// The enumerator keeps a raw pointer to the sequence and a reference to this wrapper, so
+        /// the sequence outlives the enumeration.
         /// </summary>
         public unsafe IEnumerator<ShapeFix_WireSegment> GetEnumerator()
         {
-            return new ShapeFix_SequenceOfWireSegmentEnum(this.NativeInstance);
+            return new ShapeFix_SequenceOfWireSegmentEnum(this.NativeInstance) { _owner = this };
         }
 
         IEnumerator IEnumerable.GetEnumerator()
@@ -224,6 +224,7 @@ namespace Occt
         {
             private unsafe WireSegmentSequenceNative* _mixinVector;
             private unsafe WireSegmentSequenceNative.Iterator* _iterator;
+            internal object _owner;
             private int position;
 
             public unsafe ShapeFix_SequenceOfWireSegmentEnum(WireSegmentSequenceNative* mixinVector)

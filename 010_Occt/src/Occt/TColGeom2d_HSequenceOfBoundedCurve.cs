@@ -178,9 +178,9 @@ namespace Occt
         public virtual unsafe System.Collections.Generic.IEnumerator<Geom2d_BoundedCurve> GetEnumerator()
         {
             global::TColGeom2d_HSequenceOfBoundedCurve* __this__ = this.Transient;
-            // Shares the plain sequence's enumerator over the same memory, so this handle must
-            // stay alive while enumerating.
-            TColGeom2d_SequenceOfBoundedCurve.TColGeom2d_SequenceOfBoundedCurveEnum __result0 = new TColGeom2d_SequenceOfBoundedCurve.TColGeom2d_SequenceOfBoundedCurveEnum((global::NativeBoundedCurve2dSequence*)__this__);
+            // Shares the plain sequence's enumerator over the same memory; the enumerator
+            // references this handle, which keeps it alive while enumerating.
+            TColGeom2d_SequenceOfBoundedCurve.TColGeom2d_SequenceOfBoundedCurveEnum __result0 = new TColGeom2d_SequenceOfBoundedCurve.TColGeom2d_SequenceOfBoundedCurveEnum((global::NativeBoundedCurve2dSequence*)__this__) { _owner = this };
             System.GC.KeepAlive(this);
             return __result0;
         }

@@ -137,11 +137,11 @@ namespace Occt
         }
         
         /// <summary>
-        /// Only a raw pointer is held, so the sequence must outlive the enumerator.
+        /// The enumerator holds a raw pointer and a reference to this sequence, keeping it alive.
         /// </summary>
         public unsafe System.Collections.Generic.IEnumerator<Geom2d_BoundedCurve> GetEnumerator()
         {
-            return new TColGeom2d_SequenceOfBoundedCurveEnum((global::NativeBoundedCurve2dSequence*)(this.NativeInstance));
+            return new TColGeom2d_SequenceOfBoundedCurveEnum((global::NativeBoundedCurve2dSequence*)(this.NativeInstance)) { _owner = this };
         }
         
         public System.Collections.IEnumerator GetEnumerator1()
@@ -168,6 +168,7 @@ namespace Occt
             
             private unsafe global::NativeBoundedCurve2dSequence* _mixinVector;
             private unsafe global::NativeBoundedCurve2dSequence.Iterator* _iterator;
+            internal object _owner;
             private int position;
             
             /// <summary>

@@ -183,9 +183,9 @@ namespace Occt
         public virtual unsafe System.Collections.Generic.IEnumerator<Geom_BoundedCurve> GetEnumerator()
         {
             global::TColGeom_HSequenceOfBoundedCurve* __this__ = this.Transient;
-            // Reuses the plain sequence's enumerator over the same native memory, so this handle
-            // must outlive the enumeration.
-            TColGeom_SequenceOfBoundedCurve.TColGeom_SequenceOfBoundedCurveEnum __result0 = new TColGeom_SequenceOfBoundedCurve.TColGeom_SequenceOfBoundedCurveEnum((global::NativeBoundedCurveSequence*)__this__);
+            // Reuses the plain sequence's enumerator over the same native memory; the enumerator
+            // references this handle, so it outlives the enumeration.
+            TColGeom_SequenceOfBoundedCurve.TColGeom_SequenceOfBoundedCurveEnum __result0 = new TColGeom_SequenceOfBoundedCurve.TColGeom_SequenceOfBoundedCurveEnum((global::NativeBoundedCurveSequence*)__this__) { _owner = this };
             System.GC.KeepAlive(this);
             return __result0;
         }

@@ -138,12 +138,12 @@ namespace Occt
         }
         
         /// <summary>
-        /// The enumerator keeps only a raw native pointer, so this sequence must stay alive while
-        /// it is used.
+        /// The enumerator keeps a raw native pointer and a reference to this sequence, which keeps
+        /// it alive while it is used.
         /// </summary>
         public unsafe System.Collections.Generic.IEnumerator<Geom_BoundedCurve> GetEnumerator()
         {
-            return new TColGeom_SequenceOfBoundedCurveEnum((global::NativeBoundedCurveSequence*)(this.NativeInstance));
+            return new TColGeom_SequenceOfBoundedCurveEnum((global::NativeBoundedCurveSequence*)(this.NativeInstance)) { _owner = this };
         }
         
         public System.Collections.IEnumerator GetEnumerator1()
@@ -170,6 +170,7 @@ namespace Occt
             
             private unsafe global::NativeBoundedCurveSequence* _mixinVector;
             private unsafe global::NativeBoundedCurveSequence.Iterator* _iterator;
+            internal object _owner;
             private int position;
             
             /// <summary>

@@ -137,12 +137,12 @@ namespace Occt
         }
         
         /// <summary>
-        /// The enumerator holds a raw pointer and does not keep this wrapper alive, so the sequence
-        /// must outlive the enumeration.
+        /// The enumerator holds a raw pointer and a reference to this wrapper, which keeps the
+        /// sequence alive for the enumeration.
         /// </summary>
         public unsafe System.Collections.Generic.IEnumerator<Geom_Curve> GetEnumerator()
         {
-            return new TColGeom_SequenceOfCurveEnum((global::NativeCurveSequence*)(this.NativeInstance));
+            return new TColGeom_SequenceOfCurveEnum((global::NativeCurveSequence*)(this.NativeInstance)) { _owner = this };
         }
         
         public System.Collections.IEnumerator GetEnumerator1()
@@ -170,6 +170,7 @@ namespace Occt
             
             private unsafe global::NativeCurveSequence* _mixinVector;
             private unsafe global::NativeCurveSequence.Iterator* _iterator;
+            internal object _owner;
             private int position;
             
             /// <summary>

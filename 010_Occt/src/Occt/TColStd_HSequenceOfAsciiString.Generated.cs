@@ -242,7 +242,7 @@ namespace Occt
             __instance = Transient;
             // The enumerator walks this object's own storage, so changing the sequence while
             // enumerating affects what it yields.
-            ret = new Occt.TColStd_SequenceOfAsciiString.TColStd_SequenceOfAsciiStringEnum ((ann*)__instance);
+            ret = new Occt.TColStd_SequenceOfAsciiString.TColStd_SequenceOfAsciiStringEnum ((ann*)__instance) { _owner = this };
             GC.KeepAlive(this);
             return ret;
         }

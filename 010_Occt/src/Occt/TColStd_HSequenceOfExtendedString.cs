@@ -209,9 +209,9 @@ namespace Occt
         {
             // The handle is cast to the plain sequence type so the plain sequence enumerator can
             // be reused; this relies on the two native types sharing a layout at that address.
-            var ret = new TColStd_SequenceOfExtendedString.TColStd_SequenceOfExtendedStringEnum((global::native.TColStd_ASequenceOfExtendedString*)Transient);
-            // The enumerator holds only a raw pointer, so this object must stay alive for as long
-            // as the enumeration lasts.
+            var ret = new TColStd_SequenceOfExtendedString.TColStd_SequenceOfExtendedStringEnum((global::native.TColStd_ASequenceOfExtendedString*)Transient) { _owner = this };
+            // The enumerator holds a raw pointer and a reference to this object, which keeps it
+            // alive for as long as the enumeration lasts.
             GC.KeepAlive(this);
             return ret;
         }

@@ -169,7 +169,7 @@ namespace Occt {
 public virtual IEnumerator<double> GetEnumerator()
         {
             // The enumerator reads the live native sequence, not a snapshot.
-            var collection = new TColStd_SequenceOfReal.TColStd_SequenceOfRealEnum((global::NativeDistanceArray*)Transient);
+            var collection = new TColStd_SequenceOfReal.TColStd_SequenceOfRealEnum((global::NativeDistanceArray*)Transient) { _owner = this };
             GC.KeepAlive(this);
             return collection;
         }

@@ -91,12 +91,12 @@ namespace Occt
     }
 
     /// <summary>
-    /// The enumerator keeps a raw pointer to the native list, so this list must outlive the
-    /// enumeration.
+    /// The enumerator keeps a raw pointer to the native list and a reference to this list, so
+    /// this list outlives the enumeration.
     /// </summary>
     public unsafe global::System.Collections.Generic.IEnumerator<Occt.TCollection_AsciiString> GetEnumerator(){
       global::NativeList *_mixinVector = this.NativeInstance;
-      return new global::Occt.TColStd_ListOfAsciiString.TColStd_ListOfAsciiStringEnum(_mixinVector);
+      return new global::Occt.TColStd_ListOfAsciiString.TColStd_ListOfAsciiStringEnum(_mixinVector) { _owner = this };
     }
 
     public global::System.Collections.IEnumerator GetEnumerator1(){
@@ -110,6 +110,7 @@ namespace Occt
     {
       private unsafe global::NativeList *_mixinVector;
       private unsafe global::NativeListIterator6* _iterator;
+      internal object _owner;
       private int position;
       /// <summary>
       /// position starts at -1 and the iterator stays unallocated until enumeration begins.

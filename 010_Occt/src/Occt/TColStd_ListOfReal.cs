@@ -90,6 +90,7 @@ public sealed partial class TColStd_ListOfReal : NCollection_BaseList, INCollect
 	{
 	unsafe private global::NativeListOfReal *_mixinVector;
 	unsafe private global::NativeRealListIterator *_iterator;
+	internal object _owner;
 	private int position;
 	/// <summary>
 	/// Starts before the first element (position -1) with no native iterator; the iterator is
@@ -139,7 +140,7 @@ public sealed partial class TColStd_ListOfReal : NCollection_BaseList, INCollect
 	public unsafe IEnumerator< double> GetEnumerator()
 	{
 		// Each call gives a new enumerator over the same native list.
-		return new TColStd_ListOfReal.TColStd_ListOfRealEnum(NativeInstance);
+		return new TColStd_ListOfReal.TColStd_ListOfRealEnum(NativeInstance) { _owner = this };
 	}
 	IEnumerator IEnumerable.GetEnumerator()
 	{

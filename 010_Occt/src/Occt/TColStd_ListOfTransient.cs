@@ -64,11 +64,11 @@ public unsafe void Reverse() {
 }
 
 /// <summary>
-/// Each call makes a new enumerator over the live native list; it holds a raw pointer, so the list
-/// must outlive the enumeration.
+/// Each call makes a new enumerator over the live native list; it holds a raw pointer and a
+/// reference to this list, so the list outlives the enumeration.
 /// </summary>
 public unsafe IEnumerator<Standard_Transient> GetEnumerator () {
-	return new TColStd_ListOfTransientEnum((bvi*)NativeInstance);
+	return new TColStd_ListOfTransientEnum((bvi*)NativeInstance) { _owner = this };
 }
 
 public System.Collections.IEnumerator GetEnumerator1 ()
@@ -85,6 +85,7 @@ public partial class TColStd_ListOfTransientEnum : IEnumerator<Standard_Transien
 {
 	private unsafe bvi* _mixinVector;
 	private unsafe Occt.Module1.TColStd_ListIteratorOfListOfTransient* _iterator;
+	internal object _owner;
 	private int position;
 
 	/// <summary>

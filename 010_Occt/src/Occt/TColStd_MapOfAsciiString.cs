@@ -180,9 +180,9 @@ namespace Occt
         #region IEnumerable<TCollection_AsciiString>
         public IEnumerator<TCollection_AsciiString> GetEnumerator()
         {
-            // The enumerator keeps only the raw map pointer, so the map must stay alive until the
-            // enumeration ends.
-            return new TColStd_MapOfAsciiStringEnum(NativeInstance);
+            // The enumerator keeps the raw map pointer and a reference to this map, which keeps it
+            // alive until the enumeration ends.
+            return new TColStd_MapOfAsciiStringEnum(NativeInstance) { _owner = this };
         }
         public IEnumerator GetEnumerator1()
         {
@@ -201,6 +201,7 @@ namespace Occt
         {
             NativeMap* _mixinVector;
             NativeMap.Iterator* _iterator;
+            internal object _owner;
             int position = -1;
             public TColStd_MapOfAsciiStringEnum(NativeMap* mixinVector)
             {

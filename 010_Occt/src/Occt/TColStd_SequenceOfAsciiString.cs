@@ -215,9 +215,9 @@ namespace Occt
         
         public unsafe System.Collections.Generic.IEnumerator<TCollection_AsciiString> GetEnumerator() 
         {
-            // The enumerator keeps the raw native pointer, so this sequence must stay alive for as
-            // long as it is being enumerated.
-            return new TColStd_SequenceOfAsciiStringEnum(this.NativeInstance);
+            // The enumerator keeps the raw native pointer and a reference to this sequence, which
+            // keeps it alive for as long as it is being enumerated.
+            return new TColStd_SequenceOfAsciiStringEnum(this.NativeInstance) { _owner = this };
         }
 
         public System.Collections.IEnumerator GetEnumerator1() 
@@ -235,6 +235,7 @@ namespace Occt
             private unsafe ann* _mixinVector;
             
             private unsafe ann.Iterator* _iterator;
+            internal object _owner;
             
             /// <summary>
             /// Starts at -1, before the first element.

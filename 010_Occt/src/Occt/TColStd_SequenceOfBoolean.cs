@@ -139,9 +139,9 @@ namespace Occt
 
         public unsafe IEnumerator<Boolean> GetEnumerator()
         {
-            // The enumerator holds only the raw native pointer, not this wrapper, so the wrapper
-            // must stay alive while enumeration runs.
-            return new TColStd_SequenceOfBooleanEnum(this.NativeInstance);
+            // The enumerator holds the raw native pointer and a reference to this wrapper, so the
+            // wrapper stays alive while enumeration runs.
+            return new TColStd_SequenceOfBooleanEnum(this.NativeInstance) { _owner = this };
         }
         
         public System.Collections.IEnumerator GetEnumerator1()
@@ -162,6 +162,7 @@ namespace Occt
             /// </summary>
             private unsafe global::TColStd_SequenceOfBoolean* _mixinVector;
             private unsafe global::TColStd_SequenceOfBoolean.Iterator* _iterator;
+            internal object _owner;
             private int position;
             
             public unsafe TColStd_SequenceOfBooleanEnum(global::TColStd_SequenceOfBoolean* mixinVector)

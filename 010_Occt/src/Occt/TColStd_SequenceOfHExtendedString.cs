@@ -125,9 +125,9 @@ namespace Occt
         // Other member(s)
         public unsafe IEnumerator<TCollection_HExtendedString> GetEnumerator()
         {
-            // The enumerator holds the raw native pointer, not this wrapper, so the sequence must
-            // stay alive while enumerating.
-            return new TColStd_SequenceOfHExtendedStringEnum(this.NativeInstance);
+            // The enumerator holds the raw native pointer and a reference to this wrapper, so the
+            // sequence stays alive while enumerating.
+            return new TColStd_SequenceOfHExtendedStringEnum(this.NativeInstance) { _owner = this };
         }
         public IEnumerator GetEnumerator1()
         {
@@ -144,6 +144,7 @@ namespace Occt
             /// </summary>
             unsafe global::NativeSequence4* _mixinVector;
             unsafe global::NativeSequence4.Iterator* _iterator;
+            internal object _owner;
             private int position;
             public unsafe TColStd_SequenceOfHExtendedStringEnum(global::NativeSequence4* mixinVector)
             {
@@ -359,10 +360,10 @@ namespace Occt
         // Other member(s)
         public virtual unsafe IEnumerator<TCollection_HExtendedString> GetEnumerator()
         {
-            // The enumerator points straight at the embedded sequence, so this handle must outlive
-            // the enumeration.
+            // The enumerator points straight at the embedded sequence and references this handle,
+            // so the handle outlives the enumeration.
             var __nativeThisPtr = (global::NativeSequence4*)(this.Transient);
-            var __ret = new TColStd_SequenceOfHExtendedString.TColStd_SequenceOfHExtendedStringEnum(__nativeThisPtr);
+            var __ret = new TColStd_SequenceOfHExtendedString.TColStd_SequenceOfHExtendedStringEnum(__nativeThisPtr) { _owner = this };
             GC.KeepAlive(this);
             return __ret;
         }

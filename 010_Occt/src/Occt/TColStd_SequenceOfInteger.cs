@@ -155,9 +155,9 @@ namespace Occt
         }
         public System.Collections.Generic.IEnumerator<int> GetEnumerator()
         {
-            // Each enumerator holds the raw native pointer, not this wrapper, so the sequence must
-            // stay alive while enumerating.
-            return new TColStd_SequenceOfIntegerEnum(NativeInstance);
+            // Each enumerator holds the raw native pointer and a reference to this wrapper, so the
+            // sequence stays alive while enumerating.
+            return new TColStd_SequenceOfIntegerEnum(NativeInstance) { _owner = this };
         }
 
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
@@ -169,6 +169,7 @@ namespace Occt
         {
             unsafe IndexArray* _mixinVector;
             unsafe IndexArray.Iterator* _iterator;
+            internal object _owner;
             int position;
             public unsafe TColStd_SequenceOfIntegerEnum(IndexArray* mixinVector)
             {

@@ -231,9 +231,9 @@ namespace Occt
         
         public unsafe global::System.Collections.Generic.IEnumerator<gp_Pnt> GetEnumerator()
         {
-            // The enumerator holds the raw native pointer but no reference to this wrapper, so the
-            // sequence must stay alive while it is being enumerated.
-            return new global::Occt.TColgp_SequenceOfPnt.TColgp_SequenceOfPntEnum(this.NativeInstance);
+            // The enumerator holds the raw native pointer and a reference to this wrapper, so the
+            // sequence stays alive while it is being enumerated.
+            return new global::Occt.TColgp_SequenceOfPnt.TColgp_SequenceOfPntEnum(this.NativeInstance) { _owner = this };
         }
         
         global::System.Collections.IEnumerator IEnumerable.GetEnumerator()
@@ -250,6 +250,7 @@ namespace Occt
             private unsafe NativePointSequence* _mixinVector;
             
             private unsafe NativePointSequence.Iterator* _iterator;
+            internal object _owner;
             
             /// <summary>
             /// Starts at -1, before the first item.

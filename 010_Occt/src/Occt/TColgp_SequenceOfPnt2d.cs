@@ -178,7 +178,7 @@ namespace Occt
         /// </summary>
         public new System.Collections.Generic.IEnumerator<gp_Pnt2d> GetEnumerator()
         {
-            return new TColgp_SequenceOfPnt2dEnum(NativeInstance);
+            return new TColgp_SequenceOfPnt2dEnum(NativeInstance) { _owner = this };
         }
 
         public System.Collections.IEnumerator GetEnumerator1()
@@ -197,6 +197,7 @@ namespace Occt
             /// size of 8 bytes.
             /// </summary>
             private NativeSequenceHandle.Iterator* _iterator;
+            internal object _owner;
             private NativeSequenceHandle* _mixinVector;
             /// <summary>
             /// Starts before the first item, as IEnumerator requires.

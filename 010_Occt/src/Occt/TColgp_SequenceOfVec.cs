@@ -181,12 +181,12 @@ namespace Occt
         }
 
         /// <summary>
-        /// The enumerator holds the raw native pointer and no reference to this wrapper, so the
-        /// sequence must stay alive and undisposed while it is enumerated.
+        /// The enumerator holds the raw native pointer and a reference to this wrapper, which keeps
+        /// the sequence alive; it must stay undisposed while it is enumerated.
         /// </summary>
         public IEnumerator<gp_Vec> GetEnumerator()
         {
-            return new TColgp_SequenceOfVecEnum(((VecSequenceNative*)NativeInstance));
+            return new TColgp_SequenceOfVecEnum(((VecSequenceNative*)NativeInstance)) { _owner = this };
         }
 
         public System.Collections.IEnumerator GetEnumerator1()
@@ -203,6 +203,7 @@ namespace Occt
         {
             private VecSequenceNative* _mixinVector;
             private VecSequenceNative.Iterator* _iterator;
+            internal object _owner;
             /// <summary>
             /// Starts at -1, the usual state before the first element.
             /// </summary>

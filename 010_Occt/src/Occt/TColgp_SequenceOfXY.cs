@@ -20,6 +20,7 @@ namespace Occt
             /// never be freed twice.
             /// </summary>
             private NativeXYSequence.Iterator* _iterator;
+            internal object _owner;
             
             private Int32 position;
             public TColgp_SequenceOfXYEnum(NativeXYSequence* mixinVector)
@@ -128,7 +129,7 @@ namespace Occt
         public unsafe gp_XY this[Int32 theIndex] { get {var __ret = Module1._ToNET(Module1.bwot(NativeInstance, theIndex), false); GC.KeepAlive(this); return __ret;} }
         public IEnumerator<gp_XY> GetEnumerator()
         {
-            return new TColgp_SequenceOfXYEnum(NativeInstance);
+            return new TColgp_SequenceOfXYEnum(NativeInstance) { _owner = this };
         }
         public System.Collections.IEnumerator GetEnumerator1()
         {

@@ -19,6 +19,7 @@ namespace Occt
             /// it.
             /// </summary>
             private NativeXYZSequence.Iterator* _iterator;
+            internal object _owner;
             
             private Int32 position;
             public TColgp_SequenceOfXYZEnum(NativeXYZSequence* mixinVector)
@@ -125,7 +126,7 @@ namespace Occt
         public unsafe gp_XYZ this[Int32 theIndex] { get {var __ret = Module1._ToNET(Module1.bwor(NativeInstance, theIndex), false); GC.KeepAlive(this); return __ret;} }
         public IEnumerator<gp_XYZ> GetEnumerator()
         {
-            return new TColgp_SequenceOfXYZEnum(NativeInstance);
+            return new TColgp_SequenceOfXYZEnum(NativeInstance) { _owner = this };
         }
         public System.Collections.IEnumerator GetEnumerator1()
         {

@@ -205,12 +205,12 @@ namespace Occt
         }
         
         /// <summary>
-        /// The enumerator holds the raw map pointer but no reference to this wrapper. The map must
-        /// therefore stay alive and unchanged for as long as enumeration runs.
+        /// The enumerator holds the raw map pointer and a reference to this wrapper, which keeps
+        /// the map alive. The map must stay unchanged for as long as enumeration runs.
         /// </summary>
         public unsafe System.Collections.Generic.IEnumerator<TDF_Attribute> GetEnumerator()
         {
-            return new TDF_AttributeMapEnum(this.NativeInstance);
+            return new TDF_AttributeMapEnum(this.NativeInstance) { _owner = this };
         }
         
         /// <summary>
@@ -235,6 +235,7 @@ namespace Occt
             private unsafe global::NativeAttributeMap* _mixinVector;
             
             private unsafe global::NativeAttributeMap.Iterator* _iterator;
+            internal object _owner;
             
             /// <summary>
             /// This position field is never updated. The native iterator alone tracks progress.

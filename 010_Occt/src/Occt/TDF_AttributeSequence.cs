@@ -133,7 +133,7 @@ namespace Occt
         /// </summary>
         public System.Collections.Generic.IEnumerator<TDF_Attribute> GetEnumerator()
         {
-            return new TDF_AttributeSequenceEnum((global::NativeAttributeSequence*)NativeInstance);
+            return new TDF_AttributeSequenceEnum((global::NativeAttributeSequence*)NativeInstance) { _owner = this };
         }
 
         /// <summary>
@@ -154,11 +154,12 @@ namespace Occt
         public partial class TDF_AttributeSequenceEnum : System.Collections.Generic.IEnumerator<TDF_Attribute>
         {
             /// <summary>
-            /// The enumerator holds a raw pointer and no reference to the owning wrapper, so the
-            /// caller must keep the sequence alive for as long as it enumerates.
+            /// The enumerator holds a raw pointer and a reference to the owning wrapper, which
+            /// keeps the sequence alive for as long as it enumerates.
             /// </summary>
             readonly NativeAttributeSequence* _mixinVector;
             NativeAttributeSequence.Iterator* _iterator;
+            internal object _owner;
             /// <summary>
             /// The position starts at -1, before the first element, as IEnumerator expects.
             /// </summary>

@@ -82,9 +82,9 @@ namespace Occt
 
 		public IEnumerator<TDF_Delta> GetEnumerator()
 		{
-			// The enumerator keeps only the raw list pointer and does not keep this wrapper alive,
-			// so the list must outlive the enumeration.
-			return new TDF_DeltaListEnum((global::anl*)this.NativeInstance);
+			// The enumerator keeps the raw list pointer and a reference to this wrapper, which
+			// keeps the list alive for the enumeration.
+			return new TDF_DeltaListEnum((global::anl*)this.NativeInstance) { _owner = this };
 		}
 
 		#region IEnumerator Members
@@ -103,6 +103,7 @@ namespace Occt
 		{
 			private anl* _mixinVector;
 			private anm* _iterator;
+			internal object _owner;
 			private int position;
 
 			public TDF_DeltaListEnum(anl* mixinVector)

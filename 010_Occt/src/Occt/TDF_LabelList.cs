@@ -47,7 +47,7 @@ namespace Occt
         public unsafe void Reverse() => Module1.BaseListReverse((global::NCollection_BaseList*)NativeInstance);
 
         /// <summary>Gets the enumerator</summary>
-        public unsafe IEnumerator<TDF_Label> GetEnumerator() => new TDF_LabelListEnum((global::LabelListNative*)NativeInstance);
+        public unsafe IEnumerator<TDF_Label> GetEnumerator() => new TDF_LabelListEnum((global::LabelListNative*)NativeInstance) { _owner = this };
 
         /// <summary>Gets the enumerator1</summary>
         public System.Collections.IEnumerator GetEnumerator1() => GetEnumerator();
@@ -60,8 +60,8 @@ namespace Occt
         public partial class TDF_LabelListEnum : IEnumerator<TDF_Label>
         {
             /// <summary>
-            /// The native list the enumerator walks. It is stored only and never freed here, so the
-            /// list must outlive the enumerator.
+            /// The native list the enumerator walks. It is stored only and never freed here; _owner
+            /// keeps the list alive while the enumerator is used.
             /// </summary>
             private unsafe LabelListNative* _mixinVector;
             /// <summary>
@@ -69,6 +69,7 @@ namespace Occt
             /// 8 bytes.
             /// </summary>
             private unsafe LabelListIteratorNative* _iterator;
+            internal object _owner;
             private int position;
 
             /// <summary>Initializes a new instance of the <see cref="Occt.TDF_LabelList.TDF_LabelListEnum"/> class</summary>

@@ -141,12 +141,12 @@ namespace Occt
     }
 
     /// <summary>
-    /// The enumerator holds the raw native pointer and does not keep this sequence alive; dispose
-    /// the enumerator before the sequence.
+    /// The enumerator holds the raw native pointer and a reference that keeps this sequence alive;
+    /// dispose the enumerator before the sequence.
     /// </summary>
     public IEnumerator<TDF_Label> GetEnumerator()
     {
-      return new TDF_LabelSequenceEnum((global::NativeLabelSequence*)NativeInstance);
+      return new TDF_LabelSequenceEnum((global::NativeLabelSequence*)NativeInstance) { _owner = this };
     }
 
     public IEnumerator GetEnumerator1()
@@ -163,6 +163,7 @@ namespace Occt
     {
       private NativeLabelSequence* _mixinVector;
       private NativeLabelSequence.Iterator* _iterator;
+      internal object _owner;
       private int position;
 
       public TDF_LabelSequenceEnum(NativeLabelSequence* mixinVector)

@@ -596,8 +596,8 @@ namespace Occt
             #region Constructor, Destructor
 
             /// <summary>
-            /// The enumerator keeps the list pointer but does not own it; the list wrapper must
-            /// outlive enumeration.
+            /// The enumerator keeps the list pointer but does not own it; _owner keeps the list
+            /// wrapper alive during enumeration.
             /// </summary>
             public unsafe TDF_AttributeListEnum(global::AttributeListBlock* mixinVector)
             {
@@ -701,6 +701,7 @@ namespace Occt
 
             private unsafe global::AttributeListBlock* _mixinVector;
             private unsafe global::AttributeListIteratorBlock* _iterator;
+            internal object _owner;
             private int position;
 
             #endregion Fields
@@ -814,7 +815,7 @@ namespace Occt
         {
             // Each call makes a new enumerator over the same native list; disposing it frees its
             // own iterator only.
-            return new TDF_AttributeList.TDF_AttributeListEnum((global::AttributeListBlock*)NativeInstance);
+            return new TDF_AttributeList.TDF_AttributeListEnum((global::AttributeListBlock*)NativeInstance) { _owner = this };
         }
 
         public System.Collections.IEnumerator GetEnumerator1()

@@ -103,9 +103,9 @@ namespace Occt
 
         public System.Collections.Generic.IEnumerator<TCollection_ExtendedString> GetEnumerator()
         {
-            // Each enumerator keeps the raw list pointer but not this wrapper, so this list must
-            // stay alive while enumeration runs.
-            return new TDataStd_ListOfExtendedStringEnum((global::ExtStringListBlock*)NativeInstance);
+            // Each enumerator keeps the raw list pointer and a reference to this wrapper, so this
+            // list stays alive while enumeration runs.
+            return new TDataStd_ListOfExtendedStringEnum((global::ExtStringListBlock*)NativeInstance) { _owner = this };
         }
 
         public System.Collections.IEnumerator GetEnumerator1()
@@ -122,6 +122,7 @@ namespace Occt
         {
             private ExtStringListBlock* _mixinVector;
             private ExtStringListIterator* _iterator;
+            internal object _owner;
             /// <summary>
             /// The position starts at -1, before the first element.
             /// </summary>

@@ -290,7 +290,7 @@ Module1.GeomFill_SequenceOfTrsf_InsertAfter(_this, theIndex, _theItem);
 		
 		unsafe public System.Collections.Generic.IEnumerator< gp_Trsf> GetEnumerator()
 		{
-			return new GeomFill_SequenceOfTrsfEnum(NativeInstance);
+			return new GeomFill_SequenceOfTrsfEnum(NativeInstance) { _owner = this };
 		}
 		
 		public System.Collections.IEnumerator GetEnumerator1()
@@ -306,6 +306,7 @@ Module1.GeomFill_SequenceOfTrsf_InsertAfter(_this, theIndex, _theItem);
 			unsafe private NativeTrsfSequence * _mixinVector;
 			
 			unsafe private NativeTrsfSequence.Iterator * _iterator;
+			internal object _owner;
 			
 			private int position = -1;
 			
@@ -490,7 +491,7 @@ Module1.NCollection_BaseSequence_Exchange(_this, I, J);
 		
 		unsafe public System.Collections.Generic.IEnumerator< double> GetEnumerator()
 		{
-			return new TColStd_SequenceOfRealEnum(NativeInstance);
+			return new TColStd_SequenceOfRealEnum(NativeInstance) { _owner = this };
 		}
 		
 		public System.Collections.IEnumerator GetEnumerator1()
@@ -506,6 +507,7 @@ Module1.NCollection_BaseSequence_Exchange(_this, I, J);
 			unsafe private NativeDistanceArray * _mixinVector;
 			
 			unsafe private NativeDistanceArray.Iterator * _iterator;
+			internal object _owner;
 			
 			private int position = -1;
 			

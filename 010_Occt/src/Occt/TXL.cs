@@ -170,7 +170,7 @@ Module1.NCollection_BaseSequence_Exchange(_this, I, J);
 		
 		unsafe public System.Collections.Generic.IEnumerator< Geom2d_Curve> GetEnumerator()
 		{
-			return new TColGeom2d_SequenceOfCurveEnum(NativeInstance);
+			return new TColGeom2d_SequenceOfCurveEnum(NativeInstance) { _owner = this };
 		}
 		
 		public System.Collections.IEnumerator GetEnumerator1()
@@ -186,6 +186,7 @@ Module1.NCollection_BaseSequence_Exchange(_this, I, J);
 			unsafe private NativeCurve2dSequence * _mixinVector;
 			
 			unsafe private NativeCurve2dSequence.Iterator * _iterator;
+			internal object _owner;
 			
 			private int position = -1;
 			

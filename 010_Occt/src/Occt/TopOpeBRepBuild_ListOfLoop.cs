@@ -69,9 +69,9 @@ namespace Occt
 		
 		public System.Collections.Generic.IEnumerator<TopOpeBRepBuild_Loop> GetEnumerator()
 		{
-			// Each enumerator holds the raw list pointer and does not keep this wrapper alive; the
-			// list must outlive the enumeration.
-			return new TopOpeBRepBuild_ListOfLoopEnum ((global::fas*)NativeInstance);
+			// Each enumerator holds the raw list pointer and a reference to this wrapper, which
+			// keeps the list alive for the enumeration.
+			return new TopOpeBRepBuild_ListOfLoopEnum ((global::fas*)NativeInstance) { _owner = this };
 		}
 		
 		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
@@ -88,6 +88,7 @@ namespace Occt
 		{
 			private fas* _mixinVector;
 			private fat* _iterator;
+			internal object _owner;
 			/// <summary>
 			/// Starts before the first element, as IEnumerator requires.
 			/// </summary>

@@ -230,14 +230,14 @@ namespace Occt
         }
 
         /// <summary>
-        /// The enumerator walks the live native sequence, so it relies on this object staying alive
-        /// and unchanged while enumeration runs.
+        /// The enumerator walks the live native sequence and keeps this object alive; it relies on
+        /// the sequence staying unchanged while enumeration runs.
         /// </summary>
         public virtual unsafe IEnumerator<TopoDS_Shape> GetEnumerator()
         {
             TopTools_SequenceOfShape.TopTools_SequenceOfShapeEnum _return
                         = new TopTools_SequenceOfShape.TopTools_SequenceOfShapeEnum(
-                            (NativeSequence*)(Transient));
+                            (NativeSequence*)(Transient)) { _owner = this };
             GC.KeepAlive(this);
             return _return;
         }

@@ -159,8 +159,8 @@ namespace Occt
         /// </summary>
         public IEnumerator<TopTools_ListOfShape> GetEnumerator()
         {
-            // The enumerator keeps only a raw pointer, so this list must outlive it.
-            return new TopTools_ListOfListOfShapeEnum(NativeInstance);
+            // The enumerator keeps a raw pointer and a reference that keeps this list alive.
+            return new TopTools_ListOfListOfShapeEnum(NativeInstance) { _owner = this };
         }
 
         public IEnumerator GetEnumerator1()
@@ -181,6 +181,7 @@ namespace Occt
         {
             private NativeListOfListOfShape* _mixinVector;
             private NativeShapeListIterator* _iterator;
+            internal object _owner;
             private int position = -1;
 
             public TopTools_ListOfListOfShapeEnum(NativeListOfListOfShape* mixinVector)

@@ -136,7 +136,7 @@ namespace Occt
         {
             // Each enumerator starts with no native iterator, and position -1 stands for before
             // the first element.
-            return new TopTools_ListOfShapeEnum(this.NativeInstance);
+            return new TopTools_ListOfShapeEnum(this.NativeInstance) { _owner = this };
         }
         
         public System.Collections.IEnumerator GetEnumerator1()
@@ -158,6 +158,7 @@ namespace Occt
 			/// created.
 			/// </summary>
 			private unsafe atd* _iterator;
+			internal object _owner;
 			
 			private int position = -1;
 			

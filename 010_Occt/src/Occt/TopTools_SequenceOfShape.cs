@@ -184,9 +184,9 @@ namespace Occt
     
     public global::System.Collections.Generic.IEnumerator<TopoDS_Shape> GetEnumerator()
     {
-      // The enumerator keeps a raw pointer to the native sequence, not this wrapper, so the
-      // sequence must stay alive while enumerating.
-      return new global::Occt.TopTools_SequenceOfShape.TopTools_SequenceOfShapeEnum(this.NativeInstance);
+      // The enumerator keeps a raw pointer to the native sequence and a reference to this
+      // wrapper, so the sequence stays alive while enumerating.
+      return new global::Occt.TopTools_SequenceOfShape.TopTools_SequenceOfShapeEnum(this.NativeInstance) { _owner = this };
     }
     
     public global::System.Collections.IEnumerator GetEnumerator1()
@@ -203,6 +203,7 @@ namespace Occt
     {
       private NativeSequence* _mixinVector;
       private NativeSequence.Iterator* _iterator;
+      internal object _owner;
       private int position;
       
       /// <summary>

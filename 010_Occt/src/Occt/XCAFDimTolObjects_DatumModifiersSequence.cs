@@ -20,6 +20,7 @@ namespace Occt
 			private unsafe fln* _mixinVector;
 			int position;
 			private unsafe fln.Iterator* _iterator;
+			internal object _owner;
 
 			public unsafe XCAFDimTolObjects_DatumModifiersSequenceEnum(fln* mixinVector)
 			{
@@ -233,7 +234,7 @@ namespace Occt
 
 		public unsafe IEnumerator<XCAFDimTolObjects_DatumSingleModif> GetEnumerator()
 		{
-			return new XCAFDimTolObjects_DatumModifiersSequenceEnum((global::fln*)NativeInstance);
+			return new XCAFDimTolObjects_DatumModifiersSequenceEnum((global::fln*)NativeInstance) { _owner = this };
         }
         
 		public IEnumerator GetEnumerator1()

@@ -182,14 +182,14 @@ namespace Occt
         }
         
         /// <summary>
-        /// The enumerator holds the raw native pointer, not this wrapper, so the sequence must stay
-        /// alive until enumeration ends.
+        /// The enumerator holds the raw native pointer and a reference to this wrapper, so the
+        /// sequence stays alive until enumeration ends.
         /// </summary>
         public IEnumerator<XCAFDimTolObjects_DimensionModif> GetEnumerator()
         {
             NativeModifierSequence* __this = this.NativeInstance;
             XCAFDimTolObjects_DimensionModifiersSequenceEnum __result0;
-            __result0 = new XCAFDimTolObjects_DimensionModifiersSequenceEnum(__this);
+            __result0 = new XCAFDimTolObjects_DimensionModifiersSequenceEnum(__this) { _owner = this };
             return __result0;
         }
         
@@ -209,6 +209,7 @@ namespace Occt
             private unsafe NativeModifierSequence* _mixinVector;
             
             private unsafe NativeModifierSequence.Iterator* _iterator;
+            internal object _owner;
             
             private int position;
             

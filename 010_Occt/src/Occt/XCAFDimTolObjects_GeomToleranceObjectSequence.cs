@@ -170,14 +170,14 @@ namespace Occt
         }
         
         /// <summary>
-        /// The enumerator holds the raw native pointer, not this wrapper, so the sequence must stay
-        /// alive until enumeration ends.
+        /// The enumerator holds the raw native pointer and a reference to this wrapper, so the
+        /// sequence stays alive until enumeration ends.
         /// </summary>
         public IEnumerator<XCAFDimTolObjects_GeomToleranceObject> GetEnumerator()
         {
             NativeGeomToleranceSequence* __this = this.NativeInstance;
             XCAFDimTolObjects_GeomToleranceObjectSequenceEnum __result0;
-            __result0 = new XCAFDimTolObjects_GeomToleranceObjectSequenceEnum(__this);
+            __result0 = new XCAFDimTolObjects_GeomToleranceObjectSequenceEnum(__this) { _owner = this };
             return __result0;
         }
         
@@ -197,6 +197,7 @@ namespace Occt
             private unsafe NativeGeomToleranceSequence* _mixinVector;
             
             private unsafe NativeGeomToleranceSequence.Iterator* _iterator;
+            internal object _owner;
             
             private int position;
             
