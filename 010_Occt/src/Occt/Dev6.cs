@@ -337,6 +337,7 @@ namespace Occt
                     // it.
                     if (_iterator != null)
                         native.TColStd_ASequenceOfExtendedString.Iterator.Delete(_iterator);
+                    _iterator = null;
                 }
 				System.GC.KeepAlive(this);
             }
@@ -636,6 +637,7 @@ namespace Occt
                     // freed here.
                     if (_iterator != null)
                         native.Aspect_ASequenceOfColor.Iterator.Delete(_iterator);
+                    _iterator = null;
                 }
 				System.GC.KeepAlive(this);
             }

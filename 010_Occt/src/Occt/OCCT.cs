@@ -307,6 +307,7 @@ public sealed partial class BOPDS_MapOfPair : NCollection_BaseMap, INCollection_
             if ((this._iterator != null)) {
                 Module1.delete(((void*)(this._iterator)), ((uint)(16)));
             }
+            this._iterator = null;
             GC.KeepAlive(this);
         }
         

@@ -250,8 +250,7 @@ namespace Occt
             }
             
             /// <summary>
-            /// Unlike Reset, this leaves _iterator unchanged after freeing, so it is called only on
-            /// the Dispose path.
+            /// Like Reset, this clears _iterator after freeing; it is called on the Dispose path.
             /// </summary>
             private unsafe void ReleaseIterator()
             {
@@ -261,6 +260,7 @@ namespace Occt
                 {
                     Module1.delete(((void*)(___borrowed_return__)), 8u);
                 }
+                this._iterator = null;
                 GC.KeepAlive(this);
             }
             
