@@ -88,6 +88,7 @@ namespace Occt
             var __nativeVisCol = (VisCol == null ? throw new System.NullReferenceException() : VisCol.NativeInstance);
             var __nativeHidCol = (HidCol == null ? throw new System.NullReferenceException() : HidCol.NativeInstance);
             Module1.buzx(inst, __nativeD, withRg1, withRgN, withHid, __nativeVisCol, __nativeHidCol);
+            GC.KeepAlive(this);
         }
         public unsafe TopoDS_Shape LastPick
         {

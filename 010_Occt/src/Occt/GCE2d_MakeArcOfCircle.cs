@@ -39,11 +39,11 @@ namespace Occt
         {
             get
             {
-                var result = Module1.bvnc((global::GCE2d_MakeArcOfCircle*)NativeInstance);
+                var result = Module1._ToNET(Module1.bvnc((global::GCE2d_MakeArcOfCircle*)NativeInstance));
                 // Keeps this wrapper reachable until the native call returns, so a finalizer
                 // cannot free the builder mid-call.
                 GC.KeepAlive(this);
-                return Module1._ToNET(result);
+                return result;
             }
         }
 

@@ -39,11 +39,11 @@ namespace Occt
         {
             get
             {
-                var result = Module1.bvng((global::GCE2d_MakeArcOfHyperbola*)NativeInstance);
+                var result = Module1._ToNET(Module1.bvng((global::GCE2d_MakeArcOfHyperbola*)NativeInstance));
                 // Keeps this wrapper reachable until the native call returns, so a finalizer
                 // cannot free the builder during the call.
                 GC.KeepAlive(this);
-                return Module1._ToNET(result);
+                return result;
             }
         }
 

@@ -39,11 +39,11 @@ namespace Occt
         {
             get
             {
-                var result = Module1.bvni((global::GCE2d_MakeArcOfParabola*)NativeInstance);
+                var result = Module1._ToNET(Module1.bvni((global::GCE2d_MakeArcOfParabola*)NativeInstance));
                 // Keeps this wrapper reachable until the native call returns, so a finalizer
                 // cannot free the builder mid-call.
                 GC.KeepAlive(this);
-                return Module1._ToNET(result);
+                return result;
             }
         }
 

@@ -32,9 +32,9 @@ namespace Occt
             get
             {
                 // The native builder's result is converted to a managed circle wrapper.
-                var result = Module1.bvnt((global::GCE2d_MakeCircle*)NativeInstance);
+                var result = Module1._ToNET(Module1.bvnt((global::GCE2d_MakeCircle*)NativeInstance));
                 GC.KeepAlive(this);
-                return Module1._ToNET(result);
+                return result;
             }
         }
 

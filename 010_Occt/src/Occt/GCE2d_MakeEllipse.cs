@@ -33,9 +33,9 @@ namespace Occt
             {
                 // Converts the builder's native result to a managed ellipse wrapper, keeping the
                 // builder alive during the call.
-                var result = Module1.bvoj((global::GCE2d_MakeEllipse*)NativeInstance);
+                var result = Module1._ToNET(Module1.bvoj((global::GCE2d_MakeEllipse*)NativeInstance));
                 GC.KeepAlive(this);
-                return Module1._ToNET(result);
+                return result;
             }
         }
 

@@ -33,9 +33,9 @@ namespace Occt
             {
                 // Converts the builder's native result to a managed hyperbola wrapper, keeping the
                 // builder alive during the call.
-                var result = Module1.bvpe((global::GCE2d_MakeHyperbola*)NativeInstance);
+                var result = Module1._ToNET(Module1.bvpe((global::GCE2d_MakeHyperbola*)NativeInstance));
                 GC.KeepAlive(this);
-                return Module1._ToNET(result);
+                return result;
             }
         }
 

@@ -343,17 +343,17 @@ namespace Occt
             System.GC.KeepAlive(this);
             return returnVal;
         }
-        /// <summary>
-        /// No KeepAlive follows this call, unlike most other members here.
-        /// </summary>
         public unsafe void AddTriangleStripEdges(int theVertexLower, int theVertexUpper) {
             Module1.bxcy(((global::Graphic3d_ArrayOfPrimitives*)Transient), theVertexLower, theVertexUpper);
+            System.GC.KeepAlive(this);
         }
         public unsafe void AddTriangleFanEdges(int theVertexLower, int theVertexUpper, [MarshalAs(UnmanagedType.U1)] bool theToClose) {
             Module1.bxcx(((global::Graphic3d_ArrayOfPrimitives*)Transient), theVertexLower, theVertexUpper, theToClose);
+            System.GC.KeepAlive(this);
         }
         public unsafe void AddPolylineEdges(int theVertexLower, int theVertexUpper, [MarshalAs(UnmanagedType.U1)] bool theToClose) {
             Module1.bxcw(((global::Graphic3d_ArrayOfPrimitives*)Transient), theVertexLower, theVertexUpper, theToClose);
+            System.GC.KeepAlive(this);
         }
         public unsafe Graphic3d_BoundBuffer Bounds {
             get {

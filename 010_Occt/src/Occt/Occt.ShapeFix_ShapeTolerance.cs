@@ -58,12 +58,12 @@ namespace Occt
         /// TopAbs_SHAPE is the type filter, so the tolerance applies to every sub-shape.
         /// </summary>
         public unsafe void SetTolerance(TopoDS_Shape shape, double preci)
-        { Module1.opencascade_ShapeFix_ShapeTolerance_SetTolerance(NativeInstance, Module1._ToCPP(shape), preci, (global::TopAbs_ShapeEnum)Occt.TopAbs_ShapeEnum.TopAbs_SHAPE); }
+        { Module1.opencascade_ShapeFix_ShapeTolerance_SetTolerance(NativeInstance, Module1._ToCPP(shape), preci, (global::TopAbs_ShapeEnum)Occt.TopAbs_ShapeEnum.TopAbs_SHAPE); System.GC.KeepAlive(this); }
 
         /// <summary>
         /// The managed enum is cast by value to the native one, so their numbering must match.
         /// </summary>
         public unsafe void SetTolerance(TopoDS_Shape shape, double preci, TopAbs_ShapeEnum styp)
-        { Module1.opencascade_ShapeFix_ShapeTolerance_SetTolerance(NativeInstance, Module1._ToCPP(shape), preci, (global::TopAbs_ShapeEnum)(styp)); }
+        { Module1.opencascade_ShapeFix_ShapeTolerance_SetTolerance(NativeInstance, Module1._ToCPP(shape), preci, (global::TopAbs_ShapeEnum)(styp)); System.GC.KeepAlive(this); }
     }
 }

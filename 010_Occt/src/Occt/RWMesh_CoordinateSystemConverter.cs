@@ -111,6 +111,7 @@ GC.KeepAlive(this); }}
         public unsafe void SetInputCoordinateSystem(RWMesh_CoordinateSystem theSysFrom)
         {
             Module1.bjkv(NativeInstance, (global::RWMesh_CoordinateSystem)theSysFrom);
+            GC.KeepAlive(this);
         }
 
 
@@ -145,6 +146,7 @@ GC.KeepAlive(this); }}
         public unsafe void SetOutputCoordinateSystem(RWMesh_CoordinateSystem theSysTo)
         {
             Module1.bjkw(NativeInstance, (global::RWMesh_CoordinateSystem)theSysTo);
+            GC.KeepAlive(this);
         }
         /// <summary>
         /// Sets both systems and both units in a single native call.

@@ -143,8 +143,8 @@ namespace Occt {
 			
 			
 
-			// No GC.KeepAlive follows here, unlike most other members of this class.
 			Module1.camk( __instance, d, 0 );
+			GC.KeepAlive(this);
 		}
 		
 		
@@ -157,6 +157,7 @@ namespace Occt {
 			
 
 			Module1.camk( __instance, d, atnum );
+			GC.KeepAlive(this);
 		}
 		
 		
@@ -176,6 +177,7 @@ namespace Occt {
 			
 
 			Module1.camk( __instance, d, 0 );
+			GC.KeepAlive(this);
 		}
 		
 		
@@ -194,6 +196,7 @@ namespace Occt {
 			
 
 			Module1.camk( __instance, d, atnum );
+			GC.KeepAlive(this);
 		}
 		
 		
@@ -213,6 +216,7 @@ namespace Occt {
 			
 
 			Module1.camk( __instance, d, 0 );
+			GC.KeepAlive(this);
 		}
 		
 		
@@ -231,6 +235,7 @@ namespace Occt {
 			
 
 			Module1.camk( __instance, d, atnum );
+			GC.KeepAlive(this);
 		}
 		
 		
@@ -248,6 +253,7 @@ namespace Occt {
 			
 
 			Module1.camj( __instance, d, mode );
+			GC.KeepAlive(this);
 		}
 		
 		
@@ -266,6 +272,7 @@ namespace Occt {
 			
 
 			Module1.camj( __instance, d, mode );
+			GC.KeepAlive(this);
 		}
 		
 		
@@ -285,6 +292,7 @@ namespace Occt {
 			
 
 			Module1.camj( __instance, d, mode );
+			GC.KeepAlive(this);
 		}
 		
 		public unsafe void Remove (  ) {
@@ -318,6 +326,7 @@ namespace Occt {
 			
 
 			Module1.camh( __instance, d, 0 );
+			GC.KeepAlive(this);
 		}
 		
 		
@@ -336,6 +345,7 @@ namespace Occt {
 			
 
 			Module1.camh( __instance, d, num );
+			GC.KeepAlive(this);
 		}
 		
 		
@@ -359,6 +369,7 @@ namespace Occt {
 			
 
 			Module1.camg( __instance, d );
+			GC.KeepAlive(this);
 		}
 		
 		public unsafe void Reverse (  ) {

@@ -140,10 +140,10 @@ namespace Occt
 				// Row-major offset from the lower bounds: with lower bounds (1,1) and RowLength 4,
 				// element (2,3) is (2-1)*4-1+3=6. Out-of-range indices wrap through the unsigned
 				// cast and are not checked.
-				var result = Module1.chur((IntBuffer*)NativeInstance, (UInt32)((theRow - NativeInstance->LowerRow) * NativeInstance->RowLength - NativeInstance->LowerCol + theCol));
+				var result = *Module1.chur((IntBuffer*)NativeInstance, (UInt32)((theRow - NativeInstance->LowerRow) * NativeInstance->RowLength - NativeInstance->LowerCol + theCol));
 
 				GC.KeepAlive(this);
-				return *result;
+				return result;
 			}
 			set 
 			{

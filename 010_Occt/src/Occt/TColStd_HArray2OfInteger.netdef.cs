@@ -192,10 +192,10 @@ namespace Occt
 			get
 			{
 				// Same row-major offset as the plain array; the bounds are not checked.
-				var result = Module1.chur((IntBuffer*)Transient, (UInt32)((theRow - Transient->LowerRow) * Transient->RowLength - Transient->LowerCol + theCol));
+				var result = *Module1.chur((IntBuffer*)Transient, (UInt32)((theRow - Transient->LowerRow) * Transient->RowLength - Transient->LowerCol + theCol));
 
 				GC.KeepAlive(this);
-				return *result;
+				return result;
 			}
 			set
 			{

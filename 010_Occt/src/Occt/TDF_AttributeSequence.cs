@@ -119,9 +119,9 @@ namespace Occt
         {
             get
             {
-                var __ret = NativeInstance->Value(theIndex);
+                var __ret = Module1._ToNET(NativeInstance->Value(theIndex));
                 GC.KeepAlive(this);
-                return Module1._ToNET(__ret);
+                return __ret;
             }
         }
         #endregion

@@ -28,23 +28,23 @@ namespace Occt
         public unsafe Int32 Size => *(int*)((byte*)NativeInstance + 16);
 
         /// <summary>Firsts this instance</summary>
-        public unsafe TDF_Label First => new TDF_Label(Module1.LabelListFirst(NativeInstance), false);
+        public unsafe TDF_Label First { get { var label = new TDF_Label(Module1.LabelListFirst(NativeInstance), false); GC.KeepAlive(this); return label; } }
 
         /// <summary>Lasts this instance</summary>
-        public unsafe TDF_Label Last => new TDF_Label(Module1.LabelListLast(NativeInstance), false);
+        public unsafe TDF_Label Last { get { var label = new TDF_Label(Module1.LabelListLast(NativeInstance), false); GC.KeepAlive(this); return label; } }
 
         #endregion Properties
 
         #region Methods
 
         /// <summary>Appends the item</summary>
-        public unsafe void Append(TDF_Label theItem) => Module1.LabelListAppend(NativeInstance, Module1._ToCPP(theItem));
+        public unsafe void Append(TDF_Label theItem) { Module1.LabelListAppend(NativeInstance, Module1._ToCPP(theItem)); GC.KeepAlive(this); }
 
         /// <summary>Prepends the item</summary>
-        public unsafe void Prepend(TDF_Label theItem) => Module1.LabelListPrepend(NativeInstance, Module1._ToCPP(theItem));
+        public unsafe void Prepend(TDF_Label theItem) { Module1.LabelListPrepend(NativeInstance, Module1._ToCPP(theItem)); GC.KeepAlive(this); }
 
         /// <summary>Reverses this instance</summary>
-        public unsafe void Reverse() => Module1.BaseListReverse((global::NCollection_BaseList*)NativeInstance);
+        public unsafe void Reverse() { Module1.BaseListReverse((global::NCollection_BaseList*)NativeInstance); GC.KeepAlive(this); }
 
         /// <summary>Gets the enumerator</summary>
         public unsafe IEnumerator<TDF_Label> GetEnumerator() => new TDF_LabelListEnum((global::LabelListNative*)NativeInstance) { _owner = this };

@@ -108,10 +108,10 @@ namespace Occt
         {
             // These accessors read through Transient viewed as the array itself, the same layout
             // that Array1 wraps, so both views index the same native storage.
-            get => new TDF_Label(Module1.LabelArray1Value((LabelBase*)Transient, theIndex), false);
+            get { var label = new TDF_Label(Module1.LabelArray1Value((LabelBase*)Transient, theIndex), false); GC.KeepAlive(this); return label; }
             // The value is converted to native form before it is stored, so later changes to the
             // managed label are not seen by the array.
-            set => Module1.LabelArray1SetValue((LabelBase*)Transient, theIndex, Module1._ToCPP(value));
+            set { Module1.LabelArray1SetValue((LabelBase*)Transient, theIndex, Module1._ToCPP(value)); GC.KeepAlive(this); }
         }
 
         #endregion Inherited
@@ -123,7 +123,7 @@ namespace Occt
         #region Inherited
 
         /// <summary>resize</summary>
-        public virtual unsafe void Resize(Int32 theLower, Int32 theUpper, [MarshalAs(UnmanagedType.U1)] Boolean theToCopyData) => Module1.LabelArray1Resize((LabelBase*)Transient, theLower, theUpper, theToCopyData);
+        public virtual unsafe void Resize(Int32 theLower, Int32 theUpper, [MarshalAs(UnmanagedType.U1)] Boolean theToCopyData) { Module1.LabelArray1Resize((LabelBase*)Transient, theLower, theUpper, theToCopyData); GC.KeepAlive(this); }
 
         /// <summary>Gets the enumerator</summary>
         public virtual IEnumerator<TDF_Label> GetEnumerator() => new NCollection_Array1Enum<TDF_Label>(this);

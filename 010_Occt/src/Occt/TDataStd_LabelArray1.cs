@@ -64,10 +64,10 @@ namespace Occt
         {
             // Indexing goes through the native accessors rather than the raw offsets, so theIndex
             // is taken in the array's own bounds from Lower to Upper, not from zero.
-            get => new TDF_Label(Module1.LabelArray1Value(NativeInstance, theIndex), false);
+            get { var label = new TDF_Label(Module1.LabelArray1Value(NativeInstance, theIndex), false); GC.KeepAlive(this); return label; }
             // The value is converted to its native form before it is stored; the managed label
             // passed in is not kept by the array.
-            set => Module1.LabelArray1SetValue(NativeInstance, theIndex, Module1._ToCPP(value));
+            set { Module1.LabelArray1SetValue(NativeInstance, theIndex, Module1._ToCPP(value)); GC.KeepAlive(this); }
         }
 
         #endregion Properties
@@ -75,7 +75,7 @@ namespace Occt
         #region Methods
 
         /// <summary>resize</summary>
-        public unsafe void Resize(Int32 theLower, Int32 theUpper, [MarshalAs(UnmanagedType.U1)] Boolean theToCopyData) => Module1.LabelArray1Resize(NativeInstance, theLower, theUpper, theToCopyData);
+        public unsafe void Resize(Int32 theLower, Int32 theUpper, [MarshalAs(UnmanagedType.U1)] Boolean theToCopyData) { Module1.LabelArray1Resize(NativeInstance, theLower, theUpper, theToCopyData); GC.KeepAlive(this); }
 
         /// <summary>Gets the enumerator</summary>
         public IEnumerator<TDF_Label> GetEnumerator() => new NCollection_Array1Enum<TDF_Label>(this);

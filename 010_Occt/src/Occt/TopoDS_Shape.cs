@@ -198,6 +198,7 @@ namespace Occt
 		{
 			var __instance = NativeInstance;
 			*(int*)((byte*)__instance + 8) = (int)Module1.Compose((global::TopAbs_Orientation)(*(int*)((byte*)__instance + 8)), (global::TopAbs_Orientation)Orient);
+			GC.KeepAlive(this);
 		}
 
 		public unsafe bool IsPartner(TopoDS_Shape other)

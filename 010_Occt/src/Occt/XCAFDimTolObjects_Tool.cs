@@ -54,6 +54,7 @@ namespace Occt
         throw new global::System.NullReferenceException();
       }
       Module1.GetDimensions((__nativeThis__),(__dereferenced_theDimensionObjectSequence__.NativeInstance));
+      global::System.GC.KeepAlive(this);
     }
     
     /// <summary>
@@ -102,6 +103,7 @@ namespace Occt
       // The native call fills the tolerance sequence, the datum sequence and the map together in
       // one pass.
       Module1.GetGeomTolerances((__nativeThis__),(__dereferenced_theGeomToleranceObjectSequence__.NativeInstance),(__dereferenced_theDatumObjectSequence__.NativeInstance),(__dereferenced_theMap__.NativeInstance));
+      global::System.GC.KeepAlive(this);
     }
     
     /// <summary>

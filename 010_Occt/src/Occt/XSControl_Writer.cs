@@ -56,12 +56,14 @@ namespace Occt
 		{
 			// The one-argument form passes mode 0 to the native call.
 			cdzi(this.NativeInstance, what, 0);
+			GC.KeepAlive(this);
 		}
 
         // Method PrintStatsTransfer
 		public void PrintStatsTransfer(int what, int mode)
 		{
 			cdzi(this.NativeInstance, what, mode);
+			GC.KeepAlive(this);
 		}
         #endregion
 

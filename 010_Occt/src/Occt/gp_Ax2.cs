@@ -189,6 +189,7 @@ namespace Occt
 			global::gp_Ax2 *nativeInstance = NativeInstance;
 			global::gp_Ax2 *ptr = Module1._ToCPP(A2);
 			Module1.bywn(nativeInstance, ptr);
+			GC.KeepAlive(this);
 		}
 
 		public unsafe void Mirror(gp_Ax1 A1)
@@ -196,6 +197,7 @@ namespace Occt
 			global::gp_Ax2 *nativeInstance = NativeInstance;
 			global::gp_Ax1 *ptr = Module1._ToCPP(A1);
 			Module1.bywn(nativeInstance, ptr);
+			GC.KeepAlive(this);
 		}
 
 		public unsafe void Mirror(gp_Pnt P)
@@ -203,6 +205,7 @@ namespace Occt
 			global::gp_Ax2 *nativeInstance = NativeInstance;
 			global::gp_Pnt *ptr = Module1._ToCPP(P);
 			Module1.bywn(nativeInstance, ptr);
+			GC.KeepAlive(this);
 		}
 
 		public unsafe void Rotate(gp_Ax1 A1, double Ang)
@@ -210,6 +213,7 @@ namespace Occt
 			global::gp_Ax2 *nativeInstance = NativeInstance;
 			global::gp_Ax1 *ptr = Module1._ToCPP(A1);
 			Module1.bhco(nativeInstance, ptr, Ang);
+			GC.KeepAlive(this);
 		}
 
 		public unsafe void Scale(gp_Pnt P, double S)
@@ -217,6 +221,7 @@ namespace Occt
 			global::gp_Ax2 *nativeInstance = NativeInstance;
 			global::gp_Pnt *ptr = Module1._ToCPP(P);
 			Module1.bhcp(nativeInstance, ptr, S);
+			GC.KeepAlive(this);
 		}
 
 		public unsafe void Transform(gp_Trsf T)
@@ -224,6 +229,7 @@ namespace Occt
 			global::gp_Ax2 *nativeInstance = NativeInstance;
 			global::gp_Trsf *ptr = Module1._ToCPP(T);
 			Module1.bhcq(nativeInstance, ptr);
+			GC.KeepAlive(this);
 		}
 
 		public unsafe void Translate(gp_Pnt P1, gp_Pnt P2)
@@ -232,6 +238,7 @@ namespace Occt
 			global::gp_Pnt *pstOut = Module1._ToCPP(P1);
 			global::gp_Pnt *ptr = Module1._ToCPP(P2);
 			Module1.bhch((global::gp_Pnt *)nativeInstance, pstOut, ptr);
+			GC.KeepAlive(this);
 		}
 
 		public unsafe void Translate(gp_Vec V)
@@ -243,6 +250,7 @@ namespace Occt
 			*(double *)ptr += *(double *)ptr2;
 			*(double *)((byte *)ptr + 8) += *(double *)((byte *)ptr2 + 8);
 			*(double *)((byte *)ptr + 16) += *(double *)((byte *)ptr2 + 16);
+			GC.KeepAlive(this);
 		}
 
 		public override bool Equals(object obj)

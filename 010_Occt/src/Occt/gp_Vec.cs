@@ -419,6 +419,7 @@ public partial class gp_Vec : global::NativeHandles.OwnedNativeObject17 {
 				Module1.aopv(__this, __param);
 			}
 		}
+		global::System.GC.KeepAlive(this);
 	}
 
 	/// <summary>
