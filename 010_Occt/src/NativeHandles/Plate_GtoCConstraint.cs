@@ -239,7 +239,7 @@ namespace Occt
 		/// Reads nbPPC directly from the native object at byte offset 496. This depends on the
 		/// exact native layout and breaks if that layout changes.
 		/// </summary>
-		public int nb_PPC => (*((int*)((IntPtr)NativeInstance + 496)));
+		public int nb_PPC { get { var result = (*((int*)((IntPtr)NativeInstance + 496))); GC.KeepAlive(this); return result; } }
 
 		/// <summary>
 		/// The address is the object start plus Index * 48, for example Index 2 gives offset 96.

@@ -302,12 +302,13 @@ namespace Occt
         public unsafe global::System.Boolean IsTopDown
         {
             get {
-                // Reads and writes the byte directly with no keep-alive, unlike the other
-                // accessors.
-                return   *(bool *  )((sbyte *)NativeInstance + 24) ;
+                global::System.Boolean temp = *(bool *  )((sbyte *)NativeInstance + 24);
+                global::System.GC.KeepAlive(this);
+                return temp;
             }
             set {
                 *(bool*)((sbyte*) NativeInstance + 24) =  value;
+                global::System.GC.KeepAlive(this);
             }
         }
 

@@ -255,11 +255,13 @@ using System.Diagnostics; using System.ComponentModel; using System.Runtime.Inte
 				// Width is the 4-byte int at offset 0 of the native struct; 0 makes the dump use
 				// the view window width.
 				value = *(int*)this.NativeInstance;
+				GC.KeepAlive(this);
 				return value;
             }
 			set
 			{
 				*(int*)this.NativeInstance = value;
+				GC.KeepAlive(this);
             }
         }
 		/// <summary>
@@ -273,11 +275,13 @@ using System.Diagnostics; using System.ComponentModel; using System.Runtime.Inte
 				// Height is the second 4-byte int in the native struct, directly after Width at
 				// offset 0.
 				value = *(int*)((byte*)this.NativeInstance + 4);
+				GC.KeepAlive(this);
 				return value;
             }
 			set
 			{
 				*(int*)((byte*)this.NativeInstance + 4) = value;
+				GC.KeepAlive(this);
             }
         }
 		/// <summary>
@@ -291,11 +295,13 @@ using System.Diagnostics; using System.ComponentModel; using System.Runtime.Inte
 				// BufferType is stored as a native int at offset 8 and cast to the enum; any int
 				// value read here becomes an enum value even if no named member matches it.
 				graphic3d_BufferType = (Graphic3d_BufferType)(*(int*)((byte*)this.NativeInstance + 8));
+				GC.KeepAlive(this);
 				return graphic3d_BufferType;
             }
 			set
 			{
 				*(int*)((byte*)this.NativeInstance + 8) = (int)value;
+				GC.KeepAlive(this);
             }
         }
 		/// <summary>
@@ -309,11 +315,13 @@ using System.Diagnostics; using System.ComponentModel; using System.Runtime.Inte
 				// StereoOptions is stored as a native int at offset 12 and cast to the enum the
 				// same way as BufferType.
 				v3d_StereoDumpOptions = (V3d_StereoDumpOptions)(*(int*)((byte*)this.NativeInstance + 12));
+				GC.KeepAlive(this);
 				return v3d_StereoDumpOptions;
             }
 			set
 			{
 				*(int*)((byte*)this.NativeInstance + 12) = (int)value;
+				GC.KeepAlive(this);
             }
         }
 		/// <summary>
@@ -330,11 +338,13 @@ using System.Diagnostics; using System.ComponentModel; using System.Runtime.Inte
 				// TileSize is the int at offset 16; zero or negative means no tiling, so writing 0
 				// turns tiling off.
 				value = *(int*)((byte*)this.NativeInstance + 16);
+				GC.KeepAlive(this);
 				return value;
             }
 			set
 			{
 				*(int*)((byte*)this.NativeInstance + 16) = value;
+				GC.KeepAlive(this);
             }
         }
 		/// <summary>
@@ -352,12 +362,14 @@ using System.Diagnostics; using System.ComponentModel; using System.Runtime.Inte
 				// ToAdjustAspect is a single byte at offset 20, read as a bool; any nonzero byte
 				// reads back as true.
 				value = *(bool*)((byte*)this.NativeInstance + 20);
+				GC.KeepAlive(this);
 				return value != false;
             }
 			[param: MarshalAs (UnmanagedType.U1)]
 			set
 			{
 				*(bool*)((byte*)this.NativeInstance + 20) = value;
+				GC.KeepAlive(this);
             }
         }
     }

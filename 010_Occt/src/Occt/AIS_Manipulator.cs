@@ -77,12 +77,14 @@ namespace Occt
                     // AdjustSize is at byte 1 and EnableModes at byte 2. These offsets must match
                     // the native layout.
                     bool result = *((bool*)NativeInstance);
+                    GC.KeepAlive(this);
                     return result;
                 }
                 [param: MarshalAs(UnmanagedType.U1)]
                 set
                 {
                     *((bool*)NativeInstance) = value;
+                    GC.KeepAlive(this);
                 }
             }
             /// <summary>
@@ -99,12 +101,14 @@ namespace Occt
                 {
                     // Byte offset 1 is taken to hold AdjustSize.
                     bool result = *((bool*)((byte*)NativeInstance + 1));
+                    GC.KeepAlive(this);
                     return result;
                 }
                 [param: MarshalAs(UnmanagedType.U1)]
                 set
                 {
                     *((bool*)((byte*)NativeInstance + 1)) = value;
+                    GC.KeepAlive(this);
                 }
             }
             /// <summary>
@@ -122,12 +126,14 @@ namespace Occt
                 {
                     // Byte offset 2 is taken to hold EnableModes.
                     bool result = *((bool*)((byte*)NativeInstance + 2));
+                    GC.KeepAlive(this);
                     return result;
                 }
                 [param: MarshalAs(UnmanagedType.U1)]
                 set
                 {
                     *((bool*)((byte*)NativeInstance + 2)) = value;
+                    GC.KeepAlive(this);
                 }
             }
         }
@@ -194,12 +200,14 @@ namespace Occt
                     // The three flags are one byte each at offsets 0, 1 and 2: FollowTranslation,
                     // FollowRotation, FollowDragging.
                     bool result = *((bool*)NativeInstance);
+                    GC.KeepAlive(this);
                     return result;
                 }
                 [param: MarshalAs(UnmanagedType.U1)]
                 set
                 {
                     *((bool*)NativeInstance) = value;
+                    GC.KeepAlive(this);
                 }
             }
             public bool FollowRotation
@@ -208,12 +216,14 @@ namespace Occt
                 get
                 {
                     bool result = *((bool*)((byte*)NativeInstance + 1));
+                    GC.KeepAlive(this);
                     return result;
                 }
                 [param: MarshalAs(UnmanagedType.U1)]
                 set
                 {
                     *((bool*)((byte*)NativeInstance + 1)) = value;
+                    GC.KeepAlive(this);
                 }
             }
             public bool FollowDragging
@@ -222,12 +232,14 @@ namespace Occt
                 get
                 {
                     bool result = *((bool*)((byte*)NativeInstance + 2));
+                    GC.KeepAlive(this);
                     return result;
                 }
                 [param: MarshalAs(UnmanagedType.U1)]
                 set
                 {
                     *((bool*)((byte*)NativeInstance + 2)) = value;
+                    GC.KeepAlive(this);
                 }
             }
         }

@@ -45,12 +45,14 @@ namespace Occt
                 // The native value is stored as an int and cast without a range check, so unknown
                 // values pass through unchanged.
                 Graphic3d_TypeOfAttribute _result = (Graphic3d_TypeOfAttribute)(_refThis->Id);
+                GC.KeepAlive(this);
                 return _result;
             }
             set
             {
                 global::Graphic3d_Attribute* _refThis = NativeInstance;
                 _refThis->Id = (int)value;
+                GC.KeepAlive(this);
             }
         }
 
@@ -63,12 +65,14 @@ namespace Occt
             {
                 global::Graphic3d_Attribute* _refThis = NativeInstance;
                 Graphic3d_TypeOfData _result = (Graphic3d_TypeOfData)(_refThis->DataType);
+                GC.KeepAlive(this);
                 return _result;
             }
             set
             {
                 global::Graphic3d_Attribute* _refThis = NativeInstance;
                 _refThis->DataType = (int)value;
+                GC.KeepAlive(this);
             }
         }
 

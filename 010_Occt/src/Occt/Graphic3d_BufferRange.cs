@@ -48,12 +48,14 @@ namespace Occt
             {
                 global::Graphic3d_BufferRange* _refThis = NativeInstance;
                 int _result = _refThis->Start;
+                GC.KeepAlive(this);
                 return _result;
             }
             set
             {
                 global::Graphic3d_BufferRange* _refThis = NativeInstance;
                 _refThis->Start = value;
+                GC.KeepAlive(this);
             }
         }
 
@@ -66,12 +68,14 @@ namespace Occt
             {
                 global::Graphic3d_BufferRange* _refThis = NativeInstance;
                 int _result = _refThis->Length;
+                GC.KeepAlive(this);
                 return _result;
             }
             set
             {
                 global::Graphic3d_BufferRange* _refThis = NativeInstance;
                 _refThis->Length = value;
+                GC.KeepAlive(this);
             }
         }
 

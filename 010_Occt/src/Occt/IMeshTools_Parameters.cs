@@ -48,11 +48,14 @@ namespace Occt
         {
             get
             {
-                return (IMeshTools_MeshAlgoType)(*(int*)NativeInstance);
+                IMeshTools_MeshAlgoType result = (IMeshTools_MeshAlgoType)(*(int*)NativeInstance);
+                GC.KeepAlive(this);
+                return result;
             }
             set
             {
                 (*(int*)NativeInstance) = (int)value;
+                GC.KeepAlive(this);
             }
         }
         /// <summary>
@@ -63,55 +66,70 @@ namespace Occt
         {
             get
             {
-                return ((double*)((byte*)NativeInstance + 8))[0];
+                double result = ((double*)((byte*)NativeInstance + 8))[0];
+                GC.KeepAlive(this);
+                return result;
             }
             set
             {
                 ((double*)((byte*)NativeInstance + 8))[0] = value;
+                GC.KeepAlive(this);
             }
         }
         public double Deflection
         {
             get
             {
-                return ((double*)((byte*)NativeInstance + 16))[0];
+                double result = ((double*)((byte*)NativeInstance + 16))[0];
+                GC.KeepAlive(this);
+                return result;
             }
             set
             {
                 ((double*)((byte*)NativeInstance + 16))[0] = value;
+                GC.KeepAlive(this);
             }
         }
         public double AngleInterior
         {
             get
             {
-                return ((double*)((byte*)NativeInstance + 24))[0];
+                double result = ((double*)((byte*)NativeInstance + 24))[0];
+                GC.KeepAlive(this);
+                return result;
             }
             set
             {
                 ((double*)((byte*)NativeInstance + 24))[0] = value;
+                GC.KeepAlive(this);
             }
         }
         public double DeflectionInterior
         {
             get
             {
-                return ((double*)((byte*)NativeInstance + 32))[0];
+                double result = ((double*)((byte*)NativeInstance + 32))[0];
+                GC.KeepAlive(this);
+                return result;
             }
             set
             {
                 ((double*)((byte*)NativeInstance + 32))[0] = value;
+                GC.KeepAlive(this);
             }
         }
         public double MinSize
         {
             get
             {
-                return ((double*)((byte*)NativeInstance + 40))[0];
+                double result = ((double*)((byte*)NativeInstance + 40))[0];
+                GC.KeepAlive(this);
+                return result;
             }
             set
             {
                 ((double*)((byte*)NativeInstance + 40))[0] = value;
+                GC.KeepAlive(this);
             }
         }
         /// <summary>
@@ -122,44 +140,56 @@ namespace Occt
         {
             get
             {
-                return ((byte*)NativeInstance + 48)[0] != 0;
+                bool result = ((byte*)NativeInstance + 48)[0] != 0;
+                GC.KeepAlive(this);
+                return result;
             }
             set
             {
                 ((byte*)NativeInstance + 48)[0] = (byte)(value ? 1 : 0);
+                GC.KeepAlive(this);
             }
         }
         public bool Relative
         {
             get
             {
-                return ((byte*)NativeInstance + 49)[0] != 0;
+                bool result = ((byte*)NativeInstance + 49)[0] != 0;
+                GC.KeepAlive(this);
+                return result;
             }
             set
             {
                 ((byte*)NativeInstance + 49)[0] = (byte)(value ? 1 : 0);
+                GC.KeepAlive(this);
             }
         }
         public bool InternalVerticesMode
         {
             get
             {
-                return ((byte*)NativeInstance + 50)[0] != 0;
+                bool result = ((byte*)NativeInstance + 50)[0] != 0;
+                GC.KeepAlive(this);
+                return result;
             }
             set
             {
                 ((byte*)NativeInstance + 50)[0] = (byte)(value ? 1 : 0);
+                GC.KeepAlive(this);
             }
         }
         public bool ControlSurfaceDeflection
         {
             get
             {
-                return ((byte*)NativeInstance + 51)[0] != 0;
+                bool result = ((byte*)NativeInstance + 51)[0] != 0;
+                GC.KeepAlive(this);
+                return result;
             }
             set
             {
                 ((byte*)NativeInstance + 51)[0] = (byte)(value ? 1 : 0);
+                GC.KeepAlive(this);
             }
         }
 
@@ -167,44 +197,56 @@ namespace Occt
         {
             get
             {
-                return ((byte*)NativeInstance + 52)[0] != 0;
+                bool result = ((byte*)NativeInstance + 52)[0] != 0;
+                GC.KeepAlive(this);
+                return result;
             }
             set
             {
                 ((byte*)NativeInstance + 52)[0] = (byte)(value ? 1 : 0);
+                GC.KeepAlive(this);
             }
         }
         public bool CleanModel
         {
             get
             {
-                return ((byte*)NativeInstance + 53)[0] != 0;
+                bool result = ((byte*)NativeInstance + 53)[0] != 0;
+                GC.KeepAlive(this);
+                return result;
             }
             set
             {
                 ((byte*)NativeInstance + 53)[0] = (byte)(value ? 1 : 0);
+                GC.KeepAlive(this);
             }
         }
         public bool AdjustMinSize
         {
             get
             {
-                return ((byte*)NativeInstance + 54)[0] != 0;
+                bool result = ((byte*)NativeInstance + 54)[0] != 0;
+                GC.KeepAlive(this);
+                return result;
             }
             set
             {
                 ((byte*)NativeInstance + 54)[0] = (byte)(value ? 1 : 0);
+                GC.KeepAlive(this);
             }
         }
         public bool ForceFaceDeflection
         {
             get
             {
-                return ((byte*)NativeInstance + 55)[0] != 0;
+                bool result = ((byte*)NativeInstance + 55)[0] != 0;
+                GC.KeepAlive(this);
+                return result;
             }
             set
             {
                 ((byte*)NativeInstance + 55)[0] = (byte)(value ? 1 : 0);
+                GC.KeepAlive(this);
             }
         }
         /// <summary>
@@ -215,11 +257,14 @@ namespace Occt
         {
             get
             {
-                return ((byte*)NativeInstance + 56)[0] != 0;
+                bool result = ((byte*)NativeInstance + 56)[0] != 0;
+                GC.KeepAlive(this);
+                return result;
             }
             set
             {
                 ((byte*)NativeInstance + 56)[0] = (byte)(value ? 1 : 0);
+                GC.KeepAlive(this);
             }
         }
     }

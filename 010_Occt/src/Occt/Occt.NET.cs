@@ -337,6 +337,7 @@ namespace Occt
  *(double*)__cptr0 = *(double*)__cptr0 / Scalar;
  *(double*)(new IntPtr((void*)__cptr0) + 8) = *(double*)(new IntPtr((void*)__cptr0) + 8) / Scalar;
  *(double*)(new IntPtr((void*)__cptr0) + 16) = *(double*)(new IntPtr((void*)__cptr0) + 16) / Scalar;
+ GC.KeepAlive(this);
  }
  }
  public static void op_DivisionAssignment(gp_XYZ _this, double Scalar)
@@ -453,6 +454,7 @@ namespace Occt
  *(double*)__cptr1 = *(double*)__cptr0 * *(double*)__cptr1;
  *(double*)(new IntPtr((void*)__cptr1) + 8) = *(double*)(new IntPtr((void*)__cptr0) + 8) * *(double*)(new IntPtr((void*)__cptr1) + 8);
  *(double*)(new IntPtr((void*)__cptr1) + 16) = *(double*)(new IntPtr((void*)__cptr0) + 16) * *(double*)(new IntPtr((void*)__cptr1) + 16);
+ GC.KeepAlive(this);
  }
  }
  /// <summary>
@@ -467,6 +469,7 @@ namespace Occt
  *(double*)__cptr0 = *(double*)__cptr0 * Scalar;
  *(double*)(new IntPtr((void*)__cptr0) + 8) = *(double*)(new IntPtr((void*)__cptr0) + 8) * Scalar;
  *(double*)(new IntPtr((void*)__cptr0) + 16) = *(double*)(new IntPtr((void*)__cptr0) + 16) * Scalar;
+ GC.KeepAlive(this);
  }
  }
  public static void op_MultiplicationAssignment(gp_XYZ _this, gp_Mat Matrix)
@@ -526,6 +529,7 @@ namespace Occt
  *(double*)__cptr1 = *(double*)__cptr1 - *(double*)__cptr0;
  *(double*)(new IntPtr((void*)__cptr1) + 8) = *(double*)(new IntPtr((void*)__cptr1) + 8) - *(double*)(new IntPtr((void*)__cptr0) + 8);
  *(double*)(new IntPtr((void*)__cptr1) + 16) = *(double*)(new IntPtr((void*)__cptr1) + 16) - *(double*)(new IntPtr((void*)__cptr0) + 16);
+ GC.KeepAlive(this);
  }
  }
  public static void op_SubtractionAssignment(gp_XYZ _this, gp_XYZ Right)
@@ -563,6 +567,7 @@ namespace Occt
  *(double*)__cptr2 = *(double*)__cptr0 + *(double*)__cptr1;
  *(double*)(new IntPtr((void*)__cptr2) + 8) = *(double*)(new IntPtr((void*)__cptr0) + 8) + *(double*)(new IntPtr((void*)__cptr1) + 8);
  *(double*)(new IntPtr((void*)__cptr2) + 16) = *(double*)(new IntPtr((void*)__cptr0) + 16) + *(double*)(new IntPtr((void*)__cptr1) + 16);
+ GC.KeepAlive(this);
  }
  }
  /// <summary>
@@ -592,6 +597,7 @@ namespace Occt
  *(double*)__cptr2 = (*(double*)__cptr1 * A1) + *(double*)__cptr0;
  *(double*)(new IntPtr((void*)__cptr2) + 8) = (*(double*)(new IntPtr((void*)__cptr1) + 8) * A1) + *(double*)(new IntPtr((void*)__cptr0) + 8);
  *(double*)(new IntPtr((void*)__cptr2) + 16) = (*(double*)(new IntPtr((void*)__cptr1) + 16) * A1) + *(double*)(new IntPtr((void*)__cptr0) + 16);
+ GC.KeepAlive(this);
  }
  }
  /// <summary>
@@ -620,6 +626,7 @@ namespace Occt
  *(double*)__cptr2 = (*(double*)__cptr0 * A2) + (*(double*)__cptr1 * A1);
  *(double*)(new IntPtr((void*)__cptr2) + 8) = (*(double*)(new IntPtr((void*)__cptr1) + 8) * A1) + (*(double*)(new IntPtr((void*)__cptr0) + 8) * A2);
  *(double*)(new IntPtr((void*)__cptr2) + 16) = (*(double*)(new IntPtr((void*)__cptr1) + 16) * A1) + (*(double*)(new IntPtr((void*)__cptr0) + 16) * A2);
+ GC.KeepAlive(this);
  }
  }
  /// <summary>
@@ -656,6 +663,7 @@ namespace Occt
  *(double*)__cptr3 = ((*(double*)__cptr2 * A1) + (*(double*)__cptr1 * A2)) + *(double*)__cptr0;
  *(double*)(new IntPtr((void*)__cptr3) + 8) = ((*(double*)(new IntPtr((void*)__cptr2) + 8) * A1) + (*(double*)(new IntPtr((void*)__cptr1) + 8) * A2)) + *(double*)(new IntPtr((void*)__cptr0) + 8);
  *(double*)(new IntPtr((void*)__cptr3) + 16) = ((*(double*)(new IntPtr((void*)__cptr2) + 16) * A1) + (*(double*)(new IntPtr((void*)__cptr1) + 16) * A2)) + *(double*)(new IntPtr((void*)__cptr0) + 16);
+ GC.KeepAlive(this);
  }
  }
  /// <summary>
@@ -692,6 +700,7 @@ namespace Occt
  *(double*)__cptr3 = ((*(double*)__cptr1 * A2) + (*(double*)__cptr2 * A1)) + (*(double*)__cptr0 * A3);
  *(double*)(new IntPtr((void*)__cptr3) + 8) = ((*(double*)(new IntPtr((void*)__cptr2) + 8) * A1) + (*(double*)(new IntPtr((void*)__cptr1) + 8) * A2)) + (*(double*)(new IntPtr((void*)__cptr0) + 8) * A3);
  *(double*)(new IntPtr((void*)__cptr3) + 16) = ((*(double*)(new IntPtr((void*)__cptr2) + 16) * A1) + (*(double*)(new IntPtr((void*)__cptr1) + 16) * A2)) + (*(double*)(new IntPtr((void*)__cptr0) + 16) * A3);
+ GC.KeepAlive(this);
  }
  }
  /// <summary>
@@ -735,6 +744,7 @@ namespace Occt
  *(double*)__cptr4 = (((*(double*)__cptr2 * A2) + (*(double*)__cptr3 * A1)) + (*(double*)__cptr1 * A3)) + *(double*)__cptr0;
  *(double*)(new IntPtr((void*)__cptr4) + 8) = (((*(double*)(new IntPtr((void*)__cptr3) + 8) * A1) + (*(double*)(new IntPtr((void*)__cptr2) + 8) * A2)) + (*(double*)(new IntPtr((void*)__cptr1) + 8) * A3)) + *(double*)(new IntPtr((void*)__cptr0) + 8);
  *(double*)(new IntPtr((void*)__cptr4) + 16) = (((*(double*)(new IntPtr((void*)__cptr3) + 16) * A1) + (*(double*)(new IntPtr((void*)__cptr2) + 16) * A2)) + (*(double*)(new IntPtr((void*)__cptr1) + 16) * A3)) + *(double*)(new IntPtr((void*)__cptr0) + 16);
+ GC.KeepAlive(this);
  }
  }
  /// <summary>

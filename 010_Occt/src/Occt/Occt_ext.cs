@@ -980,10 +980,9 @@ namespace Occt
 		/// </summary>
 		public unsafe void OpenXmin()
 		{
-			// Unlike the other members this method ends without GC.KeepAlive, so nothing here
-			// holds the wrapper alive across the native write.
 			var _ffsc_instance = NativeInstance;
 			*(int*)((byte*)_ffsc_instance + FlagsOffset) = *(int*)((byte*)_ffsc_instance + FlagsOffset) | 2;
+			GC.KeepAlive(this);
 		}
 
 		/// <summary>
@@ -994,6 +993,7 @@ namespace Occt
 		{
 			var _ffsc_instance = NativeInstance;
 			*(int*)((byte*)_ffsc_instance + FlagsOffset) = *(int*)((byte*)_ffsc_instance + FlagsOffset) | 4;
+			GC.KeepAlive(this);
 		}
 
 		/// <summary>
@@ -1004,6 +1004,7 @@ namespace Occt
 		{
 			var _ffsc_instance = NativeInstance;
 			*(int*)((byte*)_ffsc_instance + FlagsOffset) = *(int*)((byte*)_ffsc_instance + FlagsOffset) | 8;
+			GC.KeepAlive(this);
 		}
 
 		/// <summary>
@@ -1014,6 +1015,7 @@ namespace Occt
 		{
 			var _ffsc_instance = NativeInstance;
 			*(int*)((byte*)_ffsc_instance + FlagsOffset) = *(int*)((byte*)_ffsc_instance + FlagsOffset) | 16;
+			GC.KeepAlive(this);
 		}
 
 		/// <summary>

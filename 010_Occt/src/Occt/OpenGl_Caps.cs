@@ -77,13 +77,16 @@ namespace Occt
             {
                 // Each bool is one byte. Any nonzero byte reads as true; bytes 8 to 15 hold
                 // consecutive flags.
-                return ((byte*)Transient + 8)[0] != 0;
+                bool result = ((byte*)Transient + 8)[0] != 0;
+                GC.KeepAlive(this);
+                return result;
             }
 
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
                 ((bool*)((byte*)Transient + 8))[0] = value;
+                GC.KeepAlive(this);
             }
         }
 
@@ -92,13 +95,16 @@ namespace Occt
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return ((byte*)Transient + 9)[0] != 0;
+                bool result = ((byte*)Transient + 9)[0] != 0;
+                GC.KeepAlive(this);
+                return result;
             }
 
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
                 ((bool*)((byte*)Transient + 9))[0] = value;
+                GC.KeepAlive(this);
             }
         }
 
@@ -107,13 +113,16 @@ namespace Occt
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return ((byte*)Transient + 10)[0] != 0;
+                bool result = ((byte*)Transient + 10)[0] != 0;
+                GC.KeepAlive(this);
+                return result;
             }
 
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
                 ((bool*)((byte*)Transient + 10))[0] = value;
+                GC.KeepAlive(this);
             }
         }
 
@@ -122,13 +131,16 @@ namespace Occt
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return ((byte*)Transient + 11)[0] != 0;
+                bool result = ((byte*)Transient + 11)[0] != 0;
+                GC.KeepAlive(this);
+                return result;
             }
 
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
                 ((bool*)((byte*)Transient + 11))[0] = value;
+                GC.KeepAlive(this);
             }
         }
 
@@ -137,13 +149,16 @@ namespace Occt
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return ((byte*)Transient + 12)[0] != 0;
+                bool result = ((byte*)Transient + 12)[0] != 0;
+                GC.KeepAlive(this);
+                return result;
             }
 
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
                 ((bool*)((byte*)Transient + 12))[0] = value;
+                GC.KeepAlive(this);
             }
         }
 
@@ -152,13 +167,16 @@ namespace Occt
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return ((byte*)Transient + 13)[0] != 0;
+                bool result = ((byte*)Transient + 13)[0] != 0;
+                GC.KeepAlive(this);
+                return result;
             }
 
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
                 ((bool*)((byte*)Transient + 13))[0] = value;
+                GC.KeepAlive(this);
             }
         }
 
@@ -167,13 +185,16 @@ namespace Occt
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return ((byte*)Transient + 14)[0] != 0;
+                bool result = ((byte*)Transient + 14)[0] != 0;
+                GC.KeepAlive(this);
+                return result;
             }
 
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
                 ((bool*)((byte*)Transient + 14))[0] = value;
+                GC.KeepAlive(this);
             }
         }
 
@@ -182,13 +203,16 @@ namespace Occt
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return ((byte*)Transient + 15)[0] != 0;
+                bool result = ((byte*)Transient + 15)[0] != 0;
+                GC.KeepAlive(this);
+                return result;
             }
 
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
                 ((bool*)((byte*)Transient + 15))[0] = value;
+                GC.KeepAlive(this);
             }
         }
 
@@ -199,12 +223,15 @@ namespace Occt
         {
             get
             {
-                return ((int*)((byte*)Transient + 16))[0];
+                int result = ((int*)((byte*)Transient + 16))[0];
+                GC.KeepAlive(this);
+                return result;
             }
 
             set
             {
                 ((int*)((byte*)Transient + 16))[0] = value;
+                GC.KeepAlive(this);
             }
         }
 
@@ -216,13 +243,16 @@ namespace Occt
         {
             get
             {
-                return ((byte*)Transient + 20)[0];
+                int result = ((byte*)Transient + 20)[0];
+                GC.KeepAlive(this);
+                return result;
             }
 
             set
             {
                 var p = (value == 0) ? 0 : 1;
                 ((byte*)Transient + 20)[0] = (byte)p;
+                GC.KeepAlive(this);
             }
         }
 
@@ -231,13 +261,16 @@ namespace Occt
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return ((byte*)Transient + 21)[0] != 0;
+                bool result = ((byte*)Transient + 21)[0] != 0;
+                GC.KeepAlive(this);
+                return result;
             }
 
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
                 ((bool*)((byte*)Transient + 21))[0] = value;
+                GC.KeepAlive(this);
             }
         }
 
@@ -246,13 +279,16 @@ namespace Occt
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return ((byte*)Transient + 22)[0] != 0;
+                bool result = ((byte*)Transient + 22)[0] != 0;
+                GC.KeepAlive(this);
+                return result;
             }
 
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
                 ((bool*)((byte*)Transient + 22))[0] = value;
+                GC.KeepAlive(this);
             }
         }
 
@@ -261,13 +297,16 @@ namespace Occt
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return ((byte*)Transient + 23)[0] != 0;
+                bool result = ((byte*)Transient + 23)[0] != 0;
+                GC.KeepAlive(this);
+                return result;
             }
 
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
                 ((bool*)((byte*)Transient + 23))[0] = value;
+                GC.KeepAlive(this);
             }
         }
 
@@ -276,13 +315,16 @@ namespace Occt
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return ((byte*)Transient + 24)[0] != 0;
+                bool result = ((byte*)Transient + 24)[0] != 0;
+                GC.KeepAlive(this);
+                return result;
             }
 
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
                 ((bool*)((byte*)Transient + 24))[0] = value;
+                GC.KeepAlive(this);
             }
         }
 
@@ -291,13 +333,16 @@ namespace Occt
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return ((byte*)Transient + 25)[0] != 0;
+                bool result = ((byte*)Transient + 25)[0] != 0;
+                GC.KeepAlive(this);
+                return result;
             }
 
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
                 ((bool*)((byte*)Transient + 25))[0] = value;
+                GC.KeepAlive(this);
             }
         }
 
@@ -306,13 +351,16 @@ namespace Occt
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return ((byte*)Transient + 26)[0] != 0;
+                bool result = ((byte*)Transient + 26)[0] != 0;
+                GC.KeepAlive(this);
+                return result;
             }
 
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
                 ((bool*)((byte*)Transient + 26))[0] = value;
+                GC.KeepAlive(this);
             }
         }
 
@@ -321,13 +369,16 @@ namespace Occt
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return ((byte*)Transient + 27)[0] != 0;
+                bool result = ((byte*)Transient + 27)[0] != 0;
+                GC.KeepAlive(this);
+                return result;
             }
 
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
                 ((bool*)((byte*)Transient + 27))[0] = value;
+                GC.KeepAlive(this);
             }
         }
 
@@ -336,13 +387,16 @@ namespace Occt
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return ((byte*)Transient + 28)[0] != 0;
+                bool result = ((byte*)Transient + 28)[0] != 0;
+                GC.KeepAlive(this);
+                return result;
             }
 
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
                 ((bool*)((byte*)Transient + 28))[0] = value;
+                GC.KeepAlive(this);
             }
         }
 
@@ -351,13 +405,16 @@ namespace Occt
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return ((byte*)Transient + 29)[0] != 0;
+                bool result = ((byte*)Transient + 29)[0] != 0;
+                GC.KeepAlive(this);
+                return result;
             }
 
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
                 ((bool*)((byte*)Transient + 29))[0] = value;
+                GC.KeepAlive(this);
             }
         }
 
@@ -368,12 +425,15 @@ namespace Occt
         {
             get
             {
-                return ((int*)((byte*)Transient + 32))[0];
+                int result = ((int*)((byte*)Transient + 32))[0];
+                GC.KeepAlive(this);
+                return result;
             }
 
             set
             {
                 ((int*)((byte*)Transient + 32))[0] = value;
+                GC.KeepAlive(this);
             }
         }
 
@@ -385,13 +445,16 @@ namespace Occt
         {
             get
             {
-                return ((byte*)Transient + 40)[0];
+                int result = ((byte*)Transient + 40)[0];
+                GC.KeepAlive(this);
+                return result;
             }
 
             set
             {
                 var p = (value == 0) ? 0 : 1;
                 ((byte*)Transient + 40)[0] = (byte)p;
+                GC.KeepAlive(this);
             }
         }
 
@@ -400,13 +463,16 @@ namespace Occt
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return ((byte*)Transient + 41)[0] != 0;
+                bool result = ((byte*)Transient + 41)[0] != 0;
+                GC.KeepAlive(this);
+                return result;
             }
 
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
                 ((bool*)((byte*)Transient + 41))[0] = value;
+                GC.KeepAlive(this);
             }
         }
 
@@ -415,13 +481,16 @@ namespace Occt
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return ((byte*)Transient + 42)[0] != 0;
+                bool result = ((byte*)Transient + 42)[0] != 0;
+                GC.KeepAlive(this);
+                return result;
             }
 
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
                 ((bool*)((byte*)Transient + 42))[0] = value;
+                GC.KeepAlive(this);
             }
         }
 
@@ -433,12 +502,15 @@ namespace Occt
         {
             get
             {
-                return (Occt.OpenGl_ShaderProgramDumpLevel)((int*)((byte*)Transient + 44))[0];
+                Occt.OpenGl_ShaderProgramDumpLevel result = (Occt.OpenGl_ShaderProgramDumpLevel)((int*)((byte*)Transient + 44))[0];
+                GC.KeepAlive(this);
+                return result;
             }
 
             set
             {
                 ((int*)((byte*)Transient + 44))[0] = (int)value;
+                GC.KeepAlive(this);
             }
         }
         #endregion

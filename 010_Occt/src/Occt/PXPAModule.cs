@@ -80,232 +80,232 @@ namespace Occt
         {
             // The enum is cast from the raw int without validation, so out-of-range values are
             // stored and returned as-is.
-            get { return (Graphic3d_RenderingMode)(*(int*)FieldAt(0)); }
-            set { *(int*)FieldAt(0) = (int)value; }
+            get { Graphic3d_RenderingMode result = (Graphic3d_RenderingMode)(*(int*)FieldAt(0)); GC.KeepAlive(this); return result; }
+            set { *(int*)FieldAt(0) = (int)value; GC.KeepAlive(this); }
         }
 
         public unsafe Graphic3d_RenderTransparentMethod TransparencyMethod
         {
-            get { return (Graphic3d_RenderTransparentMethod)(*(int*)FieldAt(8)); }
-            set { *(int*)FieldAt(8) = (int)value; }
+            get { Graphic3d_RenderTransparentMethod result = (Graphic3d_RenderTransparentMethod)(*(int*)FieldAt(8)); GC.KeepAlive(this); return result; }
+            set { *(int*)FieldAt(8) = (int)value; GC.KeepAlive(this); }
         }
 
         public unsafe float LineFeather
         {
-            get { return *(float*)FieldAt(20); }
-            set { *(float*)FieldAt(20) = value; }
+            get { float result = *(float*)FieldAt(20); GC.KeepAlive(this); return result; }
+            set { *(float*)FieldAt(20) = value; GC.KeepAlive(this); }
         }
 
         public unsafe int PbrEnvPow2Size
         {
-            get { return *(int*)FieldAt(24); }
-            set { *(int*)FieldAt(24) = value; }
+            get { int result = *(int*)FieldAt(24); GC.KeepAlive(this); return result; }
+            set { *(int*)FieldAt(24) = value; GC.KeepAlive(this); }
         }
 
         public unsafe int PbrEnvSpecMapNbLevels
         {
-            get { return *(int*)FieldAt(28); }
-            set { *(int*)FieldAt(28) = value; }
+            get { int result = *(int*)FieldAt(28); GC.KeepAlive(this); return result; }
+            set { *(int*)FieldAt(28) = value; GC.KeepAlive(this); }
         }
 
         public unsafe int PbrEnvBakingDiffNbSamples
         {
-            get { return *(int*)FieldAt(32); }
-            set { *(int*)FieldAt(32) = value; }
+            get { int result = *(int*)FieldAt(32); GC.KeepAlive(this); return result; }
+            set { *(int*)FieldAt(32) = value; GC.KeepAlive(this); }
         }
 
         public unsafe int PbrEnvBakingSpecNbSamples
         {
-            get { return *(int*)FieldAt(36); }
-            set { *(int*)FieldAt(36) = value; }
+            get { int result = *(int*)FieldAt(36); GC.KeepAlive(this); return result; }
+            set { *(int*)FieldAt(36) = value; GC.KeepAlive(this); }
         }
 
         public unsafe float PbrEnvBakingProbability
         {
-            get { return *(float*)FieldAt(40); }
-            set { *(float*)FieldAt(40) = value; }
+            get { float result = *(float*)FieldAt(40); GC.KeepAlive(this); return result; }
+            set { *(float*)FieldAt(40) = value; GC.KeepAlive(this); }
         }
 
         public unsafe float OitDepthFactor
         {
-            get { return *(float*)FieldAt(44); }
-            set { *(float*)FieldAt(44) = value; }
+            get { float result = *(float*)FieldAt(44); GC.KeepAlive(this); return result; }
+            set { *(float*)FieldAt(44) = value; GC.KeepAlive(this); }
         }
 
         public unsafe int NbMsaaSamples
         {
-            get { return *(int*)FieldAt(52); }
-            set { *(int*)FieldAt(52) = value; }
+            get { int result = *(int*)FieldAt(52); GC.KeepAlive(this); return result; }
+            set { *(int*)FieldAt(52) = value; GC.KeepAlive(this); }
         }
 
         public unsafe float RenderResolutionScale
         {
-            get { return *(float*)FieldAt(56); }
-            set { *(float*)FieldAt(56) = value; }
+            get { float result = *(float*)FieldAt(56); GC.KeepAlive(this); return result; }
+            set { *(float*)FieldAt(56) = value; GC.KeepAlive(this); }
         }
 
         public unsafe bool ToEnableDepthPrepass
         {
             // Boolean fields are single bytes. Any nonzero byte reads as true, and the setter
             // writes the bool as one byte at this offset only.
-            get { return *FieldAt(68) != 0; }
-            set { *(bool*)FieldAt(68) = value; }
+            get { bool result = *FieldAt(68) != 0; GC.KeepAlive(this); return result; }
+            set { *(bool*)FieldAt(68) = value; GC.KeepAlive(this); }
         }
 
         public unsafe bool ToEnableAlphaToCoverage
         {
-            get { return *FieldAt(69) != 0; }
-            set { *(bool*)FieldAt(69) = value; }
+            get { bool result = *FieldAt(69) != 0; GC.KeepAlive(this); return result; }
+            set { *(bool*)FieldAt(69) = value; GC.KeepAlive(this); }
         }
 
         public unsafe bool IsGlobalIlluminationEnabled
         {
-            get { return *FieldAt(70) != 0; }
-            set { *(bool*)FieldAt(70) = value; }
+            get { bool result = *FieldAt(70) != 0; GC.KeepAlive(this); return result; }
+            set { *(bool*)FieldAt(70) = value; GC.KeepAlive(this); }
         }
 
         public unsafe int SamplesPerPixel
         {
-            get { return *(int*)FieldAt(72); }
-            set { *(int*)FieldAt(72) = value; }
+            get { int result = *(int*)FieldAt(72); GC.KeepAlive(this); return result; }
+            set { *(int*)FieldAt(72) = value; GC.KeepAlive(this); }
         }
 
         public unsafe int RaytracingDepth
         {
-            get { return *(int*)FieldAt(76); }
-            set { *(int*)FieldAt(76) = value; }
+            get { int result = *(int*)FieldAt(76); GC.KeepAlive(this); return result; }
+            set { *(int*)FieldAt(76) = value; GC.KeepAlive(this); }
         }
 
         public unsafe bool IsShadowEnabled
         {
-            get { return *FieldAt(80) != 0; }
-            set { *(bool*)FieldAt(80) = value; }
+            get { bool result = *FieldAt(80) != 0; GC.KeepAlive(this); return result; }
+            set { *(bool*)FieldAt(80) = value; GC.KeepAlive(this); }
         }
 
         public unsafe bool IsReflectionEnabled
         {
-            get { return *FieldAt(81) != 0; }
-            set { *(bool*)FieldAt(81) = value; }
+            get { bool result = *FieldAt(81) != 0; GC.KeepAlive(this); return result; }
+            set { *(bool*)FieldAt(81) = value; GC.KeepAlive(this); }
         }
 
         public unsafe bool IsAntialiasingEnabled
         {
-            get { return *FieldAt(82) != 0; }
-            set { *(bool*)FieldAt(82) = value; }
+            get { bool result = *FieldAt(82) != 0; GC.KeepAlive(this); return result; }
+            set { *(bool*)FieldAt(82) = value; GC.KeepAlive(this); }
         }
 
         public unsafe bool IsTransparentShadowEnabled
         {
-            get { return *FieldAt(83) != 0; }
-            set { *(bool*)FieldAt(83) = value; }
+            get { bool result = *FieldAt(83) != 0; GC.KeepAlive(this); return result; }
+            set { *(bool*)FieldAt(83) = value; GC.KeepAlive(this); }
         }
 
         public unsafe bool UseEnvironmentMapBackground
         {
-            get { return *FieldAt(84) != 0; }
-            set { *(bool*)FieldAt(84) = value; }
+            get { bool result = *FieldAt(84) != 0; GC.KeepAlive(this); return result; }
+            set { *(bool*)FieldAt(84) = value; GC.KeepAlive(this); }
         }
 
         public unsafe bool ToIgnoreNormalMapInRayTracing
         {
-            get { return *FieldAt(85) != 0; }
-            set { *(bool*)FieldAt(85) = value; }
+            get { bool result = *FieldAt(85) != 0; GC.KeepAlive(this); return result; }
+            set { *(bool*)FieldAt(85) = value; GC.KeepAlive(this); }
         }
 
         public unsafe bool CoherentPathTracingMode
         {
-            get { return *FieldAt(86) != 0; }
-            set { *(bool*)FieldAt(86) = value; }
+            get { bool result = *FieldAt(86) != 0; GC.KeepAlive(this); return result; }
+            set { *(bool*)FieldAt(86) = value; GC.KeepAlive(this); }
         }
 
         public unsafe bool AdaptiveScreenSampling
         {
-            get { return *FieldAt(87) != 0; }
-            set { *(bool*)FieldAt(87) = value; }
+            get { bool result = *FieldAt(87) != 0; GC.KeepAlive(this); return result; }
+            set { *(bool*)FieldAt(87) = value; GC.KeepAlive(this); }
         }
 
         public unsafe bool AdaptiveScreenSamplingAtomic
         {
-            get { return *FieldAt(88) != 0; }
-            set { *(bool*)FieldAt(88) = value; }
+            get { bool result = *FieldAt(88) != 0; GC.KeepAlive(this); return result; }
+            set { *(bool*)FieldAt(88) = value; GC.KeepAlive(this); }
         }
 
         public unsafe bool ShowSamplingTiles
         {
-            get { return *FieldAt(89) != 0; }
-            set { *(bool*)FieldAt(89) = value; }
+            get { bool result = *FieldAt(89) != 0; GC.KeepAlive(this); return result; }
+            set { *(bool*)FieldAt(89) = value; GC.KeepAlive(this); }
         }
 
         public unsafe bool TwoSidedBsdfModels
         {
-            get { return *FieldAt(90) != 0; }
-            set { *(bool*)FieldAt(90) = value; }
+            get { bool result = *FieldAt(90) != 0; GC.KeepAlive(this); return result; }
+            set { *(bool*)FieldAt(90) = value; GC.KeepAlive(this); }
         }
 
         public unsafe float RadianceClampingValue
         {
-            get { return *(float*)FieldAt(92); }
-            set { *(float*)FieldAt(92) = value; }
+            get { float result = *(float*)FieldAt(92); GC.KeepAlive(this); return result; }
+            set { *(float*)FieldAt(92) = value; GC.KeepAlive(this); }
         }
 
         public unsafe bool RebuildRayTracingShaders
         {
-            get { return *FieldAt(96) != 0; }
-            set { *(bool*)FieldAt(96) = value; }
+            get { bool result = *FieldAt(96) != 0; GC.KeepAlive(this); return result; }
+            set { *(bool*)FieldAt(96) = value; GC.KeepAlive(this); }
         }
 
         public unsafe int RayTracingTileSize
         {
-            get { return *(int*)FieldAt(100); }
-            set { *(int*)FieldAt(100) = value; }
+            get { int result = *(int*)FieldAt(100); GC.KeepAlive(this); return result; }
+            set { *(int*)FieldAt(100) = value; GC.KeepAlive(this); }
         }
 
         public unsafe int NbRayTracingTiles
         {
-            get { return *(int*)FieldAt(104); }
-            set { *(int*)FieldAt(104) = value; }
+            get { int result = *(int*)FieldAt(104); GC.KeepAlive(this); return result; }
+            set { *(int*)FieldAt(104) = value; GC.KeepAlive(this); }
         }
 
         public unsafe float CameraApertureRadius
         {
-            get { return *(float*)FieldAt(108); }
-            set { *(float*)FieldAt(108) = value; }
+            get { float result = *(float*)FieldAt(108); GC.KeepAlive(this); return result; }
+            set { *(float*)FieldAt(108) = value; GC.KeepAlive(this); }
         }
 
         public unsafe float CameraFocalPlaneDist
         {
-            get { return *(float*)FieldAt(112); }
-            set { *(float*)FieldAt(112) = value; }
+            get { float result = *(float*)FieldAt(112); GC.KeepAlive(this); return result; }
+            set { *(float*)FieldAt(112) = value; GC.KeepAlive(this); }
         }
 
         public unsafe Graphic3d_ToneMappingMethod ToneMappingMethod
         {
-            get { return (Graphic3d_ToneMappingMethod)(*(int*)FieldAt(120)); }
-            set { *(int*)FieldAt(120) = (int)value; }
+            get { Graphic3d_ToneMappingMethod result = (Graphic3d_ToneMappingMethod)(*(int*)FieldAt(120)); GC.KeepAlive(this); return result; }
+            set { *(int*)FieldAt(120) = (int)value; GC.KeepAlive(this); }
         }
 
         public unsafe float Exposure
         {
-            get { return *(float*)FieldAt(124); }
-            set { *(float*)FieldAt(124) = value; }
+            get { float result = *(float*)FieldAt(124); GC.KeepAlive(this); return result; }
+            set { *(float*)FieldAt(124) = value; GC.KeepAlive(this); }
         }
 
         public unsafe float WhitePoint
         {
-            get { return *(float*)FieldAt(128); }
-            set { *(float*)FieldAt(128) = value; }
+            get { float result = *(float*)FieldAt(128); GC.KeepAlive(this); return result; }
+            set { *(float*)FieldAt(128) = value; GC.KeepAlive(this); }
         }
 
         public unsafe Graphic3d_StereoMode StereoMode
         {
-            get { return (Graphic3d_StereoMode)(*(int*)FieldAt(132)); }
-            set { *(int*)FieldAt(132) = (int)value; }
+            get { Graphic3d_StereoMode result = (Graphic3d_StereoMode)(*(int*)FieldAt(132)); GC.KeepAlive(this); return result; }
+            set { *(int*)FieldAt(132) = (int)value; GC.KeepAlive(this); }
         }
 
         public unsafe float HmdFov2d
         {
-            get { return *(float*)FieldAt(136); }
-            set { *(float*)FieldAt(136) = value; }
+            get { float result = *(float*)FieldAt(136); GC.KeepAlive(this); return result; }
+            set { *(float*)FieldAt(136) = value; GC.KeepAlive(this); }
         }
 
         /// <summary>
@@ -314,8 +314,8 @@ namespace Occt
         /// </summary>
         public unsafe Graphic3d_RenderingParams.Anaglyph AnaglyphFilter
         {
-            get { return (Graphic3d_RenderingParams.Anaglyph)(*(int*)FieldAt(140)); }
-            set { *(int*)FieldAt(140) = (int)value; }
+            get { Graphic3d_RenderingParams.Anaglyph result = (Graphic3d_RenderingParams.Anaglyph)(*(int*)FieldAt(140)); GC.KeepAlive(this); return result; }
+            set { *(int*)FieldAt(140) = (int)value; GC.KeepAlive(this); }
         }
 
         /// <summary>
@@ -323,14 +323,14 @@ namespace Occt
         /// </summary>
         public unsafe bool ToReverseStereo
         {
-            get { return *FieldAt(272) != 0; }
-            set { *(bool*)FieldAt(272) = value; }
+            get { bool result = *FieldAt(272) != 0; GC.KeepAlive(this); return result; }
+            set { *(bool*)FieldAt(272) = value; GC.KeepAlive(this); }
         }
 
         public unsafe bool ToMirrorComposer
         {
-            get { return *FieldAt(274) != 0; }
-            set { *(bool*)FieldAt(274) = value; }
+            get { bool result = *FieldAt(274) != 0; GC.KeepAlive(this); return result; }
+            set { *(bool*)FieldAt(274) = value; GC.KeepAlive(this); }
         }
 
         public unsafe Graphic3d_TransformPers StatsPosition
@@ -378,26 +378,26 @@ namespace Occt
 
         public unsafe float StatsUpdateInterval
         {
-            get { return *(float*)FieldAt(296); }
-            set { *(float*)FieldAt(296) = value; }
+            get { float result = *(float*)FieldAt(296); GC.KeepAlive(this); return result; }
+            set { *(float*)FieldAt(296) = value; GC.KeepAlive(this); }
         }
 
         public unsafe int StatsTextHeight
         {
-            get { return *(int*)FieldAt(300); }
-            set { *(int*)FieldAt(300) = value; }
+            get { int result = *(int*)FieldAt(300); GC.KeepAlive(this); return result; }
+            set { *(int*)FieldAt(300) = value; GC.KeepAlive(this); }
         }
 
         public unsafe int StatsNbFrames
         {
-            get { return *(int*)FieldAt(304); }
-            set { *(int*)FieldAt(304) = value; }
+            get { int result = *(int*)FieldAt(304); GC.KeepAlive(this); return result; }
+            set { *(int*)FieldAt(304) = value; GC.KeepAlive(this); }
         }
 
         public unsafe float StatsMaxChartTime
         {
-            get { return *(float*)FieldAt(308); }
-            set { *(float*)FieldAt(308) = value; }
+            get { float result = *(float*)FieldAt(308); GC.KeepAlive(this); return result; }
+            set { *(float*)FieldAt(308) = value; GC.KeepAlive(this); }
         }
 
         /// <summary>
@@ -405,14 +405,14 @@ namespace Occt
         /// </summary>
         public unsafe Graphic3d_RenderingParams.PerfCounters CollectedStats
         {
-            get { return (Graphic3d_RenderingParams.PerfCounters)(*(int*)FieldAt(312)); }
-            set { *(int*)FieldAt(312) = (int)value; }
+            get { Graphic3d_RenderingParams.PerfCounters result = (Graphic3d_RenderingParams.PerfCounters)(*(int*)FieldAt(312)); GC.KeepAlive(this); return result; }
+            set { *(int*)FieldAt(312) = (int)value; GC.KeepAlive(this); }
         }
 
         public unsafe bool ToShowStats
         {
-            get { return *FieldAt(316) != 0; }
-            set { *(bool*)FieldAt(316) = value; }
+            get { bool result = *FieldAt(316) != 0; GC.KeepAlive(this); return result; }
+            set { *(bool*)FieldAt(316) = value; GC.KeepAlive(this); }
         }
 
         /// <summary>
@@ -420,8 +420,8 @@ namespace Occt
         /// </summary>
         public unsafe uint Resolution
         {
-            get { return *(uint*)FieldAt(12); }
-            set { *(uint*)FieldAt(12) = value; }
+            get { uint result = *(uint*)FieldAt(12); GC.KeepAlive(this); return result; }
+            set { *(uint*)FieldAt(12) = value; GC.KeepAlive(this); }
         }
 
         public enum Anaglyph : int

@@ -46,12 +46,15 @@ namespace Occt
             get
             {
                 // The flag is read as one byte at offset 0, and any nonzero value counts as true.
-                return *(byte*)NativeInstance != 0;
+                bool result = *(byte*)NativeInstance != 0;
+                GC.KeepAlive(this);
+                return result;
             }
             [param: MarshalAs(UnmanagedType.I1)]
             set
             {
                 *(bool*)NativeInstance = value;
+                GC.KeepAlive(this);
             }
         }
         #endregion
@@ -64,11 +67,14 @@ namespace Occt
             get
             {
                 // Offset 4, not 1: the bool at offset 0 is padded so the int is 4-byte aligned.
-                return *(int*)((byte*)NativeInstance + 4);
+                int result = *(int*)((byte*)NativeInstance + 4);
+                GC.KeepAlive(this);
+                return result;
             }
             set
             {
                 *(int*)((byte*)NativeInstance + 4) = value;
+                GC.KeepAlive(this);
             }
         }
         #endregion
@@ -81,11 +87,14 @@ namespace Occt
             get
             {
                 // Each int field comes 4 bytes after the previous one, so this one is at offset 8.
-                return *(int*)((byte*)NativeInstance + 8);
+                int result = *(int*)((byte*)NativeInstance + 8);
+                GC.KeepAlive(this);
+                return result;
             }
             set
             {
                 *(int*)((byte*)NativeInstance + 8) = value;
+                GC.KeepAlive(this);
             }
         }
         #endregion
@@ -98,11 +107,14 @@ namespace Occt
             get
             {
                 // At offset 12, after the position bits at offset 8.
-                return *(int*)((byte*)NativeInstance + 12);
+                int result = *(int*)((byte*)NativeInstance + 12);
+                GC.KeepAlive(this);
+                return result;
             }
             set
             {
                 *(int*)((byte*)NativeInstance + 12) = value;
+                GC.KeepAlive(this);
             }
         }
         #endregion
@@ -115,11 +127,14 @@ namespace Occt
             get
             {
                 // At offset 16.
-                return *(int*)((byte*)NativeInstance + 16);
+                int result = *(int*)((byte*)NativeInstance + 16);
+                GC.KeepAlive(this);
+                return result;
             }
             set
             {
                 *(int*)((byte*)NativeInstance + 16) = value;
+                GC.KeepAlive(this);
             }
         }
         #endregion
@@ -132,11 +147,14 @@ namespace Occt
             get
             {
                 // At offset 20.
-                return *(int*)((byte*)NativeInstance + 20);
+                int result = *(int*)((byte*)NativeInstance + 20);
+                GC.KeepAlive(this);
+                return result;
             }
             set
             {
                 *(int*)((byte*)NativeInstance + 20) = value;
+                GC.KeepAlive(this);
             }
         }
         #endregion
@@ -149,11 +167,14 @@ namespace Occt
             get
             {
                 // At offset 24, the last int field.
-                return *(int*)((byte*)NativeInstance + 24);
+                int result = *(int*)((byte*)NativeInstance + 24);
+                GC.KeepAlive(this);
+                return result;
             }
             set
             {
                 *(int*)((byte*)NativeInstance + 24) = value;
+                GC.KeepAlive(this);
             }
         }
         #endregion
@@ -168,12 +189,15 @@ namespace Occt
             {
                 // A one-byte flag at offset 28; with padding the block is 32 bytes, the size used
                 // when it is freed.
-                return *(byte*)((byte*)NativeInstance + 28) != 0;
+                bool result = *(byte*)((byte*)NativeInstance + 28) != 0;
+                GC.KeepAlive(this);
+                return result;
             }
             [param: MarshalAs(UnmanagedType.I1)]
             set
             {
                 *(bool*)((byte*)NativeInstance + 28) = value;
+                GC.KeepAlive(this);
             }
         }
         #endregion

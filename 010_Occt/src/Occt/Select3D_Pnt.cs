@@ -47,11 +47,14 @@ namespace Occt
         {
             get
             {
-                return ((float*) NativeInstance)[0];
+                float result = ((float*) NativeInstance)[0];
+                GC.KeepAlive(this);
+                return result;
             }
             set
             {
                 ((float*) NativeInstance)[0] = value;
+                GC.KeepAlive(this);
             }
         }
 
@@ -59,11 +62,14 @@ namespace Occt
         {
             get
             {
-                return ((float*) (((IntPtr) NativeInstance) + 4))[0];
+                float result = ((float*) (((IntPtr) NativeInstance) + 4))[0];
+                GC.KeepAlive(this);
+                return result;
             }
             set
             {
                 ((float*) (((IntPtr) NativeInstance) + 4))[0] = value;
+                GC.KeepAlive(this);
             }
         }
 
@@ -71,11 +77,14 @@ namespace Occt
         {
             get
             {
-                return ((float*) (((IntPtr) NativeInstance) + 8))[0];
+                float result = ((float*) (((IntPtr) NativeInstance) + 8))[0];
+                GC.KeepAlive(this);
+                return result;
             }
             set
             {
                 ((float*) (((IntPtr) NativeInstance) + 8))[0] = value;
+                GC.KeepAlive(this);
             }
         }
 
@@ -88,6 +97,7 @@ namespace Occt
                 float num = ((float*) (((IntPtr) NativeInstance) + 8))[0];
                 float num3 = ((float*) (((IntPtr) NativeInstance) + 4))[0];
                 float num2 = ((float*) NativeInstance)[0];
+                GC.KeepAlive(this);
                 return new gp_Pnt((double) num2, (double) num3, (double) num);
             }
         }
@@ -99,6 +109,7 @@ namespace Occt
                 float num = ((float*) (((IntPtr) NativeInstance) + 8))[0];
                 float num3 = ((float*) (((IntPtr) NativeInstance) + 4))[0];
                 float num2 = ((float*) NativeInstance)[0];
+                GC.KeepAlive(this);
                 // Builds an XYZ triple the same way, widening each float coordinate to double.
                 return new gp_XYZ((double) num2, (double) num3, (double) num);
             }

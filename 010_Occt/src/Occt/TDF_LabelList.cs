@@ -25,7 +25,7 @@ namespace Occt
         #region Properties
 
         /// <summary>Sizes this instance</summary>
-        public unsafe Int32 Size => *(int*)((byte*)NativeInstance + 16);
+        public unsafe Int32 Size { get { var result = *(int*)((byte*)NativeInstance + 16); GC.KeepAlive(this); return result; } }
 
         /// <summary>Firsts this instance</summary>
         public unsafe TDF_Label First { get { var label = new TDF_Label(Module1.LabelListFirst(NativeInstance), false); GC.KeepAlive(this); return label; } }

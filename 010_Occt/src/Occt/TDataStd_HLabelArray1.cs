@@ -70,38 +70,38 @@ namespace Occt
         #region Inherited
 
         /// <summary>Sizes this instance</summary>
-        public virtual unsafe Int32 Size => *(int*)((byte*)Transient + 8);
+        public virtual unsafe Int32 Size { get { var result = *(int*)((byte*)Transient + 8); GC.KeepAlive(this); return result; } }
 
         /// <summary>Lengths this instance</summary>
-        public virtual unsafe Int32 Length => *(int*)((byte*)Transient + 8);
+        public virtual unsafe Int32 Length { get { var result = *(int*)((byte*)Transient + 8); GC.KeepAlive(this); return result; } }
 
         /// <summary>Determines whether this instance is empty</summary>
         public virtual unsafe Boolean IsEmpty
         {
             // Empty is judged from the length at offset 8 only, as in TDataStd_LabelArray1.
             [return: MarshalAs(UnmanagedType.U1)]
-            get => *(int*)((byte*)Transient + 8) == 0;
+            get { var result = *(int*)((byte*)Transient + 8) == 0; GC.KeepAlive(this); return result; }
         }
 
         /// <summary>Lowers this instance</summary>
-        public virtual unsafe Int32 Lower => *(int*)((byte*)Transient + 4);
+        public virtual unsafe Int32 Lower { get { var result = *(int*)((byte*)Transient + 4); GC.KeepAlive(this); return result; } }
 
         /// <summary>Uppers the instance</summary>
-        public virtual unsafe Int32 Upper => *(int*)((byte*)Transient + 4) + *(int*)((byte*)Transient + 8) - 1;
+        public virtual unsafe Int32 Upper { get { var result = *(int*)((byte*)Transient + 4) + *(int*)((byte*)Transient + 8) - 1; GC.KeepAlive(this); return result; } }
 
         /// <summary>Determines whether this instance is deletable</summary>
         public virtual unsafe Boolean IsDeletable
         {
             // A single byte at offset 16; any value other than zero reads as deletable.
             [return: MarshalAs(UnmanagedType.U1)]
-            get => *((byte*)Transient + 16) != 0;
+            get { var result = *((byte*)Transient + 16) != 0; GC.KeepAlive(this); return result; }
         }
 
         /// <summary>Firsts this instance</summary>
-        public virtual unsafe TDF_Label First => new TDF_Label((global::TDF_Label*)*(int*)((byte*)Transient + 12), false);
+        public virtual unsafe TDF_Label First { get { var label = new TDF_Label((global::TDF_Label*)*(int*)((byte*)Transient + 12), false); GC.KeepAlive(this); return label; } }
 
         /// <summary>Lasts this instance</summary>
-        public virtual unsafe TDF_Label Last => new TDF_Label((global::TDF_Label*)(*(int*)((byte*)Transient + 8) * 4 + *(int*)((byte*)Transient + 12) - 4), false);
+        public virtual unsafe TDF_Label Last { get { var label = new TDF_Label((global::TDF_Label*)(*(int*)((byte*)Transient + 8) * 4 + *(int*)((byte*)Transient + 12) - 4), false); GC.KeepAlive(this); return label; } }
 
         /// <summary>Gets the l value</summary>
         public virtual unsafe TDF_Label this[Int32 theIndex]

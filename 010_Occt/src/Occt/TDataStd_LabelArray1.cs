@@ -25,10 +25,10 @@ namespace Occt
         #region Properties
 
         /// <summary>Sizes this instance</summary>
-        public unsafe Int32 Size => *(int*)((byte*)NativeInstance + 8);
+        public unsafe Int32 Size { get { var result = *(int*)((byte*)NativeInstance + 8); GC.KeepAlive(this); return result; } }
 
         /// <summary>Lengths this instance</summary>
-        public unsafe Int32 Length => *(int*)((byte*)NativeInstance + 8);
+        public unsafe Int32 Length { get { var result = *(int*)((byte*)NativeInstance + 8); GC.KeepAlive(this); return result; } }
 
         /// <summary>Determines whether this instance is empty</summary>
         public unsafe Boolean IsEmpty
@@ -36,28 +36,28 @@ namespace Occt
             // Reads the length field at offset 8, the same field Size and Length read, so an array
             // with length zero reports empty whatever its lower bound is.
             [return: MarshalAs(UnmanagedType.U1)]
-            get => *(int*)((byte*)NativeInstance + 8) == 0;
+            get { var result = *(int*)((byte*)NativeInstance + 8) == 0; GC.KeepAlive(this); return result; }
         }
 
         /// <summary>Lowers this instance</summary>
-        public unsafe Int32 Lower => *(int*)((byte*)NativeInstance + 4);
+        public unsafe Int32 Lower { get { var result = *(int*)((byte*)NativeInstance + 4); GC.KeepAlive(this); return result; } }
 
         /// <summary>Uppers the instance</summary>
-        public unsafe Int32 Upper => *(int*)((byte*)NativeInstance + 4) + *(int*)((byte*)NativeInstance + 8) - 1;
+        public unsafe Int32 Upper { get { var result = *(int*)((byte*)NativeInstance + 4) + *(int*)((byte*)NativeInstance + 8) - 1; GC.KeepAlive(this); return result; } }
 
         /// <summary>Determines whether this instance is deletable</summary>
         public unsafe Boolean IsDeletable
         {
             // The flag is one byte at offset 16 and any value other than zero counts as true.
             [return: MarshalAs(UnmanagedType.U1)]
-            get => *((byte*)NativeInstance + 16) != 0;
+            get { var result = *((byte*)NativeInstance + 16) != 0; GC.KeepAlive(this); return result; }
         }
 
         /// <summary>Firsts this instance</summary>
-        public unsafe TDF_Label First => new TDF_Label((global::TDF_Label*)*(int*)((byte*)NativeInstance + 12), false);
+        public unsafe TDF_Label First { get { var label = new TDF_Label((global::TDF_Label*)*(int*)((byte*)NativeInstance + 12), false); GC.KeepAlive(this); return label; } }
 
         /// <summary>Lasts this instance</summary>
-        public unsafe TDF_Label Last => new TDF_Label((global::TDF_Label*)(*(int*)((byte*)NativeInstance + 8) * 4 + *(int*)((byte*)NativeInstance + 12) - 4), false);
+        public unsafe TDF_Label Last { get { var label = new TDF_Label((global::TDF_Label*)(*(int*)((byte*)NativeInstance + 8) * 4 + *(int*)((byte*)NativeInstance + 12) - 4), false); GC.KeepAlive(this); return label; } }
 
         /// <summary>Gets the l value</summary>
         public unsafe TDF_Label this[Int32 theIndex]

@@ -635,6 +635,7 @@ namespace Occt
       global::gp_XY* inst = this.NativeInstance;
       inst->X_gp_XY = (inst->X_gp_XY / Scalar);
       inst->Y_gp_XY = (inst->Y_gp_XY / Scalar);
+      System.GC.KeepAlive(this);
     }
     
     [System.Runtime.CompilerServices.SpecialName()]

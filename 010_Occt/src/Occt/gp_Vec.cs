@@ -267,6 +267,7 @@ public partial class gp_Vec : global::NativeHandles.OwnedNativeObject17 {
 				*(__this + 2) += *(__param + 2);
 			}
 		}
+		global::System.GC.KeepAlive(this);
 	}
 
 	/// <summary>
@@ -304,6 +305,7 @@ public partial class gp_Vec : global::NativeHandles.OwnedNativeObject17 {
 				*(__this + 2) -= *(__param + 2);
 			}
 		}
+		global::System.GC.KeepAlive(this);
 	}
 
 	/// <summary>
