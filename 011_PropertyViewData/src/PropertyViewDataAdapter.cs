@@ -9,7 +9,7 @@ namespace PropertyViewData
         #region Adapter值转换为Data值
         /// <summary>
         /// An unknown-type node counts as depth 1, a group counts as one more than its deepest
-        /// child, and any other leaf counts as 0.
+        /// child, and any other leaf counts as 1.
         /// </summary>
         private int GetNodeDepth(PropertyNodeAdapter nodeAdapter)
         {
@@ -30,7 +30,7 @@ namespace PropertyViewData
                 }
                 return max + 1;
             }
-            return 0;
+            return 1;
         }
         /// <summary>
         /// 从PropertyNodeAdapter转换为PropertyGroup对象。
