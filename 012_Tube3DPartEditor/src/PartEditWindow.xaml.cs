@@ -27,7 +27,8 @@ namespace Tube3DPartEditor
 
         ~PartEditWindow()
         {
-            Instance = null;
+            if (Instance == this)
+                Instance = null;
         }
 
         /// <summary>
@@ -295,13 +296,15 @@ namespace Tube3DPartEditor
                 this.viewHost.Dispose();
                 this.disposedValue = true;
 
-                PartEditWindow.Instance = null;
+                if (PartEditWindow.Instance == this)
+                    PartEditWindow.Instance = null;
             }
         }
 
         public void Dispose()
         {
             this.Dispose(true);
+            GC.SuppressFinalize(this);
         }
 
         /// <summary>
