@@ -188,9 +188,9 @@ namespace Tube3DPartEditor
             {
                 return true;
             }
-            // Convert.ChangeType needs a parameter that implements IConvertible or is already a T.
-            // A null parameter gives null for a reference T and throws for a value-type T.
-            return this.canExecute((T)Convert.ChangeType(parameter, typeof(T)));
+            // A parameter that is already a T is used as is; a null parameter gives default(T);
+            // otherwise Convert.ChangeType needs a parameter that implements IConvertible.
+            return this.canExecute(ConvertParameter(parameter));
         }
 
         ///<summary>
@@ -204,7 +204,20 @@ namespace Tube3DPartEditor
                 return;
             }
             // The parameter is converted again here, so the same rules as in CanExecute apply.
-            this.execute((T)Convert.ChangeType(parameter, typeof(T)));
+            this.execute(ConvertParameter(parameter));
+        }
+
+        private static T ConvertParameter(object parameter)
+        {
+            if (parameter is T value)
+            {
+                return value;
+            }
+            if (parameter == null)
+            {
+                return default(T);
+            }
+            return (T)Convert.ChangeType(parameter, typeof(T));
         }
     }
 }
