@@ -1133,8 +1133,9 @@ namespace Tube3DPartEditor
         /// <summary>
         /// Returns at once while the work runs on a pool thread behind a modal progress window, so
         /// anything that needs the result must go in the callbacks. On the UI thread the order is
-        /// p_callback on success or p_errorCallback on failure, then p_updateCallback, a redraw,
-        /// then p_completeCallBack. The window closes only after all of these have run.
+        /// p_callback on success or p_errorCallback on failure, then p_updateCallback, a groove
+        /// resize, a redraw, then p_completeCallBack. The window closes after all of these have
+        /// run, or when one of them throws.
         /// </summary>
         private void ShowProgressBarAsync(Func<bool> p_action, Action p_callback, Action p_errorCallback, Action p_updateCallback, Action p_completeCallBack = null)//----修改为异步方法
         {
@@ -1180,27 +1181,33 @@ namespace Tube3DPartEditor
                 {
                     // Invoke blocks the worker until the callbacks finish, so the progress window
                     // stays up over them.
-                    partWnd.Dispatcher.Invoke(new Action(() =>
+                    try
                     {
-                        if (succeed)
+                        partWnd.Dispatcher.Invoke(new Action(() =>
                         {
-                            p_callback?.Invoke();
-                        }
-                        else
-                        {
-                            p_errorCallback?.Invoke();
-                        }
-                        p_updateCallback?.Invoke();
-                        partWnd.viewHost.View.RedrawView();
-                        p_completeCallBack?.Invoke();
-                    }));
-                    AdjustVGrooveSize();
-                    // CanClose is set before Close is called on the window's own dispatcher.
-                    form.CanClose = true;
-                    form.Dispatcher.Invoke(new Action(() =>
+                            if (succeed)
+                            {
+                                p_callback?.Invoke();
+                            }
+                            else
+                            {
+                                p_errorCallback?.Invoke();
+                            }
+                            p_updateCallback?.Invoke();
+                            AdjustVGrooveSize();
+                            partWnd.viewHost.View.RedrawView();
+                            p_completeCallBack?.Invoke();
+                        }));
+                    }
+                    finally
                     {
-                        form.Close();
-                    }));
+                        // CanClose is set before Close is called on the window's own dispatcher.
+                        form.CanClose = true;
+                        form.Dispatcher.Invoke(new Action(() =>
+                        {
+                            form.Close();
+                        }));
+                    }
                 }
             });
         }
