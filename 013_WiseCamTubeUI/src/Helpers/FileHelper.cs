@@ -124,6 +124,11 @@ namespace WiseCamTubeUI.Helpers
 				6, 0, 1, 2, 3, 4, 5, 7, 8
 			};
 			var tubeType = GetCurrentTubeType();
+			if (UIManager.Adapter == null)
+			{
+				param = null;
+				return tubeType;
+			}
 
 			var ptrType = Marshal.AllocHGlobal(sizeof(int));
 			Marshal.WriteInt32(ptrType, types[(int)tubeType]);
