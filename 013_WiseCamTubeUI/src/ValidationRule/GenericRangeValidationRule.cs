@@ -8,8 +8,8 @@ namespace WiseCamTubeUI.ValidationRule
     /// </summary>
     public class GenericRangeValidationRule<T> : System.Windows.Controls.ValidationRule where T : System.IComparable
     {
-        private T MinValue { get; set; }
-        private T MaxValue { get; set; }
+        public T MinValue { get; set; }
+        public T MaxValue { get; set; }
 
         public override ValidationResult Validate(object value, CultureInfo cultureInfo)
         {
