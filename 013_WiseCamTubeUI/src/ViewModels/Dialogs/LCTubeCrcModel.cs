@@ -141,9 +141,9 @@ namespace WiseCamTubeUI.ViewModels.Dialogs
 
         private void UpdateImage()
         {
-            // Location 0 shows the leg illustration, and every other location shows the waist
+            // Location 1 shows the leg illustration, and every other location shows the waist
             // illustration.
-            if (m_Location == 0)
+            if (m_Location == 1)
             {
                 DemoImage = bindWindow.TryFindResource("zh-CN" == Localizer.Lang ? "Tube_Weld_LCWeldCrcLeg_cn" : "Tube_Weld_LCWeldCrcLeg_en") as BitmapImage;
             }
