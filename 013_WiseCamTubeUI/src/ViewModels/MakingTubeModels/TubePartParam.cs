@@ -163,9 +163,9 @@ namespace WiseCamTubeUI.ViewModels.MakingTubeModels
                 hole.CalcValidLength(delta, false);
             }
             
-            // Owner is not checked for null here. The only guard is the one above, so this line
-            // needs an owner to be present.
-            Owner.TubeShape.Calc();
+            // The shape is recalculated only when an owner is present, as while loading a part
+            // it may not have one yet.
+            Owner?.TubeShape.Calc();
             RaisePropertyChangedEvent("Length");
             PartLengthBackground = Brushes.LightGreen;
             SurfaceLengthBackground = Brushes.White;
