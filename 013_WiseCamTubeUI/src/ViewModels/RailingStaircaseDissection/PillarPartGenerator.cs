@@ -158,9 +158,10 @@ namespace WiseCamTubeUI.ViewModels.RailingStaircaseDissection
                     parts[tubePartIndex].PartLength -= lastSection.Step2Distance;
             }
             parts[tubePartIndex].SurfaceLength = parts[tubePartIndex].PartLength;
-            // Only this first pillar's stock Length includes the cut depth; the stock length check
-            // below covers only the second pillar.
+            // The first pillar's stock Length includes the cut depth; the stock length is raised
+            // to fit it.
             parts[tubePartIndex].Length = parts[tubePartIndex].PartLength + depth;
+            tubeParam.TubeShape.Length = Math.Max(tubeParam.TubeShape.Length, parts[tubePartIndex].PartLength + depth);
             //设置端模
            
             parts[tubePartIndex].Tail.Type = 1;
@@ -191,6 +192,7 @@ namespace WiseCamTubeUI.ViewModels.RailingStaircaseDissection
                 parts[tubePartIndex].PartLength = totalHeight - bigDiameter / Math.Cos(angle) + D_Distance_1 * Math.Tan(angle);
             }
             parts[tubePartIndex].SurfaceLength = parts[tubePartIndex].PartLength;
+            parts[tubePartIndex].Length = parts[tubePartIndex].PartLength + depth;
             // 设置管料长度
             tubeParam.TubeShape.Length = Math.Max(tubeParam.TubeShape.Length, parts[tubePartIndex].PartLength + depth);
 
