@@ -78,6 +78,15 @@ namespace WiseCamTubeUI.ViewModels.Technics
                 }
                 return m_Technic;
             }
+            set
+            {
+                m_Technic = value;
+                if (m_Technic != null)
+                {
+                    m_Technic.ParamsForTech = Visibility.Collapsed;
+                    m_Technic.ParamsForAutoTech = Visibility.Visible;
+                }
+            }
         }
 
         /// <summary>
