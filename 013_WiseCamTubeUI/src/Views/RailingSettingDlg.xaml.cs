@@ -98,11 +98,12 @@ namespace WiseCamTubeUI.Views
                     }
                 }
 
-                // For pillars the user's Yes/No answer is returned directly, so the 20-part limit
-                // is not checked in this case.
+                // For pillars a No answer keeps the dialog open; a Yes answer goes on to the
+                // 20-part limit check.
                 if (type == 1 && !totalLenghtValid)
                 {
-                    return MessageBox.Show("RailingSettingDlg.InvalidTotalLenght".LS("总高偏小，生成的参数可能异常，是否继续？"), "WiseCamTubeUI.MakeTube.Tips".LS("提示"), MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes;
+                    if (MessageBox.Show("RailingSettingDlg.InvalidTotalLenght".LS("总高偏小，生成的参数可能异常，是否继续？"), "WiseCamTubeUI.MakeTube.Tips".LS("提示"), MessageBoxButton.YesNo, MessageBoxImage.Question) != MessageBoxResult.Yes)
+                        return false;
                 }
             }
 
