@@ -46,7 +46,7 @@ namespace Occt
     #region "方法"
     /// <summary>
     /// Col is passed to the native setter exactly as given. The Column1..Column3 properties below
-    /// pass 0, 1 and 2.
+    /// pass 1, 2 and 3, the kernel's 1-based indices.
     /// </summary>
     public void SetCol(int Col, gp_XYZ Value)
     {
@@ -145,23 +145,12 @@ namespace Occt
     }
 
     /// <summary>
-    /// Index 0 maps to the first column. The same 0-based mapping holds for every Row/Column
+    /// Index 1 maps to the first column. The same 1-based mapping holds for every Row/Column
     /// property here.
     /// </summary>
     public gp_XYZ Column1
     {
       get
-      {
-        return Column(0);
-      }
-
-      set
-      {
-        SetCol(0, value);
-      }
-    }
-
-    public gp_XYZ Column2 { get
       {
         return Column(1);
       }
@@ -169,9 +158,10 @@ namespace Occt
       set
       {
         SetCol(1, value);
-      } }
+      }
+    }
 
-    public gp_XYZ Column3 { get
+    public gp_XYZ Column2 { get
       {
         return Column(2);
       }
@@ -179,6 +169,16 @@ namespace Occt
       set
       {
         SetCol(2, value);
+      } }
+
+    public gp_XYZ Column3 { get
+      {
+        return Column(3);
+      }
+
+      set
+      {
+        SetCol(3, value);
       } }
 
     public double Determinant { get
@@ -191,16 +191,6 @@ namespace Occt
 
     public gp_XYZ Row1 { get
       {
-        return Row(0);
-      }
-
-      set
-      {
-        SetRow(0, value);
-      } }
-
-    public gp_XYZ Row2 { get
-      {
         return Row(1);
       }
 
@@ -209,7 +199,7 @@ namespace Occt
         SetRow(1, value);
       } }
 
-    public gp_XYZ Row3 { get
+    public gp_XYZ Row2 { get
       {
         return Row(2);
       }
@@ -217,6 +207,16 @@ namespace Occt
       set
       {
         SetRow(2, value);
+      } }
+
+    public gp_XYZ Row3 { get
+      {
+        return Row(3);
+      }
+
+      set
+      {
+        SetRow(3, value);
       } }
 
     public double Value(int Row, int Col)
@@ -372,7 +372,7 @@ namespace Occt
       if (!ReferenceEquals(null, obj) && obj.GetType() == this.GetType())
       {
         gp_Mat Other = (gp_Mat) (obj);
-        bool __ret = Other.Row(0).Equals(Row(0)) && Other.Row(1).Equals(Row(1)) && Other.Row(2).Equals(Row(2));
+        bool __ret = Other.Row(1).Equals(Row(1)) && Other.Row(2).Equals(Row(2)) && Other.Row(3).Equals(Row(3));
         GC.KeepAlive(this);
         return __ret;
       }
@@ -399,7 +399,7 @@ namespace Occt
     /// </summary>
     public override int GetHashCode()
     {
-      int __ret = Row(0).GetHashCode() ^ Row(1).GetHashCode() ^ Row(2).GetHashCode();
+      int __ret = Row(1).GetHashCode() ^ Row(2).GetHashCode() ^ Row(3).GetHashCode();
       GC.KeepAlive(this);
       return __ret;
     }
