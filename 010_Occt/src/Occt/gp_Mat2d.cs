@@ -120,12 +120,12 @@ namespace Occt
     {
       get
       {
-        return Column(0);
+        return Column(1);
       }
 
       set
       {
-        SetCol(0, value);
+        SetCol(1, value);
       }
     }
 
@@ -133,12 +133,12 @@ namespace Occt
     {
       get
       {
-        return Column(1);
+        return Column(2);
       }
 
       set
       {
-        SetCol(1, value);
+        SetCol(2, value);
       }
     }
 
@@ -156,12 +156,12 @@ namespace Occt
     {
       get
       {
-        return Row(0);
+        return Row(1);
       }
 
       set
       {
-        SetRow(0, value);
+        SetRow(1, value);
       }
     }
 
@@ -169,12 +169,12 @@ namespace Occt
     {
       get
       {
-        return Row(1);
+        return Row(2);
       }
 
       set
       {
-        SetRow(1, value);
+        SetRow(2, value);
       }
     }
 
@@ -324,7 +324,7 @@ namespace Occt
       if (!ReferenceEquals(null, obj) && obj.GetType() == this.GetType())
       {
         gp_Mat2d Other = (gp_Mat2d) (obj);
-        bool __ret = Other.Row(0).Equals(Row(0)) && Other.Row(1).Equals(Row(1));
+        bool __ret = Other.Row(1).Equals(Row(1)) && Other.Row(2).Equals(Row(2));
         GC.KeepAlive(this);
         return __ret;
       }
@@ -338,7 +338,7 @@ namespace Occt
     /// </summary>
     public override int GetHashCode()
     {
-      int __ret = Row(0).GetHashCode() ^ Row(1).GetHashCode();
+      int __ret = Row(1).GetHashCode() ^ Row(2).GetHashCode();
       GC.KeepAlive(this);
       return __ret;
     }
