@@ -162,7 +162,7 @@ namespace PropertyViewData
             PropertyDescriptor[] newProps = new PropertyDescriptor[this.Count];
             for (int i = 0; i < this.Count; i++)
             {
-                Property prop = (Property)this[i];
+                Property prop = this[i];
                 newProps[i] = new CustomPropertyDescriptor(ref prop, attributes);
             }
             return new PropertyDescriptorCollection(newProps);
