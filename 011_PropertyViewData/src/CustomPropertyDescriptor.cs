@@ -113,20 +113,20 @@ namespace PropertyViewData
                 // gives long 8 and short 5.
                 case "ShortRadius":
                     double shortRadius = (double)value;
-                    double longRadius1 = (double)comp[2].Value;
-                    if (shortRadius > longRadius1)
+                    double currentLongRadius = (double)comp[2].Value;
+                    if (shortRadius > currentLongRadius)
                     {
                         comp[2].Value = shortRadius;
-                        value = longRadius1;
+                        value = currentLongRadius;
                     }
                     break;
                 case "LongRadius":
-                    double longRadius2 = (double)value;
-                    double shortRadius1 = (double)comp[3].Value;
-                    if (longRadius2 < shortRadius1)
+                    double longRadius = (double)value;
+                    double currentShortRadius = (double)comp[3].Value;
+                    if (longRadius < currentShortRadius)
                     {
-                        comp[3].Value = longRadius2;
-                        value = shortRadius1;
+                        comp[3].Value = longRadius;
+                        value = currentShortRadius;
                     }
                     break;
             }
