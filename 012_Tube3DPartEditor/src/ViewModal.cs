@@ -1832,7 +1832,7 @@ namespace Tube3DPartEditor
                 {
                     if (propData.Key == "TubeType")
                     {
-                        var data = ((Dictionary<object, object>)propData.ItemValue).FirstOrDefault(t => t.Value.ToString() == propData.Value.ToString());
+                        var data = propData.ItemValue.FirstOrDefault(t => t.Value.ToString() == propData.Value.ToString());
                         return data.Key.ToString();
                     }
                 }
@@ -1843,7 +1843,7 @@ namespace Tube3DPartEditor
                 {
                     if (propData.Key == "BranchType")
                     {
-                        var data = ((Dictionary<object, object>)propData.ItemValue).FirstOrDefault(t => t.Value.ToString() == propData.Value.ToString());
+                        var data = propData.ItemValue.FirstOrDefault(t => t.Value.ToString() == propData.Value.ToString());
                         return data.Key.ToString();
                     }
                 }
