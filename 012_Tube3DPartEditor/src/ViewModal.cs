@@ -788,7 +788,7 @@ namespace Tube3DPartEditor
             PreviewPicPath = "/Tube3DPartEditor;component/Templates/previewPic/" + PreviewPicList[index];
             CurrentGroup = GetCurPreviewPropGroup();
         }
-        public bool GroupListIsEmpty()
+        public bool HasActions()
         {
             // Returns true when the root has children; this is the can-execute check for DeleteCmd
             // and CopyCmd.
@@ -1490,8 +1490,8 @@ namespace Tube3DPartEditor
             Confirm = new RelayCommand(ConfirmCustom, false);
             Cancel = new RelayCommand(CancelCustom, false);
 
-            DeleteCmd = new RelayCommand(Delete, GroupListIsEmpty, false);
-            CopyCmd = new RelayCommand(DoCopy, GroupListIsEmpty, false);
+            DeleteCmd = new RelayCommand(Delete, HasActions, false);
+            CopyCmd = new RelayCommand(DoCopy, HasActions, false);
             DrawBranchCmd = new RelayCommand(DoBranchTube, false);
             ViewChangeCmd = new RelayCommand<int>(ViewChangeCustom, false);
 
