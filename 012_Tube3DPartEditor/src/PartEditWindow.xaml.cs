@@ -72,7 +72,7 @@ namespace Tube3DPartEditor
             // partNames is a ';'-separated list of "Key=Key" entries, and empty entries are
             // dropped. For example, "Rect=Rect;Circle=Circle" shows only the rectangle and circle
             // entries.
-            var Items = partNames.Split(';').Where(x => !string.IsNullOrEmpty(x)).Select(x => Convert.ToString(x)).ToList();
+            var Items = partNames.Split(';').Where(x => !string.IsNullOrEmpty(x)).ToList();
             vm.IsRectVisable = Items.Exists(t => t == "Rect=Rect") ? Visibility.Visible : Visibility.Collapsed;
             vm.IsCicleVisable = Items.Exists(t => t == "Circle=Circle") ? Visibility.Visible : Visibility.Collapsed;
             vm.IsWaistVisable = Items.Exists(t => t == "Waist=Waist") ? Visibility.Visible : Visibility.Collapsed;
