@@ -175,7 +175,7 @@ namespace WiseCamTubeUI.Checking
 
             foreach (var item in listProperties)
             {
-                var list = item.Value as System.Collections.IList;
+                var list = item.Value;
                 foreach (var item2 in list)
                 {
                     (item2 as ViewModelProxy).Dispose();
