@@ -207,7 +207,7 @@ namespace WiseCamTubeUI.ViewModels.RailingStaircaseDissection
             parts[tubePartIndex].Holes[0].ActualHeight = realDiameter / Math.Cos(angle);
             parts[tubePartIndex].Holes[0].SplitMode = 0;
             //计算孔数
-            int holeCount1 = (int)Math.Ceiling(((double)((parts[tubePartIndex].SurfaceLength * Math.Cos(angle) - newPillerWidth)) / (realDiameter + newPillerWidth)));
+            int holeCount1 = (int)Math.Ceiling(((parts[tubePartIndex].SurfaceLength * Math.Cos(angle) - newPillerWidth) / (realDiameter + newPillerWidth)));
             parts[tubePartIndex].Holes[0].Count = holeCount1;
             parts[tubePartIndex].Holes[0].Style = 0;
             parts[tubePartIndex].Holes[0].AngleX = -groupParam.StairsDeg;
