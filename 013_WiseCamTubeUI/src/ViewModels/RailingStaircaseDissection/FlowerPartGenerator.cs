@@ -197,9 +197,7 @@ namespace WiseCamTubeUI.ViewModels.RailingStaircaseDissection
             // Fits holes of width realDiameter with inner gaps between them. For example, with
             // projected 1000, gap 100 and diameter 20: ceil(900/120) = 8. A short or negative
             // length can give 0 or a negative count.
-            int holeCount = (int)Math.Ceiling(((totalLength - innerDiameter) / (realDiameter + innerDiameter)));
-
-            return holeCount;
+            return (int)Math.Ceiling(((totalLength - innerDiameter) / (realDiameter + innerDiameter)));
         }
     }
 }
