@@ -57,9 +57,9 @@ namespace WiseCamTubeUI.Views
         {
             var allParamGroup = vm.AllParams;
             int count = 0;
-            if (type == 3 || type == 2) // 2 花管， 3 面管
+            if (type == (int)RailingSettingDlgRet.GenerateSurface || type == (int)RailingSettingDlgRet.GenerateFlower) // 2 花管， 3 面管
             {
-                if (type == 2)
+                if (type == (int)RailingSettingDlgRet.GenerateFlower)
                 {
                     foreach (var itg in allParamGroup)
                     {
@@ -94,13 +94,13 @@ namespace WiseCamTubeUI.Views
                     totalLenghtValid &= vm.AllHeight > vm.MGDiameter*Math.Cos(item.StairsDeg*Math.PI/180);
                     foreach (var detail in item.DataGroup)
                     {
-                        ++count; if (type == 1) ++count;
+                        ++count; if (type == (int)RailingSettingDlgRet.GeneratePillar) ++count;
                     }
                 }
 
                 // For pillars a No answer keeps the dialog open; a Yes answer goes on to the
                 // 20-part limit check.
-                if (type == 1 && !totalLenghtValid)
+                if (type == (int)RailingSettingDlgRet.GeneratePillar && !totalLenghtValid)
                 {
                     if (MessageBox.Show("RailingSettingDlg.InvalidTotalLenght".LS("总高偏小，生成的参数可能异常，是否继续？"), "WiseCamTubeUI.MakeTube.Tips".LS("提示"), MessageBoxButton.YesNo, MessageBoxImage.Question) != MessageBoxResult.Yes)
                         return false;
@@ -182,7 +182,7 @@ namespace WiseCamTubeUI.Views
         {
             // The part limit is checked before the diameters, so its messages and prompt appear
             // first.
-            if (!CheckPartLimmt(0))
+            if (!CheckPartLimmt((int)RailingSettingDlgRet.GenerateFlow))
                 return;
 
             if (!CheckParamValid())
@@ -194,7 +194,7 @@ namespace WiseCamTubeUI.Views
 
         private void GenerateColumns_Click(object sender, RoutedEventArgs e)
         {
-            if (!CheckPartLimmt(1))
+            if (!CheckPartLimmt((int)RailingSettingDlgRet.GeneratePillar))
                 return;
             if (!CheckParamValid())
                 return;
@@ -211,7 +211,7 @@ namespace WiseCamTubeUI.Views
 
         private void GenerateFlower_Click(object sender, RoutedEventArgs e)
         {
-            if (!CheckPartLimmt(2))
+            if (!CheckPartLimmt((int)RailingSettingDlgRet.GenerateFlower))
                 return;
 
             if (!CheckParamValid())
@@ -223,7 +223,7 @@ namespace WiseCamTubeUI.Views
 
         private void GenerateSurface_Click(object sender, RoutedEventArgs e)
         {
-            if (!CheckPartLimmt(3))
+            if (!CheckPartLimmt((int)RailingSettingDlgRet.GenerateSurface))
                 return;
 
             if (!CheckParamValid())
