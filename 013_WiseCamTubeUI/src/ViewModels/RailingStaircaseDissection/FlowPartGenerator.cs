@@ -207,8 +207,8 @@ namespace WiseCamTubeUI.ViewModels.RailingStaircaseDissection
             parts[tubePartIndex].Holes[0].ActualHeight = realDiameter / Math.Cos(angle);
             parts[tubePartIndex].Holes[0].SplitMode = 0;
             //计算孔数
-            int holeCount1 = (int)Math.Ceiling(((parts[tubePartIndex].SurfaceLength * Math.Cos(angle) - newPillerWidth) / (realDiameter + newPillerWidth)));
-            parts[tubePartIndex].Holes[0].Count = holeCount1;
+            int holeCount = (int)Math.Ceiling(((parts[tubePartIndex].SurfaceLength * Math.Cos(angle) - newPillerWidth) / (realDiameter + newPillerWidth)));
+            parts[tubePartIndex].Holes[0].Count = holeCount;
             parts[tubePartIndex].Holes[0].Style = 0;
             parts[tubePartIndex].Holes[0].AngleX = -groupParam.StairsDeg;
             parts[tubePartIndex].Holes[0].AngleY = 0;
@@ -216,7 +216,7 @@ namespace WiseCamTubeUI.ViewModels.RailingStaircaseDissection
             // Equal spacing: the hole lengths are subtracted from the surface length and the rest
             // is split into count+1 gaps, which also serve as the end margins. A count of -1 would
             // divide by zero.
-            parts[tubePartIndex].Holes[0].Distance = (parts[tubePartIndex].SurfaceLength - parts[tubePartIndex].Holes[0].ActualHeight * holeCount1) / (holeCount1 + 1);
+            parts[tubePartIndex].Holes[0].Distance = (parts[tubePartIndex].SurfaceLength - parts[tubePartIndex].Holes[0].ActualHeight * holeCount) / (holeCount + 1);
             parts[tubePartIndex].Holes[0].TailMargin = parts[tubePartIndex].Holes[0].Distance;
             parts[tubePartIndex].Holes[0].HeadMargin = parts[tubePartIndex].Holes[0].Distance;
             parts[tubePartIndex].Holes[0].ValidLength = parts[tubePartIndex].SurfaceLength;
