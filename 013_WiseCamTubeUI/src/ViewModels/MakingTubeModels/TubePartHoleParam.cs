@@ -409,7 +409,7 @@ namespace WiseCamTubeUI.ViewModels.MakingTubeModels {
                 return;
             }
             // A matching sibling row supplies the length, which avoids a native call.
-            if (CalcValidateLength(calledByPartOrHole)) {
+            if (TryCopyValidLengthFromSameFace(calledByPartOrHole)) {
                 return;
             }
             // On the face at AngleY 0, the valid length is the part's surface length.
@@ -494,7 +494,7 @@ namespace WiseCamTubeUI.ViewModels.MakingTubeModels {
         /// found. Rows whose styles fall on the same side of 2 match when their AngleY is equal;
         /// rows whose styles fall on opposite sides match when their AngleY is 180 degrees apart.
         /// </summary>
-        private bool CalcValidateLength(bool calledByPartOrHole) {
+        private bool TryCopyValidLengthFromSameFace(bool calledByPartOrHole) {
             foreach (TubePartHoleParam item in Owner.Holes) {
                 if (item == this) {
                     // When the call comes from elsewhere, the search stops at this row, so only
