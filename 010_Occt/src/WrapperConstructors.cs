@@ -46,9 +46,9 @@ namespace NativeHandles
 		public ApproxCurveBase(global::Geom2dConvert_ApproxCurve* instance) : base((global::Geom2dConvert_ApproxCurve*)instance) { }
 		public ApproxCurveBase(global::Geom2dConvert_ApproxCurve* instance, bool deleteOnFinalize) : base((global::Geom2dConvert_ApproxCurve*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class ApproxCurveHandle2 {
-		public ApproxCurveHandle2(global::GeomConvert_ApproxCurve* instance) : base((global::GeomConvert_ApproxCurve*)instance) { }
-		public ApproxCurveHandle2(global::GeomConvert_ApproxCurve* instance, bool deleteOnFinalize) : base((global::GeomConvert_ApproxCurve*)instance, deleteOnFinalize) { }
+	public unsafe partial class GeomConvertApproxCurveHandle {
+		public GeomConvertApproxCurveHandle(global::GeomConvert_ApproxCurve* instance) : base((global::GeomConvert_ApproxCurve*)instance) { }
+		public GeomConvertApproxCurveHandle(global::GeomConvert_ApproxCurve* instance, bool deleteOnFinalize) : base((global::GeomConvert_ApproxCurve*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class ApproxF2varHandle {
 		public ApproxF2varHandle(global::AdvApp2Var_ApproxF2var* instance) : base((global::AdvApp2Var_ApproxF2var*)instance) { }
@@ -198,9 +198,9 @@ namespace NativeHandles
 		public BuilderHandle(global::TopoDS_Builder* instance) : base((global::TopoDS_Builder*)instance) { }
 		public BuilderHandle(global::TopoDS_Builder* instance, bool deleteOnFinalize) : base((global::TopoDS_Builder*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class BuilderHandleBase2 {
-		public BuilderHandleBase2(global::TNaming_Builder* instance) : base((global::TNaming_Builder*)instance) { }
-		public BuilderHandleBase2(global::TNaming_Builder* instance, bool deleteOnFinalize) : base((global::TNaming_Builder*)instance, deleteOnFinalize) { }
+	public unsafe partial class TNamingBuilderHandleBase {
+		public TNamingBuilderHandleBase(global::TNaming_Builder* instance) : base((global::TNaming_Builder*)instance) { }
+		public TNamingBuilderHandleBase(global::TNaming_Builder* instance, bool deleteOnFinalize) : base((global::TNaming_Builder*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class BuilderNative {
 		public BuilderNative(global::ChFi2d_Builder* instance) : base((global::ChFi2d_Builder*)instance) { }
@@ -546,9 +546,9 @@ namespace NativeHandles
 		public CurveToolHandle(global::Extrema_CurveTool* instance) : base((global::Extrema_CurveTool*)instance) { }
 		public CurveToolHandle(global::Extrema_CurveTool* instance, bool deleteOnFinalize) : base((global::Extrema_CurveTool*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class CurveToolHandle2 {
-		public CurveToolHandle2(global::LProp3d_CurveTool* instance) : base((global::LProp3d_CurveTool*)instance) { }
-		public CurveToolHandle2(global::LProp3d_CurveTool* instance, bool deleteOnFinalize) : base((global::LProp3d_CurveTool*)instance, deleteOnFinalize) { }
+	public unsafe partial class LProp3dCurveToolHandle {
+		public LProp3dCurveToolHandle(global::LProp3d_CurveTool* instance) : base((global::LProp3d_CurveTool*)instance) { }
+		public LProp3dCurveToolHandle(global::LProp3d_CurveTool* instance, bool deleteOnFinalize) : base((global::LProp3d_CurveTool*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class CurveToolNative {
 		public CurveToolNative(global::Geom2dGcc_CurveTool* instance) : base((global::Geom2dGcc_CurveTool*)instance) { }
@@ -638,21 +638,21 @@ namespace NativeHandles
 		public DeletableNativeObject2(global::BRepLib_CheckCurveOnSurface* instance) : base((global::BRepLib_CheckCurveOnSurface*)instance) { }
 		public DeletableNativeObject2(global::BRepLib_CheckCurveOnSurface* instance, bool deleteOnFinalize) : base((global::BRepLib_CheckCurveOnSurface*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class DeletableNativeObject3 {
-		public DeletableNativeObject3(global::GeomPlate_BuildAveragePlane* instance) : base((global::GeomPlate_BuildAveragePlane*)instance) { }
-		public DeletableNativeObject3(global::GeomPlate_BuildAveragePlane* instance, bool deleteOnFinalize) : base((global::GeomPlate_BuildAveragePlane*)instance, deleteOnFinalize) { }
+	public unsafe partial class BuildAveragePlaneOwningHandle {
+		public BuildAveragePlaneOwningHandle(global::GeomPlate_BuildAveragePlane* instance) : base((global::GeomPlate_BuildAveragePlane*)instance) { }
+		public BuildAveragePlaneOwningHandle(global::GeomPlate_BuildAveragePlane* instance, bool deleteOnFinalize) : base((global::GeomPlate_BuildAveragePlane*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class DeletableNativeObject4 {
 		public DeletableNativeObject4(global::gp_Mat* instance) : base((global::gp_Mat*)instance) { }
 		public DeletableNativeObject4(global::gp_Mat* instance, bool deleteOnFinalize) : base((global::gp_Mat*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class DeletableNativeObject5 {
-		public DeletableNativeObject5(global::MeshVS_TwoNodes* instance) : base((global::MeshVS_TwoNodes*)instance) { }
-		public DeletableNativeObject5(global::MeshVS_TwoNodes* instance, bool deleteOnFinalize) : base((global::MeshVS_TwoNodes*)instance, deleteOnFinalize) { }
+	public unsafe partial class TwoNodesOwningHandle {
+		public TwoNodesOwningHandle(global::MeshVS_TwoNodes* instance) : base((global::MeshVS_TwoNodes*)instance) { }
+		public TwoNodesOwningHandle(global::MeshVS_TwoNodes* instance, bool deleteOnFinalize) : base((global::MeshVS_TwoNodes*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class DeletableNativeObject6 {
-		public DeletableNativeObject6(global::XCAFDoc_AssemblyItemId* instance) : base((global::XCAFDoc_AssemblyItemId*)instance) { }
-		public DeletableNativeObject6(global::XCAFDoc_AssemblyItemId* instance, bool deleteOnFinalize) : base((global::XCAFDoc_AssemblyItemId*)instance, deleteOnFinalize) { }
+	public unsafe partial class AssemblyItemIdOwningHandle {
+		public AssemblyItemIdOwningHandle(global::XCAFDoc_AssemblyItemId* instance) : base((global::XCAFDoc_AssemblyItemId*)instance) { }
+		public AssemblyItemIdOwningHandle(global::XCAFDoc_AssemblyItemId* instance, bool deleteOnFinalize) : base((global::XCAFDoc_AssemblyItemId*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class DeletableNativeObject7 {
 		public DeletableNativeObject7(global::gp_Ax2* instance) : base((global::gp_Ax2*)instance) { }
@@ -674,9 +674,9 @@ namespace NativeHandles
 		public DeletableNativeWrapper(global::BRepExtrema_SolutionElem* instance) : base((global::BRepExtrema_SolutionElem*)instance) { }
 		public DeletableNativeWrapper(global::BRepExtrema_SolutionElem* instance, bool deleteOnFinalize) : base((global::BRepExtrema_SolutionElem*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class DeletableNativeWrapper2 {
-		public DeletableNativeWrapper2(global::Contap_Contour* instance) : base((global::Contap_Contour*)instance) { }
-		public DeletableNativeWrapper2(global::Contap_Contour* instance, bool deleteOnFinalize) : base((global::Contap_Contour*)instance, deleteOnFinalize) { }
+	public unsafe partial class ContapContourOwningHandle {
+		public ContapContourOwningHandle(global::Contap_Contour* instance) : base((global::Contap_Contour*)instance) { }
+		public ContapContourOwningHandle(global::Contap_Contour* instance, bool deleteOnFinalize) : base((global::Contap_Contour*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class DeletablePathPointWrapper {
 		public DeletablePathPointWrapper(global::Contap_ThePathPointOfTheSearch* instance) : base((global::Contap_ThePathPointOfTheSearch*)instance) { }
@@ -1322,9 +1322,9 @@ namespace NativeHandles
 		public InteriorPointToolHandle(global::IntSurf_InteriorPointTool* instance) : base((global::IntSurf_InteriorPointTool*)instance) { }
 		public InteriorPointToolHandle(global::IntSurf_InteriorPointTool* instance, bool deleteOnFinalize) : base((global::IntSurf_InteriorPointTool*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class InterpolateBase2 {
-		public InterpolateBase2(global::GeomLib_Interpolate* instance) : base((global::GeomLib_Interpolate*)instance) { }
-		public InterpolateBase2(global::GeomLib_Interpolate* instance, bool deleteOnFinalize) : base((global::GeomLib_Interpolate*)instance, deleteOnFinalize) { }
+	public unsafe partial class GeomLibInterpolateBase {
+		public GeomLibInterpolateBase(global::GeomLib_Interpolate* instance) : base((global::GeomLib_Interpolate*)instance) { }
+		public GeomLibInterpolateBase(global::GeomLib_Interpolate* instance, bool deleteOnFinalize) : base((global::GeomLib_Interpolate*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class InterpolateNativeBase {
 		public InterpolateNativeBase(global::Geom2dAPI_Interpolate* instance) : base((global::Geom2dAPI_Interpolate*)instance) { }
@@ -1390,9 +1390,9 @@ namespace NativeHandles
 		public IteratorHandle(global::BRepSweep_Iterator* instance) : base((global::BRepSweep_Iterator*)instance) { }
 		public IteratorHandle(global::BRepSweep_Iterator* instance, bool deleteOnFinalize) : base((global::BRepSweep_Iterator*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class IteratorHandle2 {
-		public IteratorHandle2(global::TNaming_Iterator* instance) : base((global::TNaming_Iterator*)instance) { }
-		public IteratorHandle2(global::TNaming_Iterator* instance, bool deleteOnFinalize) : base((global::TNaming_Iterator*)instance, deleteOnFinalize) { }
+	public unsafe partial class TNamingIteratorHandle {
+		public TNamingIteratorHandle(global::TNaming_Iterator* instance) : base((global::TNaming_Iterator*)instance) { }
+		public TNamingIteratorHandle(global::TNaming_Iterator* instance, bool deleteOnFinalize) : base((global::TNaming_Iterator*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class IteratorHandle3 {
 		public IteratorHandle3(global::TopoDS_Iterator* instance) : base((global::TopoDS_Iterator*)instance) { }
@@ -1426,9 +1426,9 @@ namespace NativeHandles
 		public KronrodHandle(global::math_ComputeKronrodPointsAndWeights* instance) : base((global::math_ComputeKronrodPointsAndWeights*)instance) { }
 		public KronrodHandle(global::math_ComputeKronrodPointsAndWeights* instance, bool deleteOnFinalize) : base((global::math_ComputeKronrodPointsAndWeights*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class KronrodHandle2 {
-		public KronrodHandle2(global::math_KronrodSingleIntegration* instance) : base((global::math_KronrodSingleIntegration*)instance) { }
-		public KronrodHandle2(global::math_KronrodSingleIntegration* instance, bool deleteOnFinalize) : base((global::math_KronrodSingleIntegration*)instance, deleteOnFinalize) { }
+	public unsafe partial class KronrodSingleIntegrationHandle {
+		public KronrodSingleIntegrationHandle(global::math_KronrodSingleIntegration* instance) : base((global::math_KronrodSingleIntegration*)instance) { }
+		public KronrodSingleIntegrationHandle(global::math_KronrodSingleIntegration* instance, bool deleteOnFinalize) : base((global::math_KronrodSingleIntegration*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class LeastSquareBSplineWrapper {
 		public LeastSquareBSplineWrapper(global::GeomInt_BSpParLeastSquareOfMyBSplGradientOfTheComputeLineOfWLApprox* instance) : base((global::GeomInt_BSpParLeastSquareOfMyBSplGradientOfTheComputeLineOfWLApprox*)instance) { }
@@ -1526,9 +1526,9 @@ namespace NativeHandles
 		public LineHandle(global::gp_Lin2d* instance) : base((global::gp_Lin2d*)instance) { }
 		public LineHandle(global::gp_Lin2d* instance, bool deleteOnFinalize) : base((global::gp_Lin2d*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class LineHandle2 {
-		public LineHandle2(global::Contap_Line* instance) : base((global::Contap_Line*)instance) { }
-		public LineHandle2(global::Contap_Line* instance, bool deleteOnFinalize) : base((global::Contap_Line*)instance, deleteOnFinalize) { }
+	public unsafe partial class ContapLineHandle {
+		public ContapLineHandle(global::Contap_Line* instance) : base((global::Contap_Line*)instance) { }
+		public ContapLineHandle(global::Contap_Line* instance, bool deleteOnFinalize) : base((global::Contap_Line*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class LineInterHandle {
 		public LineInterHandle(global::TopOpeBRep_LineInter* instance) : base((global::TopOpeBRep_LineInter*)instance) { }
@@ -1602,9 +1602,9 @@ namespace NativeHandles
 		public ManagedNativeObject(global::ShapeAnalysis_Edge* instance) : base((global::ShapeAnalysis_Edge*)instance) { }
 		public ManagedNativeObject(global::ShapeAnalysis_Edge* instance, bool deleteOnFinalize) : base((global::ShapeAnalysis_Edge*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class ManagedNativeObject2 {
-		public ManagedNativeObject2(global::Bnd_Box* instance) : base((global::Bnd_Box*)instance) { }
-		public ManagedNativeObject2(global::Bnd_Box* instance, bool deleteOnFinalize) : base((global::Bnd_Box*)instance, deleteOnFinalize) { }
+	public unsafe partial class BndBoxOwningHandle {
+		public BndBoxOwningHandle(global::Bnd_Box* instance) : base((global::Bnd_Box*)instance) { }
+		public BndBoxOwningHandle(global::Bnd_Box* instance, bool deleteOnFinalize) : base((global::Bnd_Box*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class ManagedNativeObject3 {
 		public ManagedNativeObject3(global::Graphic3d_Vertex* instance) : base((global::Graphic3d_Vertex*)instance) { }
@@ -1870,13 +1870,13 @@ namespace NativeHandles
 		public NativeDeletableObject(global::BRepApprox_TheInt2SOfThePrmPrmSvSurfacesOfApprox* instance) : base((global::BRepApprox_TheInt2SOfThePrmPrmSvSurfacesOfApprox*)instance) { }
 		public NativeDeletableObject(global::BRepApprox_TheInt2SOfThePrmPrmSvSurfacesOfApprox* instance, bool deleteOnFinalize) : base((global::BRepApprox_TheInt2SOfThePrmPrmSvSurfacesOfApprox*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeDeletableObject2 {
-		public NativeDeletableObject2(global::IntCurveSurface_IntersectionPoint* instance) : base((global::IntCurveSurface_IntersectionPoint*)instance) { }
-		public NativeDeletableObject2(global::IntCurveSurface_IntersectionPoint* instance, bool deleteOnFinalize) : base((global::IntCurveSurface_IntersectionPoint*)instance, deleteOnFinalize) { }
+	public unsafe partial class IntCurveSurfacePointOwningHandle {
+		public IntCurveSurfacePointOwningHandle(global::IntCurveSurface_IntersectionPoint* instance) : base((global::IntCurveSurface_IntersectionPoint*)instance) { }
+		public IntCurveSurfacePointOwningHandle(global::IntCurveSurface_IntersectionPoint* instance, bool deleteOnFinalize) : base((global::IntCurveSurface_IntersectionPoint*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeDeletableObject3 {
-		public NativeDeletableObject3(global::BRepMesh_PairOfIndex* instance) : base((global::BRepMesh_PairOfIndex*)instance) { }
-		public NativeDeletableObject3(global::BRepMesh_PairOfIndex* instance, bool deleteOnFinalize) : base((global::BRepMesh_PairOfIndex*)instance, deleteOnFinalize) { }
+	public unsafe partial class PairOfIndexOwningHandle {
+		public PairOfIndexOwningHandle(global::BRepMesh_PairOfIndex* instance) : base((global::BRepMesh_PairOfIndex*)instance) { }
+		public PairOfIndexOwningHandle(global::BRepMesh_PairOfIndex* instance, bool deleteOnFinalize) : base((global::BRepMesh_PairOfIndex*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeDeletableObject4 {
 		public NativeDeletableObject4(global::Contap_TheSearch* instance) : base((global::Contap_TheSearch*)instance) { }
@@ -1886,9 +1886,9 @@ namespace NativeHandles
 		public NativeDeletableObject5(global::Select3D_TypeOfSensitivity* instance) : base((global::Select3D_TypeOfSensitivity*)instance) { }
 		public NativeDeletableObject5(global::Select3D_TypeOfSensitivity* instance, bool deleteOnFinalize) : base((global::Select3D_TypeOfSensitivity*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeDeletableObject6 {
-		public NativeDeletableObject6(global::VrmlAPI_Writer* instance) : base((global::VrmlAPI_Writer*)instance) { }
-		public NativeDeletableObject6(global::VrmlAPI_Writer* instance, bool deleteOnFinalize) : base((global::VrmlAPI_Writer*)instance, deleteOnFinalize) { }
+	public unsafe partial class VrmlWriterOwningHandle {
+		public VrmlWriterOwningHandle(global::VrmlAPI_Writer* instance) : base((global::VrmlAPI_Writer*)instance) { }
+		public VrmlWriterOwningHandle(global::VrmlAPI_Writer* instance, bool deleteOnFinalize) : base((global::VrmlAPI_Writer*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeDeletableObjectBase {
 		public NativeDeletableObjectBase(global::BRepBlend_HCurveTool* instance) : base((global::BRepBlend_HCurveTool*)instance) { }
@@ -1926,9 +1926,9 @@ namespace NativeHandles
 		public NativeEdgeFinderBase(global::BRepOffsetAPI_FindContigousEdges* instance) : base((global::BRepOffsetAPI_FindContigousEdges*)instance) { }
 		public NativeEdgeFinderBase(global::BRepOffsetAPI_FindContigousEdges* instance, bool deleteOnFinalize) : base((global::BRepOffsetAPI_FindContigousEdges*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeEdgeHandle2 {
-		public NativeEdgeHandle2(global::IntPolyh_Edge* instance) : base((global::IntPolyh_Edge*)instance) { }
-		public NativeEdgeHandle2(global::IntPolyh_Edge* instance, bool deleteOnFinalize) : base((global::IntPolyh_Edge*)instance, deleteOnFinalize) { }
+	public unsafe partial class IntPolyhEdgeHandle {
+		public IntPolyhEdgeHandle(global::IntPolyh_Edge* instance) : base((global::IntPolyh_Edge*)instance) { }
+		public IntPolyhEdgeHandle(global::IntPolyh_Edge* instance, bool deleteOnFinalize) : base((global::IntPolyh_Edge*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeEditorHandle {
 		public NativeEditorHandle(global::XCAFDoc_Editor* instance) : base((global::XCAFDoc_Editor*)instance) { }
@@ -1998,25 +1998,25 @@ namespace NativeHandles
 		public NativeGradientBezierHandle(global::BRepApprox_MyGradientOfTheComputeLineBezierOfApprox* instance) : base((global::BRepApprox_MyGradientOfTheComputeLineBezierOfApprox*)instance) { }
 		public NativeGradientBezierHandle(global::BRepApprox_MyGradientOfTheComputeLineBezierOfApprox* instance, bool deleteOnFinalize) : base((global::BRepApprox_MyGradientOfTheComputeLineBezierOfApprox*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeHandle25 {
-		public NativeHandle25(global::HLRBRep_ShapeBounds* instance) : base((global::HLRBRep_ShapeBounds*)instance) { }
-		public NativeHandle25(global::HLRBRep_ShapeBounds* instance, bool deleteOnFinalize) : base((global::HLRBRep_ShapeBounds*)instance, deleteOnFinalize) { }
+	public unsafe partial class ShapeBoundsOwningHandle {
+		public ShapeBoundsOwningHandle(global::HLRBRep_ShapeBounds* instance) : base((global::HLRBRep_ShapeBounds*)instance) { }
+		public ShapeBoundsOwningHandle(global::HLRBRep_ShapeBounds* instance, bool deleteOnFinalize) : base((global::HLRBRep_ShapeBounds*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeHandle2Base {
 		public NativeHandle2Base(global::NativeVec2ubData* instance) : base((global::NativeVec2ubData*)instance) { }
 		public NativeHandle2Base(global::NativeVec2ubData* instance, bool deleteOnFinalize) : base((global::NativeVec2ubData*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeHandle322 {
-		public NativeHandle322(global::NativeDouble4* instance) : base((global::NativeDouble4*)instance) { }
-		public NativeHandle322(global::NativeDouble4* instance, bool deleteOnFinalize) : base((global::NativeDouble4*)instance, deleteOnFinalize) { }
+	public unsafe partial class Vec4dHandle {
+		public Vec4dHandle(global::NativeDouble4* instance) : base((global::NativeDouble4*)instance) { }
+		public Vec4dHandle(global::NativeDouble4* instance, bool deleteOnFinalize) : base((global::NativeDouble4*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeHandle45 {
-		public NativeHandle45(global::NativeVec4B* instance) : base((global::NativeVec4B*)instance) { }
-		public NativeHandle45(global::NativeVec4B* instance, bool deleteOnFinalize) : base((global::NativeVec4B*)instance, deleteOnFinalize) { }
+	public unsafe partial class Vec4bHandle {
+		public Vec4bHandle(global::NativeVec4B* instance) : base((global::NativeVec4B*)instance) { }
+		public Vec4bHandle(global::NativeVec4B* instance, bool deleteOnFinalize) : base((global::NativeVec4B*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeHandleBase54 {
-		public NativeHandleBase54(global::TDF_IDFilter* instance) : base((global::TDF_IDFilter*)instance) { }
-		public NativeHandleBase54(global::TDF_IDFilter* instance, bool deleteOnFinalize) : base((global::TDF_IDFilter*)instance, deleteOnFinalize) { }
+	public unsafe partial class IDFilterOwningHandle {
+		public IDFilterOwningHandle(global::TDF_IDFilter* instance) : base((global::TDF_IDFilter*)instance) { }
+		public IDFilterOwningHandle(global::TDF_IDFilter* instance, bool deleteOnFinalize) : base((global::TDF_IDFilter*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeHandleD1 {
 		public NativeHandleD1(global::Plate_D1* instance) : base((global::Plate_D1*)instance) { }
@@ -2158,9 +2158,9 @@ namespace NativeHandles
 		public NativeObject410(global::NativeVec4Ub* instance) : base((global::NativeVec4Ub*)instance) { }
 		public NativeObject410(global::NativeVec4Ub* instance, bool deleteOnFinalize) : base((global::NativeVec4Ub*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeObjectBase8 {
-		public NativeObjectBase8(global::BOPDS_Pave* instance) : base((global::BOPDS_Pave*)instance) { }
-		public NativeObjectBase8(global::BOPDS_Pave* instance, bool deleteOnFinalize) : base((global::BOPDS_Pave*)instance, deleteOnFinalize) { }
+	public unsafe partial class NativePaveOwner {
+		public NativePaveOwner(global::BOPDS_Pave* instance) : base((global::BOPDS_Pave*)instance) { }
+		public NativePaveOwner(global::BOPDS_Pave* instance, bool deleteOnFinalize) : base((global::BOPDS_Pave*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeObjectDeletable {
 		public NativeObjectDeletable(global::Draw_Color* instance) : base((global::Draw_Color*)instance) { }
@@ -2214,17 +2214,17 @@ namespace NativeHandles
 		public NativeOwnedObject(global::BOPTools_CoupleOfShape* instance) : base((global::BOPTools_CoupleOfShape*)instance) { }
 		public NativeOwnedObject(global::BOPTools_CoupleOfShape* instance, bool deleteOnFinalize) : base((global::BOPTools_CoupleOfShape*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeOwnedObject2 {
-		public NativeOwnedObject2(global::Convert_ElementarySurfaceToBSplineSurface* instance) : base((global::Convert_ElementarySurfaceToBSplineSurface*)instance) { }
-		public NativeOwnedObject2(global::Convert_ElementarySurfaceToBSplineSurface* instance, bool deleteOnFinalize) : base((global::Convert_ElementarySurfaceToBSplineSurface*)instance, deleteOnFinalize) { }
+	public unsafe partial class ElementarySurfaceOwningHandle {
+		public ElementarySurfaceOwningHandle(global::Convert_ElementarySurfaceToBSplineSurface* instance) : base((global::Convert_ElementarySurfaceToBSplineSurface*)instance) { }
+		public ElementarySurfaceOwningHandle(global::Convert_ElementarySurfaceToBSplineSurface* instance, bool deleteOnFinalize) : base((global::Convert_ElementarySurfaceToBSplineSurface*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeOwnedObject2d {
 		public NativeOwnedObject2d(global::CSLib_Class2d* instance) : base((global::CSLib_Class2d*)instance) { }
 		public NativeOwnedObject2d(global::CSLib_Class2d* instance, bool deleteOnFinalize) : base((global::CSLib_Class2d*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeOwnedObject3 {
-		public NativeOwnedObject3(global::CPnts_UniformDeflection* instance) : base((global::CPnts_UniformDeflection*)instance) { }
-		public NativeOwnedObject3(global::CPnts_UniformDeflection* instance, bool deleteOnFinalize) : base((global::CPnts_UniformDeflection*)instance, deleteOnFinalize) { }
+	public unsafe partial class CPntsUniformDeflectionOwningHandle {
+		public CPntsUniformDeflectionOwningHandle(global::CPnts_UniformDeflection* instance) : base((global::CPnts_UniformDeflection*)instance) { }
+		public CPntsUniformDeflectionOwningHandle(global::CPnts_UniformDeflection* instance, bool deleteOnFinalize) : base((global::CPnts_UniformDeflection*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeOwnedObject4 {
 		public NativeOwnedObject4(global::ShapeAnalysis_WireOrder* instance) : base((global::ShapeAnalysis_WireOrder*)instance) { }
@@ -2662,9 +2662,9 @@ namespace NativeHandles
 		public OwnedNativeHandle2f(global::Bnd_B2f* instance) : base((global::Bnd_B2f*)instance) { }
 		public OwnedNativeHandle2f(global::Bnd_B2f* instance, bool deleteOnFinalize) : base((global::Bnd_B2f*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeHandle3 {
-		public OwnedNativeHandle3(global::BRepOffset_Analyse* instance) : base((global::BRepOffset_Analyse*)instance) { }
-		public OwnedNativeHandle3(global::BRepOffset_Analyse* instance, bool deleteOnFinalize) : base((global::BRepOffset_Analyse*)instance, deleteOnFinalize) { }
+	public unsafe partial class AnalyseOwningHandle {
+		public AnalyseOwningHandle(global::BRepOffset_Analyse* instance) : base((global::BRepOffset_Analyse*)instance) { }
+		public AnalyseOwningHandle(global::BRepOffset_Analyse* instance, bool deleteOnFinalize) : base((global::BRepOffset_Analyse*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class OwnedNativeHandle4 {
 		public OwnedNativeHandle4(global::Geom2dAPI_ProjectPointOnCurve* instance) : base((global::Geom2dAPI_ProjectPointOnCurve*)instance) { }
@@ -2742,17 +2742,17 @@ namespace NativeHandles
 		public OwnedNativeObject17(global::gp_Vec* instance) : base((global::gp_Vec*)instance) { }
 		public OwnedNativeObject17(global::gp_Vec* instance, bool deleteOnFinalize) : base((global::gp_Vec*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeObject18 {
-		public OwnedNativeObject18(global::Graphic3d_WorldViewProjState* instance) : base((global::Graphic3d_WorldViewProjState*)instance) { }
-		public OwnedNativeObject18(global::Graphic3d_WorldViewProjState* instance, bool deleteOnFinalize) : base((global::Graphic3d_WorldViewProjState*)instance, deleteOnFinalize) { }
+	public unsafe partial class WorldViewProjStateOwningHandle {
+		public WorldViewProjStateOwningHandle(global::Graphic3d_WorldViewProjState* instance) : base((global::Graphic3d_WorldViewProjState*)instance) { }
+		public WorldViewProjStateOwningHandle(global::Graphic3d_WorldViewProjState* instance, bool deleteOnFinalize) : base((global::Graphic3d_WorldViewProjState*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class OwnedNativeObject19 {
 		public OwnedNativeObject19(global::Aspect_SkydomeBackground* instance) : base((global::Aspect_SkydomeBackground*)instance) { }
 		public OwnedNativeObject19(global::Aspect_SkydomeBackground* instance, bool deleteOnFinalize) : base((global::Aspect_SkydomeBackground*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeObject2 {
-		public OwnedNativeObject2(global::Message_ProgressRange* instance) : base((global::Message_ProgressRange*)instance) { }
-		public OwnedNativeObject2(global::Message_ProgressRange* instance, bool deleteOnFinalize) : base((global::Message_ProgressRange*)instance, deleteOnFinalize) { }
+	public unsafe partial class ProgressRangeOwningHandle {
+		public ProgressRangeOwningHandle(global::Message_ProgressRange* instance) : base((global::Message_ProgressRange*)instance) { }
+		public ProgressRangeOwningHandle(global::Message_ProgressRange* instance, bool deleteOnFinalize) : base((global::Message_ProgressRange*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class OwnedNativeObject20 {
 		public OwnedNativeObject20(global::SelectMgr_SortCriterion* instance) : base((global::SelectMgr_SortCriterion*)instance) { }
@@ -2786,9 +2786,9 @@ namespace NativeHandles
 		public OwnedNativeObject8(global::Geom2dAPI_InterCurveCurve* instance) : base((global::Geom2dAPI_InterCurveCurve*)instance) { }
 		public OwnedNativeObject8(global::Geom2dAPI_InterCurveCurve* instance, bool deleteOnFinalize) : base((global::Geom2dAPI_InterCurveCurve*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeObject9 {
-		public OwnedNativeObject9(global::HLRAlgo_Interference* instance) : base((global::HLRAlgo_Interference*)instance) { }
-		public OwnedNativeObject9(global::HLRAlgo_Interference* instance, bool deleteOnFinalize) : base((global::HLRAlgo_Interference*)instance, deleteOnFinalize) { }
+	public unsafe partial class HlrAlgoInterferenceOwningHandle {
+		public HlrAlgoInterferenceOwningHandle(global::HLRAlgo_Interference* instance) : base((global::HLRAlgo_Interference*)instance) { }
+		public HlrAlgoInterferenceOwningHandle(global::HLRAlgo_Interference* instance, bool deleteOnFinalize) : base((global::HLRAlgo_Interference*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class OwnedNativeObjectBase {
 		public OwnedNativeObjectBase(global::BRepClass_FClassifier* instance) : base((global::BRepClass_FClassifier*)instance) { }
@@ -3442,9 +3442,9 @@ namespace NativeHandles
 		public ShapeToolBase2(global::TopOpeBRepTool_ShapeTool* instance) : base((global::TopOpeBRepTool_ShapeTool*)instance) { }
 		public ShapeToolBase2(global::TopOpeBRepTool_ShapeTool* instance, bool deleteOnFinalize) : base((global::TopOpeBRepTool_ShapeTool*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class ShapeToolHandle2 {
-		public ShapeToolHandle2(global::SWDRAW_ShapeTool* instance) : base((global::SWDRAW_ShapeTool*)instance) { }
-		public ShapeToolHandle2(global::SWDRAW_ShapeTool* instance, bool deleteOnFinalize) : base((global::SWDRAW_ShapeTool*)instance, deleteOnFinalize) { }
+	public unsafe partial class SwdrawShapeToolHandle {
+		public SwdrawShapeToolHandle(global::SWDRAW_ShapeTool* instance) : base((global::SWDRAW_ShapeTool*)instance) { }
+		public SwdrawShapeToolHandle(global::SWDRAW_ShapeTool* instance, bool deleteOnFinalize) : base((global::SWDRAW_ShapeTool*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class ShapeUpgradeHandle {
 		public ShapeUpgradeHandle(global::SWDRAW_ShapeUpgrade* instance) : base((global::SWDRAW_ShapeUpgrade*)instance) { }

@@ -11,7 +11,7 @@ namespace NativeHandles
   /// Base for a wrapper around one native AdvApp2Var_ApproxAFunc2Var pointer. It is equal by
   /// pointer, and it frees the native object on dispose only while it owns it.
   /// </summary>
-  public unsafe abstract class NativeObjectBase96:IDisposable,ICloneable
+  public unsafe abstract class ApproxAFunc2VarHandleBase:IDisposable,ICloneable
   {
     [XmlIgnore]
     protected global::AdvApp2Var_ApproxAFunc2Var* _NativeInstance;
@@ -19,7 +19,7 @@ namespace NativeHandles
     [XmlIgnore]
     protected bool _DeleteOnFinalize;
 
-    public NativeObjectBase96(global::AdvApp2Var_ApproxAFunc2Var* instance,[MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize)
+    public ApproxAFunc2VarHandleBase(global::AdvApp2Var_ApproxAFunc2Var* instance,[MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize)
     {            
       _NativeInstance=instance;
       _DeleteOnFinalize=deleteOnFinalize;
@@ -28,7 +28,7 @@ namespace NativeHandles
     /// <summary>
     /// Without an ownership flag, the wrapper owns the instance and frees it on dispose.
     /// </summary>
-    public NativeObjectBase96(global::AdvApp2Var_ApproxAFunc2Var* instance)
+    public ApproxAFunc2VarHandleBase(global::AdvApp2Var_ApproxAFunc2Var* instance)
     {            
       _NativeInstance=instance;
       _DeleteOnFinalize=true;
@@ -135,7 +135,7 @@ namespace NativeHandles
       if(GetType().IsInstanceOfType(obj))
       {        
         GC.KeepAlive(this);        
-        return _NativeInstance==((NativeObjectBase96)obj)._NativeInstance;
+        return _NativeInstance==((ApproxAFunc2VarHandleBase)obj)._NativeInstance;
       }            
       return false;        
     }
@@ -190,7 +190,7 @@ namespace NativeHandles
       GC.KeepAlive(this);
     }
 
-    ~NativeObjectBase96()
+    ~ApproxAFunc2VarHandleBase()
     {
       Dispose(false);
     }
@@ -206,7 +206,7 @@ namespace NativeHandles
     }
   }
 
-  public unsafe abstract partial class ApproxAFunc2VarHandle:NativeObjectBase96
+  public unsafe abstract partial class ApproxAFunc2VarHandle:ApproxAFunc2VarHandleBase
   {      
     protected override void DeleteInstance()
     {

@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-        public abstract partial class AxisPresentationHandle : NativeHandleBase19
+        public abstract partial class AxisPresentationHandle : AxisPresentationHandleBase
     {
         /// <summary>
         /// Frees the native axis presentation and clears the pointer, so a later call sees null and

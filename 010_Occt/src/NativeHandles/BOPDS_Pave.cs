@@ -6,7 +6,7 @@ namespace NativeHandles {
   /// Base for wrappers that own a native pave; only the native pointer is released here, and
   /// clearing it afterwards keeps a second call from freeing the same instance twice.
   /// </summary>
-  public abstract partial class NativeObjectBase8 : NativePaveBase {
+  public abstract partial class NativePaveOwner : NativePaveBase {
     protected override unsafe void DeleteInstance() {
       global::BOPDS_Pave* ptr = _NativeInstance;
       if (ptr != null) {
@@ -18,7 +18,7 @@ namespace NativeHandles {
 }
 
 namespace Occt {
-  public partial class BOPDS_Pave : NativeHandles.NativeObjectBase8 {
+  public partial class BOPDS_Pave : NativeHandles.NativePaveOwner {
     public static new unsafe global::BOPDS_Pave* To(IntPtr instancePtr) {
       if (instancePtr == IntPtr.Zero)
         return null;

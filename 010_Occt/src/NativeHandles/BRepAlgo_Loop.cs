@@ -14,7 +14,7 @@ namespace NativeHandles
     /// Owning base for BRepAlgo_Loop pointers. Its release, equality and hashing follow the same
     /// rules as the BRepApprox_Approx base.
     /// </summary>
-    public abstract unsafe class NativeObjectBase14 : System.IDisposable, System.ICloneable
+    public abstract unsafe class BRepAlgoLoopNativeBase : System.IDisposable, System.ICloneable
 	{
 		[XmlIgnore] protected BRepAlgo_Loop* _NativeInstance;
 		/// <summary>
@@ -23,19 +23,19 @@ namespace NativeHandles
 		/// </summary>
 		[XmlIgnore] protected bool _DeleteOnFinalize;
 
-		public NativeObjectBase14(BRepAlgo_Loop* instance, bool deleteOnFinalize)
+		public BRepAlgoLoopNativeBase(BRepAlgo_Loop* instance, bool deleteOnFinalize)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
 		}
 
-		public NativeObjectBase14(BRepAlgo_Loop* instance)
+		public BRepAlgoLoopNativeBase(BRepAlgo_Loop* instance)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
 		}
 
-		~NativeObjectBase14()
+		~BRepAlgoLoopNativeBase()
 		{
 			this.CleanupNativeInstance();
 		}
@@ -158,7 +158,7 @@ namespace NativeHandles
             if (this.GetType().IsInstanceOfType(obj))
             {
 				GC.KeepAlive(this);
-                return ((nint)(this._NativeInstance) == (nint)((NativeObjectBase14)obj)._NativeInstance);
+                return ((nint)(this._NativeInstance) == (nint)((BRepAlgoLoopNativeBase)obj)._NativeInstance);
             }
             return false;
 		}
@@ -206,7 +206,7 @@ namespace NativeHandles
 
     #region Generated Code Finalizer
 
-    public abstract unsafe partial class LoopHandleBase : NativeObjectBase14
+    public abstract unsafe partial class LoopHandleBase : BRepAlgoLoopNativeBase
     {
     	/// <summary>
     	/// Calls Module1.aura, then Module1.bpiv, on the same pointer. The field is cleared only

@@ -9,20 +9,20 @@ namespace NativeHandles
     /// Base for HCurveTool wrappers: holds the native pointer and whether this wrapper frees it
     /// when released.
     /// </summary>
-    public abstract class NativeObjectBase15 : IDisposable, ICloneable
+    public abstract class HCurveToolNativeBase : IDisposable, ICloneable
     {
         [XmlIgnore]
         protected unsafe global::BRepBlend_HCurveTool* _NativeInstance;
         [XmlIgnore]
         protected bool _DeleteOnFinalize;
 
-        public unsafe NativeObjectBase15(global::BRepBlend_HCurveTool* instance, bool deleteOnFinalize)
+        public unsafe HCurveToolNativeBase(global::BRepBlend_HCurveTool* instance, bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
         }
 
-        public unsafe NativeObjectBase15(global::BRepBlend_HCurveTool* instance)
+        public unsafe HCurveToolNativeBase(global::BRepBlend_HCurveTool* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -152,7 +152,7 @@ namespace NativeHandles
             if (GetType().IsInstanceOfType(obj))
             {
                 GC.KeepAlive(this);
-                return _NativeInstance == ((NativeObjectBase15)obj)._NativeInstance;
+                return _NativeInstance == ((HCurveToolNativeBase)obj)._NativeInstance;
             }
             return false;
         }
@@ -189,7 +189,7 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
-        ~NativeObjectBase15()
+        ~HCurveToolNativeBase()
         {
             Dispose(false);
         }
@@ -200,7 +200,7 @@ namespace NativeHandles
         }
     }
 
-    public abstract partial class NativeDeletableObjectBase : NativeObjectBase15
+    public abstract partial class NativeDeletableObjectBase : HCurveToolNativeBase
     {
         protected override unsafe void DeleteInstance()
         {

@@ -12,26 +12,26 @@ namespace NativeHandles
 	/// Owns one native FindPlane pointer; _DeleteOnFinalize decides whether disposal frees it, and
 	/// subclasses must override DeleteInstance.
 	/// </summary>
-	public abstract class NativeObjectBase16 : System.IDisposable, System.ICloneable
+	public abstract class FindPlaneHandleBase : System.IDisposable, System.ICloneable
 	{
 		[System.Xml.Serialization.XmlIgnore]
 		protected unsafe BRepBuilderAPI_FindPlane* _NativeInstance;
 		[System.Xml.Serialization.XmlIgnore]
 		protected bool _DeleteOnFinalize;
 
-		public unsafe NativeObjectBase16(BRepBuilderAPI_FindPlane* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+		public unsafe FindPlaneHandleBase(BRepBuilderAPI_FindPlane* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
 		}
 
-		public unsafe NativeObjectBase16(BRepBuilderAPI_FindPlane* instance)
+		public unsafe FindPlaneHandleBase(BRepBuilderAPI_FindPlane* instance)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
 		}
 
-		~NativeObjectBase16()
+		~FindPlaneHandleBase()
 		{
 			_CAD_Dispose();
 		}
@@ -177,7 +177,7 @@ namespace NativeHandles
 			if (GetType().IsInstanceOfType(obj))
 			{
 				GC.KeepAlive(this);
-				return this._NativeInstance == ((NativeObjectBase16)obj)._NativeInstance;
+				return this._NativeInstance == ((FindPlaneHandleBase)obj)._NativeInstance;
 			}
 
 			return false;
@@ -229,7 +229,7 @@ namespace NativeHandles
 		}
 	}
 
-	public abstract partial class FindPlaneHandle : NativeObjectBase16
+	public abstract partial class FindPlaneHandle : FindPlaneHandleBase
 	{
 		/// <summary>
 		/// Calls the first native routine on the pointer and then releases the memory, and clears

@@ -4,13 +4,13 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 namespace NativeHandles
 {
-        #region NativeObjectBase18
+        #region FClassifierNativeBase
 
         /// <summary>
         /// Base for wrappers that hold a raw native classifier pointer; subclasses must override
         /// DeleteInstance, because the base version throws instead of freeing anything.
         /// </summary>
-        public abstract class NativeObjectBase18 : IDisposable, ICloneable
+        public abstract class FClassifierNativeBase : IDisposable, ICloneable
         {
             [XmlIgnore]
             protected unsafe global::BRepClass_FClassifier* _NativeInstance;
@@ -25,7 +25,7 @@ namespace NativeHandles
             /// The caller decides ownership: pass false when the native object belongs to something
             /// else, so that disposal and finalization leave it alone.
             /// </summary>
-            public unsafe NativeObjectBase18(global::BRepClass_FClassifier* instance, bool deleteOnFinalize)
+            public unsafe FClassifierNativeBase(global::BRepClass_FClassifier* instance, bool deleteOnFinalize)
             {
                 _NativeInstance = instance;
                 _DeleteOnFinalize = deleteOnFinalize;
@@ -35,7 +35,7 @@ namespace NativeHandles
             /// Takes ownership by default, so the native object is destroyed on Dispose or
             /// finalization.
             /// </summary>
-            public unsafe NativeObjectBase18(global::BRepClass_FClassifier* instance)
+            public unsafe FClassifierNativeBase(global::BRepClass_FClassifier* instance)
             {
                 _NativeInstance = instance;
                 _DeleteOnFinalize = true;
@@ -51,7 +51,7 @@ namespace NativeHandles
             /// <summary>
             /// Runs only if Dispose was not called, since Dispose suppresses finalization.
             /// </summary>
-            ~NativeObjectBase18()
+            ~FClassifierNativeBase()
             {
                 ReleaseUnManagedResources();
             }
@@ -197,7 +197,7 @@ namespace NativeHandles
                 if (GetType().IsInstanceOfType(obj))
                 {
                     GC.KeepAlive(this); 
-                    return _NativeInstance == ((NativeObjectBase18)obj)._NativeInstance;
+                    return _NativeInstance == ((FClassifierNativeBase)obj)._NativeInstance;
                 }
                 return false;
             }
@@ -271,7 +271,7 @@ namespace NativeHandles
         }
     }    
 
-        public abstract partial class OwnedNativeObjectBase : NativeObjectBase18
+        public abstract partial class OwnedNativeObjectBase : FClassifierNativeBase
         {
             /// <summary>
             /// The flag 1 is passed together with the pointer to the native destructor export; the

@@ -4,13 +4,13 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 namespace NativeHandles
 {
-        #region NativeHandleBase14
+        #region FacePassiveClassifierNativeBase
 
         /// <summary>
         /// Ownership base for BRepClass_FacePassiveClassifier pointers; its lifecycle rules match
         /// the other bases in these files.
         /// </summary>
-        public abstract class NativeHandleBase14 : IDisposable, ICloneable
+        public abstract class FacePassiveClassifierNativeBase : IDisposable, ICloneable
         {
             [XmlIgnore]
             protected unsafe global::BRepClass_FacePassiveClassifier* _NativeInstance;
@@ -24,13 +24,13 @@ namespace NativeHandles
             /// <summary>
             /// Passing false leaves the native object alive when this wrapper goes away.
             /// </summary>
-            public unsafe NativeHandleBase14(global::BRepClass_FacePassiveClassifier* instance, bool deleteOnFinalize)
+            public unsafe FacePassiveClassifierNativeBase(global::BRepClass_FacePassiveClassifier* instance, bool deleteOnFinalize)
             {
                 _NativeInstance = instance;
                 _DeleteOnFinalize = deleteOnFinalize;
             }
 			
-            public unsafe NativeHandleBase14(global::BRepClass_FacePassiveClassifier* instance)
+            public unsafe FacePassiveClassifierNativeBase(global::BRepClass_FacePassiveClassifier* instance)
             {
                 _NativeInstance = instance;
                 _DeleteOnFinalize = true;
@@ -43,7 +43,7 @@ namespace NativeHandles
 			   #region 析构函数
 
 			
-            ~NativeHandleBase14()
+            ~FacePassiveClassifierNativeBase()
             {
                 ReleaseUnManagedResources();
             }
@@ -181,7 +181,7 @@ namespace NativeHandles
                 if (GetType().IsInstanceOfType(obj))
                 {
                     GC.KeepAlive(this); 
-                    return _NativeInstance == ((NativeHandleBase14)obj)._NativeInstance;
+                    return _NativeInstance == ((FacePassiveClassifierNativeBase)obj)._NativeInstance;
                 }
                 return false;
             }
@@ -251,7 +251,7 @@ namespace NativeHandles
         }
     }    
 
-        public abstract partial class OwnedNativeHandleBase : NativeHandleBase14
+        public abstract partial class OwnedNativeHandleBase : FacePassiveClassifierNativeBase
         {
             /// <summary>
             /// The destructor is called with flag 1, then the pointer is cleared so a later release

@@ -9,7 +9,7 @@ using System.ComponentModel;
 //! \file BRepExtrema_ShapeProximity.hxx
 namespace NativeHandles
 {
-    public abstract unsafe class NativeHandleBase15 : IDisposable, ICloneable
+    public abstract unsafe class ShapeProximityNativeBase : IDisposable, ICloneable
     {
         [XmlIgnore]
         protected global::BRepExtrema_ShapeProximity* _NativeInstance;
@@ -20,13 +20,13 @@ namespace NativeHandles
         /// deleteOnFinalize false means the wrapper does not own the native object and will not
         /// free it.
         /// </summary>
-        public NativeHandleBase15(global::BRepExtrema_ShapeProximity* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public ShapeProximityNativeBase(global::BRepExtrema_ShapeProximity* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
         }
 
-        public NativeHandleBase15(global::BRepExtrema_ShapeProximity* instance)
+        public ShapeProximityNativeBase(global::BRepExtrema_ShapeProximity* instance)
         {
             _NativeInstance = instance;
             // The single-argument constructor takes ownership and frees the native object on
@@ -157,7 +157,7 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 // Two wrappers are equal when they share a native address, even if they are
                 // separate managed objects.
-                return _NativeInstance == ((NativeHandleBase15)obj)._NativeInstance;
+                return _NativeInstance == ((ShapeProximityNativeBase)obj)._NativeInstance;
             }
             return false;
         }
@@ -190,7 +190,7 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
-        ~NativeHandleBase15()
+        ~ShapeProximityNativeBase()
         {
             Dispose(false);
         }
@@ -201,7 +201,7 @@ namespace NativeHandles
         }
     }
 
-    public abstract unsafe partial class ShapeProximityBase : NativeHandleBase15
+    public abstract unsafe partial class ShapeProximityBase : ShapeProximityNativeBase
     {
         protected override void DeleteInstance()
         {

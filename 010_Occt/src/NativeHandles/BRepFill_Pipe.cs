@@ -16,7 +16,7 @@ namespace NativeHandles
     /// Base for a wrapper that holds a raw native pointer and may own it; subclasses must override
     /// DeleteInstance, since the base version throws.
     /// </summary>
-    public abstract unsafe class NativeObjectBase21: IDisposable, ICloneable
+    public abstract unsafe class BRepFillPipeNativeBase: IDisposable, ICloneable
     {
         #region Fields & Constructors
         [XmlIgnore]
@@ -28,7 +28,7 @@ namespace NativeHandles
         /// deleteOnFinalize false means the wrapper only borrows the pointer, so ReleaseInstance
         /// leaves the native object alone.
         /// </summary>
-        public NativeObjectBase21(BRepFill_Pipe* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public BRepFillPipeNativeBase(BRepFill_Pipe* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -37,7 +37,7 @@ namespace NativeHandles
         /// <summary>
         /// Without the flag the wrapper takes ownership, so disposing it frees the native object.
         /// </summary>
-        public NativeObjectBase21(BRepFill_Pipe* instance)
+        public BRepFillPipeNativeBase(BRepFill_Pipe* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -189,7 +189,7 @@ namespace NativeHandles
                 GC.KeepAlive((object) this);
                 // Two wrappers are equal when they point at the same native object, whatever their
                 // ownership flags.
-                return (IntPtr) this._NativeInstance == (IntPtr) ((NativeObjectBase21) obj)._NativeInstance;
+                return (IntPtr) this._NativeInstance == (IntPtr) ((BRepFillPipeNativeBase) obj)._NativeInstance;
             }
             return false;
         }
@@ -222,7 +222,7 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
-        ~NativeObjectBase21()
+        ~BRepFillPipeNativeBase()
         {
             this.Dispose(false);
         }
@@ -230,7 +230,7 @@ namespace NativeHandles
     }
     //---------------------------------------------------------------------
     #region Supplementry Classes
-    public abstract unsafe partial class BRepFillPipeBase : NativeObjectBase21
+    public abstract unsafe partial class BRepFillPipeBase : BRepFillPipeNativeBase
     {
         protected override void DeleteInstance()
         {

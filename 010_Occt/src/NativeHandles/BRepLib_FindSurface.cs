@@ -11,7 +11,7 @@ namespace NativeHandles
     /// Base wrapper that holds one native BRepLib_FindSurface pointer and decides, through
     /// _DeleteOnFinalize, whether disposal frees it.
     /// </summary>
-    public abstract class NativeObjectBase23 : IDisposable, ICloneable
+    public abstract class FindSurfaceNativeBase : IDisposable, ICloneable
     {
         public enum InitMode
         {
@@ -26,7 +26,7 @@ namespace NativeHandles
         /// With deleteOnFinalize false the wrapper only borrows the pointer, and disposal clears it
         /// without freeing the native object.
         /// </summary>
-        public unsafe NativeObjectBase23(global::BRepLib_FindSurface * instance, [MarshalAsAttribute(UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe FindSurfaceNativeBase(global::BRepLib_FindSurface * instance, [MarshalAsAttribute(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -35,13 +35,13 @@ namespace NativeHandles
         /// This overload takes ownership: the native object is freed when the wrapper is disposed
         /// or finalized.
         /// </summary>
-        public unsafe NativeObjectBase23(global::BRepLib_FindSurface * instance)
+        public unsafe FindSurfaceNativeBase(global::BRepLib_FindSurface * instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
         }
 
-        ~NativeObjectBase23()
+        ~FindSurfaceNativeBase()
         {
             FinalizeNative();
         }
@@ -169,7 +169,7 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 // Two wrappers are equal when they point at the same native object, even if only
                 // one of them owns it.
-                return _NativeInstance == (((NativeObjectBase23)obj)._NativeInstance);
+                return _NativeInstance == (((FindSurfaceNativeBase)obj)._NativeInstance);
             }
             return false;
         }
@@ -202,7 +202,7 @@ namespace NativeHandles
     }
 	
 	
-	public abstract partial class NativeMemoryObject : NativeObjectBase23, IDisposable, ICloneable
+	public abstract partial class NativeMemoryObject : FindSurfaceNativeBase, IDisposable, ICloneable
     {
         
         

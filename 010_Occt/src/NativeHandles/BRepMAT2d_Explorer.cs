@@ -15,7 +15,7 @@ namespace NativeHandles
     /// <summary>
     /// This class is to find the bounding curves of a face for the MAT predicate to be applied on it.
     /// </summary>
-    public abstract class NativeHandleBase16: IDisposable, ICloneable
+    public abstract class BRepMAT2dExplorerHandleBase: IDisposable, ICloneable
     {
        [XmlIgnore]
        protected unsafe global::BRepMAT2d_Explorer* _NativeInstance;
@@ -26,21 +26,21 @@ namespace NativeHandles
        /// deleteOnFinalize decides whether finalization or Dispose destroys the native explorer;
        /// false leaves it to its owner.
        /// </summary>
-       public unsafe NativeHandleBase16(global::BRepMAT2d_Explorer* instance, [MarshalAs(UnmanagedType.U1)]Boolean deleteOnFinalize)
+       public unsafe BRepMAT2dExplorerHandleBase(global::BRepMAT2d_Explorer* instance, [MarshalAs(UnmanagedType.U1)]Boolean deleteOnFinalize)
        {
            this._NativeInstance = instance;
            this._DeleteOnFinalize = deleteOnFinalize;
        }
        
        
-       public unsafe NativeHandleBase16(global::BRepMAT2d_Explorer* instance)
+       public unsafe BRepMAT2dExplorerHandleBase(global::BRepMAT2d_Explorer* instance)
        {
            this._NativeInstance = instance;
            // Without the flag, the wrapper takes ownership and frees the instance.
            this._DeleteOnFinalize = true;
        }
        
-       ~NativeHandleBase16()
+       ~BRepMAT2dExplorerHandleBase()
        {
            ReleaseUnmanagedResources();
            
@@ -109,7 +109,7 @@ namespace NativeHandles
        {
            if (ReferenceEquals(null, obj)) { GC.KeepAlive(this); return false; }
            // Equality is by native pointer, so two wrappers of one object are equal.
-           if (GetType().IsInstanceOfType(obj)) { GC.KeepAlive(this); return this._NativeInstance == ((NativeHandleBase16)obj)._NativeInstance; }
+           if (GetType().IsInstanceOfType(obj)) { GC.KeepAlive(this); return this._NativeInstance == ((BRepMAT2dExplorerHandleBase)obj)._NativeInstance; }
            return false;
        }
        
@@ -146,7 +146,7 @@ namespace NativeHandles
        }
     }
 
-    public abstract partial class ExplorerHandle: NativeHandleBase16
+    public abstract partial class ExplorerHandle: BRepMAT2dExplorerHandleBase
     {
         protected override unsafe void DeleteInstance()
         {

@@ -19,7 +19,7 @@ namespace NativeHandles
 /// Base for a managed handle that wraps one native BRepMAT2d_LinkTopoBilo pointer; a null pointer
 /// means the handle is disposed or empty.
 /// </summary>
-public abstract class NativeHandleBase17 : IDisposable, ICloneable
+public abstract class LinkTopoBiloBase : IDisposable, ICloneable
 {
 	#region CLASSES
 
@@ -35,13 +35,13 @@ public abstract class NativeHandleBase17 : IDisposable, ICloneable
 
 	#region Constructors
 		
-		public unsafe NativeHandleBase17 (BRepMAT2d_LinkTopoBilo* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+		public unsafe LinkTopoBiloBase (BRepMAT2d_LinkTopoBilo* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
 		{
 		    this._NativeInstance = instance;
 		    this._DeleteOnFinalize = deleteOnFinalize;
         }
 		
-		public unsafe NativeHandleBase17 (BRepMAT2d_LinkTopoBilo* instance)
+		public unsafe LinkTopoBiloBase (BRepMAT2d_LinkTopoBilo* instance)
 		{
 		    this._NativeInstance = instance;
 		    this._DeleteOnFinalize = true;
@@ -185,7 +185,7 @@ public abstract class NativeHandleBase17 : IDisposable, ICloneable
 		    GC.KeepAlive(this);
 		    // Equality is by native pointer identity: two wrappers over the same native object
 		    // compare equal.
-		    return (IntPtr) this._NativeInstance == (IntPtr) ((NativeHandleBase17) obj)._NativeInstance;
+		    return (IntPtr) this._NativeInstance == (IntPtr) ((LinkTopoBiloBase) obj)._NativeInstance;
 		  }
 		  return false;
 		}
@@ -228,7 +228,7 @@ public abstract class NativeHandleBase17 : IDisposable, ICloneable
 		  GC.KeepAlive(this);
 		}
 
-		~NativeHandleBase17()
+		~LinkTopoBiloBase()
 		{
 		  Dispose(false);
 		}
@@ -246,7 +246,7 @@ public abstract class NativeHandleBase17 : IDisposable, ICloneable
 	
 	#endregion
 }
-public abstract partial class LinkTopoBiloOwner : NativeHandles.NativeHandleBase17
+public abstract partial class LinkTopoBiloOwner : NativeHandles.LinkTopoBiloBase
 {
 	#region CLASSES
 

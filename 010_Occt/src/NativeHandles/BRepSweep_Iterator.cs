@@ -9,7 +9,7 @@ namespace NativeHandles{
 	/// Base for a managed handle over one native BRepSweep_Iterator. The handle owns the native
 	/// object only while DeleteOnFinalize is true, and a null pointer means it is disposed.
 	/// </summary>
-	public abstract class NativeObjectBase28 : IDisposable, ICloneable{
+	public abstract class BRepSweepIteratorHandleBase : IDisposable, ICloneable{
 		///<summary>C++实例指针[BRepSweep_Iterator*]</summary>
 		[XmlIgnore]
 		protected unsafe BRepSweep_Iterator* _NativeInstance;
@@ -23,7 +23,7 @@ namespace NativeHandles{
 		/// Lets a caller wrap a pointer that something else frees by passing false, so disposal
 		/// leaves the native object alone.
 		/// </summary>
-		public unsafe NativeObjectBase28(BRepSweep_Iterator* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize) {
+		public unsafe BRepSweepIteratorHandleBase(BRepSweep_Iterator* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize) {
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
 		}
@@ -31,7 +31,7 @@ namespace NativeHandles{
 		/// With no ownership flag given, the handle takes ownership and frees the native object on
 		/// dispose.
 		/// </summary>
-		public unsafe NativeObjectBase28(BRepSweep_Iterator* instance) {
+		public unsafe BRepSweepIteratorHandleBase(BRepSweep_Iterator* instance) {
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
 		}
@@ -109,7 +109,7 @@ namespace NativeHandles{
 			// object are equal.
 			if (base.GetType().IsInstanceOfType(obj)){
                 GC.KeepAlive(this);
-                return (_NativeInstance == (( NativeObjectBase28)obj)._NativeInstance); }
+                return (_NativeInstance == (( BRepSweepIteratorHandleBase)obj)._NativeInstance); }
 			return false;
 		}
 		public override unsafe int GetHashCode() {
@@ -135,13 +135,13 @@ namespace NativeHandles{
             GC.KeepAlive(this);
 		}
 
-		~NativeObjectBase28() {
+		~BRepSweepIteratorHandleBase() {
 			Dispose(false);
 		}
 	}
 }
 namespace NativeHandles{
-	public abstract partial class IteratorHandle : NativeObjectBase28{
+	public abstract partial class IteratorHandle : BRepSweepIteratorHandleBase{
 		/// <summary>
 		/// Runs the native destructor first and then the deallocation, and clears the pointer so a
 		/// second call does nothing.

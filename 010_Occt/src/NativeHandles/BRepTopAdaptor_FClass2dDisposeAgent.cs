@@ -17,7 +17,7 @@ namespace NativeHandles
         protected bool _DeleteOnFinalize;
 
         /// <summary>
-        /// The ownership rules match NativeHandleBase15: false means borrowed, true means freed on
+        /// The ownership rules match ShapeProximityNativeBase: false means borrowed, true means freed on
         /// release.
         /// </summary>
         public FClass2dHandleBase(global::BRepTopAdaptor_FClass2d* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)

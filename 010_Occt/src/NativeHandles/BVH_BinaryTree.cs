@@ -10,7 +10,7 @@ namespace NativeHandles
     /// Base for a managed wrapper that holds one raw native tree pointer and decides, through
     /// _DeleteOnFinalize, whether this object frees it.
     /// </summary>
-    public abstract class NativeObject25 : IDisposable,
+    public abstract class BinaryTreeNativeBase : IDisposable,
         ICloneable
     {
         public enum InitMode
@@ -28,7 +28,7 @@ namespace NativeHandles
         /// Pass deleteOnFinalize false when another owner frees the native object, so that
         /// disposing this wrapper does not free it a second time.
         /// </summary>
-        public unsafe NativeObject25(BVH_BinaryTree* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe BinaryTreeNativeBase(BVH_BinaryTree* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -37,7 +37,7 @@ namespace NativeHandles
         /// <summary>
         /// This constructor takes ownership: disposing the wrapper frees the native tree.
         /// </summary>
-        public unsafe NativeObject25(BVH_BinaryTree* instance)
+        public unsafe BinaryTreeNativeBase(BVH_BinaryTree* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -189,7 +189,7 @@ namespace NativeHandles
             if (base.GetType().IsInstanceOfType(obj))
             {
                 GC.KeepAlive(this);
-                return (byte)((_NativeInstance == ((NativeObject25)obj)._NativeInstance) ? 1 : 0) != 0;
+                return (byte)((_NativeInstance == ((BinaryTreeNativeBase)obj)._NativeInstance) ? 1 : 0) != 0;
             }
 
             return false;
@@ -236,12 +236,12 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
-        ~NativeObject25()
+        ~BinaryTreeNativeBase()
         {
             Dispose(false);
         }
     }
-    public abstract partial class BinaryTreeNative : NativeObject25
+    public abstract partial class BinaryTreeNative : BinaryTreeNativeBase
     {
         /// <summary>
         /// Deletes through the native delete helper and nulls the field, so a second call does

@@ -24,7 +24,7 @@ namespace NativeHandles
     /// Base wrapper around a native analyser pointer. A null pointer means the wrapper is disposed
     /// or empty.
     /// </summary>
-    public abstract class NativeHandle9 : IDisposable, ICloneable
+    public abstract class AnalyseNativeBase : IDisposable, ICloneable
     {
 	    [XmlIgnore]
         protected unsafe BRepOffset_Analyse* _NativeInstance;
@@ -37,7 +37,7 @@ namespace NativeHandles
             Uninitialized = 0,
         }
 
-	    public unsafe NativeHandle9(BRepOffset_Analyse* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize) 
+	    public unsafe AnalyseNativeBase(BRepOffset_Analyse* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize) 
 		{ 
 		    _NativeInstance = instance; 
 		    _DeleteOnFinalize = deleteOnFinalize;
@@ -45,9 +45,9 @@ namespace NativeHandles
 	    /// <summary>
 	    /// With no flag given, the wrapper owns the native object and deletes it on release.
 	    /// </summary>
-	    public unsafe NativeHandle9(BRepOffset_Analyse* instance) { _NativeInstance = instance; _DeleteOnFinalize = true; }
+	    public unsafe AnalyseNativeBase(BRepOffset_Analyse* instance) { _NativeInstance = instance; _DeleteOnFinalize = true; }
 
-        ~NativeHandle9()
+        ~AnalyseNativeBase()
         {
             FinalizeInstance();
         }
@@ -125,7 +125,7 @@ namespace NativeHandles
             if (GetType().IsInstanceOfType(obj))
             {
                 GC.KeepAlive(this);
-                return (_NativeInstance == ((NativeHandle9)obj)._NativeInstance);
+                return (_NativeInstance == ((AnalyseNativeBase)obj)._NativeInstance);
             }
             return false;
         }
@@ -170,7 +170,7 @@ namespace NativeHandles
 
     }
 
-    public abstract partial class OwnedNativeHandle3 : NativeHandle9
+    public abstract partial class AnalyseOwningHandle : AnalyseNativeBase
     {
         /// <summary>
         /// A null pointer returns at once, so repeated deletes do nothing.

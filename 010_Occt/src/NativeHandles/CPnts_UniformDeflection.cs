@@ -11,7 +11,7 @@ namespace NativeHandles
     /// Base for a managed wrapper holding a raw native pointer and a flag that says whether release
     /// frees it.
     /// </summary>
-    public unsafe abstract class NativeObject27 : IDisposable, ICloneable
+    public unsafe abstract class CPntsUniformDeflectionNativeBase : IDisposable, ICloneable
     {
         #region 成员
         [global::System.Xml.Serialization.XmlIgnore]
@@ -22,7 +22,7 @@ namespace NativeHandles
         #endregion
 
         #region 构造和析构
-        public NativeObject27(global::CPnts_UniformDeflection* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public CPntsUniformDeflectionNativeBase(global::CPnts_UniformDeflection* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -31,7 +31,7 @@ namespace NativeHandles
         /// <summary>
         /// No flag given, so the wrapper owns the native object and frees it on release.
         /// </summary>
-        public NativeObject27(global::CPnts_UniformDeflection* instance)
+        public CPntsUniformDeflectionNativeBase(global::CPnts_UniformDeflection* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -40,7 +40,7 @@ namespace NativeHandles
 
         #region 内部方法
 
-        ~NativeObject27()
+        ~CPntsUniformDeflectionNativeBase()
         {
             _Release();
         }
@@ -196,7 +196,7 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 // Equality is by native address. Any obj whose runtime type is this type or
                 // derived from it counts.
-                return this._NativeInstance == ((NativeObject27)obj)._NativeInstance;
+                return this._NativeInstance == ((CPntsUniformDeflectionNativeBase)obj)._NativeInstance;
             }
             return false;
         }
@@ -254,7 +254,7 @@ namespace NativeHandles
         #endregion
     }
 
-    public unsafe abstract partial class NativeOwnedObject3 : NativeObject27
+    public unsafe abstract partial class CPntsUniformDeflectionOwningHandle : CPntsUniformDeflectionNativeBase
     {
         /// <summary>
         /// Frees the instance through the native routine and nulls the field so a second call is a

@@ -12,25 +12,25 @@ namespace NativeHandles
 	/// Base for a wrapper that owns a native chamfer object; subclasses must override
 	/// DeleteInstance or disposal throws.
 	/// </summary>
-	public abstract class NativeObjectBase32 : IDisposable, ICloneable {
+	public abstract class ChamferApiHandleBase : IDisposable, ICloneable {
 	  [XmlIgnore]
 	  protected unsafe ChFi2d_ChamferAPI * _NativeInstance;
 
 	  [XmlIgnore]
 	  protected bool _DeleteOnFinalize;
 
-	  public unsafe NativeObjectBase32(ChFi2d_ChamferAPI * instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize) {
+	  public unsafe ChamferApiHandleBase(ChFi2d_ChamferAPI * instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize) {
 		_NativeInstance = instance;
 		_DeleteOnFinalize = deleteOnFinalize;
 	  }
 
-	  public unsafe NativeObjectBase32(ChFi2d_ChamferAPI * instance) {
+	  public unsafe ChamferApiHandleBase(ChFi2d_ChamferAPI * instance) {
 		_NativeInstance = instance;
 		// This constructor always takes ownership, so disposal frees the native object.
 		_DeleteOnFinalize = true;
 	  }
 
-	  ~NativeObjectBase32() {
+	  ~ChamferApiHandleBase() {
 		Destroy();
 	  }
 	  private void Destroy() {
@@ -122,7 +122,7 @@ namespace NativeHandles
 		if (GetType().IsInstanceOfType(obj)) {
 		  GC.KeepAlive(this);
 		  // Equality means both wrappers point at the same native address.
-		  return ( _NativeInstance == ((NativeObjectBase32)obj)._NativeInstance );
+		  return ( _NativeInstance == ((ChamferApiHandleBase)obj)._NativeInstance );
 		}
 
 		return false;
@@ -160,7 +160,7 @@ namespace NativeHandles
 	  }
 	}
 
-	public abstract partial class ChamferApiHandle : NativeObjectBase32
+	public abstract partial class ChamferApiHandle : ChamferApiHandleBase
 	{
 	  protected unsafe override void DeleteInstance() {
 		ChFi2d_ChamferAPI* current = _NativeInstance;

@@ -3,7 +3,7 @@ namespace NativeHandles
 using Occt;
 using System.Runtime.ExceptionServices;
 
-public unsafe abstract partial class ChildIteratorHandle : NativeHandle36
+public unsafe abstract partial class ChildIteratorHandle : ChildIteratorHandleBase
 {
   /// <summary>
   /// Frees the native iterator once and clears the pointer, so a repeat call is a no-op.

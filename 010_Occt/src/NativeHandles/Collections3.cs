@@ -6,12 +6,12 @@ using System.Xml.Serialization;
 
 namespace NativeHandles
 {
-	#region Class NativeObjectBase19
+	#region Class CircSectionHandleBase
 	/// <summary>
 	/// Base for wrappers owning a ChFiDS_CircSection pointer. A null pointer means disposed, and
 	/// subclasses must override DeleteInstance to free memory.
 	/// </summary>
-	public abstract unsafe class NativeObjectBase19 : IDisposable, ICloneable
+	public abstract unsafe class CircSectionHandleBase : IDisposable, ICloneable
 	{
 		[XmlIgnore]
 		protected global::ChFiDS_CircSection* _NativeInstance;
@@ -22,7 +22,7 @@ namespace NativeHandles
 		/// deleteOnFinalize decides whether ReleaseNative calls DeleteInstance. Pass false for
 		/// pointers owned elsewhere, such as array elements.
 		/// </summary>
-		public NativeObjectBase19(global::ChFiDS_CircSection* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+		public CircSectionHandleBase(global::ChFiDS_CircSection* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
@@ -31,7 +31,7 @@ namespace NativeHandles
 		/// <summary>
 		/// Defaults to owning the pointer, so Dispose will delete it.
 		/// </summary>
-		public NativeObjectBase19(global::ChFiDS_CircSection* instance)
+		public CircSectionHandleBase(global::ChFiDS_CircSection* instance)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
@@ -157,7 +157,7 @@ namespace NativeHandles
 			if (GetType().IsInstanceOfType(obj))
 			{
 				GC.KeepAlive(this);
-				return _NativeInstance == ((NativeObjectBase19) obj)._NativeInstance;
+				return _NativeInstance == ((CircSectionHandleBase) obj)._NativeInstance;
 			}
 			return false;
 		}
@@ -194,7 +194,7 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 
-		~NativeObjectBase19()
+		~CircSectionHandleBase()
 		{
 			Dispose(false);
 		}
@@ -206,7 +206,7 @@ namespace NativeHandles
 	}
 	#endregion
 	#region Class NativeCircSectionBase
-	public abstract unsafe partial class NativeCircSectionBase : NativeObjectBase19
+	public abstract unsafe partial class NativeCircSectionBase : CircSectionHandleBase
 	{
 		/// <summary>
 		/// Null-checks the pointer, so calling this after release is harmless. It clears the field
@@ -225,7 +225,7 @@ namespace NativeHandles
 	#endregion
 	#region Class NativeArray1Base2
 	/// <summary>
-	/// Same ownership rules as NativeObjectBase19, applied to NativeArray1Handle pointers.
+	/// Same ownership rules as CircSectionHandleBase, applied to NativeArray1Handle pointers.
 	/// </summary>
 	public abstract unsafe class NativeArray1Base2 : IDisposable, ICloneable
 	{

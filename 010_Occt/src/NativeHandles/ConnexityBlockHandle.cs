@@ -3,7 +3,7 @@ namespace NativeHandles
 	using System;
 	using Occt;
 	
-	public abstract unsafe partial class ConnexityBlockHandle : NativeHandles.NativeHandleBase10
+	public abstract unsafe partial class ConnexityBlockHandle : NativeHandles.ConnexityBlockHandleBase
 	{
 		protected override void DeleteInstance()
 		{

@@ -253,7 +253,7 @@ namespace NativeHandles
     /// <summary>
     /// Default marshal class for Contap_Line.
     /// </summary>
-    public abstract partial class LineHandle2 : NativeLineBase
+    public abstract partial class ContapLineHandle : NativeLineBase
     {
 
         protected override unsafe void DeleteInstance()

@@ -7,7 +7,7 @@ namespace NativeHandles
     /// Base for wrappers that own a native converter; deletion runs two native calls on the pointer
     /// and then clears it, so a second call finds null and does nothing.
     /// </summary>
-    public abstract partial class NativeOwnedObject2 : ElementarySurfaceNativeBase
+    public abstract partial class ElementarySurfaceOwningHandle : ElementarySurfaceNativeBase
     {
         protected override void DeleteInstance()
         {
@@ -32,7 +32,7 @@ namespace NativeHandles
 }
 namespace Occt
 {
-	public partial class Convert_ElementarySurfaceToBSplineSurface : NativeHandles.NativeOwnedObject2
+	public partial class Convert_ElementarySurfaceToBSplineSurface : NativeHandles.ElementarySurfaceOwningHandle
 	{
 		/// <summary>
 		/// Reinterprets the address as a converter pointer; a zero address yields null rather than

@@ -3,7 +3,7 @@ namespace NativeHandles
 using Occt;
 using System.Runtime.ExceptionServices;
 
-public unsafe abstract partial class CopyToolHandle : CopyToolHandleBase2
+public unsafe abstract partial class CopyToolHandle : TdfCopyToolHandleBase
 {
   /// <summary>
   /// Frees the native copy tool once and clears the pointer.

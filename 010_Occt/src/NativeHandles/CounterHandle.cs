@@ -2,7 +2,7 @@ namespace NativeHandles
 {
     using System.Xml.Serialization;
 
-    public abstract partial class CounterHandle : NativeHandle15
+    public abstract partial class CounterHandle : StateCounterNativeBase
     {
         protected override unsafe void DeleteInstance() {
             global::OpenGl_StateCounter* instance = _NativeInstance;

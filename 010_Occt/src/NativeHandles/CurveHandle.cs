@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public abstract unsafe partial class CurveHandle : CurveHandleBase2
+    public abstract unsafe partial class CurveHandle : ShapeConstructCurveHandleBase
     {
         protected override void DeleteInstance()
         {

@@ -10,7 +10,7 @@ namespace NativeHandles
     /// <summary>
     /// Base class for objects wrapping a native BRepFill_CompatibleWires instance.
     /// </summary>
-    public abstract class NativeObjectBase20 : IDisposable, ICloneable
+    public abstract class CompatibleWiresHandleBase : IDisposable, ICloneable
     {
         #region Internal Interface
 
@@ -50,7 +50,7 @@ namespace NativeHandles
         /// </summary>
         /// <param name="instance">The native instance.</param>
         /// <param name="deleteOnFinalize">Delete flag</param>
-        public unsafe NativeObjectBase20(BRepFill_CompatibleWires* instance, bool deleteOnFinalize)
+        public unsafe CompatibleWiresHandleBase(BRepFill_CompatibleWires* instance, bool deleteOnFinalize)
         {
             // The wrapper takes the pointer as given; with deleteOnFinalize false the native
             // object stays owned elsewhere and disposal only forgets it.
@@ -62,7 +62,7 @@ namespace NativeHandles
         /// Constructs a NET object around a given instance.
         /// </summary>
         /// <param name="instance">The native instance.</param>
-        public unsafe NativeObjectBase20(BRepFill_CompatibleWires* instance)
+        public unsafe CompatibleWiresHandleBase(BRepFill_CompatibleWires* instance)
         {
             // This overload always takes ownership, so disposal frees the native object.
             _NativeInstance = instance;
@@ -231,7 +231,7 @@ namespace NativeHandles
             if (GetType().IsInstanceOfType(obj))
             {
                 GC.KeepAlive(this);
-                return _NativeInstance == ((NativeObjectBase20)obj)._NativeInstance;
+                return _NativeInstance == ((CompatibleWiresHandleBase)obj)._NativeInstance;
             }
 
             return false;
@@ -289,7 +289,7 @@ namespace NativeHandles
         }
 
         /// <summary>Frees an owned native object when the wrapper is collected without Dispose.</summary>
-        ~NativeObjectBase20()
+        ~CompatibleWiresHandleBase()
         {
             Dispose(false);
         }
@@ -298,7 +298,7 @@ namespace NativeHandles
     /// <summary>
     /// Frees the wrapped native BRepFill_CompatibleWires instance.
     /// </summary>
-    public abstract partial class CompatibleWiresHandle : NativeObjectBase20
+    public abstract partial class CompatibleWiresHandle : CompatibleWiresHandleBase
     {
         /// <summary>
         /// Deletes the native instance.

@@ -4,7 +4,7 @@ namespace NativeHandles
     /// Base wrapper around one native Extrema_ECC pointer. The wrapper holds no other state, so two
     /// wrappers are the same object exactly when their pointers match.
     /// </summary>
-    public abstract class NativeHandleBase21 : System.IDisposable, System.ICloneable
+    public abstract class EccNativeBase : System.IDisposable, System.ICloneable
     {
         [System.Xml.Serialization.XmlIgnore]
         protected unsafe global::Extrema_ECC* _NativeInstance;
@@ -15,7 +15,7 @@ namespace NativeHandles
         /// deleteOnFinalize says whether this wrapper frees the native object on release. Pass
         /// false for a pointer that something else frees.
         /// </summary>
-        public unsafe NativeHandleBase21(global::Extrema_ECC* instance, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool deleteOnFinalize)
+        public unsafe EccNativeBase(global::Extrema_ECC* instance, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool deleteOnFinalize)
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = deleteOnFinalize;
@@ -24,7 +24,7 @@ namespace NativeHandles
         /// <summary>
         /// Takes ownership: release will free this pointer.
         /// </summary>
-        public unsafe NativeHandleBase21(global::Extrema_ECC* instance)
+        public unsafe EccNativeBase(global::Extrema_ECC* instance)
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = true;
@@ -167,7 +167,7 @@ namespace NativeHandles
             if (this.GetType().IsInstanceOfType(obj))
             {
                 System.GC.KeepAlive(this);
-                bool ___retval = this._NativeInstance == ((NativeHandleBase21)obj)._NativeInstance;
+                bool ___retval = this._NativeInstance == ((EccNativeBase)obj)._NativeInstance;
                 return ___retval;
             }
 
@@ -214,7 +214,7 @@ namespace NativeHandles
             System.GC.KeepAlive(this);
         }
 
-        ~NativeHandleBase21()
+        ~EccNativeBase()
         {
             this.Dispose(false);
         }
@@ -224,7 +224,7 @@ namespace NativeHandles
         }
     }
 
-    public abstract partial class EccHandleBase : NativeHandleBase21
+    public abstract partial class EccHandleBase : EccNativeBase
     {
         /// <summary>
         /// Makes two native calls in this order on the held pointer, then clears the field. It does

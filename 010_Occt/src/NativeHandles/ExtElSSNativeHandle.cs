@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public abstract partial class ExtElSSNativeHandle : NativeHandleBase22
+    public abstract partial class ExtElSSNativeHandle : ExtElSSNativeBase
     {
         
         /// <summary>

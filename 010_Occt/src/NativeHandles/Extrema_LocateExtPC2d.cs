@@ -8,14 +8,14 @@ namespace NativeHandles
     /// Wraps one native Extrema_LocateExtPC2d pointer; the owner flag decides whether finalizing or
     /// disposing frees it, and a null pointer means disposed.
     /// </summary>
-    public abstract class NativeHandleBase23 : IDisposable, ICloneable
+    public abstract class LocateExtPC2dHandleBase : IDisposable, ICloneable
     {
         [XmlIgnore]
         unsafe protected global::Extrema_LocateExtPC2d* _NativeInstance;
         [XmlIgnore]
         protected bool _DeleteOnFinalize;
 
-        unsafe public NativeHandleBase23(global::Extrema_LocateExtPC2d* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        unsafe public LocateExtPC2dHandleBase(global::Extrema_LocateExtPC2d* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             _NativeInstance = instance; _DeleteOnFinalize = deleteOnFinalize;
         }
@@ -23,12 +23,12 @@ namespace NativeHandles
         /// <summary>
         /// Defaults to owning the pointer, so it is freed on finalize or dispose.
         /// </summary>
-        unsafe public NativeHandleBase23(global::Extrema_LocateExtPC2d* instance)
+        unsafe public LocateExtPC2dHandleBase(global::Extrema_LocateExtPC2d* instance)
         {
             _NativeInstance = instance; _DeleteOnFinalize = true;
         }
 
-        ~NativeHandleBase23()
+        ~LocateExtPC2dHandleBase()
         {
             FinalizeNative();
         }
@@ -104,7 +104,7 @@ namespace NativeHandles
             // Equality is identity of the native pointer, not of the managed wrapper.
             if (object.ReferenceEquals(null, obj)) { GC.KeepAlive(this); return false; }
             if (this.GetType().IsInstanceOfType(obj) == true) {
-                GC.KeepAlive(this); return this._NativeInstance == ((NativeHandleBase23)obj)._NativeInstance;
+                GC.KeepAlive(this); return this._NativeInstance == ((LocateExtPC2dHandleBase)obj)._NativeInstance;
             }
             return false;
         }
@@ -150,7 +150,7 @@ namespace NativeHandles
 
 namespace NativeHandles
 {
-    public abstract partial class LocateExtPC2dHandle : NativeHandleBase23
+    public abstract partial class LocateExtPC2dHandle : LocateExtPC2dHandleBase
     {
         protected override unsafe void DeleteInstance()
         {

@@ -3,7 +3,7 @@ namespace NativeHandles {
 	/// Base for the edges filler wrapper: it holds one native pointer and an ownership flag, and a
 	/// null pointer means disposed.
 	/// </summary>
-	public abstract class NativeWrapperBase10 : global :: System.IDisposable,System.ICloneable{
+	public abstract class EdgesFillerWrapperBase : global :: System.IDisposable,System.ICloneable{
 		[System.Xml.Serialization.XmlIgnore]
 		protected unsafe global::TopOpeBRep_EdgesFiller* _NativeInstance;
 		[System.Xml.Serialization.XmlIgnore]
@@ -14,7 +14,7 @@ namespace NativeHandles {
 		/// </summary>
 		/// <param name="instance">Native instance <see cref="global::TopOpeBRep_EdgesFiller"/> want to constructed from.</param>
 		/// <param name="deleteOnFinalize">Is delete this object on finialize?</param>
-		public unsafe NativeWrapperBase10(global::TopOpeBRep_EdgesFiller* instance, 
+		public unsafe EdgesFillerWrapperBase(global::TopOpeBRep_EdgesFiller* instance, 
 					[global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize) {
 			this._NativeInstance = instance;
 			this._DeleteOnFinalize = deleteOnFinalize;
@@ -23,7 +23,7 @@ namespace NativeHandles {
 		/// Constructs <see cref="global::TopOpeBRep_EdgesFiller"/> instance from native pointer, and delete the object on finialize.
 		/// </summary>
 		/// <param name="instance"></param>
-		public unsafe NativeWrapperBase10(global::TopOpeBRep_EdgesFiller* instance) {
+		public unsafe EdgesFillerWrapperBase(global::TopOpeBRep_EdgesFiller* instance) {
 			this._NativeInstance = instance;
 			this._DeleteOnFinalize = true;
 		}
@@ -161,7 +161,7 @@ namespace NativeHandles {
 			// of one native object compare equal.
 			if (this.GetType().IsInstanceOfType(obj)) {
 				global::System.GC.KeepAlive(this);
-				return (this._NativeInstance == ((NativeWrapperBase10)(obj))._NativeInstance);
+				return (this._NativeInstance == ((EdgesFillerWrapperBase)(obj))._NativeInstance);
 			}
 			return false;
 		}
@@ -195,7 +195,7 @@ namespace NativeHandles {
 			global::System.GC.KeepAlive(this);
 		}
 
-		~NativeWrapperBase10() {
+		~EdgesFillerWrapperBase() {
 			this.Dispose(false);
 		}
     
@@ -205,7 +205,7 @@ namespace NativeHandles {
 		}
 	}
 
-	public abstract partial class DeletableEdgesFillerBase : NativeHandles.NativeWrapperBase10 {
+	public abstract partial class DeletableEdgesFillerBase : NativeHandles.EdgesFillerWrapperBase {
 		/// <summary>
 		/// Frees the edges filler with two native calls, then nulls the pointer so a repeated call
 		/// does nothing.

@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 using Occt;
 namespace NativeHandles
 {
-    public abstract partial class FilletBuilderBase: NativeHandle17
+    public abstract partial class FilletBuilderBase: FilletBuilderNativeBase
     {
         /// <summary>
         /// Runs the native ChFi3d_Builder destructor first and then releases the memory through

@@ -11,7 +11,7 @@ namespace NativeHandles
     /// Holds a native pointer together with a flag saying whether this wrapper frees it. Subclasses
     /// must override DeleteInstance, because the base version throws.
     /// </summary>
-    public unsafe abstract class NativeObjectBase46 : IDisposable, ICloneable
+    public unsafe abstract class GCPntsAbscissaPointBase : IDisposable, ICloneable
     {
         public enum InitMode
         {
@@ -23,7 +23,7 @@ namespace NativeHandles
         [XmlIgnore]
         protected bool _DeleteOnFinalize;
 
-        public unsafe NativeObjectBase46(GCPnts_AbscissaPoint* instance, [MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize)
+        public unsafe GCPntsAbscissaPointBase(GCPnts_AbscissaPoint* instance, [MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -33,7 +33,7 @@ namespace NativeHandles
         /// Without a flag, the wrapper takes ownership and frees the native object on dispose or
         /// finalize.
         /// </summary>
-        public unsafe NativeObjectBase46(GCPnts_AbscissaPoint* instance)
+        public unsafe GCPntsAbscissaPointBase(GCPnts_AbscissaPoint* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -42,7 +42,7 @@ namespace NativeHandles
         /// <summary>
         /// Runs only if Dispose was not called, because Dispose suppresses finalization.
         /// </summary>
-        ~NativeObjectBase46()
+        ~GCPntsAbscissaPointBase()
         {
             Dispose(false);
         }
@@ -150,7 +150,7 @@ namespace NativeHandles
             if (GetType().IsInstanceOfType(obj))
             {
                 GC.KeepAlive(this);
-                return _NativeInstance == ((NativeObjectBase46)obj)._NativeInstance;
+                return _NativeInstance == ((GCPntsAbscissaPointBase)obj)._NativeInstance;
             }
             return false;
         }
@@ -199,7 +199,7 @@ namespace NativeHandles
 
 namespace NativeHandles
 {
-    public unsafe abstract partial class AbscissaPointOwner : NativeObjectBase46
+    public unsafe abstract partial class AbscissaPointOwner : GCPntsAbscissaPointBase
     {
         /// <summary>
         /// The pointer is copied and checked, so a null pointer is skipped. The field is cleared

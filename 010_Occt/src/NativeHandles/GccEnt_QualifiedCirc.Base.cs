@@ -8,7 +8,7 @@ using System.Xml.Serialization;
 namespace NativeHandles
 {
     /// <inheritdoc />
-    public abstract class NativeObjectBase44 : IDisposable, ICloneable /// GccEnt_QualifiedCirc
+    public abstract class QualifiedCircNativeBase : IDisposable, ICloneable /// GccEnt_QualifiedCirc
     {
         /// <summary>
         /// 本机对象指针
@@ -25,7 +25,7 @@ namespace NativeHandles
         #region 构造 & 析构相关方法 
 
         /// <inheritdoc />
-        public unsafe NativeObjectBase44(global::GccEnt_QualifiedCirc * instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe QualifiedCircNativeBase(global::GccEnt_QualifiedCirc * instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             // The wrapper takes the pointer as given; ownership is decided only by
             // deleteOnFinalize.
@@ -34,7 +34,7 @@ namespace NativeHandles
         }
 
         /// <inheritdoc />
-        public unsafe NativeObjectBase44(global::GccEnt_QualifiedCirc * instance)
+        public unsafe QualifiedCircNativeBase(global::GccEnt_QualifiedCirc * instance)
         {
             _NativeInstance = instance;
             // Without a flag the wrapper owns the native object and frees it on release.
@@ -44,7 +44,7 @@ namespace NativeHandles
         /// <summary>
         /// 终极函数
         /// </summary>
-        ~NativeObjectBase44()
+        ~QualifiedCircNativeBase()
         {
             // Runs only if Dispose was not called, because Dispose suppresses finalization.
             ReleaseOnFinalize();
@@ -202,7 +202,7 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 // Two wrappers are equal only when they hold the same native address, and only if
                 // obj is this runtime type or derived from it.
-                return (_NativeInstance == ((NativeObjectBase44)obj)._NativeInstance ? true : false);
+                return (_NativeInstance == ((QualifiedCircNativeBase)obj)._NativeInstance ? true : false);
             }
 
             return false;
@@ -267,7 +267,7 @@ namespace NativeHandles
 
 
     /// <inheritdoc />
-    public abstract class NativeCircObjectBase : NativeObjectBase44
+    public abstract class NativeCircObjectBase : QualifiedCircNativeBase
     {
         /// <inheritdoc />
         public unsafe NativeCircObjectBase(global::GccEnt_QualifiedCirc * instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)

@@ -6,7 +6,7 @@ using NativeHandles;
 
 namespace NativeHandles
 {
-    public abstract class NativeObject12 : System.IDisposable, System.ICloneable
+    public abstract class Geom2dHatcherNativeBase : System.IDisposable, System.ICloneable
     {
         [XmlIgnore]
         protected unsafe Geom2dHatch_Hatcher* _NativeInstance;
@@ -17,7 +17,7 @@ namespace NativeHandles
         /// <summary>
         /// deleteOnFinalize false makes this wrapper only borrow the native object.
         /// </summary>
-        public unsafe NativeObject12(Geom2dHatch_Hatcher* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe Geom2dHatcherNativeBase(Geom2dHatch_Hatcher* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -26,7 +26,7 @@ namespace NativeHandles
         /// <summary>
         /// The single-argument constructor always takes ownership.
         /// </summary>
-        public unsafe NativeObject12(Geom2dHatch_Hatcher* instance)
+        public unsafe Geom2dHatcherNativeBase(Geom2dHatch_Hatcher* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -161,7 +161,7 @@ namespace NativeHandles
             if (this.GetType().IsInstanceOfType(obj))
             {
                 GC.KeepAlive(this);
-                return _NativeInstance == ((NativeObject12)obj)._NativeInstance;
+                return _NativeInstance == ((Geom2dHatcherNativeBase)obj)._NativeInstance;
             }
             return false;
         }
@@ -197,7 +197,7 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
-        ~NativeObject12()
+        ~Geom2dHatcherNativeBase()
         {
             this.Dispose(false);
         }
@@ -211,7 +211,7 @@ namespace NativeHandles
     /// <summary>
     /// Hatching 在 2D 插件中的实现
     /// </summary>
-    public abstract partial class HatcherNativeObject : NativeObject12
+    public abstract partial class HatcherNativeObject : Geom2dHatcherNativeBase
     {
         protected override unsafe void DeleteInstance()
         {

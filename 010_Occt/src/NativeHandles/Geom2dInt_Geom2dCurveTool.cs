@@ -8,7 +8,7 @@ namespace NativeHandles
 	/// Base wrapper over one native pointer. A null pointer means disposed. The wrapper frees the
 	/// native object only when _DeleteOnFinalize is set, and equality is pointer identity.
 	/// </summary>
-	public unsafe abstract class NativeWrapper9 : IDisposable, ICloneable
+	public unsafe abstract class Geom2dCurveToolNativeBase : IDisposable, ICloneable
 	{
 		#region Field
 
@@ -24,7 +24,7 @@ namespace NativeHandles
 		/// <summary>
 		/// With deleteOnFinalize false, the wrapper borrows the pointer and never frees it.
 		/// </summary>
-		public NativeWrapper9(global::Geom2dInt_Geom2dCurveTool* instance, bool deleteOnFinalize)
+		public Geom2dCurveToolNativeBase(global::Geom2dInt_Geom2dCurveTool* instance, bool deleteOnFinalize)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
@@ -33,7 +33,7 @@ namespace NativeHandles
 		/// <summary>
 		/// Without a flag the wrapper owns the pointer and frees it on release.
 		/// </summary>
-		public NativeWrapper9(global::Geom2dInt_Geom2dCurveTool* instance)
+		public Geom2dCurveToolNativeBase(global::Geom2dInt_Geom2dCurveTool* instance)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
@@ -176,7 +176,7 @@ namespace NativeHandles
 			if(this.GetType().IsInstanceOfType(obj))
 			{
 				GC.KeepAlive(this);
-				return (this._NativeInstance == ((NativeWrapper9)obj)._NativeInstance);
+				return (this._NativeInstance == ((Geom2dCurveToolNativeBase)obj)._NativeInstance);
 			}
 
 			return false;
@@ -239,7 +239,7 @@ namespace NativeHandles
 		}
 
 		/// <summary>Releases an owned native object when the wrapper is collected without Dispose.</summary>
-		~NativeWrapper9()
+		~Geom2dCurveToolNativeBase()
 		{
 			Dispose(false);
 		}
@@ -248,7 +248,7 @@ namespace NativeHandles
 	};
 
 
-	public unsafe abstract partial class DestructibleNativeWrapper : NativeWrapper9
+	public unsafe abstract partial class DestructibleNativeWrapper : Geom2dCurveToolNativeBase
 	{
         /// <summary>
         /// Frees the native block through Module1.bpiv and clears the pointer. A null pointer

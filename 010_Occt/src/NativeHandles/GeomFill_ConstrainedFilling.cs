@@ -11,7 +11,7 @@ namespace NativeHandles
 	/// Base wrapper that holds one native pointer and a flag saying whether this wrapper deletes
 	/// it. Subclasses must override DeleteInstance, because the base version throws.
 	/// </summary>
-	public abstract unsafe class NativeHandle23 : System.IDisposable, System.ICloneable
+	public abstract unsafe class ConstrainedFillingHandleBase : System.IDisposable, System.ICloneable
 	{
 
 		/// <summary>
@@ -52,7 +52,7 @@ Uninitialized,
 		/// </summary>
 		/// <param name="instance">Pointer to an instance of the native object</param>
 		/// <param name="deleteOnFinalize">Whether the instance should be deleted on finalize</param>
-		public NativeHandle23(GeomFill_ConstrainedFilling* instance, bool deleteOnFinalize)
+		public ConstrainedFillingHandleBase(GeomFill_ConstrainedFilling* instance, bool deleteOnFinalize)
 		{
 			// The pointer is stored as given. A null pointer is accepted, and the wrapper then
 			// reports IsDisposed as true.
@@ -66,7 +66,7 @@ Uninitialized,
         /// Create an instance of C# wrapper for a native object inheriting from GeomFill_ConstrainedFilling
         /// </summary>
         /// <param name="instance">Pointer to an instance of the native object</param>
-        public NativeHandle23(GeomFill_ConstrainedFilling* instance)
+        public ConstrainedFillingHandleBase(GeomFill_ConstrainedFilling* instance)
         {
             // With this constructor the wrapper always owns the instance, so Dispose deletes it.
             _NativeInstance = instance;
@@ -74,7 +74,7 @@ Uninitialized,
         }
 
 
-		~NativeHandle23()
+		~ConstrainedFillingHandleBase()
 		{
             OnFinalize();
 		}
@@ -232,7 +232,7 @@ Uninitialized,
 			// obj must be this wrapper's runtime type or a subtype, so the comparison is not
 			// symmetric between a base and a derived wrapper.
 			if (GetType().IsInstanceOfType(obj))
-			{ GC.KeepAlive(this); return _NativeInstance == ((NativeHandle23)obj)._NativeInstance; }
+			{ GC.KeepAlive(this); return _NativeInstance == ((ConstrainedFillingHandleBase)obj)._NativeInstance; }
 			// Objects of other types are never equal to a wrapper, even if they hold the same
 			// address.
 			return false;
@@ -297,7 +297,7 @@ Uninitialized,
 	/// Release strategy with two steps: first the native call on the typed pointer, then the call
 	/// on the raw pointer.
 	/// </summary>
-	public abstract unsafe partial class ConstrainedFillingHandle : NativeHandle23
+	public abstract unsafe partial class ConstrainedFillingHandle : ConstrainedFillingHandleBase
 	{
 		/// <summary>
 		/// Destroys and frees the underlying native instance

@@ -10,7 +10,7 @@ namespace NativeHandles {
     /// DeleteInstance, because this version throws. The wrapper counts as disposed whenever the
     /// pointer is null.
     /// </summary>
-    public abstract class NativeHandleBase31: IDisposable, System.ICloneable {
+    public abstract class DenominatorMultiplierNativeBase: IDisposable, System.ICloneable {
         /// <summary>
         /// 本地实例,不需要序列化
         /// </summary>
@@ -22,7 +22,7 @@ namespace NativeHandles {
         /// With deleteOnFinalize false, disposing or finalizing only forgets the pointer and leaves
         /// the native object to its other owner.
         /// </summary>
-        unsafe public NativeHandleBase31(GeomLib_DenominatorMultiplier* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize) {
+        unsafe public DenominatorMultiplierNativeBase(GeomLib_DenominatorMultiplier* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize) {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = deleteOnFinalize;
         }
@@ -30,11 +30,11 @@ namespace NativeHandles {
         /// This overload always takes ownership, so the native object is freed when the wrapper is
         /// disposed or finalized.
         /// </summary>
-        unsafe public NativeHandleBase31(GeomLib_DenominatorMultiplier* instance) {
+        unsafe public DenominatorMultiplierNativeBase(GeomLib_DenominatorMultiplier* instance) {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = true;
         }
-        ~NativeHandleBase31() {
+        ~DenominatorMultiplierNativeBase() {
             Dispose(false);
         }
         /// <summary>
@@ -136,7 +136,7 @@ namespace NativeHandles {
             // are equal.
             if (GetType().IsInstanceOfType(obj)) {
                 GC.KeepAlive(this);
-                return (_NativeInstance == ((NativeHandleBase31)(obj))._NativeInstance);
+                return (_NativeInstance == ((DenominatorMultiplierNativeBase)(obj))._NativeInstance);
             }
             return false;
         }
@@ -170,7 +170,7 @@ namespace NativeHandles {
             Uninitialized = 0,
         }
     }
-    public abstract partial class DenominatorMultiplierBase: NativeHandleBase31 {
+    public abstract partial class DenominatorMultiplierBase: DenominatorMultiplierNativeBase {
         unsafe protected override void DeleteInstance() {
             GeomLib_DenominatorMultiplier* p = _NativeInstance;
             if ((null != p)) {

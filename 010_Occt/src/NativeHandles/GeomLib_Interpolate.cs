@@ -157,7 +157,7 @@ namespace NativeHandles {
             Uninitialized = 0,
         }
     }
-    public abstract partial class InterpolateBase2: InterpolateHandleBase {
+    public abstract partial class GeomLibInterpolateBase: InterpolateHandleBase {
         /// <summary>
         /// The native pointer is passed to two routines in this order, the first with the pointer
         /// cast to another type. It must not be used after the second. It is nulled so later
@@ -174,7 +174,7 @@ namespace NativeHandles {
     }
 }
 namespace Occt {
-    public partial class GeomLib_Interpolate : NativeHandles.InterpolateBase2 {
+    public partial class GeomLib_Interpolate : NativeHandles.GeomLibInterpolateBase {
         unsafe public static global::GeomLib_Interpolate* To(IntPtr instancePtr) {
             if ((instancePtr == IntPtr.Zero)) {
                 return null;

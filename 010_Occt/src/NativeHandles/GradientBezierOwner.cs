@@ -10,7 +10,7 @@ namespace NativeHandles
 	/// Base for wrappers that hold a native pointer, compare by that pointer and free it through
 	/// DeleteInstance, which derived classes must override.
 	/// </summary>
-	public abstract class NativeObjectBase53 : System.IDisposable, System.ICloneable
+	public abstract class ParameterAndOrientationNativeBase : System.IDisposable, System.ICloneable
 	{
 		[XmlIgnore]
 		unsafe protected GeomInt_ParameterAndOrientation* _NativeInstance;
@@ -18,11 +18,11 @@ namespace NativeHandles
 		[XmlIgnore]
 		protected bool _DeleteOnFinalize;
 
-		unsafe public NativeObjectBase53(GeomInt_ParameterAndOrientation* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize) { _NativeInstance = instance; _DeleteOnFinalize = deleteOnFinalize; }
-		unsafe public NativeObjectBase53(GeomInt_ParameterAndOrientation* instance) { _NativeInstance = instance; _DeleteOnFinalize = true; }
+		unsafe public ParameterAndOrientationNativeBase(GeomInt_ParameterAndOrientation* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize) { _NativeInstance = instance; _DeleteOnFinalize = deleteOnFinalize; }
+		unsafe public ParameterAndOrientationNativeBase(GeomInt_ParameterAndOrientation* instance) { _NativeInstance = instance; _DeleteOnFinalize = true; }
 
 		// 终结器.
-		~NativeObjectBase53()
+		~ParameterAndOrientationNativeBase()
 		{
 			// Runs the same release path as Dispose; the finalizer only frees native memory when
 			// _DeleteOnFinalize is set.
@@ -159,7 +159,7 @@ namespace NativeHandles
 				if(this.GetType().IsInstanceOfType(obj))
 				{
 					System.GC.KeepAlive(this);
-					return _NativeInstance == ((NativeObjectBase53)obj)._NativeInstance;
+					return _NativeInstance == ((ParameterAndOrientationNativeBase)obj)._NativeInstance;
 				}
 				else 
 					return false;
@@ -188,12 +188,12 @@ namespace NativeHandles
 			System.GC.SuppressFinalize(this);
 			System.GC.KeepAlive(this);
 		}
-	} // end class NativeObjectBase53
+	} // end class ParameterAndOrientationNativeBase
 } // end namespace NativeHandles
 
 namespace NativeHandles
 {
-	public abstract partial class SimpleNativeObject : NativeObjectBase53
+	public abstract partial class SimpleNativeObject : ParameterAndOrientationNativeBase
 	{
 		override unsafe protected void DeleteInstance()
 		{

@@ -16,7 +16,7 @@ namespace NativeHandles
       /// Base wrapper owning a raw pointer to a native Graphic3d_WorldViewProjState; whether the
       /// pointer is freed on release depends on the delete-on-finalize flag.
       /// </summary>
-      public abstract class NativeObject77 : IDisposable, ICloneable
+      public abstract class WorldViewProjStateNativeBase : IDisposable, ICloneable
       {
             [XmlIgnore]
             protected unsafe Graphic3d_WorldViewProjState* _NativeInstance;
@@ -24,7 +24,7 @@ namespace NativeHandles
             [XmlIgnore]
             protected bool _DeleteOnFinalize;
 
-            public unsafe NativeObject77(Graphic3d_WorldViewProjState* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+            public unsafe WorldViewProjStateNativeBase(Graphic3d_WorldViewProjState* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
             {
                   this._NativeInstance = instance;
                   this._DeleteOnFinalize = deleteOnFinalize;
@@ -33,7 +33,7 @@ namespace NativeHandles
             /// <summary>
             /// Single-argument form always takes ownership, so the pointer is freed on Dispose.
             /// </summary>
-            public unsafe NativeObject77(Graphic3d_WorldViewProjState* instance)
+            public unsafe WorldViewProjStateNativeBase(Graphic3d_WorldViewProjState* instance)
             {
                   this._NativeInstance = instance;
                   this._DeleteOnFinalize = true;
@@ -173,7 +173,7 @@ namespace NativeHandles
                   if (base.GetType().IsInstanceOfType(obj))
                   {
                         GC.KeepAlive(this);
-                        return this._NativeInstance == ((NativeObject77)obj)._NativeInstance;
+                        return this._NativeInstance == ((WorldViewProjStateNativeBase)obj)._NativeInstance;
                   }
                   return false;
             }
@@ -218,7 +218,7 @@ namespace NativeHandles
             }
 
             /// <summary>Frees an owned native object when the wrapper is collected without Dispose.</summary>
-            ~NativeObject77()
+            ~WorldViewProjStateNativeBase()
             {
                   this.Dispose(false);
             }
@@ -228,7 +228,7 @@ namespace NativeHandles
                   Uninitialized
             }
       }
-      public abstract partial class OwnedNativeObject18 : NativeObject77
+      public abstract partial class WorldViewProjStateOwningHandle : WorldViewProjStateNativeBase
       {
             /// <summary>
             /// Frees a 16-byte native block, matching the four 4-byte slots read and written by
@@ -249,7 +249,7 @@ namespace NativeHandles
 
 namespace Occt
 {
-      public partial class Graphic3d_WorldViewProjState : OwnedNativeObject18
+      public partial class Graphic3d_WorldViewProjState : WorldViewProjStateOwningHandle
       {
             /// <summary>
             /// Hides the base To with an identical conversion; a zero pointer becomes null.

@@ -11,7 +11,7 @@ namespace NativeHandles
     /// Base wrapper that owns or borrows one native interference pointer. Subclasses must override
     /// DeleteInstance; otherwise releasing an owned instance throws.
     /// </summary>
-    public abstract class NativeObject40 : IDisposable, ICloneable
+    public abstract class HlrAlgoInterferenceNativeBase : IDisposable, ICloneable
     {
         [XmlIgnore]
         protected unsafe global::HLRAlgo_Interference* _NativeInstance;
@@ -22,7 +22,7 @@ namespace NativeHandles
         /// With deleteOnFinalize false, the wrapper never frees the instance, which suits pointers
         /// owned elsewhere.
         /// </summary>
-        public unsafe NativeObject40([In] global::HLRAlgo_Interference* instance, [In, MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe HlrAlgoInterferenceNativeBase([In] global::HLRAlgo_Interference* instance, [In, MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = deleteOnFinalize;
@@ -31,7 +31,7 @@ namespace NativeHandles
         /// <summary>
         /// This overload always takes ownership: Dispose will free the instance.
         /// </summary>
-        public unsafe NativeObject40([In] global::HLRAlgo_Interference* instance)
+        public unsafe HlrAlgoInterferenceNativeBase([In] global::HLRAlgo_Interference* instance)
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = true;
@@ -172,7 +172,7 @@ namespace NativeHandles
             if (base.GetType().IsInstanceOfType(obj))
             {
                 GC.KeepAlive(this);
-                return (this._NativeInstance == ((NativeObject40) obj)._NativeInstance);
+                return (this._NativeInstance == ((HlrAlgoInterferenceNativeBase) obj)._NativeInstance);
             }
             return false;
         }
@@ -203,7 +203,7 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
-        ~NativeObject40()
+        ~HlrAlgoInterferenceNativeBase()
         {
             this.Dispose(false);
         }
@@ -214,7 +214,7 @@ namespace NativeHandles
         }
     }
 
-    public abstract partial class OwnedNativeObject9 : NativeObject40
+    public abstract partial class HlrAlgoInterferenceOwningHandle : HlrAlgoInterferenceNativeBase
     {
         /// <summary>
         /// Releases the native interference and nulls the pointer, so repeated calls are harmless.

@@ -11,14 +11,14 @@ namespace NativeHandles
     /// Base wrapper for a native AppDef_Compute pointer. Equality and hashing use the pointer
     /// value. _DeleteOnFinalize records whether this wrapper frees the native object.
     /// </summary>
-    public abstract class NativeObject6 :
+    public abstract class AppDefComputeNativeBase :
         IDisposable, ICloneable
 
     {
         /// <summary>
         /// Stores the pointer as given; null is accepted and makes the wrapper report IsDisposed.
         /// </summary>
-        public unsafe NativeObject6(AppDef_Compute* instance, [MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize)
+        public unsafe AppDefComputeNativeBase(AppDef_Compute* instance, [MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -27,7 +27,7 @@ namespace NativeHandles
         /// <summary>
         /// This overload always takes ownership: the native object is freed on dispose.
         /// </summary>
-        public unsafe NativeObject6(AppDef_Compute* instance)
+        public unsafe AppDefComputeNativeBase(AppDef_Compute* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -207,7 +207,7 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 // Two wrappers are equal when they hold the same native address; two disposed
                 // wrappers are therefore equal.
-                return _NativeInstance == ((NativeObject6)obj)._NativeInstance;
+                return _NativeInstance == ((AppDefComputeNativeBase)obj)._NativeInstance;
             }
             return false;
         }
@@ -275,7 +275,7 @@ namespace NativeHandles
         }
 
         /// <summary>未调用 Dispose 而被回收时释放所拥有的本地实例。</summary>
-        ~NativeObject6()
+        ~AppDefComputeNativeBase()
         {
             Dispose(false);
         }

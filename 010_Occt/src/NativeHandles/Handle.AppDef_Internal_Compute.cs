@@ -1,7 +1,7 @@
 namespace NativeHandles
 {
     public abstract partial class OwnedNativeObject :
-        NativeObject6
+        AppDefComputeNativeBase
     {
         /// <summary>
         /// 删除底层对象!

@@ -7,7 +7,7 @@ namespace NativeHandles
     /// <summary>
     /// 这里的句柄封装只有基本属性，主要是用于一些类的基类
     /// </summary>
-    public abstract unsafe partial class NativeHandleBase54 : NativeObject49
+    public abstract unsafe partial class IDFilterOwningHandle : NativeObject49
     {
         /// <summary>
         /// Releases the reference count at offset 4 of the native object, frees the memory, then
@@ -34,7 +34,7 @@ namespace Occt
     /// <summary>
     /// TDF_IDFilter 句柄封装
     /// </summary>
-    public unsafe partial class TDF_IDFilter : NativeHandles.NativeHandleBase54
+    public unsafe partial class TDF_IDFilter : NativeHandles.IDFilterOwningHandle
     {
         public new static global::TDF_IDFilter* To(IntPtr instancePtr)
         {

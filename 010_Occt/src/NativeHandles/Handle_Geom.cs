@@ -791,7 +791,7 @@ namespace NativeHandles
     /// <summary>
     /// Same ownership pattern as SelectableObjectSetBase, applied to an extended-string pointer.
     /// </summary>
-    public abstract class NativeStringBase2 : IDisposable, ICloneable
+    public abstract class ExtendedStringHandleBase : IDisposable, ICloneable
     {
         public enum InitMode
         {
@@ -810,13 +810,13 @@ namespace NativeHandles
         [XmlIgnore]
         protected bool _DeleteOnFinalize;
 
-        public unsafe NativeStringBase2(global::TCollection_ExtendedString* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe ExtendedStringHandleBase(global::TCollection_ExtendedString* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
         }
 
-        public unsafe NativeStringBase2(global::TCollection_ExtendedString* instance)
+        public unsafe ExtendedStringHandleBase(global::TCollection_ExtendedString* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -938,7 +938,7 @@ namespace NativeHandles
             else if (GetType().IsInstanceOfType(obj))
             {
                 GC.KeepAlive(this);
-                return ((NativeStringBase2)obj)._NativeInstance == this._NativeInstance;
+                return ((ExtendedStringHandleBase)obj)._NativeInstance == this._NativeInstance;
             }
             return false;
         }
@@ -970,13 +970,13 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
-        ~NativeStringBase2()
+        ~ExtendedStringHandleBase()
         {
             Dispose(false);
         }
     }
 
-    public abstract partial class ExtendedStringHandle : NativeStringBase2
+    public abstract partial class ExtendedStringHandle : ExtendedStringHandleBase
     {
         /// <summary>
         /// Calls two native routines on the string in order before clearing the pointer; a null

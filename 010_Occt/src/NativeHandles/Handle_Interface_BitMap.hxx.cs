@@ -3,22 +3,22 @@ namespace NativeHandles{
 	/// Holds a raw bitmap pointer and decides whether disposing this wrapper frees it; when
 	/// deleteOnFinalize is false the native object is only borrowed.
 	/// </summary>
-	public abstract class NativeHandle29:System.IDisposable, System.ICloneable{
+	public abstract class BitMapHandleBase:System.IDisposable, System.ICloneable{
 		[System.Xml.Serialization.XmlIgnore]
 		protected unsafe Interface_BitMap* _NativeInstance;
 		[System.Xml.Serialization.XmlIgnore]
 		protected bool _DeleteOnFinalize;
-		public unsafe NativeHandle29(Interface_BitMap* instance,[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool deleteOnFinalize)
+		public unsafe BitMapHandleBase(Interface_BitMap* instance,[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool deleteOnFinalize)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
 		}
-		public unsafe NativeHandle29(Interface_BitMap* instance)
+		public unsafe BitMapHandleBase(Interface_BitMap* instance)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
 		}
-		~NativeHandle29()
+		~BitMapHandleBase()
 		{
 			Destruct();
 		}
@@ -142,7 +142,7 @@ namespace NativeHandles{
 			if(GetType().IsInstanceOfType(obj))
 			{
 				System.GC.KeepAlive(this);
-				return (_NativeInstance==((NativeHandle29)obj)._NativeInstance);
+				return (_NativeInstance==((BitMapHandleBase)obj)._NativeInstance);
 			}
 			return false;
 		}
@@ -174,7 +174,7 @@ namespace NativeHandles{
 			Uninitialized=0,
 		}
 	}
-	public abstract partial class BitMapHandle:NativeHandles.NativeHandle29{
+	public abstract partial class BitMapHandle:NativeHandles.BitMapHandleBase{
 		protected override unsafe void DeleteInstance()
 		{
 			Interface_BitMap* instance = _NativeInstance;

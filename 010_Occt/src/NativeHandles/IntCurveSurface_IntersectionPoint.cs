@@ -13,7 +13,7 @@ namespace NativeHandles
 /// override DeleteInstance, because the base version throws. The DeleteOnFinalize flag decides
 /// whether Dispose frees the pointer.
 /// </summary>
-public unsafe abstract class NativeObject20 : IDisposable, ICloneable
+public unsafe abstract class IntCurveSurfacePointNativeBase : IDisposable, ICloneable
         {
             [XmlIgnore]
             protected global::IntCurveSurface_IntersectionPoint*  _NativeInstance;
@@ -61,7 +61,7 @@ public unsafe abstract class NativeObject20 : IDisposable, ICloneable
                 }
             }
         
-            public               NativeObject20(global::IntCurveSurface_IntersectionPoint*  instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+            public               IntCurveSurfacePointNativeBase(global::IntCurveSurface_IntersectionPoint*  instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
             {
                 _NativeInstance     = instance;
                 _DeleteOnFinalize   = deleteOnFinalize;
@@ -70,7 +70,7 @@ public unsafe abstract class NativeObject20 : IDisposable, ICloneable
             /// <summary>
             /// This overload takes ownership: the pointer is freed on Dispose.
             /// </summary>
-            public               NativeObject20(global::IntCurveSurface_IntersectionPoint*  instance)
+            public               IntCurveSurfacePointNativeBase(global::IntCurveSurface_IntersectionPoint*  instance)
             {
                 _NativeInstance     = instance;
                 _DeleteOnFinalize   = true;
@@ -135,7 +135,7 @@ public unsafe abstract class NativeObject20 : IDisposable, ICloneable
                 if (GetType().IsInstanceOfType(obj))
                 {
                     GC.KeepAlive(this);
-                    return _NativeInstance == ((NativeObject20)obj)._NativeInstance;
+                    return _NativeInstance == ((IntCurveSurfacePointNativeBase)obj)._NativeInstance;
                 }
         
                 return false;
@@ -165,7 +165,7 @@ public unsafe abstract class NativeObject20 : IDisposable, ICloneable
 				GC.KeepAlive(this);
             }
 
-            ~NativeObject20()
+            ~IntCurveSurfacePointNativeBase()
             {
                 Dispose(false);
             }
@@ -210,7 +210,7 @@ public unsafe abstract class NativeObject20 : IDisposable, ICloneable
             }
         }
 
-        public unsafe abstract partial class NativeDeletableObject2 : NativeObject20
+        public unsafe abstract partial class IntCurveSurfacePointOwningHandle : IntCurveSurfacePointNativeBase
         {
             /// <summary>
             /// Frees through the native module and nulls the field, so the instance is never freed
@@ -235,7 +235,7 @@ namespace Occt
     using System.Runtime.InteropServices;
     using System.Runtime.ExceptionServices;
     
-    public unsafe partial class IntCurveSurface_IntersectionPoint : NativeHandles.NativeDeletableObject2
+    public unsafe partial class IntCurveSurface_IntersectionPoint : NativeHandles.IntCurveSurfacePointOwningHandle
     {
         public new static global::IntCurveSurface_IntersectionPoint* To(IntPtr instancePtr)
         {

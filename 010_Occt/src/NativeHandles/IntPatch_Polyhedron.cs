@@ -10,7 +10,7 @@ namespace NativeHandles
     /// <summary>
     /// IntPatch_Polyhedron
     /// </summary>
-    public abstract class NativeHandleBase41 : IDisposable, ICloneable
+    public abstract class PolyhedronHandleBase : IDisposable, ICloneable
     {
         [XmlIgnore]
         protected unsafe global::IntPatch_Polyhedron* _NativeInstance;
@@ -21,7 +21,7 @@ namespace NativeHandles
         /// The handle takes the pointer as given and frees it on dispose or finalize only while
         /// deleteOnFinalize is true; pass false for native objects owned elsewhere.
         /// </summary>
-        public unsafe NativeHandleBase41(global::IntPatch_Polyhedron* instance, [MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize)
+        public unsafe PolyhedronHandleBase(global::IntPatch_Polyhedron* instance, [MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -31,7 +31,7 @@ namespace NativeHandles
         /// This overload always claims ownership, so the native object is freed when the handle is
         /// disposed or finalized.
         /// </summary>
-        public unsafe NativeHandleBase41(global::IntPatch_Polyhedron* instance)
+        public unsafe PolyhedronHandleBase(global::IntPatch_Polyhedron* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -41,7 +41,7 @@ namespace NativeHandles
         /// The finalizer passes false, but Dispose(bool) ignores the flag, so finalization frees
         /// the native object exactly as an explicit Dispose does.
         /// </summary>
-        ~NativeHandleBase41()
+        ~PolyhedronHandleBase()
         {
             Dispose(false);
         }
@@ -142,7 +142,7 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 // Equality is by native address only, so two handles over one native object
                 // compare equal whatever their ownership flags.
-                return _NativeInstance == ((NativeHandleBase41)obj)._NativeInstance;
+                return _NativeInstance == ((PolyhedronHandleBase)obj)._NativeInstance;
             }
             return false;
         }
@@ -184,7 +184,7 @@ namespace NativeHandles
     /// <summary>
     /// IntPatch_Polyhedron
     /// </summary>
-    public abstract partial class PolyhedronHandle : NativeHandleBase41
+    public abstract partial class PolyhedronHandle : PolyhedronHandleBase
     {
         #region Methods
 

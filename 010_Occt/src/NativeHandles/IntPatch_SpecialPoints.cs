@@ -9,7 +9,7 @@ namespace NativeHandles
     /// Base for managed wrappers of one native object. The pointer is freed only through
     /// DeleteInstance, which subclasses must override.
     /// </summary>
-    public abstract class NativeHandleBase42 : IDisposable, ICloneable
+    public abstract class SpecialPointsNativeBase : IDisposable, ICloneable
     {
         [XmlIgnore]
         protected unsafe IntPatch_SpecialPoints* _NativeInstance;
@@ -22,7 +22,7 @@ namespace NativeHandles
         /// deleteOnFinalize records whether this wrapper owns the native object. Only owners delete
         /// it on dispose.
         /// </summary>
-        public unsafe NativeHandleBase42(IntPatch_SpecialPoints* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe SpecialPointsNativeBase(IntPatch_SpecialPoints* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -30,7 +30,7 @@ namespace NativeHandles
         /// <summary>
         /// The single-pointer form assumes ownership.
         /// </summary>
-        public unsafe NativeHandleBase42(IntPatch_SpecialPoints* instance)
+        public unsafe SpecialPointsNativeBase(IntPatch_SpecialPoints* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -152,7 +152,7 @@ namespace NativeHandles
             }
             if (this.GetType().IsInstanceOfType(obj)) {
                 GC.KeepAlive(this);
-                return (bool)(_NativeInstance == ((NativeHandleBase42)obj)._NativeInstance);
+                return (bool)(_NativeInstance == ((SpecialPointsNativeBase)obj)._NativeInstance);
             }
             return false;
         }
@@ -191,12 +191,12 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
-        ~NativeHandleBase42()
+        ~SpecialPointsNativeBase()
         {
             this.Dispose(false);
         }
     }
-    public abstract partial class SimpleNativeHandle : NativeHandleBase42
+    public abstract partial class SimpleNativeHandle : SpecialPointsNativeBase
     {
         /// <summary>
         /// Frees through the module's delete entry and then nulls the pointer, so a repeated call

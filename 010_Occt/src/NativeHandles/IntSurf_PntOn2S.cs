@@ -11,7 +11,7 @@ namespace NativeHandles
     /// <summary>
     /// Base class for  Occt.IntSurf_PntOn2S.
     /// </summary>
-    public abstract class NativeObjectBase34 : System.IDisposable, System.ICloneable
+    public abstract class PntOn2SHandleBase : System.IDisposable, System.ICloneable
     {
         /// <summary>
         /// Native instance pointer, return the pointer of this instance.
@@ -29,7 +29,7 @@ namespace NativeHandles
         /// <summary>
         /// Initialize Occt.IntSurf_PntOn2S-derived class.
         /// </summary>
-        public unsafe NativeObjectBase34(global::IntSurf_PntOn2S* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe PntOn2SHandleBase(global::IntSurf_PntOn2S* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = deleteOnFinalize;
@@ -38,7 +38,7 @@ namespace NativeHandles
         /// <summary>
         /// Initialize Occt.IntSurf_PntOn2S-derived class with default marshal inited instance.
         /// </summary>
-        public unsafe NativeObjectBase34(global::IntSurf_PntOn2S* instance)
+        public unsafe PntOn2SHandleBase(global::IntSurf_PntOn2S* instance)
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = true;
@@ -185,7 +185,7 @@ namespace NativeHandles
             if (this.GetType().IsInstanceOfType(obj))
             {
                 GC.KeepAlive(this);
-                return this._NativeInstance == (obj as NativeObjectBase34)._NativeInstance;
+                return this._NativeInstance == (obj as PntOn2SHandleBase)._NativeInstance;
             }
 
             return false;
@@ -238,7 +238,7 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
-        ~NativeObjectBase34()
+        ~PntOn2SHandleBase()
         {
             this.Dispose(false);
         }
@@ -255,7 +255,7 @@ namespace NativeHandles
     /// <summary>
     /// Default marshal class for Occt.IntSurf_PntOn2S.
     /// </summary>
-    public abstract partial class PntOn2SHandle : NativeObjectBase34
+    public abstract partial class PntOn2SHandle : PntOn2SHandleBase
     {
 
         protected override unsafe void DeleteInstance()

@@ -8,7 +8,7 @@ namespace NativeHandles
 	/// Base for a managed wrapper around one native face-face pointer. It decides, through
 	/// _DeleteOnFinalize, whether releasing the wrapper also destroys the native object.
 	/// </summary>
-	public abstract class NativeHandleBase44 : IDisposable, ICloneable
+	public abstract class FaceFaceHandleBase : IDisposable, ICloneable
 	{
 		[System.Xml.Serialization.XmlIgnore]
 		protected unsafe IntTools_FaceFace* _NativeInstance;
@@ -19,7 +19,7 @@ namespace NativeHandles
 		/// Pass false when another owner frees the native object, so dispose and finalize only drop
 		/// the pointer.
 		/// </summary>
-		public unsafe NativeHandleBase44(IntTools_FaceFace* instance, [MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize)
+		public unsafe FaceFaceHandleBase(IntTools_FaceFace* instance, [MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
@@ -27,12 +27,12 @@ namespace NativeHandles
 		/// <summary>
 		/// Assumes ownership: the native object is deleted on dispose or finalize.
 		/// </summary>
-		public unsafe NativeHandleBase44(IntTools_FaceFace* instance)
+		public unsafe FaceFaceHandleBase(IntTools_FaceFace* instance)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
 		}
-		~NativeHandleBase44()
+		~FaceFaceHandleBase()
 		{
 			Dispose(false);
 		}
@@ -155,7 +155,7 @@ namespace NativeHandles
 			if (base.GetType().IsInstanceOfType(obj))
 			{
 				GC.KeepAlive(this);
-				return _NativeInstance == ((NativeHandleBase44)obj)._NativeInstance;
+				return _NativeInstance == ((FaceFaceHandleBase)obj)._NativeInstance;
 			}
 			return false;
 		}
@@ -207,7 +207,7 @@ namespace NativeHandles
 			Uninitialized,
 		}
 	}
-	public abstract partial class FaceFaceHandle : NativeHandleBase44
+	public abstract partial class FaceFaceHandle : FaceFaceHandleBase
 	{
 		/// <summary>
 		/// Destroys the object through Module1, passes the same pointer to Module1.bpiv, and nulls

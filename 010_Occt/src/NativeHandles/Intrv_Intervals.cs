@@ -11,7 +11,7 @@ namespace NativeHandles
     /// Wraps a native Intrv_Intervals pointer and decides by _DeleteOnFinalize whether this wrapper
     /// frees it; a null pointer means disposed.
     /// </summary>
-    public abstract class NativeHandleBase43 : IDisposable, ICloneable
+    public abstract class IntervalsNativeBase : IDisposable, ICloneable
     {
         [XmlIgnore]
         protected unsafe Intrv_Intervals* _NativeInstance;
@@ -19,7 +19,7 @@ namespace NativeHandles
         [XmlIgnore]
         protected bool _DeleteOnFinalize;
 
-        public unsafe NativeHandleBase43(Intrv_Intervals* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe IntervalsNativeBase(Intrv_Intervals* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = deleteOnFinalize;
@@ -29,13 +29,13 @@ namespace NativeHandles
         /// Without the flag the wrapper takes ownership, so the native object is freed on dispose
         /// or finalization.
         /// </summary>
-        public unsafe NativeHandleBase43(Intrv_Intervals* instance)
+        public unsafe IntervalsNativeBase(Intrv_Intervals* instance)
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = true;
         }
 
-        ~NativeHandleBase43()
+        ~IntervalsNativeBase()
         {
             this.FinalizeInstance();
         }
@@ -176,7 +176,7 @@ namespace NativeHandles
             if (this.GetType().IsInstanceOfType(obj))
             {
                 GC.KeepAlive(this);
-                return this._NativeInstance == ((NativeHandleBase43)obj)._NativeInstance;
+                return this._NativeInstance == ((IntervalsNativeBase)obj)._NativeInstance;
             }
 
             return false;
@@ -227,7 +227,7 @@ namespace NativeHandles
         }
     }
 
-    public abstract partial class IntervalsHandleBase : NativeHandleBase43
+    public abstract partial class IntervalsHandleBase : IntervalsNativeBase
     {
         /// <summary>
         /// Calls two native routines on the pointer in turn, then zeroes it so a repeated call sees

@@ -3,7 +3,7 @@ namespace NativeHandles
 	using System;
 	
 	/// <summary> 销毁自身本机内存。</summary>
-	public unsafe abstract partial class IterHandleBase : global::NativeHandles.NativeHandleBase28
+	public unsafe abstract partial class IterHandleBase : global::NativeHandles.Lin2dTanOblIterNativeBase
 	{
 		/// <summary> 子类重写，判断切换调用。</summary>
 		protected override void DeleteInstance()

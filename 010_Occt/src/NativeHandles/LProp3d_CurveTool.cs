@@ -166,7 +166,7 @@ namespace NativeHandles
         }
     }
 
-    public abstract partial class CurveToolHandle2 : CurveToolHandleBase
+    public abstract partial class LProp3dCurveToolHandle : CurveToolHandleBase
     {
         /// <inheritdoc />
         protected unsafe override void DeleteInstance()
@@ -186,7 +186,7 @@ namespace NativeHandles
 
 namespace Occt
 {
-    public partial class LProp3d_CurveTool : NativeHandles.CurveToolHandle2
+    public partial class LProp3d_CurveTool : NativeHandles.LProp3dCurveToolHandle
     {
         public new static unsafe global::LProp3d_CurveTool* To(IntPtr instancePtr)
         {

@@ -3,7 +3,7 @@ using System.Security;
 
 namespace NativeHandles
 {
-	public abstract partial class Lin2d2TanBase : NativeHandle18
+	public abstract partial class Lin2d2TanBase : GccAnaLin2d2TanNativeBase
 	{
 		unsafe override protected void DeleteInstance()
 		{

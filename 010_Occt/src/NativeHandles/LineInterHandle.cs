@@ -9,20 +9,20 @@ namespace NativeHandles
     /// Owns one native TopOpeBRep_LineInter pointer; a null pointer is the disposed state, and the
     /// native object is freed only while DeleteOnFinalize is true.
     /// </summary>
-    public abstract unsafe class NativeHandleBase66 : IDisposable, ICloneable
+    public abstract unsafe class LineInterHandleBase : IDisposable, ICloneable
     {
         [XmlIgnore]
         protected TopOpeBRep_LineInter* _NativeInstance;
         [XmlIgnore]
         protected bool _DeleteOnFinalize;
 
-        public NativeHandleBase66(TopOpeBRep_LineInter* instance, bool deleteOnFinalize)
+        public LineInterHandleBase(TopOpeBRep_LineInter* instance, bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
         }
 
-        public NativeHandleBase66(TopOpeBRep_LineInter* instance)
+        public LineInterHandleBase(TopOpeBRep_LineInter* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -32,7 +32,7 @@ namespace NativeHandles
         /// The finalizer frees the native object too, so a handle that does not own its pointer
         /// must be built with deleteOnFinalize false.
         /// </summary>
-        ~NativeHandleBase66()
+        ~LineInterHandleBase()
         {
             Dispose(false);
         }
@@ -131,7 +131,7 @@ namespace NativeHandles
             // other disposed handle of a matching type.
             if (GetType().IsInstanceOfType(obj))
             {
-                return _NativeInstance == ((NativeHandleBase66)obj)._NativeInstance;
+                return _NativeInstance == ((LineInterHandleBase)obj)._NativeInstance;
             }
             return false;
         }
@@ -169,7 +169,7 @@ namespace NativeHandles
         }
     }
 
-    public abstract unsafe partial class LineInterHandle : NativeHandleBase66
+    public abstract unsafe partial class LineInterHandle : LineInterHandleBase
     {
         protected override void DeleteInstance()
         {

@@ -8,7 +8,7 @@ using System.ComponentModel.Design;
 using NativeHandles;
 
 namespace NativeHandles {
-public abstract class NativeObject45: System.IDisposable, System.ICloneable
+public abstract class CurveShapeIntersectorNative: System.IDisposable, System.ICloneable
 {
     [XmlIgnore]
     [Browsable(false)]
@@ -46,7 +46,7 @@ public abstract class NativeObject45: System.IDisposable, System.ICloneable
     /// deleteOnFinalize says whether this wrapper owns the native object. Pass false when the
     /// native side or another wrapper frees it, so the object is not released twice.
     /// </summary>
-    public unsafe NativeObject45(LocOpe_CurveShapeIntersector* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize) {
+    public unsafe CurveShapeIntersectorNative(LocOpe_CurveShapeIntersector* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize) {
         _NativeInstance = instance;
         _DeleteOnFinalize = deleteOnFinalize;
     }
@@ -54,11 +54,11 @@ public abstract class NativeObject45: System.IDisposable, System.ICloneable
     /// This overload always takes ownership, so the wrapper frees the instance on dispose or
     /// finalization.
     /// </summary>
-    public unsafe NativeObject45(LocOpe_CurveShapeIntersector* instance) {
+    public unsafe CurveShapeIntersectorNative(LocOpe_CurveShapeIntersector* instance) {
         _NativeInstance = instance;
         _DeleteOnFinalize = true;
     }
-    ~NativeObject45() {
+    ~CurveShapeIntersectorNative() {
         FinalizeNative();
     }
     private void FinalizeNative() {
@@ -129,7 +129,7 @@ public abstract class NativeObject45: System.IDisposable, System.ICloneable
         // wrappers, because both hold null.
         if (GetType().IsInstanceOfType(obj)) {
             GC.KeepAlive(this);
-            return (_NativeInstance == ((NativeObject45)obj)._NativeInstance);
+            return (_NativeInstance == ((CurveShapeIntersectorNative)obj)._NativeInstance);
         }
         return false;
     }
@@ -170,7 +170,7 @@ namespace NativeHandles {
 /// Supplies the release sequence for the curve/shape intersector; the base class only decides when
 /// that sequence runs.
 /// </summary>
-public abstract partial class CurveShapeIntersectorBase: NativeHandles.NativeObject45
+public abstract partial class CurveShapeIntersectorBase: NativeHandles.CurveShapeIntersectorNative
 {
     protected override unsafe void DeleteInstance() {
         var __NativeInstance = _NativeInstance;
@@ -217,7 +217,7 @@ public partial class LocOpe_CurveShapeIntersector
 
 namespace NativeHandles {
 /// <summary>
-/// Same ownership rules as NativeObject45, applied to a draft prism instance.
+/// Same ownership rules as CurveShapeIntersectorNative, applied to a draft prism instance.
 /// </summary>
 public abstract class DPrismNative: System.IDisposable, System.ICloneable
 {
@@ -389,7 +389,7 @@ public partial class LocOpe_DPrism
 
 namespace NativeHandles {
 /// <summary>
-/// Same ownership rules as NativeObject45, applied to an edge finder instance.
+/// Same ownership rules as CurveShapeIntersectorNative, applied to an edge finder instance.
 /// </summary>
 public abstract class FindEdgesNative: System.IDisposable, System.ICloneable
 {
@@ -556,7 +556,7 @@ public partial class LocOpe_FindEdges
 
 namespace NativeHandles {
 /// <summary>
-/// Same ownership rules as NativeObject45, applied to an in-face edge finder.
+/// Same ownership rules as CurveShapeIntersectorNative, applied to an in-face edge finder.
 /// </summary>
 public abstract class FindEdgesInFaceNative: System.IDisposable, System.ICloneable
 {
@@ -772,7 +772,7 @@ public class LocOpe_GeneratedShape : Standard_Transient
 
 namespace NativeHandles {
 /// <summary>
-/// Same ownership rules as NativeObject45, applied to a generator instance. A concrete subclass
+/// Same ownership rules as CurveShapeIntersectorNative, applied to a generator instance. A concrete subclass
 /// must override DeleteInstance.
 /// </summary>
 public abstract class GeneratorNative: System.IDisposable, System.ICloneable

@@ -6,7 +6,7 @@ namespace NativeHandles
     /// <summary>
     /// <para>Base class for all non-handled Occt.NET objects.</para>
     /// </summary>
-    public abstract unsafe partial class PntFaceHandle : NativeObjectBase69
+    public abstract unsafe partial class PntFaceHandle : PntFaceHandleBase
     {
         protected override void DeleteInstance()
         {

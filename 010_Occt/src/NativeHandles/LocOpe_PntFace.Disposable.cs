@@ -6,7 +6,7 @@ namespace NativeHandles
     /// <summary>
     /// <para>Base class for all non-handled Occt.NET objects.</para>
     /// </summary>
-    public abstract unsafe class NativeObjectBase69 : named::IDisposable, named::ICloneable
+    public abstract unsafe class PntFaceHandleBase : named::IDisposable, named::ICloneable
     {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         protected LocOpe_PntFace* _NativeInstance;
@@ -23,7 +23,7 @@ namespace NativeHandles
         /// The caller decides ownership. With false, dispose and finalization only drop the pointer
         /// and leave the native object alive.
         /// </summary>
-        public NativeObjectBase69(LocOpe_PntFace* instance, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize)
+        public PntFaceHandleBase(LocOpe_PntFace* instance, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize)
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = deleteOnFinalize;
@@ -32,7 +32,7 @@ namespace NativeHandles
         /// <summary>
         /// With this overload the wrapper always owns the pointer and frees it on release.
         /// </summary>
-        public NativeObjectBase69(LocOpe_PntFace* instance)
+        public PntFaceHandleBase(LocOpe_PntFace* instance)
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = true;
@@ -42,7 +42,7 @@ namespace NativeHandles
         /// <para>Finalizer.</para>
         /// <para>WARNING! It is very NOT recommended to rely on finalization to release unmanaged resources. By default, finalization does NOT execute on instances of the OCCT.NET classes when the program is shutting down! Therefore, explicit call the 'Dispose' or configure to automatically release unmanaged resources.</para>
         /// </summary>
-        ~NativeObjectBase69()
+        ~PntFaceHandleBase()
         {
             // Passes false because other managed objects may already be finalized. Release only
             // touches this wrapper's own native pointer.
@@ -203,7 +203,7 @@ namespace NativeHandles
             if ((this.GetType().IsInstanceOfType(obj) == true))
             {
                 System.GC.KeepAlive(this);
-                return (this._NativeInstance == ((NativeObjectBase69)(obj))._NativeInstance);
+                return (this._NativeInstance == ((PntFaceHandleBase)(obj))._NativeInstance);
             }
             return false;
         }

@@ -10,7 +10,7 @@ namespace NativeHandles
     /// Base wrapper that holds a raw native pointer and decides whether releasing this wrapper also
     /// deletes the native object.
     /// </summary>
-    public abstract class NativeObject7 : IDisposable, ICloneable
+    public abstract class ProgressRangeNativeBase : IDisposable, ICloneable
     {
         [XmlIgnore]
         protected unsafe Message_ProgressRange* _NativeInstance;
@@ -22,7 +22,7 @@ namespace NativeHandles
         /// When deleteOnFinalize is false the native object is left alone on release, so one native
         /// object can have several wrappers and only one of them owns it.
         /// </summary>
-        public unsafe NativeObject7(Message_ProgressRange* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize) 
+        public unsafe ProgressRangeNativeBase(Message_ProgressRange* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize) 
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = deleteOnFinalize;
@@ -31,13 +31,13 @@ namespace NativeHandles
         /// <summary>
         /// Wrappers built this way own the native object and delete it on Dispose or finalization.
         /// </summary>
-        public unsafe NativeObject7(Message_ProgressRange* instance) 
+        public unsafe ProgressRangeNativeBase(Message_ProgressRange* instance) 
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = true;
         }
 
-        ~NativeObject7() 
+        ~ProgressRangeNativeBase() 
         {
             this.Dispose(false);
         }
@@ -181,7 +181,7 @@ namespace NativeHandles
             if (this.GetType().IsInstanceOfType(obj))
             {
                 GC.KeepAlive(this);
-                return this._NativeInstance == ((NativeObject7)(obj))._NativeInstance;
+                return this._NativeInstance == ((ProgressRangeNativeBase)(obj))._NativeInstance;
             }
             
             return false;
@@ -227,7 +227,7 @@ namespace NativeHandles
     }
     
 
-    public abstract partial class OwnedNativeObject2 : NativeHandles.NativeObject7
+    public abstract partial class ProgressRangeOwningHandle : NativeHandles.ProgressRangeNativeBase
     {
         /// <summary>
         /// Closes the range before freeing its 32 bytes, and nulls the pointer so the object cannot
@@ -250,7 +250,7 @@ namespace Occt
 {
     using NativeHandles;
     
-    public partial class Message_ProgressRange : OwnedNativeObject2
+    public partial class Message_ProgressRange : ProgressRangeOwningHandle
     {
         /// <summary>
         /// Hides the base To and returns the kernel's own progress-range pointer type.

@@ -7,7 +7,7 @@ namespace NativeHandles
 	/// Owns or borrows one native mirror builder; ownership is tracked by _DeleteOnFinalize and
 	/// freeing is done by DeleteInstance.
 	/// </summary>
-	public abstract class NativeHandleBase27 : IDisposable,ICloneable
+	public abstract class GCMakeMirrorHandleBase : IDisposable,ICloneable
 	{
 		/// <summary>
 		/// 具体类中定义的内存
@@ -26,7 +26,7 @@ namespace NativeHandles
 		/// </summary>
 		/// <param name="instance"></param>
 		/// <param name="deleteOnFinalize"></param>
-		public unsafe NativeHandleBase27(global::GC_MakeMirror * instance,[MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+		public unsafe GCMakeMirrorHandleBase(global::GC_MakeMirror * instance,[MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
 		{
 			this._NativeInstance = instance;
 			this._DeleteOnFinalize = deleteOnFinalize;
@@ -36,14 +36,14 @@ namespace NativeHandles
 		/// 带内存初始化
 		/// </summary>
 		/// <param name="instance"></param>
-		public unsafe NativeHandleBase27(global::GC_MakeMirror * instance)
+		public unsafe GCMakeMirrorHandleBase(global::GC_MakeMirror * instance)
 		{
 			this._NativeInstance = instance ;
 			// Without a flag the handle takes ownership and frees the pointer when disposed.
 			this._DeleteOnFinalize = true;
 		}
 
-		~NativeHandleBase27()
+		~GCMakeMirrorHandleBase()
 		{
 			__Dispose();
 		}
@@ -207,7 +207,7 @@ namespace NativeHandles
 				GC.KeepAlive(this);
 				// Equal only when both handles point at the same native object, not when their
 				// contents match.
-				return (this._NativeInstance == ((NativeHandleBase27)obj)._NativeInstance);
+				return (this._NativeInstance == ((GCMakeMirrorHandleBase)obj)._NativeInstance);
 			}
 			return false;
 		}
@@ -278,7 +278,7 @@ namespace NativeHandles
 		}
 	};
 
-	public abstract partial class MirrorHandle : NativeHandleBase27
+	public abstract partial class MirrorHandle : GCMakeMirrorHandleBase
 	{
         protected override void DeleteInstance()
         {

@@ -9,26 +9,26 @@ namespace NativeHandles
 	/// Base wrapper that owns a native section-placement pointer; a null pointer means disposed,
 	/// and only DeleteInstance frees native memory.
 	/// </summary>
-	public abstract class NativeObject18 : IDisposable, ICloneable
+	public abstract class BRepFillSectionPlacementNativeBase : IDisposable, ICloneable
 	{
 		[XmlIgnore]
 		protected unsafe global::BRepFill_SectionPlacement* _NativeInstance;
 		[XmlIgnore]
 		protected bool _DeleteOnFinalize;
 
-		public unsafe NativeObject18(global::BRepFill_SectionPlacement* instance, bool deleteOnFinalize)
+		public unsafe BRepFillSectionPlacementNativeBase(global::BRepFill_SectionPlacement* instance, bool deleteOnFinalize)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
 		}
 
-		public unsafe NativeObject18(global::BRepFill_SectionPlacement* instance)
+		public unsafe BRepFillSectionPlacementNativeBase(global::BRepFill_SectionPlacement* instance)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
 		}
 
-		~NativeObject18()
+		~BRepFillSectionPlacementNativeBase()
 		{
 			Dispose(false);
 		}
@@ -147,7 +147,7 @@ namespace NativeHandles
 			if (GetType().IsInstanceOfType(obj))
 			{
 				GC.KeepAlive(this);
-				return _NativeInstance == ((NativeObject18)obj)._NativeInstance;
+				return _NativeInstance == ((BRepFillSectionPlacementNativeBase)obj)._NativeInstance;
 			}
 			return false;
 		}
@@ -195,7 +195,7 @@ namespace NativeHandles
 	/// Supplies the native delete for section placements: one native call on the object, then one
 	/// on its memory block, then the pointer is cleared.
 	/// </summary>
-	public abstract class DeletableNativeObject : NativeObject18
+	public abstract class DeletableNativeObject : BRepFillSectionPlacementNativeBase
 	{
 		public unsafe DeletableNativeObject(global::BRepFill_SectionPlacement* instance, bool deleteOnFinalize)
 			: base(instance, deleteOnFinalize)
@@ -222,29 +222,29 @@ namespace NativeHandles
 	}
 
 	/// <summary>
-	/// Same ownership pattern as NativeObject18, but over a two-dimensional array block; a null
+	/// Same ownership pattern as BRepFillSectionPlacementNativeBase, but over a two-dimensional array block; a null
 	/// pointer means disposed.
 	/// </summary>
-	public abstract class NativeHandle6 : IDisposable, ICloneable
+	public abstract class Array2OfShapeNativeBase : IDisposable, ICloneable
 	{
 		[XmlIgnore]
 		protected unsafe NativeArray2Struct* _NativeInstance;
 		[XmlIgnore]
 		protected bool _DeleteOnFinalize;
 
-		public unsafe NativeHandle6(NativeArray2Struct* instance, bool deleteOnFinalize)
+		public unsafe Array2OfShapeNativeBase(NativeArray2Struct* instance, bool deleteOnFinalize)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
 		}
 
-		public unsafe NativeHandle6(NativeArray2Struct* instance)
+		public unsafe Array2OfShapeNativeBase(NativeArray2Struct* instance)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
 		}
 
-		~NativeHandle6()
+		~Array2OfShapeNativeBase()
 		{
 			Dispose(false);
 		}
@@ -359,7 +359,7 @@ namespace NativeHandles
 			if (GetType().IsInstanceOfType(obj))
 			{
 				GC.KeepAlive(this);
-				return _NativeInstance == ((NativeHandle6)obj)._NativeInstance;
+				return _NativeInstance == ((Array2OfShapeNativeBase)obj)._NativeInstance;
 			}
 			return false;
 		}

@@ -7,7 +7,7 @@ namespace NativeHandles
     /// Frees a native multi-line by first releasing its member stored at offset 4, then the block
     /// itself.
     /// </summary>
-    public abstract unsafe partial class MultiLineDeleter : MultiLineHandleBase2
+    public abstract unsafe partial class MultiLineDeleter : GeomIntMultiLineHandleBase
     {
         protected override void DeleteInstance()
         {

@@ -2,7 +2,7 @@ using System.Xml.Serialization;
 
 namespace NativeHandles
 {
-    public abstract partial class NativeBSplineCurvesHandle : NativeBSplineHandle2
+    public abstract partial class NativeBSplineCurvesHandle : BSplineCurvesNativeBase
     {
         /// <summary>
         /// Frees only when the field is non-null, then clears it, so a repeated call or a later

@@ -2,7 +2,7 @@ using System.Xml.Serialization;
 
 namespace NativeHandles
 {
-    public abstract partial class NativeBezierCurvesHandle : NativeHandle22
+    public abstract partial class NativeBezierCurvesHandle : BezierCurvesNativeBase
     {
         /// <summary>
         /// Frees the native object only when the pointer is set, then nulls the field so a second

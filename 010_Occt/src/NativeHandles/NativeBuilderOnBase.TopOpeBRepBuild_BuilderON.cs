@@ -7,7 +7,7 @@ using System.Xml.Serialization;
 namespace NativeHandles
 {
 	/// <summary>
-	/// Same ownership model as NativeBuilderBase3, applied to BuilderON pointers.
+	/// Same ownership model as TopOpeBRepBuilderNativeBase, applied to BuilderON pointers.
 	/// </summary>
 	public abstract class NativeBuilderOnBase : IDisposable, ICloneable
 	{

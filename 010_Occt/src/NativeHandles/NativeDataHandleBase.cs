@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 namespace NativeHandles
 {
     /// <summary>
-    /// Same ownership scheme as NativeHandleBase34, for native data objects.
+    /// Same ownership scheme as ShapeBoundsNativeBase, for native data objects.
     /// </summary>
     public abstract class NativeDataHandleBase : System.IDisposable, System.ICloneable
     {

@@ -6,7 +6,7 @@ using NativeHandles;
 
 namespace NativeHandles
 {
-    public abstract partial class NativeDomainHandle : NativeHandle8
+    public abstract partial class NativeDomainHandle : BRepGPropDomainNativeBase
     {
         protected unsafe override void DeleteInstance()
         {

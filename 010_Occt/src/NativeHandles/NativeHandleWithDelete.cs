@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public abstract partial class NativeHandleWithDelete : NativeHandleBase3
+    public abstract partial class NativeHandleWithDelete : ParLeastSquareOfTheGradientNativeBase
     {
         protected override unsafe void DeleteInstance()
         {

@@ -6,7 +6,7 @@ using wchar_t = System.UInt32;
 
 namespace NativeHandles
 {
-public unsafe abstract partial class NativeHeapHandle : NativeHandles.NativeHandle30
+public unsafe abstract partial class NativeHeapHandle : NativeHandles.QuaternionSLerpNativeBase
 {
 	/// <summary>
 	/// Override this method to clear your ressources.

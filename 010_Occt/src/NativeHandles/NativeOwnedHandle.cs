@@ -8,7 +8,7 @@ namespace NativeHandles
 	/// <summary>
 	/// Owning handle that frees the native instance through module helpers.
 	/// </summary>
-	public abstract partial class NativeOwnedHandle : NativeHandle27
+	public abstract partial class NativeOwnedHandle : SelectionIteratorNativeBase
 	{
 		/// <summary>
 		/// Dereferences the native instance.

@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public abstract partial class NativeSessionHandle : NativeHandleBase35
+    public abstract partial class NativeSessionHandle : SessionFileNativeBase
     {
         /// <summary>
         /// Runs the native destructor then frees the block; clearing the field stops a second

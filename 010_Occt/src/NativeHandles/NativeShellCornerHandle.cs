@@ -6,7 +6,7 @@ namespace NativeHandles
 	/// Computes the extra sections needed to fill the shell
 	/// corner bounded by TrimmedCurves
 	/// </summary>
-	public abstract partial class NativeShellCornerHandle : NativeHandle7
+	public abstract partial class NativeShellCornerHandle : TrimShellCornerNativeBase
 	{
 		/// <summary>
 		/// Does nothing when the pointer is already null, so repeated calls are harmless.

@@ -7,7 +7,7 @@ using System.Xml.Serialization;
 namespace NativeHandles
 {
     /// <summary>
-    /// Same ownership scheme as NativeHandle10, but for a BRepPrim_GWedge pointer.
+    /// Same ownership scheme as BRepOffsetToolNativeBase, but for a BRepPrim_GWedge pointer.
     /// </summary>
     public abstract class NativeWedgeHandle : IDisposable, ICloneable
     {

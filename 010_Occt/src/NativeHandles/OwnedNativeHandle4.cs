@@ -6,7 +6,7 @@ namespace NativeHandles
     /// <summary>
     /// 链接非托管对象非OCC类的抽象基类
     /// </summary>
-    public abstract partial class OwnedNativeHandle4 : NativeHandle20
+    public abstract partial class OwnedNativeHandle4 : Geom2dProjectPointOnCurveNativeBase
     {
         #region Methods
 

@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public abstract partial class OwnedNativeHandle8 : NativeHandle40
+    public abstract partial class OwnedNativeHandle8 : DimTolObjectsToolNativeBase
     {
         /// <summary>
         /// Does nothing when no pointer is held; otherwise makes two native release calls in order

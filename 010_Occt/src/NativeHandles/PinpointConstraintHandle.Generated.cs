@@ -2,7 +2,7 @@ namespace NativeHandles {
     /// <summary>
     /// Manages a native Plate_PinpointConstraint.
     /// </summary>
-    public  abstract partial class PinpointConstraintHandle : NativeHandleBase32
+    public  abstract partial class PinpointConstraintHandle : PinpointConstraintHandleBase
     {
         protected override unsafe void DeleteInstance()
         {

@@ -6,7 +6,7 @@ namespace NativeHandles
     /// This class provides the explicit DeleteInstance function and allows us to access the protected destructor for this object.
     /// Corresponds to C++ class: Expr_RelationIterator
     /// </summary>
-    public abstract unsafe partial class RelationIteratorBase : global::NativeHandles.NativeHandleBase20
+    public abstract unsafe partial class RelationIteratorBase : global::NativeHandles.RelationIteratorNativeBase
     {
         /// <summary>
         /// Called only while the wrapper owns the instance; the null check makes a second call

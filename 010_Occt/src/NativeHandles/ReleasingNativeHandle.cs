@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public abstract partial class ReleasingNativeHandle : NativeHandle10
+    public abstract partial class ReleasingNativeHandle : BRepOffsetToolNativeBase
     {
         protected override unsafe void DeleteInstance()
         {

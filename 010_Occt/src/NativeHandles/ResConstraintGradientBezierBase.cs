@@ -2,7 +2,7 @@ using System;
 
 namespace NativeHandles
 {
-	public abstract partial class ResConstraintGradientBezierBase : NativeHandleBase30
+	public abstract partial class ResConstraintGradientBezierBase : ResConstraintGradientBezierNativeBase
 	{
 		protected override unsafe void DeleteInstance ()
 		{

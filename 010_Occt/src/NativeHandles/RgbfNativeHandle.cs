@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-	public abstract partial class RgbfNativeHandle : NativeHandleBase36
+	public abstract partial class RgbfNativeHandle : RgbfNativeBase
 	{
 		/// <summary>
 		/// Frees the 12-byte native value and nulls the pointer so a repeat call is harmless.

@@ -227,7 +227,7 @@ namespace NativeHandles
 		}
 	}
 
-	public abstract partial class ShapeToolHandle2 : ShapeToolBase
+	public abstract partial class SwdrawShapeToolHandle : ShapeToolBase
 	{
 		/// <summary>
 		/// Passes the owned pointer to Module1.bpiv once and then nulls the field, so a repeated
@@ -247,7 +247,7 @@ namespace NativeHandles
 
 namespace Occt
 {
-	public partial class SWDRAW_ShapeTool : NativeHandles.ShapeToolHandle2
+	public partial class SWDRAW_ShapeTool : NativeHandles.SwdrawShapeToolHandle
 	{
 		#region Instantiation
 

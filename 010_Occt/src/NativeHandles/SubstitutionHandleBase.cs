@@ -7,7 +7,7 @@ namespace NativeHandles
     /// <summary>
     /// BRepTools_Substitution
     ///</summary>
-    public abstract class SubstitutionHandleBase : NativeHandle12
+    public abstract class SubstitutionHandleBase : SubstitutionNativeBase
     {
         #region 构造函数
         /// <summary>

@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public abstract partial class ShapeClassifierBase : NativeHandles.NativeClassifierBase3
+    public abstract partial class ShapeClassifierBase : NativeHandles.ShapeClassifierNativeBase
     {
         protected override unsafe void DeleteInstance()
         {

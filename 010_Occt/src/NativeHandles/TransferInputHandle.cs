@@ -7,7 +7,7 @@ using System.Runtime.Serialization.Formatters.Binary;
 
 namespace NativeHandles
 {
-	public abstract partial class TransferInputHandle : NativeHandle38
+	public abstract partial class TransferInputHandle : TransferInputHandleBase
 	{
 		/// <summary>
 		/// Clears the field after the native call, so a later ReleaseNative or SetInstance will not

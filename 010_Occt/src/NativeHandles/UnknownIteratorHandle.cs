@@ -12,7 +12,7 @@ namespace NativeHandles
 	/// Frees an owned iterator through two native calls in a fixed order, then nulls the pointer so
 	/// IsDisposed reports true.
 	/// </summary>
-	public unsafe abstract partial class UnknownIteratorHandle : NativeHandle16
+	public unsafe abstract partial class UnknownIteratorHandle : UnknownIteratorHandleBase
 	{
 		protected override void DeleteInstance()
 		{

@@ -4,7 +4,7 @@ using NativeHandles;
 
 namespace Occt
 {
-	unsafe public partial class BRepMesh_PairOfIndex : NativeDeletableObject3
+	unsafe public partial class BRepMesh_PairOfIndex : PairOfIndexOwningHandle
 	{
 		/// <summary>
 		/// Returns null for a zero handle rather than address zero.

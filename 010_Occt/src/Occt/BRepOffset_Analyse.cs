@@ -18,7 +18,7 @@ using System.Xml.Serialization;
 using NativeHandles;
 namespace Occt
 {
-    public partial class BRepOffset_Analyse : OwnedNativeHandle3
+    public partial class BRepOffset_Analyse : AnalyseOwningHandle
     {
         public static unsafe global::BRepOffset_Analyse* To(IntPtr instancePtr)
 		{

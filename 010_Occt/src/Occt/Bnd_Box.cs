@@ -6,7 +6,7 @@ namespace Occt
     /// <summary>
     /// Describes an axis-aligned bounding box of a 3D object in space.
     /// </summary>
-    unsafe public partial class Bnd_Box : NativeHandles.ManagedNativeObject2
+    unsafe public partial class Bnd_Box : NativeHandles.BndBoxOwningHandle
     {
         /// <summary>
         /// Converts a given pointer from void* to Bnd_Box*, replacing reinterpret_cast.- (except that NULL still maps to NULL).

@@ -5,7 +5,7 @@ using System.Security;
 
 namespace Occt
 {
-    public partial class CPnts_UniformDeflection : NativeHandles.NativeOwnedObject3
+    public partial class CPnts_UniformDeflection : NativeHandles.CPntsUniformDeflectionOwningHandle
     {
         #region 静态方法
         /// <summary>

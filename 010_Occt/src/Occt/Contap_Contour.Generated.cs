@@ -3,7 +3,7 @@ using System;
 
 namespace Occt
 {
-    public partial class Contap_Contour : NativeHandles.DeletableNativeWrapper2
+    public partial class Contap_Contour : NativeHandles.ContapContourOwningHandle
     {
         #region Methods
 

@@ -8,7 +8,7 @@ namespace Occt
     /// plane passing through the eye and the direction...;
     /// Each element of the line is classified in the transition tools.
     /// </summary>
-    public partial class Contap_Line : NativeHandles.LineHandle2
+    public partial class Contap_Line : NativeHandles.ContapLineHandle
     {
         #region Methods
 

@@ -3,7 +3,7 @@ namespace Occt {
 /// <summary>
 /// 表示基于<see cref="GeomConvert_ApproxCurve"/>封装的类
 /// </summary>
-public unsafe partial class GeomConvert_ApproxCurve : NativeHandles.ApproxCurveHandle2 { // unsafe
+public unsafe partial class GeomConvert_ApproxCurve : NativeHandles.GeomConvertApproxCurveHandle { // unsafe
 
 	/// <summary>
 	/// Hides the base To. Zero maps to a null pointer.

@@ -7,7 +7,7 @@ using NativeHandles;
 
 namespace Occt
 {
-    public unsafe partial class GeomPlate_BuildAveragePlane : DeletableNativeObject3
+    public unsafe partial class GeomPlate_BuildAveragePlane : BuildAveragePlaneOwningHandle
     {
         /// <summary>
         /// Zero maps to null; other addresses are cast with no checks.

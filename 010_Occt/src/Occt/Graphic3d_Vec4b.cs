@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace Occt  
 {
-	public unsafe partial class Graphic3d_Vec4b : NativeHandles.NativeHandle45
+	public unsafe partial class Graphic3d_Vec4b : NativeHandles.Vec4bHandle
 	{
 		public static unsafe NativeVec4B* To( IntPtr instancePtr )
 		{

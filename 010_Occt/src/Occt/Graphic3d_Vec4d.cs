@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace Occt
 {
-	public  unsafe partial class Graphic3d_Vec4d : NativeHandles.NativeHandle322
+	public  unsafe partial class Graphic3d_Vec4d : NativeHandles.Vec4dHandle
 	{
 		/// <summary>
 		/// Returns null for a zero handle; otherwise the address is taken as four packed doubles

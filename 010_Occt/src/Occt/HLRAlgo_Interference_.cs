@@ -5,7 +5,7 @@ namespace Occt
     using System.Runtime.InteropServices;
     using NativeHandles;
 
-    public partial class HLRAlgo_Interference : OwnedNativeObject9
+    public partial class HLRAlgo_Interference : HlrAlgoInterferenceOwningHandle
     {
         /// <summary>
         /// Static helper that turns a handle into a typed pointer; zero maps to null.

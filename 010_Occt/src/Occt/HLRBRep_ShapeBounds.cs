@@ -4,7 +4,7 @@ using NativeHandles;
 
 namespace Occt
 {
-    public partial class HLRBRep_ShapeBounds : NativeHandle25
+    public partial class HLRBRep_ShapeBounds : ShapeBoundsOwningHandle
     {
         
         /// <summary>Gets the To</summary>

@@ -8,7 +8,7 @@ using System.Xml.Serialization;
 using NativeHandles;
 namespace Occt
 {
-	public partial class IntPolyh_Edge : NativeEdgeHandle2
+	public partial class IntPolyh_Edge : IntPolyhEdgeHandle
 	{
 		/// <summary>
 		/// Maps IntPtr.Zero to null. Any other value is reinterpreted as a native edge pointer

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.ExceptionServices;
 namespace Occt
 {
-    public unsafe partial class MeshVS_TwoNodes : NativeHandles.DeletableNativeObject5
+    public unsafe partial class MeshVS_TwoNodes : NativeHandles.TwoNodesOwningHandle
     {
         /// <summary>
         /// Returns null for a zero handle instead of forming a pointer, so callers can test the

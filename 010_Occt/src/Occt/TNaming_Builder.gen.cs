@@ -7,7 +7,7 @@ using System.Runtime.ExceptionServices;
 
 namespace Occt
 {
-    public partial class TNaming_Builder : NativeHandles.BuilderHandleBase2
+    public partial class TNaming_Builder : NativeHandles.TNamingBuilderHandleBase
     {
         /// <summary>
         /// Cast an <see cref="IntPtr"/> to a <see cref="global::TNaming_Builder"/>.

@@ -1,5 +1,5 @@
 namespace Occt {
-    public partial class TNaming_Iterator : NativeHandles.IteratorHandle2 {
+    public partial class TNaming_Iterator : NativeHandles.TNamingIteratorHandle {
 
 #region Public - Automatically Generated
 

@@ -8,7 +8,7 @@ namespace Occt
 /// Describes functions to write a .wrl file See Also VrmlData_Scene
 /// 
 /// </summary>
-	public partial class VrmlAPI_Writer : NativeHandles.NativeDeletableObject6
+	public partial class VrmlAPI_Writer : NativeHandles.VrmlWriterOwningHandle
 	{
 
 		public new static unsafe global::VrmlAPI_Writer* To(System.IntPtr instancePtr)

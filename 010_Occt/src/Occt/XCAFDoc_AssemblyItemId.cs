@@ -1,6 +1,6 @@
 namespace Occt
 {
-  unsafe public  partial class XCAFDoc_AssemblyItemId : NativeHandles.DeletableNativeObject6
+  unsafe public  partial class XCAFDoc_AssemblyItemId : NativeHandles.AssemblyItemIdOwningHandle
   {
     public new static unsafe global::XCAFDoc_AssemblyItemId* To(global::System.IntPtr instancePtr){
       return instancePtr == global::System.IntPtr.Zero ? null : (global::XCAFDoc_AssemblyItemId*)instancePtr.ToPointer();
