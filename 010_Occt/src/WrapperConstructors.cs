@@ -630,21 +630,21 @@ namespace NativeHandles
 		public DeletableNativeHandle(global::APIHeaderSection_MakeHeader* instance) : base((global::APIHeaderSection_MakeHeader*)instance) { }
 		public DeletableNativeHandle(global::APIHeaderSection_MakeHeader* instance, bool deleteOnFinalize) : base((global::APIHeaderSection_MakeHeader*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class DeletableNativeHandle2 {
-		public DeletableNativeHandle2(global::BRepSweep_Builder* instance) : base((global::BRepSweep_Builder*)instance) { }
-		public DeletableNativeHandle2(global::BRepSweep_Builder* instance, bool deleteOnFinalize) : base((global::BRepSweep_Builder*)instance, deleteOnFinalize) { }
+	public unsafe partial class DeletableSweepBuilderHandle {
+		public DeletableSweepBuilderHandle(global::BRepSweep_Builder* instance) : base((global::BRepSweep_Builder*)instance) { }
+		public DeletableSweepBuilderHandle(global::BRepSweep_Builder* instance, bool deleteOnFinalize) : base((global::BRepSweep_Builder*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class DeletableNativeObject2 {
-		public DeletableNativeObject2(global::BRepLib_CheckCurveOnSurface* instance) : base((global::BRepLib_CheckCurveOnSurface*)instance) { }
-		public DeletableNativeObject2(global::BRepLib_CheckCurveOnSurface* instance, bool deleteOnFinalize) : base((global::BRepLib_CheckCurveOnSurface*)instance, deleteOnFinalize) { }
+	public unsafe partial class DeletableNativeCheckCurveOnSurfaceObject {
+		public DeletableNativeCheckCurveOnSurfaceObject(global::BRepLib_CheckCurveOnSurface* instance) : base((global::BRepLib_CheckCurveOnSurface*)instance) { }
+		public DeletableNativeCheckCurveOnSurfaceObject(global::BRepLib_CheckCurveOnSurface* instance, bool deleteOnFinalize) : base((global::BRepLib_CheckCurveOnSurface*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class BuildAveragePlaneOwningHandle {
 		public BuildAveragePlaneOwningHandle(global::GeomPlate_BuildAveragePlane* instance) : base((global::GeomPlate_BuildAveragePlane*)instance) { }
 		public BuildAveragePlaneOwningHandle(global::GeomPlate_BuildAveragePlane* instance, bool deleteOnFinalize) : base((global::GeomPlate_BuildAveragePlane*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class DeletableNativeObject4 {
-		public DeletableNativeObject4(global::gp_Mat* instance) : base((global::gp_Mat*)instance) { }
-		public DeletableNativeObject4(global::gp_Mat* instance, bool deleteOnFinalize) : base((global::gp_Mat*)instance, deleteOnFinalize) { }
+	public unsafe partial class DeletableNativeMatObject {
+		public DeletableNativeMatObject(global::gp_Mat* instance) : base((global::gp_Mat*)instance) { }
+		public DeletableNativeMatObject(global::gp_Mat* instance, bool deleteOnFinalize) : base((global::gp_Mat*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class TwoNodesOwningHandle {
 		public TwoNodesOwningHandle(global::MeshVS_TwoNodes* instance) : base((global::MeshVS_TwoNodes*)instance) { }
@@ -662,9 +662,9 @@ namespace NativeHandles
 		public DeletableNativeObject8(global::Aspect_Background* instance) : base((global::Aspect_Background*)instance) { }
 		public DeletableNativeObject8(global::Aspect_Background* instance, bool deleteOnFinalize) : base((global::Aspect_Background*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class DeletableNativeObject9 {
-		public DeletableNativeObject9(global::TopoDS_Shape* instance) : base((global::TopoDS_Shape*)instance) { }
-		public DeletableNativeObject9(global::TopoDS_Shape* instance, bool deleteOnFinalize) : base((global::TopoDS_Shape*)instance, deleteOnFinalize) { }
+	public unsafe partial class DeletableNativeShapeObject {
+		public DeletableNativeShapeObject(global::TopoDS_Shape* instance) : base((global::TopoDS_Shape*)instance) { }
+		public DeletableNativeShapeObject(global::TopoDS_Shape* instance, bool deleteOnFinalize) : base((global::TopoDS_Shape*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class DeletableNativeTileObject {
 		public DeletableNativeTileObject(global::Graphic3d_CameraTile* instance) : base((global::Graphic3d_CameraTile*)instance) { }
@@ -2042,9 +2042,9 @@ namespace NativeHandles
 		public NativeHandleGtoC(global::Plate_GtoCConstraint* instance) : base((global::Plate_GtoCConstraint*)instance) { }
 		public NativeHandleGtoC(global::Plate_GtoCConstraint* instance, bool deleteOnFinalize) : base((global::Plate_GtoCConstraint*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeHandleHx16 {
-		public NativeHandleHx16(global::NativeInt4* instance) : base((global::NativeInt4*)instance) { }
-		public NativeHandleHx16(global::NativeInt4* instance, bool deleteOnFinalize) : base((global::NativeInt4*)instance, deleteOnFinalize) { }
+	public unsafe partial class NativeInt4Object {
+		public NativeInt4Object(global::NativeInt4* instance) : base((global::NativeInt4*)instance) { }
+		public NativeInt4Object(global::NativeInt4* instance, bool deleteOnFinalize) : base((global::NativeInt4*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeHandleWithDelete {
 		public NativeHandleWithDelete(global::AppDef_ParLeastSquareOfTheGradient* instance) : base((global::AppDef_ParLeastSquareOfTheGradient*)instance) { }
@@ -2054,9 +2054,9 @@ namespace NativeHandles
 		public NativeHandleWithDelete2(global::OpenGl_CappingAlgo* instance) : base((global::OpenGl_CappingAlgo*)instance) { }
 		public NativeHandleWithDelete2(global::OpenGl_CappingAlgo* instance, bool deleteOnFinalize) : base((global::OpenGl_CappingAlgo*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeHandleWu16 {
-		public NativeHandleWu16(global::NativeUInt4* instance) : base((global::NativeUInt4*)instance) { }
-		public NativeHandleWu16(global::NativeUInt4* instance, bool deleteOnFinalize) : base((global::NativeUInt4*)instance, deleteOnFinalize) { }
+	public unsafe partial class NativeUInt4Object {
+		public NativeUInt4Object(global::NativeUInt4* instance) : base((global::NativeUInt4*)instance) { }
+		public NativeUInt4Object(global::NativeUInt4* instance, bool deleteOnFinalize) : base((global::NativeUInt4*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeHeapHandle {
 		public NativeHeapHandle(global::gp_QuaternionSLerp* instance) : base((global::gp_QuaternionSLerp*)instance) { }
@@ -2098,9 +2098,9 @@ namespace NativeHandles
 		public NativeLeastSquareBase(global::AppDef_BSpParLeastSquareOfMyBSplGradientOfBSplineCompute* instance) : base((global::AppDef_BSpParLeastSquareOfMyBSplGradientOfBSplineCompute*)instance) { }
 		public NativeLeastSquareBase(global::AppDef_BSpParLeastSquareOfMyBSplGradientOfBSplineCompute* instance, bool deleteOnFinalize) : base((global::AppDef_BSpParLeastSquareOfMyBSplGradientOfBSplineCompute*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeLeastSquareHandle2 {
-		public NativeLeastSquareHandle2(global::BRepApprox_ParLeastSquareOfMyGradientbisOfTheComputeLineOfApprox* instance) : base((global::BRepApprox_ParLeastSquareOfMyGradientbisOfTheComputeLineOfApprox*)instance) { }
-		public NativeLeastSquareHandle2(global::BRepApprox_ParLeastSquareOfMyGradientbisOfTheComputeLineOfApprox* instance, bool deleteOnFinalize) : base((global::BRepApprox_ParLeastSquareOfMyGradientbisOfTheComputeLineOfApprox*)instance, deleteOnFinalize) { }
+	public unsafe partial class ApproxGradientbisLeastSquareHandle {
+		public ApproxGradientbisLeastSquareHandle(global::BRepApprox_ParLeastSquareOfMyGradientbisOfTheComputeLineOfApprox* instance) : base((global::BRepApprox_ParLeastSquareOfMyGradientbisOfTheComputeLineOfApprox*)instance) { }
+		public ApproxGradientbisLeastSquareHandle(global::BRepApprox_ParLeastSquareOfMyGradientbisOfTheComputeLineOfApprox* instance, bool deleteOnFinalize) : base((global::BRepApprox_ParLeastSquareOfMyGradientbisOfTheComputeLineOfApprox*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeLinTorusOwner {
 		public NativeLinTorusOwner(global::IntAna_IntLinTorus* instance) : base((global::IntAna_IntLinTorus*)instance) { }
@@ -2122,9 +2122,9 @@ namespace NativeHandles
 		public NativeMemoryObject(global::BRepLib_FindSurface* instance) : base((global::BRepLib_FindSurface*)instance) { }
 		public NativeMemoryObject(global::BRepLib_FindSurface* instance, bool deleteOnFinalize) : base((global::BRepLib_FindSurface*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeMemoryObject2 {
-		public NativeMemoryObject2(global::NativeHandle24* instance) : base((global::NativeHandle24*)instance) { }
-		public NativeMemoryObject2(global::NativeHandle24* instance, bool deleteOnFinalize) : base((global::NativeHandle24*)instance, deleteOnFinalize) { }
+	public unsafe partial class NativeBndBox4fHandle {
+		public NativeBndBox4fHandle(global::NativeHandle24* instance) : base((global::NativeHandle24*)instance) { }
+		public NativeBndBox4fHandle(global::NativeHandle24* instance, bool deleteOnFinalize) : base((global::NativeHandle24*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeMeshHandle {
 		public NativeMeshHandle(global::IntPolyh_MaillageAffinage* instance) : base((global::IntPolyh_MaillageAffinage*)instance) { }
@@ -2154,9 +2154,9 @@ namespace NativeHandles
 		public NativeObject16Base(global::NativeVec2dData* instance) : base((global::NativeVec2dData*)instance) { }
 		public NativeObject16Base(global::NativeVec2dData* instance, bool deleteOnFinalize) : base((global::NativeVec2dData*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeObject410 {
-		public NativeObject410(global::NativeVec4Ub* instance) : base((global::NativeVec4Ub*)instance) { }
-		public NativeObject410(global::NativeVec4Ub* instance, bool deleteOnFinalize) : base((global::NativeVec4Ub*)instance, deleteOnFinalize) { }
+	public unsafe partial class UnsignedByte4Handle {
+		public UnsignedByte4Handle(global::NativeVec4Ub* instance) : base((global::NativeVec4Ub*)instance) { }
+		public UnsignedByte4Handle(global::NativeVec4Ub* instance, bool deleteOnFinalize) : base((global::NativeVec4Ub*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativePaveOwner {
 		public NativePaveOwner(global::BOPDS_Pave* instance) : base((global::BOPDS_Pave*)instance) { }
@@ -2710,9 +2710,9 @@ namespace NativeHandles
 		public OwnedNativeObject(global::AppDef_Compute* instance) : base((global::AppDef_Compute*)instance) { }
 		public OwnedNativeObject(global::AppDef_Compute* instance, bool deleteOnFinalize) : base((global::AppDef_Compute*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeObject10 {
-		public OwnedNativeObject10(global::IFSelect_ContextWrite* instance) : base((global::IFSelect_ContextWrite*)instance) { }
-		public OwnedNativeObject10(global::IFSelect_ContextWrite* instance, bool deleteOnFinalize) : base((global::IFSelect_ContextWrite*)instance, deleteOnFinalize) { }
+	public unsafe partial class OwnedNativeContextWriteObject {
+		public OwnedNativeContextWriteObject(global::IFSelect_ContextWrite* instance) : base((global::IFSelect_ContextWrite*)instance) { }
+		public OwnedNativeContextWriteObject(global::IFSelect_ContextWrite* instance, bool deleteOnFinalize) : base((global::IFSelect_ContextWrite*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class OwnedNativeObject11 {
 		public OwnedNativeObject11(global::IntAna_QuadQuadGeo* instance) : base((global::IntAna_QuadQuadGeo*)instance) { }
@@ -2734,9 +2734,9 @@ namespace NativeHandles
 		public OwnedNativeObject15(global::TDataStd_ChildNodeIterator* instance) : base((global::TDataStd_ChildNodeIterator*)instance) { }
 		public OwnedNativeObject15(global::TDataStd_ChildNodeIterator* instance, bool deleteOnFinalize) : base((global::TDataStd_ChildNodeIterator*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeObject16 {
-		public OwnedNativeObject16(global::XSControl_Writer* instance) : base((global::XSControl_Writer*)instance) { }
-		public OwnedNativeObject16(global::XSControl_Writer* instance, bool deleteOnFinalize) : base((global::XSControl_Writer*)instance, deleteOnFinalize) { }
+	public unsafe partial class OwnedNativeXSControlWriterObject {
+		public OwnedNativeXSControlWriterObject(global::XSControl_Writer* instance) : base((global::XSControl_Writer*)instance) { }
+		public OwnedNativeXSControlWriterObject(global::XSControl_Writer* instance, bool deleteOnFinalize) : base((global::XSControl_Writer*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class OwnedNativeObject17 {
 		public OwnedNativeObject17(global::gp_Vec* instance) : base((global::gp_Vec*)instance) { }
@@ -2774,9 +2774,9 @@ namespace NativeHandles
 		public OwnedNativeObject5(global::Draft_VertexInfo* instance) : base((global::Draft_VertexInfo*)instance) { }
 		public OwnedNativeObject5(global::Draft_VertexInfo* instance, bool deleteOnFinalize) : base((global::Draft_VertexInfo*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeObject6 {
-		public OwnedNativeObject6(global::Extrema_ExtPElC* instance) : base((global::Extrema_ExtPElC*)instance) { }
-		public OwnedNativeObject6(global::Extrema_ExtPElC* instance, bool deleteOnFinalize) : base((global::Extrema_ExtPElC*)instance, deleteOnFinalize) { }
+	public unsafe partial class OwnedNativeExtPElCObject {
+		public OwnedNativeExtPElCObject(global::Extrema_ExtPElC* instance) : base((global::Extrema_ExtPElC*)instance) { }
+		public OwnedNativeExtPElCObject(global::Extrema_ExtPElC* instance, bool deleteOnFinalize) : base((global::Extrema_ExtPElC*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class OwnedNativeObject7 {
 		public OwnedNativeObject7(global::gp_Ax22d* instance) : base((global::gp_Ax22d*)instance) { }
@@ -3486,9 +3486,9 @@ namespace NativeHandles
 		public SizedNativeObject2(global::NativeVec2* instance) : base((global::NativeVec2*)instance) { }
 		public SizedNativeObject2(global::NativeVec2* instance, bool deleteOnFinalize) : base((global::NativeVec2*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class SizedNativeObject3 {
-		public SizedNativeObject3(global::NativeFloat4* instance) : base((global::NativeFloat4*)instance) { }
-		public SizedNativeObject3(global::NativeFloat4* instance, bool deleteOnFinalize) : base((global::NativeFloat4*)instance, deleteOnFinalize) { }
+	public unsafe partial class NativeFloat4Object {
+		public NativeFloat4Object(global::NativeFloat4* instance) : base((global::NativeFloat4*)instance) { }
+		public NativeFloat4Object(global::NativeFloat4* instance, bool deleteOnFinalize) : base((global::NativeFloat4*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class SLPropsHandle {
 		public SLPropsHandle(global::GeomLProp_SLProps* instance) : base((global::GeomLProp_SLProps*)instance) { }

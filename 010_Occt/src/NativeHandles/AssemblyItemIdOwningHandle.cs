@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-  public abstract unsafe partial class AssemblyItemIdOwningHandle : NativeObject65
+  public abstract unsafe partial class AssemblyItemIdOwningHandle : NativeAssemblyItemIdObject
   {
     /// <summary>
     /// Destroys the embedded string list at offset 4 before freeing the 24-byte object, so list

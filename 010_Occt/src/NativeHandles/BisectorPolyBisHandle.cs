@@ -3,7 +3,7 @@ namespace NativeHandles
     /// <summary>
     /// 类 Bisector_PolyBis 的封装类
     /// </summary>
-    abstract public partial class BisectorPolyBisHandle : NativeHandleBase5
+    abstract public partial class BisectorPolyBisHandle : BisectorPolyBisHandleBase
     {
         /// <summary>
         /// 销毁非托管指针。必须实现删除方法。

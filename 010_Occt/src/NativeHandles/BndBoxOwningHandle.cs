@@ -7,9 +7,9 @@ namespace NativeHandles
     #region 普通类
 
     /// <summary>
-    /// Provides the DeleteInstance override that NativeObject75 requires.
+    /// Provides the DeleteInstance override that NativeBndBoxObject requires.
     /// </summary>
-    public abstract partial class BndBoxOwningHandle : NativeObject75
+    public abstract partial class BndBoxOwningHandle : NativeBndBoxObject
     {
         #region 销毁资源
 

@@ -3,7 +3,7 @@ using System.Security;
 
 namespace NativeHandles
 {
-	public abstract partial class CircPnt2dBisecBase : NativeObject31
+	public abstract partial class CircPnt2dBisecBase : CircPnt2dBisecNativeBase
 	{
 		unsafe override protected void DeleteInstance()
 		{

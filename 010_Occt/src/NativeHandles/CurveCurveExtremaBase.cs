@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 
 namespace NativeHandles
 {
-	public abstract partial class CurveCurveExtremaBase : NativeObject34
+	public abstract partial class CurveCurveExtremaBase : CurveCurveExtremaNativeBase
 	{
 		/// <summary>
 		/// Runs the native cleanup on the object and then frees its memory, in that order. The

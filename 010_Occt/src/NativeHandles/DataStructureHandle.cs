@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public abstract unsafe partial class DataStructureHandle : NativeHandleBase65
+    public abstract unsafe partial class DataStructureHandle : DataStructureHandleBase
     {
         protected override void DeleteInstance()
         {

@@ -15,7 +15,7 @@ namespace NativeHandles;
 /// Base for wrappers around a native Extrema_ExtPElC pointer; derived classes must override
 /// DeleteInstance, because the base version throws.
 /// </summary>
-public abstract class NativeObject30:IDisposable, ICloneable
+public abstract class NativeExtPElCObject:IDisposable, ICloneable
 {
   public enum InitMode
   {
@@ -32,7 +32,7 @@ public abstract class NativeObject30:IDisposable, ICloneable
   /// The wrapper takes the pointer as given; deleteOnFinalize decides whether disposal frees it, so
   /// pass false for memory another owner frees.
   /// </summary>
-  public unsafe NativeObject30(global::Extrema_ExtPElC* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+  public unsafe NativeExtPElCObject(global::Extrema_ExtPElC* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
   {
     _NativeInstance = instance;
     _DeleteOnFinalize = deleteOnFinalize;
@@ -41,7 +41,7 @@ public abstract class NativeObject30:IDisposable, ICloneable
   /// <summary>
   /// With this overload the wrapper always owns the pointer and frees it on disposal.
   /// </summary>
-  public unsafe NativeObject30(global::Extrema_ExtPElC* instance)
+  public unsafe NativeExtPElCObject(global::Extrema_ExtPElC* instance)
   {
     _NativeInstance = instance;
     _DeleteOnFinalize = true;
@@ -168,7 +168,7 @@ public abstract class NativeObject30:IDisposable, ICloneable
     if (GetType().IsInstanceOfType(obj))
     {
       GC.KeepAlive(this);
-      return _NativeInstance == ((NativeObject30)obj)._NativeInstance;
+      return _NativeInstance == ((NativeExtPElCObject)obj)._NativeInstance;
     }
     return false;
   }
@@ -198,12 +198,12 @@ public abstract class NativeObject30:IDisposable, ICloneable
     GC.KeepAlive(this);
   }
 
-  ~NativeObject30()
+  ~NativeExtPElCObject()
   {
     Dispose(disposing: false);
   }
 }
-public abstract partial class OwnedNativeObject6 : NativeObject30
+public abstract partial class OwnedNativeExtPElCObject : NativeExtPElCObject
 {
   /// <summary>
   /// Frees the native object and clears the field, so a second call finds null and does nothing.

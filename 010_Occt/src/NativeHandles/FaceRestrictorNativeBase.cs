@@ -2,7 +2,7 @@ using System.Xml.Serialization;
 using System;
 namespace NativeHandles
 {
-	public abstract partial class FaceRestrictorNativeBase : NativeObject15
+	public abstract partial class FaceRestrictorNativeBase : FaceRestrictorNativeObject
 	{
         protected unsafe override void DeleteInstance()
         {

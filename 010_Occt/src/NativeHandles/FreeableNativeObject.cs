@@ -4,8 +4,8 @@ namespace NativeHandles;
 /// <summary>
 /// 定义非托管类型的基类.
 /// </summary>
-/// <seealso cref="NativeHandles.NativeObject68" />
-public abstract unsafe partial class FreeableNativeObject : NativeObject68
+/// <seealso cref="NativeHandles.NativeElipsObject" />
+public abstract unsafe partial class FreeableNativeObject : NativeElipsObject
 {
 	/// <inheritdoc />
 	protected override void DeleteInstance()

@@ -7,7 +7,7 @@ namespace NativeHandles
     /// <summary>
     /// 这里的句柄封装只有基本属性，主要是用于一些类的基类
     /// </summary>
-    public abstract unsafe partial class IDFilterOwningHandle : NativeObject49
+    public abstract unsafe partial class IDFilterOwningHandle : NativeIDFilterObject
     {
         /// <summary>
         /// Releases the reference count at offset 4 of the native object, frees the memory, then

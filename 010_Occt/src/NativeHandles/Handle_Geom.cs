@@ -215,7 +215,7 @@ namespace NativeHandles
 
 namespace Occt
 {
-    public partial class SelectMgr_SelectableObjectSet : NativeHandles.NativeHandleBase75
+    public partial class SelectMgr_SelectableObjectSet : NativeHandles.SelectableObjectSetHandle
     {
         /// <summary>
         /// Returns null for a zero handle.

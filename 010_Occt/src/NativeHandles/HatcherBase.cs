@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public abstract partial class HatcherBase : NativeObject39
+    public abstract partial class HatcherBase : HatcherNativeBase
     {
         /// <summary>
         /// Does nothing when the pointer is already null, so repeated calls are harmless.

@@ -2,7 +2,7 @@ using System.Xml.Serialization;
 
 namespace NativeHandles
 {
-public unsafe abstract partial class HyprNativeObject : NativeObject69
+public unsafe abstract partial class HyprNativeObject : HyprNativeObjectBase
 {
     /// <summary>
     /// Frees the native hyperbola once and nulls the pointer, so a repeated call does nothing.

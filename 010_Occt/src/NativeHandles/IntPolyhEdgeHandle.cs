@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-	public abstract partial class IntPolyhEdgeHandle : NativeObject44
+	public abstract partial class IntPolyhEdgeHandle : NativeIntPolyhEdgeObject
 	{
 		/// <summary>
 		/// Frees the native edge once, then nulls the pointer so repeated calls are no-ops.

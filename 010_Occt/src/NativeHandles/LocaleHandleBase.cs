@@ -7,7 +7,7 @@ using System.ComponentModel;
 namespace NativeHandles
 {
     /// <summary>
-    /// Same ownership pattern as NativeHandleBase60, for a native locale sentry pointer.
+    /// Same ownership pattern as ShellSewingNativeBase, for a native locale sentry pointer.
     /// </summary>
     public unsafe abstract class LocaleHandleBase : IDisposable, ICloneable
     {

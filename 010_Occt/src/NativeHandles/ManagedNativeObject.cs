@@ -5,7 +5,7 @@ using Occt;
 
 namespace NativeHandles
 {
-    public abstract partial class ManagedNativeObject : NativeObject54
+    public abstract partial class ManagedNativeObject : NativeShapeAnalysisEdgeObject
     {
         /// <summary>
         /// The field is nulled after the native free, so a later call finds null and skips the

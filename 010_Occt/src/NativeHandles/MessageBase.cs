@@ -4,7 +4,7 @@ using System.Runtime.ExceptionServices;
 
 namespace NativeHandles
 {
-    public abstract partial class MessageBase : NativeObject22
+    public abstract partial class MessageBase : MessageNativeBase
     {
         /// <summary>
         /// Destroys the native message via its destroy entry and nulls the pointer so it is not

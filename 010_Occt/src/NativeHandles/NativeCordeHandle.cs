@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public abstract partial class NativeCordeHandle : NativeHandleBase6
+    public abstract partial class NativeCordeHandle : NativeCordeHandleBase
     {
         protected override unsafe void DeleteInstance()
         {

@@ -6,7 +6,7 @@ namespace NativeHandles
     /// <summary>
     /// ** SUB INHERTORS **
     /// </summary>
-    public abstract unsafe partial class NativeHandle2Base : NativeHandleBase70
+    public abstract unsafe partial class NativeHandle2Base : UnsignedByte2HandleBase
     {
         protected override void DeleteInstance()
         {

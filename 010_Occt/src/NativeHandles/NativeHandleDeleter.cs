@@ -5,7 +5,7 @@ using System.Runtime.ExceptionServices;
 
 namespace NativeHandles
 {
-    public unsafe abstract partial class NativeHandleDeleter : NativeHandleBase46
+    public unsafe abstract partial class NativeHandleDeleter : IntWalkInt2SNativeBase
     {
         /// <summary>
         /// Frees the native object and nulls the field, so a second call finds null and does

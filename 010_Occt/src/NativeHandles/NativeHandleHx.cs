@@ -198,7 +198,7 @@ namespace NativeHandles
 		}
 	}
 
-	public unsafe abstract partial class NativeHandleHx16 : NativeHandleHx
+	public unsafe abstract partial class NativeInt4Object : NativeHandleHx
 	{
 		protected override void DeleteInstance()
 		{

@@ -198,7 +198,7 @@ namespace NativeHandles
 		}
 	}
 
-	public unsafe abstract partial class NativeHandleWu16 : NativeHandleWu
+	public unsafe abstract partial class NativeUInt4Object : NativeHandleWu
 	{
 		protected override void DeleteInstance()
 		{

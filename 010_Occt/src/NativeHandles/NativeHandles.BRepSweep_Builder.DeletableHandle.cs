@@ -2,7 +2,7 @@ using NativeHandles;
 using Occt;
 namespace NativeHandles
 {
-    public abstract partial class DeletableNativeHandle2 : NativeHandles.NativeHandle11
+    public abstract partial class DeletableSweepBuilderHandle : NativeHandles.SweepBuilderHandle
     {
         protected override unsafe void DeleteInstance()
         {

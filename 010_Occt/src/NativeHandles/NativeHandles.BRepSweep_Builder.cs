@@ -6,7 +6,7 @@ namespace NativeHandles
     /// <summary>
     /// C++类<see cref="Occt.BRepSweep_Builder"/>C#托管类基类,不被C++使用的实体类
     /// </summary>
-    public abstract class NativeHandle11 : System.IDisposable, System.ICloneable
+    public abstract class SweepBuilderHandle : System.IDisposable, System.ICloneable
     {
         [System.Xml.Serialization.XmlIgnore]
         protected unsafe global::BRepSweep_Builder* _NativeInstance;
@@ -17,13 +17,13 @@ namespace NativeHandles
         /// deleteOnFinalize decides whether disposing this wrapper frees the native object; pass
         /// false for pointers owned elsewhere.
         /// </summary>
-        public unsafe NativeHandle11 ( global::BRepSweep_Builder * instance , [MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize ){ _NativeInstance = instance; _DeleteOnFinalize = deleteOnFinalize; }
+        public unsafe SweepBuilderHandle ( global::BRepSweep_Builder * instance , [MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize ){ _NativeInstance = instance; _DeleteOnFinalize = deleteOnFinalize; }
 
 
         /// <summary>
         /// Without the flag the wrapper owns the pointer and frees it on dispose.
         /// </summary>
-        public unsafe NativeHandle11 ( global::BRepSweep_Builder * instance ){ _NativeInstance = instance; _DeleteOnFinalize = true; }
+        public unsafe SweepBuilderHandle ( global::BRepSweep_Builder * instance ){ _NativeInstance = instance; _DeleteOnFinalize = true; }
         
         private unsafe void __Dispose__ ()
         {
@@ -115,7 +115,7 @@ namespace NativeHandles
             {
                  // Equality compares native pointers, so two wrappers of one native object are
                  // equal.
-                 var rst = (this._NativeInstance == ((NativeHandle11)obj)._NativeInstance)? true:false; GC.KeepAlive(this); return rst;
+                 var rst = (this._NativeInstance == ((SweepBuilderHandle)obj)._NativeInstance)? true:false; GC.KeepAlive(this); return rst;
             }
             return false;
         }
@@ -156,7 +156,7 @@ namespace NativeHandles
             Dispose(true); GC.SuppressFinalize(this); GC.KeepAlive(this);
         }
 
-        ~NativeHandle11 ()
+        ~SweepBuilderHandle ()
         {
             Dispose(false);
         }

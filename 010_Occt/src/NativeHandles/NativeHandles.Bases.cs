@@ -314,47 +314,47 @@ namespace NativeHandles
 		public unsafe NativeArrayBase(global::Quantity_Array1OfColor* instance) : base(instance) { }
 		protected NativeArrayBase(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class NativeArrayBase10 : NativeObject<global::TColStd_Array2OfReal>
+	public partial class RealArray2Base : NativeObject<global::TColStd_Array2OfReal>
 	{
-		public unsafe NativeArrayBase10(global::TColStd_Array2OfReal* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe NativeArrayBase10(global::TColStd_Array2OfReal* instance) : base(instance) { }
-		protected NativeArrayBase10(NativeInit.InitMode init) : base(init) { }
+		public unsafe RealArray2Base(global::TColStd_Array2OfReal* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe RealArray2Base(global::TColStd_Array2OfReal* instance) : base(instance) { }
+		protected RealArray2Base(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class NativeArrayBase11 : NativeObject<global::TColStd_Array1OfByte>
+	public partial class ByteArray1Base : NativeObject<global::TColStd_Array1OfByte>
 	{
-		public unsafe NativeArrayBase11(global::TColStd_Array1OfByte* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe NativeArrayBase11(global::TColStd_Array1OfByte* instance) : base(instance) { }
-		protected NativeArrayBase11(NativeInit.InitMode init) : base(init) { }
+		public unsafe ByteArray1Base(global::TColStd_Array1OfByte* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe ByteArray1Base(global::TColStd_Array1OfByte* instance) : base(instance) { }
+		protected ByteArray1Base(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class NativeArrayBase2 : NativeObject<global::TColgp_Array1OfDir>
+	public partial class DirArray1Base : NativeObject<global::TColgp_Array1OfDir>
 	{
-		public unsafe NativeArrayBase2(global::TColgp_Array1OfDir* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe NativeArrayBase2(global::TColgp_Array1OfDir* instance) : base(instance) { }
-		protected NativeArrayBase2(NativeInit.InitMode init) : base(init) { }
+		public unsafe DirArray1Base(global::TColgp_Array1OfDir* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe DirArray1Base(global::TColgp_Array1OfDir* instance) : base(instance) { }
+		protected DirArray1Base(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class NativeArrayBase3 : NativeObject<global::TColStd_Array1OfInteger>
+	public partial class IntegerArray1Base : NativeObject<global::TColStd_Array1OfInteger>
 	{
-		public unsafe NativeArrayBase3(global::TColStd_Array1OfInteger* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe NativeArrayBase3(global::TColStd_Array1OfInteger* instance) : base(instance) { }
-		protected NativeArrayBase3(NativeInit.InitMode init) : base(init) { }
+		public unsafe IntegerArray1Base(global::TColStd_Array1OfInteger* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe IntegerArray1Base(global::TColStd_Array1OfInteger* instance) : base(instance) { }
+		protected IntegerArray1Base(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class NativeArrayBase5 : NativeObject<global::GeomPlate_Array1OfHCurve>
+	public partial class HCurveArray1Base : NativeObject<global::GeomPlate_Array1OfHCurve>
 	{
-		public unsafe NativeArrayBase5(global::GeomPlate_Array1OfHCurve* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe NativeArrayBase5(global::GeomPlate_Array1OfHCurve* instance) : base(instance) { }
-		protected NativeArrayBase5(NativeInit.InitMode init) : base(init) { }
+		public unsafe HCurveArray1Base(global::GeomPlate_Array1OfHCurve* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe HCurveArray1Base(global::GeomPlate_Array1OfHCurve* instance) : base(instance) { }
+		protected HCurveArray1Base(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class NativeArrayBase8 : NativeObject<global::TColStd_Array1OfExtendedString>
+	public partial class ExtendedStringArray1Base : NativeObject<global::TColStd_Array1OfExtendedString>
 	{
-		public unsafe NativeArrayBase8(global::TColStd_Array1OfExtendedString* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe NativeArrayBase8(global::TColStd_Array1OfExtendedString* instance) : base(instance) { }
-		protected NativeArrayBase8(NativeInit.InitMode init) : base(init) { }
+		public unsafe ExtendedStringArray1Base(global::TColStd_Array1OfExtendedString* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe ExtendedStringArray1Base(global::TColStd_Array1OfExtendedString* instance) : base(instance) { }
+		protected ExtendedStringArray1Base(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class NativeArrayBase9 : NativeObject<global::TDataXtd_Array1OfTrsf>
+	public partial class TrsfArray1Base : NativeObject<global::TDataXtd_Array1OfTrsf>
 	{
-		public unsafe NativeArrayBase9(global::TDataXtd_Array1OfTrsf* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe NativeArrayBase9(global::TDataXtd_Array1OfTrsf* instance) : base(instance) { }
-		protected NativeArrayBase9(NativeInit.InitMode init) : base(init) { }
+		public unsafe TrsfArray1Base(global::TDataXtd_Array1OfTrsf* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe TrsfArray1Base(global::TDataXtd_Array1OfTrsf* instance) : base(instance) { }
+		protected TrsfArray1Base(NativeInit.InitMode init) : base(init) { }
 	}
 	public partial class NativeArrayWrapper : NativeObject<global::TColgp_Array2OfPnt>
 	{
@@ -380,11 +380,11 @@ namespace NativeHandles
 		public unsafe NativeCollection(global::Graphic3d_Array1OfAttribute* instance) : base(instance) { }
 		protected NativeCollection(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class NativeCollection2 : NativeObject<global::Expr_MapOfNamedUnknown>
+	public partial class NamedUnknownMapBase : NativeObject<global::Expr_MapOfNamedUnknown>
 	{
-		public unsafe NativeCollection2(global::Expr_MapOfNamedUnknown* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe NativeCollection2(global::Expr_MapOfNamedUnknown* instance) : base(instance) { }
-		protected NativeCollection2(NativeInit.InitMode init) : base(init) { }
+		public unsafe NamedUnknownMapBase(global::Expr_MapOfNamedUnknown* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe NamedUnknownMapBase(global::Expr_MapOfNamedUnknown* instance) : base(instance) { }
+		protected NamedUnknownMapBase(NativeInit.InitMode init) : base(init) { }
 	}
 	public partial class NativeCollectionBase : NativeObject<global::TopTools_Array2OfShape>
 	{
@@ -392,47 +392,47 @@ namespace NativeHandles
 		public unsafe NativeCollectionBase(global::TopTools_Array2OfShape* instance) : base(instance) { }
 		protected NativeCollectionBase(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class NativeCollectionBase10 : NativeObject<global::AIS_NArray1OfEntityOwner>
+	public partial class EntityOwnerArray1Base : NativeObject<global::AIS_NArray1OfEntityOwner>
 	{
-		public unsafe NativeCollectionBase10(global::AIS_NArray1OfEntityOwner* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe NativeCollectionBase10(global::AIS_NArray1OfEntityOwner* instance) : base(instance) { }
-		protected NativeCollectionBase10(NativeInit.InitMode init) : base(init) { }
+		public unsafe EntityOwnerArray1Base(global::AIS_NArray1OfEntityOwner* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe EntityOwnerArray1Base(global::AIS_NArray1OfEntityOwner* instance) : base(instance) { }
+		protected EntityOwnerArray1Base(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class NativeCollectionBase2 : NativeObject<global::TColStd_Array2OfInteger>
+	public partial class IntegerArray2Base : NativeObject<global::TColStd_Array2OfInteger>
 	{
-		public unsafe NativeCollectionBase2(global::TColStd_Array2OfInteger* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe NativeCollectionBase2(global::TColStd_Array2OfInteger* instance) : base(instance) { }
-		protected NativeCollectionBase2(NativeInit.InitMode init) : base(init) { }
+		public unsafe IntegerArray2Base(global::TColStd_Array2OfInteger* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe IntegerArray2Base(global::TColStd_Array2OfInteger* instance) : base(instance) { }
+		protected IntegerArray2Base(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class NativeCollectionBase3 : NativeObject<global::TColgp_Array1OfVec2d>
+	public partial class Vec2dArray1Base : NativeObject<global::TColgp_Array1OfVec2d>
 	{
-		public unsafe NativeCollectionBase3(global::TColgp_Array1OfVec2d* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe NativeCollectionBase3(global::TColgp_Array1OfVec2d* instance) : base(instance) { }
-		protected NativeCollectionBase3(NativeInit.InitMode init) : base(init) { }
+		public unsafe Vec2dArray1Base(global::TColgp_Array1OfVec2d* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe Vec2dArray1Base(global::TColgp_Array1OfVec2d* instance) : base(instance) { }
+		protected Vec2dArray1Base(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class NativeCollectionBase4 : NativeObject<global::TColGeom_Array1OfBSplineCurve>
+	public partial class BSplineCurveArray1Base : NativeObject<global::TColGeom_Array1OfBSplineCurve>
 	{
-		public unsafe NativeCollectionBase4(global::TColGeom_Array1OfBSplineCurve* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe NativeCollectionBase4(global::TColGeom_Array1OfBSplineCurve* instance) : base(instance) { }
-		protected NativeCollectionBase4(NativeInit.InitMode init) : base(init) { }
+		public unsafe BSplineCurveArray1Base(global::TColGeom_Array1OfBSplineCurve* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe BSplineCurveArray1Base(global::TColGeom_Array1OfBSplineCurve* instance) : base(instance) { }
+		protected BSplineCurveArray1Base(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class NativeCollectionBase6 : NativeObject<global::TColGeom2d_Array1OfCurve>
+	public partial class Curve2dArray1Base : NativeObject<global::TColGeom2d_Array1OfCurve>
 	{
-		public unsafe NativeCollectionBase6(global::TColGeom2d_Array1OfCurve* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe NativeCollectionBase6(global::TColGeom2d_Array1OfCurve* instance) : base(instance) { }
-		protected NativeCollectionBase6(NativeInit.InitMode init) : base(init) { }
+		public unsafe Curve2dArray1Base(global::TColGeom2d_Array1OfCurve* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe Curve2dArray1Base(global::TColGeom2d_Array1OfCurve* instance) : base(instance) { }
+		protected Curve2dArray1Base(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class NativeCollectionBase8 : NativeObject<global::TColgp_Array1OfPnt>
+	public partial class PntArray1Base : NativeObject<global::TColgp_Array1OfPnt>
 	{
-		public unsafe NativeCollectionBase8(global::TColgp_Array1OfPnt* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe NativeCollectionBase8(global::TColgp_Array1OfPnt* instance) : base(instance) { }
-		protected NativeCollectionBase8(NativeInit.InitMode init) : base(init) { }
+		public unsafe PntArray1Base(global::TColgp_Array1OfPnt* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe PntArray1Base(global::TColgp_Array1OfPnt* instance) : base(instance) { }
+		protected PntArray1Base(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class NativeCollectionBase9 : NativeObject<global::NCollection_BaseList>
+	public partial class NCollectionBaseListBase : NativeObject<global::NCollection_BaseList>
 	{
-		public unsafe NativeCollectionBase9(global::NCollection_BaseList* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe NativeCollectionBase9(global::NCollection_BaseList* instance) : base(instance) { }
-		protected NativeCollectionBase9(NativeInit.InitMode init) : base(init) { }
+		public unsafe NCollectionBaseListBase(global::NCollection_BaseList* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe NCollectionBaseListBase(global::NCollection_BaseList* instance) : base(instance) { }
+		protected NCollectionBaseListBase(NativeInit.InitMode init) : base(init) { }
 	}
 	public partial class NativeCommandBase : NativeObject<global::BRepBuilderAPI_Command>
 	{
@@ -530,35 +530,35 @@ namespace NativeHandles
 		public unsafe NativeGradientCompute(global::AppDef_ParFunctionOfMyGradientOfCompute* instance) : base(instance) { }
 		protected NativeGradientCompute(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class NativeHandle43 : NativeObject<global::AdvApprox_Cutting>
+	public partial class AdvApproxCuttingBase : NativeObject<global::AdvApprox_Cutting>
 	{
-		public unsafe NativeHandle43(global::AdvApprox_Cutting* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe NativeHandle43(global::AdvApprox_Cutting* instance) : base(instance) { }
-		protected NativeHandle43(NativeInit.InitMode init) : base(init) { }
+		public unsafe AdvApproxCuttingBase(global::AdvApprox_Cutting* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe AdvApproxCuttingBase(global::AdvApprox_Cutting* instance) : base(instance) { }
+		protected AdvApproxCuttingBase(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class NativeHandleBase2 : NativeObject<global::math_BFGS>
+	public partial class BfgsBase : NativeObject<global::math_BFGS>
 	{
-		public unsafe NativeHandleBase2(global::math_BFGS* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe NativeHandleBase2(global::math_BFGS* instance) : base(instance) { }
-		protected NativeHandleBase2(NativeInit.InitMode init) : base(init) { }
+		public unsafe BfgsBase(global::math_BFGS* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe BfgsBase(global::math_BFGS* instance) : base(instance) { }
+		protected BfgsBase(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class NativeHandleBase55 : NativeObject<global::BVH_PrimitiveSet3d>
+	public partial class PrimitiveSet3dBase : NativeObject<global::BVH_PrimitiveSet3d>
 	{
-		public unsafe NativeHandleBase55(global::BVH_PrimitiveSet3d* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe NativeHandleBase55(global::BVH_PrimitiveSet3d* instance) : base(instance) { }
-		protected NativeHandleBase55(NativeInit.InitMode init) : base(init) { }
+		public unsafe PrimitiveSet3dBase(global::BVH_PrimitiveSet3d* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe PrimitiveSet3dBase(global::BVH_PrimitiveSet3d* instance) : base(instance) { }
+		protected PrimitiveSet3dBase(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class NativeHandleBase63 : NativeObject<global::TopOpeBRepBuild_LoopClassifier>
+	public partial class LoopClassifierBase : NativeObject<global::TopOpeBRepBuild_LoopClassifier>
 	{
-		public unsafe NativeHandleBase63(global::TopOpeBRepBuild_LoopClassifier* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe NativeHandleBase63(global::TopOpeBRepBuild_LoopClassifier* instance) : base(instance) { }
-		protected NativeHandleBase63(NativeInit.InitMode init) : base(init) { }
+		public unsafe LoopClassifierBase(global::TopOpeBRepBuild_LoopClassifier* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe LoopClassifierBase(global::TopOpeBRepBuild_LoopClassifier* instance) : base(instance) { }
+		protected LoopClassifierBase(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class NativeHandleBase75 : NativeObject<global::SelectMgr_SelectableObjectSet>
+	public partial class SelectableObjectSetHandle : NativeObject<global::SelectMgr_SelectableObjectSet>
 	{
-		public unsafe NativeHandleBase75(global::SelectMgr_SelectableObjectSet* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe NativeHandleBase75(global::SelectMgr_SelectableObjectSet* instance) : base(instance) { }
-		protected NativeHandleBase75(NativeInit.InitMode init) : base(init) { }
+		public unsafe SelectableObjectSetHandle(global::SelectMgr_SelectableObjectSet* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe SelectableObjectSetHandle(global::SelectMgr_SelectableObjectSet* instance) : base(instance) { }
+		protected SelectableObjectSetHandle(NativeInit.InitMode init) : base(init) { }
 	}
 	public partial class NativeLabelArrayBase : NativeObject<global::TDataStd_LabelArray1>
 	{
@@ -566,41 +566,41 @@ namespace NativeHandles
 		public unsafe NativeLabelArrayBase(global::TDataStd_LabelArray1* instance) : base(instance) { }
 		protected NativeLabelArrayBase(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class NativeObject10 : NativeObject<global::BOPAlgo_Options>
+	public partial class BOPAlgoOptionsBase : NativeObject<global::BOPAlgo_Options>
 	{
-		public unsafe NativeObject10(global::BOPAlgo_Options* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe NativeObject10(global::BOPAlgo_Options* instance) : base(instance) { }
-		protected NativeObject10(NativeInit.InitMode init) : base(init) { }
+		public unsafe BOPAlgoOptionsBase(global::BOPAlgo_Options* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe BOPAlgoOptionsBase(global::BOPAlgo_Options* instance) : base(instance) { }
+		protected BOPAlgoOptionsBase(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class NativeObject11 : NativeObject<global::BOPDS_DS>
+	public partial class BOPDSDataStructureBase : NativeObject<global::BOPDS_DS>
 	{
-		public unsafe NativeObject11(global::BOPDS_DS* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe NativeObject11(global::BOPDS_DS* instance) : base(instance) { }
-		protected NativeObject11(NativeInit.InitMode init) : base(init) { }
+		public unsafe BOPDSDataStructureBase(global::BOPDS_DS* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe BOPDSDataStructureBase(global::BOPDS_DS* instance) : base(instance) { }
+		protected BOPDSDataStructureBase(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class NativeObject24 : NativeObject<global::BRepPrim_OneAxis>
+	public partial class OneAxisBase : NativeObject<global::BRepPrim_OneAxis>
 	{
-		public unsafe NativeObject24(global::BRepPrim_OneAxis* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe NativeObject24(global::BRepPrim_OneAxis* instance) : base(instance) { }
-		protected NativeObject24(NativeInit.InitMode init) : base(init) { }
+		public unsafe OneAxisBase(global::BRepPrim_OneAxis* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe OneAxisBase(global::BRepPrim_OneAxis* instance) : base(instance) { }
+		protected OneAxisBase(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class NativeObject26 : NativeObject<global::ChFi3d_Builder>
+	public partial class ChFi3dBuilderBase : NativeObject<global::ChFi3d_Builder>
 	{
-		public unsafe NativeObject26(global::ChFi3d_Builder* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe NativeObject26(global::ChFi3d_Builder* instance) : base(instance) { }
-		protected NativeObject26(NativeInit.InitMode init) : base(init) { }
+		public unsafe ChFi3dBuilderBase(global::ChFi3d_Builder* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe ChFi3dBuilderBase(global::ChFi3d_Builder* instance) : base(instance) { }
+		protected ChFi3dBuilderBase(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class NativeObject28 : NativeObject<global::OSD_Chronometer>
+	public partial class ChronometerBase : NativeObject<global::OSD_Chronometer>
 	{
-		public unsafe NativeObject28(global::OSD_Chronometer* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe NativeObject28(global::OSD_Chronometer* instance) : base(instance) { }
-		protected NativeObject28(NativeInit.InitMode init) : base(init) { }
+		public unsafe ChronometerBase(global::OSD_Chronometer* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe ChronometerBase(global::OSD_Chronometer* instance) : base(instance) { }
+		protected ChronometerBase(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class NativeObject4 : NativeObject<global::AIS_ViewController>
+	public partial class ViewControllerBase : NativeObject<global::AIS_ViewController>
 	{
-		public unsafe NativeObject4(global::AIS_ViewController* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe NativeObject4(global::AIS_ViewController* instance) : base(instance) { }
-		protected NativeObject4(NativeInit.InitMode init) : base(init) { }
+		public unsafe ViewControllerBase(global::AIS_ViewController* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe ViewControllerBase(global::AIS_ViewController* instance) : base(instance) { }
+		protected ViewControllerBase(NativeInit.InitMode init) : base(init) { }
 	}
 	public partial class NativeObjectArray : NativeObject<global::TColgp_Array1OfPnt2d>
 	{
@@ -608,29 +608,29 @@ namespace NativeHandles
 		public unsafe NativeObjectArray(global::TColgp_Array1OfPnt2d* instance) : base(instance) { }
 		protected NativeObjectArray(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class NativeObjectBase31 : NativeObject<global::BSplSLib_EvaluatorFunction>
+	public partial class BSplSLibEvaluatorFunctionBase : NativeObject<global::BSplSLib_EvaluatorFunction>
 	{
-		public unsafe NativeObjectBase31(global::BSplSLib_EvaluatorFunction* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe NativeObjectBase31(global::BSplSLib_EvaluatorFunction* instance) : base(instance) { }
-		protected NativeObjectBase31(NativeInit.InitMode init) : base(init) { }
+		public unsafe BSplSLibEvaluatorFunctionBase(global::BSplSLib_EvaluatorFunction* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe BSplSLibEvaluatorFunctionBase(global::BSplSLib_EvaluatorFunction* instance) : base(instance) { }
+		protected BSplSLibEvaluatorFunctionBase(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class NativeObjectBase48 : NativeObject<global::TColGeom2d_Array1OfBSplineCurve>
+	public partial class BSplineCurve2dArray1Base : NativeObject<global::TColGeom2d_Array1OfBSplineCurve>
 	{
-		public unsafe NativeObjectBase48(global::TColGeom2d_Array1OfBSplineCurve* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe NativeObjectBase48(global::TColGeom2d_Array1OfBSplineCurve* instance) : base(instance) { }
-		protected NativeObjectBase48(NativeInit.InitMode init) : base(init) { }
+		public unsafe BSplineCurve2dArray1Base(global::TColGeom2d_Array1OfBSplineCurve* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe BSplineCurve2dArray1Base(global::TColGeom2d_Array1OfBSplineCurve* instance) : base(instance) { }
+		protected BSplineCurve2dArray1Base(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class NativeObjectBase61 : NativeObject<global::IFGraph_SubPartsIterator>
+	public partial class SubPartsIteratorBase : NativeObject<global::IFGraph_SubPartsIterator>
 	{
-		public unsafe NativeObjectBase61(global::IFGraph_SubPartsIterator* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe NativeObjectBase61(global::IFGraph_SubPartsIterator* instance) : base(instance) { }
-		protected NativeObjectBase61(NativeInit.InitMode init) : base(init) { }
+		public unsafe SubPartsIteratorBase(global::IFGraph_SubPartsIterator* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe SubPartsIteratorBase(global::IFGraph_SubPartsIterator* instance) : base(instance) { }
+		protected SubPartsIteratorBase(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class NativeObjectBase87 : NativeObject<global::TopOpeBRepBuild_ShapeSet>
+	public partial class TopOpeBRepBuildShapeSetBase : NativeObject<global::TopOpeBRepBuild_ShapeSet>
 	{
-		public unsafe NativeObjectBase87(global::TopOpeBRepBuild_ShapeSet* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe NativeObjectBase87(global::TopOpeBRepBuild_ShapeSet* instance) : base(instance) { }
-		protected NativeObjectBase87(NativeInit.InitMode init) : base(init) { }
+		public unsafe TopOpeBRepBuildShapeSetBase(global::TopOpeBRepBuild_ShapeSet* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe TopOpeBRepBuildShapeSetBase(global::TopOpeBRepBuild_ShapeSet* instance) : base(instance) { }
+		protected TopOpeBRepBuildShapeSetBase(NativeInit.InitMode init) : base(init) { }
 	}
 	public partial class NativeOptimizerBase : NativeObject<global::math_NewtonMinimum>
 	{
@@ -752,11 +752,11 @@ namespace NativeHandles
 		public unsafe OwnedNativeFaceInfo(global::BOPDS_FaceInfo* instance) : base(instance) { }
 		protected OwnedNativeFaceInfo(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class OwnedObject48 : NativeObject<global::ProjLib_Projector>
+	public partial class ProjLibProjectorBase : NativeObject<global::ProjLib_Projector>
 	{
-		public unsafe OwnedObject48(global::ProjLib_Projector* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe OwnedObject48(global::ProjLib_Projector* instance) : base(instance) { }
-		protected OwnedObject48(NativeInit.InitMode init) : base(init) { }
+		public unsafe ProjLibProjectorBase(global::ProjLib_Projector* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe ProjLibProjectorBase(global::ProjLib_Projector* instance) : base(instance) { }
+		protected ProjLibProjectorBase(NativeInit.InitMode init) : base(init) { }
 	}
 	public partial class OwnedShapeInfoBase : NativeObject<global::BOPDS_ShapeInfo>
 	{
@@ -764,11 +764,11 @@ namespace NativeHandles
 		public unsafe OwnedShapeInfoBase(global::BOPDS_ShapeInfo* instance) : base(instance) { }
 		protected OwnedShapeInfoBase(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class OwnedSurfaceObject2 : NativeObject<global::ProjLib_ProjectOnSurface>
+	public partial class ProjectOnSurfaceBase : NativeObject<global::ProjLib_ProjectOnSurface>
 	{
-		public unsafe OwnedSurfaceObject2(global::ProjLib_ProjectOnSurface* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe OwnedSurfaceObject2(global::ProjLib_ProjectOnSurface* instance) : base(instance) { }
-		protected OwnedSurfaceObject2(NativeInit.InitMode init) : base(init) { }
+		public unsafe ProjectOnSurfaceBase(global::ProjLib_ProjectOnSurface* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe ProjectOnSurfaceBase(global::ProjLib_ProjectOnSurface* instance) : base(instance) { }
+		protected ProjectOnSurfaceBase(NativeInit.InitMode init) : base(init) { }
 	}
 	public partial class PointBase : NativeObject<global::BOPDS_Point>
 	{

@@ -9,7 +9,7 @@ namespace NativeHandles
     /// <summary>
     /// 本机对象包装基类
     /// </summary>
-	public abstract unsafe class NativeObject21 : IDisposable, ICloneable
+	public abstract unsafe class NativeCheckCurveOnSurfaceObject : IDisposable, ICloneable
     {
 		/// <summary>
 		/// Raw pointer to the native checker; null means the wrapper holds nothing and IsDisposed
@@ -21,13 +21,13 @@ namespace NativeHandles
 		[XmlIgnore]
 		protected bool _DeleteOnFinalize;
 
-		public NativeObject21(global::BRepLib_CheckCurveOnSurface* instance, bool deleteOnFinalize)
+		public NativeCheckCurveOnSurfaceObject(global::BRepLib_CheckCurveOnSurface* instance, bool deleteOnFinalize)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
 		}
 
-		public NativeObject21(global::BRepLib_CheckCurveOnSurface* instance)
+		public NativeCheckCurveOnSurfaceObject(global::BRepLib_CheckCurveOnSurface* instance)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
@@ -37,7 +37,7 @@ namespace NativeHandles
 		/// The finalizer releases through the same path as Dispose, so an undisposed wrapper still
 		/// frees its native object when DeleteOnFinalize is set.
 		/// </summary>
-		~NativeObject21()
+		~NativeCheckCurveOnSurfaceObject()
 		{
 			Dispose(false);
 		}
@@ -154,7 +154,7 @@ namespace NativeHandles
 			if (GetType().IsInstanceOfType(obj))
 			{
 				GC.KeepAlive(this);
-				return _NativeInstance == ((NativeObject21)obj)._NativeInstance;
+				return _NativeInstance == ((NativeCheckCurveOnSurfaceObject)obj)._NativeInstance;
 			}
 			return false;
 		}
@@ -199,7 +199,7 @@ namespace NativeHandles
     /// <summary>
     /// 一般对象
     /// </summary>
-	public abstract partial class DeletableNativeObject2 : NativeObject21
+	public abstract partial class DeletableNativeCheckCurveOnSurfaceObject : NativeCheckCurveOnSurfaceObject
 	{
 		/// <summary>
 		/// 销毁 C++ 对象

@@ -3,7 +3,7 @@ namespace NativeHandles
     /// <summary>
     /// Deletes the native Standard_ErrorHandler when the wrapper releases it.
     /// </summary>
-    public abstract unsafe partial class ErrorHandlerObject : NativeObject57
+    public abstract unsafe partial class ErrorHandlerObject : ErrorHandlerObjectBase
     {
         protected override void DeleteInstance()
         {

@@ -3,7 +3,7 @@ using System.Runtime.ExceptionServices;
 
 namespace NativeHandles
 {
-    public abstract partial class FaceBuilderHandle : NativeHandleBase18
+    public abstract partial class FaceBuilderHandle : FaceBuilderHandleBase
     {
         /// <summary>
         /// Runs the native destructor first, then frees the memory; nulling the field stops a

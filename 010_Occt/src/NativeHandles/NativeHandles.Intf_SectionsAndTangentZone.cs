@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 
 namespace NativeHandles
 {
-	public abstract class NativeObjectBase64 : IDisposable, ICloneable
+	public abstract class SectionPointNativeBase : IDisposable, ICloneable
 	{
 		public enum InitMode
 		{
@@ -19,19 +19,19 @@ namespace NativeHandles
 		[XmlIgnore]
 		protected bool _DeleteOnFinalize;
 
-		public unsafe NativeObjectBase64(Intf_SectionPoint* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+		public unsafe SectionPointNativeBase(Intf_SectionPoint* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
 		}
 
-		public unsafe NativeObjectBase64(Intf_SectionPoint* instance)
+		public unsafe SectionPointNativeBase(Intf_SectionPoint* instance)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
 		}
 
-		~NativeObjectBase64()
+		~SectionPointNativeBase()
 		{
 			DestroyInstance();
 		}
@@ -173,7 +173,7 @@ namespace NativeHandles
 				GC.KeepAlive(this);
 				// Two wrappers are equal when they point at the same native instance. The runtime
 				// type of obj must be this type or a subtype of it.
-				return (byte)((_NativeInstance == ((NativeObjectBase64)obj)._NativeInstance) ? 1u : 0u) != 0;
+				return (byte)((_NativeInstance == ((SectionPointNativeBase)obj)._NativeInstance) ? 1u : 0u) != 0;
 			}
 			return false;
 		}
@@ -214,7 +214,7 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 	}
-	public abstract partial class SectionPointBase : NativeObjectBase64
+	public abstract partial class SectionPointBase : SectionPointNativeBase
 	{
 		protected override unsafe void DeleteInstance()
 		{
@@ -393,7 +393,7 @@ namespace Occt
 }
 namespace NativeHandles
 {
-	public abstract class NativeLineBase3 : IDisposable, ICloneable
+	public abstract class SectionLineNativeBase : IDisposable, ICloneable
 	{
 		public enum InitMode
 		{
@@ -406,19 +406,19 @@ namespace NativeHandles
 		[XmlIgnore]
 		protected bool _DeleteOnFinalize;
 
-		public unsafe NativeLineBase3(Intf_SectionLine* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+		public unsafe SectionLineNativeBase(Intf_SectionLine* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
 		}
 
-		public unsafe NativeLineBase3(Intf_SectionLine* instance)
+		public unsafe SectionLineNativeBase(Intf_SectionLine* instance)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
 		}
 
-		~NativeLineBase3()
+		~SectionLineNativeBase()
 		{
 			DestroyInstance();
 		}
@@ -546,7 +546,7 @@ namespace NativeHandles
 			if (GetType().IsInstanceOfType(obj))
 			{
 				GC.KeepAlive(this);
-				return (byte)((_NativeInstance == ((NativeLineBase3)obj)._NativeInstance) ? 1u : 0u) != 0;
+				return (byte)((_NativeInstance == ((SectionLineNativeBase)obj)._NativeInstance) ? 1u : 0u) != 0;
 			}
 			return false;
 		}
@@ -579,7 +579,7 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 	}
-	public abstract partial class SectionLineBase : NativeLineBase3
+	public abstract partial class SectionLineBase : SectionLineNativeBase
 	{
 		protected override unsafe void DeleteInstance()
 		{

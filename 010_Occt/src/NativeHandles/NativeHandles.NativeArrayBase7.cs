@@ -8,7 +8,7 @@ namespace NativeHandles
     /// <summary>
     /// Base class for cross-language array wrappers holding a native array pointer.
     /// </summary>
-    public abstract class NativeArrayBase7 : IDisposable, ICloneable
+    public abstract class LinArray1NativeBase : IDisposable, ICloneable
     {
         public enum InitMode { Uninitialized }
 
@@ -25,7 +25,7 @@ namespace NativeHandles
         /// </summary>
         /// <param name="instance">C++ object pointer.</param>
         /// <param name="deleteOnFinalize">Set to true to have the native memory deleted when the object is garbage collected.</param>
-        public unsafe NativeArrayBase7(dkd* instance, bool deleteOnFinalize)
+        public unsafe LinArray1NativeBase(dkd* instance, bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -35,7 +35,7 @@ namespace NativeHandles
         /// Constructs a new instance of this object with deleteOnFinalize set to true.
         /// </summary>
         /// <param name="instance">C++ object pointer.</param>
-        public unsafe NativeArrayBase7(dkd* instance)
+        public unsafe LinArray1NativeBase(dkd* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -44,7 +44,7 @@ namespace NativeHandles
         /// <summary>
         /// Class destructor.
         /// </summary>
-        ~NativeArrayBase7()
+        ~LinArray1NativeBase()
         {
             FinalizerImpl();
         }
@@ -192,7 +192,7 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 // Arrays are equal only when they wrap the same native pointer, not when their
                 // contents are equal.
-                return ( _NativeInstance == ((NativeArrayBase7)obj)._NativeInstance );
+                return ( _NativeInstance == ((LinArray1NativeBase)obj)._NativeInstance );
             }
 
             return false;

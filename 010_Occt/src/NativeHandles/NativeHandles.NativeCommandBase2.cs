@@ -9,7 +9,7 @@ namespace NativeHandles
 	/// <summary>
 	/// 本机命令对象包装基类
 	/// </summary>
-	public abstract unsafe class NativeCommandBase2 : IDisposable, ICloneable
+	public abstract unsafe class BRepLibCommandNativeBase : IDisposable, ICloneable
 	{
 		/// <summary>
 		/// Raw pointer to the native command; null means the wrapper is disposed.
@@ -20,13 +20,13 @@ namespace NativeHandles
 		[XmlIgnore]
 		protected bool _DeleteOnFinalize;
 
-		public NativeCommandBase2(global::BRepLib_Command* instance, bool deleteOnFinalize)
+		public BRepLibCommandNativeBase(global::BRepLib_Command* instance, bool deleteOnFinalize)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
 		}
 
-		public NativeCommandBase2(global::BRepLib_Command* instance)
+		public BRepLibCommandNativeBase(global::BRepLib_Command* instance)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
@@ -36,7 +36,7 @@ namespace NativeHandles
 		/// Finalization and Dispose share one release path, guarded so that native deletion happens
 		/// at most once.
 		/// </summary>
-		~NativeCommandBase2()
+		~BRepLibCommandNativeBase()
 		{
 			Dispose(false);
 		}
@@ -146,7 +146,7 @@ namespace NativeHandles
 			if (GetType().IsInstanceOfType(obj))
 			{
 				GC.KeepAlive(this);
-				return _NativeInstance == ((NativeCommandBase2)obj)._NativeInstance;
+				return _NativeInstance == ((BRepLibCommandNativeBase)obj)._NativeInstance;
 			}
 			return false;
 		}

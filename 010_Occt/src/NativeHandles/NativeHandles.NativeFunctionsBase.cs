@@ -9,7 +9,7 @@ using System.Resources;
 namespace NativeHandles
 {
     /// <summary>
-    /// Base wrapper for a functions object, managing ownership in the same way as NativeObject41.
+    /// Base wrapper for a functions object, managing ownership in the same way as NativeContextWriteObject.
     /// </summary>
     public abstract class NativeFunctionsBase :  System.IDisposable, System.ICloneable
     {

@@ -9,7 +9,7 @@ namespace NativeHandles
     /// Base wrapper for a native face builder pointer. Subclasses must override DeleteInstance,
     /// because the base version throws.
     /// </summary>
-    public abstract class NativeHandleBase18 : System.IDisposable, System.ICloneable
+    public abstract class FaceBuilderHandleBase : System.IDisposable, System.ICloneable
     {
         [System.Xml.Serialization.XmlIgnore]
         protected unsafe global::BRepPrim_FaceBuilder* _NativeInstance;
@@ -21,7 +21,7 @@ namespace NativeHandles
         /// deleteOnFinalize decides whether disposal frees the native object or only drops the
         /// pointer.
         /// </summary>
-        public unsafe NativeHandleBase18 (global::BRepPrim_FaceBuilder* instance, bool deleteOnFinalize)
+        public unsafe FaceBuilderHandleBase (global::BRepPrim_FaceBuilder* instance, bool deleteOnFinalize)
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = deleteOnFinalize;
@@ -30,13 +30,13 @@ namespace NativeHandles
         /// <summary>
         /// This overload always takes ownership.
         /// </summary>
-        public unsafe NativeHandleBase18 (global::BRepPrim_FaceBuilder* instance)
+        public unsafe FaceBuilderHandleBase (global::BRepPrim_FaceBuilder* instance)
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = true;
         }
 
-        ~NativeHandleBase18()
+        ~FaceBuilderHandleBase()
         {
             OnFinalize();
         }
@@ -152,7 +152,7 @@ namespace NativeHandles
             }
             if (this.GetType().IsInstanceOfType(obj)) {
                 GC.KeepAlive(this);
-                return this._NativeInstance == ((NativeHandleBase18) obj)._NativeInstance;
+                return this._NativeInstance == ((FaceBuilderHandleBase) obj)._NativeInstance;
             }
             return false;
         }

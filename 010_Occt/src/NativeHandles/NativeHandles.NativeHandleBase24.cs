@@ -11,12 +11,12 @@ namespace NativeHandles
     /// wrapper as disposed, and _DeleteOnFinalize says whether releasing it frees the native
     /// memory.
     /// </summary>
-    public unsafe abstract class NativeHandleBase24 : IDisposable, ICloneable
+    public unsafe abstract class PointOnCurve2dNativeBase : IDisposable, ICloneable
     {
         [XmlIgnore] protected global::Extrema_POnCurv2d* _NativeInstance;
         [XmlIgnore] protected bool _DeleteOnFinalize;
 
-        public NativeHandleBase24(global::Extrema_POnCurv2d* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public PointOnCurve2dNativeBase(global::Extrema_POnCurv2d* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -26,7 +26,7 @@ namespace NativeHandles
         /// Without an explicit flag the wrapper owns the instance, so it is freed on dispose or
         /// finalize.
         /// </summary>
-        public NativeHandleBase24(global::Extrema_POnCurv2d* instance)
+        public PointOnCurve2dNativeBase(global::Extrema_POnCurv2d* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -36,7 +36,7 @@ namespace NativeHandles
         /// The finalizer goes through the same release path as Dispose, so an owned instance is
         /// freed even if Dispose is never called.
         /// </summary>
-        ~NativeHandleBase24() { Dispose(false); }
+        ~PointOnCurve2dNativeBase() { Dispose(false); }
 
         /// <summary>
         /// Runs at most once in effect. Clearing the pointer and the flag makes a second Dispose,
@@ -119,7 +119,7 @@ namespace NativeHandles
         public override bool Equals(object obj)
         {
             if (ReferenceEquals(null, obj)) { GC.KeepAlive(this); return false; }
-            if (GetType().IsInstanceOfType(obj)) { GC.KeepAlive(this); return _NativeInstance == ((NativeHandleBase24) obj)._NativeInstance; }
+            if (GetType().IsInstanceOfType(obj)) { GC.KeepAlive(this); return _NativeInstance == ((PointOnCurve2dNativeBase) obj)._NativeInstance; }
             return false;
         }
 

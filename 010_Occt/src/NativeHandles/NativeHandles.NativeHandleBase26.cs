@@ -12,7 +12,7 @@ namespace NativeHandles
     /// Base for wrappers that own or borrow a native translation maker pointer; subclasses must
     /// override DeleteInstance.
     /// </summary>
-    public abstract class NativeHandleBase26 : IDisposable, ICloneable
+    public abstract class TranslationNativeBase : IDisposable, ICloneable
     {
         /// <summary>
         /// Setting frees the current native object first, only when this wrapper owns it and the
@@ -33,13 +33,13 @@ namespace NativeHandles
         /// Caller chooses ownership: with deleteOnFinalize false the native object is never freed
         /// here.
         /// </summary>
-        public unsafe NativeHandleBase26(GCE2d_MakeTranslation * instance,[MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize) { _NativeInstance = instance;
+        public unsafe TranslationNativeBase(GCE2d_MakeTranslation * instance,[MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize) { _NativeInstance = instance;
 _DeleteOnFinalize = deleteOnFinalize; }
         
         /// <summary>
         /// Takes ownership by default, so the wrapper frees the pointer on dispose or finalize.
         /// </summary>
-        public unsafe NativeHandleBase26(GCE2d_MakeTranslation * instance) { _NativeInstance = instance;
+        public unsafe TranslationNativeBase(GCE2d_MakeTranslation * instance) { _NativeInstance = instance;
 _DeleteOnFinalize = true; }
         
         public virtual object Clone() {
@@ -50,7 +50,7 @@ _DeleteOnFinalize = true; }
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0) {
  // Both paths release the same way; release runs at most once because it clears the pointer.
  if ((A_0) == (true)) { ReleaseInstance(); } else { ReleaseInstance(); } }
-        ~NativeHandleBase26() { FinalizeInstance(); }
+        ~TranslationNativeBase() { FinalizeInstance(); }
         private void FinalizeInstance() {
  ReleaseInstance(); }
         private unsafe void ReleaseInstance() {
@@ -67,7 +67,7 @@ _DeleteOnFinalize = false; _NativeInstance = null; } }
         public override unsafe bool Equals(object obj) { if (object.ReferenceEquals(null, obj)) { GC.KeepAlive(this); return false;
  }
  // Equality is pointer identity, so two wrappers sharing one native object compare equal.
- if (GetType().IsInstanceOfType(obj)) { GC.KeepAlive(this); return ((System.IntPtr)_NativeInstance == (System.IntPtr)((NativeHandleBase26)obj)._NativeInstance) ? true : false; }
+ if (GetType().IsInstanceOfType(obj)) { GC.KeepAlive(this); return ((System.IntPtr)_NativeInstance == (System.IntPtr)((TranslationNativeBase)obj)._NativeInstance) ? true : false; }
  return false; }
         /// <summary>
         /// Truncates the pointer to 32 bits; distinct objects may share a hash, matching Equals
@@ -86,7 +86,7 @@ _DeleteOnFinalize = false; _NativeInstance = null; } }
         public unsafe void SetInstance(GCE2d_MakeTranslation * instance) { if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance(); _NativeInstance = instance; }
         }
     
-    public abstract partial class TranslationHandleBase : NativeHandleBase26
+    public abstract partial class TranslationHandleBase : TranslationNativeBase
     {
         /// <summary>
         /// Copies the pointer first; a zero pointer is skipped, so deleting twice is harmless.

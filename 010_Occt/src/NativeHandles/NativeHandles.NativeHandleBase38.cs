@@ -14,7 +14,7 @@ namespace NativeHandles
     /// pointer held in the NativeInstance variable as well as safe disposal of memory allocated
     /// from the C++ side.
     /// </remarks>
-    public abstract class NativeHandleBase38 : IDisposable, ICloneable
+    public abstract class IntfInterferenceNativeBase : IDisposable, ICloneable
     {
         public enum InitMode { Uninitialized }
 		
@@ -31,7 +31,7 @@ namespace NativeHandles
         /// </summary>
         /// <param name="instance">C++ object pointer.</param>
         /// <param name="deleteOnFinalize">Set to true to have the native memory deleted when the object is garbage collected.</param>
-        public unsafe NativeHandleBase38(Intf_Interference* instance, bool deleteOnFinalize)
+        public unsafe IntfInterferenceNativeBase(Intf_Interference* instance, bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -42,7 +42,7 @@ namespace NativeHandles
         /// set to true.
         /// </summary>
         /// <param name="instance">C++ object pointer.</param>
-        public unsafe NativeHandleBase38(Intf_Interference* instance)
+        public unsafe IntfInterferenceNativeBase(Intf_Interference* instance)
         {
             // With no flag given, this wrapper owns the native memory and frees it when finalized.
             _NativeInstance = instance;
@@ -52,7 +52,7 @@ namespace NativeHandles
         /// <summary>
         /// Class destructor.
         /// </summary>
-        ~NativeHandleBase38()
+        ~IntfInterferenceNativeBase()
         {
             FinalizerImpl();
         }
@@ -210,7 +210,7 @@ namespace NativeHandles
             if ( GetType().IsInstanceOfType( obj ) )
             {
                 GC.KeepAlive(this);
-                return ( _NativeInstance == ((NativeHandleBase38)obj)._NativeInstance );
+                return ( _NativeInstance == ((IntfInterferenceNativeBase)obj)._NativeInstance );
             }
 
             return false;

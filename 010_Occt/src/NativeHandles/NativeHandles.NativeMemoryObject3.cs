@@ -3,7 +3,7 @@ namespace NativeHandles
     /// <summary>
     /// Base wrapper that holds a native Standard_MMgrRoot pointer.
     /// </summary>
-    public abstract class NativeMemoryObject3 : System.IDisposable, System.ICloneable
+    public abstract class MemoryManagerNativeBase : System.IDisposable, System.ICloneable
     {
         [System.Xml.Serialization.XmlIgnore]
         protected unsafe global::Standard_MMgrRoot* _NativeInstance;
@@ -16,7 +16,7 @@ namespace NativeHandles
         /// </summary>
         /// <param name="instance">initial instance</param>
         /// <param name="deleteOnFinalize">True if the GC should clean up the instance; otherwise, false.</param>
-        public unsafe NativeMemoryObject3(global::Standard_MMgrRoot* instance, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe MemoryManagerNativeBase(global::Standard_MMgrRoot* instance, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize)
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = deleteOnFinalize;
@@ -26,7 +26,7 @@ namespace NativeHandles
         /// Initialize the C# class with a native pointer, will be cleaned up by the GC.
         /// </summary>
         /// <param name="instance">initial instance.</param>
-        public unsafe NativeMemoryObject3(global::Standard_MMgrRoot* instance)
+        public unsafe MemoryManagerNativeBase(global::Standard_MMgrRoot* instance)
         {
             this._NativeInstance = instance;
             // The single-argument constructor takes ownership of the memory manager.
@@ -181,8 +181,8 @@ namespace NativeHandles
             else if (this.GetType().IsInstanceOfType(obj))
             {
                 System.GC.KeepAlive(this);
-                // A one-sided type test, as in NativeObject57.Equals.
-                return this._NativeInstance == ((NativeHandles.NativeMemoryObject3)obj)._NativeInstance;
+                // A one-sided type test, as in ErrorHandlerObjectBase.Equals.
+                return this._NativeInstance == ((NativeHandles.MemoryManagerNativeBase)obj)._NativeInstance;
             }
             else
                 return false;

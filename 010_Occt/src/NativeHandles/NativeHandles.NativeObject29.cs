@@ -12,7 +12,7 @@ namespace NativeHandles
     /// Base for wrappers that own a native pointer; whether it is freed on release is set by the
     /// delete-on-finalize flag.
     /// </summary>
-    public abstract unsafe class NativeObject29: global::System.IDisposable, global::System.ICloneable
+    public abstract unsafe class NativeNamedUnknownMapObject: global::System.IDisposable, global::System.ICloneable
     {
         [XmlIgnore]
         protected NativeStruct* _NativeInstance;
@@ -21,7 +21,7 @@ namespace NativeHandles
         /// <summary>
         /// The flag decides whether release frees the native object or only drops the reference.
         /// </summary>
-        public NativeObject29(NativeStruct* instance,bool deleteOnFinalize)
+        public NativeNamedUnknownMapObject(NativeStruct* instance,bool deleteOnFinalize)
         {
             _NativeInstance    = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -29,7 +29,7 @@ namespace NativeHandles
         /// <summary>
         /// Without a flag the wrapper owns the instance and frees it on release.
         /// </summary>
-        public NativeObject29(NativeStruct* instance)
+        public NativeNamedUnknownMapObject(NativeStruct* instance)
         {
             _NativeInstance    = instance;
             _DeleteOnFinalize = true;
@@ -153,7 +153,7 @@ namespace NativeHandles
                 GC.KeepAlive(this);
 
                 // Equality compares native pointers, so two wrappers over one instance are equal.
-                return (_NativeInstance == ((NativeObject29)obj)._NativeInstance);
+                return (_NativeInstance == ((NativeNamedUnknownMapObject)obj)._NativeInstance);
             }
             else
             {

@@ -12,7 +12,7 @@ namespace NativeHandles
     /// Base wrapper that owns at most one native pointer and frees it through DeleteInstance when
     /// disposed, if it was told to delete on finalize.
     /// </summary>
-    public abstract class NativeObject41 :  System.IDisposable, System.ICloneable
+    public abstract class NativeContextWriteObject :  System.IDisposable, System.ICloneable
     {
         [XmlIgnore] protected unsafe global::IFSelect_ContextWrite* _NativeInstance;
         [XmlIgnore] protected bool _DeleteOnFinalize;
@@ -26,7 +26,7 @@ namespace NativeHandles
         /// When deleteOnFinalize is false the wrapper only borrows the pointer, and disposing
         /// clears it without freeing the native object.
         /// </summary>
-        public unsafe NativeObject41(global::IFSelect_ContextWrite* instance, bool deleteOnFinalize)
+        public unsafe NativeContextWriteObject(global::IFSelect_ContextWrite* instance, bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -36,14 +36,14 @@ namespace NativeHandles
         /// <summary>
         /// This overload always takes ownership, so disposing this wrapper frees the native object.
         /// </summary>
-        public unsafe NativeObject41(global::IFSelect_ContextWrite* instance)
+        public unsafe NativeContextWriteObject(global::IFSelect_ContextWrite* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
 
         }
 
-        ~NativeObject41()
+        ~NativeContextWriteObject()
         {
             Free();
         }
@@ -184,7 +184,7 @@ namespace NativeHandles
             else if (this.GetType().IsInstanceOfType(obj))
             {
                 GC.KeepAlive(this);
-                return _NativeInstance == ((NativeObject41)obj)._NativeInstance;
+                return _NativeInstance == ((NativeContextWriteObject)obj)._NativeInstance;
             }
             return false;
         }
@@ -239,7 +239,7 @@ namespace NativeHandles
         #endregion
 
     }
-    public abstract partial class OwnedNativeObject10 : NativeObject41
+    public abstract partial class OwnedNativeContextWriteObject : NativeContextWriteObject
     {
 
         /// <summary>

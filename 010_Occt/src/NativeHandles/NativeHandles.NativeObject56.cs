@@ -5,7 +5,7 @@ namespace NativeHandles
     /// <summary>
     /// This is the base class for creating handled object
     /// </summary>
-    public abstract class NativeObject56 : System.IDisposable, System.ICloneable
+    public abstract class NativeShapeDivideObject : System.IDisposable, System.ICloneable
     {
         /// <summary>
         /// Indicates criterion for init mode
@@ -34,7 +34,7 @@ namespace NativeHandles
         /// The wrapper stores the pointer as given. deleteOnFinalize decides whether disposing it
         /// calls DeleteInstance.
         /// </summary>
-        public unsafe NativeObject56(ShapeUpgrade_ShapeDivide* instance, bool deleteOnFinalize)
+        public unsafe NativeShapeDivideObject(ShapeUpgrade_ShapeDivide* instance, bool deleteOnFinalize)
         {
             // wrapound instance of native object
             _NativeInstance = instance;
@@ -45,7 +45,7 @@ namespace NativeHandles
         /// <summary>
         /// This overload always takes ownership.
         /// </summary>
-        public unsafe NativeObject56(ShapeUpgrade_ShapeDivide* instance)
+        public unsafe NativeShapeDivideObject(ShapeUpgrade_ShapeDivide* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -187,7 +187,7 @@ namespace NativeHandles
             if (GetType().IsInstanceOfType(obj))
             {
                 System.GC.KeepAlive(this);
-                return _NativeInstance == ((NativeObject56)obj)._NativeInstance;
+                return _NativeInstance == ((NativeShapeDivideObject)obj)._NativeInstance;
             }
             else
             {
@@ -199,7 +199,7 @@ namespace NativeHandles
         /// Serves as a hash function for a particular type.
         /// </summary>
         /// <returns>
-        /// A hash code for the current <see cref="NativeObject56"/>.
+        /// A hash code for the current <see cref="NativeShapeDivideObject"/>.
         /// </returns>
         public override unsafe int GetHashCode()
         {

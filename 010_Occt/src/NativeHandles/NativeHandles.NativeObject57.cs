@@ -3,7 +3,7 @@ namespace NativeHandles
     /// <summary>
     /// Base wrapper that holds a native Standard_ErrorHandler pointer.
     /// </summary>
-    public abstract unsafe class NativeObject57 : System.IDisposable, System.ICloneable
+    public abstract unsafe class ErrorHandlerObjectBase : System.IDisposable, System.ICloneable
     {
         [System.Xml.Serialization.XmlIgnore]
         protected global::Standard_ErrorHandler* _NativeInstance;
@@ -16,7 +16,7 @@ namespace NativeHandles
         /// </summary>
         /// <param name="instance">initial instance</param>
         /// <param name="deleteOnFinalize">True if the GC should clean up the instance; otherwise, false.</param>
-        public unsafe NativeObject57(global::Standard_ErrorHandler* instance, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe ErrorHandlerObjectBase(global::Standard_ErrorHandler* instance, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize)
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = deleteOnFinalize;
@@ -26,7 +26,7 @@ namespace NativeHandles
         /// Initialize the C# class with a native pointer, will be cleaned up by the GC.
         /// </summary>
         /// <param name="instance">initial instance.</param>
-        public unsafe NativeObject57(global::Standard_ErrorHandler* instance)
+        public unsafe ErrorHandlerObjectBase(global::Standard_ErrorHandler* instance)
         {
             this._NativeInstance = instance;
             // The single-argument constructor takes ownership, so the native handler is deleted on
@@ -189,7 +189,7 @@ namespace NativeHandles
                 // Equal only if obj is an instance of this runtime type and holds the same native
                 // pointer. The test is one-sided, so a base wrapper can equal a derived one but
                 // not the reverse.
-                return this._NativeInstance == ((NativeHandles.NativeObject57)obj)._NativeInstance;
+                return this._NativeInstance == ((NativeHandles.ErrorHandlerObjectBase)obj)._NativeInstance;
             }
             else
                 return false;
@@ -234,7 +234,7 @@ namespace NativeHandles
         }
 
         /// <summary>Frees an owned native object when the wrapper is collected without Dispose.</summary>
-        ~NativeObject57()
+        ~ErrorHandlerObjectBase()
         {
             this.Dispose(false);
         }

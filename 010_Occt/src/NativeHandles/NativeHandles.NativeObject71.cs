@@ -13,7 +13,7 @@ namespace NativeHandles
     /// Base wrapper that owns a native AdvApprox_Cutting pointer and frees it through
     /// DeleteInstance when _DeleteOnFinalize is set.
     /// </summary>
-    public abstract class NativeObject71 : System.IDisposable, System.ICloneable
+    public abstract class NativeAdvApproxCuttingObject : System.IDisposable, System.ICloneable
     {
         
         [System.Xml.Serialization.XmlIgnore()]
@@ -22,7 +22,7 @@ namespace NativeHandles
         [System.Xml.Serialization.XmlIgnore()]
         protected System.Boolean _DeleteOnFinalize;
         
-        public unsafe NativeObject71(global::AdvApprox_Cutting* instance, [MarshalAs(UnmanagedType.U1)] System.Boolean deleteOnFinalize)
+        public unsafe NativeAdvApproxCuttingObject(global::AdvApprox_Cutting* instance, [MarshalAs(UnmanagedType.U1)] System.Boolean deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -31,7 +31,7 @@ namespace NativeHandles
         /// <summary>
         /// Without the flag, the wrapper takes ownership and frees the pointer on release.
         /// </summary>
-        public unsafe NativeObject71(global::AdvApprox_Cutting* instance)
+        public unsafe NativeAdvApproxCuttingObject(global::AdvApprox_Cutting* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -157,7 +157,7 @@ namespace NativeHandles
 			{
 				GC.KeepAlive(this);
 
-				return ((((global::AdvApprox_Cutting*)(_NativeInstance)) == ((global::AdvApprox_Cutting*)(((global::NativeHandles.NativeObject71)(obj))._NativeInstance))));
+				return ((((global::AdvApprox_Cutting*)(_NativeInstance)) == ((global::AdvApprox_Cutting*)(((global::NativeHandles.NativeAdvApproxCuttingObject)(obj))._NativeInstance))));
 			}
             return false;
         }

@@ -10,7 +10,7 @@ namespace NativeHandles
     /// <summary>
     /// Provides an abstract interface for all classes
     /// </summary>
-    public abstract class NativeObject74 : System.IDisposable, System.ICloneable
+    public abstract class NativeFloat4ObjectBase : System.IDisposable, System.ICloneable
     {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -23,7 +23,7 @@ namespace NativeHandles
         /// Wraps a native pointer. deleteOnFinalize decides whether releasing the wrapper frees the
         /// native memory.
         /// </summary>
-        public unsafe NativeObject74(global::NativeFloat4* instance, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe NativeFloat4ObjectBase(global::NativeFloat4* instance, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize)
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = deleteOnFinalize;
@@ -32,7 +32,7 @@ namespace NativeHandles
         /// <summary>
         /// Without the flag, the wrapper owns the instance and frees it on release.
         /// </summary>
-        public unsafe NativeObject74(global::NativeFloat4* instance)
+        public unsafe NativeFloat4ObjectBase(global::NativeFloat4* instance)
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = true;
@@ -41,7 +41,7 @@ namespace NativeHandles
         /// <summary>
         /// The finalizer path frees the native instance only if it is still owned.
         /// </summary>
-        ~NativeObject74()
+        ~NativeFloat4ObjectBase()
         {
             this.Dispose(false);
         }
@@ -191,7 +191,7 @@ namespace NativeHandles
             if (base.GetType().IsInstanceOfType(obj))
             {
                 System.GC.KeepAlive(this);
-                return (this._NativeInstance == ((global::NativeHandles.NativeObject74)(obj))._NativeInstance);
+                return (this._NativeInstance == ((global::NativeHandles.NativeFloat4ObjectBase)(obj))._NativeInstance);
             }
             return false;
         }
@@ -223,7 +223,7 @@ namespace NativeHandles
     /// <summary>
     /// Native wrapper that frees a 16-byte native instance.
     /// </summary>
-    public abstract partial class SizedNativeObject3 : global::NativeHandles.NativeObject74
+    public abstract partial class NativeFloat4Object : global::NativeHandles.NativeFloat4ObjectBase
     {
         /// <summary>
         /// 必须自己实现销毁内存的

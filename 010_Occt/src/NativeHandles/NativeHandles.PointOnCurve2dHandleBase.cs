@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public unsafe abstract partial class PointOnCurve2dHandleBase : NativeHandleBase24
+    public unsafe abstract partial class PointOnCurve2dHandleBase : PointOnCurve2dNativeBase
     {
         /// <summary>
         /// Frees through the native deleter and nulls the pointer, so repeated calls and a null

@@ -10,7 +10,7 @@ namespace NativeHandles
     /// means the wrapper is disposed, and the wrapper frees the pointer only while
     /// _DeleteOnFinalize is true.
     /// </summary>
-    public abstract unsafe class NativeHandleBase67 : IDisposable, ICloneable
+    public abstract unsafe class CurveTransitionNativeBase : IDisposable, ICloneable
     {
         [XmlIgnore]
         protected global::TopTrans_CurveTransition* _NativeInstance;
@@ -22,7 +22,7 @@ namespace NativeHandles
         /// Pass deleteOnFinalize as false for a pointer owned elsewhere, so that Dispose only drops
         /// the reference and never frees it.
         /// </summary>
-        public NativeHandleBase67(global::TopTrans_CurveTransition* instance, bool deleteOnFinalize)
+        public CurveTransitionNativeBase(global::TopTrans_CurveTransition* instance, bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -31,7 +31,7 @@ namespace NativeHandles
         /// <summary>
         /// Takes ownership: the instance is freed on Dispose.
         /// </summary>
-        public NativeHandleBase67(global::TopTrans_CurveTransition* instance)
+        public CurveTransitionNativeBase(global::TopTrans_CurveTransition* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -144,7 +144,7 @@ namespace NativeHandles
             {
                 // Two wrappers are equal when they hold the same native address, whether or not
                 // they are the same wrapper.
-                return _NativeInstance == ((NativeHandleBase67) obj)._NativeInstance;
+                return _NativeInstance == ((CurveTransitionNativeBase) obj)._NativeInstance;
             }
             return false;
         }
@@ -179,7 +179,7 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
         }
 
-        ~NativeHandleBase67()
+        ~CurveTransitionNativeBase()
         {
             Dispose(false);
         }
@@ -190,7 +190,7 @@ namespace NativeHandles
         }
     }
 
-    public abstract unsafe partial class CurveTransitionHandleBase : NativeHandleBase67
+    public abstract unsafe partial class CurveTransitionHandleBase : CurveTransitionNativeBase
     {
         protected override void DeleteInstance()
         {
@@ -206,7 +206,7 @@ namespace NativeHandles
     }
 
     /// <summary>
-    /// Same ownership rules as NativeHandleBase67, for TopTrans_SurfaceTransition pointers.
+    /// Same ownership rules as CurveTransitionNativeBase, for TopTrans_SurfaceTransition pointers.
     /// </summary>
     public abstract unsafe class NativeSurfaceHandleBase : IDisposable, ICloneable
     {
@@ -372,7 +372,7 @@ namespace NativeHandles
     }
 
     /// <summary>
-    /// Same ownership rules as NativeHandleBase67, for TPrsStd_ConstraintTools pointers.
+    /// Same ownership rules as CurveTransitionNativeBase, for TPrsStd_ConstraintTools pointers.
     /// </summary>
     public abstract unsafe class NativeConstraintHandleBase : IDisposable, ICloneable
     {

@@ -24,18 +24,18 @@ namespace NativeHandles
 /// _DeleteOnFinalize. Only an owning wrapper releases the native block, either on Dispose or from
 /// the finalizer.
 /// </summary>
-public abstract class NativeObjectBase13: IDisposable , ICloneable
+public abstract class DrawColorNativeBase: IDisposable , ICloneable
 {
     [XmlIgnore]
     unsafe protected Draw_Color* _NativeInstance;
 	[XmlIgnore]
 	protected bool _DeleteOnFinalize;
-    public unsafe NativeObjectBase13(Draw_Color* instance,[MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize)
+    public unsafe DrawColorNativeBase(Draw_Color* instance,[MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize)
     {
         _NativeInstance = instance;
 		_DeleteOnFinalize = deleteOnFinalize;
     }
-    public unsafe NativeObjectBase13(Draw_Color* instance)
+    public unsafe DrawColorNativeBase(Draw_Color* instance)
     {
         _NativeInstance = instance;
 		_DeleteOnFinalize = true;
@@ -44,7 +44,7 @@ public abstract class NativeObjectBase13: IDisposable , ICloneable
     ///析构函数，用于控制释放构造函数中所申请的内存块
     ///一般来说只需要销毁_NativeInstance即可，但是有时也需要销毁其他内存,因此想要具体释放销毁方式可以单独重写DeleteInstance方法。
     ///</summary>
-    ~NativeObjectBase13()
+    ~DrawColorNativeBase()
     {
         Disposer();
     }
@@ -183,7 +183,7 @@ public abstract class NativeObjectBase13: IDisposable , ICloneable
         if (GetType().IsInstanceOfType(obj))
         {
              GC.KeepAlive(this);
-             return  _NativeInstance == ((NativeObjectBase13)obj)._NativeInstance;
+             return  _NativeInstance == ((DrawColorNativeBase)obj)._NativeInstance;
         }
         return false;
     }
@@ -229,7 +229,7 @@ public abstract class NativeObjectBase13: IDisposable , ICloneable
 /// <summary>
 /// Supplies the release routine for Draw_Color wrappers.
 /// </summary>
-public abstract partial class NativeObjectDeletable: NativeObjectBase13
+public abstract partial class NativeObjectDeletable: DrawColorNativeBase
 {
     protected override unsafe void DeleteInstance()
     {
@@ -307,7 +307,7 @@ public partial class Draw_Color:NativeHandles.NativeObjectDeletable
 namespace NativeHandles
 {
 /// <summary>
-/// Same ownership rules as NativeObjectBase13, applied to a Draw_Display pointer.
+/// Same ownership rules as DrawColorNativeBase, applied to a Draw_Display pointer.
 /// </summary>
 public abstract class DisplayNativeBase: IDisposable , ICloneable
 {
@@ -718,7 +718,7 @@ namespace NativeHandles
 {
 
 /// <summary>
-/// Same ownership rules as NativeObjectBase13, applied to a Draw_Interpretor pointer.
+/// Same ownership rules as DrawColorNativeBase, applied to a Draw_Interpretor pointer.
 /// </summary>
 public abstract class InterpreterNativeBase: IDisposable , ICloneable
 {

@@ -13,7 +13,7 @@ namespace NativeHandles
     /// Holds a raw math_BissecNewton pointer. When released, it deletes the native object only
     /// while _DeleteOnFinalize is true.
     /// </summary>
-    public abstract class NativeHandleBase48:IDisposable,ICloneable // math_BissecNewton
+    public abstract class BissecNewtonNativeBase:IDisposable,ICloneable // math_BissecNewton
     {
         [XmlIgnore]
         protected unsafe global::math_BissecNewton* _NativeInstance;
@@ -24,7 +24,7 @@ namespace NativeHandles
         /// Ownership is explicit here. Pass false when some other owner will delete the native
         /// object.
         /// </summary>
-        public unsafe NativeHandleBase48(global::math_BissecNewton* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe BissecNewtonNativeBase(global::math_BissecNewton* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
@@ -33,7 +33,7 @@ namespace NativeHandles
         /// <summary>
         /// Without a flag, the wrapper takes ownership and will delete the instance when released.
         /// </summary>
-        public unsafe NativeHandleBase48(global::math_BissecNewton* instance)
+        public unsafe BissecNewtonNativeBase(global::math_BissecNewton* instance)
 		{
 			_NativeInstance  = instance;
 			_DeleteOnFinalize = true;
@@ -43,7 +43,7 @@ namespace NativeHandles
         /// The finalizer takes the same release path as Dispose, so an undisposed owner still frees
         /// its native object.
         /// </summary>
-        ~NativeHandleBase48()
+        ~BissecNewtonNativeBase()
 		{
 			Dispose(false);
 		}
@@ -172,7 +172,7 @@ namespace NativeHandles
 				// Two wrappers are equal when they hold the same native pointer. The type test
 				// uses this object's runtime type, so comparing a base wrapper with a derived one
 				// can give different results depending on which side is called.
-				return _NativeInstance == ((NativeHandleBase48)obj)._NativeInstance;
+				return _NativeInstance == ((BissecNewtonNativeBase)obj)._NativeInstance;
 			}
 			return false;
 		}

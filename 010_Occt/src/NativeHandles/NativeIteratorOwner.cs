@@ -1,6 +1,6 @@
 namespace NativeHandles {
   
-  public abstract partial class NativeIteratorOwner : NativeIteratorBase2 {
+  public abstract partial class NativeIteratorOwner : NativeVPointIteratorBase {
     
     /// <summary>
     /// Destroy the instance, called inner!

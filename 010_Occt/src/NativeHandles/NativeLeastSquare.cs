@@ -8,7 +8,7 @@ using NativeHandles;
 
 namespace NativeHandles
 {
-    public abstract unsafe partial class NativeLeastSquare : NativeLeastSquareBase2
+    public abstract unsafe partial class NativeLeastSquare : BSplineGradientbisLeastSquareBase
     {
         /// <summary>
         /// The two native calls run in a fixed order on the same pointer: arph first, then bpiv.

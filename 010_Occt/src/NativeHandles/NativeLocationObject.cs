@@ -4,7 +4,7 @@ using System.Runtime.ExceptionServices;
 
 namespace NativeHandles
 {
-    public abstract partial class NativeLocationObject : global::NativeHandles.NativeObject84
+    public abstract partial class NativeLocationObject : global::NativeHandles.NativeLocationObjectBase
     {
         /// <summary>
         /// Frees the owned native location once and clears the pointer so a second call does

@@ -3,7 +3,7 @@ namespace NativeHandles
     /// <summary>
     /// Wrapper that frees its native 4x4 double matrix instance.
     /// </summary>
-    public abstract partial class NativeMat4Handle : NativeHandleBase74
+    public abstract partial class NativeMat4Handle : NativeMat4HandleBase
     {
         /// <summary>
         /// Frees the matrix with a size of 128 bytes, which is 16 doubles of 8 bytes each, then

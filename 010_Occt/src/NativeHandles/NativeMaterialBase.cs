@@ -4,7 +4,7 @@ using NativeHandles.OCC.FormatManager;
 
 namespace NativeHandles
 {
-    public abstract partial class NativeMaterialBase : NativeObject46
+    public abstract partial class NativeMaterialBase : NativeOpenGlMaterialObject
     {
         /// <summary>
         /// Frees the material with a size of 0xe0 bytes and clears the pointer, so a second call

@@ -224,7 +224,7 @@ namespace NativeHandles
     /// <summary>
     /// 带销毁自动内存功能的类型
     /// </summary>
-    public abstract partial class DeletableNativeObject9 : NativeObject85
+    public abstract partial class DeletableNativeShapeObject : NativeObject85
     {
         /// <summary>
         /// Frees the native shape and nulls the field, so a second call does nothing.

@@ -5,7 +5,7 @@ namespace NativeHandles
     using System.Runtime.ExceptionServices;
     using System.Xml.Serialization;
 
-    public unsafe abstract partial class NativeOwnedObject : NativeObject13
+    public unsafe abstract partial class NativeOwnedObject : NativeCoupleOfShapeObject
     {
         protected override void DeleteInstance()
         {

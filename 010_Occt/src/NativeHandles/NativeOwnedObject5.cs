@@ -6,7 +6,7 @@ namespace NativeHandles
     /// <summary>
     /// Represents an entity whose native instance is freed when it is deleted.
     /// </summary>
-    public abstract unsafe partial class NativeOwnedObject5 : NativeObject55
+    public abstract unsafe partial class NativeOwnedObject5 : NativeShapeCustomCurveObject
     {
         #region Public Members
 

@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    unsafe public abstract partial class NativeRangeHandle : NativeHandleBase9
+    unsafe public abstract partial class NativeRangeHandle : NativeRangeHandleBase
     {
         //---------------------------------------------------------------------
         // 销毁原生对象

@@ -3,7 +3,7 @@ using System.Runtime.ExceptionServices;
 
 namespace NativeHandles
 {
-    public abstract partial class NativeReaderHandle2 : NativeHandleBase62
+    public abstract partial class NativeReaderHandle2 : StlReaderNativeBase
     {
         protected override unsafe void DeleteInstance()
         {

@@ -4,7 +4,7 @@ using System.Runtime.ExceptionServices;
 using Occt;
 namespace NativeHandles
 {
-    public abstract partial class NativeStatHandle : NativeHandleBase40
+    public abstract partial class NativeStatHandle : NativeStatHandleBase
     {
         /// <summary>
         /// The two native calls are made in this order before the pointer is cleared, so a later

@@ -3,7 +3,7 @@ using System.Runtime.ExceptionServices;
 
 namespace NativeHandles
 {
-	unsafe public abstract partial class NativeTileSamplerHandle : NativeObject47
+	unsafe public abstract partial class NativeTileSamplerHandle : NativeTileSamplerHandleBase
 	{
 
 		// Others Methods

@@ -3,7 +3,7 @@ namespace NativeHandles
     /// <summary>
     /// Supplies deletion for ShapeFix_SplitTool wrappers by passing the pointer to bpiv.
     /// </summary>
-    public abstract partial class NativeToolBase2 : NativeHandleBase59
+    public abstract partial class NativeToolBase2 : SplitToolNativeBase
     {
         /// <summary>
         /// 销毁资源

@@ -3,7 +3,7 @@ namespace NativeHandles
     /// <summary>
     /// Wrapper that frees its native gp_GTrsf instance.
     /// </summary>
-    public abstract partial class NativeTrsfObject : NativeObject83
+    public abstract partial class NativeTrsfObject : NativeTrsfObjectBase
     {
         /// <summary>
         /// Frees the gp_GTrsf through the native deleter and clears the pointer so a second call

@@ -5,7 +5,7 @@ namespace NativeHandles
   /// <summary>
   ///构造抽象类,一般不直接派生自它
   /// </summary>
-  public abstract partial class NewtonFunctionRootHandle:NativeHandleBase51
+  public abstract partial class NewtonFunctionRootHandle:NewtonFunctionRootHandleBase
   {
     /// <summary>
     /// 销毁内存

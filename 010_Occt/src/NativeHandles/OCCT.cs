@@ -195,7 +195,7 @@ namespace NativeHandles
 namespace Occt
 {
   #region CLR Proxies
-  public unsafe partial class OSD_Chronometer : NativeHandles.NativeObject28
+  public unsafe partial class OSD_Chronometer : NativeHandles.ChronometerBase
   {
     /// <summary>
     /// IntPtr.Zero is turned into a null native pointer.

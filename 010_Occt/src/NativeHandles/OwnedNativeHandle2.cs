@@ -4,7 +4,7 @@ namespace NativeHandles
 
 	using Occt;
 
-	public abstract partial class OwnedNativeHandle2 : NativeHandleBase4
+	public abstract partial class OwnedNativeHandle2 : GuidNativeBase
 	{
 		/// <summary>
 		/// Deletes the given native Opencascade instance. 

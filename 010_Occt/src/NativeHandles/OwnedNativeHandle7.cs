@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public unsafe abstract partial class OwnedNativeHandle7 : NativeHandleBase60
+    public unsafe abstract partial class OwnedNativeHandle7 : ShellSewingNativeBase
     {
         /// <summary>
         /// The native delete takes the pointer with 1u, then the field is nulled so a later release

@@ -3,7 +3,7 @@ using Occt;
 
 namespace NativeHandles
 {
-    public abstract partial class OwnedNativeHandleBase2 : NativeHandleBase39
+    public abstract partial class OwnedNativeHandleBase2 : QuadCurvExactHInterNativeBase
     {
         /// <summary>
         /// Frees the native object and clears the pointer; a null pointer is ignored, so a second

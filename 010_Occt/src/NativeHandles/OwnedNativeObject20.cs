@@ -3,7 +3,7 @@ namespace NativeHandles
     /// <summary>
     /// Wrapper that destroys and frees its native SelectMgr_SortCriterion instance.
     /// </summary>
-    public abstract partial class OwnedNativeObject20 : NativeObject82 {
+    public abstract partial class OwnedNativeObject20 : NativeSortCriterionObject {
         /// <summary>
         /// Runs the native destructor before freeing the memory, and nulls the pointer so it is
         /// never freed twice.

@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public abstract partial class OwnedNativeObject4 : NativeObject17
+    public abstract partial class OwnedNativeObject4 : NativeApproxSeewingObject
     {
         protected override unsafe void DeleteInstance()
         {

@@ -2,7 +2,7 @@ using System.Runtime.ExceptionServices;
 
 namespace NativeHandles
 {
-	public abstract partial class OwnedNativeObject7 : NativeHandles.NativeObject32
+	public abstract partial class OwnedNativeObject7 : NativeHandles.NativeAx22dObject
 	{
 		protected unsafe override void DeleteInstance()
 		{

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 
 namespace NativeHandles
 {
-    public abstract partial class OwnedNativeObject8 : NativeObject33
+    public abstract partial class OwnedNativeObject8 : NativeInterCurveCurveObject
     {
         /// <summary>
         /// Deletes the native instance of the current object.

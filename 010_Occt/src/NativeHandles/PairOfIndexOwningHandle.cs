@@ -2,7 +2,7 @@ using Occt;
 
 namespace NativeHandles
 {
-	unsafe public abstract partial class PairOfIndexOwningHandle : NativeObject23
+	unsafe public abstract partial class PairOfIndexOwningHandle : NativePairOfIndexObject
 	{
 		protected override void DeleteInstance()
 		{

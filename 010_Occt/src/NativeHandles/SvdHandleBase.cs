@@ -1,5 +1,5 @@
 namespace NativeHandles {
-    public abstract partial class SvdHandleBase : NativeHandleBase52 {
+    public abstract partial class SvdHandleBase : SvdNativeBase {
         /// <summary>
         /// Runs the native cleanup first and then the free, and nulls the pointer so a second call
         /// does nothing.

@@ -2,7 +2,7 @@ using System.Xml.Serialization;
 
 namespace NativeHandles
 {
-    public unsafe abstract partial class SweepNativeBase : NativeObject19
+    public unsafe abstract partial class SweepNativeBase : SweepNativeObject
     {
         #region 保护方法
 

@@ -553,7 +553,7 @@ using System.Diagnostics; using System.ComponentModel; using System.Runtime.Inte
 ///Basic class for list of allocated objects. Items can be appended and removed from front and back.
 ///Default constructor; empties the list.
 /// </summary>
-public partial class NCollection_BaseList : NativeHandles.NativeCollectionBase9 {
+public partial class NCollection_BaseList : NativeHandles.NCollectionBaseListBase {
 		public unsafe static global::NCollection_BaseList* ToNativePointer(IntPtr instancePtr)
 		{
 			if (instancePtr == IntPtr.Zero) {

@@ -3,7 +3,7 @@ namespace NativeHandles;
 /// <summary>
 /// Frees the NativeVec4B as a 4-byte block and nulls the field, so later release calls do nothing.
 /// </summary>
-public abstract partial class Vec4bHandle : NativeHandleBase72
+public abstract partial class Vec4bHandle : SignedByte4HandleBase
 {
 	protected override unsafe void DeleteInstance()
 	{

@@ -10,7 +10,7 @@ namespace NativeHandles
     #region Definition
 
 	
-    public abstract class NativeObject66 : IDisposable, ICloneable
+    public abstract class NativeXSControlWriterObject : IDisposable, ICloneable
     {
 
         #region Enums
@@ -33,21 +33,21 @@ namespace NativeHandles
         #region Construction & Destruction
 
         // Public constructor
-        public unsafe NativeObject66(XSControl_Writer* instance, bool deleteOnFinalize)
+        public unsafe NativeXSControlWriterObject(XSControl_Writer* instance, bool deleteOnFinalize)
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = deleteOnFinalize;
         }
 
         // Public constructor
-        public unsafe NativeObject66(XSControl_Writer* instance)
+        public unsafe NativeXSControlWriterObject(XSControl_Writer* instance)
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = true;
         }
 
         // Finalizer
-        ~NativeObject66()
+        ~NativeXSControlWriterObject()
         {
             this.Dispose(false);
         }
@@ -219,7 +219,7 @@ namespace NativeHandles
                 // Equality is identity of the native pointer, not of the wrappers. Two wrappers
                 // over one native object are equal, and so are two disposed ones, since both
                 // pointers are null.
-                return ((byte)((((IntPtr)this._NativeInstance == (IntPtr)((NativeObject66)obj)._NativeInstance)) ? ((byte)1) : ((byte)0))) != 0;
+                return ((byte)((((IntPtr)this._NativeInstance == (IntPtr)((NativeXSControlWriterObject)obj)._NativeInstance)) ? ((byte)1) : ((byte)0))) != 0;
             }
             return ((byte)0) != 0;
         }
@@ -272,7 +272,7 @@ namespace NativeHandles
     #endregion
 
     #region Definition
-    public abstract partial class OwnedNativeObject16 : NativeObject66
+    public abstract partial class OwnedNativeXSControlWriterObject : NativeXSControlWriterObject
 	{
 		#region Methods
 		// Method DeleteInstance

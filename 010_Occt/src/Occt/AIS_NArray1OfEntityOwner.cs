@@ -8,7 +8,7 @@ using System.Drawing;
 
 namespace Occt
 {
-	public sealed partial class AIS_NArray1OfEntityOwner : NativeHandles.NativeCollectionBase10, INCollection_Array1<SelectMgr_EntityOwner>
+	public sealed partial class AIS_NArray1OfEntityOwner : NativeHandles.EntityOwnerArray1Base, INCollection_Array1<SelectMgr_EntityOwner>
 	{
 		public new static unsafe NativeArray1* To(IntPtr instancePtr)
 		{

@@ -4,7 +4,7 @@ using System.Runtime.ExceptionServices;
 
 namespace Occt {
 	using NativeHandles;
-	public unsafe partial class AIS_ViewController : NativeObject4 {
+	public unsafe partial class AIS_ViewController : ViewControllerBase {
 		public static global::AIS_ViewController* To(IntPtr instancePtr) { if (instancePtr == IntPtr.Zero) return null; return (global::AIS_ViewController*)instancePtr; }
 		/// <summary>
 		/// A zero pointer gives null rather than a wrapper around nothing. deleteOnFinalize decides

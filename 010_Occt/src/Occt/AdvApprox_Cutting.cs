@@ -6,7 +6,7 @@ namespace Occt
     using NativeHandles;
     
     
-    public partial class AdvApprox_Cutting : NativeHandles.NativeHandle43
+    public partial class AdvApprox_Cutting : NativeHandles.AdvApproxCuttingBase
     {
         
         /// <summary>

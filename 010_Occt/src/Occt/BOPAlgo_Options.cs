@@ -7,9 +7,9 @@ namespace Occt
 {
 	/// <summary>
 	/// <para>Class providing a root (not-instantiable) class for different Boolean Operation algorithms.</para>
-	/// <para>It is a descendant class of the class {@link NativeHandles.NativeObject10}.</para>
+	/// <para>It is a descendant class of the class {@link NativeHandles.BOPAlgoOptionsBase}.</para>
 	/// </summary>
-	public partial class BOPAlgo_Options : NativeObject10
+	public partial class BOPAlgo_Options : BOPAlgoOptionsBase
 	{
 		#region "构造函数"
 		/// <summary>

@@ -8,7 +8,7 @@ namespace Occt
     /// <summary>
     /// Declaration of the Class _PrimitiveName_ of BRepApprox
     /// </summary>
-    public partial class BRepApprox_ParLeastSquareOfMyGradientbisOfTheComputeLineOfApprox : NativeHandles.NativeLeastSquareHandle2
+    public partial class BRepApprox_ParLeastSquareOfMyGradientbisOfTheComputeLineOfApprox : NativeHandles.ApproxGradientbisLeastSquareHandle
     {
         #region static
 		/// <summary>

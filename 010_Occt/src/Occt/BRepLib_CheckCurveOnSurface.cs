@@ -4,7 +4,7 @@ using Occt;
 
 namespace Occt
 {
-    public partial class BRepLib_CheckCurveOnSurface : NativeHandles.DeletableNativeObject2
+    public partial class BRepLib_CheckCurveOnSurface : NativeHandles.DeletableNativeCheckCurveOnSurfaceObject
 	{
 		/// <summary>
 		/// IntPtr.Zero yields a null pointer rather than an exception.

@@ -3,7 +3,7 @@ namespace Occt
     using System;
     using System.Runtime.InteropServices;
 
-    public partial class BRepPrim_OneAxis : NativeHandles.NativeObject24
+    public partial class BRepPrim_OneAxis : NativeHandles.OneAxisBase
     {
         /// <summary>
         /// Reinterprets the address as a native one-axis pointer; zero gives a null pointer.

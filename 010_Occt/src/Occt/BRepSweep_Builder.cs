@@ -4,7 +4,7 @@ using NativeHandles;
 using Occt;
 namespace Occt
 {
-    public partial class BRepSweep_Builder : NativeHandles.DeletableNativeHandle2
+    public partial class BRepSweep_Builder : NativeHandles.DeletableSweepBuilderHandle
     {
         public static new unsafe global::BRepSweep_Builder* To(System.IntPtr instancePtr)
         {

@@ -5,7 +5,7 @@ using NativeHandles;
 
 namespace Occt
 {
-    public partial class BVH_PrimitiveSet3d : NativeHandles.NativeHandleBase55
+    public partial class BVH_PrimitiveSet3d : NativeHandles.PrimitiveSet3dBase
     {
         /// <summary>
         /// A zero IntPtr returns null instead of a pointer to address zero.

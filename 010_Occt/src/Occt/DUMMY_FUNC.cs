@@ -350,7 +350,7 @@ namespace Occt
 		}
 	}
 
-	public partial class ChFi3d_Builder: NativeHandles.NativeObject26
+	public partial class ChFi3d_Builder: NativeHandles.ChFi3dBuilderBase
 	{
 		public static unsafe global::ChFi3d_Builder* To(System.IntPtr instancePtr)
 		{

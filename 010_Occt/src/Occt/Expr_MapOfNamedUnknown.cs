@@ -8,7 +8,7 @@ using NativeHandles;
 
 namespace Occt
 {
-    public partial class Expr_MapOfNamedUnknown: NativeHandles.NativeCollection2
+    public partial class Expr_MapOfNamedUnknown: NativeHandles.NamedUnknownMapBase
     {
         /// <summary>
         /// Zero maps to a null native pointer.

@@ -8,7 +8,7 @@ using NativeHandles;
 
 namespace Occt;
 
-public partial class Extrema_ExtPElC : OwnedNativeObject6
+public partial class Extrema_ExtPElC : OwnedNativeExtPElCObject
 {
   /// <summary>
   /// A zero handle becomes a null pointer; any other value is reinterpreted with no type check.

@@ -9,7 +9,7 @@ using NativeHandles;
 
 namespace Occt
 {
-    public sealed unsafe partial class GeomPlate_Array1OfHCurve : NativeArrayBase5, INCollection_Array1<Adaptor3d_Curve>
+    public sealed unsafe partial class GeomPlate_Array1OfHCurve : HCurveArray1Base, INCollection_Array1<Adaptor3d_Curve>
     {
         new public static Array1Native* To(IntPtr instancePtr)
         {

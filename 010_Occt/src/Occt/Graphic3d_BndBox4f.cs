@@ -10,7 +10,7 @@ using SByte = System.SByte;
 
 namespace Occt
 {
-	public partial class Graphic3d_BndBox4f : NativeHandles.NativeMemoryObject2
+	public partial class Graphic3d_BndBox4f : NativeHandles.NativeBndBox4fHandle
 	{
 		/// <summary>
 		/// Returns the native box pointer, or null for IntPtr.Zero.

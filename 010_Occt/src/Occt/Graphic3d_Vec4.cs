@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace Occt
 {
-	public  unsafe partial class Graphic3d_Vec4 : NativeHandles.SizedNativeObject3
+	public  unsafe partial class Graphic3d_Vec4 : NativeHandles.NativeFloat4Object
 	{
 		/// <summary>
 		/// Returns null for a zero handle so callers can test the pointer before dereferencing; a

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace Occt
 {
-	public  unsafe partial class Graphic3d_Vec4i : NativeHandles.NativeHandleHx16
+	public  unsafe partial class Graphic3d_Vec4i : NativeHandles.NativeInt4Object
 	{
 		/// <summary>
 		/// Zero maps to null; any other value is trusted as four packed ints.

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace Occt
 {
-	public  unsafe partial class Graphic3d_Vec4u : NativeHandles.NativeHandleWu16
+	public  unsafe partial class Graphic3d_Vec4u : NativeHandles.NativeUInt4Object
 	{
 		/// <summary>
 		/// Null for a zero handle; otherwise the address is read as four packed uints unchecked.

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace Occt  
 {
-	public unsafe partial class Graphic3d_Vec4ub : NativeHandles.NativeObject410
+	public unsafe partial class Graphic3d_Vec4ub : NativeHandles.UnsignedByte4Handle
 	{
 		public static unsafe NativeVec4Ub* To( IntPtr instancePtr )
 		{

@@ -5,7 +5,7 @@ using NativeHandles;
 
 namespace Occt
 {
-    public unsafe partial class IFGraph_SubPartsIterator : NativeObjectBase61
+    public unsafe partial class IFGraph_SubPartsIterator : SubPartsIteratorBase
     {
         /// <summary>
         /// Hides the base To so the cast yields this exact native type; a zero pointer gives null.

@@ -6,7 +6,7 @@ using System.Security;
 
 namespace Occt
 {
-    public sealed partial class TColgp_Array1OfDir : NativeHandles.NativeArrayBase2, INCollection_Array1<gp_Dir>
+    public sealed partial class TColgp_Array1OfDir : NativeHandles.DirArray1Base, INCollection_Array1<gp_Dir>
     {
         /// <summary>
         /// Returns the pointer unchanged; zero maps to zero.

@@ -11,7 +11,7 @@ namespace Occt
     /// <summary>
     /// 供外部调用的C#类
     /// </summary>
-    public partial class Intf_Interference : NativeHandles.NativeHandleBase38
+    public partial class Intf_Interference : NativeHandles.IntfInterferenceNativeBase
     {
         /// <summary>
         /// Returns null for a zero pointer so callers can test the result before dereferencing; no

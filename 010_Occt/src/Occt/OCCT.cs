@@ -516,7 +516,7 @@ public abstract class NativeHandle4 : IDisposable, ICloneable {
 namespace Occt
 {
 
-public partial class BOPDS_DS : NativeHandles.NativeObject11 {
+public partial class BOPDS_DS : NativeHandles.BOPDSDataStructureBase {
 
     /// <summary>
     /// A null pointer maps to null, just like the map's ToNative.

@@ -13,7 +13,7 @@ namespace Occt
     /// arguments and satisfies the requirements imposed
     /// by EvalSurfWithDerivatives of GeomEvaluator_Surface.
     /// </para></summary>
-    public partial class BSplSLib_EvaluatorFunction : NativeHandles.NativeObjectBase31
+    public partial class BSplSLib_EvaluatorFunction : NativeHandles.BSplSLibEvaluatorFunctionBase
     {
         /// <summary>
         /// Converts a raw handle into a typed native pointer. IntPtr.Zero maps to a null pointer,

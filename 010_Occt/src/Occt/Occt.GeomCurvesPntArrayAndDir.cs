@@ -312,7 +312,7 @@ namespace NativeHandles
 namespace Occt
 {
 
-    public sealed partial class TColgp_Array1OfPnt : NativeHandles.NativeCollectionBase8, INCollection_Array1<gp_Pnt>
+    public sealed partial class TColgp_Array1OfPnt : NativeHandles.PntArray1Base, INCollection_Array1<gp_Pnt>
     {
         /// <summary>
         /// A zero pointer maps to null so callers can test for absence without touching memory.

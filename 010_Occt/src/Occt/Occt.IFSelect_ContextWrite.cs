@@ -5,7 +5,7 @@ using NativeHandles;
 using System.Runtime;
 namespace Occt 
 {
-    public partial class IFSelect_ContextWrite : NativeHandles.OwnedNativeObject10 
+    public partial class IFSelect_ContextWrite : NativeHandles.OwnedNativeContextWriteObject 
     {
         /// <summary>
         /// Zero maps to a null pointer, and any other value is reinterpreted without a check.

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 
 namespace Occt
 {
-    public partial class ProjLib_ProjectOnSurface : OwnedSurfaceObject2
+    public partial class ProjLib_ProjectOnSurface : ProjectOnSurfaceBase
     {
         /// <summary>
         /// 获取对象的指针

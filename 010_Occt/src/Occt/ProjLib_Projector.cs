@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 
 namespace Occt
 {
-    public partial class ProjLib_Projector : OwnedObject48
+    public partial class ProjLib_Projector : ProjLibProjectorBase
     {
         /// <summary>
         /// 获取对象的指针

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace Occt
 {
-    public partial class STEPCAFControl_Reader : NativeHandles.NativeObject59
+    public partial class STEPCAFControl_Reader : NativeHandles.NativeSelectTypeObject
     {
         public static unsafe global::STEPCAFControl_Reader* To(System.IntPtr instancePtr) {
             if (instancePtr == System.IntPtr.Zero) return null;

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace Occt
 {
-    public sealed partial class TColGeom2d_Array1OfBSplineCurve : global::NativeHandles.NativeObjectBase48, INCollection_Array1<Geom2d_BSplineCurve>
+    public sealed partial class TColGeom2d_Array1OfBSplineCurve : global::NativeHandles.BSplineCurve2dArray1Base, INCollection_Array1<Geom2d_BSplineCurve>
     {
         /// <summary>
         /// Returns null for a zero pointer; otherwise reinterprets the address as the native array

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace Occt
 {
-    public sealed unsafe partial class TColGeom2d_Array1OfCurve : NativeHandles.NativeCollectionBase6, INCollection_Array1<Geom2d_Curve>
+    public sealed unsafe partial class TColGeom2d_Array1OfCurve : NativeHandles.Curve2dArray1Base, INCollection_Array1<Geom2d_Curve>
     {
         /// <summary>
         /// Converts a raw address to a native array pointer, with zero mapped to null.

@@ -12,7 +12,7 @@ namespace Occt
     /// <summary>
     /// 一维 数组，大小在构造时定义
     /// </summary>
-    public sealed partial class TColGeom_Array1OfBSplineCurve : NativeHandles.NativeCollectionBase4, INCollection_Array1<global::Occt.Geom_BSplineCurve>
+    public sealed partial class TColGeom_Array1OfBSplineCurve : NativeHandles.BSplineCurveArray1Base, INCollection_Array1<global::Occt.Geom_BSplineCurve>
     {
         /// <summary>
         /// 将<see cref="System.IntPtr"/> 转换为 本地指针

@@ -10,7 +10,7 @@ using NativeHandles;
 namespace Occt
 {
     [SuppressMessage("ReSharper", "InconsistentNaming")]
-    public sealed partial class TColStd_Array1OfByte: NativeArrayBase11, INCollection_Array1<Byte>
+    public sealed partial class TColStd_Array1OfByte: ByteArray1Base, INCollection_Array1<Byte>
     {
         /// <summary>
         /// Reinterprets the address as array data; zero gives null.

@@ -20,7 +20,7 @@ namespace Occt
     /// TColStd_Array1OfExtendedString
     /// </summary>
     // ClrClass(collection)
-    public sealed partial class TColStd_Array1OfExtendedString: NativeHandles.NativeArrayBase8, INCollection_Array1<TCollection_ExtendedString>
+    public sealed partial class TColStd_Array1OfExtendedString: NativeHandles.ExtendedStringArray1Base, INCollection_Array1<TCollection_ExtendedString>
     {
         #region Constructor, Static Constructor, Destructor
 

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 using NativeHandles;
 namespace Occt
 {
-	public sealed partial class TColStd_Array1OfInteger : NativeArrayBase3, INCollection_Array1<int> 
+	public sealed partial class TColStd_Array1OfInteger : IntegerArray1Base, INCollection_Array1<int> 
 	{
 		/// <summary>
 		/// Reinterprets the address only; a zero pointer gives null.

@@ -6,7 +6,7 @@ namespace Occt
 {
 
 	
-	public sealed partial class TColStd_Array2OfInteger : NativeCollectionBase2, INCollection_Array2<int>
+	public sealed partial class TColStd_Array2OfInteger : IntegerArray2Base, INCollection_Array2<int>
 	{
 		public unsafe static NativeInstanceStruct* To(IntPtr instancePtr)
 		{

@@ -2,7 +2,7 @@ namespace Occt
 {
     using System.Runtime.InteropServices;
     using System;
-    public sealed partial class TColStd_Array2OfReal : NativeHandles.NativeArrayBase10 , INCollection_Array2<double>
+    public sealed partial class TColStd_Array2OfReal : NativeHandles.RealArray2Base , INCollection_Array2<double>
     {
         
         #region Constructors

@@ -4,7 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 namespace Occt
 {
-  public unsafe sealed partial class TColgp_Array1OfVec2d : NativeHandles.NativeCollectionBase3 , INCollection_Array1<gp_Vec2d>
+  public unsafe sealed partial class TColgp_Array1OfVec2d : NativeHandles.Vec2dArray1Base , INCollection_Array1<gp_Vec2d>
   { 
     /// <summary>
     /// Returns null for a zero pointer; any other value is reinterpreted with no check that it

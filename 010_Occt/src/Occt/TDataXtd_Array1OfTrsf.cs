@@ -4,7 +4,7 @@ using System;
 using System.Runtime.InteropServices;
 using NativeHandles;
 
-public sealed partial class TDataXtd_Array1OfTrsf : NativeArrayBase9,INCollection_Array1<gp_Trsf>
+public sealed partial class TDataXtd_Array1OfTrsf : TrsfArray1Base,INCollection_Array1<gp_Trsf>
 {
      
     unsafe  public static new NativeStruct3* To(IntPtr instancePtr)

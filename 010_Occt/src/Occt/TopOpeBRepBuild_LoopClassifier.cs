@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace Occt
 {
-    public unsafe partial class TopOpeBRepBuild_LoopClassifier : NativeHandles.NativeHandleBase63
+    public unsafe partial class TopOpeBRepBuild_LoopClassifier : NativeHandles.LoopClassifierBase
     {
 		
 	    /// <summary>

@@ -1,6 +1,6 @@
 namespace Occt
 {
-  public partial class TopOpeBRepBuild_ShapeSet : NativeHandles.NativeObjectBase87
+  public partial class TopOpeBRepBuild_ShapeSet : NativeHandles.TopOpeBRepBuildShapeSetBase
   {
     /// <summary>
     /// Zero maps to a null pointer; any other value is reinterpreted without any check of its type.

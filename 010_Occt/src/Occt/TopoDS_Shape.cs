@@ -6,7 +6,7 @@ using System.ComponentModel.Design;
 
 namespace Occt
 {
-	public partial class TopoDS_Shape : NativeHandles.DeletableNativeObject9
+	public partial class TopoDS_Shape : NativeHandles.DeletableNativeShapeObject
 	{
 		/// <summary>
 		/// Returns null for a zero pointer instead of a wrapper around address zero.

@@ -11,7 +11,7 @@ namespace Occt
     /// <summary>
     /// Provides  tools to write a transferred and mixed models, <br></br>complete file or part of a file (<br></br>required for STEP only)
     /// </summary>
-    public unsafe partial class XSControl_Writer : NativeHandles.OwnedNativeObject16
+    public unsafe partial class XSControl_Writer : NativeHandles.OwnedNativeXSControlWriterObject
     {
 		#region Methods
 

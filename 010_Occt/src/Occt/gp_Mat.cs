@@ -2,7 +2,7 @@ using System;
 
 namespace Occt
 {
-  public unsafe partial class gp_Mat : NativeHandles.DeletableNativeObject4
+  public unsafe partial class gp_Mat : NativeHandles.DeletableNativeMatObject
   {
     #region """应用于非托管DLL函数的P/Invoke辅助函数"""
     /// <summary>

@@ -5,7 +5,7 @@ using NativeHandles;
 
 namespace Occt
 {
-    public unsafe partial class math_BFGS: NativeHandleBase2
+    public unsafe partial class math_BFGS: BfgsBase
     {
         /// <summary>
         /// Returns a null typed pointer for IntPtr.Zero so callers can test the result against null
