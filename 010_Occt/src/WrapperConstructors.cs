@@ -1414,9 +1414,9 @@ namespace NativeHandles
 		public KnotSplittingBase(global::Geom2dConvert_BSplineCurveKnotSplitting* instance) : base((global::Geom2dConvert_BSplineCurveKnotSplitting*)instance) { }
 		public KnotSplittingBase(global::Geom2dConvert_BSplineCurveKnotSplitting* instance, bool deleteOnFinalize) : base((global::Geom2dConvert_BSplineCurveKnotSplitting*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class KnotSplittingBase2 {
-		public KnotSplittingBase2(global::GeomConvert_BSplineSurfaceKnotSplitting* instance) : base((global::GeomConvert_BSplineSurfaceKnotSplitting*)instance) { }
-		public KnotSplittingBase2(global::GeomConvert_BSplineSurfaceKnotSplitting* instance, bool deleteOnFinalize) : base((global::GeomConvert_BSplineSurfaceKnotSplitting*)instance, deleteOnFinalize) { }
+	public unsafe partial class KnotSplittingSurfaceHandle {
+		public KnotSplittingSurfaceHandle(global::GeomConvert_BSplineSurfaceKnotSplitting* instance) : base((global::GeomConvert_BSplineSurfaceKnotSplitting*)instance) { }
+		public KnotSplittingSurfaceHandle(global::GeomConvert_BSplineSurfaceKnotSplitting* instance, bool deleteOnFinalize) : base((global::GeomConvert_BSplineSurfaceKnotSplitting*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class KnotSplittingCurveHandle {
 		public KnotSplittingCurveHandle(global::GeomConvert_BSplineCurveKnotSplitting* instance) : base((global::GeomConvert_BSplineCurveKnotSplitting*)instance) { }
@@ -1846,9 +1846,9 @@ namespace NativeHandles
 		public NativeDataHandle(global::HLRTopoBRep_Data* instance) : base((global::HLRTopoBRep_Data*)instance) { }
 		public NativeDataHandle(global::HLRTopoBRep_Data* instance, bool deleteOnFinalize) : base((global::HLRTopoBRep_Data*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeDataHandle2 {
-		public NativeDataHandle2(global::MoniTool_DataInfo* instance) : base((global::MoniTool_DataInfo*)instance) { }
-		public NativeDataHandle2(global::MoniTool_DataInfo* instance, bool deleteOnFinalize) : base((global::MoniTool_DataInfo*)instance, deleteOnFinalize) { }
+	public unsafe partial class MoniToolDataInfoHandle {
+		public MoniToolDataInfoHandle(global::MoniTool_DataInfo* instance) : base((global::MoniTool_DataInfo*)instance) { }
+		public MoniToolDataInfoHandle(global::MoniTool_DataInfo* instance, bool deleteOnFinalize) : base((global::MoniTool_DataInfo*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeDataInfoHandle {
 		public NativeDataInfoHandle(global::Transfer_DataInfo* instance) : base((global::Transfer_DataInfo*)instance) { }
@@ -1878,9 +1878,9 @@ namespace NativeHandles
 		public PairOfIndexOwningHandle(global::BRepMesh_PairOfIndex* instance) : base((global::BRepMesh_PairOfIndex*)instance) { }
 		public PairOfIndexOwningHandle(global::BRepMesh_PairOfIndex* instance, bool deleteOnFinalize) : base((global::BRepMesh_PairOfIndex*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeDeletableObject4 {
-		public NativeDeletableObject4(global::Contap_TheSearch* instance) : base((global::Contap_TheSearch*)instance) { }
-		public NativeDeletableObject4(global::Contap_TheSearch* instance, bool deleteOnFinalize) : base((global::Contap_TheSearch*)instance, deleteOnFinalize) { }
+	public unsafe partial class ContapSearchDeletableBase {
+		public ContapSearchDeletableBase(global::Contap_TheSearch* instance) : base((global::Contap_TheSearch*)instance) { }
+		public ContapSearchDeletableBase(global::Contap_TheSearch* instance, bool deleteOnFinalize) : base((global::Contap_TheSearch*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeDeletableObject5 {
 		public NativeDeletableObject5(global::Select3D_TypeOfSensitivity* instance) : base((global::Select3D_TypeOfSensitivity*)instance) { }
@@ -2050,9 +2050,9 @@ namespace NativeHandles
 		public NativeHandleWithDelete(global::AppDef_ParLeastSquareOfTheGradient* instance) : base((global::AppDef_ParLeastSquareOfTheGradient*)instance) { }
 		public NativeHandleWithDelete(global::AppDef_ParLeastSquareOfTheGradient* instance, bool deleteOnFinalize) : base((global::AppDef_ParLeastSquareOfTheGradient*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeHandleWithDelete2 {
-		public NativeHandleWithDelete2(global::OpenGl_CappingAlgo* instance) : base((global::OpenGl_CappingAlgo*)instance) { }
-		public NativeHandleWithDelete2(global::OpenGl_CappingAlgo* instance, bool deleteOnFinalize) : base((global::OpenGl_CappingAlgo*)instance, deleteOnFinalize) { }
+	public unsafe partial class CappingAlgoNativeHandleWithDelete {
+		public CappingAlgoNativeHandleWithDelete(global::OpenGl_CappingAlgo* instance) : base((global::OpenGl_CappingAlgo*)instance) { }
+		public CappingAlgoNativeHandleWithDelete(global::OpenGl_CappingAlgo* instance, bool deleteOnFinalize) : base((global::OpenGl_CappingAlgo*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeUInt4Object {
 		public NativeUInt4Object(global::NativeUInt4* instance) : base((global::NativeUInt4*)instance) { }
@@ -2170,9 +2170,9 @@ namespace NativeHandles
 		public NativeObjectDeleter(global::GeomInt_TheInt2SOfThePrmPrmSvSurfacesOfWLApprox* instance) : base((global::GeomInt_TheInt2SOfThePrmPrmSvSurfacesOfWLApprox*)instance) { }
 		public NativeObjectDeleter(global::GeomInt_TheInt2SOfThePrmPrmSvSurfacesOfWLApprox* instance, bool deleteOnFinalize) : base((global::GeomInt_TheInt2SOfThePrmPrmSvSurfacesOfWLApprox*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeObjectDeleter2 {
-		public NativeObjectDeleter2(global::IntCurveSurface_ThePolyhedronOfHInter* instance) : base((global::IntCurveSurface_ThePolyhedronOfHInter*)instance) { }
-		public NativeObjectDeleter2(global::IntCurveSurface_ThePolyhedronOfHInter* instance, bool deleteOnFinalize) : base((global::IntCurveSurface_ThePolyhedronOfHInter*)instance, deleteOnFinalize) { }
+	public unsafe partial class PolyhedronOfHInterNativeDeleter {
+		public PolyhedronOfHInterNativeDeleter(global::IntCurveSurface_ThePolyhedronOfHInter* instance) : base((global::IntCurveSurface_ThePolyhedronOfHInter*)instance) { }
+		public PolyhedronOfHInterNativeDeleter(global::IntCurveSurface_ThePolyhedronOfHInter* instance, bool deleteOnFinalize) : base((global::IntCurveSurface_ThePolyhedronOfHInter*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeObjectOwner {
 		public NativeObjectOwner(global::TopOpeBRep_VPointInterClassifier* instance) : base((global::TopOpeBRep_VPointInterClassifier*)instance) { }
@@ -2182,9 +2182,9 @@ namespace NativeHandles
 		public NativeObjectWithDelete(global::AppDef_MyLineTool* instance) : base((global::AppDef_MyLineTool*)instance) { }
 		public NativeObjectWithDelete(global::AppDef_MyLineTool* instance, bool deleteOnFinalize) : base((global::AppDef_MyLineTool*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeObjectWithDelete2 {
-		public NativeObjectWithDelete2(global::AppDef_ParLeastSquareOfMyGradientOfCompute* instance) : base((global::AppDef_ParLeastSquareOfMyGradientOfCompute*)instance) { }
-		public NativeObjectWithDelete2(global::AppDef_ParLeastSquareOfMyGradientOfCompute* instance, bool deleteOnFinalize) : base((global::AppDef_ParLeastSquareOfMyGradientOfCompute*)instance, deleteOnFinalize) { }
+	public unsafe partial class GradientLeastSquareNativeOwner {
+		public GradientLeastSquareNativeOwner(global::AppDef_ParLeastSquareOfMyGradientOfCompute* instance) : base((global::AppDef_ParLeastSquareOfMyGradientOfCompute*)instance) { }
+		public GradientLeastSquareNativeOwner(global::AppDef_ParLeastSquareOfMyGradientOfCompute* instance, bool deleteOnFinalize) : base((global::AppDef_ParLeastSquareOfMyGradientOfCompute*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeOnBoundsDeleter {
 		public NativeOnBoundsDeleter(global::IntPatch_TheSOnBounds* instance) : base((global::IntPatch_TheSOnBounds*)instance) { }
@@ -2206,9 +2206,9 @@ namespace NativeHandles
 		public NativeOwnedHandle(global::IFSelect_SelectionIterator* instance) : base((global::IFSelect_SelectionIterator*)instance) { }
 		public NativeOwnedHandle(global::IFSelect_SelectionIterator* instance, bool deleteOnFinalize) : base((global::IFSelect_SelectionIterator*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeOwnedHandle2 {
-		public NativeOwnedHandle2(global::Units_Measurement* instance) : base((global::Units_Measurement*)instance) { }
-		public NativeOwnedHandle2(global::Units_Measurement* instance, bool deleteOnFinalize) : base((global::Units_Measurement*)instance, deleteOnFinalize) { }
+	public unsafe partial class MeasurementOwnedHandle {
+		public MeasurementOwnedHandle(global::Units_Measurement* instance) : base((global::Units_Measurement*)instance) { }
+		public MeasurementOwnedHandle(global::Units_Measurement* instance, bool deleteOnFinalize) : base((global::Units_Measurement*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeOwnedObject {
 		public NativeOwnedObject(global::BOPTools_CoupleOfShape* instance) : base((global::BOPTools_CoupleOfShape*)instance) { }
@@ -2230,9 +2230,9 @@ namespace NativeHandles
 		public NativeOwnedObject4(global::ShapeAnalysis_WireOrder* instance) : base((global::ShapeAnalysis_WireOrder*)instance) { }
 		public NativeOwnedObject4(global::ShapeAnalysis_WireOrder* instance, bool deleteOnFinalize) : base((global::ShapeAnalysis_WireOrder*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeOwnedObject5 {
-		public NativeOwnedObject5(global::ShapeCustom_Curve* instance) : base((global::ShapeCustom_Curve*)instance) { }
-		public NativeOwnedObject5(global::ShapeCustom_Curve* instance, bool deleteOnFinalize) : base((global::ShapeCustom_Curve*)instance, deleteOnFinalize) { }
+	public unsafe partial class NativeOwnedShapeCustomCurveObject {
+		public NativeOwnedShapeCustomCurveObject(global::ShapeCustom_Curve* instance) : base((global::ShapeCustom_Curve*)instance) { }
+		public NativeOwnedShapeCustomCurveObject(global::ShapeCustom_Curve* instance, bool deleteOnFinalize) : base((global::ShapeCustom_Curve*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeOwnedObject6 {
 		public NativeOwnedObject6(global::ShapeCustom_Surface* instance) : base((global::ShapeCustom_Surface*)instance) { }
@@ -2258,9 +2258,9 @@ namespace NativeHandles
 		public NativePointHandle(global::Blend_Point* instance) : base((global::Blend_Point*)instance) { }
 		public NativePointHandle(global::Blend_Point* instance, bool deleteOnFinalize) : base((global::Blend_Point*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativePointHandle2 {
-		public NativePointHandle2(global::IntPolyh_Point* instance) : base((global::IntPolyh_Point*)instance) { }
-		public NativePointHandle2(global::IntPolyh_Point* instance, bool deleteOnFinalize) : base((global::IntPolyh_Point*)instance, deleteOnFinalize) { }
+	public unsafe partial class IntPolyhPointHandle {
+		public IntPolyhPointHandle(global::IntPolyh_Point* instance) : base((global::IntPolyh_Point*)instance) { }
+		public IntPolyhPointHandle(global::IntPolyh_Point* instance, bool deleteOnFinalize) : base((global::IntPolyh_Point*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativePointOnRstDeletableBase {
 		public NativePointOnRstDeletableBase(global::BRepBlend_PointOnRst* instance) : base((global::BRepBlend_PointOnRst*)instance) { }
@@ -2290,9 +2290,9 @@ namespace NativeHandles
 		public NativeRangeHandle(global::Bnd_Range* instance) : base((global::Bnd_Range*)instance) { }
 		public NativeRangeHandle(global::Bnd_Range* instance, bool deleteOnFinalize) : base((global::Bnd_Range*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeReaderHandle2 {
-		public NativeReaderHandle2(global::StlAPI_Reader* instance) : base((global::StlAPI_Reader*)instance) { }
-		public NativeReaderHandle2(global::StlAPI_Reader* instance, bool deleteOnFinalize) : base((global::StlAPI_Reader*)instance, deleteOnFinalize) { }
+	public unsafe partial class StlReaderOwningHandle {
+		public StlReaderOwningHandle(global::StlAPI_Reader* instance) : base((global::StlAPI_Reader*)instance) { }
+		public StlReaderOwningHandle(global::StlAPI_Reader* instance, bool deleteOnFinalize) : base((global::StlAPI_Reader*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeRef56 {
 		public NativeRef56(global::NativeBndBox3d* instance) : base((global::NativeBndBox3d*)instance) { }
@@ -2358,9 +2358,9 @@ namespace NativeHandles
 		public NativeStatHandle(global::Interface_STAT._Internal.InstanceType* instance) : base((global::Interface_STAT._Internal.InstanceType*)instance) { }
 		public NativeStatHandle(global::Interface_STAT._Internal.InstanceType* instance, bool deleteOnFinalize) : base((global::Interface_STAT._Internal.InstanceType*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeStatHandle2 {
-		public NativeStatHandle2(global::MoniTool_Stat* instance) : base((global::MoniTool_Stat*)instance) { }
-		public NativeStatHandle2(global::MoniTool_Stat* instance, bool deleteOnFinalize) : base((global::MoniTool_Stat*)instance, deleteOnFinalize) { }
+	public unsafe partial class MoniToolStatHandle {
+		public MoniToolStatHandle(global::MoniTool_Stat* instance) : base((global::MoniTool_Stat*)instance) { }
+		public MoniToolStatHandle(global::MoniTool_Stat* instance, bool deleteOnFinalize) : base((global::MoniTool_Stat*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeStructBase {
 		public NativeStructBase(global::Quantity_ColorRGBA* instance) : base((global::Quantity_ColorRGBA*)instance) { }
@@ -2370,9 +2370,9 @@ namespace NativeHandles
 		public NativeSurfaceToolOwner(global::BRepApprox_SurfaceTool* instance) : base((global::BRepApprox_SurfaceTool*)instance) { }
 		public NativeSurfaceToolOwner(global::BRepApprox_SurfaceTool* instance, bool deleteOnFinalize) : base((global::BRepApprox_SurfaceTool*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeSurfaceToolOwner2 {
-		public NativeSurfaceToolOwner2(global::BRepFill_TrimSurfaceTool* instance) : base((global::BRepFill_TrimSurfaceTool*)instance) { }
-		public NativeSurfaceToolOwner2(global::BRepFill_TrimSurfaceTool* instance, bool deleteOnFinalize) : base((global::BRepFill_TrimSurfaceTool*)instance, deleteOnFinalize) { }
+	public unsafe partial class NativeTrimSurfaceToolOwner {
+		public NativeTrimSurfaceToolOwner(global::BRepFill_TrimSurfaceTool* instance) : base((global::BRepFill_TrimSurfaceTool*)instance) { }
+		public NativeTrimSurfaceToolOwner(global::BRepFill_TrimSurfaceTool* instance, bool deleteOnFinalize) : base((global::BRepFill_TrimSurfaceTool*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeSweepToolBase {
 		public NativeSweepToolBase(global::BRepSweep_Tool* instance) : base((global::BRepSweep_Tool*)instance) { }
@@ -2398,9 +2398,9 @@ namespace NativeHandles
 		public NativeTimerSentryHandle(global::MoniTool_TimerSentry* instance) : base((global::MoniTool_TimerSentry*)instance) { }
 		public NativeTimerSentryHandle(global::MoniTool_TimerSentry* instance, bool deleteOnFinalize) : base((global::MoniTool_TimerSentry*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeToolBase2 {
-		public NativeToolBase2(global::ShapeFix_SplitTool* instance) : base((global::ShapeFix_SplitTool*)instance) { }
-		public NativeToolBase2(global::ShapeFix_SplitTool* instance, bool deleteOnFinalize) : base((global::ShapeFix_SplitTool*)instance, deleteOnFinalize) { }
+	public unsafe partial class SplitToolOwningHandle {
+		public SplitToolOwningHandle(global::ShapeFix_SplitTool* instance) : base((global::ShapeFix_SplitTool*)instance) { }
+		public SplitToolOwningHandle(global::ShapeFix_SplitTool* instance, bool deleteOnFinalize) : base((global::ShapeFix_SplitTool*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeTrsfObject {
 		public NativeTrsfObject(global::gp_GTrsf* instance) : base((global::gp_GTrsf*)instance) { }
@@ -2650,9 +2650,9 @@ namespace NativeHandles
 		public OwnedNativeHandle(global::Approx_SweepApproximation* instance) : base((global::Approx_SweepApproximation*)instance) { }
 		public OwnedNativeHandle(global::Approx_SweepApproximation* instance, bool deleteOnFinalize) : base((global::Approx_SweepApproximation*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeHandle2 {
-		public OwnedNativeHandle2(global::Standard_GUID* instance) : base((global::Standard_GUID*)instance) { }
-		public OwnedNativeHandle2(global::Standard_GUID* instance, bool deleteOnFinalize) : base((global::Standard_GUID*)instance, deleteOnFinalize) { }
+	public unsafe partial class GuidOwningHandle {
+		public GuidOwningHandle(global::Standard_GUID* instance) : base((global::Standard_GUID*)instance) { }
+		public GuidOwningHandle(global::Standard_GUID* instance, bool deleteOnFinalize) : base((global::Standard_GUID*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class OwnedNativeHandle2d {
 		public OwnedNativeHandle2d(global::Bnd_B2d* instance) : base((global::Bnd_B2d*)instance) { }
@@ -2666,9 +2666,9 @@ namespace NativeHandles
 		public AnalyseOwningHandle(global::BRepOffset_Analyse* instance) : base((global::BRepOffset_Analyse*)instance) { }
 		public AnalyseOwningHandle(global::BRepOffset_Analyse* instance, bool deleteOnFinalize) : base((global::BRepOffset_Analyse*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeHandle4 {
-		public OwnedNativeHandle4(global::Geom2dAPI_ProjectPointOnCurve* instance) : base((global::Geom2dAPI_ProjectPointOnCurve*)instance) { }
-		public OwnedNativeHandle4(global::Geom2dAPI_ProjectPointOnCurve* instance, bool deleteOnFinalize) : base((global::Geom2dAPI_ProjectPointOnCurve*)instance, deleteOnFinalize) { }
+	public unsafe partial class Geom2dProjectPointOnCurveOwningHandle {
+		public Geom2dProjectPointOnCurveOwningHandle(global::Geom2dAPI_ProjectPointOnCurve* instance) : base((global::Geom2dAPI_ProjectPointOnCurve*)instance) { }
+		public Geom2dProjectPointOnCurveOwningHandle(global::Geom2dAPI_ProjectPointOnCurve* instance, bool deleteOnFinalize) : base((global::Geom2dAPI_ProjectPointOnCurve*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class OwnedNativeHandle5 {
 		public OwnedNativeHandle5(global::Transfer_TransferIterator* instance) : base((global::Transfer_TransferIterator*)instance) { }
@@ -2678,13 +2678,13 @@ namespace NativeHandles
 		public OwnedNativeHandle6(global::ShapeExtend_Explorer* instance) : base((global::ShapeExtend_Explorer*)instance) { }
 		public OwnedNativeHandle6(global::ShapeExtend_Explorer* instance, bool deleteOnFinalize) : base((global::ShapeExtend_Explorer*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeHandle7 {
-		public OwnedNativeHandle7(global::ShapeUpgrade_ShellSewing* instance) : base((global::ShapeUpgrade_ShellSewing*)instance) { }
-		public OwnedNativeHandle7(global::ShapeUpgrade_ShellSewing* instance, bool deleteOnFinalize) : base((global::ShapeUpgrade_ShellSewing*)instance, deleteOnFinalize) { }
+	public unsafe partial class ShellSewingOwningHandle {
+		public ShellSewingOwningHandle(global::ShapeUpgrade_ShellSewing* instance) : base((global::ShapeUpgrade_ShellSewing*)instance) { }
+		public ShellSewingOwningHandle(global::ShapeUpgrade_ShellSewing* instance, bool deleteOnFinalize) : base((global::ShapeUpgrade_ShellSewing*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeHandle8 {
-		public OwnedNativeHandle8(global::XCAFDimTolObjects_Tool* instance) : base((global::XCAFDimTolObjects_Tool*)instance) { }
-		public OwnedNativeHandle8(global::XCAFDimTolObjects_Tool* instance, bool deleteOnFinalize) : base((global::XCAFDimTolObjects_Tool*)instance, deleteOnFinalize) { }
+	public unsafe partial class DimTolObjectsToolOwningHandle {
+		public DimTolObjectsToolOwningHandle(global::XCAFDimTolObjects_Tool* instance) : base((global::XCAFDimTolObjects_Tool*)instance) { }
+		public DimTolObjectsToolOwningHandle(global::XCAFDimTolObjects_Tool* instance, bool deleteOnFinalize) : base((global::XCAFDimTolObjects_Tool*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class OwnedNativeHandle9 {
 		public OwnedNativeHandle9(global::gp_Torus* instance) : base((global::gp_Torus*)instance) { }
@@ -2694,9 +2694,9 @@ namespace NativeHandles
 		public OwnedNativeHandleBase(global::BRepClass_FacePassiveClassifier* instance) : base((global::BRepClass_FacePassiveClassifier*)instance) { }
 		public OwnedNativeHandleBase(global::BRepClass_FacePassiveClassifier* instance, bool deleteOnFinalize) : base((global::BRepClass_FacePassiveClassifier*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeHandleBase2 {
-		public OwnedNativeHandleBase2(global::IntCurveSurface_TheQuadCurvExactHInter* instance) : base((global::IntCurveSurface_TheQuadCurvExactHInter*)instance) { }
-		public OwnedNativeHandleBase2(global::IntCurveSurface_TheQuadCurvExactHInter* instance, bool deleteOnFinalize) : base((global::IntCurveSurface_TheQuadCurvExactHInter*)instance, deleteOnFinalize) { }
+	public unsafe partial class QuadCurvExactHInterOwningHandle {
+		public QuadCurvExactHInterOwningHandle(global::IntCurveSurface_TheQuadCurvExactHInter* instance) : base((global::IntCurveSurface_TheQuadCurvExactHInter*)instance) { }
+		public QuadCurvExactHInterOwningHandle(global::IntCurveSurface_TheQuadCurvExactHInter* instance, bool deleteOnFinalize) : base((global::IntCurveSurface_TheQuadCurvExactHInter*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class OwnedNativeLinesObject {
 		public OwnedNativeLinesObject(global::HLRAppli_ReflectLines* instance) : base((global::HLRAppli_ReflectLines*)instance) { }
@@ -2718,21 +2718,21 @@ namespace NativeHandles
 		public OwnedNativeObject11(global::IntAna_QuadQuadGeo* instance) : base((global::IntAna_QuadQuadGeo*)instance) { }
 		public OwnedNativeObject11(global::IntAna_QuadQuadGeo* instance, bool deleteOnFinalize) : base((global::IntAna_QuadQuadGeo*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeObject12 {
-		public OwnedNativeObject12(global::RWGltf_DracoParameters* instance) : base((global::RWGltf_DracoParameters*)instance) { }
-		public OwnedNativeObject12(global::RWGltf_DracoParameters* instance, bool deleteOnFinalize) : base((global::RWGltf_DracoParameters*)instance, deleteOnFinalize) { }
+	public unsafe partial class DracoParametersOwningHandle {
+		public DracoParametersOwningHandle(global::RWGltf_DracoParameters* instance) : base((global::RWGltf_DracoParameters*)instance) { }
+		public DracoParametersOwningHandle(global::RWGltf_DracoParameters* instance, bool deleteOnFinalize) : base((global::RWGltf_DracoParameters*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class OwnedNativeObject13 {
 		public OwnedNativeObject13(global::ShapeAnalysis_CheckSmallFace* instance) : base((global::ShapeAnalysis_CheckSmallFace*)instance) { }
 		public OwnedNativeObject13(global::ShapeAnalysis_CheckSmallFace* instance, bool deleteOnFinalize) : base((global::ShapeAnalysis_CheckSmallFace*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeObject14 {
-		public OwnedNativeObject14(global::Sweep_NumShapeIterator* instance) : base((global::Sweep_NumShapeIterator*)instance) { }
-		public OwnedNativeObject14(global::Sweep_NumShapeIterator* instance, bool deleteOnFinalize) : base((global::Sweep_NumShapeIterator*)instance, deleteOnFinalize) { }
+	public unsafe partial class OwnedNativeNumShapeIteratorObject {
+		public OwnedNativeNumShapeIteratorObject(global::Sweep_NumShapeIterator* instance) : base((global::Sweep_NumShapeIterator*)instance) { }
+		public OwnedNativeNumShapeIteratorObject(global::Sweep_NumShapeIterator* instance, bool deleteOnFinalize) : base((global::Sweep_NumShapeIterator*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeObject15 {
-		public OwnedNativeObject15(global::TDataStd_ChildNodeIterator* instance) : base((global::TDataStd_ChildNodeIterator*)instance) { }
-		public OwnedNativeObject15(global::TDataStd_ChildNodeIterator* instance, bool deleteOnFinalize) : base((global::TDataStd_ChildNodeIterator*)instance, deleteOnFinalize) { }
+	public unsafe partial class ChildNodeIteratorOwningHandle {
+		public ChildNodeIteratorOwningHandle(global::TDataStd_ChildNodeIterator* instance) : base((global::TDataStd_ChildNodeIterator*)instance) { }
+		public ChildNodeIteratorOwningHandle(global::TDataStd_ChildNodeIterator* instance, bool deleteOnFinalize) : base((global::TDataStd_ChildNodeIterator*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class OwnedNativeXSControlWriterObject {
 		public OwnedNativeXSControlWriterObject(global::XSControl_Writer* instance) : base((global::XSControl_Writer*)instance) { }
@@ -2754,37 +2754,37 @@ namespace NativeHandles
 		public ProgressRangeOwningHandle(global::Message_ProgressRange* instance) : base((global::Message_ProgressRange*)instance) { }
 		public ProgressRangeOwningHandle(global::Message_ProgressRange* instance, bool deleteOnFinalize) : base((global::Message_ProgressRange*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeObject20 {
-		public OwnedNativeObject20(global::SelectMgr_SortCriterion* instance) : base((global::SelectMgr_SortCriterion*)instance) { }
-		public OwnedNativeObject20(global::SelectMgr_SortCriterion* instance, bool deleteOnFinalize) : base((global::SelectMgr_SortCriterion*)instance, deleteOnFinalize) { }
+	public unsafe partial class OwnedNativeSortCriterionObject {
+		public OwnedNativeSortCriterionObject(global::SelectMgr_SortCriterion* instance) : base((global::SelectMgr_SortCriterion*)instance) { }
+		public OwnedNativeSortCriterionObject(global::SelectMgr_SortCriterion* instance, bool deleteOnFinalize) : base((global::SelectMgr_SortCriterion*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeObject21 {
-		public OwnedNativeObject21(global::Hatch_Parameter* instance) : base((global::Hatch_Parameter*)instance) { }
-		public OwnedNativeObject21(global::Hatch_Parameter* instance, bool deleteOnFinalize) : base((global::Hatch_Parameter*)instance, deleteOnFinalize) { }
+	public unsafe partial class OwnedNativeHatchParameterObject {
+		public OwnedNativeHatchParameterObject(global::Hatch_Parameter* instance) : base((global::Hatch_Parameter*)instance) { }
+		public OwnedNativeHatchParameterObject(global::Hatch_Parameter* instance, bool deleteOnFinalize) : base((global::Hatch_Parameter*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class OwnedNativeObject3 {
 		public OwnedNativeObject3(global::gp_Trsf2d* instance) : base((global::gp_Trsf2d*)instance) { }
 		public OwnedNativeObject3(global::gp_Trsf2d* instance, bool deleteOnFinalize) : base((global::gp_Trsf2d*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeObject4 {
-		public OwnedNativeObject4(global::BRepFill_ApproxSeewing* instance) : base((global::BRepFill_ApproxSeewing*)instance) { }
-		public OwnedNativeObject4(global::BRepFill_ApproxSeewing* instance, bool deleteOnFinalize) : base((global::BRepFill_ApproxSeewing*)instance, deleteOnFinalize) { }
+	public unsafe partial class OwnedNativeApproxSeewingObject {
+		public OwnedNativeApproxSeewingObject(global::BRepFill_ApproxSeewing* instance) : base((global::BRepFill_ApproxSeewing*)instance) { }
+		public OwnedNativeApproxSeewingObject(global::BRepFill_ApproxSeewing* instance, bool deleteOnFinalize) : base((global::BRepFill_ApproxSeewing*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeObject5 {
-		public OwnedNativeObject5(global::Draft_VertexInfo* instance) : base((global::Draft_VertexInfo*)instance) { }
-		public OwnedNativeObject5(global::Draft_VertexInfo* instance, bool deleteOnFinalize) : base((global::Draft_VertexInfo*)instance, deleteOnFinalize) { }
+	public unsafe partial class VertexInfoOwningHandle {
+		public VertexInfoOwningHandle(global::Draft_VertexInfo* instance) : base((global::Draft_VertexInfo*)instance) { }
+		public VertexInfoOwningHandle(global::Draft_VertexInfo* instance, bool deleteOnFinalize) : base((global::Draft_VertexInfo*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class OwnedNativeExtPElCObject {
 		public OwnedNativeExtPElCObject(global::Extrema_ExtPElC* instance) : base((global::Extrema_ExtPElC*)instance) { }
 		public OwnedNativeExtPElCObject(global::Extrema_ExtPElC* instance, bool deleteOnFinalize) : base((global::Extrema_ExtPElC*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeObject7 {
-		public OwnedNativeObject7(global::gp_Ax22d* instance) : base((global::gp_Ax22d*)instance) { }
-		public OwnedNativeObject7(global::gp_Ax22d* instance, bool deleteOnFinalize) : base((global::gp_Ax22d*)instance, deleteOnFinalize) { }
+	public unsafe partial class OwnedNativeAx22dObject {
+		public OwnedNativeAx22dObject(global::gp_Ax22d* instance) : base((global::gp_Ax22d*)instance) { }
+		public OwnedNativeAx22dObject(global::gp_Ax22d* instance, bool deleteOnFinalize) : base((global::gp_Ax22d*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeObject8 {
-		public OwnedNativeObject8(global::Geom2dAPI_InterCurveCurve* instance) : base((global::Geom2dAPI_InterCurveCurve*)instance) { }
-		public OwnedNativeObject8(global::Geom2dAPI_InterCurveCurve* instance, bool deleteOnFinalize) : base((global::Geom2dAPI_InterCurveCurve*)instance, deleteOnFinalize) { }
+	public unsafe partial class OwnedNativeInterCurveCurveObject {
+		public OwnedNativeInterCurveCurveObject(global::Geom2dAPI_InterCurveCurve* instance) : base((global::Geom2dAPI_InterCurveCurve*)instance) { }
+		public OwnedNativeInterCurveCurveObject(global::Geom2dAPI_InterCurveCurve* instance, bool deleteOnFinalize) : base((global::Geom2dAPI_InterCurveCurve*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class HlrAlgoInterferenceOwningHandle {
 		public HlrAlgoInterferenceOwningHandle(global::HLRAlgo_Interference* instance) : base((global::HLRAlgo_Interference*)instance) { }
@@ -2794,9 +2794,9 @@ namespace NativeHandles
 		public OwnedNativeObjectBase(global::BRepClass_FClassifier* instance) : base((global::BRepClass_FClassifier*)instance) { }
 		public OwnedNativeObjectBase(global::BRepClass_FClassifier* instance, bool deleteOnFinalize) : base((global::BRepClass_FClassifier*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeObjectBase2 {
-		public OwnedNativeObjectBase2(global::TopOpeBRepTool_AncestorsTool* instance) : base((global::TopOpeBRepTool_AncestorsTool*)instance) { }
-		public OwnedNativeObjectBase2(global::TopOpeBRepTool_AncestorsTool* instance, bool deleteOnFinalize) : base((global::TopOpeBRepTool_AncestorsTool*)instance, deleteOnFinalize) { }
+	public unsafe partial class AncestorsToolOwningHandle {
+		public AncestorsToolOwningHandle(global::TopOpeBRepTool_AncestorsTool* instance) : base((global::TopOpeBRepTool_AncestorsTool*)instance) { }
+		public AncestorsToolOwningHandle(global::TopOpeBRepTool_AncestorsTool* instance, bool deleteOnFinalize) : base((global::TopOpeBRepTool_AncestorsTool*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class OwnedNativeObjectXY {
 		public OwnedNativeObjectXY(global::NCollection_CellFilter_InspectorXY* instance) : base((global::NCollection_CellFilter_InspectorXY*)instance) { }
@@ -2826,13 +2826,13 @@ namespace NativeHandles
 		public OwnedNativeWrapper(global::BRepFill_Generator* instance) : base((global::BRepFill_Generator*)instance) { }
 		public OwnedNativeWrapper(global::BRepFill_Generator* instance, bool deleteOnFinalize) : base((global::BRepFill_Generator*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeWrapper2 {
-		public OwnedNativeWrapper2(global::Geom2dLProp_Curve2dTool* instance) : base((global::Geom2dLProp_Curve2dTool*)instance) { }
-		public OwnedNativeWrapper2(global::Geom2dLProp_Curve2dTool* instance, bool deleteOnFinalize) : base((global::Geom2dLProp_Curve2dTool*)instance, deleteOnFinalize) { }
+	public unsafe partial class OwnedCurve2dToolWrapper {
+		public OwnedCurve2dToolWrapper(global::Geom2dLProp_Curve2dTool* instance) : base((global::Geom2dLProp_Curve2dTool*)instance) { }
+		public OwnedCurve2dToolWrapper(global::Geom2dLProp_Curve2dTool* instance, bool deleteOnFinalize) : base((global::Geom2dLProp_Curve2dTool*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeWrapper3 {
-		public OwnedNativeWrapper3(global::ShapeProcess_OperLibrary* instance) : base((global::ShapeProcess_OperLibrary*)instance) { }
-		public OwnedNativeWrapper3(global::ShapeProcess_OperLibrary* instance, bool deleteOnFinalize) : base((global::ShapeProcess_OperLibrary*)instance, deleteOnFinalize) { }
+	public unsafe partial class OwnedOperLibraryWrapper {
+		public OwnedOperLibraryWrapper(global::ShapeProcess_OperLibrary* instance) : base((global::ShapeProcess_OperLibrary*)instance) { }
+		public OwnedOperLibraryWrapper(global::ShapeProcess_OperLibrary* instance, bool deleteOnFinalize) : base((global::ShapeProcess_OperLibrary*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class OwnedNumericCurveWrapper {
 		public OwnedNumericCurveWrapper(global::Geom2dLProp_NumericCurInf2d* instance) : base((global::Geom2dLProp_NumericCurInf2d*)instance) { }
@@ -3482,9 +3482,9 @@ namespace NativeHandles
 		public SimpleOffsetOwnedBase(global::BRepOffset_MakeSimpleOffset* instance) : base((global::BRepOffset_MakeSimpleOffset*)instance) { }
 		public SimpleOffsetOwnedBase(global::BRepOffset_MakeSimpleOffset* instance, bool deleteOnFinalize) : base((global::BRepOffset_MakeSimpleOffset*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class SizedNativeObject2 {
-		public SizedNativeObject2(global::NativeVec2* instance) : base((global::NativeVec2*)instance) { }
-		public SizedNativeObject2(global::NativeVec2* instance, bool deleteOnFinalize) : base((global::NativeVec2*)instance, deleteOnFinalize) { }
+	public unsafe partial class NativeFloat2Object {
+		public NativeFloat2Object(global::NativeVec2* instance) : base((global::NativeVec2*)instance) { }
+		public NativeFloat2Object(global::NativeVec2* instance, bool deleteOnFinalize) : base((global::NativeVec2*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeFloat4Object {
 		public NativeFloat4Object(global::NativeFloat4* instance) : base((global::NativeFloat4*)instance) { }

@@ -4,7 +4,7 @@ using Occt;
 
 namespace NativeHandles
 {
-	public abstract partial class ALineToWLineBase : NativeObjectBase66
+	public abstract partial class ALineToWLineBase : ALineToWLineNativeBase
 	{
 		protected override unsafe void DeleteInstance()
 		{

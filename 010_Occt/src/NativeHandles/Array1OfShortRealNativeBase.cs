@@ -11,7 +11,7 @@ using NativeHandles;
 namespace NativeHandles
 {
     /// <summary>
-    /// Same ownership model as NativeObjectBase17, applied to the pointer type used by float
+    /// Same ownership model as TriangleArray1NativeBase, applied to the pointer type used by float
     /// arrays.
     /// </summary>
     public abstract class Array1OfShortRealNativeBase : IDisposable, ICloneable

@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-	public abstract unsafe partial class BisectorNativeDeleter : NativeObject9
+	public abstract unsafe partial class BisectorNativeDeleter : NativeBisectorBisecObject
 	{
 		protected override void DeleteInstance ()
 		{

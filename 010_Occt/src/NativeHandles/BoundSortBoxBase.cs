@@ -4,7 +4,7 @@ using System.Runtime.ExceptionServices;
 
 namespace NativeHandles
 {
-public abstract partial class BoundSortBoxBase : NativeObjectBase6
+public abstract partial class BoundSortBoxBase : BoundSortBoxNativeBase
 {
     
     protected override unsafe void DeleteInstance()

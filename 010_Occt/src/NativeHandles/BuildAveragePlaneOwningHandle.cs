@@ -2,7 +2,7 @@ using System.Runtime.ExceptionServices;
 
 namespace NativeHandles
 {
-    public abstract unsafe partial class BuildAveragePlaneOwningHandle : NativeObjectBase57
+    public abstract unsafe partial class BuildAveragePlaneOwningHandle : BuildAveragePlaneNativeBase
     {
         /// <summary>
         /// Calls the native delete once and nulls the pointer so a repeated release does nothing.

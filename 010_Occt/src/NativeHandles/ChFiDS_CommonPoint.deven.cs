@@ -5,7 +5,7 @@ using NativeHandles;
 
 namespace NativeHandles
 {
-	public abstract partial class CommonPointWrapper : NativeWrapper5
+	public abstract partial class CommonPointWrapper : CommonPointWrapperBase
     {
 		
         /// <summary>

@@ -3,7 +3,7 @@ using NativeHandles;
 
 namespace NativeHandles
 {
-public unsafe abstract partial class Circ2d2TanRadWrapperBase : NativeWrapperBase5
+public unsafe abstract partial class Circ2d2TanRadWrapperBase : Circ2d2TanRadNativeBase
 {
 	protected override void DeleteInstance()
 	{

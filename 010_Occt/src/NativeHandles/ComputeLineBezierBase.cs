@@ -2,7 +2,7 @@ using System;
 
 namespace NativeHandles
 {
-	public abstract partial class ComputeLineBezierBase : NativeWrapperBase6
+	public abstract partial class ComputeLineBezierBase : ComputeLineBezierNativeBase
 	{
 		protected override unsafe void DeleteInstance ()
 		{

@@ -5,7 +5,7 @@ namespace NativeHandles
     /// <summary>
     /// ManagedPtrBase
     /// </summary>
-    public abstract unsafe partial class ContapContourOwningHandle : NativeWrapper6
+    public abstract unsafe partial class ContapContourOwningHandle : ContapContourNativeBase
     {
         #region DeleteInstance - unimplemented
 

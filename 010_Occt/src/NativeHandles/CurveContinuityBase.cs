@@ -1,9 +1,9 @@
 using Occt;
-using static NativeHandles.NativeObjectBase68;
+using static NativeHandles.CurveContinuityNativeBase;
 
 namespace NativeHandles
 {
-    public unsafe abstract partial class CurveContinuityBase : NativeObjectBase68
+    public unsafe abstract partial class CurveContinuityBase : CurveContinuityNativeBase
     {
         protected override void DeleteInstance()
         {

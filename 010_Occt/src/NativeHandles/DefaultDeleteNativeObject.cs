@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-  public abstract partial class DefaultDeleteNativeObject : NativeObjectBase70
+  public abstract partial class DefaultDeleteNativeObject : SymmetricPairHasherNativeBase
   {
     protected override unsafe void DeleteInstance()
     {

@@ -2,7 +2,7 @@ using System;
 
 namespace NativeHandles;
 
-public abstract partial class DoubleTabHandleBase : NativeObjectBase73
+public abstract partial class DoubleTabHandleBase : DoubleTabNativeBase
 {
     /// <summary>
     /// Does nothing on a null pointer and nulls the field afterwards, so calling it twice frees

@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public abstract partial class DraftWrapperBase : NativeWrapperBase2
+    public abstract partial class DraftWrapperBase : DraftNativeBase
     {
         /// <summary>
         /// Returns early on null, so it can be called again or on an empty wrapper.

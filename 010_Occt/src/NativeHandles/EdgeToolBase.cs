@@ -11,7 +11,7 @@ namespace NativeHandles
 	/// <summary>
 	/// Supplies the native release for edge-tool wrappers.
 	/// </summary>
-	public abstract partial class EdgeToolBase : NativeObjectBase22
+	public abstract partial class EdgeToolBase : EdgeToolNativeBase
 	{
 		protected override unsafe void DeleteInstance()
 		{

@@ -8,7 +8,7 @@ namespace NativeHandles {
 	/// <summary>
 	/// 负责释放原生实例的抽象类
 	/// </summary>
-	public abstract unsafe partial class ElementsWrapper : NativeWrapper8 {
+	public abstract unsafe partial class ElementsWrapper : ElementsWrapperBase {
 		/// <summary>
 		/// Passes 1 as a second argument to bbzp; the pointer is cleared afterwards so a second
 		/// call is a no-op.

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace NativeHandles
 {
-    public unsafe abstract partial class FreeBoundsNativeBase : NativeObjectBase79
+    public unsafe abstract partial class FreeBoundsNativeBase : ShapeAnalysisFreeBoundsBase
     {
         /// <summary>
         /// The two native calls are made in order on the same pointer, and the field is cleared

@@ -3,7 +3,7 @@ using System.Runtime.ExceptionServices;
 using System.Xml.Serialization;
 namespace NativeHandles
 {
-    public abstract partial class FreeingNativeObjectBase : NativeObjectBase24
+    public abstract partial class FreeingNativeObjectBase : MeshCircleNativeBase
     {
         /// <summary>
         /// Frees through bpiv and nulls the field so the later MyDispose step and repeated calls do

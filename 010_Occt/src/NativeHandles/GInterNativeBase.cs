@@ -7,7 +7,7 @@ namespace NativeHandles
     /// Frees Geom2dInt_GInter memory with two native calls, in that order, then nulls the pointer
     /// so a second call does nothing.
     /// </summary>
-    public abstract partial class GInterNativeBase : NativeObjectBase11
+    public abstract partial class GInterNativeBase : GInterHandleBase
     {
         protected override unsafe void DeleteInstance()
         {

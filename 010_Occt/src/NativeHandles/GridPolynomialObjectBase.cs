@@ -3,7 +3,7 @@ using System.Xml.Serialization;
 using Occt;
 namespace NativeHandles
 {
-    public unsafe abstract partial class GridPolynomialObjectBase : NativeObjectBase37
+    public unsafe abstract partial class GridPolynomialObjectBase : GridPolynomialNativeBase
     {
         protected override void DeleteInstance()
         {

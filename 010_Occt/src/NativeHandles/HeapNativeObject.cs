@@ -6,7 +6,7 @@ namespace NativeHandles
     /// <summary>
     /// Wrapper base that releases its native section attribute instance from the native heap.
     /// </summary>
-    public abstract unsafe partial class HeapNativeObject : NativeObjectBase7
+    public abstract unsafe partial class HeapNativeObject : SectionAttributeNativeBase
     {
         protected override void DeleteInstance()
         {

@@ -2,7 +2,7 @@ using System.Xml.Serialization;
 
 namespace NativeHandles
 {
-public unsafe abstract partial class InterpolateNativeBase : NativeObjectBase47
+public unsafe abstract partial class InterpolateNativeBase : Geom2dInterpolateHandleBase
 { 
 
   protected override unsafe void DeleteInstance()

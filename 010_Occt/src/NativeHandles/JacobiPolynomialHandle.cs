@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public abstract partial class JacobiPolynomialHandle : NativeObjectBase77
+    public abstract partial class JacobiPolynomialHandle : JacobiPolynomialHandleBase
     {
         protected override unsafe void DeleteInstance()
         {

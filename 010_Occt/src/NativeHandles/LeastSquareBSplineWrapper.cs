@@ -4,7 +4,7 @@ namespace NativeHandles
 	/// <summary>
 	/// Frees the least-squares native object by calling bcuh and then bpiv on the same pointer.
 	/// </summary>
-	public abstract partial class LeastSquareBSplineWrapper : NativeWrapper11
+	public abstract partial class LeastSquareBSplineWrapper : LeastSquareBSplineWrapperBase
 	///结构体包装类型
 	{
 		#region DANGEROUS

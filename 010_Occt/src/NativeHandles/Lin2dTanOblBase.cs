@@ -3,7 +3,7 @@ using System.Security;
 
 namespace NativeHandles
 {
-	public abstract partial class Lin2dTanOblBase : NativeWrapper7
+	public abstract partial class Lin2dTanOblBase : Lin2dTanOblNativeBase
 	{
 		unsafe override protected void DeleteInstance()
 		{

@@ -3,7 +3,7 @@ using System.Security;
 
 namespace NativeHandles
 {
-	public abstract partial class Lin2dTanParBase : NativeResource2
+	public abstract partial class Lin2dTanParBase : Lin2dTanParNativeBase
 	{
 		unsafe override protected void DeleteInstance()
 		{

@@ -6,7 +6,7 @@ namespace NativeHandles
     /// Frees the gce_MakeMirror pointer through the native call and then zeroes it, so a second
     /// call does nothing.
     /// </summary>
-    public abstract partial class MirrorNativeBase : NativeObjectBase45
+    public abstract partial class MirrorNativeBase : MakeMirrorHandleBase
     {
         protected override unsafe void DeleteInstance()
         {

@@ -2,7 +2,7 @@ using Occt;
 
 namespace NativeHandles
 {
-    public abstract unsafe partial class NativeBndBox4fHandle : NativeObjectBase59 {
+    public abstract unsafe partial class NativeBndBox4fHandle : NativeBndBox4fHandleBase {
         protected override void DeleteInstance() {
             NativeHandle24* p = this._NativeInstance;
             // Frees the 36-byte native block and clears the pointer, so a second call does

@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public abstract partial class NativeDeletableBase : NativeObjectBase5
+    public abstract partial class NativeDeletableBase : IntRes2dIntersectionPointNativeBase
     {
         /// <summary>
         /// Frees the native object and nulls the pointer; a null pointer is left as is, so calling

@@ -11,7 +11,7 @@ namespace NativeHandles
 {
 	/// <summary>
 	/// Ownership base for NativeArray1Struct pointers, with the same release rules as
-	/// NativeWrapper13. DeleteInstance must be overridden, because the base version throws.
+	/// OperLibraryWrapper. DeleteInstance must be overridden, because the base version throws.
 	/// </summary>
 	public abstract class NativeHandleWrapper : IDisposable, ICloneable
 	{

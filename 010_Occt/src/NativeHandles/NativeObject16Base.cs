@@ -6,7 +6,7 @@ namespace NativeHandles
     /// <summary>
     /// ** SUB INHERTORS **
     /// </summary>
-    public abstract unsafe partial class NativeObject16Base : NativeObjectBase100
+    public abstract unsafe partial class NativeObject16Base : NativeDouble2ObjectBase
     {
         /// <summary>
         /// 16 bytes is the size of the two doubles in the native block.

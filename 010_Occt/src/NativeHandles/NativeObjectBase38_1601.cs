@@ -9,7 +9,7 @@ namespace NativeHandles
 	/// <summary>
 	/// 这个类是基类
 	/// </summary>
-	public abstract class NativeObjectBase38 : IDisposable, ICloneable
+	public abstract class NativeHideDataBase : IDisposable, ICloneable
 	{
 		/// <summary>
 		/// The raw native pointer; null means the wrapper is empty or disposed.
@@ -22,7 +22,7 @@ namespace NativeHandles
 		/// The flag decides whether disposal frees the native object; pass false for memory owned
 		/// elsewhere.
 		/// </summary>
-		public unsafe NativeObjectBase38(DBRep_HideData* instance, [MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize)
+		public unsafe NativeHideDataBase(DBRep_HideData* instance, [MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
@@ -30,12 +30,12 @@ namespace NativeHandles
 		/// <summary>
 		/// Defaults to owning the native object and freeing it on disposal.
 		/// </summary>
-		public unsafe NativeObjectBase38(DBRep_HideData* instance)
+		public unsafe NativeHideDataBase(DBRep_HideData* instance)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
 		}
-		~NativeObjectBase38()
+		~NativeHideDataBase()
 		{
 			Dispose(false);
 		}
@@ -128,7 +128,7 @@ namespace NativeHandles
 			if (GetType().IsInstanceOfType(obj))
 			{
 				GC.KeepAlive(this);
-				return _NativeInstance == ((NativeObjectBase38)obj)._NativeInstance;
+				return _NativeInstance == ((NativeHideDataBase)obj)._NativeInstance;
 			}
 			return false;
 		}
@@ -162,7 +162,7 @@ namespace NativeHandles
 			Uninitialized = 0,
 		}
 	}
-	public abstract partial class HideDataNativeBase : NativeObjectBase38
+	public abstract partial class HideDataNativeBase : NativeHideDataBase
 	{
 		/// <summary>
 		/// Runs the native destructor, then frees the memory, then clears the pointer so a repeat
@@ -181,7 +181,7 @@ namespace NativeHandles
 		}
 	}
 	/// <summary>
-	/// Same ownership and disposal rules as NativeObjectBase38, for edge data.
+	/// Same ownership and disposal rules as NativeHideDataBase, for edge data.
 	/// </summary>
 	public abstract class NativeEdgeInfoBase : IDisposable, ICloneable
 	{
@@ -318,7 +318,7 @@ namespace NativeHandles
 		}
 	}
 	/// <summary>
-	/// Same ownership and disposal rules as NativeObjectBase38, for face data.
+	/// Same ownership and disposal rules as NativeHideDataBase, for face data.
 	/// </summary>
 	public abstract class NativeFaceInfoBase : IDisposable, ICloneable
 	{

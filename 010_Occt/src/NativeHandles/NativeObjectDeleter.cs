@@ -3,7 +3,7 @@ using System;
 
 namespace NativeHandles
 {
-    public abstract unsafe partial class NativeObjectDeleter : NativeObjectBase55
+    public abstract unsafe partial class NativeObjectDeleter : Int2SOfWLApproxNativeBase
     {
         /// <summary>
         /// Frees the native object once and zeroes the field so the base class cannot free it

@@ -1,6 +1,6 @@
 namespace NativeHandles {
   
-  public abstract partial class NativeObjectOwner : NativeObjectBase92 {
+  public abstract partial class NativeObjectOwner : VPointInterClassifierNativeBase {
     
     /// <summary>
     /// Destroy the instance, called inner!

@@ -8,7 +8,7 @@ using NativeHandles;
 
 namespace NativeHandles
 {
-    public abstract unsafe partial class NativeObjectWithDelete : NativeObjectBase2
+    public abstract unsafe partial class NativeObjectWithDelete : MyLineToolNativeBase
     {
         /// <summary>
         /// Called only while the pointer is non-null or through SetInstance or NativeInstancePtr.

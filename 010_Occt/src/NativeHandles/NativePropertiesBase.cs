@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 namespace NativeHandles
 {
     /// <summary>
-    /// Same ownership rules as NativeObjectBase79, applied to the free-bounds properties object.
+    /// Same ownership rules as ShapeAnalysisFreeBoundsBase, applied to the free-bounds properties object.
     /// </summary>
     public unsafe abstract class NativePropertiesBase : IDisposable, ICloneable
     {

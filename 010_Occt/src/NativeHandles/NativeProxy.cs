@@ -12,7 +12,7 @@ namespace NativeHandles
     /// Base wrapper for one native MoniTool_DataInfo pointer. The wrapper owns the pointer only
     /// while _DeleteOnFinalize is true; a null pointer means disposed.
     /// </summary>
-    public abstract class NativeObjectBase72 : IDisposable, ICloneable
+    public abstract class MoniToolDataInfoBase : IDisposable, ICloneable
     {
         [XmlIgnore]
         protected unsafe global::MoniTool_DataInfo* _NativeInstance;
@@ -23,7 +23,7 @@ namespace NativeHandles
         /// Pass false for deleteOnFinalize when the native object is borrowed, so that disposing
         /// this wrapper never frees memory owned elsewhere.
         /// </summary>
-        public unsafe NativeObjectBase72(global::MoniTool_DataInfo* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe MoniToolDataInfoBase(global::MoniTool_DataInfo* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = deleteOnFinalize;
@@ -32,13 +32,13 @@ namespace NativeHandles
         /// <summary>
         /// Takes ownership: disposal frees the native object.
         /// </summary>
-        public unsafe NativeObjectBase72(global::MoniTool_DataInfo* instance)
+        public unsafe MoniToolDataInfoBase(global::MoniTool_DataInfo* instance)
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = true;
         }
        
-        ~NativeObjectBase72()
+        ~MoniToolDataInfoBase()
         {
             this.ReleaseNative();
         }
@@ -189,7 +189,7 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 // Two wrappers are equal when they hold the same native address, whatever their
                 // ownership flags.
-                return ((this._NativeInstance == ((NativeObjectBase72) obj)._NativeInstance) ? true : false);
+                return ((this._NativeInstance == ((MoniToolDataInfoBase) obj)._NativeInstance) ? true : false);
             }
             return false;
         }
@@ -244,7 +244,7 @@ namespace Occt
     using System.Runtime.InteropServices;
     using NativeHandles;
 
-    public partial class MoniTool_DataInfo : NativeDataHandle2
+    public partial class MoniTool_DataInfo : MoniToolDataInfoHandle
     {
     }
 }
@@ -258,7 +258,7 @@ namespace NativeHandles
     using System.Runtime.InteropServices;
     using System.Xml.Serialization;
 
-    public abstract partial class NativeDataHandle2 : NativeObjectBase72
+    public abstract partial class MoniToolDataInfoHandle : MoniToolDataInfoBase
     {
         /// <summary>
         /// Frees the native data info through the module routine and then nulls the pointer, so a
@@ -361,7 +361,7 @@ namespace NativeHandles
     using System.Xml.Serialization;
 
     /// <summary>
-    /// Same ownership model as NativeObjectBase72, specialised for MoniTool_Stat pointers.
+    /// Same ownership model as MoniToolDataInfoBase, specialised for MoniTool_Stat pointers.
     /// </summary>
     public abstract class NativeStatBase : IDisposable, ICloneable
     {
@@ -569,7 +569,7 @@ namespace Occt
     using System.Runtime.InteropServices;
     using NativeHandles;
 
-    public partial class MoniTool_Stat : NativeStatHandle2
+    public partial class MoniTool_Stat : MoniToolStatHandle
     {
     }
 }
@@ -583,7 +583,7 @@ namespace NativeHandles
     using System.Runtime.InteropServices;
     using System.Xml.Serialization;
 
-    public abstract partial class NativeStatHandle2 : NativeStatBase
+    public abstract partial class MoniToolStatHandle : NativeStatBase
     {
         /// <summary>
         /// Two native calls in a fixed order: bgys runs on the object before bpiv is called on the

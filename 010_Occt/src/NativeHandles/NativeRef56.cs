@@ -3,7 +3,7 @@ namespace NativeHandles;
 /// <summary>
 /// Frees the box as a 56-byte native block and nulls the pointer afterwards.
 /// </summary>
-public abstract partial class NativeRef56 : NativeRefBase3
+public abstract partial class NativeRef56 : NativeBndBox3dHandleBase
 {
 	protected override unsafe void DeleteInstance()
 	{

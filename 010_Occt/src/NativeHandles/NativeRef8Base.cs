@@ -6,7 +6,7 @@ namespace NativeHandles
     /// <summary>
     /// ** SUB INHERTORS **
     /// </summary>
-    public abstract unsafe partial class NativeRef8Base : NativeRefBase2
+    public abstract unsafe partial class NativeRef8Base : NativeInt2ObjectBase
     {
         /// <summary>
         /// 8 bytes is the size of two 32-bit integers.

@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-   unsafe public abstract partial class NativeSharedLibraryBase : NativeObjectBase76
+   unsafe public abstract partial class NativeSharedLibraryBase : SharedLibraryHandleBase
    {
       //################################################################################
       protected override void DeleteInstance()

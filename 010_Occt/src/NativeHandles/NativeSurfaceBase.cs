@@ -1,7 +1,7 @@
 namespace NativeHandles
 {
     /// <summary>
-    /// Same ownership pattern as NativeObjectBase50, but holding a surface fitting pointer;
+    /// Same ownership pattern as PointsToBSplineNativeBase, but holding a surface fitting pointer;
     /// subclasses must override DeleteInstance.
     /// </summary>
     public abstract class NativeSurfaceBase : global::System.IDisposable, global::System.ICloneable

@@ -187,7 +187,7 @@ namespace NativeHandles
 		}
 	}
 
-	public abstract partial class SizedNativeObject2 : NativeValueObject
+	public abstract partial class NativeFloat2Object : NativeValueObject
 	{
 		protected override unsafe void DeleteInstance()
 		{

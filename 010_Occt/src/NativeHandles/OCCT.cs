@@ -29,7 +29,7 @@ namespace NativeHandles
   /// only while DeleteOnFinalize is true. Two wrappers are equal when they hold the same native
   /// address.
   /// </summary>
-  public abstract unsafe class NativeObjectBase40 : IDisposable, ICloneable
+  public abstract unsafe class ChronometerNativeBase : IDisposable, ICloneable
   {
     [XmlIgnore]
     protected global::OSD_Chronometer* _NativeInstance;
@@ -37,13 +37,13 @@ namespace NativeHandles
     [XmlIgnore]
     protected bool _DeleteOnFinalize;
 
-    public NativeObjectBase40(global::OSD_Chronometer* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+    public ChronometerNativeBase(global::OSD_Chronometer* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
     {
       _NativeInstance = instance;
       _DeleteOnFinalize = deleteOnFinalize;
     }
 
-    public NativeObjectBase40(global::OSD_Chronometer* instance)
+    public ChronometerNativeBase(global::OSD_Chronometer* instance)
       : this(instance, true)
     { }
 
@@ -51,7 +51,7 @@ namespace NativeHandles
     /// The finalizer runs the same Release path as Dispose, so native memory is freed even if
     /// Dispose is never called.
     /// </summary>
-    ~NativeObjectBase40() { Release(); }
+    ~ChronometerNativeBase() { Release(); }
 
     /// <summary>
     /// Release is idempotent: once the pointer is null, IsDisposed is true and later calls do
@@ -140,7 +140,7 @@ namespace NativeHandles
         GC.KeepAlive(this);
         // Compares native addresses, not managed references; two separate wrappers of one native
         // object are equal.
-        return _NativeInstance == ((NativeObjectBase40)obj)._NativeInstance;
+        return _NativeInstance == ((ChronometerNativeBase)obj)._NativeInstance;
       }
       return false;
     }

@@ -9,7 +9,7 @@ namespace NativeHandles
     /// Base wrapper owning one native OSD_Environment pointer; a subclass must override
     /// DeleteInstance, since the base version always throws.
     /// </summary>
-    public abstract class NativeHandleBase53 : IDisposable, ICloneable
+    public abstract class EnvironmentHandleBase : IDisposable, ICloneable
     {
         [XmlIgnore]
         protected unsafe global::OSD_Environment* _NativeInstance;
@@ -19,7 +19,7 @@ namespace NativeHandles
         /// <summary>
         /// 初始化类的实例，并可指示销毁实例时回收此实例内存和销毁非托管内存。
         /// </summary>
-        public unsafe NativeHandleBase53(global::OSD_Environment* instance, [global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe EnvironmentHandleBase(global::OSD_Environment* instance, [global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             this._NativeInstance = instance;
             // When deleteOnFinalize is false, the native object belongs to someone else and
@@ -30,7 +30,7 @@ namespace NativeHandles
         /// <summary>
         /// 初始化类的实例，并指示销毁实例时回收此实例内存和销毁非托管内存。
         /// </summary>
-        public unsafe NativeHandleBase53(global::OSD_Environment* instance)
+        public unsafe EnvironmentHandleBase(global::OSD_Environment* instance)
         {
             this._NativeInstance = instance;
             // This overload always takes ownership, so disposing this wrapper frees the native
@@ -172,7 +172,7 @@ namespace NativeHandles
             if (base.GetType().IsInstanceOfType(obj))
             {
                 GC.KeepAlive(this);
-                return (this._NativeInstance == ((NativeHandleBase53)obj)._NativeInstance);
+                return (this._NativeInstance == ((EnvironmentHandleBase)obj)._NativeInstance);
             }
             return false;
         }
@@ -217,7 +217,7 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
-        ~NativeHandleBase53()
+        ~EnvironmentHandleBase()
         {
             this.Dispose(false);
         }
@@ -234,7 +234,7 @@ namespace NativeHandles
     /// <summary>
     /// 环境变量类。
     /// </summary>
-    public abstract partial class EnvironmentHandle : NativeHandles.NativeHandleBase53
+    public abstract partial class EnvironmentHandle : NativeHandles.EnvironmentHandleBase
     {
         protected override unsafe void DeleteInstance()
         {

@@ -11,7 +11,7 @@ namespace NativeHandles
     /// Base for wrappers that hold one native iterator pointer and decide whether to free it on
     /// release.
     /// </summary>
-    public abstract class NativeObject61 : IDisposable, ICloneable
+    public abstract class NativeNumShapeIteratorObject : IDisposable, ICloneable
     {
         public enum InitMode
         {
@@ -25,12 +25,12 @@ namespace NativeHandles
       /// <summary>
       /// A false deleteOnFinalize leaves the native object to its other owner.
       /// </summary>
-      public unsafe NativeObject61(Sweep_NumShapeIterator* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+      public unsafe NativeNumShapeIteratorObject(Sweep_NumShapeIterator* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
       {
          _NativeInstance = instance;
          _DeleteOnFinalize = deleteOnFinalize;
       }
-      public unsafe NativeObject61(Sweep_NumShapeIterator* instance)
+      public unsafe NativeNumShapeIteratorObject(Sweep_NumShapeIterator* instance)
       {
          _NativeInstance = instance;
          _DeleteOnFinalize = true;
@@ -172,7 +172,7 @@ namespace NativeHandles
 			if (this.GetType().IsInstanceOfType(obj))
 			{
 				GC.KeepAlive(this);
-				return ((_NativeInstance == ((NativeObject61)obj)._NativeInstance));
+				return ((_NativeInstance == ((NativeNumShapeIteratorObject)obj)._NativeInstance));
 			}
 			return false;
 		}
@@ -215,7 +215,7 @@ namespace NativeHandles
          GC.KeepAlive(this);
       }
 
-      ~NativeObject61()
+      ~NativeNumShapeIteratorObject()
       {
          Dispose(false);
       }

@@ -2,7 +2,7 @@ namespace NativeHandles
 {
     using System.Xml.Serialization;
 
-    public abstract partial class OwnedNativeObject14 : NativeObject61
+    public abstract partial class OwnedNativeNumShapeIteratorObject : NativeNumShapeIteratorObject
     {
         /// <summary>
         /// Customized code of release memory

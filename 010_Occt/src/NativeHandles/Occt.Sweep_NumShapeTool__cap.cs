@@ -11,7 +11,7 @@ namespace NativeHandles
     /// Base for wrappers that hold one native tool pointer, with the same ownership rules as the
     /// iterator base.
     /// </summary>
-    public abstract class NativeToolBase3 : IDisposable, ICloneable
+    public abstract class NumShapeToolNativeBase : IDisposable, ICloneable
     {
         public enum InitMode
         {
@@ -22,12 +22,12 @@ namespace NativeHandles
       [XmlIgnore]
       protected bool _DeleteOnFinalize;
       #region ctor
-      public unsafe NativeToolBase3(Sweep_NumShapeTool* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+      public unsafe NumShapeToolNativeBase(Sweep_NumShapeTool* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
       {
          _NativeInstance = instance;
          _DeleteOnFinalize = deleteOnFinalize;
       }
-      public unsafe NativeToolBase3(Sweep_NumShapeTool* instance)
+      public unsafe NumShapeToolNativeBase(Sweep_NumShapeTool* instance)
       {
          _NativeInstance = instance;
          _DeleteOnFinalize = true;
@@ -164,7 +164,7 @@ namespace NativeHandles
 			if (this.GetType().IsInstanceOfType(obj))
 			{
 				GC.KeepAlive(this);
-				return ((_NativeInstance == ((NativeToolBase3)obj)._NativeInstance));
+				return ((_NativeInstance == ((NumShapeToolNativeBase)obj)._NativeInstance));
 			}
 			return false;
 		}
@@ -203,7 +203,7 @@ namespace NativeHandles
          GC.SuppressFinalize(this); // Suppress the depeer call to Finalize.
          GC.KeepAlive(this);
       }
-      ~NativeToolBase3()
+      ~NumShapeToolNativeBase()
       {
          Dispose(false);
       }

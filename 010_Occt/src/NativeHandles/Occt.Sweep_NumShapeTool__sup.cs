@@ -2,7 +2,7 @@ namespace NativeHandles
 {
     using System.Xml.Serialization;
     
-    public abstract partial class OwnedNativeTool : NativeToolBase3
+    public abstract partial class OwnedNativeTool : NumShapeToolNativeBase
     {
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace NativeHandles
     /// Base for wrappers over a raw native measurement pointer, which is freed on dispose only
     /// while _DeleteOnFinalize is true.
     /// </summary>
-    public abstract unsafe class NativeHandle39 : IDisposable, ICloneable
+    public abstract unsafe class MeasurementHandleBase : IDisposable, ICloneable
     {
         [XmlIgnore]
         protected global::Units_Measurement* _NativeInstance;
@@ -17,7 +17,7 @@ namespace NativeHandles
         [XmlIgnore]
         protected bool _DeleteOnFinalize;
 
-        public NativeHandle39(global::Units_Measurement* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public MeasurementHandleBase(global::Units_Measurement* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -27,7 +27,7 @@ namespace NativeHandles
         /// <summary>
         /// The single-pointer form takes ownership, so disposing frees the native object.
         /// </summary>
-        public NativeHandle39(global::Units_Measurement* instance)
+        public MeasurementHandleBase(global::Units_Measurement* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -179,7 +179,7 @@ namespace NativeHandles
                 byte result;
                 // Equality means the same native address, so separate wrappers of one object
                 // compare equal.
-                if (_NativeInstance == ((NativeHandle39)obj)._NativeInstance)
+                if (_NativeInstance == ((MeasurementHandleBase)obj)._NativeInstance)
                 {
                     result = 1;
                 }
@@ -234,7 +234,7 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
-        ~NativeHandle39()
+        ~MeasurementHandleBase()
         {
             Dispose(false);
         }
@@ -251,7 +251,7 @@ namespace NativeHandles
     /// Handle that frees its measurement natively and clears the pointer so the release happens
     /// only once.
     /// </summary>
-    public abstract unsafe partial class NativeOwnedHandle2 : NativeHandle39
+    public abstract unsafe partial class MeasurementOwnedHandle : MeasurementHandleBase
     {
         protected override void DeleteInstance()
         {
@@ -273,7 +273,7 @@ namespace NativeHandles
 
 namespace Occt
 { 
-    public unsafe partial class Measurement : NativeHandles.NativeOwnedHandle2
+    public unsafe partial class Measurement : NativeHandles.MeasurementOwnedHandle
     {
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace NativeHandles
 {	/// <summary>
 	/// Class that implements general cross-section rendering capability.
 	/// </summary>
-	public abstract class NativeHandle31 : IDisposable, ICloneable
+	public abstract class CappingAlgoNativeHandle : IDisposable, ICloneable
 	{
 		/// <summary>
 		/// 初始化枚举
@@ -36,7 +36,7 @@ namespace NativeHandles
 		/// </summary>
 		/// <param name="instance">The native instance.</param>
 		/// <param name="deleteOnFinalize">Whether the native instance is deleted when this object is disposed.</param>
-		public unsafe NativeHandle31(OpenGl_CappingAlgo *instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+		public unsafe CappingAlgoNativeHandle(OpenGl_CappingAlgo *instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
 		{
 			// Borrowing versus owning is fixed here; ReleaseNativeInstance reads this flag to
 			// decide whether the native object is deleted.
@@ -48,7 +48,7 @@ namespace NativeHandles
 		/// Takes ownership of an native instance.
 		/// </summary>
 		/// <param name="instance">The native instance.</param>
-		public unsafe NativeHandle31(OpenGl_CappingAlgo *instance)
+		public unsafe CappingAlgoNativeHandle(OpenGl_CappingAlgo *instance)
 		{
 			// This overload always takes ownership, so disposing this proxy deletes the native
 			// object.
@@ -203,7 +203,7 @@ namespace NativeHandles
 			if (this.GetType().IsInstanceOfType(obj))
 			{
 				GC.KeepAlive(this);
-				return (this._NativeInstance == ((NativeHandle31)obj)._NativeInstance);
+				return (this._NativeInstance == ((CappingAlgoNativeHandle)obj)._NativeInstance);
 			}
 			return false;
 		}
@@ -259,7 +259,7 @@ namespace NativeHandles
 		/// <summary>
 		/// Releases the native object when this is collected without Dispose.
 		/// </summary>
-		~NativeHandle31()
+		~CappingAlgoNativeHandle()
 		{
 			Dispose(false);
 		}
@@ -271,7 +271,7 @@ namespace NativeHandles
 {	/// <summary>
 	/// Class that implements general cross-section rendering capability.
 	/// </summary>
-	public abstract partial class NativeHandleWithDelete2 : NativeHandle31
+	public abstract partial class CappingAlgoNativeHandleWithDelete : CappingAlgoNativeHandle
 	{
 
 		/// <summary>
@@ -295,7 +295,7 @@ namespace Occt
     /// <summary>
     /// Class that implements general cross-section rendering capability.
     /// </summary>
-    public partial class OpenGl_CappingAlgo : NativeHandles.NativeHandleWithDelete2
+    public partial class OpenGl_CappingAlgo : NativeHandles.CappingAlgoNativeHandleWithDelete
     {
 	/// <summary>
 	/// convert

@@ -7,7 +7,7 @@ using System.Runtime.ExceptionServices;
 namespace NativeHandles
 {
 /// <summary>
-/// Base for wrappers of a native Bnd_OBB; ownership rules are the same as in NativeObjectBase6.
+/// Base for wrappers of a native Bnd_OBB; ownership rules are the same as in BoundSortBoxNativeBase.
 /// </summary>
 public abstract unsafe class OrientedBoxBase : IDisposable, ICloneable
 {

@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public abstract unsafe partial class PConicNativeBase : NativeObjectBase65
+    public abstract unsafe partial class PConicNativeBase : PConicHandleBase
     {
         protected override void DeleteInstance()
         {

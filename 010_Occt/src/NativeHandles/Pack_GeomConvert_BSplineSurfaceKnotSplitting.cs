@@ -2,7 +2,7 @@ using System;
 
 namespace NativeHandles
 {
-	public abstract partial class KnotSplittingBase2 : KnotSplittingSurfaceHandleBase
+	public abstract partial class KnotSplittingSurfaceHandle : KnotSplittingSurfaceHandleBase
 	{
 		protected override unsafe void DeleteInstance()
 		{
@@ -20,7 +20,7 @@ namespace NativeHandles
 }
 namespace Occt
 {
-	public partial class GeomConvert_BSplineSurfaceKnotSplitting : NativeHandles.KnotSplittingBase2
+	public partial class GeomConvert_BSplineSurfaceKnotSplitting : NativeHandles.KnotSplittingSurfaceHandle
 	{
 		/// <summary>
 		/// A zero pointer maps to null, so callers can pass an empty handle without a separate

@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 
 namespace NativeHandles
 {
-  public abstract partial class PathPointOwner : PathPointHandleBase2
+  public abstract partial class PathPointOwner : IntSurfPathPointHandleBase
   {
     /// <summary>
     /// Frees a native path point. The member at byte offset 72 is released first, then the object's

@@ -9,7 +9,7 @@ namespace NativeHandles
     /// <summary>
     /// Supplies the native deletion for GeomFill_Pipe wrappers.
     /// </summary>
-    public unsafe abstract class PipeNativeObject : NativeObjectBase51
+    public unsafe abstract class PipeNativeObject : GeomFillPipeNativeBase
     {
 
         public PipeNativeObject( GeomFill_Pipe* instance, [MarshalAsAttribute (UnmanagedType.U1)] bool deleteOnFinalize ) : base( instance, deleteOnFinalize )

@@ -5,7 +5,7 @@ using System.Runtime.ExceptionServices;
 namespace NativeHandles
 {
     [SuppressMessage("ReSharper", "InconsistentNaming")]
-    public abstract partial class PolygonOffsetHandle : NativeObjectBase101
+    public abstract partial class PolygonOffsetHandle : PolygonOffsetHandleBase
     {
         /// <summary>
         /// Deletes the native object through Module1.delete with a size of 12 bytes and clears the

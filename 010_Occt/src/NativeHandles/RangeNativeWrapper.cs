@@ -3,7 +3,7 @@ using System; // IntPtr
 using System.Xml.Serialization;
 using Occt;
 
-public abstract partial class RangeNativeWrapper : NativeWrapper3 {
+public abstract partial class RangeNativeWrapper : RangeNativeWrapperBase {
   protected override unsafe void DeleteInstance() {
     global::IntTools_Range* arg0 = _NativeInstance;
     if(null != arg0) {

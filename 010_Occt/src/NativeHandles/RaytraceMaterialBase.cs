@@ -3,7 +3,7 @@ using System.Runtime.ExceptionServices;
 
 namespace NativeHandles
 {
-    public abstract partial class RaytraceMaterialBase : NativeObjectBase75
+    public abstract partial class RaytraceMaterialBase : RaytraceMaterialNativeBase
     {
         /// <summary>
         /// Deletes through Module1 with the constant 304 and then nulls the pointer. A second call,

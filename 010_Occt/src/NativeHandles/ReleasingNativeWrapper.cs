@@ -6,7 +6,7 @@ using System.Runtime.ExceptionServices;
 using Occt;
 namespace NativeHandles 
 {
-    public abstract partial class ReleasingNativeWrapper : NativeWrapperBase7
+    public abstract partial class ReleasingNativeWrapper : LexicalCompareWrapperBase
     {
         /// <summary>
         /// Frees through the native release call, then nulls the pointer so a second call does

@@ -2,7 +2,7 @@ using System;
 
 namespace NativeHandles
 {
-	public abstract partial class ResConstraintGradientBisBase : NativeObjectBase54
+	public abstract partial class ResConstraintGradientBisBase : ResConstraintGradientBisNativeBase
 	{
 		protected override unsafe void DeleteInstance ()
 		{

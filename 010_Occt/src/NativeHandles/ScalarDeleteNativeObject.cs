@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public abstract partial class ScalarDeleteNativeObject : NativeObjectBase99
+    public abstract partial class ScalarDeleteNativeObject : BSDFNativeBase
     {
         /// <summary>
         /// Frees through Module1.delete with a size of 116; this null check lets a repeated delete

@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public abstract partial class PntNativeWrapper : NativeWrapper12
+    public abstract partial class PntNativeWrapper : PntNativeWrapperBase
     {
         protected override unsafe void DeleteInstance()
         {

@@ -2,7 +2,7 @@ using System.Runtime.ExceptionServices;
 using System.Xml.Serialization;
 namespace NativeHandles
 {
-    public abstract partial class SelectorObjectBase : NativeObjectBase85
+    public abstract partial class SelectorObjectBase : TNamingSelectorNativeBase
     {
         /// <summary>
         /// Nulls the field after freeing so a later SetInstance or Dispose does not free it twice.

@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public unsafe abstract partial class StripeMapWrapperBase : NativeObjectBase33
+    public unsafe abstract partial class StripeMapWrapperBase : StripeMapNativeBase
     {
         protected override unsafe void DeleteInstance()
         {

@@ -2,7 +2,7 @@ using global::System;
 
 namespace NativeHandles
 {
-	public abstract partial class SurfaceExplorerBase : NativeObjectBase88
+	public abstract partial class SurfaceExplorerBase : SurfaceExplorerNativeBase
 	{
 		/// <summary>
 		/// Frees the native explorer, then clears the pointer so a later release cannot free it

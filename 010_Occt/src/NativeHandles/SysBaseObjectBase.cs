@@ -6,7 +6,7 @@ namespace NativeHandles
     /// <summary>
     /// Wrapper kind whose DeleteInstance frees an AdvApp2Var_SysBase through Module1.
     /// </summary>
-    public abstract class SysBaseObjectBase : NativeObjectBase98
+    public abstract class SysBaseObjectBase : SysBaseNativeBase
     {
         public unsafe SysBaseObjectBase(AdvApp2Var_SysBase* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
 

@@ -1,5 +1,5 @@
 namespace NativeHandles {
-    public abstract partial class TNamingIteratorHandle : NativeObjectBase84 {
+    public abstract partial class TNamingIteratorHandle : TNamingIteratorHandleBase {
         protected override unsafe void DeleteInstance() {
             // The handle is copied into a local so it can be freed and then cleared. The null
             // check makes a repeated call harmless.

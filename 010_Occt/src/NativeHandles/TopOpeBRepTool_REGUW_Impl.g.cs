@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public abstract partial class RegularityBase : NativeHandles.NativeObjectBase91
+    public abstract partial class RegularityBase : NativeHandles.RegularityNativeBase
     {
         protected override unsafe void DeleteInstance()
         {

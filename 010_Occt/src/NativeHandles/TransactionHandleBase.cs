@@ -5,7 +5,7 @@ namespace NativeHandles
     /// <summary>
     /// Frees a native transaction instance.
     /// </summary>
-    public abstract partial class TransactionHandleBase : NativeObjectBase82
+    public abstract partial class TransactionHandleBase : TransactionNativeBase
     {
         protected override unsafe void DeleteInstance()
         {

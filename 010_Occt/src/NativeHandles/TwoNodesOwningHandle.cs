@@ -3,7 +3,7 @@ using System.Runtime.ExceptionServices;
 using NativeHandles;
 namespace NativeHandles
 {
-	public abstract unsafe partial class TwoNodesOwningHandle : NativeObjectBase71
+	public abstract unsafe partial class TwoNodesOwningHandle : TwoNodesNativeBase
 	{
         /// <summary>
         /// Frees the object through Module1.delete with a size of 8 and nulls the pointer, so a

@@ -4,7 +4,7 @@ namespace NativeHandles;
 /// Frees a NativeVec4Ub as a 4-byte native block and clears the pointer, so the release logic sees
 /// it as disposed.
 /// </summary>
-public abstract partial class UnsignedByte4Handle : NativeObjectBase102
+public abstract partial class UnsignedByte4Handle : UnsignedByte4HandleBase
 {
 	protected override unsafe void DeleteInstance()
 	{

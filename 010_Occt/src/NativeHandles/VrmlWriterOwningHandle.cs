@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-	public abstract partial class VrmlWriterOwningHandle : NativeObjectBase93
+	public abstract partial class VrmlWriterOwningHandle : VrmlWriterNativeBase
 	{
 		/// <summary>
 		/// Null check guards against double deletion when the instance was already freed or never

@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public abstract partial class WLApproxObjectBase : NativeObjectBase56
+    public abstract partial class WLApproxObjectBase : WLApproxNativeBase
     {
         /// <summary>
         /// Passes the native pointer to two native routines in turn. Clearing the field afterwards

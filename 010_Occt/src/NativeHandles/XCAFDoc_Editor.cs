@@ -9,13 +9,13 @@ namespace NativeHandles
 	/// <summary>
 	/// Owns or borrows one native XCAFDoc_Editor pointer. A null pointer counts as disposed.
 	/// </summary>
-	public abstract unsafe class NativeHandle41 : IDisposable, ICloneable
+	public abstract unsafe class NativeEditorHandleBase : IDisposable, ICloneable
 	{
 		[XmlIgnore]
 		protected XCAFDoc_Editor* _NativeInstance;
 		[XmlIgnore]
 		protected bool _DeleteOnFinalize;
-		public NativeHandle41(XCAFDoc_Editor* instance, bool deleteOnFinalize)
+		public NativeEditorHandleBase(XCAFDoc_Editor* instance, bool deleteOnFinalize)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
@@ -24,7 +24,7 @@ namespace NativeHandles
 		/// <summary>
 		/// This overload takes ownership: disposal deletes the native object.
 		/// </summary>
-		public NativeHandle41(XCAFDoc_Editor* instance)
+		public NativeEditorHandleBase(XCAFDoc_Editor* instance)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
@@ -138,7 +138,7 @@ namespace NativeHandles
 			if (this.GetType().IsInstanceOfType(obj))
 			{
 				GC.KeepAlive(this);
-				return _NativeInstance == ((NativeHandle41)obj)._NativeInstance;
+				return _NativeInstance == ((NativeEditorHandleBase)obj)._NativeInstance;
 			}
 
 			return false;
@@ -181,7 +181,7 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 
-		~NativeHandle41()
+		~NativeEditorHandleBase()
 		{
 			Dispose(false);
 		}
@@ -192,7 +192,7 @@ namespace NativeHandles
 		}
 	}
 
-	public abstract unsafe partial class NativeEditorHandle : NativeHandle41
+	public abstract unsafe partial class NativeEditorHandle : NativeEditorHandleBase
 	{
 		/// <summary>
 		/// Frees the native editor through the module and clears the pointer, so a second call does

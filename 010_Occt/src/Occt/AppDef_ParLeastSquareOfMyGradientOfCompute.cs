@@ -3,7 +3,7 @@ using NativeHandles;
 
 namespace Occt
 {
-    public unsafe partial class AppDef_ParLeastSquareOfMyGradientOfCompute : NativeObjectWithDelete2
+    public unsafe partial class AppDef_ParLeastSquareOfMyGradientOfCompute : GradientLeastSquareNativeOwner
     {
         /// <summary>Convert <see cref="IntPtr"/> to a native <c>AppDef_ParLeastSquareOfMyGradientOfCompute</c> pointer.</summary>
         public unsafe static global::AppDef_ParLeastSquareOfMyGradientOfCompute* To(IntPtr instancePtr)

@@ -4,7 +4,7 @@ namespace Occt
     using NativeHandles;
     
     
-    public partial class BRepFill_ApproxSeewing : NativeHandles.OwnedNativeObject4 {
+    public partial class BRepFill_ApproxSeewing : NativeHandles.OwnedNativeApproxSeewingObject {
         
         public new static unsafe global::BRepFill_ApproxSeewing* To(System.IntPtr instancePtr) {
             if ((instancePtr == System.IntPtr.Zero)) {

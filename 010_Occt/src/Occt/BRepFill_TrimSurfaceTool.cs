@@ -20,7 +20,7 @@ namespace Occt
 	/// Warning: To be adaptated to the
 	/// cone case. 
 	/// </summary>
-	public partial class BRepFill_TrimSurfaceTool : NativeHandles.NativeSurfaceToolOwner2
+	public partial class BRepFill_TrimSurfaceTool : NativeHandles.NativeTrimSurfaceToolOwner
 	{
 
 		/// <summary>

@@ -2,7 +2,7 @@ namespace Occt
 {
     using OCCTK;
     using NativeHandles;
-    public partial class Draft_VertexInfo : NativeHandles.OwnedNativeObject5
+    public partial class Draft_VertexInfo : NativeHandles.VertexInfoOwningHandle
     {
 		/// <summary>
         /// 返回非托管对象指针(未指定输出类型)

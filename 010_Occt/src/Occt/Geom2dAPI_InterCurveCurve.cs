@@ -11,7 +11,7 @@ namespace Occt
 	///     Manages the computation of the intersections between two 2D curves.
 	///     Keywords: Intersection, Curve
 	/// </summary>
-	public unsafe partial class Geom2dAPI_InterCurveCurve : NativeHandles.OwnedNativeObject8
+	public unsafe partial class Geom2dAPI_InterCurveCurve : NativeHandles.OwnedNativeInterCurveCurveObject
 	{
         /// <summary>
         /// Converts the specified pointer to a native instance pointer.

@@ -34,7 +34,7 @@ namespace Occt
     ///	to obtain the minimum distance between P and C1 and C2.
     /// and the answer to the question: was it C1 or C2 the closest ?.
     /// </summary>
-    public partial class Geom2dAPI_ProjectPointOnCurve : NativeHandles.OwnedNativeHandle4
+    public partial class Geom2dAPI_ProjectPointOnCurve : NativeHandles.Geom2dProjectPointOnCurveOwningHandle
     {
         #region Methods
 

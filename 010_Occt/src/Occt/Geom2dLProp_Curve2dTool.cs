@@ -1,6 +1,6 @@
 namespace Occt
 {
-    public unsafe partial class Geom2dLProp_Curve2dTool : global::NativeHandles.OwnedNativeWrapper2
+    public unsafe partial class Geom2dLProp_Curve2dTool : global::NativeHandles.OwnedCurve2dToolWrapper
     {
         /// <summary>
         /// IntPtr.Zero maps to a null pointer; any other handle is reinterpreted as this native

@@ -6,7 +6,7 @@ namespace Occt
 	using System.Runtime.ExceptionServices;
 	using System.Runtime.InteropServices;
 
-	public partial class Graphic3d_Vec2 : SizedNativeObject2
+	public partial class Graphic3d_Vec2 : NativeFloat2Object
 	{
 		public static unsafe NativeVec2* To(IntPtr instancePtr)
 		{

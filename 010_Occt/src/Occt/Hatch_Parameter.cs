@@ -5,7 +5,7 @@ using NativeHandles;
 
 namespace Occt
 {
-	public partial class Hatch_Parameter : OwnedNativeObject21
+	public partial class Hatch_Parameter : OwnedNativeHatchParameterObject
 	{
 		
 		/// <summary>

@@ -4,7 +4,7 @@ using System.Runtime.ExceptionServices;
 
 namespace Occt 
 { 
-    public unsafe partial class IntCurveSurface_ThePolyhedronOfHInter : NativeHandles.NativeObjectDeleter2
+    public unsafe partial class IntCurveSurface_ThePolyhedronOfHInter : NativeHandles.PolyhedronOfHInterNativeDeleter
     {
         public new static global::IntCurveSurface_ThePolyhedronOfHInter *To(System.IntPtr instancePtr) 
         { 

@@ -6,7 +6,7 @@ using NativeHandles;
 
 namespace Occt
 {
-    public partial class IntCurveSurface_TheQuadCurvExactHInter : NativeHandles.OwnedNativeHandleBase2
+    public partial class IntCurveSurface_TheQuadCurvExactHInter : NativeHandles.QuadCurvExactHInterOwningHandle
     {
         /// <summary>
         /// Zero maps to a null pointer; any other value is reinterpreted without checks.

@@ -8,7 +8,7 @@ using System.Xml.Serialization;
 using NativeHandles;
 namespace Occt
 {
-	public partial class IntPolyh_Point : NativePointHandle2
+	public partial class IntPolyh_Point : IntPolyhPointHandle
 	{
 		/// <summary>
 		/// Maps IntPtr.Zero to null. Any other value is reinterpreted as a native point pointer

@@ -6,7 +6,7 @@ namespace Occt
     using NativeHandles;
     
     
-    public partial class Sweep_NumShapeIterator : NativeHandles.OwnedNativeObject14
+    public partial class Sweep_NumShapeIterator : NativeHandles.OwnedNativeNumShapeIteratorObject
     {
 
         /// <summary>

@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 using System.Runtime.InteropServices;
 namespace Occt
 {
-    public unsafe partial class RWGltf_DracoParameters : OwnedNativeObject12
+    public unsafe partial class RWGltf_DracoParameters : DracoParametersOwningHandle
     {
         /// <summary>
         /// Hides the base helper; IntPtr.Zero maps to a null pointer.

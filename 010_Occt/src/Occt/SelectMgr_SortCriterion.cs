@@ -27,7 +27,7 @@ namespace Occt
     /// the spheres was detected, if they &lt;br&gt;
     /// include each other.
     /// </summary>
-    public partial class SelectMgr_SortCriterion : NativeHandles.OwnedNativeObject20 {
+    public partial class SelectMgr_SortCriterion : NativeHandles.OwnedNativeSortCriterionObject {
         /// <summary>
         /// Builds a casted pointer from the input <paramref name="instancePtr"/>.
         /// </summary>

@@ -6,7 +6,7 @@ namespace Occt
     /// <summary>
     /// Provides methods to create a <code>Curve</code>.
     /// </summary>
-    public unsafe partial class ShapeCustom_Curve : NativeHandles.NativeOwnedObject5
+    public unsafe partial class ShapeCustom_Curve : NativeHandles.NativeOwnedShapeCustomCurveObject
     {
 
         /// <summary>

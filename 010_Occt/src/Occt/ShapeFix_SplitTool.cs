@@ -4,7 +4,7 @@ using System;
 
 namespace Occt
 {
-    public partial class ShapeFix_SplitTool : global::NativeHandles.NativeToolBase2
+    public partial class ShapeFix_SplitTool : global::NativeHandles.SplitToolOwningHandle
     {
         /// <summary>
         /// IntPtr转指针

@@ -6,7 +6,7 @@ using NativeHandles;
 
 namespace Occt
 {
-	public partial class ShapeProcess_OperLibrary : OwnedNativeWrapper3
+	public partial class ShapeProcess_OperLibrary : OwnedOperLibraryWrapper
 	{
 		/// <summary>
 		/// Zero maps to null; any other value is reinterpreted without checks.

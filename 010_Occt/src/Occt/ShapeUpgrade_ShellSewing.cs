@@ -5,7 +5,7 @@ using System.Runtime.ExceptionServices;
 
 namespace Occt
 {
-    public unsafe partial class ShapeUpgrade_ShellSewing : NativeHandles.OwnedNativeHandle7
+    public unsafe partial class ShapeUpgrade_ShellSewing : NativeHandles.ShellSewingOwningHandle
     {
         /// <summary>
         /// A zero pointer maps to a null native pointer rather than to an address of zero cast to

@@ -5,7 +5,7 @@ namespace Occt
 
 	using NativeHandles;
 
-	public partial class Standard_GUID : OwnedNativeHandle2
+	public partial class Standard_GUID : GuidOwningHandle
 	{
 		/// <summary>
 		/// Converts an intPtr to an equivalent instanceptr type.

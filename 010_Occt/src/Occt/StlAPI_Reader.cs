@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using System.Security;
 using System.Runtime.ExceptionServices;
 namespace Occt{
-public partial class StlAPI_Reader : NativeHandles.NativeReaderHandle2
+public partial class StlAPI_Reader : NativeHandles.StlReaderOwningHandle
 {
     /// <summary>
     /// 根据指针强制转换保留空指针，如果传入为空指针，则返回空指针

@@ -20,7 +20,7 @@ namespace Occt
     /// Call Next() to go to the following child.
     /// </summary>
     // ClrClass(auto_class_smart_pointer)
-    public partial class TDataStd_ChildNodeIterator: NativeHandles.OwnedNativeObject15
+    public partial class TDataStd_ChildNodeIterator: NativeHandles.ChildNodeIteratorOwningHandle
     {
 
         #region Constructor, Static Constructor, Destructor

@@ -5,7 +5,7 @@ using System.Security;
 using NativeHandles;
 
 namespace Occt {
-		public partial class TopOpeBRepTool_AncestorsTool : OwnedNativeObjectBase2
+		public partial class TopOpeBRepTool_AncestorsTool : AncestorsToolOwningHandle
 		{
 			/// <summary>
 			/// IntPtr.Zero gives null, and any other value is reinterpreted as this native type

@@ -1,6 +1,6 @@
 namespace Occt
 {
-  public unsafe partial class XCAFDimTolObjects_Tool : NativeHandles.OwnedNativeHandle8
+  public unsafe partial class XCAFDimTolObjects_Tool : NativeHandles.DimTolObjectsToolOwningHandle
   {
     /// <summary>
     /// Returns a typed native pointer, or null when the handle is IntPtr.Zero, so callers can test

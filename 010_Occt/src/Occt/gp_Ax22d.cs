@@ -10,7 +10,7 @@ namespace Occt
     /// symmetric geometry (as a pair of orthogonal axes).
     /// In addition to a gp_Ax22d data item an Ax22d coordinate system has four internal Real fields defining the geometry.
     /// </summary>
-    public partial class gp_Ax22d : OwnedNativeObject7
+    public partial class gp_Ax22d : OwnedNativeAx22dObject
     {
 
         /// <summary>
