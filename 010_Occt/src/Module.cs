@@ -176,7 +176,7 @@ internal unsafe partial class Module
     /// <summary>
     /// The line is not read; the value comes from bfyv alone.
     /// </summary>
-    internal static ArrayHandle2* GetIWLineType(IntPatch_TheIWLineOfTheIWalking* line)
+    internal static StandardTypeHandle* GetIWLineType(IntPatch_TheIWLineOfTheIWalking* line)
     {
         return bfyv();
     }
@@ -892,7 +892,7 @@ internal unsafe partial class Module
     /// <summary>
     /// The node is not read; the value comes from bgmx alone.
     /// </summary>
-    internal static ArrayHandle2* GetBisectorListNodeType(MAT_TListNodeOfListOfBisector* node)
+    internal static StandardTypeHandle* GetBisectorListNodeType(MAT_TListNodeOfListOfBisector* node)
     {
         return bgmx();
     }
@@ -921,7 +921,7 @@ internal unsafe partial class Module
         return handle;
     }
 
-    internal static ArrayHandle2* GetEdgeListNodeType(MAT_TListNodeOfListOfEdge* node)
+    internal static StandardTypeHandle* GetEdgeListNodeType(MAT_TListNodeOfListOfEdge* node)
     {
         return bgnf();
     }

@@ -767,7 +767,7 @@ internal partial class Module1
         return;
     }
 
-    internal static unsafe ArrayHandle2* GetHArray2Handle(TopTools_HArray2OfShape* a)
+    internal static unsafe StandardTypeHandle* GetHArray2Handle(TopTools_HArray2OfShape* a)
     {
         return GetArrayHandle2();
     }

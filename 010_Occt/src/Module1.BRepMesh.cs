@@ -261,7 +261,7 @@ internal partial class Module1
 	/// <summary>
 	/// The argument is not read, and the handle comes only from the native call.
 	/// </summary>
-	internal unsafe static ArrayHandle2* GetSequenceHandle( TColStd_HSequenceOfHExtendedString* a )
+	internal unsafe static StandardTypeHandle* GetSequenceHandle( TColStd_HSequenceOfHExtendedString* a )
 	{
 		return axuq();
 	}
@@ -463,12 +463,12 @@ internal partial class Module1
 	/// <summary>
 	/// The string handle sits 8 bytes into the sequence node. NodeHandle2 returns the same address.
 	/// </summary>
-	internal unsafe static opencascade.ha* NodeHandle1( NativeSequence4.Node* a )
+	internal unsafe static opencascade.ha* NodeHandle1( NativeHExtendedStringSequence.Node* a )
 	{
 		return (opencascade.ha*)((byte*)a + 8);
 	}
 
-	internal unsafe static opencascade.ha* NodeHandle2( NativeSequence4.Node* a )
+	internal unsafe static opencascade.ha* NodeHandle2( NativeHExtendedStringSequence.Node* a )
 	{
 		return (opencascade.ha*)((byte*)a + 8);
 	}

@@ -49,7 +49,7 @@ internal partial class Module1
     /// Applies aokm to each handle in the half-open range [theFrom, theTo) of theWhat; an empty or
     /// reversed range does nothing, and array itself is never read.
     /// </summary>
-    internal static unsafe void bbvm(NativeHandleStruct2* array, NativeFmHandle* theWhat, uint theFrom, uint theTo)
+    internal static unsafe void bbvm(NativeArray1OfBSplineCurve2d* array, NativeFmHandle* theWhat, uint theFrom, uint theTo)
     {
         // The guard is required because the do-while below runs at least once and count would
         // otherwise wrap from zero.
@@ -73,14 +73,14 @@ internal partial class Module1
     /// Applies aokm to every element of the array, whose element count is read as an int at offset
     /// 8 and whose data pointer is stored at offset 12.
     /// </summary>
-    internal static unsafe void bbvm(NativeHandleStruct2* array)
+    internal static unsafe void bbvm(NativeArray1OfBSplineCurve2d* array)
     {
         uint index = 0u;
         // The count is reread on every pass, and a zero count skips the loop, since a do-while
         // would otherwise run once on an empty array.
         if (index < (uint)(*(int*)(unchecked((ulong)array + 8UL))))
         {
-            NativeHandleStruct2* data = (NativeHandleStruct2*)((ulong)array + 12UL);
+            NativeArray1OfBSplineCurve2d* data = (NativeArray1OfBSplineCurve2d*)((ulong)array + 12UL);
             do
             {
                 // Element addresses advance by 4 bytes from the stored data pointer, e.g. index 3
@@ -210,7 +210,7 @@ internal partial class Module1
         bbwn(handle);
     }
 
-    internal static unsafe ArrayHandle2* bbwq(Geom2dEvaluator_Curve* self)
+    internal static unsafe StandardTypeHandle* bbwq(Geom2dEvaluator_Curve* self)
     {
         return bbwo();
     }
@@ -310,7 +310,7 @@ internal partial class Module1
         bpiv(theAddress);
     }
 
-    internal static unsafe ArrayHandle2* bbyv(Geom2dGcc_IsParallel* self)
+    internal static unsafe StandardTypeHandle* bbyv(Geom2dGcc_IsParallel* self)
     {
         return bbyu();
     }

@@ -1740,7 +1740,7 @@ internal partial class Module1
     /// Returns a fresh array handle; the source array argument is not read here, so the new handle
     /// does not refer to its contents.
     /// </summary>
-    internal static unsafe opencascade.ArrayHandle2* CreatePnt2dArrayHandle(TColgp_HArray1OfPnt2d* a)
+    internal static unsafe opencascade.StandardTypeHandle* CreatePnt2dArrayHandle(TColgp_HArray1OfPnt2d* a)
     {
         return NewPnt2dArrayHandle();
     }
@@ -1753,7 +1753,7 @@ internal partial class Module1
     /// <summary>
     /// Returns a fresh boolean array handle; the source array argument is not read here.
     /// </summary>
-    internal static unsafe opencascade.ArrayHandle2* CreateBooleanArrayHandle(TColStd_HArray1OfBoolean* a)
+    internal static unsafe opencascade.StandardTypeHandle* CreateBooleanArrayHandle(TColStd_HArray1OfBoolean* a)
     {
         return NewBooleanArrayHandle();
     }
@@ -1957,7 +1957,7 @@ internal partial class Module1
     /// <summary>
     /// Returns a fresh B-spline curve array handle; the source array argument is not read here.
     /// </summary>
-    internal static unsafe opencascade.ArrayHandle2* CreateBSplineCurve2dArrayHandle(TColGeom2d_HArray1OfBSplineCurve* a)
+    internal static unsafe opencascade.StandardTypeHandle* CreateBSplineCurve2dArrayHandle(TColGeom2d_HArray1OfBSplineCurve* a)
     {
         return NewBSplineCurve2dArrayHandle();
     }

@@ -7,7 +7,7 @@ internal partial class Module1
     /// Exchanges the raw contents of two curve handle slots and returns the first. Passing the same
     /// slot twice leaves it unchanged.
     /// </summary>
-    internal static unsafe opencascade.CurveHandle2* SwapHandles(opencascade.CurveHandle2* a, opencascade.CurveHandle2* theHandle)
+    internal static unsafe opencascade.BSplineCurveHandle* SwapHandles(opencascade.BSplineCurveHandle* a, opencascade.BSplineCurveHandle* theHandle)
     {
         // Each handle is read and written as a single 4-byte integer, so this swap assumes 32-bit
         // pointer storage in the handle layout. Only the slots are exchanged and no reference
@@ -22,20 +22,20 @@ internal partial class Module1
     /// Releases the handles with indices theFrom up to theTo, excluding theTo. When theFrom is
     /// greater than or equal to theTo, nothing is touched.
     /// </summary>
-    internal static unsafe void ReleaseRange(ctu* a, opencascade.CurveHandle2* theWhat, uint theFrom, uint theTo)
+    internal static unsafe void ReleaseRange(ctu* a, opencascade.BSplineCurveHandle* theWhat, uint theFrom, uint theTo)
     {
         // This guard is required because the do-while loop below runs at least once, and the
         // unsigned difference would wrap around for a reversed range.
         if (theFrom < theTo)
         {
-            opencascade.CurveHandle2* ptr = theWhat + theFrom;
+            opencascade.BSplineCurveHandle* ptr = theWhat + theFrom;
             uint num = theTo - theFrom;
             do
             {
                 aosx(ptr);
                 // The step is always exactly one element, so the pointer advances by one handle on
                 // each pass.
-                ptr += sizeof(opencascade.CurveHandle2) / sizeof(opencascade.CurveHandle2);
+                ptr += sizeof(opencascade.BSplineCurveHandle) / sizeof(opencascade.BSplineCurveHandle);
                 num--;
             }
             while (num > 0U);
@@ -58,14 +58,14 @@ internal partial class Module1
                 // Handles are 4 bytes apart, so element 3 starts at a byte offset of 12 from the
                 // data pointer.
                 uint num2 = num * 4U;
-                aosx((opencascade.CurveHandle2*)(num2 + (uint)(*(int*)ptr)));
+                aosx((opencascade.BSplineCurveHandle*)(num2 + (uint)(*(int*)ptr)));
                 num += 1U;
             }
             while (num < (uint)(*(int*)((nint)a + 8)));
         }
     }
     
-    internal static unsafe opencascade.CurveHandle2* PassThroughHandle(opencascade.CurveHandle2* _Arg)
+    internal static unsafe opencascade.BSplineCurveHandle* PassThroughHandle(opencascade.BSplineCurveHandle* _Arg)
     {
         return _Arg;
     }
@@ -174,7 +174,7 @@ internal partial class Module1
     /// <summary>
     /// The argument is not used. The result comes entirely from the parameterless call.
     /// </summary>
-    internal static unsafe opencascade.ArrayHandle2* GetCurveEvaluator(GeomEvaluator_Curve* a)
+    internal static unsafe opencascade.StandardTypeHandle* GetCurveEvaluator(GeomEvaluator_Curve* a)
     {
         return bcnd();
     }
@@ -182,7 +182,7 @@ internal partial class Module1
     /// <summary>
     /// The argument is not used. The result comes entirely from the parameterless call.
     /// </summary>
-    internal static unsafe opencascade.ArrayHandle2* GetSurfaceEvaluator(GeomEvaluator_Surface* a)
+    internal static unsafe opencascade.StandardTypeHandle* GetSurfaceEvaluator(GeomEvaluator_Surface* a)
     {
         return bcnk();
     }
@@ -1177,7 +1177,7 @@ internal partial class Module1
     /// <summary>
     /// The argument is not used. The result comes from the parameterless call.
     /// </summary>
-    internal static unsafe opencascade.ArrayHandle2* GetHArray2Xyz(TColgp_HArray2OfXYZ* a)
+    internal static unsafe opencascade.StandardTypeHandle* GetHArray2Xyz(TColgp_HArray2OfXYZ* a)
     {
         return bdbr();
     }
@@ -1200,7 +1200,7 @@ internal partial class Module1
     /// <summary>
     /// The argument is not used. The result comes from the parameterless call.
     /// </summary>
-    internal static unsafe opencascade.ArrayHandle2* GetHArray1Curve(GeomPlate_HArray1OfHCurve* a)
+    internal static unsafe opencascade.StandardTypeHandle* GetHArray1Curve(GeomPlate_HArray1OfHCurve* a)
     {
         return bdca();
     }
@@ -1213,7 +1213,7 @@ internal partial class Module1
     /// <summary>
     /// The argument is not used. The result comes from the parameterless call.
     /// </summary>
-    internal static unsafe opencascade.ArrayHandle2* GetHArray1Curve2d(TColGeom2d_HArray1OfCurve* a)
+    internal static unsafe opencascade.StandardTypeHandle* GetHArray1Curve2d(TColGeom2d_HArray1OfCurve* a)
     {
         return bdcg();
     }
@@ -1434,7 +1434,7 @@ internal partial class Module1
     /// <summary>
     /// The pinpoint payload is at offset 8 in the node.
     /// </summary>
-    internal static unsafe Plate_PinpointConstraint* GetNodePinpoint(NativeSequence3.Node* a)
+    internal static unsafe Plate_PinpointConstraint* GetNodePinpoint(NativePinpointConstraintSequence.Node* a)
     {
         return (Plate_PinpointConstraint*)((nint)a + 8);
     }
@@ -1526,7 +1526,7 @@ internal partial class Module1
         return (gp_XYZ*)((nint)a + 8);
     }
     
-    internal static unsafe Plate_PinpointConstraint* GetNodePinpointAlt(NativeSequence3.Node* a)
+    internal static unsafe Plate_PinpointConstraint* GetNodePinpointAlt(NativePinpointConstraintSequence.Node* a)
     {
         return (Plate_PinpointConstraint*)((nint)a + 8);
     }

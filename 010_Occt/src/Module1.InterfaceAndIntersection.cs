@@ -1438,7 +1438,7 @@ internal partial class Module1
         bfqy(item);
     }
 
-    internal static unsafe opencascade.ArrayHandle2* GetGlobalGeneralNodeType(Interface_GlobalNodeOfGeneralLib* node)
+    internal static unsafe opencascade.StandardTypeHandle* GetGlobalGeneralNodeType(Interface_GlobalNodeOfGeneralLib* node)
     {
         return bfre();
     }
@@ -1468,7 +1468,7 @@ internal partial class Module1
         bfrl(item);
     }
 
-    internal static unsafe opencascade.ArrayHandle2* GetGlobalReaderNodeType(Interface_GlobalNodeOfReaderLib* node)
+    internal static unsafe opencascade.StandardTypeHandle* GetGlobalReaderNodeType(Interface_GlobalNodeOfReaderLib* node)
     {
         return bfrm();
     }
@@ -1483,7 +1483,7 @@ internal partial class Module1
         bfrw(item);
     }
 
-    internal static unsafe opencascade.ArrayHandle2* GetInterfaceErrorType(Interface_InterfaceError* error)
+    internal static unsafe opencascade.StandardTypeHandle* GetInterfaceErrorType(Interface_InterfaceError* error)
     {
         return bfrx();
     }
@@ -1494,7 +1494,7 @@ internal partial class Module1
         bpit((Standard_Failure*)error);
     }
 
-    internal static unsafe opencascade.ArrayHandle2* GetInterfaceMismatchType(Interface_InterfaceMismatch* mismatch)
+    internal static unsafe opencascade.StandardTypeHandle* GetInterfaceMismatchType(Interface_InterfaceMismatch* mismatch)
     {
         return bfsc();
     }
@@ -1509,7 +1509,7 @@ internal partial class Module1
         bfsj(item);
     }
 
-    internal static unsafe Standard_Type* GetStandardType(opencascade.ArrayHandle2* handle)
+    internal static unsafe Standard_Type* GetStandardType(opencascade.StandardTypeHandle* handle)
     {
         // The handle's first word holds the type descriptor pointer.
         return *(Standard_Type**)handle;
@@ -1530,12 +1530,12 @@ internal partial class Module1
         bpiv(theAddress);
     }
 
-    internal static unsafe opencascade.ArrayHandle2* GetGeneralNodeType(Interface_NodeOfGeneralLib* node)
+    internal static unsafe opencascade.StandardTypeHandle* GetGeneralNodeType(Interface_NodeOfGeneralLib* node)
     {
         return bfsu();
     }
 
-    internal static unsafe opencascade.ArrayHandle2* GetReaderNodeType(Interface_NodeOfReaderLib* node)
+    internal static unsafe opencascade.StandardTypeHandle* GetReaderNodeType(Interface_NodeOfReaderLib* node)
     {
         return bfsz();
     }

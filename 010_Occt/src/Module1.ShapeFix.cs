@@ -475,7 +475,7 @@ internal partial class Module1
 		azcj((NativeListOfReal*)((byte*)a + 4));
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool bkbq(NativeDataMap3.Iterator* a)
+    internal static unsafe bool bkbq(NativeDataMapOfShapeListOfReal.Iterator* a)
 	{
 		int ret;
 		// Reports whether the iterator has a current node by testing the int at offset 12 for
@@ -483,7 +483,7 @@ internal partial class Module1
 		ret = (*((int*)((byte*)a + 12)) == 0 ? (byte)0U : (byte)1U) != (byte)0U ? (byte)1U : (byte)0U;
 		return ret != (byte)0U;
 	}
-	internal static unsafe TopoDS_Shape* bkbs(NativeDataMap3.DataMapNode* a)
+	internal static unsafe TopoDS_Shape* bkbs(NativeDataMapOfShapeListOfReal.DataMapNode* a)
 	{
 		// The key shape is stored 24 bytes into a map node.
 		return (TopoDS_Shape*)((byte*)a + 24);
@@ -556,7 +556,7 @@ internal partial class Module1
 	{
 		bpiv(theAddress);
 	}
-    internal static unsafe opencascade.ArrayHandle2* bkcs(TopTools_HSequenceOfShape* a)
+    internal static unsafe opencascade.StandardTypeHandle* bkcs(TopTools_HSequenceOfShape* a)
 	{
 		return bkcr();
 	}
@@ -601,7 +601,7 @@ internal partial class Module1
 	{
 		bpiv(theAddress);
 	}
-    internal static unsafe opencascade.ArrayHandle2* bkdg(ShapeAnalysis_HSequenceOfFreeBounds* a)
+    internal static unsafe opencascade.StandardTypeHandle* bkdg(ShapeAnalysis_HSequenceOfFreeBounds* a)
 	{
 		return bkdf();
 	}
@@ -776,7 +776,7 @@ internal partial class Module1
 	{
 		bpiv(theAddress);
 	}
-    internal static unsafe opencascade.ArrayHandle2* bkft(TColStd_HSequenceOfReal* a)
+    internal static unsafe opencascade.StandardTypeHandle* bkft(TColStd_HSequenceOfReal* a)
 	{
 		return bkfs();
 	}
@@ -1220,7 +1220,7 @@ internal partial class Module1
 	{
 		bpiv(theAddress);
 	}
-    internal static unsafe opencascade.ArrayHandle2* bklc(TColGeom_HArray2OfSurface* a)
+    internal static unsafe opencascade.StandardTypeHandle* bklc(TColGeom_HArray2OfSurface* a)
 	{
 		return bklb();
 	}

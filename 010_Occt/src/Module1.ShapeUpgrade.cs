@@ -25,14 +25,14 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsShapeIteratorValid(NativeShapeListMap2.Iterator* iterator)
+    internal static unsafe bool IsShapeIteratorValid(NativeDataMapOfShapeListOfMsg.Iterator* iterator)
     {
         // This uses the same rule as the other data-map iterator check: it is valid while the int
         // at offset 12 is non-zero. The layout of both iterator types must agree on this offset.
         return *(int*)((nint)iterator + 12) != 0;
     }
 
-    internal static unsafe TopoDS_Shape* GetShapeFromDataMapNode(NativeShapeListMap2.DataMapNode* node)
+    internal static unsafe TopoDS_Shape* GetShapeFromDataMapNode(NativeDataMapOfShapeListOfMsg.DataMapNode* node)
     {
         // The shape is stored inline at offset 24 of the map node. The pointer is into node
         // memory, not a copy, so it must not be used after the node is freed.
@@ -779,11 +779,11 @@ internal partial class Module1
         bpiv(theAddress);
     }
 
-    internal static unsafe opencascade.ArrayHandle2* GetCurveArrayBase(TColGeom_HArray1OfCurve* self)
+    internal static unsafe opencascade.StandardTypeHandle* GetCurveArrayBase(TColGeom_HArray1OfCurve* self)
     {
         // The self argument is not passed on, so the result does not depend on which array is
         // given.
-        opencascade.ArrayHandle2* result = bkve();
+        opencascade.StandardTypeHandle* result = bkve();
         return result;
     }
 

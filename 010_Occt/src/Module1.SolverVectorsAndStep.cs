@@ -553,7 +553,7 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe opencascade.ArrayHandle2* GetAbortiveTransactionInstance(Standard_AbortiveTransaction* failure)
+    internal static unsafe opencascade.StandardTypeHandle* GetAbortiveTransactionInstance(Standard_AbortiveTransaction* failure)
     {
         return blpb();
     }
@@ -582,7 +582,7 @@ internal partial class Module1
         return failure;
     }
 
-    internal static unsafe opencascade.ArrayHandle2* GetImmutableObjectInstance(Standard_ImmutableObject* failure)
+    internal static unsafe opencascade.StandardTypeHandle* GetImmutableObjectInstance(Standard_ImmutableObject* failure)
     {
         return blpj();
     }
@@ -592,7 +592,7 @@ internal partial class Module1
         bpit((Standard_Failure*)failure);
     }
 
-    internal static unsafe opencascade.ArrayHandle2* GetLicenseErrorInstance(Standard_LicenseError* failure)
+    internal static unsafe opencascade.StandardTypeHandle* GetLicenseErrorInstance(Standard_LicenseError* failure)
     {
         return blpo();
     }
@@ -602,7 +602,7 @@ internal partial class Module1
         bpit((Standard_Failure*)failure);
     }
 
-    internal static unsafe opencascade.ArrayHandle2* GetLicenseNotFoundInstance(Standard_LicenseNotFound* failure)
+    internal static unsafe opencascade.StandardTypeHandle* GetLicenseNotFoundInstance(Standard_LicenseNotFound* failure)
     {
         return blpt();
     }
@@ -612,7 +612,7 @@ internal partial class Module1
         bpit((Standard_Failure*)failure);
     }
 
-    internal static unsafe opencascade.ArrayHandle2* GetMultiplyDefinedInstance(Standard_MultiplyDefined* failure)
+    internal static unsafe opencascade.StandardTypeHandle* GetMultiplyDefinedInstance(Standard_MultiplyDefined* failure)
     {
         return blpy();
     }
@@ -622,7 +622,7 @@ internal partial class Module1
         bpit((Standard_Failure*)failure);
     }
 
-    internal static unsafe opencascade.ArrayHandle2* GetOverflowInstance(Standard_Overflow* failure)
+    internal static unsafe opencascade.StandardTypeHandle* GetOverflowInstance(Standard_Overflow* failure)
     {
         return blqd();
     }
@@ -645,7 +645,7 @@ internal partial class Module1
     /// <summary>
     /// When cbbh reports true for the handle, null is returned and the handle is not converted.
     /// </summary>
-    internal static unsafe Occt.Standard_Type _ToNET(opencascade.ArrayHandle2* val)
+    internal static unsafe Occt.Standard_Type _ToNET(opencascade.StandardTypeHandle* val)
     {
         Occt.Standard_Type type;
         if (cbbh(val))
@@ -656,7 +656,7 @@ internal partial class Module1
         return type;
     }
 
-    internal static unsafe opencascade.ArrayHandle2* GetUnderflowInstance(Standard_Underflow* failure)
+    internal static unsafe opencascade.StandardTypeHandle* GetUnderflowInstance(Standard_Underflow* failure)
     {
         return blql();
     }
@@ -666,7 +666,7 @@ internal partial class Module1
         bpit((Standard_Failure*)failure);
     }
 
-    internal static unsafe opencascade.ArrayHandle2* GetUndefinedInstance(StdFail_Undefined* failure)
+    internal static unsafe opencascade.StandardTypeHandle* GetUndefinedInstance(StdFail_Undefined* failure)
     {
         return blqy();
     }
@@ -676,7 +676,7 @@ internal partial class Module1
         bpit((Standard_Failure*)failure);
     }
 
-    internal static unsafe opencascade.ArrayHandle2* GetUndefinedValueInstance(StdFail_UndefinedValue* failure)
+    internal static unsafe opencascade.StandardTypeHandle* GetUndefinedValueInstance(StdFail_UndefinedValue* failure)
     {
         return blrd();
     }

@@ -24,7 +24,7 @@ internal partial class Module1
 
     internal static unsafe void DisposeShapeHandle(opencascade.ShapeHandle* self)
     {
-        ReleaseShapeHandle((global::opencascade.ShapeHandle2*)(self));
+        ReleaseShapeHandle((global::opencascade.TDataXtdShapeHandle*)(self));
     }
 
     internal static unsafe void DisposeShapeAspectHandle(opencascade.ShapeAspectHandle* self)
@@ -163,7 +163,7 @@ internal partial class Module1
         bpiv(theAddress);
     }
 
-    internal static unsafe opencascade.ArrayHandle2* GetObjectHandleFromArray(Storage_HPArray* self)
+    internal static unsafe opencascade.StandardTypeHandle* GetObjectHandleFromArray(Storage_HPArray* self)
     {
         // Returns the shared type descriptor; the instance pointer is not read.
         return HPArrayTypeDescriptor();
@@ -269,7 +269,7 @@ internal partial class Module1
         ClearKeyMapHandle((opencascade.KeyMapHandle*)((byte*)self + 4));
     }
 
-    internal static unsafe opencascade.ArrayHandle2* GetStreamReadErrorType(Storage_StreamReadError* self)
+    internal static unsafe opencascade.StandardTypeHandle* GetStreamReadErrorType(Storage_StreamReadError* self)
     {
         return StreamReadErrorTypeDescriptor();
     }
@@ -280,7 +280,7 @@ internal partial class Module1
         RaiseFailure((Standard_Failure*)self);
     }
 
-    internal static unsafe opencascade.ArrayHandle2* GetStreamExtCharParityErrorType(Storage_StreamExtCharParityError* self)
+    internal static unsafe opencascade.StandardTypeHandle* GetStreamExtCharParityErrorType(Storage_StreamExtCharParityError* self)
     {
         return StreamExtCharParityErrorTypeDescriptor();
     }
@@ -290,7 +290,7 @@ internal partial class Module1
         RaiseFailure((Standard_Failure*)self);
     }
 
-    internal static unsafe opencascade.ArrayHandle2* GetStreamFormatErrorType(Storage_StreamFormatError* self)
+    internal static unsafe opencascade.StandardTypeHandle* GetStreamFormatErrorType(Storage_StreamFormatError* self)
     {
         return StreamFormatErrorTypeDescriptor();
     }
@@ -300,7 +300,7 @@ internal partial class Module1
         RaiseFailure((Standard_Failure*)self);
     }
 
-    internal static unsafe opencascade.ArrayHandle2* GetStreamModeErrorType(Storage_StreamModeError* self)
+    internal static unsafe opencascade.StandardTypeHandle* GetStreamModeErrorType(Storage_StreamModeError* self)
     {
         return StreamModeErrorTypeDescriptor();
     }
@@ -310,7 +310,7 @@ internal partial class Module1
         RaiseFailure((Standard_Failure*)self);
     }
 
-    internal static unsafe opencascade.ArrayHandle2* GetStreamTypeMismatchErrorType(Storage_StreamTypeMismatchError* self)
+    internal static unsafe opencascade.StandardTypeHandle* GetStreamTypeMismatchErrorType(Storage_StreamTypeMismatchError* self)
     {
         return StreamTypeMismatchErrorTypeDescriptor();
     }
@@ -320,7 +320,7 @@ internal partial class Module1
         RaiseFailure((Standard_Failure*)self);
     }
 
-    internal static unsafe opencascade.ArrayHandle2* GetStreamUnknownTypeErrorType(Storage_StreamUnknownTypeError* self)
+    internal static unsafe opencascade.StandardTypeHandle* GetStreamUnknownTypeErrorType(Storage_StreamUnknownTypeError* self)
     {
         return StreamUnknownTypeErrorTypeDescriptor();
     }
@@ -330,7 +330,7 @@ internal partial class Module1
         RaiseFailure((Standard_Failure*)self);
     }
 
-    internal static unsafe opencascade.ArrayHandle2* GetStreamWriteErrorType(Storage_StreamWriteError* self)
+    internal static unsafe opencascade.StandardTypeHandle* GetStreamWriteErrorType(Storage_StreamWriteError* self)
     {
         return StreamWriteErrorTypeDescriptor();
     }
@@ -535,7 +535,7 @@ internal partial class Module1
         bpiv(theAddress);
     }
 
-    internal static unsafe opencascade.ArrayHandle2* GetExtStringArrayFromHandle(TColStd_HArray1OfExtendedString* self)
+    internal static unsafe opencascade.StandardTypeHandle* GetExtStringArrayFromHandle(TColStd_HArray1OfExtendedString* self)
     {
         return ExtStringArrayTypeDescriptor();
     }
@@ -1101,7 +1101,7 @@ internal partial class Module1
         bpiv(theAddress);
     }
 
-    internal static unsafe opencascade.ArrayHandle2* GetLabelArrayFromHandle(TDataStd_HLabelArray1* self)
+    internal static unsafe opencascade.StandardTypeHandle* GetLabelArrayFromHandle(TDataStd_HLabelArray1* self)
     {
         return LabelArrayTypeDescriptor();
     }

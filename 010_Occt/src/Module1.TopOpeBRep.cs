@@ -846,7 +846,7 @@ internal partial class Module1
     /// <summary>
     /// DynamicType ignores the instance and returns the type descriptor that bohr gives back.
     /// </summary>
-    internal unsafe static opencascade.ArrayHandle2* DynamicType(TransferBRep_ShapeMapper* a)
+    internal unsafe static opencascade.StandardTypeHandle* DynamicType(TransferBRep_ShapeMapper* a)
     {
         return bohr();
     }
@@ -891,7 +891,7 @@ internal partial class Module1
     {
         boji(a);
     }
-    internal unsafe static opencascade.ArrayHandle2* DynamicType(Transfer_TransferFailure* a)
+    internal unsafe static opencascade.StandardTypeHandle* DynamicType(Transfer_TransferFailure* a)
     {
         return bojl();
     }
@@ -899,7 +899,7 @@ internal partial class Module1
     {
         bpit((Standard_Failure*) a);
     }
-    internal unsafe static opencascade.ArrayHandle2* DynamicType(Transfer_TransferDeadLoop* a)
+    internal unsafe static opencascade.StandardTypeHandle* DynamicType(Transfer_TransferDeadLoop* a)
     {
         return bojq();
     }
@@ -915,7 +915,7 @@ internal partial class Module1
     {
         bpiv(theAddress);
     }
-    internal unsafe static opencascade.ArrayHandle2* DynamicType(Transfer_TransientMapper* a)
+    internal unsafe static opencascade.StandardTypeHandle* DynamicType(Transfer_TransientMapper* a)
     {
         return bokb();
     }
@@ -963,7 +963,7 @@ internal partial class Module1
     {
         bpiv(theAddress);
     }
-    internal unsafe static opencascade.ArrayHandle2* DynamicType(Units_NoSuchType* a)
+    internal unsafe static opencascade.StandardTypeHandle* DynamicType(Units_NoSuchType* a)
     {
         return bolj();
     }
@@ -971,7 +971,7 @@ internal partial class Module1
     {
         bpit((Standard_Failure*) a);
     }
-    internal unsafe static opencascade.ArrayHandle2* DynamicType(Units_NoSuchUnit* a)
+    internal unsafe static opencascade.StandardTypeHandle* DynamicType(Units_NoSuchUnit* a)
     {
         return bolo();
     }

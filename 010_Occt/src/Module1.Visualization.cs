@@ -265,7 +265,7 @@ internal partial class Module1 {
     {
         DestroySelectionHandle(self);
     }
-    internal static unsafe opencascade.NativeEntityOwner* GetEntityOwnerPointer(NativeListIterator8* self)
+    internal static unsafe opencascade.NativeEntityOwner* GetEntityOwnerPointer(NativeEntityOwnerListIterator* self)
     {
         // The iterator's first word points to the current list node, and the entity owner handle
         // sits 4 bytes into that node.

@@ -345,7 +345,7 @@ internal partial class Module1 {
 
     internal static unsafe void ReleaseInterfacePointer(opencascade.NativeInterfacePointer* pointer) => aolj(pointer);
 
-    internal static unsafe void ReleaseArrayHandle(opencascade.ArrayHandle2* handle) => aoll(handle);
+    internal static unsafe void ReleaseArrayHandle(opencascade.StandardTypeHandle* handle) => aoll(handle);
 
     internal static unsafe sbyte* AddressOfChars(sbyte* _Val) => _Val;
 

@@ -355,7 +355,7 @@ internal partial class Module1 {
         alni = alno * 0.25;
     }
 
-    internal static unsafe Occt.TDataXtd_Shape _ToNET(opencascade.ShapeHandle2* val) {
+    internal static unsafe Occt.TDataXtd_Shape _ToNET(opencascade.TDataXtdShapeHandle* val) {
         uint entity = (uint)(*(int*)val);
         if (entity == 0u) {
             return null;
@@ -363,11 +363,11 @@ internal partial class Module1 {
         return Occt.TDataXtd_Shape.DownCast((global::TDataXtd_Shape*)(entity));
     }
 
-    internal static unsafe void ReleaseShapeHandle(opencascade.ShapeHandle2* handle) {
+    internal static unsafe void ReleaseShapeHandle(opencascade.TDataXtdShapeHandle* handle) {
         bnaw(handle);
     }
 
-    internal static unsafe opencascade.ArrayHandle2* GetTriangulationNode(TDataXtd_Triangulation* triangulation) {
+    internal static unsafe opencascade.StandardTypeHandle* GetTriangulationNode(TDataXtd_Triangulation* triangulation) {
         return bnax();
     }
 

@@ -182,9 +182,9 @@ namespace NativeHandles
 		public BSplGradientHandle(global::AppDef_MyBSplGradientOfBSplineCompute* instance) : base((global::AppDef_MyBSplGradientOfBSplineCompute*)instance) { }
 		public BSplGradientHandle(global::AppDef_MyBSplGradientOfBSplineCompute* instance, bool deleteOnFinalize) : base((global::AppDef_MyBSplGradientOfBSplineCompute*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class BSplGradientHandle2 {
-		public BSplGradientHandle2(global::BRepApprox_MyBSplGradientOfTheComputeLineOfApprox* instance) : base((global::BRepApprox_MyBSplGradientOfTheComputeLineOfApprox*)instance) { }
-		public BSplGradientHandle2(global::BRepApprox_MyBSplGradientOfTheComputeLineOfApprox* instance, bool deleteOnFinalize) : base((global::BRepApprox_MyBSplGradientOfTheComputeLineOfApprox*)instance, deleteOnFinalize) { }
+	public unsafe partial class BRepApproxBSplGradientHandle {
+		public BRepApproxBSplGradientHandle(global::BRepApprox_MyBSplGradientOfTheComputeLineOfApprox* instance) : base((global::BRepApprox_MyBSplGradientOfTheComputeLineOfApprox*)instance) { }
+		public BRepApproxBSplGradientHandle(global::BRepApprox_MyBSplGradientOfTheComputeLineOfApprox* instance, bool deleteOnFinalize) : base((global::BRepApprox_MyBSplGradientOfTheComputeLineOfApprox*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class BSplGradientOwner {
 		public BSplGradientOwner(global::GeomInt_MyBSplGradientOfTheComputeLineOfWLApprox* instance) : base((global::GeomInt_MyBSplGradientOfTheComputeLineOfWLApprox*)instance) { }
@@ -654,13 +654,13 @@ namespace NativeHandles
 		public AssemblyItemIdOwningHandle(global::XCAFDoc_AssemblyItemId* instance) : base((global::XCAFDoc_AssemblyItemId*)instance) { }
 		public AssemblyItemIdOwningHandle(global::XCAFDoc_AssemblyItemId* instance, bool deleteOnFinalize) : base((global::XCAFDoc_AssemblyItemId*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class DeletableNativeObject7 {
-		public DeletableNativeObject7(global::gp_Ax2* instance) : base((global::gp_Ax2*)instance) { }
-		public DeletableNativeObject7(global::gp_Ax2* instance, bool deleteOnFinalize) : base((global::gp_Ax2*)instance, deleteOnFinalize) { }
+	public unsafe partial class DeletableAx2Object {
+		public DeletableAx2Object(global::gp_Ax2* instance) : base((global::gp_Ax2*)instance) { }
+		public DeletableAx2Object(global::gp_Ax2* instance, bool deleteOnFinalize) : base((global::gp_Ax2*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class DeletableNativeObject8 {
-		public DeletableNativeObject8(global::Aspect_Background* instance) : base((global::Aspect_Background*)instance) { }
-		public DeletableNativeObject8(global::Aspect_Background* instance, bool deleteOnFinalize) : base((global::Aspect_Background*)instance, deleteOnFinalize) { }
+	public unsafe partial class DeletableAspectBackgroundObject {
+		public DeletableAspectBackgroundObject(global::Aspect_Background* instance) : base((global::Aspect_Background*)instance) { }
+		public DeletableAspectBackgroundObject(global::Aspect_Background* instance, bool deleteOnFinalize) : base((global::Aspect_Background*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class DeletableNativeShapeObject {
 		public DeletableNativeShapeObject(global::TopoDS_Shape* instance) : base((global::TopoDS_Shape*)instance) { }
@@ -1138,9 +1138,9 @@ namespace NativeHandles
 		public GeomPlate_MakeApproxOwner(global::GeomPlate_MakeApprox* instance) : base((global::GeomPlate_MakeApprox*)instance) { }
 		public GeomPlate_MakeApproxOwner(global::GeomPlate_MakeApprox* instance, bool deleteOnFinalize) : base((global::GeomPlate_MakeApprox*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class GeomToolBase2 {
-		public GeomToolBase2(global::TopOpeBRepTool_GeomTool* instance) : base((global::TopOpeBRepTool_GeomTool*)instance) { }
-		public GeomToolBase2(global::TopOpeBRepTool_GeomTool* instance, bool deleteOnFinalize) : base((global::TopOpeBRepTool_GeomTool*)instance, deleteOnFinalize) { }
+	public unsafe partial class TopOpeBRepGeomToolOwner {
+		public TopOpeBRepGeomToolOwner(global::TopOpeBRepTool_GeomTool* instance) : base((global::TopOpeBRepTool_GeomTool*)instance) { }
+		public TopOpeBRepGeomToolOwner(global::TopOpeBRepTool_GeomTool* instance, bool deleteOnFinalize) : base((global::TopOpeBRepTool_GeomTool*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class GeomToolOwner {
 		public GeomToolOwner(global::BRepMesh_GeomTool* instance) : base((global::BRepMesh_GeomTool*)instance) { }
@@ -1394,9 +1394,9 @@ namespace NativeHandles
 		public TNamingIteratorHandle(global::TNaming_Iterator* instance) : base((global::TNaming_Iterator*)instance) { }
 		public TNamingIteratorHandle(global::TNaming_Iterator* instance, bool deleteOnFinalize) : base((global::TNaming_Iterator*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class IteratorHandle3 {
-		public IteratorHandle3(global::TopoDS_Iterator* instance) : base((global::TopoDS_Iterator*)instance) { }
-		public IteratorHandle3(global::TopoDS_Iterator* instance, bool deleteOnFinalize) : base((global::TopoDS_Iterator*)instance, deleteOnFinalize) { }
+	public unsafe partial class TopoDSIteratorHandle {
+		public TopoDSIteratorHandle(global::TopoDS_Iterator* instance) : base((global::TopoDS_Iterator*)instance) { }
+		public TopoDSIteratorHandle(global::TopoDS_Iterator* instance, bool deleteOnFinalize) : base((global::TopoDS_Iterator*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class IterHandleBase {
 		public IterHandleBase(global::Geom2dGcc_Lin2dTanOblIter* instance) : base((global::Geom2dGcc_Lin2dTanOblIter*)instance) { }
@@ -1442,9 +1442,9 @@ namespace NativeHandles
 		public LeastSquareHandle(global::AppCont_LeastSquare* instance) : base((global::AppCont_LeastSquare*)instance) { }
 		public LeastSquareHandle(global::AppCont_LeastSquare* instance, bool deleteOnFinalize) : base((global::AppCont_LeastSquare*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class LeastSquareHandle2 {
-		public LeastSquareHandle2(global::BRepApprox_BSpParLeastSquareOfMyBSplGradientOfTheComputeLineOfApprox* instance) : base((global::BRepApprox_BSpParLeastSquareOfMyBSplGradientOfTheComputeLineOfApprox*)instance) { }
-		public LeastSquareHandle2(global::BRepApprox_BSpParLeastSquareOfMyBSplGradientOfTheComputeLineOfApprox* instance, bool deleteOnFinalize) : base((global::BRepApprox_BSpParLeastSquareOfMyBSplGradientOfTheComputeLineOfApprox*)instance, deleteOnFinalize) { }
+	public unsafe partial class BRepApproxBSpParLeastSquareHandle {
+		public BRepApproxBSpParLeastSquareHandle(global::BRepApprox_BSpParLeastSquareOfMyBSplGradientOfTheComputeLineOfApprox* instance) : base((global::BRepApprox_BSpParLeastSquareOfMyBSplGradientOfTheComputeLineOfApprox*)instance) { }
+		public BRepApproxBSpParLeastSquareHandle(global::BRepApprox_BSpParLeastSquareOfMyBSplGradientOfTheComputeLineOfApprox* instance, bool deleteOnFinalize) : base((global::BRepApprox_BSpParLeastSquareOfMyBSplGradientOfTheComputeLineOfApprox*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class LeastSquareNativeObject {
 		public LeastSquareNativeObject(global::GeomInt_ParLeastSquareOfMyGradientbisOfTheComputeLineOfWLApprox* instance) : base((global::GeomInt_ParLeastSquareOfMyGradientbisOfTheComputeLineOfWLApprox*)instance) { }
@@ -1606,9 +1606,9 @@ namespace NativeHandles
 		public BndBoxOwningHandle(global::Bnd_Box* instance) : base((global::Bnd_Box*)instance) { }
 		public BndBoxOwningHandle(global::Bnd_Box* instance, bool deleteOnFinalize) : base((global::Bnd_Box*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class ManagedNativeObject3 {
-		public ManagedNativeObject3(global::Graphic3d_Vertex* instance) : base((global::Graphic3d_Vertex*)instance) { }
-		public ManagedNativeObject3(global::Graphic3d_Vertex* instance, bool deleteOnFinalize) : base((global::Graphic3d_Vertex*)instance, deleteOnFinalize) { }
+	public unsafe partial class ManagedGraphic3dVertexObject {
+		public ManagedGraphic3dVertexObject(global::Graphic3d_Vertex* instance) : base((global::Graphic3d_Vertex*)instance) { }
+		public ManagedGraphic3dVertexObject(global::Graphic3d_Vertex* instance, bool deleteOnFinalize) : base((global::Graphic3d_Vertex*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class MapWrapper {
 		public MapWrapper(global::ChFiDS_Map* instance) : base((global::ChFiDS_Map*)instance) { }
@@ -1830,9 +1830,9 @@ namespace NativeHandles
 		public NativeCurveFaceOwner(global::BRepExtrema_ExtCF* instance) : base((global::BRepExtrema_ExtCF*)instance) { }
 		public NativeCurveFaceOwner(global::BRepExtrema_ExtCF* instance, bool deleteOnFinalize) : base((global::BRepExtrema_ExtCF*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeCurveObject2 {
-		public NativeCurveObject2(global::TopOpeBRepDS_Curve* instance) : base((global::TopOpeBRepDS_Curve*)instance) { }
-		public NativeCurveObject2(global::TopOpeBRepDS_Curve* instance, bool deleteOnFinalize) : base((global::TopOpeBRepDS_Curve*)instance, deleteOnFinalize) { }
+	public unsafe partial class NativeDSCurveObject {
+		public NativeDSCurveObject(global::TopOpeBRepDS_Curve* instance) : base((global::TopOpeBRepDS_Curve*)instance) { }
+		public NativeDSCurveObject(global::TopOpeBRepDS_Curve* instance, bool deleteOnFinalize) : base((global::TopOpeBRepDS_Curve*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeCurveOnSurfaceBase {
 		public NativeCurveOnSurfaceBase(global::Approx_CurveOnSurface* instance) : base((global::Approx_CurveOnSurface*)instance) { }
@@ -1858,9 +1858,9 @@ namespace NativeHandles
 		public NativeDeletableBase(global::IntRes2d_IntersectionPoint* instance) : base((global::IntRes2d_IntersectionPoint*)instance) { }
 		public NativeDeletableBase(global::IntRes2d_IntersectionPoint* instance, bool deleteOnFinalize) : base((global::IntRes2d_IntersectionPoint*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeDeletableBase2 {
-		public NativeDeletableBase2(global::BRepCheck_Analyzer* instance) : base((global::BRepCheck_Analyzer*)instance) { }
-		public NativeDeletableBase2(global::BRepCheck_Analyzer* instance, bool deleteOnFinalize) : base((global::BRepCheck_Analyzer*)instance, deleteOnFinalize) { }
+	public unsafe partial class DeletableCheckAnalyzerBase {
+		public DeletableCheckAnalyzerBase(global::BRepCheck_Analyzer* instance) : base((global::BRepCheck_Analyzer*)instance) { }
+		public DeletableCheckAnalyzerBase(global::BRepCheck_Analyzer* instance, bool deleteOnFinalize) : base((global::BRepCheck_Analyzer*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeDeletableInterObject {
 		public NativeDeletableInterObject(global::BRepIntCurveSurface_Inter* instance) : base((global::BRepIntCurveSurface_Inter*)instance) { }
@@ -1882,9 +1882,9 @@ namespace NativeHandles
 		public ContapSearchDeletableBase(global::Contap_TheSearch* instance) : base((global::Contap_TheSearch*)instance) { }
 		public ContapSearchDeletableBase(global::Contap_TheSearch* instance, bool deleteOnFinalize) : base((global::Contap_TheSearch*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeDeletableObject5 {
-		public NativeDeletableObject5(global::Select3D_TypeOfSensitivity* instance) : base((global::Select3D_TypeOfSensitivity*)instance) { }
-		public NativeDeletableObject5(global::Select3D_TypeOfSensitivity* instance, bool deleteOnFinalize) : base((global::Select3D_TypeOfSensitivity*)instance, deleteOnFinalize) { }
+	public unsafe partial class DeletableTypeOfSensitivityObject {
+		public DeletableTypeOfSensitivityObject(global::Select3D_TypeOfSensitivity* instance) : base((global::Select3D_TypeOfSensitivity*)instance) { }
+		public DeletableTypeOfSensitivityObject(global::Select3D_TypeOfSensitivity* instance, bool deleteOnFinalize) : base((global::Select3D_TypeOfSensitivity*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class VrmlWriterOwningHandle {
 		public VrmlWriterOwningHandle(global::VrmlAPI_Writer* instance) : base((global::VrmlAPI_Writer*)instance) { }
@@ -2123,8 +2123,8 @@ namespace NativeHandles
 		public NativeMemoryObject(global::BRepLib_FindSurface* instance, bool deleteOnFinalize) : base((global::BRepLib_FindSurface*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeBndBox4fHandle {
-		public NativeBndBox4fHandle(global::NativeHandle24* instance) : base((global::NativeHandle24*)instance) { }
-		public NativeBndBox4fHandle(global::NativeHandle24* instance, bool deleteOnFinalize) : base((global::NativeHandle24*)instance, deleteOnFinalize) { }
+		public NativeBndBox4fHandle(global::NativeBndBox4f* instance) : base((global::NativeBndBox4f*)instance) { }
+		public NativeBndBox4fHandle(global::NativeBndBox4f* instance, bool deleteOnFinalize) : base((global::NativeBndBox4f*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeMeshHandle {
 		public NativeMeshHandle(global::IntPolyh_MaillageAffinage* instance) : base((global::IntPolyh_MaillageAffinage*)instance) { }
@@ -2226,17 +2226,17 @@ namespace NativeHandles
 		public CPntsUniformDeflectionOwningHandle(global::CPnts_UniformDeflection* instance) : base((global::CPnts_UniformDeflection*)instance) { }
 		public CPntsUniformDeflectionOwningHandle(global::CPnts_UniformDeflection* instance, bool deleteOnFinalize) : base((global::CPnts_UniformDeflection*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeOwnedObject4 {
-		public NativeOwnedObject4(global::ShapeAnalysis_WireOrder* instance) : base((global::ShapeAnalysis_WireOrder*)instance) { }
-		public NativeOwnedObject4(global::ShapeAnalysis_WireOrder* instance, bool deleteOnFinalize) : base((global::ShapeAnalysis_WireOrder*)instance, deleteOnFinalize) { }
+	public unsafe partial class WireOrderOwnedObject {
+		public WireOrderOwnedObject(global::ShapeAnalysis_WireOrder* instance) : base((global::ShapeAnalysis_WireOrder*)instance) { }
+		public WireOrderOwnedObject(global::ShapeAnalysis_WireOrder* instance, bool deleteOnFinalize) : base((global::ShapeAnalysis_WireOrder*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeOwnedShapeCustomCurveObject {
 		public NativeOwnedShapeCustomCurveObject(global::ShapeCustom_Curve* instance) : base((global::ShapeCustom_Curve*)instance) { }
 		public NativeOwnedShapeCustomCurveObject(global::ShapeCustom_Curve* instance, bool deleteOnFinalize) : base((global::ShapeCustom_Curve*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeOwnedObject6 {
-		public NativeOwnedObject6(global::ShapeCustom_Surface* instance) : base((global::ShapeCustom_Surface*)instance) { }
-		public NativeOwnedObject6(global::ShapeCustom_Surface* instance, bool deleteOnFinalize) : base((global::ShapeCustom_Surface*)instance, deleteOnFinalize) { }
+	public unsafe partial class ShapeCustomSurfaceOwnedObject {
+		public ShapeCustomSurfaceOwnedObject(global::ShapeCustom_Surface* instance) : base((global::ShapeCustom_Surface*)instance) { }
+		public ShapeCustomSurfaceOwnedObject(global::ShapeCustom_Surface* instance, bool deleteOnFinalize) : base((global::ShapeCustom_Surface*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeOwnedRGB32 {
 		public NativeOwnedRGB32(global::Image_ColorRGB32* instance) : base((global::Image_ColorRGB32*)instance) { }
@@ -2310,9 +2310,9 @@ namespace NativeHandles
 		public NativeResConstraintHandle(global::BRepApprox_ResConstraintOfMyGradientbisOfTheComputeLineOfApprox* instance) : base((global::BRepApprox_ResConstraintOfMyGradientbisOfTheComputeLineOfApprox*)instance) { }
 		public NativeResConstraintHandle(global::BRepApprox_ResConstraintOfMyGradientbisOfTheComputeLineOfApprox* instance, bool deleteOnFinalize) : base((global::BRepApprox_ResConstraintOfMyGradientbisOfTheComputeLineOfApprox*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeResource3 {
-		public NativeResource3(global::Interface_CheckIterator* instance) : base((global::Interface_CheckIterator*)instance) { }
-		public NativeResource3(global::Interface_CheckIterator* instance, bool deleteOnFinalize) : base((global::Interface_CheckIterator*)instance, deleteOnFinalize) { }
+	public unsafe partial class CheckIteratorNativeResource {
+		public CheckIteratorNativeResource(global::Interface_CheckIterator* instance) : base((global::Interface_CheckIterator*)instance) { }
+		public CheckIteratorNativeResource(global::Interface_CheckIterator* instance, bool deleteOnFinalize) : base((global::Interface_CheckIterator*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeResultHandle {
 		public NativeResultHandle(global::IFSelect_ShareOutResult* instance) : base((global::IFSelect_ShareOutResult*)instance) { }
@@ -2446,9 +2446,9 @@ namespace NativeHandles
 		public NativeWriterBase(global::IGESControl_Writer* instance) : base((global::IGESControl_Writer*)instance) { }
 		public NativeWriterBase(global::IGESControl_Writer* instance, bool deleteOnFinalize) : base((global::IGESControl_Writer*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class NativeWriterBase2 {
-		public NativeWriterBase2(global::STEPControl_Writer* instance) : base((global::STEPControl_Writer*)instance) { }
-		public NativeWriterBase2(global::STEPControl_Writer* instance, bool deleteOnFinalize) : base((global::STEPControl_Writer*)instance, deleteOnFinalize) { }
+	public unsafe partial class NativeStepWriterBase {
+		public NativeStepWriterBase(global::STEPControl_Writer* instance) : base((global::STEPControl_Writer*)instance) { }
+		public NativeStepWriterBase(global::STEPControl_Writer* instance, bool deleteOnFinalize) : base((global::STEPControl_Writer*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class NativeWriterHandle {
 		public NativeWriterHandle(global::StlAPI_Writer* instance) : base((global::StlAPI_Writer*)instance) { }
@@ -2670,13 +2670,13 @@ namespace NativeHandles
 		public Geom2dProjectPointOnCurveOwningHandle(global::Geom2dAPI_ProjectPointOnCurve* instance) : base((global::Geom2dAPI_ProjectPointOnCurve*)instance) { }
 		public Geom2dProjectPointOnCurveOwningHandle(global::Geom2dAPI_ProjectPointOnCurve* instance, bool deleteOnFinalize) : base((global::Geom2dAPI_ProjectPointOnCurve*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeHandle5 {
-		public OwnedNativeHandle5(global::Transfer_TransferIterator* instance) : base((global::Transfer_TransferIterator*)instance) { }
-		public OwnedNativeHandle5(global::Transfer_TransferIterator* instance, bool deleteOnFinalize) : base((global::Transfer_TransferIterator*)instance, deleteOnFinalize) { }
+	public unsafe partial class OwnedTransferIteratorHandle {
+		public OwnedTransferIteratorHandle(global::Transfer_TransferIterator* instance) : base((global::Transfer_TransferIterator*)instance) { }
+		public OwnedTransferIteratorHandle(global::Transfer_TransferIterator* instance, bool deleteOnFinalize) : base((global::Transfer_TransferIterator*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeHandle6 {
-		public OwnedNativeHandle6(global::ShapeExtend_Explorer* instance) : base((global::ShapeExtend_Explorer*)instance) { }
-		public OwnedNativeHandle6(global::ShapeExtend_Explorer* instance, bool deleteOnFinalize) : base((global::ShapeExtend_Explorer*)instance, deleteOnFinalize) { }
+	public unsafe partial class OwnedShapeExtendExplorerHandle {
+		public OwnedShapeExtendExplorerHandle(global::ShapeExtend_Explorer* instance) : base((global::ShapeExtend_Explorer*)instance) { }
+		public OwnedShapeExtendExplorerHandle(global::ShapeExtend_Explorer* instance, bool deleteOnFinalize) : base((global::ShapeExtend_Explorer*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class ShellSewingOwningHandle {
 		public ShellSewingOwningHandle(global::ShapeUpgrade_ShellSewing* instance) : base((global::ShapeUpgrade_ShellSewing*)instance) { }
@@ -2686,9 +2686,9 @@ namespace NativeHandles
 		public DimTolObjectsToolOwningHandle(global::XCAFDimTolObjects_Tool* instance) : base((global::XCAFDimTolObjects_Tool*)instance) { }
 		public DimTolObjectsToolOwningHandle(global::XCAFDimTolObjects_Tool* instance, bool deleteOnFinalize) : base((global::XCAFDimTolObjects_Tool*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeHandle9 {
-		public OwnedNativeHandle9(global::gp_Torus* instance) : base((global::gp_Torus*)instance) { }
-		public OwnedNativeHandle9(global::gp_Torus* instance, bool deleteOnFinalize) : base((global::gp_Torus*)instance, deleteOnFinalize) { }
+	public unsafe partial class OwnedTorusHandle {
+		public OwnedTorusHandle(global::gp_Torus* instance) : base((global::gp_Torus*)instance) { }
+		public OwnedTorusHandle(global::gp_Torus* instance, bool deleteOnFinalize) : base((global::gp_Torus*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class OwnedNativeHandleBase {
 		public OwnedNativeHandleBase(global::BRepClass_FacePassiveClassifier* instance) : base((global::BRepClass_FacePassiveClassifier*)instance) { }
@@ -2714,17 +2714,17 @@ namespace NativeHandles
 		public OwnedNativeContextWriteObject(global::IFSelect_ContextWrite* instance) : base((global::IFSelect_ContextWrite*)instance) { }
 		public OwnedNativeContextWriteObject(global::IFSelect_ContextWrite* instance, bool deleteOnFinalize) : base((global::IFSelect_ContextWrite*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeObject11 {
-		public OwnedNativeObject11(global::IntAna_QuadQuadGeo* instance) : base((global::IntAna_QuadQuadGeo*)instance) { }
-		public OwnedNativeObject11(global::IntAna_QuadQuadGeo* instance, bool deleteOnFinalize) : base((global::IntAna_QuadQuadGeo*)instance, deleteOnFinalize) { }
+	public unsafe partial class OwnedQuadQuadGeoObject {
+		public OwnedQuadQuadGeoObject(global::IntAna_QuadQuadGeo* instance) : base((global::IntAna_QuadQuadGeo*)instance) { }
+		public OwnedQuadQuadGeoObject(global::IntAna_QuadQuadGeo* instance, bool deleteOnFinalize) : base((global::IntAna_QuadQuadGeo*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class DracoParametersOwningHandle {
 		public DracoParametersOwningHandle(global::RWGltf_DracoParameters* instance) : base((global::RWGltf_DracoParameters*)instance) { }
 		public DracoParametersOwningHandle(global::RWGltf_DracoParameters* instance, bool deleteOnFinalize) : base((global::RWGltf_DracoParameters*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeObject13 {
-		public OwnedNativeObject13(global::ShapeAnalysis_CheckSmallFace* instance) : base((global::ShapeAnalysis_CheckSmallFace*)instance) { }
-		public OwnedNativeObject13(global::ShapeAnalysis_CheckSmallFace* instance, bool deleteOnFinalize) : base((global::ShapeAnalysis_CheckSmallFace*)instance, deleteOnFinalize) { }
+	public unsafe partial class OwnedCheckSmallFaceObject {
+		public OwnedCheckSmallFaceObject(global::ShapeAnalysis_CheckSmallFace* instance) : base((global::ShapeAnalysis_CheckSmallFace*)instance) { }
+		public OwnedCheckSmallFaceObject(global::ShapeAnalysis_CheckSmallFace* instance, bool deleteOnFinalize) : base((global::ShapeAnalysis_CheckSmallFace*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class OwnedNativeNumShapeIteratorObject {
 		public OwnedNativeNumShapeIteratorObject(global::Sweep_NumShapeIterator* instance) : base((global::Sweep_NumShapeIterator*)instance) { }
@@ -2738,17 +2738,17 @@ namespace NativeHandles
 		public OwnedNativeXSControlWriterObject(global::XSControl_Writer* instance) : base((global::XSControl_Writer*)instance) { }
 		public OwnedNativeXSControlWriterObject(global::XSControl_Writer* instance, bool deleteOnFinalize) : base((global::XSControl_Writer*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeObject17 {
-		public OwnedNativeObject17(global::gp_Vec* instance) : base((global::gp_Vec*)instance) { }
-		public OwnedNativeObject17(global::gp_Vec* instance, bool deleteOnFinalize) : base((global::gp_Vec*)instance, deleteOnFinalize) { }
+	public unsafe partial class OwnedVecObject {
+		public OwnedVecObject(global::gp_Vec* instance) : base((global::gp_Vec*)instance) { }
+		public OwnedVecObject(global::gp_Vec* instance, bool deleteOnFinalize) : base((global::gp_Vec*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class WorldViewProjStateOwningHandle {
 		public WorldViewProjStateOwningHandle(global::Graphic3d_WorldViewProjState* instance) : base((global::Graphic3d_WorldViewProjState*)instance) { }
 		public WorldViewProjStateOwningHandle(global::Graphic3d_WorldViewProjState* instance, bool deleteOnFinalize) : base((global::Graphic3d_WorldViewProjState*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeObject19 {
-		public OwnedNativeObject19(global::Aspect_SkydomeBackground* instance) : base((global::Aspect_SkydomeBackground*)instance) { }
-		public OwnedNativeObject19(global::Aspect_SkydomeBackground* instance, bool deleteOnFinalize) : base((global::Aspect_SkydomeBackground*)instance, deleteOnFinalize) { }
+	public unsafe partial class OwnedSkydomeBackgroundObject {
+		public OwnedSkydomeBackgroundObject(global::Aspect_SkydomeBackground* instance) : base((global::Aspect_SkydomeBackground*)instance) { }
+		public OwnedSkydomeBackgroundObject(global::Aspect_SkydomeBackground* instance, bool deleteOnFinalize) : base((global::Aspect_SkydomeBackground*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class ProgressRangeOwningHandle {
 		public ProgressRangeOwningHandle(global::Message_ProgressRange* instance) : base((global::Message_ProgressRange*)instance) { }
@@ -2762,9 +2762,9 @@ namespace NativeHandles
 		public OwnedNativeHatchParameterObject(global::Hatch_Parameter* instance) : base((global::Hatch_Parameter*)instance) { }
 		public OwnedNativeHatchParameterObject(global::Hatch_Parameter* instance, bool deleteOnFinalize) : base((global::Hatch_Parameter*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class OwnedNativeObject3 {
-		public OwnedNativeObject3(global::gp_Trsf2d* instance) : base((global::gp_Trsf2d*)instance) { }
-		public OwnedNativeObject3(global::gp_Trsf2d* instance, bool deleteOnFinalize) : base((global::gp_Trsf2d*)instance, deleteOnFinalize) { }
+	public unsafe partial class OwnedTrsf2dObject {
+		public OwnedTrsf2dObject(global::gp_Trsf2d* instance) : base((global::gp_Trsf2d*)instance) { }
+		public OwnedTrsf2dObject(global::gp_Trsf2d* instance, bool deleteOnFinalize) : base((global::gp_Trsf2d*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class OwnedNativeApproxSeewingObject {
 		public OwnedNativeApproxSeewingObject(global::BRepFill_ApproxSeewing* instance) : base((global::BRepFill_ApproxSeewing*)instance) { }
@@ -3302,9 +3302,9 @@ namespace NativeHandles
 		public ScaleHandle(global::gce_MakeScale* instance) : base((global::gce_MakeScale*)instance) { }
 		public ScaleHandle(global::gce_MakeScale* instance, bool deleteOnFinalize) : base((global::gce_MakeScale*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class ScaleHandle2 {
-		public ScaleHandle2(global::GC_MakeScale* instance) : base((global::GC_MakeScale*)instance) { }
-		public ScaleHandle2(global::GC_MakeScale* instance, bool deleteOnFinalize) : base((global::GC_MakeScale*)instance, deleteOnFinalize) { }
+	public unsafe partial class GCMakeScaleHandle {
+		public GCMakeScaleHandle(global::GC_MakeScale* instance) : base((global::GC_MakeScale*)instance) { }
+		public GCMakeScaleHandle(global::GC_MakeScale* instance, bool deleteOnFinalize) : base((global::GC_MakeScale*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class ScaleMaker {
 		public ScaleMaker(global::GCE2d_MakeScale* instance) : base((global::GCE2d_MakeScale*)instance) { }
@@ -3438,9 +3438,9 @@ namespace NativeHandles
 		public ShapeToleranceOwner(global::ShapeAnalysis_ShapeTolerance* instance) : base((global::ShapeAnalysis_ShapeTolerance*)instance) { }
 		public ShapeToleranceOwner(global::ShapeAnalysis_ShapeTolerance* instance, bool deleteOnFinalize) : base((global::ShapeAnalysis_ShapeTolerance*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class ShapeToolBase2 {
-		public ShapeToolBase2(global::TopOpeBRepTool_ShapeTool* instance) : base((global::TopOpeBRepTool_ShapeTool*)instance) { }
-		public ShapeToolBase2(global::TopOpeBRepTool_ShapeTool* instance, bool deleteOnFinalize) : base((global::TopOpeBRepTool_ShapeTool*)instance, deleteOnFinalize) { }
+	public unsafe partial class TopOpeBRepShapeToolOwner {
+		public TopOpeBRepShapeToolOwner(global::TopOpeBRepTool_ShapeTool* instance) : base((global::TopOpeBRepTool_ShapeTool*)instance) { }
+		public TopOpeBRepShapeToolOwner(global::TopOpeBRepTool_ShapeTool* instance, bool deleteOnFinalize) : base((global::TopOpeBRepTool_ShapeTool*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class SwdrawShapeToolHandle {
 		public SwdrawShapeToolHandle(global::SWDRAW_ShapeTool* instance) : base((global::SWDRAW_ShapeTool*)instance) { }
@@ -3650,9 +3650,9 @@ namespace NativeHandles
 		public ToolsHandle(global::IntPolyh_Tools* instance) : base((global::IntPolyh_Tools*)instance) { }
 		public ToolsHandle(global::IntPolyh_Tools* instance, bool deleteOnFinalize) : base((global::IntPolyh_Tools*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class ToolsHandle2 {
-		public ToolsHandle2(global::TopOpeBRepBuild_Tools* instance) : base((global::TopOpeBRepBuild_Tools*)instance) { }
-		public ToolsHandle2(global::TopOpeBRepBuild_Tools* instance, bool deleteOnFinalize) : base((global::TopOpeBRepBuild_Tools*)instance, deleteOnFinalize) { }
+	public unsafe partial class TopOpeBRepBuildToolsHandle {
+		public TopOpeBRepBuildToolsHandle(global::TopOpeBRepBuild_Tools* instance) : base((global::TopOpeBRepBuild_Tools*)instance) { }
+		public TopOpeBRepBuildToolsHandle(global::TopOpeBRepBuild_Tools* instance, bool deleteOnFinalize) : base((global::TopOpeBRepBuild_Tools*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class ToolWrapper {
 		public ToolWrapper(global::TopOpeBRepTool_TOOL* instance) : base((global::TopOpeBRepTool_TOOL*)instance) { }
@@ -3706,13 +3706,13 @@ namespace NativeHandles
 		public TriangleHandle(global::Poly_Triangle* instance) : base((global::Poly_Triangle*)instance) { }
 		public TriangleHandle(global::Poly_Triangle* instance, bool deleteOnFinalize) : base((global::Poly_Triangle*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class TriangleHandle2 {
-		public TriangleHandle2(global::BRepMesh_Triangle* instance) : base((global::BRepMesh_Triangle*)instance) { }
-		public TriangleHandle2(global::BRepMesh_Triangle* instance, bool deleteOnFinalize) : base((global::BRepMesh_Triangle*)instance, deleteOnFinalize) { }
+	public unsafe partial class BRepMeshTriangleHandle {
+		public BRepMeshTriangleHandle(global::BRepMesh_Triangle* instance) : base((global::BRepMesh_Triangle*)instance) { }
+		public BRepMeshTriangleHandle(global::BRepMesh_Triangle* instance, bool deleteOnFinalize) : base((global::BRepMesh_Triangle*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class TriangleHandle3 {
-		public TriangleHandle3(global::IntPolyh_Triangle* instance) : base((global::IntPolyh_Triangle*)instance) { }
-		public TriangleHandle3(global::IntPolyh_Triangle* instance, bool deleteOnFinalize) : base((global::IntPolyh_Triangle*)instance, deleteOnFinalize) { }
+	public unsafe partial class IntPolyhTriangleHandle {
+		public IntPolyhTriangleHandle(global::IntPolyh_Triangle* instance) : base((global::IntPolyh_Triangle*)instance) { }
+		public IntPolyhTriangleHandle(global::IntPolyh_Triangle* instance, bool deleteOnFinalize) : base((global::IntPolyh_Triangle*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class TriangulatedShapeHandle {
 		public TriangulatedShapeHandle(global::StdPrs_ToolTriangulatedShape* instance) : base((global::StdPrs_ToolTriangulatedShape*)instance) { }
@@ -3786,13 +3786,13 @@ namespace NativeHandles
 		public VertexHandle(global::BRepMesh_Vertex* instance) : base((global::BRepMesh_Vertex*)instance) { }
 		public VertexHandle(global::BRepMesh_Vertex* instance, bool deleteOnFinalize) : base((global::BRepMesh_Vertex*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class VertexHandle2 {
-		public VertexHandle2(global::ShapeBuild_Vertex* instance) : base((global::ShapeBuild_Vertex*)instance) { }
-		public VertexHandle2(global::ShapeBuild_Vertex* instance, bool deleteOnFinalize) : base((global::ShapeBuild_Vertex*)instance, deleteOnFinalize) { }
+	public unsafe partial class ShapeBuildVertexHandle {
+		public ShapeBuildVertexHandle(global::ShapeBuild_Vertex* instance) : base((global::ShapeBuild_Vertex*)instance) { }
+		public ShapeBuildVertexHandle(global::ShapeBuild_Vertex* instance, bool deleteOnFinalize) : base((global::ShapeBuild_Vertex*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class VertexHandle3 {
-		public VertexHandle3(global::StdPrs_ToolVertex* instance) : base((global::StdPrs_ToolVertex*)instance) { }
-		public VertexHandle3(global::StdPrs_ToolVertex* instance, bool deleteOnFinalize) : base((global::StdPrs_ToolVertex*)instance, deleteOnFinalize) { }
+	public unsafe partial class StdPrsToolVertexHandle {
+		public StdPrsToolVertexHandle(global::StdPrs_ToolVertex* instance) : base((global::StdPrs_ToolVertex*)instance) { }
+		public StdPrsToolVertexHandle(global::StdPrs_ToolVertex* instance, bool deleteOnFinalize) : base((global::StdPrs_ToolVertex*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class VertexInfoHandle {
 		public VertexInfoHandle(global::TopOpeBRepBuild_VertexInfo* instance) : base((global::TopOpeBRepBuild_VertexInfo*)instance) { }
@@ -4527,8 +4527,8 @@ namespace Occt
 	}
 	public unsafe partial class BRep_ListOfPointRepresentation {
 		public BRep_ListOfPointRepresentation(global::BRep_ListOfPointRepresentation* instance) : base((global::NCollection_BaseList*)instance) { }
-		public BRep_ListOfPointRepresentation(global::NativeList2* instance) : base((global::NCollection_BaseList*)instance) { }
-		public BRep_ListOfPointRepresentation(global::NativeList2* instance, bool deleteOnFinalize) : base((global::NCollection_BaseList*)instance, deleteOnFinalize) { }
+		public BRep_ListOfPointRepresentation(global::NativePointRepresentationList* instance) : base((global::NCollection_BaseList*)instance) { }
+		public BRep_ListOfPointRepresentation(global::NativePointRepresentationList* instance, bool deleteOnFinalize) : base((global::NCollection_BaseList*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class BRepAlgo_FaceRestrictor {
 		public BRepAlgo_FaceRestrictor(global::BRepAlgo_FaceRestrictor* instance) : base((global::BRepAlgo_FaceRestrictor*)instance) { }
@@ -5555,8 +5555,8 @@ namespace Occt
 	}
 	public unsafe partial class ChFiDS_SequenceOfSurfData {
 		public ChFiDS_SequenceOfSurfData(global::ChFiDS_SequenceOfSurfData* instance) : base((global::NCollection_BaseSequence*)instance) { }
-		public ChFiDS_SequenceOfSurfData(global::NativeSequence2* instance) : base((global::NCollection_BaseSequence*)instance) { }
-		public ChFiDS_SequenceOfSurfData(global::NativeSequence2* instance, bool deleteOnFinalize) : base((global::NCollection_BaseSequence*)instance, deleteOnFinalize) { }
+		public ChFiDS_SequenceOfSurfData(global::NativeSurfDataSequence* instance) : base((global::NCollection_BaseSequence*)instance) { }
+		public ChFiDS_SequenceOfSurfData(global::NativeSurfDataSequence* instance, bool deleteOnFinalize) : base((global::NCollection_BaseSequence*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class ChFiDS_StripeMap {
 		public ChFiDS_StripeMap(global::ChFiDS_StripeMap* instance) : base((global::ChFiDS_StripeMap*)instance) { }
@@ -7304,8 +7304,8 @@ namespace Occt
 		public GProp_VelGProps(global::GProp_VelGProps* instance, bool deleteOnFinalize) : base((global::GProp_GProps*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class Graphic3d_Array1OfAttribute {
-		public Graphic3d_Array1OfAttribute(global::NativeArrayStruct2* instance) : base((global::Graphic3d_Array1OfAttribute*)instance) { }
-		public Graphic3d_Array1OfAttribute(global::NativeArrayStruct2* instance, bool deleteOnFinalize) : base((global::Graphic3d_Array1OfAttribute*)instance, deleteOnFinalize) { }
+		public Graphic3d_Array1OfAttribute(global::NativeArray1OfAttribute* instance) : base((global::Graphic3d_Array1OfAttribute*)instance) { }
+		public Graphic3d_Array1OfAttribute(global::NativeArray1OfAttribute* instance, bool deleteOnFinalize) : base((global::Graphic3d_Array1OfAttribute*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class Graphic3d_Attribute {
 		public Graphic3d_Attribute(global::Graphic3d_Attribute* instance) : base((global::Graphic3d_Attribute*)instance) { }
@@ -7317,9 +7317,9 @@ namespace Occt
 		public Graphic3d_BndBox3d(global::NativeBndBox3d* instance, bool deleteOnFinalize) : base((global::NativeBndBox3d*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class Graphic3d_BndBox4f {
-		public Graphic3d_BndBox4f(global::Graphic3d_BndBox4f* instance) : base((global::NativeHandle24*)instance) { }
-		public Graphic3d_BndBox4f(global::NativeHandle24* instance) : base((global::NativeHandle24*)instance) { }
-		public Graphic3d_BndBox4f(global::NativeHandle24* instance, bool deleteOnFinalize) : base((global::NativeHandle24*)instance, deleteOnFinalize) { }
+		public Graphic3d_BndBox4f(global::Graphic3d_BndBox4f* instance) : base((global::NativeBndBox4f*)instance) { }
+		public Graphic3d_BndBox4f(global::NativeBndBox4f* instance) : base((global::NativeBndBox4f*)instance) { }
+		public Graphic3d_BndBox4f(global::NativeBndBox4f* instance, bool deleteOnFinalize) : base((global::NativeBndBox4f*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class Graphic3d_BSDF {
 		public Graphic3d_BSDF(global::Graphic3d_BSDF* instance) : base((global::Graphic3d_BSDF*)instance) { }
@@ -7536,8 +7536,8 @@ namespace Occt
 		public HLRBRep_PolyHLRToShape(global::HLRBRep_PolyHLRToShape* instance, bool deleteOnFinalize) : base((global::HLRBRep_PolyHLRToShape*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class HLRBRep_SeqOfShapeBounds {
-		public HLRBRep_SeqOfShapeBounds(global::NativeSequence5* instance) : base((global::NCollection_BaseSequence*)instance) { }
-		public HLRBRep_SeqOfShapeBounds(global::NativeSequence5* instance, bool deleteOnFinalize) : base((global::NCollection_BaseSequence*)instance, deleteOnFinalize) { }
+		public HLRBRep_SeqOfShapeBounds(global::NativeShapeBoundsSequence* instance) : base((global::NCollection_BaseSequence*)instance) { }
+		public HLRBRep_SeqOfShapeBounds(global::NativeShapeBoundsSequence* instance, bool deleteOnFinalize) : base((global::NCollection_BaseSequence*)instance, deleteOnFinalize) { }
 		public HLRBRep_SeqOfShapeBounds(void* instance) : base((global::NCollection_BaseSequence*)instance) { }
 	}
 	public unsafe partial class HLRBRep_ShapeBounds {
@@ -8887,8 +8887,8 @@ namespace Occt
 		public Plate_SampledCurveConstraint(global::Plate_SampledCurveConstraint* instance, bool deleteOnFinalize) : base((global::Plate_SampledCurveConstraint*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class Plate_SequenceOfPinpointConstraint {
-		public Plate_SequenceOfPinpointConstraint(global::NativeSequence3* instance) : base((global::NCollection_BaseSequence*)instance) { }
-		public Plate_SequenceOfPinpointConstraint(global::NativeSequence3* instance, bool deleteOnFinalize) : base((global::NCollection_BaseSequence*)instance, deleteOnFinalize) { }
+		public Plate_SequenceOfPinpointConstraint(global::NativePinpointConstraintSequence* instance) : base((global::NCollection_BaseSequence*)instance) { }
+		public Plate_SequenceOfPinpointConstraint(global::NativePinpointConstraintSequence* instance, bool deleteOnFinalize) : base((global::NCollection_BaseSequence*)instance, deleteOnFinalize) { }
 		public Plate_SequenceOfPinpointConstraint(global::Plate_SequenceOfPinpointConstraint* instance) : base((global::NCollection_BaseSequence*)instance) { }
 	}
 	public unsafe partial class PLib_DoubleJacobiPolynomial {
@@ -9025,8 +9025,8 @@ namespace Occt
 		public Quantity_ColorRGBA(global::Quantity_ColorRGBA* instance, bool deleteOnFinalize) : base((global::Quantity_ColorRGBA*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class Resource_DataMapOfAsciiStringAsciiString {
-		public Resource_DataMapOfAsciiStringAsciiString(global::NativeDataMap2* instance) : base((global::NCollection_BaseMap*)instance) { }
-		public Resource_DataMapOfAsciiStringAsciiString(global::NativeDataMap2* instance, bool deleteOnFinalize) : base((global::NCollection_BaseMap*)instance, deleteOnFinalize) { }
+		public Resource_DataMapOfAsciiStringAsciiString(global::NativeDataMapOfAsciiStringAsciiString* instance) : base((global::NCollection_BaseMap*)instance) { }
+		public Resource_DataMapOfAsciiStringAsciiString(global::NativeDataMapOfAsciiStringAsciiString* instance, bool deleteOnFinalize) : base((global::NCollection_BaseMap*)instance, deleteOnFinalize) { }
 		public Resource_DataMapOfAsciiStringAsciiString(void* instance) : base((global::NCollection_BaseMap*)instance) { }
 	}
 	public unsafe partial class Resource_LexicalCompare {
@@ -9107,8 +9107,8 @@ namespace Occt
 		public ShapeAnalysis_Curve(global::ShapeAnalysis_Curve* instance, bool deleteOnFinalize) : base((global::ShapeAnalysis_Curve*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class ShapeAnalysis_DataMapOfShapeListOfReal {
-		public ShapeAnalysis_DataMapOfShapeListOfReal(global::NativeDataMap3* instance) : base((global::NCollection_BaseMap*)instance) { }
-		public ShapeAnalysis_DataMapOfShapeListOfReal(global::NativeDataMap3* instance, bool deleteOnFinalize) : base((global::NCollection_BaseMap*)instance, deleteOnFinalize) { }
+		public ShapeAnalysis_DataMapOfShapeListOfReal(global::NativeDataMapOfShapeListOfReal* instance) : base((global::NCollection_BaseMap*)instance) { }
+		public ShapeAnalysis_DataMapOfShapeListOfReal(global::NativeDataMapOfShapeListOfReal* instance, bool deleteOnFinalize) : base((global::NCollection_BaseMap*)instance, deleteOnFinalize) { }
 		public ShapeAnalysis_DataMapOfShapeListOfReal(global::ShapeAnalysis_DataMapOfShapeListOfReal* instance, bool deleteOnFinalize) : base((global::NCollection_BaseMap*)instance, deleteOnFinalize) { }
 		public ShapeAnalysis_DataMapOfShapeListOfReal() : this(global::Module1.New_ShapeAnalysis_DataMapOfShapeListOfReal(), true) { }
 	}
@@ -9179,8 +9179,8 @@ namespace Occt
 		public ShapeDefinition(global::StepRepr_ShapeDefinition* instance, bool deleteOnFinalize) : base((global::ShapeDefinition*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class ShapeExtend_DataMapOfShapeListOfMsg {
-		public ShapeExtend_DataMapOfShapeListOfMsg(global::NativeShapeListMap2* instance) : base((global::NCollection_BaseMap*)instance) { }
-		public ShapeExtend_DataMapOfShapeListOfMsg(global::NativeShapeListMap2* instance, bool deleteOnFinalize) : base((global::NCollection_BaseMap*)instance, deleteOnFinalize) { }
+		public ShapeExtend_DataMapOfShapeListOfMsg(global::NativeDataMapOfShapeListOfMsg* instance) : base((global::NCollection_BaseMap*)instance) { }
+		public ShapeExtend_DataMapOfShapeListOfMsg(global::NativeDataMapOfShapeListOfMsg* instance, bool deleteOnFinalize) : base((global::NCollection_BaseMap*)instance, deleteOnFinalize) { }
 		public ShapeExtend_DataMapOfShapeListOfMsg(global::ShapeExtend_DataMapOfShapeListOfMsg* instance) : base((global::NCollection_BaseMap*)instance) { }
 	}
 	public unsafe partial class ShapeExtend_DataMapOfTransientListOfMsg {
@@ -9455,8 +9455,8 @@ namespace Occt
 		public Sweep_NumShapeTool(global::Sweep_NumShapeTool* instance, bool deleteOnFinalize) : base((global::Sweep_NumShapeTool*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class TColGeom_Array1OfBSplineCurve {
-		public TColGeom_Array1OfBSplineCurve(global::NativeStruct2* instance) : base((global::TColGeom_Array1OfBSplineCurve*)instance) { }
-		public TColGeom_Array1OfBSplineCurve(global::NativeStruct2* instance, bool deleteOnFinalize) : base((global::TColGeom_Array1OfBSplineCurve*)instance, deleteOnFinalize) { }
+		public TColGeom_Array1OfBSplineCurve(global::NativeArray1OfBSplineCurve* instance) : base((global::TColGeom_Array1OfBSplineCurve*)instance) { }
+		public TColGeom_Array1OfBSplineCurve(global::NativeArray1OfBSplineCurve* instance, bool deleteOnFinalize) : base((global::TColGeom_Array1OfBSplineCurve*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class TColGeom_Array1OfCurve {
 		public TColGeom_Array1OfCurve(global::NativeArray1Struct* instance) : base((global::TColGeom_Array1OfCurve*)instance) { }
@@ -9475,8 +9475,8 @@ namespace Occt
 		public TColGeom_SequenceOfCurve(global::NativeCurveSequence* instance, bool deleteOnFinalize) : base((global::NCollection_BaseSequence*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class TColGeom2d_Array1OfBSplineCurve {
-		public TColGeom2d_Array1OfBSplineCurve(global::NativeHandleStruct2* instance) : base((global::TColGeom2d_Array1OfBSplineCurve*)instance) { }
-		public TColGeom2d_Array1OfBSplineCurve(global::NativeHandleStruct2* instance, bool deleteOnFinalize) : base((global::TColGeom2d_Array1OfBSplineCurve*)instance, deleteOnFinalize) { }
+		public TColGeom2d_Array1OfBSplineCurve(global::NativeArray1OfBSplineCurve2d* instance) : base((global::TColGeom2d_Array1OfBSplineCurve*)instance) { }
+		public TColGeom2d_Array1OfBSplineCurve(global::NativeArray1OfBSplineCurve2d* instance, bool deleteOnFinalize) : base((global::TColGeom2d_Array1OfBSplineCurve*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class TColGeom2d_Array1OfCurve {
 		public TColGeom2d_Array1OfCurve(global::NativeCurveArray* instance) : base((global::TColGeom2d_Array1OfCurve*)instance) { }
@@ -9695,8 +9695,8 @@ namespace Occt
 		public TColStd_SequenceOfHAsciiString(global::TColStd_SequenceOfHAsciiString* instance) : base((global::NCollection_BaseSequence*)instance) { }
 	}
 	public unsafe partial class TColStd_SequenceOfHExtendedString {
-		public TColStd_SequenceOfHExtendedString(global::NativeSequence4* instance) : base((global::NCollection_BaseSequence*)instance) { }
-		public TColStd_SequenceOfHExtendedString(global::NativeSequence4* instance, bool deleteOnFinalize) : base((global::NCollection_BaseSequence*)instance, deleteOnFinalize) { }
+		public TColStd_SequenceOfHExtendedString(global::NativeHExtendedStringSequence* instance) : base((global::NCollection_BaseSequence*)instance) { }
+		public TColStd_SequenceOfHExtendedString(global::NativeHExtendedStringSequence* instance, bool deleteOnFinalize) : base((global::NCollection_BaseSequence*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class TColStd_SequenceOfInteger {
 		public TColStd_SequenceOfInteger(global::IndexArray* instance) : base((global::NCollection_BaseSequence*)instance) { }
@@ -9756,8 +9756,8 @@ namespace Occt
 		public TDataStd_ListOfExtendedString(global::TDataStd_ListOfExtendedString* instance) : base((global::NCollection_BaseList*)instance) { }
 	}
 	public unsafe partial class TDataXtd_Array1OfTrsf {
-		public TDataXtd_Array1OfTrsf(global::NativeStruct3* instance) : base((global::TDataXtd_Array1OfTrsf*)instance) { }
-		public TDataXtd_Array1OfTrsf(global::NativeStruct3* instance, bool deleteOnFinalize) : base((global::TDataXtd_Array1OfTrsf*)instance, deleteOnFinalize) { }
+		public TDataXtd_Array1OfTrsf(global::NativeArray1OfTrsf* instance) : base((global::TDataXtd_Array1OfTrsf*)instance) { }
+		public TDataXtd_Array1OfTrsf(global::NativeArray1OfTrsf* instance, bool deleteOnFinalize) : base((global::TDataXtd_Array1OfTrsf*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class TDF_AttributeList {
 		public TDF_AttributeList(global::AttributeListBlock* instance) : base((global::NCollection_BaseList*)instance) { }

@@ -35,7 +35,7 @@ namespace Occt
 			{
 				if (_iterator == null)
 				{
-					_iterator = (global::NativeListIterator8*)global::Module1.@new(8u);
+					_iterator = (global::NativeEntityOwnerListIterator*)global::Module1.@new(8u);
 					global::Module1.NCollection_BaseList_Iterator_Init(_iterator, _mixinVector);
 				}
 				else
@@ -310,7 +310,7 @@ namespace Occt
 			{
 				if (_iterator == null)
 				{
-					_iterator = (global::NativeSequence2.Iterator*)global::Module1.@new(8u);
+					_iterator = (global::NativeSurfDataSequence.Iterator*)global::Module1.@new(8u);
 					global::Module1.NCollection_BaseSequence_Iterator_Init(_iterator, _mixinVector);
 				}
 				else
@@ -335,7 +335,7 @@ namespace Occt
 			{
 				if (_iterator == null)
 				{
-					_iterator = (global::NativeListIterator2*)global::Module1.@new(8u);
+					_iterator = (global::NativeSystemFontListIterator*)global::Module1.@new(8u);
 					global::Module1.NCollection_BaseList_Iterator_Init(_iterator, _mixinVector);
 				}
 				else
@@ -410,7 +410,7 @@ namespace Occt
 			{
 				if (_iterator == null)
 				{
-					_iterator = (global::NativeListIterator3*)global::Module1.@new(8u);
+					_iterator = (global::NativeInterferenceListIterator*)global::Module1.@new(8u);
 					global::Module1.NCollection_BaseList_Iterator_Init(_iterator, _mixinVector);
 				}
 				else
@@ -435,7 +435,7 @@ namespace Occt
 			{
 				if (_iterator == null)
 				{
-					_iterator = (global::NativeSequence5.Iterator*)global::Module1.@new(8u);
+					_iterator = (global::NativeShapeBoundsSequence.Iterator*)global::Module1.@new(8u);
 					global::Module1.NCollection_BaseSequence_Iterator_Init(_iterator, _mixinVector);
 				}
 				else
@@ -560,7 +560,7 @@ namespace Occt
 			{
 				if (_iterator == null)
 				{
-					_iterator = (global::NativeListIterator5*)global::Module1.@new(8u);
+					_iterator = (global::NativeMessageListIterator*)global::Module1.@new(8u);
 					global::Module1.NCollection_BaseList_Iterator_Init(_iterator, _mixinVector);
 				}
 				else
@@ -585,7 +585,7 @@ namespace Occt
 			{
 				if (_iterator == null)
 				{
-					_iterator = (global::NativeSequence3.Iterator*)global::Module1.@new(8u);
+					_iterator = (global::NativePinpointConstraintSequence.Iterator*)global::Module1.@new(8u);
 					global::Module1.NCollection_BaseSequence_Iterator_Init(_iterator, _mixinVector);
 				}
 				else
@@ -635,7 +635,7 @@ namespace Occt
 			{
 				if (_iterator == null)
 				{
-					_iterator = (global::NativeListIterator4*)global::Module1.@new(8u);
+					_iterator = (global::NativePresentableObjectListIterator*)global::Module1.@new(8u);
 					global::Module1.NCollection_BaseList_Iterator_Init(_iterator, _mixinVector);
 				}
 				else
@@ -1010,7 +1010,7 @@ namespace Occt
 			{
 				if (_iterator == null)
 				{
-					_iterator = (global::NativeListIterator6*)global::Module1.@new(8u);
+					_iterator = (global::NativeAsciiStringListIterator*)global::Module1.@new(8u);
 					global::Module1.NCollection_BaseList_Iterator_Init(_iterator, _mixinVector);
 				}
 				else
@@ -1185,7 +1185,7 @@ namespace Occt
 			{
 				if (_iterator == null)
 				{
-					_iterator = (global::NativeSequence4.Iterator*)global::Module1.@new(8u);
+					_iterator = (global::NativeHExtendedStringSequence.Iterator*)global::Module1.@new(8u);
 					global::Module1.NCollection_BaseSequence_Iterator_Init(_iterator, _mixinVector);
 				}
 				else
@@ -1585,7 +1585,7 @@ namespace Occt
 			{
 				if (_iterator == null)
 				{
-					_iterator = (global::NativeListIterator7*)global::Module1.@new(8u);
+					_iterator = (global::NativeLightListIterator*)global::Module1.@new(8u);
 					global::Module1.NCollection_BaseList_Iterator_Init(_iterator, _mixinVector);
 				}
 				else
@@ -1610,7 +1610,7 @@ namespace Occt
 			{
 				if (_iterator == null)
 				{
-					_iterator = (global::ListIteratorHandle2*)global::Module1.@new(8u);
+					_iterator = (global::NativeViewListIterator*)global::Module1.@new(8u);
 					global::Module1.NCollection_BaseList_Iterator_Init(_iterator, _mixinVector);
 				}
 				else

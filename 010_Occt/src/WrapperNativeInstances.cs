@@ -2525,7 +2525,7 @@ namespace Occt
 		public new global::GProp_VelGProps* NativeInstance { get { return (global::GProp_VelGProps*)_NativeInstance; } }
 	}
 	public unsafe partial class Graphic3d_Array1OfAttribute {
-		public new global::NativeArrayStruct2* NativeInstance { get { return (global::NativeArrayStruct2*)_NativeInstance; } }
+		public new global::NativeArray1OfAttribute* NativeInstance { get { return (global::NativeArray1OfAttribute*)_NativeInstance; } }
 	}
 	public unsafe partial class Graphic3d_Aspects {
 		public new global::Graphic3d_Aspects* Transient { get { return (global::Graphic3d_Aspects*)_NativeInstance; } }
@@ -2707,7 +2707,7 @@ namespace Occt
 		public new global::HLRBRep_PolyHLRToShape* NativeInstance { get { return (global::HLRBRep_PolyHLRToShape*)_NativeInstance; } }
 	}
 	public unsafe partial class HLRBRep_SeqOfShapeBounds {
-		public new global::NativeSequence5* NativeInstance { get { return (global::NativeSequence5*)_NativeInstance; } }
+		public new global::NativeShapeBoundsSequence* NativeInstance { get { return (global::NativeShapeBoundsSequence*)_NativeInstance; } }
 	}
 	public unsafe partial class HLRBRep_ShapeBounds {
 		public new global::HLRBRep_ShapeBounds* NativeInstance { get { return (global::HLRBRep_ShapeBounds*)_NativeInstance; } }
@@ -3745,7 +3745,7 @@ namespace Occt
 		public new global::Quantity_ColorRGBA* NativeInstance { get { return (global::Quantity_ColorRGBA*)_NativeInstance; } }
 	}
 	public unsafe partial class Resource_DataMapOfAsciiStringAsciiString {
-		public new global::NativeDataMap2* NativeInstance { get { return (global::NativeDataMap2*)_NativeInstance; } }
+		public new global::NativeDataMapOfAsciiStringAsciiString* NativeInstance { get { return (global::NativeDataMapOfAsciiStringAsciiString*)_NativeInstance; } }
 	}
 	public unsafe partial class Resource_LexicalCompare {
 		public new global::Resource_LexicalCompare* NativeInstance { get { return (global::Resource_LexicalCompare*)_NativeInstance; } }
@@ -3804,7 +3804,7 @@ namespace Occt
 		public new global::ShapeAnalysis_Curve* NativeInstance { get { return (global::ShapeAnalysis_Curve*)_NativeInstance; } }
 	}
 	public unsafe partial class ShapeAnalysis_DataMapOfShapeListOfReal {
-		public new global::NativeDataMap3* NativeInstance { get { return (global::NativeDataMap3*)_NativeInstance; } }
+		public new global::NativeDataMapOfShapeListOfReal* NativeInstance { get { return (global::NativeDataMapOfShapeListOfReal*)_NativeInstance; } }
 	}
 	public unsafe partial class ShapeAnalysis_Edge {
 		public new global::ShapeAnalysis_Edge* NativeInstance { get { return (global::ShapeAnalysis_Edge*)_NativeInstance; } }
@@ -4079,7 +4079,7 @@ namespace Occt
 		public new global::Sweep_NumShapeTool* NativeInstance { get { return (global::Sweep_NumShapeTool*)_NativeInstance; } }
 	}
 	public unsafe partial class TColGeom_Array1OfBSplineCurve {
-		public new global::NativeStruct2* NativeInstance { get { return (global::NativeStruct2*)_NativeInstance; } }
+		public new global::NativeArray1OfBSplineCurve* NativeInstance { get { return (global::NativeArray1OfBSplineCurve*)_NativeInstance; } }
 	}
 	public unsafe partial class TColGeom_Array1OfCurve {
 		public new global::NativeArray1Struct* NativeInstance { get { return (global::NativeArray1Struct*)_NativeInstance; } }
@@ -4098,7 +4098,7 @@ namespace Occt
 		public new global::NativeCurveSequence* NativeInstance { get { return (global::NativeCurveSequence*)_NativeInstance; } }
 	}
 	public unsafe partial class TColGeom2d_Array1OfBSplineCurve {
-		public new global::NativeHandleStruct2* NativeInstance { get { return (global::NativeHandleStruct2*)_NativeInstance; } }
+		public new global::NativeArray1OfBSplineCurve2d* NativeInstance { get { return (global::NativeArray1OfBSplineCurve2d*)_NativeInstance; } }
 	}
 	public unsafe partial class TColGeom2d_Array1OfCurve {
 		public new global::TColGeom2d_Array1OfCurve* NativeInstance { get { return (global::TColGeom2d_Array1OfCurve*)_NativeInstance; } }
@@ -4246,7 +4246,7 @@ namespace Occt
 		public new global::TColStd_SequenceOfHAsciiString* NativeInstance { get { return (global::TColStd_SequenceOfHAsciiString*)_NativeInstance; } }
 	}
 	public unsafe partial class TColStd_SequenceOfHExtendedString {
-		public new global::NativeSequence4* NativeInstance { get { return (global::NativeSequence4*)_NativeInstance; } }
+		public new global::NativeHExtendedStringSequence* NativeInstance { get { return (global::NativeHExtendedStringSequence*)_NativeInstance; } }
 	}
 	public unsafe partial class TColStd_SequenceOfInteger {
 		public new global::IndexArray* NativeInstance { get { return (global::IndexArray*)_NativeInstance; } }
@@ -4297,7 +4297,7 @@ namespace Occt
 		public new global::TDataStd_TreeNode* NativeInstance { get { return (global::TDataStd_TreeNode*)_NativeInstance; } }
 	}
 	public unsafe partial class TDataXtd_Array1OfTrsf {
-		public new global::NativeStruct3* NativeInstance { get { return (global::NativeStruct3*)_NativeInstance; } }
+		public new global::NativeArray1OfTrsf* NativeInstance { get { return (global::NativeArray1OfTrsf*)_NativeInstance; } }
 	}
 	public unsafe partial class TDF_Attribute {
 		public new global::TDF_Attribute* Transient { get { return (global::TDF_Attribute*)_NativeInstance; } }

@@ -39,7 +39,7 @@ unsafe partial class Module1
 	[DllImport(Lib, CallingConvention = Cdecl)] internal static extern void Plate_SequenceOfPinpointConstraint_Prepend(global::Plate_SequenceOfPinpointConstraint* p0, global::Plate_PinpointConstraint* p1);
 	[DllImport(Lib, CallingConvention = Cdecl)] internal static extern void Plate_SequenceOfPinpointConstraint_InsertAfter(global::Plate_SequenceOfPinpointConstraint* p0, int p1, global::Plate_PinpointConstraint* p2);
 	[DllImport(Lib, CallingConvention = Cdecl)] internal static extern global::Plate_PinpointConstraint* Plate_SequenceOfPinpointConstraint_Value(global::Plate_SequenceOfPinpointConstraint* p0, int p1);
-	[DllImport(Lib, CallingConvention = Cdecl)] internal static extern global::Plate_PinpointConstraint* Plate_SequenceOfPinpointConstraint_Iterator_Value(global::NativeSequence3.Iterator* p0);
+	[DllImport(Lib, CallingConvention = Cdecl)] internal static extern global::Plate_PinpointConstraint* Plate_SequenceOfPinpointConstraint_Iterator_Value(global::NativePinpointConstraintSequence.Iterator* p0);
 	// the glue's functions that the wrappers call by their own names
 	[DllImport(Lib, CallingConvention = Cdecl)] internal static extern bool cdfa(global::V3d_View* p0, void* p1, void* p2);
 	[DllImport(Lib, CallingConvention = Cdecl)] internal static extern void bnvu(void* p0, void* p1);
@@ -128,7 +128,7 @@ internal static unsafe class NativeMemberCalls
 	public static void Prepend(this ref global::Plate_SequenceOfPinpointConstraint s, global::Plate_PinpointConstraint* v) { fixed (global::Plate_SequenceOfPinpointConstraint* p = &s) Module1.Plate_SequenceOfPinpointConstraint_Prepend(p, v); }
 	public static void InsertAfter(this ref global::Plate_SequenceOfPinpointConstraint s, int i, global::Plate_PinpointConstraint* v) { fixed (global::Plate_SequenceOfPinpointConstraint* p = &s) Module1.Plate_SequenceOfPinpointConstraint_InsertAfter(p, i, v); }
 	public static global::Plate_PinpointConstraint* Value(this ref global::Plate_SequenceOfPinpointConstraint s, int i) { fixed (global::Plate_SequenceOfPinpointConstraint* p = &s) return Module1.Plate_SequenceOfPinpointConstraint_Value(p, i); }
-	public static global::Plate_PinpointConstraint* Value(this ref global::NativeSequence3.Iterator s) { fixed (global::NativeSequence3.Iterator* p = &s) return Module1.Plate_SequenceOfPinpointConstraint_Iterator_Value(p); }
+	public static global::Plate_PinpointConstraint* Value(this ref global::NativePinpointConstraintSequence.Iterator s) { fixed (global::NativePinpointConstraintSequence.Iterator* p = &s) return Module1.Plate_SequenceOfPinpointConstraint_Iterator_Value(p); }
 	public static void AddAncestors(this ref global::Standard_Transient s, global::TopoDS_Shape* a0, global::TopAbs_ShapeEnum a1, global::TopAbs_ShapeEnum a2) { fixed (global::Standard_Transient* p = &s) Module1.TopOpeBRepDS_HDataStructure_AddAncestors((global::TopOpeBRepDS_HDataStructure*)p, a0, a1, a2); }
 	public static void AddAncestors(this ref global::Standard_Transient s, global::TopoDS_Shape* a0) { fixed (global::Standard_Transient* p = &s) Module1.TopOpeBRepDS_HDataStructure_AddAncestors_1((global::TopOpeBRepDS_HDataStructure*)p, a0); }
 	public static void ChkIntg(this ref global::Standard_Transient s) { fixed (global::Standard_Transient* p = &s) Module1.TopOpeBRepDS_HDataStructure_ChkIntg((global::TopOpeBRepDS_HDataStructure*)p); }
@@ -198,47 +198,47 @@ namespace opencascade.native
 {
 	internal static unsafe partial class AIS_ColorScale
 	{
-		[DllImport(global::Module1.Lib, EntryPoint = "AIS_ColorScale_get_type_descriptor", CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* get_type_descriptor();
+		[DllImport(global::Module1.Lib, EntryPoint = "AIS_ColorScale_get_type_descriptor", CallingConvention = Cdecl)] internal static extern global::opencascade.StandardTypeHandle* get_type_descriptor();
 		[DllImport(global::Module1.Lib, EntryPoint = "AIS_ColorScale_FindColor", CallingConvention = Cdecl)] [return: MarshalAs(UnmanagedType.U1)] internal static extern bool FindColor(double p0, double p1, double p2, int p3, global::Quantity_Color* p4);
 		[DllImport(global::Module1.Lib, EntryPoint = "AIS_ColorScale_FindColor_2", CallingConvention = Cdecl)] [return: MarshalAs(UnmanagedType.U1)] internal static extern bool FindColor(double p0, double p1, double p2, int p3, global::Graphic3d_Vec3d* p4, global::Graphic3d_Vec3d* p5, global::Quantity_Color* p6);
 	}
 	internal static unsafe partial class AIS_ConnectedInteractive
 	{
-		[DllImport(global::Module1.Lib, EntryPoint = "AIS_ConnectedInteractive_get_type_descriptor", CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* get_type_descriptor();
+		[DllImport(global::Module1.Lib, EntryPoint = "AIS_ConnectedInteractive_get_type_descriptor", CallingConvention = Cdecl)] internal static extern global::opencascade.StandardTypeHandle* get_type_descriptor();
 	}
 	internal static unsafe partial class AIS_ExclusionFilter
 	{
-		[DllImport(global::Module1.Lib, EntryPoint = "AIS_ExclusionFilter_get_type_descriptor", CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* get_type_descriptor();
+		[DllImport(global::Module1.Lib, EntryPoint = "AIS_ExclusionFilter_get_type_descriptor", CallingConvention = Cdecl)] internal static extern global::opencascade.StandardTypeHandle* get_type_descriptor();
 	}
 	internal static unsafe partial class AIS_GlobalStatus
 	{
-		[DllImport(global::Module1.Lib, EntryPoint = "AIS_GlobalStatus_get_type_descriptor", CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* get_type_descriptor();
+		[DllImport(global::Module1.Lib, EntryPoint = "AIS_GlobalStatus_get_type_descriptor", CallingConvention = Cdecl)] internal static extern global::opencascade.StandardTypeHandle* get_type_descriptor();
 	}
 	internal static unsafe partial class AIS_Line
 	{
-		[DllImport(global::Module1.Lib, EntryPoint = "AIS_Line_get_type_descriptor", CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* get_type_descriptor();
+		[DllImport(global::Module1.Lib, EntryPoint = "AIS_Line_get_type_descriptor", CallingConvention = Cdecl)] internal static extern global::opencascade.StandardTypeHandle* get_type_descriptor();
 	}
 	internal static unsafe partial class Geom_Point
 	{
-		[DllImport(global::Module1.Lib, EntryPoint = "Geom_Point_get_type_descriptor", CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* get_type_descriptor();
+		[DllImport(global::Module1.Lib, EntryPoint = "Geom_Point_get_type_descriptor", CallingConvention = Cdecl)] internal static extern global::opencascade.StandardTypeHandle* get_type_descriptor();
 	}
 }
 // The static type descriptors of the native Expr_ classes, called as Expr_X.get_type_descriptor().
-public unsafe partial struct Expr_Exponential { [DllImport(global::Module1.Lib, EntryPoint = "Expr_Exponential_get_type_descriptor", CallingConvention = Cdecl)] public static extern global::opencascade.ArrayHandle2* get_type_descriptor(); }
-public unsafe partial struct Expr_Exponentiate { [DllImport(global::Module1.Lib, EntryPoint = "Expr_Exponentiate_get_type_descriptor", CallingConvention = Cdecl)] public static extern global::opencascade.ArrayHandle2* get_type_descriptor(); }
-public unsafe partial struct Expr_ExprFailure { [DllImport(global::Module1.Lib, EntryPoint = "Expr_ExprFailure_get_type_descriptor", CallingConvention = Cdecl)] public static extern global::opencascade.ArrayHandle2* get_type_descriptor(); }
-public unsafe partial struct Expr_FunctionDerivative { [DllImport(global::Module1.Lib, EntryPoint = "Expr_FunctionDerivative_get_type_descriptor", CallingConvention = Cdecl)] public static extern global::opencascade.ArrayHandle2* get_type_descriptor(); }
-public unsafe partial struct Expr_GeneralFunction { [DllImport(global::Module1.Lib, EntryPoint = "Expr_GeneralFunction_get_type_descriptor", CallingConvention = Cdecl)] public static extern global::opencascade.ArrayHandle2* get_type_descriptor(); }
-public unsafe partial struct Expr_GreaterThan { [DllImport(global::Module1.Lib, EntryPoint = "Expr_GreaterThan_get_type_descriptor", CallingConvention = Cdecl)] public static extern global::opencascade.ArrayHandle2* get_type_descriptor(); }
-public unsafe partial struct Expr_GreaterThanOrEqual { [DllImport(global::Module1.Lib, EntryPoint = "Expr_GreaterThanOrEqual_get_type_descriptor", CallingConvention = Cdecl)] public static extern global::opencascade.ArrayHandle2* get_type_descriptor(); }
-public unsafe partial struct Expr_InvalidAssignment { [DllImport(global::Module1.Lib, EntryPoint = "Expr_InvalidAssignment_get_type_descriptor", CallingConvention = Cdecl)] public static extern global::opencascade.ArrayHandle2* get_type_descriptor(); }
-public unsafe partial struct Expr_InvalidFunction { [DllImport(global::Module1.Lib, EntryPoint = "Expr_InvalidFunction_get_type_descriptor", CallingConvention = Cdecl)] public static extern global::opencascade.ArrayHandle2* get_type_descriptor(); }
-public unsafe partial struct Expr_InvalidOperand { [DllImport(global::Module1.Lib, EntryPoint = "Expr_InvalidOperand_get_type_descriptor", CallingConvention = Cdecl)] public static extern global::opencascade.ArrayHandle2* get_type_descriptor(); }
-public unsafe partial struct Expr_LessThan { [DllImport(global::Module1.Lib, EntryPoint = "Expr_LessThan_get_type_descriptor", CallingConvention = Cdecl)] public static extern global::opencascade.ArrayHandle2* get_type_descriptor(); }
-public unsafe partial struct Expr_LessThanOrEqual { [DllImport(global::Module1.Lib, EntryPoint = "Expr_LessThanOrEqual_get_type_descriptor", CallingConvention = Cdecl)] public static extern global::opencascade.ArrayHandle2* get_type_descriptor(); }
-public unsafe partial struct Expr_LogOf10 { [DllImport(global::Module1.Lib, EntryPoint = "Expr_LogOf10_get_type_descriptor", CallingConvention = Cdecl)] public static extern global::opencascade.ArrayHandle2* get_type_descriptor(); }
-public unsafe partial struct Expr_LogOfe { [DllImport(global::Module1.Lib, EntryPoint = "Expr_LogOfe_get_type_descriptor", CallingConvention = Cdecl)] public static extern global::opencascade.ArrayHandle2* get_type_descriptor(); }
-public unsafe partial struct Expr_NamedExpression { [DllImport(global::Module1.Lib, EntryPoint = "Expr_NamedExpression_get_type_descriptor", CallingConvention = Cdecl)] public static extern global::opencascade.ArrayHandle2* get_type_descriptor(); }
+public unsafe partial struct Expr_Exponential { [DllImport(global::Module1.Lib, EntryPoint = "Expr_Exponential_get_type_descriptor", CallingConvention = Cdecl)] public static extern global::opencascade.StandardTypeHandle* get_type_descriptor(); }
+public unsafe partial struct Expr_Exponentiate { [DllImport(global::Module1.Lib, EntryPoint = "Expr_Exponentiate_get_type_descriptor", CallingConvention = Cdecl)] public static extern global::opencascade.StandardTypeHandle* get_type_descriptor(); }
+public unsafe partial struct Expr_ExprFailure { [DllImport(global::Module1.Lib, EntryPoint = "Expr_ExprFailure_get_type_descriptor", CallingConvention = Cdecl)] public static extern global::opencascade.StandardTypeHandle* get_type_descriptor(); }
+public unsafe partial struct Expr_FunctionDerivative { [DllImport(global::Module1.Lib, EntryPoint = "Expr_FunctionDerivative_get_type_descriptor", CallingConvention = Cdecl)] public static extern global::opencascade.StandardTypeHandle* get_type_descriptor(); }
+public unsafe partial struct Expr_GeneralFunction { [DllImport(global::Module1.Lib, EntryPoint = "Expr_GeneralFunction_get_type_descriptor", CallingConvention = Cdecl)] public static extern global::opencascade.StandardTypeHandle* get_type_descriptor(); }
+public unsafe partial struct Expr_GreaterThan { [DllImport(global::Module1.Lib, EntryPoint = "Expr_GreaterThan_get_type_descriptor", CallingConvention = Cdecl)] public static extern global::opencascade.StandardTypeHandle* get_type_descriptor(); }
+public unsafe partial struct Expr_GreaterThanOrEqual { [DllImport(global::Module1.Lib, EntryPoint = "Expr_GreaterThanOrEqual_get_type_descriptor", CallingConvention = Cdecl)] public static extern global::opencascade.StandardTypeHandle* get_type_descriptor(); }
+public unsafe partial struct Expr_InvalidAssignment { [DllImport(global::Module1.Lib, EntryPoint = "Expr_InvalidAssignment_get_type_descriptor", CallingConvention = Cdecl)] public static extern global::opencascade.StandardTypeHandle* get_type_descriptor(); }
+public unsafe partial struct Expr_InvalidFunction { [DllImport(global::Module1.Lib, EntryPoint = "Expr_InvalidFunction_get_type_descriptor", CallingConvention = Cdecl)] public static extern global::opencascade.StandardTypeHandle* get_type_descriptor(); }
+public unsafe partial struct Expr_InvalidOperand { [DllImport(global::Module1.Lib, EntryPoint = "Expr_InvalidOperand_get_type_descriptor", CallingConvention = Cdecl)] public static extern global::opencascade.StandardTypeHandle* get_type_descriptor(); }
+public unsafe partial struct Expr_LessThan { [DllImport(global::Module1.Lib, EntryPoint = "Expr_LessThan_get_type_descriptor", CallingConvention = Cdecl)] public static extern global::opencascade.StandardTypeHandle* get_type_descriptor(); }
+public unsafe partial struct Expr_LessThanOrEqual { [DllImport(global::Module1.Lib, EntryPoint = "Expr_LessThanOrEqual_get_type_descriptor", CallingConvention = Cdecl)] public static extern global::opencascade.StandardTypeHandle* get_type_descriptor(); }
+public unsafe partial struct Expr_LogOf10 { [DllImport(global::Module1.Lib, EntryPoint = "Expr_LogOf10_get_type_descriptor", CallingConvention = Cdecl)] public static extern global::opencascade.StandardTypeHandle* get_type_descriptor(); }
+public unsafe partial struct Expr_LogOfe { [DllImport(global::Module1.Lib, EntryPoint = "Expr_LogOfe_get_type_descriptor", CallingConvention = Cdecl)] public static extern global::opencascade.StandardTypeHandle* get_type_descriptor(); }
+public unsafe partial struct Expr_NamedExpression { [DllImport(global::Module1.Lib, EntryPoint = "Expr_NamedExpression_get_type_descriptor", CallingConvention = Cdecl)] public static extern global::opencascade.StandardTypeHandle* get_type_descriptor(); }
 // What the glue returns by value where the wrappers convert the result with ._ToNET(): a handle
 // (Handle(T)) or a const reference, each the one pointer it holds.
 namespace opencascade
@@ -344,11 +344,11 @@ namespace opencascade
 	}
 	public unsafe partial struct Geom2dEvaluator_Curve
 	{
-		[DllImport(global::Module1.Lib, EntryPoint = "Geom2dEvaluator_Curve_DynamicType", CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* DynamicType();
+		[DllImport(global::Module1.Lib, EntryPoint = "Geom2dEvaluator_Curve_DynamicType", CallingConvention = Cdecl)] internal static extern global::opencascade.StandardTypeHandle* DynamicType();
 	}
 	public unsafe partial struct Geom2dEvaluator_OffsetCurve
 	{
-		[DllImport(global::Module1.Lib, EntryPoint = "Geom2dEvaluator_OffsetCurve_DynamicType", CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* DynamicType();
+		[DllImport(global::Module1.Lib, EntryPoint = "Geom2dEvaluator_OffsetCurve_DynamicType", CallingConvention = Cdecl)] internal static extern global::opencascade.StandardTypeHandle* DynamicType();
 	}
 	public unsafe partial struct Geom2dGcc_Circ2d2TanOn
 	{
@@ -370,21 +370,21 @@ namespace Occt
 	{
 		public partial struct __Internal
 		{
-			[DllImport(global::Module1.Lib, EntryPoint = "Aspect_DisplayConnection_get_type_descriptor", CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* get_type_descriptor();
+			[DllImport(global::Module1.Lib, EntryPoint = "Aspect_DisplayConnection_get_type_descriptor", CallingConvention = Cdecl)] internal static extern global::opencascade.StandardTypeHandle* get_type_descriptor();
 		}
 	}
 	public unsafe partial class Graphic3d_CubeMap
 	{
 		public partial struct __Internal
 		{
-			[DllImport(global::Module1.Lib, EntryPoint = "Graphic3d_CubeMap_get_type_descriptor", CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* get_type_descriptor();
+			[DllImport(global::Module1.Lib, EntryPoint = "Graphic3d_CubeMap_get_type_descriptor", CallingConvention = Cdecl)] internal static extern global::opencascade.StandardTypeHandle* get_type_descriptor();
 		}
 	}
 	public unsafe partial class Graphic3d_GraphicDriver
 	{
 		public partial struct __Internal
 		{
-			[DllImport(global::Module1.Lib, EntryPoint = "Graphic3d_GraphicDriver_get_type_descriptor", CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* get_type_descriptor();
+			[DllImport(global::Module1.Lib, EntryPoint = "Graphic3d_GraphicDriver_get_type_descriptor", CallingConvention = Cdecl)] internal static extern global::opencascade.StandardTypeHandle* get_type_descriptor();
 			[DllImport(global::Module1.Lib, EntryPoint = "Graphic3d_GraphicDriver_DisplayConnection", CallingConvention = Cdecl)] internal static extern global::opencascade.NativeDisplayConnectionHandle* get_DisplayConnection(global::Standard_Transient* p0);
 			[DllImport(global::Module1.Lib, EntryPoint = "Graphic3d_GraphicDriver_NewIdentification", CallingConvention = Cdecl)] internal static extern int NewIdentification(global::Standard_Transient* p0);
 			[DllImport(global::Module1.Lib, EntryPoint = "Graphic3d_GraphicDriver_RemoveIdentification", CallingConvention = Cdecl)] internal static extern void RemoveIdentification(global::Standard_Transient* p0, int p1);
@@ -394,7 +394,7 @@ namespace Occt
 	{
 		public partial struct __Internal
 		{
-			[DllImport(global::Module1.Lib, EntryPoint = "Graphic3d_Texture2D_get_type_descriptor", CallingConvention = Cdecl)] internal static extern global::opencascade.ArrayHandle2* get_type_descriptor();
+			[DllImport(global::Module1.Lib, EntryPoint = "Graphic3d_Texture2D_get_type_descriptor", CallingConvention = Cdecl)] internal static extern global::opencascade.StandardTypeHandle* get_type_descriptor();
 			[DllImport(global::Module1.Lib, EntryPoint = "Graphic3d_Texture2D_MaxDegree", CallingConvention = Cdecl)] internal static extern int MaxDegree();
 			[DllImport(global::Module1.Lib, EntryPoint = "Graphic3d_Texture2D_Name", CallingConvention = Cdecl)] internal static extern int Name(global::Standard_Transient* p0);
 		}

@@ -151,7 +151,7 @@ public unsafe struct Array1Native
 	public int owndata;
 	public global::Adaptor3d_Curve* data;
 }
-public struct ArrayHandle2 { }
+public struct StandardTypeHandle { }
 public struct AsciiStringHolder { }
 public struct Aspect_Background { }
 public struct Aspect_CircularGrid { }
@@ -1782,7 +1782,7 @@ public unsafe struct LightIndexedDataMap
 }
 public struct LineChild { }
 public struct ListIteratorHandle { }
-public struct ListIteratorHandle2 { }
+public struct NativeViewListIterator { }
 public struct LocOpe_BuildShape { }
 public struct LocOpe_BuildWires { }
 public struct LocOpe_CSIntersector { }
@@ -1947,7 +1947,7 @@ public struct NativeArrayElement { }
 public struct NativeArrayHandle { }
 public struct NativeArrayRecord { }
 public struct NativeArrayStruct { }
-public struct NativeArrayStruct2 { }
+public struct NativeArray1OfAttribute { }
 public unsafe struct NativeAsciiStringSequence
 {
 	public struct Iterator { }
@@ -2006,8 +2006,8 @@ public unsafe struct NativeCurveSequence
 	public struct Node { }
 }
 public struct NativeDataMap { }
-public struct NativeDataMap2 { }
-public unsafe struct NativeDataMap3
+public struct NativeDataMapOfAsciiStringAsciiString { }
+public unsafe struct NativeDataMapOfShapeListOfReal
 {
 	public struct DataMapNode { }
 	public struct Iterator { }
@@ -2094,14 +2094,14 @@ public unsafe struct NativeGeomToleranceSequence
 }
 public struct NativeGeometryHandle { }
 public struct NativeHandle2 { }
-public struct NativeHandle24 { }
+public struct NativeBndBox4f { }
 public struct NativeHandleD { }
 public struct NativeHandleG { }
 public struct NativeHandleN { }
 public struct NativeHandleO { }
 public struct NativeHandleP { }
 public struct NativeHandleStruct { }
-public struct NativeHandleStruct2 { }
+public struct NativeArray1OfBSplineCurve2d { }
 public struct NativeHandleZ { }
 public struct NativeHandleZEntry { }
 public struct NativeIndexedMapOfOwner { }
@@ -2136,15 +2136,15 @@ public unsafe struct NativeLabelSequence
 public struct NativeLightList { }
 public struct NativeLineMember { }
 public struct NativeList { }
-public struct NativeList2 { }
+public struct NativePointRepresentationList { }
 public struct NativeListIterator { }
-public struct NativeListIterator2 { }
-public struct NativeListIterator3 { }
-public struct NativeListIterator4 { }
-public struct NativeListIterator5 { }
-public struct NativeListIterator6 { }
-public struct NativeListIterator7 { }
-public struct NativeListIterator8 { }
+public struct NativeSystemFontListIterator { }
+public struct NativeInterferenceListIterator { }
+public struct NativePresentableObjectListIterator { }
+public struct NativeMessageListIterator { }
+public struct NativeAsciiStringListIterator { }
+public struct NativeLightListIterator { }
+public struct NativeEntityOwnerListIterator { }
 public struct NativeListOfCheckResult { }
 public struct NativeListOfFilter { }
 public struct NativeListOfFilterIterator { }
@@ -2241,22 +2241,22 @@ public unsafe struct NativeSequence
 {
 	public struct Iterator { }
 }
-public unsafe struct NativeSequence2
+public unsafe struct NativeSurfDataSequence
 {
 	public int Size;
 	public struct Iterator { }
 }
-public unsafe struct NativeSequence3
+public unsafe struct NativePinpointConstraintSequence
 {
 	public struct Iterator { }
 	public struct Node { }
 }
-public unsafe struct NativeSequence4
+public unsafe struct NativeHExtendedStringSequence
 {
 	public struct Iterator { }
 	public struct Node { }
 }
-public unsafe struct NativeSequence5
+public unsafe struct NativeShapeBoundsSequence
 {
 	public struct Iterator { }
 }
@@ -2281,7 +2281,7 @@ public struct NativeShapeArrayEntry { }
 public struct NativeShapeArrayRef { }
 public struct NativeShapeListIterator { }
 public struct NativeShapeListMap { }
-public unsafe struct NativeShapeListMap2
+public unsafe struct NativeDataMapOfShapeListOfMsg
 {
 	public struct DataMapNode { }
 	public struct Iterator { }
@@ -2293,8 +2293,8 @@ public unsafe struct NativeSolutionElement
 public struct NativeStatusIterator { }
 public struct NativeStatusList { }
 public struct NativeStruct { }
-public struct NativeStruct2 { }
-public struct NativeStruct3 { }
+public struct NativeArray1OfBSplineCurve { }
+public struct NativeArray1OfTrsf { }
 public struct NativeSubShape { }
 public struct NativeSystemFontList { }
 public struct NativeToleranceDatumMap { }

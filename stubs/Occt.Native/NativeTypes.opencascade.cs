@@ -6,7 +6,7 @@
 namespace opencascade
 {
 	public struct ArrayHandle { }
-	public struct ArrayHandle2 { }
+	public struct StandardTypeHandle { }
 	public struct AsciiStringHandle { }
 	public struct AttributeHandle { }
 	public struct AxisHandle { }
@@ -22,7 +22,7 @@ namespace opencascade
 	public struct ConstraintHandle { }
 	public struct Curve2dHandle { }
 	public struct CurveHandle { }
-	public struct CurveHandle2 { }
+	public struct BSplineCurveHandle { }
 	public struct CylindricalSurfaceHandle { }
 	public struct DefinitionHandle { }
 	public struct DirectoryHandle { }
@@ -204,7 +204,7 @@ namespace opencascade
 	public struct ShaderProgramHandle { }
 	public struct ShapeAspectHandle { }
 	public struct ShapeHandle { }
-	public struct ShapeHandle2 { }
+	public struct TDataXtdShapeHandle { }
 	public struct ShapeKey { }
 	public struct ShapeSequenceBuffer { }
 	public struct ShareToolData { }

@@ -19,7 +19,7 @@ public abstract partial class BezierCurveHandle : NativeHandles.BezierCurveHandl
 			return;
 		}
 		// Unlike the approx-curve wrapper, this passes the instance address itself with no offset.
-		Module1.aosx((opencascade.CurveHandle2*)aq_ptr);
+		Module1.aosx((opencascade.BSplineCurveHandle*)aq_ptr);
 		Module1.bpiv((void*)aq_ptr);
 			_NativeInstance=(GeomConvert_BSplineCurveToBezierCurve*)0;
 	}

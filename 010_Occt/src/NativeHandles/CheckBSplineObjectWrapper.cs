@@ -11,7 +11,7 @@ namespace NativeHandles
             global::GeomLib_CheckBSplineCurve* instance = _NativeInstance;
             if (instance != null)
             {
-                Module1.aosx((opencascade.CurveHandle2*)instance);
+                Module1.aosx((opencascade.BSplineCurveHandle*)instance);
                 Module1.bpiv((void*)instance);
                 _NativeInstance = null;
             }

@@ -20,7 +20,7 @@ public abstract partial class GeomConvertApproxCurveHandle : NativeHandles.Appro
 		}
 		// This call gets the address 4 bytes into the instance. The next call then receives the
 		// instance itself.
-		Module1.aosx((opencascade.CurveHandle2*)((byte*)aq_ptr+4));
+		Module1.aosx((opencascade.BSplineCurveHandle*)((byte*)aq_ptr+4));
 		Module1.bpiv((void*)aq_ptr);
 			_NativeInstance=(GeomConvert_ApproxCurve*)0;
 	}

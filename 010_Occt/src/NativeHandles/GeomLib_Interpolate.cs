@@ -166,7 +166,7 @@ namespace NativeHandles {
         unsafe protected override void DeleteInstance() {
             GeomLib_Interpolate* p = _NativeInstance;
             if ((null != p)) {
-                Module1.aosx((opencascade.CurveHandle2*)(p));
+                Module1.aosx((opencascade.BSplineCurveHandle*)(p));
                 Module1.bpiv((void*)(p));
                 _NativeInstance = (GeomLib_Interpolate*)(0);
             }

@@ -7,7 +7,7 @@ using System.Runtime.ExceptionServices; namespace NativeHandles {
 	/// Base wrapper holding a native pointer plus a flag saying whether this wrapper frees that
 	/// pointer.
 	/// </summary>
-	public abstract class NativeObject78 : IDisposable, ICloneable
+	public abstract class BaseSequenceNativeObject : IDisposable, ICloneable
 	{
 		[XmlIgnore]
 		protected unsafe NCollection_BaseSequence* _NativeInstance;
@@ -19,7 +19,7 @@ using System.Runtime.ExceptionServices; namespace NativeHandles {
 			Uninitialized = 0,
 		}
 		
-		public unsafe NativeObject78(NCollection_BaseSequence* instance, bool deleteOnFinalize)
+		public unsafe BaseSequenceNativeObject(NCollection_BaseSequence* instance, bool deleteOnFinalize)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
@@ -28,13 +28,13 @@ using System.Runtime.ExceptionServices; namespace NativeHandles {
 		/// <summary>
 		/// Without the flag the wrapper owns the pointer and frees it on dispose or finalization.
 		/// </summary>
-		public unsafe NativeObject78(NCollection_BaseSequence* instance)
+		public unsafe BaseSequenceNativeObject(NCollection_BaseSequence* instance)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
 		}
 
-		~NativeObject78()
+		~BaseSequenceNativeObject()
 		{
 			Dispose(false);
 		}
@@ -150,7 +150,7 @@ using System.Runtime.ExceptionServices; namespace NativeHandles {
 				GC.KeepAlive(this);
 				// Wrappers are equal when they hold the same native pointer, even if they are
 				// different managed objects.
-				return _NativeInstance == ((NativeObject78)obj)._NativeInstance;
+				return _NativeInstance == ((BaseSequenceNativeObject)obj)._NativeInstance;
 			}
 			return false;
 		}

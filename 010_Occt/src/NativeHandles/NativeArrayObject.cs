@@ -7,14 +7,14 @@ namespace NativeHandles
     public unsafe abstract class NativeArrayObject : IDisposable, ICloneable
     {
         [System.Xml.Serialization.XmlIgnoreAttribute]
-        protected NativeArrayStruct2* _NativeInstance;
+        protected NativeArray1OfAttribute* _NativeInstance;
         [System.Xml.Serialization.XmlIgnoreAttribute]
         protected bool _DeleteOnFinalize;
 
         /// <summary>
         /// ///////////////////////////////////CONSTRUCTORS////////////////////////////////////
         /// </summary>
-        public NativeArrayObject(NativeArrayStruct2* instance, bool deleteOnFinalize)
+        public NativeArrayObject(NativeArray1OfAttribute* instance, bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -23,7 +23,7 @@ namespace NativeHandles
         /// This constructor takes ownership: the native array is deleted when the wrapper is
         /// released.
         /// </summary>
-        public NativeArrayObject(NativeArrayStruct2* instance)
+        public NativeArrayObject(NativeArray1OfAttribute* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -53,7 +53,7 @@ namespace NativeHandles
             }
         }
 
-        public void SetInstance(NativeArrayStruct2* instance)
+        public void SetInstance(NativeArray1OfAttribute* instance)
         {
             // The current array is deleted before the new pointer is stored, only when this
             // wrapper owns it and the new pointer differs.
@@ -73,12 +73,12 @@ namespace NativeHandles
             }
             set
             {
-                NativeArrayStruct2* _pointer;
+                NativeArray1OfAttribute* _pointer;
                 IntPtr _value = value;
                 if (_value == IntPtr.Zero)
                     _pointer = null;
                 else
-                    _pointer = (NativeArrayStruct2*)_value.ToPointer();
+                    _pointer = (NativeArray1OfAttribute*)_value.ToPointer();
                 // The old pointer is deleted before the assignment, only when this wrapper
                 // owns it and the new pointer differs.
                 if (_DeleteOnFinalize && _pointer != _NativeInstance) DeleteInstance();
@@ -87,11 +87,11 @@ namespace NativeHandles
             }
         }
 
-        public static NativeArrayStruct2* To(IntPtr intPtr)
+        public static NativeArray1OfAttribute* To(IntPtr intPtr)
         {
             if (intPtr == IntPtr.Zero)
                 return null;
-            return (NativeArrayStruct2*)intPtr.ToPointer();
+            return (NativeArray1OfAttribute*)intPtr.ToPointer();
         }
 
         /// <summary>

@@ -13,17 +13,17 @@ namespace NativeHandles
     public abstract class NativeBSplineCurveArray1Object : IDisposable, ICloneable
     {
         [XmlIgnore]
-        protected unsafe NativeStruct2* _NativeInstance;
+        protected unsafe NativeArray1OfBSplineCurve* _NativeInstance;
         [XmlIgnore]
         protected bool _DeleteOnFinalize;
 
-        public unsafe NativeBSplineCurveArray1Object(NativeStruct2* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe NativeBSplineCurveArray1Object(NativeArray1OfBSplineCurve* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = deleteOnFinalize;
         }
 
-        public unsafe NativeBSplineCurveArray1Object(NativeStruct2* instance)
+        public unsafe NativeBSplineCurveArray1Object(NativeArray1OfBSplineCurve* instance)
         {
             this._NativeInstance = instance;
             // Without an explicit flag the wrapper owns the native object and deletes it on
@@ -55,7 +55,7 @@ namespace NativeHandles
         /// Deletes the current instance only when this wrapper owns it and the new pointer
         /// differs, then adopts the new pointer.
         /// </summary>
-        public unsafe void SetInstance(NativeStruct2* instance)
+        public unsafe void SetInstance(NativeArray1OfBSplineCurve* instance)
         {
             if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 
@@ -74,13 +74,13 @@ namespace NativeHandles
             }
             set
             {
-                NativeStruct2* ptr;
+                NativeArray1OfBSplineCurve* ptr;
 
                 IntPtr intPtr = value;
                 if(intPtr == IntPtr.Zero)
                     ptr= null;
                 else
-                    ptr = (NativeStruct2*)intPtr.ToPointer();
+                    ptr = (NativeArray1OfBSplineCurve*)intPtr.ToPointer();
 
                 // Setting the pointer also deletes the old instance first, only when this
                 // wrapper owns it and the new pointer differs.
@@ -95,12 +95,12 @@ namespace NativeHandles
         /// <summary>
         /// 将<see cref="System.IntPtr"/> 转换为 本地指针
         /// </summary>
-        public static unsafe NativeStruct2* PointerFromIntPtr(System.IntPtr intPtr)
+        public static unsafe NativeArray1OfBSplineCurve* PointerFromIntPtr(System.IntPtr intPtr)
         {
             if (intPtr == System.IntPtr.Zero)
                 return null;
             else
-                return (NativeStruct2*)intPtr.ToPointer();
+                return (NativeArray1OfBSplineCurve*)intPtr.ToPointer();
         }
 
         public virtual object Clone()
@@ -165,7 +165,7 @@ namespace NativeHandles
             {
                 GC.KeepAlive(this);
 
-                NativeStruct2 * ptr = ((NativeBSplineCurveArray1Object)obj)._NativeInstance;
+                NativeArray1OfBSplineCurve * ptr = ((NativeBSplineCurveArray1Object)obj)._NativeInstance;
                 return (this._NativeInstance == ptr) ? true : false;
             }
             return false;

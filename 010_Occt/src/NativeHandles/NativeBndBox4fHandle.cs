@@ -4,7 +4,7 @@ namespace NativeHandles
 {
     public abstract unsafe partial class NativeBndBox4fHandle : NativeBndBox4fHandleBase {
         protected override void DeleteInstance() {
-            NativeHandle24* p = this._NativeInstance;
+            NativeBndBox4f* p = this._NativeInstance;
             // Frees the 36-byte native block and clears the pointer, so a second call does
             // nothing.
             if (0L != (long)p) {

@@ -19,14 +19,14 @@ namespace NativeHandles
 	/// </summary>
 	public unsafe abstract class NativeBndBox4fHandleBase : IDisposable, System.ICloneable
 	{
-		[XmlIgnore()] protected NativeHandle24* _NativeInstance;
+		[XmlIgnore()] protected NativeBndBox4f* _NativeInstance;
 		[XmlIgnore()] protected bool _DeleteOnFinalize;
-		public NativeBndBox4fHandleBase(NativeHandle24* instance, bool deleteOnFinalize)
+		public NativeBndBox4fHandleBase(NativeBndBox4f* instance, bool deleteOnFinalize)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
 		}
-		public NativeBndBox4fHandleBase(NativeHandle24* instance)
+		public NativeBndBox4fHandleBase(NativeBndBox4f* instance)
 		{
 			_NativeInstance = instance;
 			// Without an explicit flag, the wrapper owns the native instance and frees it.
@@ -81,7 +81,7 @@ namespace NativeHandles
 		/// Frees the current instance, only when this wrapper owns it and the new pointer differs,
 		/// before taking the new one.
 		/// </summary>
-		public void SetInstance(NativeHandle24* instance)
+		public void SetInstance(NativeBndBox4f* instance)
 		{
 			if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
 			_NativeInstance = instance;
@@ -95,10 +95,10 @@ namespace NativeHandles
 				GC.KeepAlive(this);
 				return nativeInstance;}
 			set {
-				NativeHandle24* ptr = (NativeHandle24*)null;
+				NativeBndBox4f* ptr = (NativeBndBox4f*)null;
 				var tt = value;
 				if (tt != System.IntPtr.Zero) 
-					ptr = (NativeHandle24 *)tt.ToPointer();
+					ptr = (NativeBndBox4f *)tt.ToPointer();
 				// Setting a new pointer also frees the old one first, when this wrapper owns
 				// it and the new pointer differs; IntPtr.Zero leaves the wrapper disposed.
 				if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
@@ -107,12 +107,12 @@ namespace NativeHandles
 			}
 		}
 
-		public static unsafe NativeHandle24* To(System.IntPtr intPtr)
+		public static unsafe NativeBndBox4f* To(System.IntPtr intPtr)
 		{
 			if (intPtr == System.IntPtr.Zero)
 				return null;
 
-			return (NativeHandle24*)intPtr.ToPointer();
+			return (NativeBndBox4f*)intPtr.ToPointer();
 		}
 
 		[XmlIgnore()]

@@ -252,7 +252,7 @@ namespace NativeHandles
 				// The first call gets an address at a fixed byte offset inside the instance, the
 				// second gets the instance itself; the field is then cleared so a repeated call
 				// returns at once.
-				Module1.aosx((opencascade.CurveHandle2*)((byte*)p1 + 0x4));
+				Module1.aosx((opencascade.BSplineCurveHandle*)((byte*)p1 + 0x4));
 				Module1.bpiv(p1);
 				_NativeInstance = null;
 			}

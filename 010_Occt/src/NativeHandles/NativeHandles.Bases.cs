@@ -1,5 +1,5 @@
 // The wrapper bases that the wrappers derive from and the commit lacks: each holds the native
-// pointer of the OCCT type its wrappers wrap, as NativeObject78 and its siblings do.
+// pointer of the OCCT type its wrappers wrap, as BaseSequenceNativeObject and its siblings do.
 namespace NativeHandles
 {
 	public partial class Array1HandleBase : NativeObject<global::Plate_Array1OfPinpointConstraint>

@@ -7,7 +7,7 @@ using System.Xml.Serialization;
 namespace NativeHandles
 {
     /// <summary>
-    /// Same ownership model as NativeObject79 applied to native map pointers, but _DeleteOnFinalize
+    /// Same ownership model as SkydomeBackgroundNativeObject applied to native map pointers, but _DeleteOnFinalize
     /// has no initializer, so it defaults to false until a constructor sets it.
     /// </summary>
     public abstract unsafe class NativeMapObject : IDisposable, ICloneable

@@ -8,15 +8,15 @@ namespace NativeHandles
 	public abstract class NativeTrsfArray1Object : IDisposable, ICloneable
 	{
 		[XmlIgnore]
-		protected unsafe NativeStruct3* _NativeInstance;
+		protected unsafe NativeArray1OfTrsf* _NativeInstance;
 		[XmlIgnore]
 		protected bool _DeleteOnFinalize;
-		unsafe public NativeTrsfArray1Object(NativeStruct3* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+		unsafe public NativeTrsfArray1Object(NativeArray1OfTrsf* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
 		}
-		unsafe public NativeTrsfArray1Object(NativeStruct3* instance)
+		unsafe public NativeTrsfArray1Object(NativeArray1OfTrsf* instance)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
@@ -36,10 +36,10 @@ namespace NativeHandles
         if (this._DeleteOnFinalize)
           this.DeleteInstance();
         this._DeleteOnFinalize = false;
-        this._NativeInstance = (NativeStruct3*)0;
+        this._NativeInstance = (NativeArray1OfTrsf*)0;
       }
 		}
-		unsafe public void SetInstance(NativeStruct3* instance)
+		unsafe public void SetInstance(NativeArray1OfTrsf* instance)
 		{
 			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			this._NativeInstance = instance;
@@ -57,19 +57,19 @@ namespace NativeHandles
 			}
 			set
 			{
-				NativeStruct3* intPtr2 = (IntPtr.Zero == value) ? null : ((NativeStruct3*)((void*)value));
+				NativeArray1OfTrsf* intPtr2 = (IntPtr.Zero == value) ? null : ((NativeArray1OfTrsf*)((void*)value));
 				if (this._DeleteOnFinalize && intPtr2 != this._NativeInstance) this.DeleteInstance();
 				this._NativeInstance = intPtr2;
 				GC.KeepAlive(this);
 			}
 		}
-		unsafe public static NativeStruct3* To(IntPtr intPtr)
+		unsafe public static NativeArray1OfTrsf* To(IntPtr intPtr)
 		{
 			if (IntPtr.Zero == intPtr)
 			{
-				return (NativeStruct3*)0;
+				return (NativeArray1OfTrsf*)0;
 			}
-			return (NativeStruct3*)((void*)intPtr);
+			return (NativeArray1OfTrsf*)((void*)intPtr);
 		}
 		virtual public object Clone()
 		{

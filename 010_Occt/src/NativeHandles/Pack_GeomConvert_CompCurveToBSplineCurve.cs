@@ -160,7 +160,7 @@ namespace NativeHandles
 			if (instance != null)
 			{
 				// The inner part is torn down before the memory is freed; the order must be kept.
-				Module1.aosx((opencascade.CurveHandle2*)instance);
+				Module1.aosx((opencascade.BSplineCurveHandle*)instance);
 				Module1.bpiv(instance);
 				_NativeInstance = null;
 			}

@@ -196,7 +196,7 @@ namespace NativeHandles
             {
                 // The handle stored 4 bytes into the native object is released first, then the
                 // block itself is freed; the offset must match the native layout.
-                global::Module1.aosx((global::opencascade.CurveHandle2*)((byte*)instance + 4));
+                global::Module1.aosx((global::opencascade.BSplineCurveHandle*)((byte*)instance + 4));
                 global::Module1.bpiv((void*)instance);
                 // Nulling the pointer lets ReleaseNative treat the wrapper as disposed.
                 _NativeInstance = null;

@@ -10,7 +10,7 @@ namespace NativeHandles
     ///此类是一种用于连接三角形来计算每个顶点的邻接,并提供转换为三角形以遍历邻接的工具。
     ///</summary>
     // Occt::Poly_Connect
-    public abstract class NativeBase2 : System.IDisposable, System.ICloneable
+    public abstract class PolyConnectHandleBase : System.IDisposable, System.ICloneable
     {
         /// <summary>
         /// Returns the held native address; IntPtr.Zero means no instance is held.
@@ -56,7 +56,7 @@ namespace NativeHandles
         [XmlIgnore]
         protected bool _DeleteOnFinalize;
 
-        unsafe public NativeBase2(Poly_Connect* instance, [MarshalAsAttribute(UnmanagedType.U1)] bool deleteOnFinalize)
+        unsafe public PolyConnectHandleBase(Poly_Connect* instance, [MarshalAsAttribute(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -65,7 +65,7 @@ namespace NativeHandles
         /// <summary>
         /// With this overload the wrapper owns the instance.
         /// </summary>
-        unsafe public NativeBase2(Poly_Connect* instance)
+        unsafe public PolyConnectHandleBase(Poly_Connect* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -75,7 +75,7 @@ namespace NativeHandles
         /// The finalizer shares the Dispose path, so DeleteInstance must not throw in a concrete
         /// subclass.
         /// </summary>
-        ~NativeBase2()
+        ~PolyConnectHandleBase()
         {
             this.MyFinalizer();
         }
@@ -186,7 +186,7 @@ namespace NativeHandles
             if (this.GetType().IsInstanceOfType(obj))
             {
                 System.GC.KeepAlive(this);
-                return (_NativeInstance == ((NativeBase2)obj)._NativeInstance);
+                return (_NativeInstance == ((PolyConnectHandleBase)obj)._NativeInstance);
             }
             return false;
         }
@@ -234,7 +234,7 @@ namespace NativeHandles
 namespace NativeHandles
 {
     // Occt::Poly_Connect
-    public abstract partial class ConnectNativeBase : NativeBase2
+    public abstract partial class ConnectNativeBase : PolyConnectHandleBase
     {
         unsafe protected override void DeleteInstance()
         {

@@ -11,7 +11,7 @@ namespace NativeHandles
     /// Base for managed wrappers around a raw STEPControl_Writer pointer; the pointer is the
     /// object's identity for equality and hashing, and a null pointer means disposed.
     /// </summary>
-    public abstract class NativeObjectBase80
+    public abstract class StepWriterObjectBase
         : IDisposable, ICloneable
     {
         [System.Xml.Serialization.XmlIgnore]
@@ -23,7 +23,7 @@ namespace NativeHandles
         /// The flag decides whether disposal frees the native object; pass false when another owner
         /// frees the same memory.
         /// </summary>
-        public unsafe NativeObjectBase80(STEPControl_Writer* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe StepWriterObjectBase(STEPControl_Writer* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -32,13 +32,13 @@ namespace NativeHandles
         /// <summary>
         /// With no flag the wrapper owns the pointer and frees it on disposal.
         /// </summary>
-        public unsafe NativeObjectBase80(STEPControl_Writer* instance)
+        public unsafe StepWriterObjectBase(STEPControl_Writer* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
         }
 
-        ~NativeObjectBase80()
+        ~StepWriterObjectBase()
         {
             _Finalize();
         }
@@ -166,7 +166,7 @@ namespace NativeHandles
             if (GetType().IsInstanceOfType(obj))
             {
                 GC.KeepAlive(this);
-                return (this._NativeInstance == ((NativeObjectBase80)obj)._NativeInstance);
+                return (this._NativeInstance == ((StepWriterObjectBase)obj)._NativeInstance);
             }
             return false;
         }
@@ -216,8 +216,8 @@ namespace NativeHandles
 
 namespace NativeHandles
 {
-    public abstract partial class NativeWriterBase2
-        : NativeObjectBase80
+    public abstract partial class NativeStepWriterBase
+        : StepWriterObjectBase
     {
         /// <summary>
         /// Runs the native cleanup call and then frees the memory, in that order, and clears the
@@ -246,7 +246,7 @@ namespace Occt
     /// - for a given STEP type (AsIs,ManifoldSolidBrep,BrepWithVoids,FacetedBrep)
     /// </summary>
     public partial class STEPControl_Writer
-        : NativeHandles.NativeWriterBase2
+        : NativeHandles.NativeStepWriterBase
     {
         public static unsafe global::STEPControl_Writer* To(IntPtr instancePtr)
         {

@@ -10,7 +10,7 @@ namespace NativeHandles
     /// Base wrapper that holds a raw native pointer and a flag saying whether releasing this
     /// wrapper must free it.
     /// </summary>
-    public abstract class NativeObject53 : IDisposable, ICloneable
+    public abstract class CheckSmallFaceNativeObject : IDisposable, ICloneable
     {
         [XmlIgnore]
         protected unsafe global::ShapeAnalysis_CheckSmallFace* _NativeInstance;
@@ -18,7 +18,7 @@ namespace NativeHandles
         [XmlIgnore]
         protected bool _DeleteOnFinalize;
 
-        public unsafe NativeObject53(global::ShapeAnalysis_CheckSmallFace* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe CheckSmallFaceNativeObject(global::ShapeAnalysis_CheckSmallFace* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -27,7 +27,7 @@ namespace NativeHandles
         /// <summary>
         /// Without an explicit flag the wrapper owns the instance and frees it on release.
         /// </summary>
-        public unsafe NativeObject53(global::ShapeAnalysis_CheckSmallFace* instance)
+        public unsafe CheckSmallFaceNativeObject(global::ShapeAnalysis_CheckSmallFace* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -141,7 +141,7 @@ namespace NativeHandles
             if (GetType().IsInstanceOfType(obj))
             {
                 GC.KeepAlive(this);
-                return _NativeInstance == ((NativeObject53) obj)._NativeInstance;
+                return _NativeInstance == ((CheckSmallFaceNativeObject) obj)._NativeInstance;
             }
             return false;
         }
@@ -179,7 +179,7 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
-        ~NativeObject53()
+        ~CheckSmallFaceNativeObject()
         {
             Dispose(false);
         }
@@ -190,7 +190,7 @@ namespace NativeHandles
         }
     }
 
-    public abstract partial class OwnedNativeObject13 : NativeObject53
+    public abstract partial class OwnedCheckSmallFaceObject : CheckSmallFaceNativeObject
     {
         /// <summary>
         /// Frees the native object through the native call with argument 1 and nulls the pointer,
@@ -210,7 +210,7 @@ namespace NativeHandles
 
 namespace Occt
 {
-    public unsafe partial class ShapeAnalysis_CheckSmallFace : NativeHandles.OwnedNativeObject13
+    public unsafe partial class ShapeAnalysis_CheckSmallFace : NativeHandles.OwnedCheckSmallFaceObject
     {
 
         public static new unsafe global::ShapeAnalysis_CheckSmallFace* To(IntPtr instancePtr)
@@ -418,7 +418,7 @@ namespace Occt
             global::TopoDS_Compound * __dereference_theAllVert = __var_theAllVert_var.NativeInstance;
             var __var_MapParam_var = __var_MapParam;
             if (object.ReferenceEquals(__var_MapParam_var, null)) throw new global::System.NullReferenceException();
-            NativeDataMap3 * __dereference_MapParam = __var_MapParam_var.NativeInstance;
+            NativeDataMapOfShapeListOfReal * __dereference_MapParam = __var_MapParam_var.NativeInstance;
             var __var_MapEdges_var = __var_MapEdges;
             if (object.ReferenceEquals(__var_MapEdges_var, null)) throw new global::System.NullReferenceException();
             NativeShapeListMap * __dereference_MapEdges = (global::NativeShapeListMap*)(__var_MapEdges_var.NativeInstance);

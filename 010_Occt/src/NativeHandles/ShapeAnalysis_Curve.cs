@@ -7,7 +7,7 @@ using System.Xml.Serialization;
 namespace NativeHandles
 {
     /// <summary>
-    /// Same ownership pattern as NativeObject53, but for ShapeAnalysis_Curve pointers.
+    /// Same ownership pattern as CheckSmallFaceNativeObject, but for ShapeAnalysis_Curve pointers.
     /// </summary>
     public abstract class NativeCurveObject : IDisposable, ICloneable
     {

@@ -3,7 +3,7 @@ namespace NativeHandles
     /// <summary>
     /// Abstract base class for ShapeAnalysis_ShapeContents classes
     /// </summary>
-    public abstract class NativeHandle33 : System.IDisposable, System.ICloneable
+    public abstract class ShapeContentsNativeHandle : System.IDisposable, System.ICloneable
     {
         /// <summary>
         /// Unsafe pointer to native instance
@@ -20,7 +20,7 @@ namespace NativeHandles
         /// </summary>
         /// <param name="instance">Pointer to native instance</param>
         /// <param name="deleteOnFinalize">Set to true to call instance destructor from <see cref="Dispose(bool)"/></param>
-        public unsafe NativeHandle33(global::ShapeAnalysis_ShapeContents* instance, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe ShapeContentsNativeHandle(global::ShapeAnalysis_ShapeContents* instance, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize)
         {
             // A null instance leaves the handle disposed from the start, since IsDisposed only
             // tests the pointer.
@@ -31,7 +31,7 @@ namespace NativeHandles
         /// Class constructor from pointer of internal object, will dispose the pointer when instance gets finalized
         /// </summary>
         /// <param name="instance">Pointer to native instance</param>
-        public unsafe NativeHandle33(global::ShapeAnalysis_ShapeContents* instance)
+        public unsafe ShapeContentsNativeHandle(global::ShapeAnalysis_ShapeContents* instance)
         {
             // This overload always takes ownership, so Dispose frees the native object through
             // DeleteInstance.
@@ -155,7 +155,7 @@ namespace NativeHandles
             // differ from b.Equals(a).
             if (GetType().IsInstanceOfType(obj))
             {
-                var instance = (NativeHandle33)obj;
+                var instance = (ShapeContentsNativeHandle)obj;
                 // Two wrappers are equal when they hold the same native address, even if both
                 // claim ownership.
                 return _NativeInstance == instance._NativeInstance;
@@ -199,7 +199,7 @@ namespace NativeHandles
         /// <summary>
         /// Dispose native memory when the instance is collected without Dispose
         /// </summary>
-        ~NativeHandle33()
+        ~ShapeContentsNativeHandle()
         {
             this.Dispose(false);
         }
@@ -212,7 +212,7 @@ namespace NativeHandles
     /// <summary>
     /// Base class that destroys and frees the native ShapeAnalysis_ShapeContents instance
     /// </summary>
-    public abstract partial class ShapeContentsOwner : NativeHandle33
+    public abstract partial class ShapeContentsOwner : ShapeContentsNativeHandle
     {
         protected override unsafe void DeleteInstance()
         {

@@ -13,7 +13,7 @@ namespace NativeHandles
 	/// Owns a raw native pointer. _DeleteOnFinalize decides whether release actually frees it;
 	/// subclasses must override DeleteInstance.
 	/// </summary>
-	public abstract class NativeHandleBase56 : IDisposable, ICloneable
+	public abstract class WireVertexNativeHandleBase : IDisposable, ICloneable
 	{
         #region Constructors
         [XmlIgnore]
@@ -21,7 +21,7 @@ namespace NativeHandles
         [XmlIgnore]
         protected bool _DeleteOnFinalize;
 
-        public unsafe NativeHandleBase56(global::ShapeAnalysis_WireVertex* instance, [MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize)
+        public unsafe WireVertexNativeHandleBase(global::ShapeAnalysis_WireVertex* instance, [MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -29,7 +29,7 @@ namespace NativeHandles
         /// <summary>
         /// Without an explicit flag the wrapper takes ownership and will free the native object.
         /// </summary>
-        public unsafe NativeHandleBase56(global::ShapeAnalysis_WireVertex* instance)
+        public unsafe WireVertexNativeHandleBase(global::ShapeAnalysis_WireVertex* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -157,7 +157,7 @@ namespace NativeHandles
             if (GetType().IsInstanceOfType(obj))
             {
                 GC.KeepAlive(this);
-                return (_NativeInstance == ((NativeHandleBase56)obj)._NativeInstance);
+                return (_NativeInstance == ((WireVertexNativeHandleBase)obj)._NativeInstance);
             }
             return false;
         }
@@ -192,7 +192,7 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
-        ~NativeHandleBase56()
+        ~WireVertexNativeHandleBase()
         {
             Dispose(false);
         }
@@ -200,7 +200,7 @@ namespace NativeHandles
         #endregion
     }
 
-    public abstract unsafe partial class WireVertexHandleBase : NativeHandleBase56
+    public abstract unsafe partial class WireVertexHandleBase : WireVertexNativeHandleBase
     {
         protected override void DeleteInstance()
         {

@@ -13,7 +13,7 @@ namespace NativeHandles
 	/// Same ownership model as the wire-vertex handle: raw native pointer, an optional ownership
 	/// flag, and DeleteInstance supplied by a subclass.
 	/// </summary>
-	public abstract class NativeEdgeHandle3 : IDisposable, ICloneable
+	public abstract class ShapeBuildEdgeNativeHandle : IDisposable, ICloneable
 	{
         #region Constructors
         [XmlIgnore]
@@ -21,12 +21,12 @@ namespace NativeHandles
         [XmlIgnore]
         protected bool _DeleteOnFinalize;
 
-        public unsafe NativeEdgeHandle3(global::ShapeBuild_Edge* instance, [MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize)
+        public unsafe ShapeBuildEdgeNativeHandle(global::ShapeBuild_Edge* instance, [MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
         }
-        public unsafe NativeEdgeHandle3(global::ShapeBuild_Edge* instance)
+        public unsafe ShapeBuildEdgeNativeHandle(global::ShapeBuild_Edge* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -149,7 +149,7 @@ namespace NativeHandles
             if (GetType().IsInstanceOfType(obj))
             {
                 GC.KeepAlive(this);
-                return (_NativeInstance == ((NativeEdgeHandle3)obj)._NativeInstance);
+                return (_NativeInstance == ((ShapeBuildEdgeNativeHandle)obj)._NativeInstance);
             }
             return false;
         }
@@ -181,7 +181,7 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
-        ~NativeEdgeHandle3()
+        ~ShapeBuildEdgeNativeHandle()
         {
             Dispose(false);
         }
@@ -189,7 +189,7 @@ namespace NativeHandles
         #endregion
     }
 
-    public abstract unsafe partial class EdgeHandleBase : NativeEdgeHandle3
+    public abstract unsafe partial class EdgeHandleBase : ShapeBuildEdgeNativeHandle
     {
         protected override void DeleteInstance()
         {

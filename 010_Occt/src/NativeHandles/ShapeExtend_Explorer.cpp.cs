@@ -2,16 +2,16 @@ namespace NativeHandles
 {
 	using System.Runtime.InteropServices;
 
-	public abstract class NativeHandleBase58 : System.IDisposable, System.ICloneable
+	public abstract class ShapeExtendExplorerHandleBase : System.IDisposable, System.ICloneable
 	{		
-		public unsafe NativeHandleBase58(ShapeExtend_Explorer* instance, 
+		public unsafe ShapeExtendExplorerHandleBase(ShapeExtend_Explorer* instance, 
 			[MarshalAsAttribute(UnmanagedType.U1)] bool deleteOnFinalize)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
 		}
 		
-		public unsafe NativeHandleBase58(ShapeExtend_Explorer* instance)
+		public unsafe ShapeExtendExplorerHandleBase(ShapeExtend_Explorer* instance)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
@@ -142,7 +142,7 @@ namespace NativeHandles
 				System.GC.KeepAlive(this);
 				// Two wrappers are equal when they wrap the same native pointer, and only when obj
 				// is an instance of this object's runtime type.
-				return ((NativeHandleBase58) obj)._NativeInstance == _NativeInstance;
+				return ((ShapeExtendExplorerHandleBase) obj)._NativeInstance == _NativeInstance;
 			}
 			return false;
         }
@@ -175,7 +175,7 @@ namespace NativeHandles
 			System.GC.KeepAlive(this);
 		}
 
-		~NativeHandleBase58()
+		~ShapeExtendExplorerHandleBase()
 		{
 			Dispose(false);
 		}
@@ -186,7 +186,7 @@ namespace NativeHandles
 		}
 	}
 	
-	public unsafe abstract partial class OwnedNativeHandle6 : NativeHandleBase58
+	public unsafe abstract partial class OwnedShapeExtendExplorerHandle : ShapeExtendExplorerHandleBase
 	{
 		protected override void DeleteInstance()
 		{

@@ -10,27 +10,27 @@ namespace NativeHandles
     /// Base wrapper for one native ShapeFix_EdgeConnect pointer; _DeleteOnFinalize records whether
     /// this wrapper owns and frees it.
     /// </summary>
-    public abstract class NativeHandle34 : IDisposable, ICloneable
+    public abstract class EdgeConnectNativeHandle : IDisposable, ICloneable
     {
         [XmlIgnore]
         protected unsafe global::ShapeFix_EdgeConnect* _NativeInstance;
         [XmlIgnore]
         protected bool _DeleteOnFinalize;
 
-        public unsafe NativeHandle34(global::ShapeFix_EdgeConnect* instance, bool deleteOnFinalize)
+        public unsafe EdgeConnectNativeHandle(global::ShapeFix_EdgeConnect* instance, bool deleteOnFinalize)
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = deleteOnFinalize;
         }
 
-        public unsafe NativeHandle34(global::ShapeFix_EdgeConnect* instance)
+        public unsafe EdgeConnectNativeHandle(global::ShapeFix_EdgeConnect* instance)
         {
             this._NativeInstance = instance;
             // The single-pointer constructor takes ownership by default.
             this._DeleteOnFinalize = true;
         }
 
-        ~NativeHandle34()
+        ~EdgeConnectNativeHandle()
         {
             this.Dispose(false);
         }
@@ -139,7 +139,7 @@ namespace NativeHandles
             // Two wrappers are equal when they share a native pointer, which Clone produces.
             if (base.GetType().IsInstanceOfType(obj))
             {
-                bool flag = this._NativeInstance == ((NativeHandle34)obj)._NativeInstance;
+                bool flag = this._NativeInstance == ((EdgeConnectNativeHandle)obj)._NativeInstance;
                 GC.KeepAlive(this);
                 return flag;
             }
@@ -189,7 +189,7 @@ namespace NativeHandles
         }
     }
 
-    public abstract partial class EdgeConnectHandle : NativeHandle34
+    public abstract partial class EdgeConnectHandle : EdgeConnectNativeHandle
     {
         protected override unsafe void DeleteInstance()
         {

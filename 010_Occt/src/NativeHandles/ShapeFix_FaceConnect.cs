@@ -7,7 +7,7 @@ namespace NativeHandles
     using System.Xml.Serialization;
 
     /// <summary>
-    /// Same ownership pattern as NativeHandle34, but for a native ShapeFix_FaceConnect.
+    /// Same ownership pattern as EdgeConnectNativeHandle, but for a native ShapeFix_FaceConnect.
     /// </summary>
     public abstract class NativeFaceHandle : IDisposable, ICloneable
     {

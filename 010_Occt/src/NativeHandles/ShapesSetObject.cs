@@ -2,7 +2,7 @@ using System.Runtime.ExceptionServices;
 using System.Xml.Serialization;
 namespace NativeHandles
 {
-    public abstract partial class ShapesSetObject : ShapesSetObjectBase2
+    public abstract partial class ShapesSetObject : ShapesSetNativeBase
     {
         /// <summary>
         /// Two steps: the object is first treated as a map of shapes and cleaned up, and only then

@@ -17,13 +17,13 @@ namespace NativeHandles
     /// Base for a managed wrapper that owns or borrows one native pointer; subclasses must override
     /// DeleteInstance to free it.
     /// </summary>
-    public abstract class NativeHandleBase61 : System.IDisposable, System.ICloneable
+    public abstract class TriangulatedShapeHandleBase : System.IDisposable, System.ICloneable
     {
         [XmlIgnore]
         protected unsafe StdPrs_ToolTriangulatedShape* _NativeInstance;
         [XmlIgnore]
         protected bool _DeleteOnFinalize;
-        public unsafe NativeHandleBase61(StdPrs_ToolTriangulatedShape* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe TriangulatedShapeHandleBase(StdPrs_ToolTriangulatedShape* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             // The pointer is stored as given, so a null pointer yields a wrapper that reports
             // IsDisposed at once.
@@ -33,7 +33,7 @@ namespace NativeHandles
         /// <summary>
         /// This overload always takes ownership, so the native object is freed on release.
         /// </summary>
-        public unsafe NativeHandleBase61(StdPrs_ToolTriangulatedShape* instance)
+        public unsafe TriangulatedShapeHandleBase(StdPrs_ToolTriangulatedShape* instance)
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = true;
@@ -146,7 +146,7 @@ namespace NativeHandles
             if (base.GetType().IsInstanceOfType(obj))
             {
                 GC.KeepAlive(this);
-                return this._NativeInstance == ((NativeHandleBase61)obj)._NativeInstance;
+                return this._NativeInstance == ((TriangulatedShapeHandleBase)obj)._NativeInstance;
             }
             return false;
         }
@@ -175,12 +175,12 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
-        ~NativeHandleBase61()
+        ~TriangulatedShapeHandleBase()
         {
             this.Dispose(false);
         }
     }
-    public abstract partial class TriangulatedShapeHandle : NativeHandleBase61
+    public abstract partial class TriangulatedShapeHandle : TriangulatedShapeHandleBase
     {
         protected override unsafe void DeleteInstance()
         {

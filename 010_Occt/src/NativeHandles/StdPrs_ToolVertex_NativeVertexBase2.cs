@@ -17,13 +17,13 @@ namespace NativeHandles
     /// Base for a managed wrapper that owns or borrows one native pointer; subclasses must override
     /// DeleteInstance to free it.
     /// </summary>
-    public abstract class NativeVertexBase2 : System.IDisposable, System.ICloneable
+    public abstract class StdPrsToolVertexHandleBase : System.IDisposable, System.ICloneable
     {
         [XmlIgnore]
         protected unsafe StdPrs_ToolVertex* _NativeInstance;
         [XmlIgnore]
         protected bool _DeleteOnFinalize;
-        public unsafe NativeVertexBase2(StdPrs_ToolVertex* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe StdPrsToolVertexHandleBase(StdPrs_ToolVertex* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             // The pointer is stored as given, so a null pointer yields a wrapper that reports
             // IsDisposed at once.
@@ -33,7 +33,7 @@ namespace NativeHandles
         /// <summary>
         /// This overload always takes ownership, so the native object is freed on release.
         /// </summary>
-        public unsafe NativeVertexBase2(StdPrs_ToolVertex* instance)
+        public unsafe StdPrsToolVertexHandleBase(StdPrs_ToolVertex* instance)
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = true;
@@ -143,7 +143,7 @@ namespace NativeHandles
             if (base.GetType().IsInstanceOfType(obj))
             {
                 GC.KeepAlive(this);
-                return this._NativeInstance == ((NativeVertexBase2)obj)._NativeInstance;
+                return this._NativeInstance == ((StdPrsToolVertexHandleBase)obj)._NativeInstance;
             }
             return false;
         }
@@ -170,12 +170,12 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
-        ~NativeVertexBase2()
+        ~StdPrsToolVertexHandleBase()
         {
             this.Dispose(false);
         }
     }
-    public abstract partial class VertexHandle3 : NativeVertexBase2
+    public abstract partial class StdPrsToolVertexHandle : StdPrsToolVertexHandleBase
     {
         protected override unsafe void DeleteInstance()
         {
@@ -192,7 +192,7 @@ namespace NativeHandles
 
 namespace Occt
 {
-    public partial class StdPrs_ToolVertex : NativeHandles.VertexHandle3
+    public partial class StdPrs_ToolVertex : NativeHandles.StdPrsToolVertexHandle
     {
         public static unsafe global::StdPrs_ToolVertex* To(IntPtr instancePtr)
         {

@@ -8,7 +8,7 @@ namespace NativeHandles
 	/// Holds a native 2d Bézier-to-B-spline converter pointer and decides, through the delete flag,
 	/// whether this wrapper frees it. A null pointer means disposed.
 	/// </summary>
-	public abstract class NativeObjectBase36 : System.IDisposable, System.ICloneable
+	public abstract class Bezier2dCurvesObjectBase : System.IDisposable, System.ICloneable
 	{
 		
 		public enum InitMode {
@@ -25,7 +25,7 @@ namespace NativeHandles
 		/// When deleteOnFinalize is false the native object belongs to someone else and is never
 		/// freed here.
 		/// </summary>
-		public unsafe NativeObjectBase36(global::Convert_CompBezierCurves2dToBSplineCurve2d* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize) {
+		public unsafe Bezier2dCurvesObjectBase(global::Convert_CompBezierCurves2dToBSplineCurve2d* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize) {
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
 		}
@@ -33,12 +33,12 @@ namespace NativeHandles
 		/// <summary>
 		/// With no flag given, the wrapper owns the pointer and frees it on dispose.
 		/// </summary>
-		public unsafe NativeObjectBase36(global::Convert_CompBezierCurves2dToBSplineCurve2d* instance) {
+		public unsafe Bezier2dCurvesObjectBase(global::Convert_CompBezierCurves2dToBSplineCurve2d* instance) {
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
 		}
 		
-		~NativeObjectBase36() {
+		~Bezier2dCurvesObjectBase() {
 			DisposeInternal();
 		}
 		
@@ -146,7 +146,7 @@ namespace NativeHandles
 			// base-class instance can compare unequal to a subclass instance.
 			if (this.GetType().IsInstanceOfType(obj)) {
 				GC.KeepAlive(this);
-				return _NativeInstance == ((NativeObjectBase36) obj)._NativeInstance;
+				return _NativeInstance == ((Bezier2dCurvesObjectBase) obj)._NativeInstance;
 			}
 			return false;
 		}

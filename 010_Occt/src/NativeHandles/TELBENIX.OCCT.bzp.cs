@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-	public abstract partial class Bezier2dCurvesBase : NativeObjectBase36
+	public abstract partial class Bezier2dCurvesBase : Bezier2dCurvesObjectBase
 	{
 		/// <summary>
 		/// Does nothing for a null pointer. Otherwise it runs the native destructor, then releases

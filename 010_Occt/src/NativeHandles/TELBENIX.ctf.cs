@@ -7,7 +7,7 @@ namespace NativeHandles
     /// <summary>
     /// 基类
     /// </summary>
-    public abstract unsafe class NativeObjectBase49 : IDisposable, ICloneable
+    public abstract unsafe class IntCSObjectBase : IDisposable, ICloneable
     {
         /// <summary>
         /// InitMode has only one member, Uninitialized.
@@ -31,7 +31,7 @@ namespace NativeHandles
         /// Takes the pointer as given. deleteOnFinalize decides whether dispose or the finalizer
         /// frees the native object.
         /// </summary>
-        public NativeObjectBase49(global::GeomAPI_IntCS* instance, bool deleteOnFinalize)
+        public IntCSObjectBase(global::GeomAPI_IntCS* instance, bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -39,7 +39,7 @@ namespace NativeHandles
         /// <summary>
         /// Without a flag the wrapper takes ownership and frees the native object when disposed.
         /// </summary>
-        public NativeObjectBase49(global::GeomAPI_IntCS* instance)
+        public IntCSObjectBase(global::GeomAPI_IntCS* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -47,7 +47,7 @@ namespace NativeHandles
         /// <summary>
         /// 显式析构函数,当无引用时用于释放C++实例内存
         /// </summary>
-        ~NativeObjectBase49()
+        ~IntCSObjectBase()
         {
             // The finalizer frees native memory only when the wrapper owns it and has not been
             // disposed already.
@@ -175,7 +175,7 @@ namespace NativeHandles
             // Equal when the two wrappers hold the same native address and obj is an instance of
             // this wrapper's runtime type.
             if (GetType().IsInstanceOfType(obj))
-                return _NativeInstance == ((NativeObjectBase49)obj)._NativeInstance;
+                return _NativeInstance == ((IntCSObjectBase)obj)._NativeInstance;
             return false;
         }
         /// <summary>

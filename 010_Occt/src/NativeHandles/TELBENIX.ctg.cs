@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public abstract unsafe partial class IntCSBase : NativeObjectBase49
+    public abstract unsafe partial class IntCSBase : IntCSObjectBase
     {
         /// <summary>
         /// Runs the native destructor first and then frees the memory, then clears the pointer so

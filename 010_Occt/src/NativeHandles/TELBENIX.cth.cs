@@ -6,7 +6,7 @@ namespace NativeHandles
     /// <summary>
     /// 基类
     /// </summary>
-    public abstract unsafe class NativeArrayBase4 : IDisposable, ICloneable
+    public abstract unsafe class Array1OfVecNativeBase : IDisposable, ICloneable
     {
         public enum InitMode
         {
@@ -27,7 +27,7 @@ namespace NativeHandles
         /// Takes the array pointer as given. deleteOnFinalize decides whether this wrapper frees
         /// it.
         /// </summary>
-        public NativeArrayBase4(global::NativeArray1VecPtr* instance, bool deleteOnFinalize)
+        public Array1OfVecNativeBase(global::NativeArray1VecPtr* instance, bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -35,7 +35,7 @@ namespace NativeHandles
         /// <summary>
         /// Without a flag the wrapper owns the native array and frees it when disposed.
         /// </summary>
-        public NativeArrayBase4(global::NativeArray1VecPtr* instance)
+        public Array1OfVecNativeBase(global::NativeArray1VecPtr* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -43,7 +43,7 @@ namespace NativeHandles
         /// <summary>
         /// 显式析构函数,当无引用时用于释放C++实例内存
         /// </summary>
-        ~NativeArrayBase4()
+        ~Array1OfVecNativeBase()
         {
             // The finalizer frees the array only if this wrapper owns it and it has not been freed
             // already.
@@ -168,7 +168,7 @@ namespace NativeHandles
             // Equal when both wrappers point at the same native array and obj is an instance of
             // this wrapper's runtime type.
             if (GetType().IsInstanceOfType(obj))
-                return _NativeInstance == ((NativeArrayBase4)obj)._NativeInstance;
+                return _NativeInstance == ((Array1OfVecNativeBase)obj)._NativeInstance;
             return false;
         }
         /// <summary>

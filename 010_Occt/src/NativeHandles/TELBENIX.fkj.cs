@@ -10,7 +10,7 @@ namespace NativeHandles
     /// Base for wrappers that own a Transfer_DataInfo pointer. Equality and hashing go by the
     /// pointer, and freeing the native object is left to DeleteInstance.
     /// </summary>
-    public abstract class NativeHandleBase68 : IDisposable, ICloneable
+    public abstract class DataInfoHandleBase : IDisposable, ICloneable
     {
         public enum InitMode
         {
@@ -31,7 +31,7 @@ namespace NativeHandles
         /// deleteOnFinalize set to false lets the wrapper borrow a pointer that something else
         /// frees.
         /// </summary>
-        public unsafe NativeHandleBase68(Transfer_DataInfo* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe DataInfoHandleBase(Transfer_DataInfo* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             this._NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -40,14 +40,14 @@ namespace NativeHandles
         /// <summary>
         /// This overload takes ownership, so disposal frees the pointer.
         /// </summary>
-        public unsafe NativeHandleBase68(Transfer_DataInfo* instance)
+        public unsafe DataInfoHandleBase(Transfer_DataInfo* instance)
         {
             this._NativeInstance = instance;
             _DeleteOnFinalize = true;
         }
 
 
-		~NativeHandleBase68()
+		~DataInfoHandleBase()
         {
             __Finalize__();
         }
@@ -158,7 +158,7 @@ namespace NativeHandles
             // a.Equals(b) can differ from b.Equals(a) when their types differ.
             if (this.GetType().IsInstanceOfType(obj))
             {
-                var other = (NativeHandleBase68) obj;
+                var other = (DataInfoHandleBase) obj;
                 GC.KeepAlive(this);
                 var res = ((IntPtr)this._NativeInstance == (IntPtr)other._NativeInstance);
                 return res;
@@ -202,7 +202,7 @@ namespace NativeHandles
         }
 	}
 
-    public abstract partial class NativeDataInfoHandle : NativeHandleBase68
+    public abstract partial class NativeDataInfoHandle : DataInfoHandleBase
     {
         /// <summary>
         /// Releases through Module1.bpiv and nulls the field, so a repeated call is a no-op.

@@ -7,7 +7,7 @@ using System.Runtime.ExceptionServices;
 namespace NativeHandles
 {
     /// <summary>
-    /// Same ownership pattern as NativeHandleBase68, applied to Transfer_FindHasher pointers.
+    /// Same ownership pattern as DataInfoHandleBase, applied to Transfer_FindHasher pointers.
     /// Release is delegated to DeleteInstance.
     /// </summary>
     public abstract class NativeFindHasherBase : IDisposable, ICloneable

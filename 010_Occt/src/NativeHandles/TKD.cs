@@ -10,7 +10,7 @@ namespace NativeHandles {
   /// Base wrapper holding a raw native pointer plus a flag saying whether this wrapper frees it on
   /// release.
   /// </summary>
-  public abstract class NativeObject43: IDisposable, System.ICloneable {
+  public abstract class QuadQuadGeoNativeObject: IDisposable, System.ICloneable {
 
     [XmlIgnore()]
     protected unsafe global::IntAna_QuadQuadGeo * _NativeInstance;
@@ -22,7 +22,7 @@ namespace NativeHandles {
       Uninitialized = 0,
     }
 
-    public unsafe NativeObject43(global::IntAna_QuadQuadGeo * instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize) {
+    public unsafe QuadQuadGeoNativeObject(global::IntAna_QuadQuadGeo * instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize) {
       this._NativeInstance = instance;
       this._DeleteOnFinalize = deleteOnFinalize;
     }
@@ -30,7 +30,7 @@ namespace NativeHandles {
     /// <summary>
     /// Without an explicit flag, the wrapper takes ownership and frees the object on release.
     /// </summary>
-    public unsafe NativeObject43(global::IntAna_QuadQuadGeo * instance) {
+    public unsafe QuadQuadGeoNativeObject(global::IntAna_QuadQuadGeo * instance) {
       this._NativeInstance = instance;
       this._DeleteOnFinalize = true;
     }
@@ -151,7 +151,7 @@ namespace NativeHandles {
       // across a class hierarchy.
       if (this.GetType().IsInstanceOfType(obj)) {
         GC.KeepAlive(this);
-        return ((byte)((this._NativeInstance == ((NativeObject43)(obj))._NativeInstance) ? 1 : 0) != 0);
+        return ((byte)((this._NativeInstance == ((QuadQuadGeoNativeObject)(obj))._NativeInstance) ? 1 : 0) != 0);
       }
       return false;
     }
@@ -184,7 +184,7 @@ namespace NativeHandles {
       GC.KeepAlive(this);
     }
 
-    ~NativeObject43() {
+    ~QuadQuadGeoNativeObject() {
       this.Dispose(false);
     }
   }
@@ -195,7 +195,7 @@ namespace NativeHandles {
   using System.Runtime.InteropServices;
   using System;
 
-  public abstract partial class OwnedNativeObject11: NativeHandles.NativeObject43 {
+  public abstract partial class OwnedQuadQuadGeoObject: NativeHandles.QuadQuadGeoNativeObject {
 
     protected override unsafe void DeleteInstance() {
       global::IntAna_QuadQuadGeo * __instance = this._NativeInstance;
@@ -218,7 +218,7 @@ namespace NativeHandles {
   using Occt;
 
   /// <summary>
-  /// Same ownership pattern as NativeObject43, applied to IntCurvesFace_Intersector pointers.
+  /// Same ownership pattern as QuadQuadGeoNativeObject, applied to IntCurvesFace_Intersector pointers.
   /// </summary>
   public abstract class IntersectorBase: IDisposable, System.ICloneable {
 
@@ -379,7 +379,7 @@ namespace NativeHandles {
   using Occt;
 
   /// <summary>
-  /// Same ownership pattern as NativeObject43, applied to IntCurvesFace_ShapeIntersector pointers.
+  /// Same ownership pattern as QuadQuadGeoNativeObject, applied to IntCurvesFace_ShapeIntersector pointers.
   /// </summary>
   public abstract class ShapeIntersectorBase: IDisposable, System.ICloneable {
 

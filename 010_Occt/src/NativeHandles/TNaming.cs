@@ -10,7 +10,7 @@ namespace NativeHandles {
   /// _DeleteOnFinalize whether this wrapper frees it. A subclass must override DeleteInstance,
   /// because the version here throws.
   /// </summary>
-  public abstract class NativeObjectBase86 : global::System.IDisposable, global::System.ICloneable {
+  public abstract class UsedShapesObjectBase : global::System.IDisposable, global::System.ICloneable {
     [global::System.Xml.Serialization.XmlIgnore]
     protected unsafe global::TNaming_UsedShapes * _NativeInstance;
 
@@ -21,7 +21,7 @@ namespace NativeHandles {
     /// With deleteOnFinalize false the wrapper only borrows the pointer, and Dispose or the
     /// finalizer leaves the native object alone.
     /// </summary>
-    public unsafe NativeObjectBase86(global::TNaming_UsedShapes * instance, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] global::System.Boolean deleteOnFinalize) {
+    public unsafe UsedShapesObjectBase(global::TNaming_UsedShapes * instance, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] global::System.Boolean deleteOnFinalize) {
       this._NativeInstance = instance;
       this._DeleteOnFinalize = deleteOnFinalize;
     }
@@ -29,7 +29,7 @@ namespace NativeHandles {
     /// <summary>
     /// Takes ownership: the pointer is released through DeleteInstance on Dispose or finalization.
     /// </summary>
-    public unsafe NativeObjectBase86(global::TNaming_UsedShapes * instance) {
+    public unsafe UsedShapesObjectBase(global::TNaming_UsedShapes * instance) {
       this._NativeInstance = instance;
       this._DeleteOnFinalize = true;
     }
@@ -37,7 +37,7 @@ namespace NativeHandles {
     /// <summary>
     /// Runs only if Dispose was never called, because Dispose suppresses finalization.
     /// </summary>
-    ~ NativeObjectBase86() {
+    ~ UsedShapesObjectBase() {
       this.FinalizeInstance();
     }
 
@@ -155,7 +155,7 @@ namespace NativeHandles {
       }
       if (this.GetType().IsInstanceOfType(obj)) {
         global::System.GC.KeepAlive(this);
-        return this._NativeInstance == ((global::NativeHandles.NativeObjectBase86) obj)._NativeInstance;
+        return this._NativeInstance == ((global::NativeHandles.UsedShapesObjectBase) obj)._NativeInstance;
       }
       return false;
     }

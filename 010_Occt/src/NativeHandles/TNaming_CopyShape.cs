@@ -6,7 +6,7 @@ namespace NativeHandles
 	/// Holds one native pointer and a flag saying whether this wrapper frees it; equality and
 	/// hashing follow the pointer address, not the wrapper.
 	/// </summary>
-	public abstract class NativeObjectBase83 : IDisposable, ICloneable
+	public abstract class CopyShapeObjectBase : IDisposable, ICloneable
 	{
 		[System.Xml.Serialization.XmlIgnore] unsafe protected global::TNaming_CopyShape *_NativeInstance = null;
 		[System.Xml.Serialization.XmlIgnore] protected bool _DeleteOnFinalize = false;
@@ -17,7 +17,7 @@ namespace NativeHandles
 		/// <summary>
 		/// With deleteOnFinalize false the wrapper only borrows the pointer and never frees it.
 		/// </summary>
-		public unsafe NativeObjectBase83(global::TNaming_CopyShape* instance, bool deleteOnFinalize)
+		public unsafe CopyShapeObjectBase(global::TNaming_CopyShape* instance, bool deleteOnFinalize)
 		{
 			this._NativeInstance = instance;
 			this._DeleteOnFinalize = deleteOnFinalize;
@@ -26,7 +26,7 @@ namespace NativeHandles
 		/// This overload always takes ownership, so the native object is freed when this wrapper is
 		/// released.
 		/// </summary>
-		public unsafe NativeObjectBase83(global::TNaming_CopyShape* instance)
+		public unsafe CopyShapeObjectBase(global::TNaming_CopyShape* instance)
 		{
 			this._NativeInstance = instance;
 			this._DeleteOnFinalize = true;
@@ -136,7 +136,7 @@ namespace NativeHandles
 			if (GetType().IsInstanceOfType(obj))
 			{
 				GC.KeepAlive(this);
-				return this._NativeInstance == ((NativeObjectBase83) obj)._NativeInstance;
+				return this._NativeInstance == ((CopyShapeObjectBase) obj)._NativeInstance;
 			}
 			return false;
 		}
@@ -171,7 +171,7 @@ namespace NativeHandles
 			System.GC.SuppressFinalize((object) this);
 			System.GC.KeepAlive((object) this);
 		}
-		~NativeObjectBase83()
+		~CopyShapeObjectBase()
 		{
 			Dispose(false);
 		}
@@ -180,7 +180,7 @@ namespace NativeHandles
 }
 namespace NativeHandles
 {
-	public abstract partial class CopyShapeHandle : NativeHandles.NativeObjectBase83
+	public abstract partial class CopyShapeHandle : NativeHandles.CopyShapeObjectBase
 	{
 #region Dispose_MethodGen
 		/// <summary>

@@ -9,25 +9,25 @@ namespace NativeHandles {
 	/// Base for wrappers that hold one native BRepFill_Generator pointer. A null pointer is the
 	/// disposed state, and _DeleteOnFinalize says whether this wrapper owns the native object.
 	/// </summary>
-	public abstract class NativeWrapperBase3 : IDisposable, ICloneable {
+	public abstract class BRepFillGeneratorWrapperBase : IDisposable, ICloneable {
 		[XmlIgnore]
 		unsafe protected BRepFill_Generator * _NativeInstance; 
 		[XmlIgnore]
 		protected bool _DeleteOnFinalize;
 	   
-		unsafe public NativeWrapperBase3(/*__in__ */BRepFill_Generator * instance, [MarshalAs(UnmanagedType.U1)] /*__in__ */bool deleteOnFinalize)
+		unsafe public BRepFillGeneratorWrapperBase(/*__in__ */BRepFill_Generator * instance, [MarshalAs(UnmanagedType.U1)] /*__in__ */bool deleteOnFinalize)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
 		}   
 		
-		unsafe public NativeWrapperBase3(/*__in__ */BRepFill_Generator * instance)
+		unsafe public BRepFillGeneratorWrapperBase(/*__in__ */BRepFill_Generator * instance)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
 		}   
 		
-		~NativeWrapperBase3()
+		~BRepFillGeneratorWrapperBase()
 		{
 			WhenFinalize();
 		}
@@ -149,7 +149,7 @@ namespace NativeHandles {
 			// instance of this object's runtime type.
 			if (this.GetType().IsInstanceOfType(obj)) {
 				GC.KeepAlive(this);
-				return (((IntPtr)this._NativeInstance) == ((IntPtr)((NativeWrapperBase3)obj)._NativeInstance));
+				return (((IntPtr)this._NativeInstance) == ((IntPtr)((BRepFillGeneratorWrapperBase)obj)._NativeInstance));
 			}
 			return false;
 		}
@@ -185,7 +185,7 @@ namespace NativeHandles {
 	
 	
 	
-	public abstract partial class OwnedNativeWrapper : NativeWrapperBase3 {	
+	public abstract partial class OwnedNativeWrapper : BRepFillGeneratorWrapperBase {	
 		/// <summary>
 		/// Runs the native destructor, then frees the storage, then nulls the pointer so a later
 		/// call does nothing.

@@ -10,7 +10,7 @@ namespace NativeHandles
     /// Base wrapper owning a native pointer; ownership is governed by DeleteOnFinalize and freeing
     /// is left to DeleteInstance in subclasses.
     /// </summary>
-    public abstract unsafe class NativeObject79 : IDisposable, ICloneable
+    public abstract unsafe class SkydomeBackgroundNativeObject : IDisposable, ICloneable
     {
         /// <summary>
         /// Specifies the initialization mode.
@@ -29,12 +29,12 @@ namespace NativeHandles
         [XmlIgnore]
         protected bool _DeleteOnFinalize = true;
 
-        public NativeObject79(global::Aspect_SkydomeBackground* instance, bool deleteOnFinalize)
+        public SkydomeBackgroundNativeObject(global::Aspect_SkydomeBackground* instance, bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
         }
-        public NativeObject79(global::Aspect_SkydomeBackground* instance)
+        public SkydomeBackgroundNativeObject(global::Aspect_SkydomeBackground* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -43,7 +43,7 @@ namespace NativeHandles
         /// <summary>
         /// Finalizer.
         /// </summary>
-        ~NativeObject79()
+        ~SkydomeBackgroundNativeObject()
         {
             Dispose(false);
         }
@@ -155,7 +155,7 @@ namespace NativeHandles
                 System.GC.KeepAlive(this);
                 // Wrappers are equal when they point at the same native object, and only if obj is
                 // this wrapper's runtime type or derives from it.
-                return _NativeInstance == ((NativeObject79)obj)._NativeInstance;
+                return _NativeInstance == ((SkydomeBackgroundNativeObject)obj)._NativeInstance;
             }
             return false;
         }
@@ -196,7 +196,7 @@ namespace NativeHandles
 
     }
 
-    public abstract unsafe partial class OwnedNativeObject19 : NativeObject79
+    public abstract unsafe partial class OwnedSkydomeBackgroundObject : SkydomeBackgroundNativeObject
     {
         /// <summary>
         /// Subclass that owns its pointer: both native release calls run and the pointer is zeroed,

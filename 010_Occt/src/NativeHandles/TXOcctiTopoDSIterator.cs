@@ -9,7 +9,7 @@ namespace NativeHandles
     /// <summary>
     /// Dispose base class.
     /// </summary>
-    public unsafe abstract class NativeHandle37 : IDisposable, ICloneable
+    public unsafe abstract class TopoDSIteratorNativeHandle : IDisposable, ICloneable
     {
         /// <summary>
         /// 实现IDisposable接口的指针参数.
@@ -26,7 +26,7 @@ namespace NativeHandles
         /// </summary>
         /// <param name="instance">指向托管实例的指针.</param>
         /// <param name="deleteOnFinalize">if set to <c>true</c> [delete on finalize].</param>
-        public NativeHandle37(TopoDS_Iterator* instance, [MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize)
+        public TopoDSIteratorNativeHandle(TopoDS_Iterator* instance, [MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize)
         {
             // Stores the pointer as given; a null instance makes IsDisposed report true
             // immediately.
@@ -39,7 +39,7 @@ namespace NativeHandles
         /// 初始化基类.
         /// </summary>
         /// <param name="instance">指向托管实例的指针.</param>
-        public NativeHandle37(TopoDS_Iterator* instance) 
+        public TopoDSIteratorNativeHandle(TopoDS_Iterator* instance) 
         {
             // This overload always claims ownership of the native iterator.
             _NativeInstance = instance;
@@ -182,7 +182,7 @@ namespace NativeHandles
             if (ReferenceEquals(null, obj)) { GC.KeepAlive(this); return false; }
             // The other object must be an instance of this wrapper's runtime type. Equality then
             // means the same native address, so two wrappers of one native iterator compare equal.
-            if (GetType().IsInstanceOfType(obj)) { GC.KeepAlive(this); return _NativeInstance == ((NativeHandle37)obj)._NativeInstance; }
+            if (GetType().IsInstanceOfType(obj)) { GC.KeepAlive(this); return _NativeInstance == ((TopoDSIteratorNativeHandle)obj)._NativeInstance; }
             GC.KeepAlive(this);
             return false;
         }
@@ -224,7 +224,7 @@ namespace NativeHandles
         /// <summary>
         /// 未调用Dispose时由终结器释放对象.
         /// </summary>
-        ~NativeHandle37()
+        ~TopoDSIteratorNativeHandle()
         {
             Dispose(false);
         }
@@ -244,7 +244,7 @@ namespace NativeHandles
     /// <summary>
     /// Frees the native iterator instance.
     /// </summary>
-    public unsafe abstract partial class IteratorHandle3 : NativeHandle37
+    public unsafe abstract partial class TopoDSIteratorHandle : TopoDSIteratorNativeHandle
     {
         /// <summary>
         /// 销毁托管对象进行的操作

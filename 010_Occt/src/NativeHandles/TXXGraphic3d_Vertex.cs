@@ -5,7 +5,7 @@ using Occt;
  
 namespace NativeHandles
 {
-    public abstract class NativeObject80 : System.IDisposable, System.ICloneable
+    public abstract class Graphic3dVertexNativeObject : System.IDisposable, System.ICloneable
     {
         [System.Xml.Serialization.XmlIgnore]
         protected unsafe global::Graphic3d_Vertex* _NativeInstance;
@@ -13,13 +13,13 @@ namespace NativeHandles
         [System.Xml.Serialization.XmlIgnore]
         protected bool _DeleteOnFinalize;
 
-        public unsafe NativeObject80(global::Graphic3d_Vertex* instance, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe Graphic3dVertexNativeObject(global::Graphic3d_Vertex* instance, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
         }
 
-        public unsafe NativeObject80(global::Graphic3d_Vertex* instance)
+        public unsafe Graphic3dVertexNativeObject(global::Graphic3d_Vertex* instance)
         {
             _NativeInstance = instance;
             // A wrapper built without an ownership flag owns the native object and frees it on
@@ -153,7 +153,7 @@ namespace NativeHandles
             if (GetType().IsInstanceOfType(obj))
             {
                 System.GC.KeepAlive(this);
-                return _NativeInstance == ((NativeObject80)obj)._NativeInstance;
+                return _NativeInstance == ((Graphic3dVertexNativeObject)obj)._NativeInstance;
             }
             return false;
         }
@@ -188,7 +188,7 @@ namespace NativeHandles
             System.GC.KeepAlive(this);
         }
 
-        ~NativeObject80()
+        ~Graphic3dVertexNativeObject()
         {
             Dispose(false);
         }
@@ -205,7 +205,7 @@ namespace NativeHandles
         }
     }
 
-    public abstract partial class ManagedNativeObject3 : NativeObject80
+    public abstract partial class ManagedGraphic3dVertexObject : Graphic3dVertexNativeObject
     {
         /// <summary>
         /// \brief 销毁指定内存
@@ -227,7 +227,7 @@ namespace NativeHandles
 namespace Occt
 {
     /// Class declaration (expanded from type synonym `Graphic3d_Vertex`)
-    public partial class Graphic3d_Vertex : NativeHandles.ManagedNativeObject3
+    public partial class Graphic3d_Vertex : NativeHandles.ManagedGraphic3dVertexObject
     {
         /// To method for type conversion from System.IntPtr.
         public static unsafe global::Graphic3d_Vertex* To(System.IntPtr instancePtr)
@@ -505,14 +505,14 @@ namespace Occt
         public unsafe partial class V3d_ListOfViewEnum : System.Collections.Generic.IEnumerator<V3d_View>
         {
             private unsafe NCollectionBaseListHandle* _mixinVector;
-            private unsafe ListIteratorHandle2* _iterator;
+            private unsafe NativeViewListIterator* _iterator;
             internal object _owner;
             private int position;
 
             public unsafe V3d_ListOfViewEnum(NCollectionBaseListHandle* mixinVector)
             {
                 _mixinVector = mixinVector;
-                _iterator = ((ListIteratorHandle2*)0);
+                _iterator = ((NativeViewListIterator*)0);
                 // Position starts at -1, before the first element, matching the usual IEnumerator
                 // state before the first MoveNext.
                 position = -1;
@@ -520,14 +520,14 @@ namespace Occt
 
             public virtual unsafe void Reset()
             {
-                ListIteratorHandle2* itera = _iterator;
+                NativeViewListIterator* itera = _iterator;
                 if (itera != null)
                 {
                     // The iterator is freed natively with a size of 8 bytes; the pointer is
                     // cleared afterwards so that a second Reset does not free it again.
                     Module1.delete(itera, 8);
                 }
-                _iterator = ((ListIteratorHandle2*)0);
+                _iterator = ((NativeViewListIterator*)0);
             }
 
             /// <summary>
@@ -561,14 +561,14 @@ namespace Occt
             /// Private dispose method
             private unsafe void ReleaseIterator()
             {
-                ListIteratorHandle2* itera = _iterator;
+                NativeViewListIterator* itera = _iterator;
                 if (itera != null)
                 {
                     // Like Reset, this clears _iterator after freeing it, so a second Dispose or a
                     // later Reset frees nothing.
                     Module1.delete(itera, 8);
                 }
-                _iterator = ((ListIteratorHandle2*)0);
+                _iterator = ((NativeViewListIterator*)0);
                 System.GC.KeepAlive(this);
             }
 

@@ -5,7 +5,7 @@ namespace NativeHandles
     /// wrapper frees it. A null pointer means disposed; DeleteInstance must be supplied by a
     /// subclass.
     /// </summary>
-    public abstract class NativeObject76 : global::System.IDisposable, global::System.ICloneable
+    public abstract class AspectBackgroundNativeObject : global::System.IDisposable, global::System.ICloneable
     {
         [global::System.Xml.Serialization.XmlIgnore]
         protected unsafe global::Aspect_Background* _NativeInstance;
@@ -17,7 +17,7 @@ namespace NativeHandles
         /// deleteOnFinalize false lets the wrapper borrow a pointer owned elsewhere, so disposing
         /// it leaves the native object alive.
         /// </summary>
-        public unsafe NativeObject76(global::Aspect_Background* instance, global::System.Boolean deleteOnFinalize)
+        public unsafe AspectBackgroundNativeObject(global::Aspect_Background* instance, global::System.Boolean deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -26,7 +26,7 @@ namespace NativeHandles
         /// <summary>
         /// This overload takes ownership: the pointer is freed when the wrapper is disposed.
         /// </summary>
-        public unsafe NativeObject76(global::Aspect_Background* instance)
+        public unsafe AspectBackgroundNativeObject(global::Aspect_Background* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -162,7 +162,7 @@ namespace NativeHandles
             if (GetType().IsInstanceOfType(obj))
             {
                 global::System.GC.KeepAlive(this);
-                return ((((global::System.IntPtr) _NativeInstance) == ((global::System.IntPtr) ((NativeObject76) obj)._NativeInstance)) ? true : false);
+                return ((((global::System.IntPtr) _NativeInstance) == ((global::System.IntPtr) ((AspectBackgroundNativeObject) obj)._NativeInstance)) ? true : false);
             }
             return false;
         }
@@ -199,7 +199,7 @@ namespace NativeHandles
             global::System.GC.KeepAlive(this);
         }
         
-        ~NativeObject76()
+        ~AspectBackgroundNativeObject()
         {
             this.Dispose(false);
         }
@@ -214,7 +214,7 @@ namespace NativeHandles
     /// Supplies the native free call for Aspect_Background and nulls the pointer so it is not freed
     /// twice.
     /// </summary>
-    public abstract partial class DeletableNativeObject8 : NativeObject76
+    public abstract partial class DeletableAspectBackgroundObject : AspectBackgroundNativeObject
     {
         protected override unsafe void DeleteInstance()
         {
@@ -232,7 +232,7 @@ namespace Occt
 {
     using System;
     
-    public partial class Aspect_Background : NativeHandles.DeletableNativeObject8
+    public partial class Aspect_Background : NativeHandles.DeletableAspectBackgroundObject
     {
 
         public static unsafe global::Aspect_Background* To(global::System.IntPtr instancePtr)

@@ -2,7 +2,7 @@ namespace NativeHandles
 {
     /// <summary>
     /// Base wrapper for a raw Graphic3d_CameraTile pointer with the same ownership rules as
-    /// NativeObject76: a null pointer means disposed, and subclasses must supply DeleteInstance.
+    /// AspectBackgroundNativeObject: a null pointer means disposed, and subclasses must supply DeleteInstance.
     /// </summary>
     public abstract class NativeTileObject : global::System.IDisposable, global::System.ICloneable
     {

@@ -10,7 +10,7 @@ namespace NativeHandles
     /// Holds one native pointer plus a flag saying whether this wrapper owns it. An owned pointer
     /// is freed at most once, through ReleaseInstance.
     /// </summary>
-    public abstract class NativeWrapperBase8 : ICloneable, IDisposable
+    public abstract class FaceBuilderNativeWrapperBase : ICloneable, IDisposable
     {
         public enum InitMode
         {
@@ -32,7 +32,7 @@ namespace NativeHandles
         /// Pass deleteOnFinalize false when other code owns the native object; releasing this
         /// wrapper then only forgets the pointer.
         /// </summary>
-        public unsafe NativeWrapperBase8(TopOpeBRepBuild_FaceBuilder* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe FaceBuilderNativeWrapperBase(TopOpeBRepBuild_FaceBuilder* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -41,7 +41,7 @@ namespace NativeHandles
         /// <summary>
         /// This wrapper takes ownership, so releasing it frees the native object.
         /// </summary>
-        public unsafe NativeWrapperBase8(TopOpeBRepBuild_FaceBuilder* instance)
+        public unsafe FaceBuilderNativeWrapperBase(TopOpeBRepBuild_FaceBuilder* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -152,7 +152,7 @@ namespace NativeHandles
             {
                 // Equality means both wrappers hold the same native address, not that the native
                 // objects have equal contents.
-                var result = _NativeInstance == ((NativeWrapperBase8)obj)._NativeInstance;
+                var result = _NativeInstance == ((FaceBuilderNativeWrapperBase)obj)._NativeInstance;
                 GC.KeepAlive(this);
                 return result;
             }
@@ -234,7 +234,7 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
-        ~NativeWrapperBase8()
+        ~FaceBuilderNativeWrapperBase()
         {
             Dispose(false);
         }
@@ -242,7 +242,7 @@ namespace NativeHandles
         #endregion
     }
 
-    public abstract partial class FaceBuilderWrapperBase : NativeWrapperBase8
+    public abstract partial class FaceBuilderWrapperBase : FaceBuilderNativeWrapperBase
     {
         protected override unsafe void DeleteInstance()
         {

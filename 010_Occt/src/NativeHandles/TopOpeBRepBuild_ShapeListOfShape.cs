@@ -9,26 +9,26 @@ namespace NativeHandles
 	/// Owns a native list pointer; the native object is freed only when _DeleteOnFinalize is set,
 	/// and the pointer is null once released or disposed.
 	/// </summary>
-	public abstract unsafe class NativeHandleBase64 : IDisposable, ICloneable
+	public abstract unsafe class ShapeListOfShapeHandleBase : IDisposable, ICloneable
 	{
 		[XmlIgnore]
 		protected global::TopOpeBRepBuild_ShapeListOfShape* _NativeInstance;
 		[XmlIgnore]
 		protected bool _DeleteOnFinalize;
 
-		public NativeHandleBase64(global::TopOpeBRepBuild_ShapeListOfShape* instance, bool deleteOnFinalize)
+		public ShapeListOfShapeHandleBase(global::TopOpeBRepBuild_ShapeListOfShape* instance, bool deleteOnFinalize)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
 		}
 
-		public NativeHandleBase64(global::TopOpeBRepBuild_ShapeListOfShape* instance)
+		public ShapeListOfShapeHandleBase(global::TopOpeBRepBuild_ShapeListOfShape* instance)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
 		}
 
-		~NativeHandleBase64()
+		~ShapeListOfShapeHandleBase()
 		{
 			Dispose(false);
 		}
@@ -131,7 +131,7 @@ namespace NativeHandles
 				GC.KeepAlive(this);
 				// Two wrappers are equal when they point at the same native object, even if they
 				// are separate managed objects.
-				return _NativeInstance == ((NativeHandleBase64)obj)._NativeInstance;
+				return _NativeInstance == ((ShapeListOfShapeHandleBase)obj)._NativeInstance;
 			}
 			return false;
 		}
@@ -171,7 +171,7 @@ namespace NativeHandles
 		}
 	}
 
-	public abstract unsafe partial class ShapeListOfShapeHandle : NativeHandleBase64
+	public abstract unsafe partial class ShapeListOfShapeHandle : ShapeListOfShapeHandleBase
 	{
 		/// <summary>
 		/// Calls bnnp then bpiv on the list, then nulls the pointer so a second call finds nothing

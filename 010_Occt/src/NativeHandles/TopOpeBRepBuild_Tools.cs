@@ -9,26 +9,26 @@ namespace NativeHandles
 	/// Handle base for Tools; the native object is freed only while _DeleteOnFinalize is set, and
 	/// the pointer is nulled afterwards.
 	/// </summary>
-	public abstract unsafe class ToolsHandleBase2 : IDisposable, ICloneable
+	public abstract unsafe class TopOpeBRepBuildToolsHandleBase : IDisposable, ICloneable
 	{
 		[XmlIgnore]
 		protected global::TopOpeBRepBuild_Tools* _NativeInstance;
 		[XmlIgnore]
 		protected bool _DeleteOnFinalize;
 
-		public ToolsHandleBase2(global::TopOpeBRepBuild_Tools* instance, bool deleteOnFinalize)
+		public TopOpeBRepBuildToolsHandleBase(global::TopOpeBRepBuild_Tools* instance, bool deleteOnFinalize)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
 		}
 
-		public ToolsHandleBase2(global::TopOpeBRepBuild_Tools* instance)
+		public TopOpeBRepBuildToolsHandleBase(global::TopOpeBRepBuild_Tools* instance)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
 		}
 
-		~ToolsHandleBase2()
+		~TopOpeBRepBuildToolsHandleBase()
 		{
 			Dispose(false);
 		}
@@ -126,7 +126,7 @@ namespace NativeHandles
 			{
 				GC.KeepAlive(this);
 				// Equality is sameness of the native pointer.
-				return _NativeInstance == ((ToolsHandleBase2)obj)._NativeInstance;
+				return _NativeInstance == ((TopOpeBRepBuildToolsHandleBase)obj)._NativeInstance;
 			}
 			return false;
 		}
@@ -161,7 +161,7 @@ namespace NativeHandles
 		}
 	}
 
-	public abstract unsafe partial class ToolsHandle2 : ToolsHandleBase2
+	public abstract unsafe partial class TopOpeBRepBuildToolsHandle : TopOpeBRepBuildToolsHandleBase
 	{
 		/// <summary>
 		/// Frees the native object with a single call, bpiv, and nulls the pointer so it is freed

@@ -10,7 +10,7 @@ namespace NativeHandles
     /// Base wrapper over one native pointer. A null pointer means disposed. _DeleteOnFinalize
     /// decides whether releasing the wrapper also frees the native memory.
     /// </summary>
-    public abstract class NativeObjectBase90 : IDisposable, ICloneable
+    public abstract class CorrisoObjectBase : IDisposable, ICloneable
     {
         [XmlIgnore]
         protected unsafe global::TopOpeBRepTool_CORRISO* _NativeInstance;
@@ -18,7 +18,7 @@ namespace NativeHandles
         [XmlIgnore]
         protected bool _DeleteOnFinalize;
 
-        public unsafe NativeObjectBase90(
+        public unsafe CorrisoObjectBase(
             global::TopOpeBRepTool_CORRISO* instance,
             [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
@@ -30,7 +30,7 @@ namespace NativeHandles
         /// A wrapper built without a flag takes ownership, so the native object is freed when it is
         /// disposed.
         /// </summary>
-        public unsafe NativeObjectBase90(global::TopOpeBRepTool_CORRISO* instance)
+        public unsafe CorrisoObjectBase(global::TopOpeBRepTool_CORRISO* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -156,7 +156,7 @@ namespace NativeHandles
             if (GetType().IsInstanceOfType(obj))
             {
                 GC.KeepAlive(this);
-                return _NativeInstance == ((NativeObjectBase90)obj)._NativeInstance;
+                return _NativeInstance == ((CorrisoObjectBase)obj)._NativeInstance;
             }
 
             return false;
@@ -191,7 +191,7 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
-        ~NativeObjectBase90()
+        ~CorrisoObjectBase()
         {
             Dispose(false);
         }
@@ -202,7 +202,7 @@ namespace NativeHandles
         }
     }
 
-    public abstract partial class CorrisoNativeBase : NativeObjectBase90
+    public abstract partial class CorrisoNativeBase : CorrisoObjectBase
     {
         /// <summary>
         /// Runs the element cleanup before freeing the block, then nulls the pointer so a later

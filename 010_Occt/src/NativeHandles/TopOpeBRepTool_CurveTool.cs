@@ -10,7 +10,7 @@ namespace NativeHandles
     /// Base wrapper over one native pointer. A null pointer means disposed; _DeleteOnFinalize
     /// decides whether native memory is freed on release.
     /// </summary>
-    public abstract class CurveToolNativeBase2 : IDisposable, ICloneable
+    public abstract class TopOpeBRepCurveToolNativeBase : IDisposable, ICloneable
     {
         [XmlIgnore]
         protected unsafe global::TopOpeBRepTool_CurveTool* _NativeInstance;
@@ -18,7 +18,7 @@ namespace NativeHandles
         [XmlIgnore]
         protected bool _DeleteOnFinalize;
 
-        public unsafe CurveToolNativeBase2(
+        public unsafe TopOpeBRepCurveToolNativeBase(
             global::TopOpeBRepTool_CurveTool* instance,
             [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
@@ -29,7 +29,7 @@ namespace NativeHandles
         /// <summary>
         /// Takes ownership by default.
         /// </summary>
-        public unsafe CurveToolNativeBase2(global::TopOpeBRepTool_CurveTool* instance)
+        public unsafe TopOpeBRepCurveToolNativeBase(global::TopOpeBRepTool_CurveTool* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -147,7 +147,7 @@ namespace NativeHandles
             if (GetType().IsInstanceOfType(obj))
             {
                 GC.KeepAlive(this);
-                return _NativeInstance == ((CurveToolNativeBase2)obj)._NativeInstance;
+                return _NativeInstance == ((TopOpeBRepCurveToolNativeBase)obj)._NativeInstance;
             }
 
             return false;
@@ -179,7 +179,7 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
-        ~CurveToolNativeBase2()
+        ~TopOpeBRepCurveToolNativeBase()
         {
             Dispose(false);
         }
@@ -190,7 +190,7 @@ namespace NativeHandles
         }
     }
 
-    public abstract partial class CurveToolNativeDeleter : CurveToolNativeBase2
+    public abstract partial class CurveToolNativeDeleter : TopOpeBRepCurveToolNativeBase
     {
         /// <summary>
         /// Only the memory block is freed, with no separate cleanup call as the other deleters

@@ -6,7 +6,7 @@ using NativeHandles;
 
 namespace NativeHandles
 {
-	public abstract partial class GeomToolBase2 : GeomToolNativeBase
+	public abstract partial class TopOpeBRepGeomToolOwner : GeomToolNativeBase
 	{
 		/// <summary>
 		/// Runs only when a native object is held; clearing the field afterwards keeps a second
@@ -26,7 +26,7 @@ namespace NativeHandles
 
 namespace Occt
 {
-	public partial class TopOpeBRepTool_GeomTool : GeomToolBase2
+	public partial class TopOpeBRepTool_GeomTool : TopOpeBRepGeomToolOwner
 	{
 		/// <summary>
 		/// Zero maps to a null pointer; any other value is reinterpreted without checking the

@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public abstract partial class ShapeToolBase2 : NativeHandles.NativeShapeToolBase
+    public abstract partial class TopOpeBRepShapeToolOwner : NativeHandles.NativeShapeToolBase
     {
         protected override unsafe void DeleteInstance()
         {

@@ -5,7 +5,7 @@ namespace NativeHandles
 {/// <summary>
 /// 重定向TK:TopOpeBRepTool:TopOpeBRepTool_TOOL.hxx,全局函数与类型
 /// </summary>
-public unsafe abstract class NativeWrapperBase9 : IDisposable,ICloneable
+public unsafe abstract class TopOpeBRepToolWrapperBase : IDisposable,ICloneable
 {
 /// <summary>
 /// Null means no native object is held; IsDisposed and IsNULL both report true in that state.
@@ -21,7 +21,7 @@ public enum InitMode
 /// <summary>
 /// Ownership follows deleteOnFinalize; pass false when another owner will free the pointer.
 /// </summary>
-public NativeWrapperBase9(TopOpeBRepTool_TOOL* instance, bool deleteOnFinalize)
+public TopOpeBRepToolWrapperBase(TopOpeBRepTool_TOOL* instance, bool deleteOnFinalize)
 {
 _NativeInstance = instance;
 _DeleteOnFinalize = deleteOnFinalize;
@@ -29,7 +29,7 @@ _DeleteOnFinalize = deleteOnFinalize;
 /// <summary>
 /// This constructor always takes ownership, so disposing this wrapper frees the native object.
 /// </summary>
-public NativeWrapperBase9(TopOpeBRepTool_TOOL* instance)
+public TopOpeBRepToolWrapperBase(TopOpeBRepTool_TOOL* instance)
 {
 _NativeInstance = instance;
 _DeleteOnFinalize = true;
@@ -149,7 +149,7 @@ return false;
 // Only objects of this exact runtime type or a subtype qualify.
 if(this.GetType().IsInstanceOfType(obj))
 {
- bool rt=(this._NativeInstance==((NativeWrapperBase9)obj)._NativeInstance);
+ bool rt=(this._NativeInstance==((TopOpeBRepToolWrapperBase)obj)._NativeInstance);
 GC.KeepAlive(this);
 return rt;
 }
@@ -182,14 +182,14 @@ Dispose(true);
 GC.SuppressFinalize(this);
 GC.KeepAlive(this);
 }
-~NativeWrapperBase9()
+~TopOpeBRepToolWrapperBase()
 {
 Dispose(false);
 }
 }   /// <summary>
 /// 重定向TK:TopOpeBRepTool:TopOpeBRepTool_TOOL.hxx,全局函数与类型
 /// </summary>
-public unsafe abstract partial class ToolWrapper:NativeWrapperBase9{protected override void DeleteInstance()
+public unsafe abstract partial class ToolWrapper:TopOpeBRepToolWrapperBase{protected override void DeleteInstance()
 {TopOpeBRepTool_TOOL* ptr=_NativeInstance;
 // A wrapper already released holds null, so nothing is freed twice.
 if((new IntPtr(ptr))!=IntPtr.Zero)

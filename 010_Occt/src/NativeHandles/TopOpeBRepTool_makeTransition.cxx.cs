@@ -10,7 +10,7 @@ namespace NativeHandles
 	/// Base for a wrapper over a native pointer; equality and hashing use the pointer, and a null
 	/// pointer means disposed.
 	/// </summary>
-	public abstract class TransitionNativeBase2 : IDisposable, ICloneable
+	public abstract class MakeTransitionNativeBase : IDisposable, ICloneable
 	{
 		[XmlIgnore]
 		protected unsafe global::TopOpeBRepTool_makeTransition* _NativeInstance;
@@ -21,7 +21,7 @@ namespace NativeHandles
 		/// If deleteOnFinalize is false, the native object is only borrowed and is never freed
 		/// here.
 		/// </summary>
-		public unsafe TransitionNativeBase2(global::TopOpeBRepTool_makeTransition* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+		public unsafe MakeTransitionNativeBase(global::TopOpeBRepTool_makeTransition* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
@@ -30,7 +30,7 @@ namespace NativeHandles
 		/// <summary>
 		/// Without a flag the wrapper owns and frees the pointer.
 		/// </summary>
-		public unsafe TransitionNativeBase2(global::TopOpeBRepTool_makeTransition* instance)
+		public unsafe MakeTransitionNativeBase(global::TopOpeBRepTool_makeTransition* instance)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
@@ -140,7 +140,7 @@ namespace NativeHandles
 				return false;
 			// Accepts obj of this type or a subtype and compares native addresses only.
 			if (GetType().IsInstanceOfType(obj))
-				return _NativeInstance == ((TransitionNativeBase2)obj)._NativeInstance;
+				return _NativeInstance == ((MakeTransitionNativeBase)obj)._NativeInstance;
 			return false;
 		}
 
@@ -170,7 +170,7 @@ namespace NativeHandles
 			GC.SuppressFinalize(this);
 		}
 
-		~TransitionNativeBase2()
+		~MakeTransitionNativeBase()
 		{
 			Dispose(false);
 		}
@@ -181,7 +181,7 @@ namespace NativeHandles
 		}
 	}
 
-	public abstract partial class MakeTransitionBase : TransitionNativeBase2
+	public abstract partial class MakeTransitionBase : MakeTransitionNativeBase
 	{
 		/// <summary>
 		/// Calls both native release functions in this order, then clears the field to stop a

@@ -2,7 +2,7 @@
 using Occt;
 namespace NativeHandles
 {
-    public abstract partial class TranslationHandle : TranslationHandleBase2
+    public abstract partial class TranslationHandle : GceMakeTranslationHandleBase
     {
         protected override unsafe void DeleteInstance()
         {

@@ -12,26 +12,26 @@ namespace NativeHandles
     /// wrappers over one native object compare equal. Subclasses must override DeleteInstance, or
     /// freeing throws.
     /// </summary>
-    public abstract class NativeObjectBase27 : IDisposable, ICloneable
+    public abstract class OffsetMakeLoopsNativeBase : IDisposable, ICloneable
 	{
 		[XmlIgnore]
 		protected unsafe global::BRepOffset_MakeLoops* _NativeInstance;
 		[XmlIgnore]
 	  	protected bool _DeleteOnFinalize;
 
-		public unsafe NativeObjectBase27(global::BRepOffset_MakeLoops* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+		public unsafe OffsetMakeLoopsNativeBase(global::BRepOffset_MakeLoops* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
 		{
 		  _NativeInstance = instance;
 		  _DeleteOnFinalize = deleteOnFinalize;
 		}
 		
-		public unsafe NativeObjectBase27(global::BRepOffset_MakeLoops* instance)
+		public unsafe OffsetMakeLoopsNativeBase(global::BRepOffset_MakeLoops* instance)
 		{
 		  _NativeInstance = instance;
 		  _DeleteOnFinalize = true;
 		}
 
-		~NativeObjectBase27()
+		~OffsetMakeLoopsNativeBase()
 		{
 			ReleaseNativeResource();
 		}
@@ -125,7 +125,7 @@ namespace NativeHandles
 		    // over the same pointer is not equal to a derived one.
 		    if(GetType().IsInstanceOfType(obj)) {
 		      GC.KeepAlive(this);
-		      return (_NativeInstance == ((NativeObjectBase27)obj)._NativeInstance) ? true : false;
+		      return (_NativeInstance == ((OffsetMakeLoopsNativeBase)obj)._NativeInstance) ? true : false;
 		    }
 		    else return false;
 		  }
@@ -156,7 +156,7 @@ namespace NativeHandles
 		{ Uninitialized = 0, }
 	}
 
-	public abstract partial class MakeLoopsObjectBase : NativeObjectBase27
+	public abstract partial class MakeLoopsObjectBase : OffsetMakeLoopsNativeBase
 	{
 		/// <summary>
 		/// Destroys the native contents first, then releases the storage, and nulls the pointer so

@@ -17,7 +17,7 @@ namespace NativeHandles
         /// Never serialized, since a raw native pointer has no meaning outside this process.
         /// </summary>
         [XmlIgnore]
-        protected unsafe NativeHandleStruct2* _NativeInstance;
+        protected unsafe NativeArray1OfBSplineCurve2d* _NativeInstance;
 
         /// <summary>
         /// When true, disposing or finalizing this wrapper frees the native object.
@@ -30,7 +30,7 @@ namespace NativeHandles
         /// </summary>
         /// <param name="instance">A pointer to an unmanaged object.</param>
         /// <param name="deleteOnFinalize">true if this instance is to be deleted on finalize; otherwise, false.</param>
-        public unsafe TypedNativeHandle(NativeHandleStruct2* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize) {
+        public unsafe TypedNativeHandle(NativeArray1OfBSplineCurve2d* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize) {
             // No null check is made; a null instance makes the wrapper report IsDisposed as true.
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -40,7 +40,7 @@ namespace NativeHandles
         /// Initializes a new instance of the <see cref="TypedNativeHandle"/> class.
         /// </summary>
         /// <param name="instance">A pointer to an unmanaged object.</param>
-        public unsafe TypedNativeHandle(NativeHandleStruct2* instance) {
+        public unsafe TypedNativeHandle(NativeArray1OfBSplineCurve2d* instance) {
             // This constructor always takes ownership of the native object.
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -99,7 +99,7 @@ namespace NativeHandles
         /// Sets the instance.
         /// </summary>
         /// <param name="instance">The instance.</param>
-        public unsafe void SetInstance(NativeHandleStruct2* instance) {
+        public unsafe void SetInstance(NativeArray1OfBSplineCurve2d* instance) {
             // The old native object is deleted only when this wrapper owns it
             // and the new pointer differs.
             if (_DeleteOnFinalize && instance != _NativeInstance) DeleteInstance();
@@ -110,11 +110,11 @@ namespace NativeHandles
         /// Converts a native pointer to a strongly typed object. 
         /// </summary>
         /// <param name="intPtr">A native pointer to an unmanaged object.</param>
-        public static unsafe NativeHandleStruct2* To(IntPtr intPtr) {
+        public static unsafe NativeArray1OfBSplineCurve2d* To(IntPtr intPtr) {
             // A zero pointer maps to a null native pointer.
             if (intPtr == IntPtr.Zero)
                 return null;
-            return (NativeHandleStruct2*)intPtr.ToPointer();
+            return (NativeArray1OfBSplineCurve2d*)intPtr.ToPointer();
         }
 
         /// <summary>
@@ -192,12 +192,12 @@ namespace NativeHandles
                 return ret;
             }
             set {
-                NativeHandleStruct2* tmp;
+                NativeArray1OfBSplineCurve2d* tmp;
                 IntPtr from = value;
                 if (from == IntPtr.Zero)
                     tmp = null;
                 else
-                    tmp = (NativeHandleStruct2*)from.ToPointer();
+                    tmp = (NativeArray1OfBSplineCurve2d*)from.ToPointer();
                 // The current native object is deleted before the new pointer is stored, only
                 // when this wrapper owns it and the new pointer differs.
                 if (_DeleteOnFinalize && tmp != _NativeInstance) DeleteInstance();

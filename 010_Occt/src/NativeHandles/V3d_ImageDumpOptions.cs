@@ -4,7 +4,7 @@ namespace NativeHandles{using System.Diagnostics; using System.ComponentModel; u
 ///Default properties are no specific dimensions to use @link{V3d_View::Window() sized}, @link{Graphic3d_BT_RGB 24-bit}
 ///@link{V3d_SO_MONO monographic}, 1 sample per pixel. No tiling is used.
 /// </summary>
-public abstract class NativeHandle46 : IDisposable, ICloneable
+public abstract class ImageDumpOptionsNativeHandle : IDisposable, ICloneable
 {
 	public enum InitMode {
 		Uninitialized = 0,
@@ -13,14 +13,14 @@ public abstract class NativeHandle46 : IDisposable, ICloneable
 	protected unsafe V3d_ImageDumpOptions *_NativeInstance;
 	[XmlIgnore]
 	protected bool _DeleteOnFinalize;
-	public unsafe NativeHandle46(V3d_ImageDumpOptions* instance, [MarshalAs (UnmanagedType.U1)]bool deleteOnFinalize)
+	public unsafe ImageDumpOptionsNativeHandle(V3d_ImageDumpOptions* instance, [MarshalAs (UnmanagedType.U1)]bool deleteOnFinalize)
 	{
 		this._NativeInstance = instance;
 		this._DeleteOnFinalize = deleteOnFinalize;
 	}
     #region
 
-    public unsafe NativeHandle46(V3d_ImageDumpOptions* instance)
+    public unsafe ImageDumpOptionsNativeHandle(V3d_ImageDumpOptions* instance)
     {
         this._NativeInstance = instance;
         this._DeleteOnFinalize = true;
@@ -148,7 +148,7 @@ public abstract class NativeHandle46 : IDisposable, ICloneable
 			GC.KeepAlive(this);
 			// Two handles are equal when they wrap the same native address, whatever their
 			// ownership flags are.
-			return (this._NativeInstance == ((NativeHandle46)obj)._NativeInstance);
+			return (this._NativeInstance == ((ImageDumpOptionsNativeHandle)obj)._NativeInstance);
         }
         else
 		{
@@ -189,12 +189,12 @@ public abstract class NativeHandle46 : IDisposable, ICloneable
 		GC.KeepAlive(this);
     }
 
-	~NativeHandle46()
+	~ImageDumpOptionsNativeHandle()
 	{
 		this.Dispose(false);
 	}
 }
-public abstract partial class DeletingNativeHandle : NativeHandle46
+public abstract partial class DeletingNativeHandle : ImageDumpOptionsNativeHandle
 {
 	protected override unsafe void DeleteInstance()
 	{
@@ -727,7 +727,7 @@ public sealed partial class V3d_ListOfLight : NCollection_BaseList, INCollection
 	public partial class V3d_ListOfLightEnum : IEnumerator<Graphic3d_CLight>
 	{
 		private unsafe global::NativeLightList *_mixinVector;
-		private unsafe global::NativeListIterator7 *_iterator;
+		private unsafe global::NativeLightListIterator *_iterator;
 		internal object _owner;
 		private int position;
 		public unsafe V3d_ListOfLightEnum(global::NativeLightList* mixinVector)
@@ -742,14 +742,14 @@ public sealed partial class V3d_ListOfLight : NCollection_BaseList, INCollection
 		/// </summary>
 		public virtual unsafe void Reset()
 		{
-			global::NativeListIterator7* value = this._iterator;
+			global::NativeLightListIterator* value = this._iterator;
 			if (value != null)
 			{
 				// Frees the native iterator, which is 8 bytes, and the next line clears the field
 				// so a later Reset or Dispose does not free it twice.
 				Module1.delete((void*)value, 8u);
             }
-            this._iterator = (global::NativeListIterator7*)0;
+            this._iterator = (global::NativeLightListIterator*)0;
         }
 		public virtual unsafe Graphic3d_CLight Current
 		{
@@ -777,14 +777,14 @@ public sealed partial class V3d_ListOfLight : NCollection_BaseList, INCollection
         }
 		private unsafe void ReleaseIterator()
 		{
-			global::NativeListIterator7* value = this._iterator;
+			global::NativeLightListIterator* value = this._iterator;
 			if (value != null)
 			{
 				// Frees the iterator, and the next line clears the field, so a second Dispose or
 				// a later Reset frees nothing.
 				Module1.delete((void*)value, 8u);
             }
-            this._iterator = (global::NativeListIterator7*)0;
+            this._iterator = (global::NativeLightListIterator*)0;
             GC.KeepAlive(this);
         }
 		protected virtual void Dispose([MarshalAs (UnmanagedType.U1)]bool disposing)

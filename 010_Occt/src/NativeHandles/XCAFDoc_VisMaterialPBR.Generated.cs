@@ -14,7 +14,7 @@ namespace NativeHandles
     /// <summary>
     /// 类型类:XCAFDoc_VisMaterialPBR C++:class XCAFDoc_VisMaterialPBR
     /// </summary>
-    public abstract class NativeHandle32 : System.IDisposable, System.ICloneable
+    public abstract class PbrMaterialNativeHandle : System.IDisposable, System.ICloneable
     {
         #region enum InitMode
 
@@ -41,7 +41,7 @@ namespace NativeHandles
         /// The flag decides whether disposal frees the native object; pass false for objects owned
         /// elsewhere.
         /// </summary>
-        public unsafe NativeHandle32(global::XCAFDoc_VisMaterialPBR* instance, [MarshalAs(UnmanagedType.I1)] bool deleteOnFinalize)
+        public unsafe PbrMaterialNativeHandle(global::XCAFDoc_VisMaterialPBR* instance, [MarshalAs(UnmanagedType.I1)] bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -50,13 +50,13 @@ namespace NativeHandles
         /// <summary>
         /// Without the flag the wrapper takes ownership and frees the native object on disposal.
         /// </summary>
-        public unsafe NativeHandle32(global::XCAFDoc_VisMaterialPBR* instance)
+        public unsafe PbrMaterialNativeHandle(global::XCAFDoc_VisMaterialPBR* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
         }
 
-        ~NativeHandle32()
+        ~PbrMaterialNativeHandle()
         {
             this.__Finalize();
         }
@@ -165,7 +165,7 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 // Two handles are equal when they wrap the same native address, even if they are
                 // different wrapper objects.
-                return (this._NativeInstance == ((NativeHandle32) obj)._NativeInstance);
+                return (this._NativeInstance == ((PbrMaterialNativeHandle) obj)._NativeInstance);
             }
             else
             {
@@ -204,7 +204,7 @@ namespace NativeHandles
 
     #endregion NativeHandles XCAFDoc_VisMaterialPBR
 
-    public abstract partial class PbrMaterialHandle : NativeHandles.NativeHandle32
+    public abstract partial class PbrMaterialHandle : NativeHandles.PbrMaterialNativeHandle
     {
         protected override unsafe void DeleteInstance()
         {

@@ -8,7 +8,7 @@ namespace NativeHandles
     /// Base handle for one native least-squares object: it holds the raw pointer and an ownership
     /// flag, and leaves the actual freeing to DeleteInstance in a derived class.
     /// </summary>
-    public abstract unsafe class LeastSquareHandleBase2 : IDisposable, ICloneable
+    public abstract unsafe class BRepApproxBSpParLeastSquareHandleBase : IDisposable, ICloneable
     {
         /// <summary>
         /// The pointer is excluded from XML serialization because a raw address has no meaning
@@ -28,7 +28,7 @@ namespace NativeHandles
         /// </summary>
         /// <param name="instance">Native object pointer.</param>
         /// <param name="deleteOnFinalize">Whether to release the object.</param>
-        public LeastSquareHandleBase2(BRepApprox_BSpParLeastSquareOfMyBSplGradientOfTheComputeLineOfApprox* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public BRepApproxBSpParLeastSquareHandleBase(BRepApprox_BSpParLeastSquareOfMyBSplGradientOfTheComputeLineOfApprox* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             // The pointer is stored as given, and a null pointer makes the handle count as
             // disposed from the start.
@@ -39,13 +39,13 @@ namespace NativeHandles
         /// Constructor: The GC releases the object and frees the native pointer.
         /// </summary>
         /// <param name="instance">Native object pointer.</param>
-        public LeastSquareHandleBase2(BRepApprox_BSpParLeastSquareOfMyBSplGradientOfTheComputeLineOfApprox* instance)
+        public BRepApproxBSpParLeastSquareHandleBase(BRepApprox_BSpParLeastSquareOfMyBSplGradientOfTheComputeLineOfApprox* instance)
         {
             // Without an explicit flag the handle owns the pointer and frees it in DestroyObject.
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
         }
-        ~LeastSquareHandleBase2()
+        ~BRepApproxBSpParLeastSquareHandleBase()
         {
             this.__Delete();
         }
@@ -167,7 +167,7 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 // Equality is identity of the native address, so two wrappers around one object
                 // compare equal.
-                return _NativeInstance == ((LeastSquareHandleBase2)obj)._NativeInstance;
+                return _NativeInstance == ((BRepApproxBSpParLeastSquareHandleBase)obj)._NativeInstance;
             }
             return false;
         }
@@ -285,7 +285,7 @@ namespace NativeHandles
     /// <summary>
     /// Concrete least-squares handle that supplies the freeing step the base leaves open.
     /// </summary>
-    public abstract unsafe partial class LeastSquareHandle2 : LeastSquareHandleBase2
+    public abstract unsafe partial class BRepApproxBSpParLeastSquareHandle : BRepApproxBSpParLeastSquareHandleBase
     {
         /// <summary>
         /// A null pointer makes this a no-op, so repeated calls do nothing.

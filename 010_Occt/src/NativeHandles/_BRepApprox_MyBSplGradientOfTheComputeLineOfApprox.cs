@@ -8,7 +8,7 @@ namespace NativeHandles
     /// Base handle for one native B-spline gradient object: it holds the raw pointer and an
     /// ownership flag, and leaves the actual freeing to DeleteInstance in a derived class.
     /// </summary>
-    public abstract unsafe class BSplGradientHandleBase2 : IDisposable, ICloneable
+    public abstract unsafe class BRepApproxBSplGradientHandleBase : IDisposable, ICloneable
     {
         /// <summary>
         /// The pointer is excluded from XML serialization because a raw address has no meaning
@@ -28,7 +28,7 @@ namespace NativeHandles
         /// </summary>
         /// <param name="instance">Native object pointer.</param>
         /// <param name="deleteOnFinalize">Whether to release the object.</param>
-        public BSplGradientHandleBase2(BRepApprox_MyBSplGradientOfTheComputeLineOfApprox* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public BRepApproxBSplGradientHandleBase(BRepApprox_MyBSplGradientOfTheComputeLineOfApprox* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             // The pointer is stored as given, and a null pointer makes the handle count as
             // disposed from the start.
@@ -39,13 +39,13 @@ namespace NativeHandles
         /// Constructor: The GC releases the object and frees the native pointer.
         /// </summary>
         /// <param name="instance">Native object pointer.</param>
-        public BSplGradientHandleBase2(BRepApprox_MyBSplGradientOfTheComputeLineOfApprox* instance)
+        public BRepApproxBSplGradientHandleBase(BRepApprox_MyBSplGradientOfTheComputeLineOfApprox* instance)
         {
             // Without an explicit flag the handle owns the pointer and frees it in DestroyObject.
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
         }
-        ~BSplGradientHandleBase2()
+        ~BRepApproxBSplGradientHandleBase()
         {
             this.__Delete();
         }
@@ -166,7 +166,7 @@ namespace NativeHandles
                 GC.KeepAlive(this);
                 // Equality is identity of the native address, so two wrappers around one object
                 // compare equal.
-                return _NativeInstance == ((BSplGradientHandleBase2)obj)._NativeInstance;
+                return _NativeInstance == ((BRepApproxBSplGradientHandleBase)obj)._NativeInstance;
             }
             return false;
         }
@@ -279,7 +279,7 @@ namespace NativeHandles
     /// <summary>
     /// Concrete B-spline gradient handle that supplies the freeing step the base leaves open.
     /// </summary>
-    public abstract unsafe partial class BSplGradientHandle2 : BSplGradientHandleBase2
+    public abstract unsafe partial class BRepApproxBSplGradientHandle : BRepApproxBSplGradientHandleBase
     {
         protected override void DeleteInstance()
         {

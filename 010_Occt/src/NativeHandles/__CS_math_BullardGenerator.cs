@@ -5,7 +5,7 @@ namespace NativeHandles
     /// Owning wrapper around a native math_BullardGenerator pointer. The base DeleteInstance
     /// throws, so a subclass must override it to free the object.
     /// </summary>
-    public abstract class NativeHandleBase49 : System.IDisposable, System.ICloneable
+    public abstract class BullardGeneratorHandleBase : System.IDisposable, System.ICloneable
     {
             public enum InitMode
             {
@@ -15,19 +15,19 @@ namespace NativeHandles
 	    protected unsafe math_BullardGenerator *_NativeInstance;
         [System.Xml.Serialization.XmlIgnore]
         protected bool _DeleteOnFinalize;
-        public unsafe NativeHandleBase49 (math_BullardGenerator *instance, bool deleteOnFinalize)
+        public unsafe BullardGeneratorHandleBase (math_BullardGenerator *instance, bool deleteOnFinalize)
         {
             this._NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
 		}
 
-		public unsafe NativeHandleBase49 (math_BullardGenerator *instance)
+		public unsafe BullardGeneratorHandleBase (math_BullardGenerator *instance)
         {
             this._NativeInstance = instance;
 			_DeleteOnFinalize = true;
 		}
 
-		~NativeHandleBase49()
+		~BullardGeneratorHandleBase()
 		{
       this.Destroy();
 		}
@@ -145,7 +145,7 @@ namespace NativeHandles
 			if (base.GetType().IsInstanceOfType(obj))
 			{
 				GC.KeepAlive(this);
-				return _NativeInstance == ((NativeHandleBase49)obj)._NativeInstance;
+				return _NativeInstance == ((BullardGeneratorHandleBase)obj)._NativeInstance;
 			}
 			return false;
 		}
@@ -187,7 +187,7 @@ namespace NativeHandles
 }
 namespace NativeHandles
 {
-	public abstract partial class BullardGeneratorHandle : NativeHandleBase49
+	public abstract partial class BullardGeneratorHandle : BullardGeneratorHandleBase
 	{
 		protected unsafe override void DeleteInstance()
 		{

@@ -10,20 +10,20 @@ namespace NativeHandles
   /// Owns one native IGES writer pointer; subclasses must override DeleteInstance, because the base
   /// version throws.
   /// </summary>
-  public abstract unsafe class NativeObjectBase62 : IDisposable, ICloneable
+  public abstract unsafe class IgesWriterObjectBase : IDisposable, ICloneable
   {
     [System.Xml.Serialization.XmlIgnore]
     protected IGESControl_Writer* _NativeInstance;
     [System.Xml.Serialization.XmlIgnore]
     protected bool _DeleteOnFinalize;
 
-    public NativeObjectBase62(IGESControl_Writer* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+    public IgesWriterObjectBase(IGESControl_Writer* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
     {
       this._NativeInstance = instance;
       this._DeleteOnFinalize = deleteOnFinalize;
     }
 
-    public NativeObjectBase62(IGESControl_Writer* instance)
+    public IgesWriterObjectBase(IGESControl_Writer* instance)
     {
       this._NativeInstance = instance;
       // Without an explicit flag the wrapper takes ownership and frees the native object on
@@ -147,7 +147,7 @@ namespace NativeHandles
         GC.KeepAlive(this);
         // Equality is identity of the native pointer, so two wrappers around one native object
         // compare equal.
-        return ((this._NativeInstance == ((NativeObjectBase62)obj)._NativeInstance) == true);
+        return ((this._NativeInstance == ((IgesWriterObjectBase)obj)._NativeInstance) == true);
       }
       return false;
     }
@@ -178,7 +178,7 @@ namespace NativeHandles
       GC.KeepAlive(this);
     }
 
-    ~NativeObjectBase62()
+    ~IgesWriterObjectBase()
     {
       Dispose(false);
     }
@@ -196,7 +196,7 @@ namespace NativeHandles
   using System.Runtime;
   using System.Runtime.InteropServices;
 
-  public unsafe abstract partial class NativeWriterBase : NativeObjectBase62
+  public unsafe abstract partial class NativeWriterBase : IgesWriterObjectBase
   {
     /// <summary>
     /// Runs the native destructor and then releases the memory, in that order, and zeroes the field

@@ -10,19 +10,19 @@ namespace NativeHandles {
     /// Owns or borrows a pointer to a native three-float vector; DeleteOnFinalize decides whether
     /// release frees the memory or only forgets the pointer.
     /// </summary>
-    public abstract class NativeObject81 : IDisposable, ICloneable {
+    public abstract class NativeFloat3ObjectBase : IDisposable, ICloneable {
         #region 构造函数
         /// <summary>
         /// Pass false when the memory belongs to someone else, so release only drops the pointer.
         /// </summary>
-        unsafe public NativeObject81(FloatVec3Native* instance, bool deleteOnFinalize) {
+        unsafe public NativeFloat3ObjectBase(FloatVec3Native* instance, bool deleteOnFinalize) {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
         }
         /// <summary>
         /// Single-argument form takes ownership: release will free the native memory.
         /// </summary>
-        unsafe public NativeObject81(FloatVec3Native* instance) {
+        unsafe public NativeFloat3ObjectBase(FloatVec3Native* instance) {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
         }
@@ -57,7 +57,7 @@ namespace NativeHandles {
             this.ReleaseNative();
         }
 
-        ~NativeObject81() {
+        ~NativeFloat3ObjectBase() {
             Dispose(false);
         }
 
@@ -159,7 +159,7 @@ namespace NativeHandles {
             // while equal component values at different addresses do not.
             if (this.GetType().IsInstanceOfType(obj)) {
                 GC.KeepAlive(this);
-                return _NativeInstance == ((NativeObject81)obj)._NativeInstance;
+                return _NativeInstance == ((NativeFloat3ObjectBase)obj)._NativeInstance;
             }
             else
                 return false;
@@ -192,7 +192,7 @@ namespace NativeHandles {
         #endregion
     }
 
-    public abstract partial class NativeFloat3Object : NativeObject81 {
+    public abstract partial class NativeFloat3Object : NativeFloat3ObjectBase {
         /// <summary>
         /// 12 bytes is three 4-byte floats; the pointer is cleared so a second call does nothing.
         /// </summary>

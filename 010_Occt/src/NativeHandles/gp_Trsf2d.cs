@@ -8,7 +8,7 @@ namespace NativeHandles
     /// <summary>
     /// Wraps one gp_Trsf2d pointer. _DeleteOnFinalize records whether this object frees it.
     /// </summary>
-    public abstract class NativeObject8 : IDisposable, ICloneable
+    public abstract class Trsf2dNativeObject : IDisposable, ICloneable
     {
         public enum InitMode
         {
@@ -28,7 +28,7 @@ namespace NativeHandles
         protected bool _DeleteOnFinalize;
 
         // 构造函数:
-        public unsafe NativeObject8(gp_Trsf2d* instance,
+        public unsafe Trsf2dNativeObject(gp_Trsf2d* instance,
             [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             // 这个传入的必须是具有所有权的instance
@@ -37,14 +37,14 @@ namespace NativeHandles
             this._DeleteOnFinalize = deleteOnFinalize;
         }
 
-        public unsafe NativeObject8(gp_Trsf2d* instance)
+        public unsafe Trsf2dNativeObject(gp_Trsf2d* instance)
         {
             // 这个传入的默认为具有所有权的instance
             this._NativeInstance = instance;
             this._DeleteOnFinalize = true;
         }
 
-        ~NativeObject8()
+        ~Trsf2dNativeObject()
         {
             this.MyFinalize();
         }
@@ -190,7 +190,7 @@ namespace NativeHandles
             if (this.GetType().IsInstanceOfType(obj))
             {
                 GC.KeepAlive(this);
-                if (this._NativeInstance == ((NativeObject8)obj)._NativeInstance)
+                if (this._NativeInstance == ((Trsf2dNativeObject)obj)._NativeInstance)
                     return true;
                 else return false;
             }
@@ -241,7 +241,7 @@ namespace NativeHandles
     /// <summary>
     /// 带有DeleteInstance的
     /// </summary>
-    public abstract partial class OwnedNativeObject3 : NativeObject8
+    public abstract partial class OwnedTrsf2dObject : Trsf2dNativeObject
     {
         /// <summary>
         /// 销毁C++实例

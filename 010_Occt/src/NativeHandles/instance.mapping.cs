@@ -11,7 +11,7 @@ namespace NativeHandles
     /// <summary>
     /// Concrete deletion for the gp_Ax2 hierarchy. The base class throws unless this is overridden.
     /// </summary>
-    public abstract partial class DeletableNativeObject7 : NativeObject70
+    public abstract partial class DeletableAx2Object : Ax2NativeObject
     {
         #region Miscellaneous
 
@@ -36,7 +36,7 @@ namespace NativeHandles
     /// Base for wrappers that own a gp_Ax2 pointer. It tracks the pointer and whether it must be
     /// freed on dispose or finalization.
     /// </summary>
-    public abstract class NativeObject70 : IDisposable, ICloneable
+    public abstract class Ax2NativeObject : IDisposable, ICloneable
     {
         #region 基础信息
 
@@ -71,7 +71,7 @@ namespace NativeHandles
         /// </summary>
         /// <param name="instance">动态库所在对象地址.</param>
         /// <param name="deleteOnFinalize">指定在类析构时是否删除底层实例.</param>
-        public unsafe NativeObject70( gp_Ax2* instance, [MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize)
+        public unsafe Ax2NativeObject( gp_Ax2* instance, [MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -81,7 +81,7 @@ namespace NativeHandles
         /// 构造函数.
         /// </summary>
         /// <param name="instance">动态库所在对象地址.</param>
-        public unsafe NativeObject70(gp_Ax2* instance)
+        public unsafe Ax2NativeObject(gp_Ax2* instance)
         {
             _NativeInstance = instance;
             // Without the flag argument, the wrapper owns the native object.
@@ -91,7 +91,7 @@ namespace NativeHandles
         /// <summary>
         /// 析构函数.
         /// </summary>
-        ~NativeObject70()
+        ~Ax2NativeObject()
         {
             // The finalizer takes the same path as Dispose(true). Native memory is freed here if
             // Dispose was never called.
@@ -244,7 +244,7 @@ namespace NativeHandles
             if ((base.GetType()).IsInstanceOfType(obj))
             {
                 GC.KeepAlive(this);
-                return (_NativeInstance == ((NativeObject70)obj)._NativeInstance) ? true : false;
+                return (_NativeInstance == ((Ax2NativeObject)obj)._NativeInstance) ? true : false;
             }
             return false;
         }

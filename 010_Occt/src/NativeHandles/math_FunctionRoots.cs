@@ -13,24 +13,24 @@ namespace NativeHandles
 	/// Wraps one native math_FunctionRoots pointer and a flag that says whether this wrapper frees
 	/// it when released.
 	/// </summary>
-	public abstract class NativeObjectBase74 : IDisposable, ICloneable
+	public abstract class FunctionRootsObjectBase : IDisposable, ICloneable
 	{
 		[XmlIgnore]
 		protected unsafe math_FunctionRoots* _NativeInstance;
 		[XmlIgnore]
 		protected bool _DeleteOnFinalize;
 
-		public unsafe NativeObjectBase74(math_FunctionRoots* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+		public unsafe FunctionRootsObjectBase(math_FunctionRoots* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
 		}
-		public unsafe NativeObjectBase74(math_FunctionRoots* instance)
+		public unsafe FunctionRootsObjectBase(math_FunctionRoots* instance)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
 		}
-		~NativeObjectBase74()
+		~FunctionRootsObjectBase()
 		{
 			ReleaseNativeInstance();
 		}
@@ -142,7 +142,7 @@ namespace NativeHandles
 			if (GetType().IsInstanceOfType(obj))
 			{
 				GC.KeepAlive(this);
-				return this._NativeInstance == ((NativeObjectBase74)obj)._NativeInstance;
+				return this._NativeInstance == ((FunctionRootsObjectBase)obj)._NativeInstance;
 			}
 			return false;
 		}
@@ -187,7 +187,7 @@ namespace NativeHandles
 }
 namespace NativeHandles
 {
-	public abstract partial class FunctionRootsDeletingBase : NativeObjectBase74
+	public abstract partial class FunctionRootsDeletingBase : FunctionRootsObjectBase
 	{
 		protected override unsafe void DeleteInstance()
 		{

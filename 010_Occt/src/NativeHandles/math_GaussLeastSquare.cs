@@ -12,24 +12,24 @@ namespace NativeHandles
 	/// <summary>
 	/// Wraps one native math_GaussLeastSquare pointer and whether this wrapper frees it on release.
 	/// </summary>
-	public abstract class LeastSquareNativeBase2 : IDisposable, ICloneable
+	public abstract class GaussLeastSquareNativeBase : IDisposable, ICloneable
 	{
 		[XmlIgnore]
 		protected unsafe math_GaussLeastSquare* _NativeInstance;
 		[XmlIgnore]
 		protected bool _DeleteOnFinalize;
 
-		public unsafe LeastSquareNativeBase2(math_GaussLeastSquare* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+		public unsafe GaussLeastSquareNativeBase(math_GaussLeastSquare* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
 		}
-		public unsafe LeastSquareNativeBase2(math_GaussLeastSquare* instance)
+		public unsafe GaussLeastSquareNativeBase(math_GaussLeastSquare* instance)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
 		}
-		~LeastSquareNativeBase2()
+		~GaussLeastSquareNativeBase()
 		{
 			ReleaseNativeInstance();
 		}
@@ -132,7 +132,7 @@ namespace NativeHandles
 			{
 				GC.KeepAlive(this);
 				// Equality compares native addresses, so two wrappers over one object are equal.
-				return this._NativeInstance == ((LeastSquareNativeBase2)obj)._NativeInstance;
+				return this._NativeInstance == ((GaussLeastSquareNativeBase)obj)._NativeInstance;
 			}
 			return false;
 		}
@@ -171,7 +171,7 @@ namespace NativeHandles
 }
 namespace NativeHandles
 {
-	public abstract partial class LeastSquareDeletingBase : LeastSquareNativeBase2
+	public abstract partial class LeastSquareDeletingBase : GaussLeastSquareNativeBase
 	{
 		/// <summary>
 		/// Teardown is two calls in order: the first on the instance itself, then the second on the

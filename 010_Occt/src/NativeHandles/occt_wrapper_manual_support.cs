@@ -10,14 +10,14 @@ namespace NativeHandles {
 /// Base for wrappers that hold a raw ShapeAnalysis_WireOrder pointer; whether that memory is freed
 /// is governed by _DeleteOnFinalize, and subclasses must supply DeleteInstance.
 /// </summary>
-abstract public class NativeObject52 : IDisposable, ICloneable {
+abstract public class WireOrderNativeObject : IDisposable, ICloneable {
 
 		[System.Xml.Serialization.XmlIgnore]
 		protected unsafe ShapeAnalysis_WireOrder * _NativeInstance;
 		[System.Xml.Serialization.XmlIgnore]
 		protected bool _DeleteOnFinalize;
 
-		public unsafe NativeObject52( ShapeAnalysis_WireOrder* instance,[MarshalAs( UnmanagedType.I1 )] bool deleteOnFinalize ) {
+		public unsafe WireOrderNativeObject( ShapeAnalysis_WireOrder* instance,[MarshalAs( UnmanagedType.I1 )] bool deleteOnFinalize ) {
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
 		} 
@@ -25,7 +25,7 @@ abstract public class NativeObject52 : IDisposable, ICloneable {
 		/// <summary>
 		/// Defaults to owning the pointer, so disposal frees it.
 		/// </summary>
-		public unsafe NativeObject52( ShapeAnalysis_WireOrder* instance ):this(instance,true) {}
+		public unsafe WireOrderNativeObject( ShapeAnalysis_WireOrder* instance ):this(instance,true) {}
 
 		private void Release() {
 			ReleaseInstance();
@@ -134,7 +134,7 @@ abstract public class NativeObject52 : IDisposable, ICloneable {
 			}
 			else if ( this.GetType().IsInstanceOfType( obj ) ) {
 				GC.KeepAlive(this);
-				return _NativeInstance == ((NativeObject52)obj)._NativeInstance;
+				return _NativeInstance == ((WireOrderNativeObject)obj)._NativeInstance;
 			}
 			return false;
 		}
@@ -168,7 +168,7 @@ abstract public class NativeObject52 : IDisposable, ICloneable {
 			GC.KeepAlive(this);
 		}
 
-		~NativeObject52() {
+		~WireOrderNativeObject() {
 			Dispose(false);
 		}
 
@@ -177,7 +177,7 @@ abstract public class NativeObject52 : IDisposable, ICloneable {
 		}
 	}
 
-	public abstract partial class NativeOwnedObject4 : NativeObject52 {
+	public abstract partial class WireOrderOwnedObject : WireOrderNativeObject {
 		/// <summary>
 		/// Runs the native destructor and then frees the block in two separate calls, and nulls the
 		/// pointer so a repeated call does nothing.
@@ -194,7 +194,7 @@ abstract public class NativeObject52 : IDisposable, ICloneable {
 }
 namespace Occt
 {
-		public partial class ShapeAnalysis_WireOrder : NativeHandles.NativeOwnedObject4
+		public partial class ShapeAnalysis_WireOrder : NativeHandles.WireOrderOwnedObject
 		{
 
 		public static unsafe new global::ShapeAnalysis_WireOrder* ToNativePointer( IntPtr instancePtr) {

@@ -8,18 +8,18 @@ using System.Runtime.InteropServices;
 using System.Runtime.ExceptionServices;
 namespace NativeHandles
 {
-    public abstract class NativeHandleBase57 : IDisposable, ICloneable
+    public abstract class ShapeCustomSurfaceHandleBase : IDisposable, ICloneable
     {
         [XmlIgnore]
         protected unsafe ShapeCustom_Surface* _NativeInstance;
         [XmlIgnore]
         protected bool _DeleteOnFinalize;
-        public unsafe NativeHandleBase57(ShapeCustom_Surface* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe ShapeCustomSurfaceHandleBase(ShapeCustom_Surface* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
         }
-        public unsafe NativeHandleBase57(ShapeCustom_Surface* instance)
+        public unsafe ShapeCustomSurfaceHandleBase(ShapeCustom_Surface* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -128,7 +128,7 @@ namespace NativeHandles
                 // Two wrappers are equal only when they wrap the same native address. The
                 // comparison is accepted only when obj is an instance of this object's runtime
                 // type, so a base-typed wrapper never equals a derived one from this side.
-                return _NativeInstance == ((ShapeCustom_Surface*)((NativeHandleBase57)obj)._NativeInstance);
+                return _NativeInstance == ((ShapeCustom_Surface*)((ShapeCustomSurfaceHandleBase)obj)._NativeInstance);
             }
             return false;
         }
@@ -167,7 +167,7 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
-        ~NativeHandleBase57()
+        ~ShapeCustomSurfaceHandleBase()
         {
             Dispose(false);
         }
@@ -179,7 +179,7 @@ namespace NativeHandles
 }
 namespace NativeHandles
 {
-    public abstract partial class NativeOwnedObject6 : NativeHandleBase57
+    public abstract partial class ShapeCustomSurfaceOwnedObject : ShapeCustomSurfaceHandleBase
     {
         protected override unsafe void DeleteInstance()
         {
@@ -198,7 +198,7 @@ namespace NativeHandles
 }
 namespace Occt
 {
-    public partial class ShapeCustom_Surface : NativeHandles.NativeOwnedObject6
+    public partial class ShapeCustom_Surface : NativeHandles.ShapeCustomSurfaceOwnedObject
     {
         /// <summary>
         /// 把指针转换为可以C#用的对象
@@ -447,18 +447,18 @@ namespace Occt
 }
 namespace NativeHandles
 {
-    public abstract class TypedNativeHandle2 : IDisposable, ICloneable
+    public abstract class Array2OfSurfaceNativeHandle : IDisposable, ICloneable
     {
         [XmlIgnore]
         protected unsafe NativeArray2Data* _NativeInstance;
         [XmlIgnore]
         protected bool _DeleteOnFinalize;
-        public unsafe TypedNativeHandle2(NativeArray2Data* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe Array2OfSurfaceNativeHandle(NativeArray2Data* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
         }
-        public unsafe TypedNativeHandle2(NativeArray2Data* instance)
+        public unsafe Array2OfSurfaceNativeHandle(NativeArray2Data* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -562,7 +562,7 @@ namespace NativeHandles
             {
                 GC.KeepAlive(this);
                 // Equality means the same native address and a compatible runtime type.
-                return _NativeInstance == ((NativeArray2Data*)((TypedNativeHandle2)obj)._NativeInstance);
+                return _NativeInstance == ((NativeArray2Data*)((Array2OfSurfaceNativeHandle)obj)._NativeInstance);
             }
             return false;
         }

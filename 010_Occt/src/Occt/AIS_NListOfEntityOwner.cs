@@ -123,7 +123,7 @@ namespace Occt
         public partial class AIS_NListOfEntityOwnerEnum : System.Collections.Generic.IEnumerator<SelectMgr_EntityOwner>
         {
             private unsafe NativeBaseList* _mixinVector;
-            private unsafe NativeListIterator8* _iterator;
+            private unsafe NativeEntityOwnerListIterator* _iterator;
             internal object _owner;
             private int position;
 

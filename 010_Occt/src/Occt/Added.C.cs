@@ -48,7 +48,7 @@ internal partial class Module1
 // The type descriptors that AIS wrappers read through Module convert as Module1's do.
 internal unsafe partial class Module
 {
-	internal static global::Occt.Standard_Type _ToNET(global::opencascade.ArrayHandle2* val)
+	internal static global::Occt.Standard_Type _ToNET(global::opencascade.StandardTypeHandle* val)
 	{
 		return global::Module1._ToNET(val);
 	}

@@ -5,7 +5,7 @@ using NativeHandles;
 
 namespace Occt
 {
-    public unsafe partial class Aspect_SkydomeBackground : NativeHandles.OwnedNativeObject19
+    public unsafe partial class Aspect_SkydomeBackground : NativeHandles.OwnedSkydomeBackgroundObject
     {
        
         public static global::Aspect_SkydomeBackground* To(System.IntPtr instancePtr)

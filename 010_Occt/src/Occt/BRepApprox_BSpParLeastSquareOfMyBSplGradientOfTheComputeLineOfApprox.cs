@@ -3,7 +3,7 @@ namespace Occt
     /// <summary>
     /// Managed wrapper of the native BRepApprox_BSpParLeastSquareOfMyBSplGradientOfTheComputeLineOfApprox type.
     /// </summary>
-    public unsafe partial class BRepApprox_BSpParLeastSquareOfMyBSplGradientOfTheComputeLineOfApprox : global::NativeHandles.LeastSquareHandle2
+    public unsafe partial class BRepApprox_BSpParLeastSquareOfMyBSplGradientOfTheComputeLineOfApprox : global::NativeHandles.BRepApproxBSpParLeastSquareHandle
     {
         /// <summary>
         /// Converts an IntPtr instance to a BRepApprox_BSpParLeastSquareOfMyBSplGradientOfTheComputeLineOfApprox instance.
@@ -40,7 +40,7 @@ namespace Occt
                 result = null;
             else
                 result = new BRepApprox_BSpParLeastSquareOfMyBSplGradientOfTheComputeLineOfApprox((global::BRepApprox_BSpParLeastSquareOfMyBSplGradientOfTheComputeLineOfApprox*)instance.ToPointer(), deleteOnFinalize);
-            // The deleteOnFinalize flag reaches LeastSquareHandleBase2 and decides whether
+            // The deleteOnFinalize flag reaches BRepApproxBSpParLeastSquareHandleBase and decides whether
             // DestroyObject frees the object.
             return result;
         }

@@ -3,7 +3,7 @@ namespace Occt
     /// <summary>
     /// Managed wrapper of the native BRepApprox_MyBSplGradientOfTheComputeLineOfApprox type.
     /// </summary>
-    public unsafe partial class BRepApprox_MyBSplGradientOfTheComputeLineOfApprox : global::NativeHandles.BSplGradientHandle2
+    public unsafe partial class BRepApprox_MyBSplGradientOfTheComputeLineOfApprox : global::NativeHandles.BRepApproxBSplGradientHandle
     {
         /// <summary>
         /// Converts an IntPtr instance to a BRepApprox_MyBSplGradientOfTheComputeLineOfApprox instance.

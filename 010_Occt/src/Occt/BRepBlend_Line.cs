@@ -21,7 +21,7 @@ namespace Occt
         {
             get
             {
-                return Module1._ToNET((global::opencascade.ArrayHandle2*)BRepBlend_LineNative.type_descriptor());
+                return Module1._ToNET((global::opencascade.StandardTypeHandle*)BRepBlend_LineNative.type_descriptor());
             }
         }
         /// <summary>

@@ -230,7 +230,7 @@ namespace NativeHandles
     /// pointer means the wrapper counts as disposed, and the native memory is freed only while
     /// _DeleteOnFinalize is true.
     /// </summary>
-    public abstract class NativeHandle5 : global::System.IDisposable, global::System.ICloneable
+    public abstract class SolidPassiveClassifierNativeHandle : global::System.IDisposable, global::System.ICloneable
     {
     	[global::System.Xml.Serialization.XmlIgnore]
     	protected unsafe global::BRepClass3d_SolidPassiveClassifier* _NativeInstance;
@@ -241,7 +241,7 @@ namespace NativeHandles
     	/// when it is embedded inside another native object. Disposing such a wrapper then only
     	/// clears the pointer.
     	/// </summary>
-    	public unsafe NativeHandle5(global::BRepClass3d_SolidPassiveClassifier* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+    	public unsafe SolidPassiveClassifierNativeHandle(global::BRepClass3d_SolidPassiveClassifier* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
     	{
     		this._NativeInstance = instance;
     		this._DeleteOnFinalize = deleteOnFinalize;
@@ -249,7 +249,7 @@ namespace NativeHandles
     	/// <summary>
     	/// This overload takes ownership: disposing the wrapper frees the pointer.
     	/// </summary>
-    	public unsafe NativeHandle5(global::BRepClass3d_SolidPassiveClassifier* instance)
+    	public unsafe SolidPassiveClassifierNativeHandle(global::BRepClass3d_SolidPassiveClassifier* instance)
     	{
     		this._NativeInstance = instance;
     		this._DeleteOnFinalize = true;
@@ -394,7 +394,7 @@ namespace NativeHandles
     		else
     		{
     			global::System.GC.KeepAlive(this);
-    			result = (this._NativeInstance == ((global::NativeHandles.NativeHandle5)obj)._NativeInstance);
+    			result = (this._NativeInstance == ((global::NativeHandles.SolidPassiveClassifierNativeHandle)obj)._NativeInstance);
     		}
     		return result;
     	}
@@ -440,7 +440,7 @@ namespace NativeHandles
     	}
 
     	/// <summary>Frees an owned native object when the wrapper is collected without Dispose.</summary>
-    	~NativeHandle5()
+    	~SolidPassiveClassifierNativeHandle()
     	{
     		this.Dispose(false);
     	}
@@ -457,7 +457,7 @@ namespace NativeHandles
     using global::System.Runtime.InteropServices;
     using global::System.Security;
     
-    public abstract partial class SolidPassiveClassifierHandle : global::NativeHandles.NativeHandle5
+    public abstract partial class SolidPassiveClassifierHandle : global::NativeHandles.SolidPassiveClassifierNativeHandle
     {
     	/// <summary>
     	/// The native pointer is passed to avrw and then to bpiv, in that order. The field is

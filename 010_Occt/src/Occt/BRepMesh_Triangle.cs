@@ -10,7 +10,7 @@ namespace Occt
     /// <summary>
     /// Representation of a triangle.
     /// </summary>
-    unsafe public partial class BRepMesh_Triangle : NativeHandles.TriangleHandle2
+    unsafe public partial class BRepMesh_Triangle : NativeHandles.BRepMeshTriangleHandle
     {
         /// <summary>
         /// Casting operator for native access, check IsNULL before use .

@@ -13,9 +13,9 @@ namespace Occt
 		/// Returns null for a zero handle, so callers can pass an unset pointer without a separate
 		/// check.
 		/// </summary>
-		public static new NativeList2* ToNativePointer(IntPtr instancePtr)
+		public static new NativePointRepresentationList* ToNativePointer(IntPtr instancePtr)
 		{
-			return instancePtr == IntPtr.Zero ? null : (NativeList2*)instancePtr.ToPointer();
+			return instancePtr == IntPtr.Zero ? null : (NativePointRepresentationList*)instancePtr.ToPointer();
 		}
 
 		/// <summary>
@@ -24,12 +24,12 @@ namespace Occt
 		/// </summary>
 		public static BRep_ListOfPointRepresentation Cast(IntPtr instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
 		{
-			return instance == IntPtr.Zero ? null : new BRep_ListOfPointRepresentation((NativeList2*)instance.ToPointer(), deleteOnFinalize);
+			return instance == IntPtr.Zero ? null : new BRep_ListOfPointRepresentation((NativePointRepresentationList*)instance.ToPointer(), deleteOnFinalize);
 		}
 
 		public static new BRep_ListOfPointRepresentation Cast(IntPtr instance)
 		{
-			return instance == IntPtr.Zero ? null : new BRep_ListOfPointRepresentation((NativeList2*)instance.ToPointer());
+			return instance == IntPtr.Zero ? null : new BRep_ListOfPointRepresentation((NativePointRepresentationList*)instance.ToPointer());
 		}
 
 
@@ -39,7 +39,7 @@ namespace Occt
 
 		public override object Clone()
 		{
-			return new BRep_ListOfPointRepresentation((global::NativeList2*)NativeInstance, false);
+			return new BRep_ListOfPointRepresentation((global::NativePointRepresentationList*)NativeInstance, false);
 		}
 
 		#endregion
@@ -99,7 +99,7 @@ namespace Occt
 
 		public unsafe partial class BRep_ListOfPointRepresentationEnum : System.Collections.Generic.IEnumerator<BRep_PointRepresentation>
 		{
-			NativeList2* _mixinVector;
+			NativePointRepresentationList* _mixinVector;
 			NativeListIterator* _iterator;
 			internal object _owner;
 			int position;
@@ -108,7 +108,7 @@ namespace Occt
 			/// Starts before the first element (position -1) with no native iterator yet; one is
 			/// only created on demand.
 			/// </summary>
-			public BRep_ListOfPointRepresentationEnum(NativeList2* mixinVector)
+			public BRep_ListOfPointRepresentationEnum(NativePointRepresentationList* mixinVector)
 			{
 				_mixinVector = mixinVector;
 				_iterator = null;
@@ -184,7 +184,7 @@ namespace Occt
 		{
 			// Each call makes a new enumerator over the same native list, so enumerations do not
 			// share position.
-			return new BRep_ListOfPointRepresentationEnum((global::NativeList2*)NativeInstance) { _owner = this };
+			return new BRep_ListOfPointRepresentationEnum((global::NativePointRepresentationList*)NativeInstance) { _owner = this };
 		}
 
 		public System.Collections.IEnumerator GetEnumerator1()

@@ -84,7 +84,7 @@ namespace Occt
 			{
 				// Wraps the list that is embedded in the vertex at offset 64; nothing is copied,
 				// so changes made through the wrapper reach the vertex.
-				var ret_val = new BRep_ListOfPointRepresentation(((NativeList2*)((byte*)Transient + 64)), false);
+				var ret_val = new BRep_ListOfPointRepresentation(((NativePointRepresentationList*)((byte*)Transient + 64)), false);
 				GC.KeepAlive(this);
 				return ret_val;
 			}
@@ -96,7 +96,7 @@ namespace Occt
 				var _out_value = value.NativeInstance;
 				// Assigns into the embedded list, replacing its contents, rather than swapping the
 				// list itself.
-				NativeMethods.BRep_ListOfPointRepresentation_Assign(((NativeList2*)((byte*)Transient + 64)), _out_value);
+				NativeMethods.BRep_ListOfPointRepresentation_Assign(((NativePointRepresentationList*)((byte*)Transient + 64)), _out_value);
 				GC.KeepAlive(this);
 			}
 		}
@@ -105,7 +105,7 @@ namespace Occt
 		{
 			get
 			{
-				var nativePointer = (NativeList2*)((byte*)Transient + 64);
+				var nativePointer = (NativePointRepresentationList*)((byte*)Transient + 64);
 				// The wrapper is built with deleteOnFinalize false because the list belongs to the
 				// vertex and must not be freed on its own.
 				var ret_val = nativePointer != null ? new BRep_ListOfPointRepresentation(nativePointer, false) : null;

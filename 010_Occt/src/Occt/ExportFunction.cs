@@ -36,12 +36,12 @@ namespace Occt
 
 	public sealed partial class ChFiDS_SequenceOfSurfData: NCollection_BaseSequence, INCollection_Sequence<ChFiDS_SurfData>
 	{
-		public static unsafe NativeSequence2* ToNativePointer(System.IntPtr instancePtr)
+		public static unsafe NativeSurfDataSequence* ToNativePointer(System.IntPtr instancePtr)
 		{
 			if (instancePtr == System.IntPtr.Zero)
 				return null;
 			else
-				return (NativeSequence2*)instancePtr.ToPointer();
+				return (NativeSurfDataSequence*)instancePtr.ToPointer();
 		}
 
 		public static unsafe ChFiDS_SequenceOfSurfData Cast(System.IntPtr instance, bool deleteOnFinalize)
@@ -49,7 +49,7 @@ namespace Occt
 			if (instance == System.IntPtr.Zero)
 				return null;
 			else
-				return new ChFiDS_SequenceOfSurfData((NativeSequence2*)instance.ToPointer(), deleteOnFinalize);
+				return new ChFiDS_SequenceOfSurfData((NativeSurfDataSequence*)instance.ToPointer(), deleteOnFinalize);
 		}
 		
 		public static unsafe ChFiDS_SequenceOfSurfData Cast(System.IntPtr instance)
@@ -57,14 +57,14 @@ namespace Occt
 			if (instance == System.IntPtr.Zero)
 				return null;
 			else
-				return new ChFiDS_SequenceOfSurfData((NativeSequence2*)instance.ToPointer());
+				return new ChFiDS_SequenceOfSurfData((NativeSurfDataSequence*)instance.ToPointer());
 		}
 		/// <summary>
 		/// The clone shares the native sequence; no elements are copied.
 		/// </summary>
 		public unsafe override object Clone ()
 		{
-			return new ChFiDS_SequenceOfSurfData((global::NativeSequence2*)NativeInstance, false);
+			return new ChFiDS_SequenceOfSurfData((global::NativeSurfDataSequence*)NativeInstance, false);
 		}
 		public unsafe int Size
 		{
@@ -72,7 +72,7 @@ namespace Occt
 			{
 				int returnVal;
 				// Size, Length and Upper all read the same native count.
-				returnVal = ((NativeSequence2*)NativeInstance)->Size;
+				returnVal = ((NativeSurfDataSequence*)NativeInstance)->Size;
 				System.GC.KeepAlive(this);
 				return returnVal;
 			}
@@ -82,7 +82,7 @@ namespace Occt
 			get
 			{
 				int returnVal;
-				returnVal = ((NativeSequence2*)NativeInstance)->Size;
+				returnVal = ((NativeSurfDataSequence*)NativeInstance)->Size;
 				System.GC.KeepAlive(this);
 				return returnVal;
 			}
@@ -94,7 +94,7 @@ namespace Occt
 			{
 				bool returnVal;
 				// Empty means a native Size of zero.
-				returnVal = ((NativeSequence2*)NativeInstance)->Size == 0;
+				returnVal = ((NativeSurfDataSequence*)NativeInstance)->Size == 0;
 				System.GC.KeepAlive(this);
 				return returnVal;
 			}
@@ -116,7 +116,7 @@ namespace Occt
 			get
 			{
 				int returnVal;
-				returnVal = ((NativeSequence2*)NativeInstance)->Size;
+				returnVal = ((NativeSurfDataSequence*)NativeInstance)->Size;
 				System.GC.KeepAlive(this);
 				return returnVal;
 			}
@@ -147,7 +147,7 @@ namespace Occt
 		{
 			// The enumerator holds the raw native pointer and a reference to this wrapper, so the
 			// sequence stays alive for as long as it is enumerated.
-			return new ChFiDS_SequenceOfSurfDataEnum((global::NativeSequence2*)NativeInstance) { _owner = this };
+			return new ChFiDS_SequenceOfSurfDataEnum((global::NativeSurfDataSequence*)NativeInstance) { _owner = this };
 		}
 		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
         {
@@ -159,11 +159,11 @@ namespace Occt
         }
 		public partial class ChFiDS_SequenceOfSurfDataEnum: System.Collections.Generic.IEnumerator<ChFiDS_SurfData>
 		{
-			private unsafe NativeSequence2* _mixinVector;
-			private unsafe NativeSequence2.Iterator* _iterator;
+			private unsafe NativeSurfDataSequence* _mixinVector;
+			private unsafe NativeSurfDataSequence.Iterator* _iterator;
 			internal object _owner;
 			private int position;
-			public unsafe ChFiDS_SequenceOfSurfDataEnum(NativeSequence2* mixinVector)
+			public unsafe ChFiDS_SequenceOfSurfDataEnum(NativeSurfDataSequence* mixinVector)
 			{
 				this._mixinVector = mixinVector;
 				this._iterator = null;
@@ -228,7 +228,7 @@ namespace Occt
 
 namespace NativeHandles
 {
-	public abstract class NativeHandle13: System.IDisposable, System.ICloneable
+	public abstract class ChFi3dBuilderNativeHandle: System.IDisposable, System.ICloneable
 	{
 		/// <summary>
 		/// XmlIgnore keeps the raw pointer out of XML serialization.
@@ -244,7 +244,7 @@ namespace NativeHandles
 		/// <summary>
 		/// deleteOnFinalize decides whether releasing this handle also deletes the native object.
 		/// </summary>
-		public unsafe NativeHandle13(ChFi3d_Builder* instance, [MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize)
+		public unsafe ChFi3dBuilderNativeHandle(ChFi3d_Builder* instance, [MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
@@ -252,12 +252,12 @@ namespace NativeHandles
 		/// <summary>
 		/// The one-argument form always takes ownership: deleteOnFinalize is true.
 		/// </summary>
-		public unsafe NativeHandle13(ChFi3d_Builder* instance) : this(instance, true)
+		public unsafe ChFi3dBuilderNativeHandle(ChFi3d_Builder* instance) : this(instance, true)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
 		}
-		~NativeHandle13()
+		~ChFi3dBuilderNativeHandle()
 		{
 			FinalizeInstance();
 		}
@@ -378,7 +378,7 @@ namespace NativeHandles
 			if(this.GetType().IsInstanceOfType(obj))
 			{
 				System.GC.KeepAlive(this);
-				return (this._NativeInstance == ((NativeHandle13)obj)._NativeInstance);
+				return (this._NativeInstance == ((ChFi3dBuilderNativeHandle)obj)._NativeInstance);
 			}
 			else
 			return false;

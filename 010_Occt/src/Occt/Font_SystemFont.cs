@@ -158,7 +158,7 @@ namespace Occt
             
             private unsafe NativeSystemFontList* _mixinVector;
             
-            private unsafe NativeListIterator2* _iterator;
+            private unsafe NativeSystemFontListIterator* _iterator;
             internal object _owner;
             
             /// <summary>
@@ -180,7 +180,7 @@ namespace Occt
             /// </summary>
             public virtual unsafe void Reset()
             {
-                NativeListIterator2* pIterator = _iterator;
+                NativeSystemFontListIterator* pIterator = _iterator;
                 if (pIterator != null)
                 {
                     
@@ -217,7 +217,7 @@ namespace Occt
             /// </summary>
             unsafe void ReleaseIterator()
             {
-                NativeListIterator2* pIterator = _iterator;
+                NativeSystemFontListIterator* pIterator = _iterator;
                 if (pIterator != null)
                 {
                     

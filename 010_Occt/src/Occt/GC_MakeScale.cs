@@ -7,7 +7,7 @@ namespace Occt
 	//		Makes a homothetic (scale) transformation in 3D space.
 	//		The result is computed from gp_Trsf by homothety with ratio l.
 
-	public partial class GC_MakeScale : NativeHandles.ScaleHandle2
+	public partial class GC_MakeScale : NativeHandles.GCMakeScaleHandle
 	{
 		#region Convertion functions
 

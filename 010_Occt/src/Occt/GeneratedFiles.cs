@@ -406,7 +406,7 @@ namespace Occt
         }
     }
 
-    public partial class Interface_CheckIterator : NativeHandles.NativeResource3
+    public partial class Interface_CheckIterator : NativeHandles.CheckIteratorNativeResource
     {
         public static new unsafe global::Interface_CheckIterator * To( global::System.IntPtr instancePtr)
         {
@@ -978,20 +978,20 @@ namespace NativeHandles
     /// Base wrapper for a native pointer. When _DeleteOnFinalize is set, releasing this wrapper
     /// frees the native object; subclasses must override DeleteInstance to do so.
     /// </summary>
-    public abstract class NativeObject42 : IDisposable, ICloneable
+    public abstract class CheckIteratorNativeObject : IDisposable, ICloneable
     {
         [XmlIgnore]
         protected unsafe global::Interface_CheckIterator* _NativeInstance;
         [XmlIgnore]
         protected bool _DeleteOnFinalize;
 
-        public unsafe NativeObject42(global::Interface_CheckIterator* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe CheckIteratorNativeObject(global::Interface_CheckIterator* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
         }
 
-        public unsafe NativeObject42(global::Interface_CheckIterator* instance)
+        public unsafe CheckIteratorNativeObject(global::Interface_CheckIterator* instance)
         {
             _NativeInstance = instance;
             // Owns the native memory by default when no ownership flag is given.
@@ -1116,7 +1116,7 @@ namespace NativeHandles
             if (GetType().IsInstanceOfType(obj))
             {
                 GC.KeepAlive(this);
-                return _NativeInstance == ((NativeObject42)obj)._NativeInstance;
+                return _NativeInstance == ((CheckIteratorNativeObject)obj)._NativeInstance;
             }
             return false;
         }
@@ -1154,7 +1154,7 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
-        ~NativeObject42()
+        ~CheckIteratorNativeObject()
         {
             Dispose(false);
         }
@@ -1165,7 +1165,7 @@ namespace NativeHandles
         }
     }
 
-    public abstract partial class NativeResource3 : NativeObject42
+    public abstract partial class CheckIteratorNativeResource : CheckIteratorNativeObject
     {
         /// <summary>
         /// Destructs and frees the native object, then nulls the pointer so the wrapper reads as

@@ -45,19 +45,19 @@ namespace NativeHandles
 	/// <summary>
 	/// Owns at most one native object; a null _NativeInstance means disposed or never set.
 	/// </summary>
-	public abstract unsafe class NativeHandle21 : System.IDisposable, System.ICloneable
+	public abstract unsafe class CompCurveNativeHandle : System.IDisposable, System.ICloneable
 	{
 		[System.Xml.Serialization.XmlIgnore]
 		protected global::Geom2dConvert_CompCurveToBSplineCurve* _NativeInstance;
 		[System.Xml.Serialization.XmlIgnore]
 		protected bool _DeleteOnFinalize;
 
-		public NativeHandle21(global::Geom2dConvert_CompCurveToBSplineCurve* instance, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize)
+		public CompCurveNativeHandle(global::Geom2dConvert_CompCurveToBSplineCurve* instance, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
 		}
-		public NativeHandle21(global::Geom2dConvert_CompCurveToBSplineCurve* instance)
+		public CompCurveNativeHandle(global::Geom2dConvert_CompCurveToBSplineCurve* instance)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
@@ -156,7 +156,7 @@ namespace NativeHandles
 			if (GetType().IsInstanceOfType(obj))
 			{
 				System.GC.KeepAlive(this);
-				return _NativeInstance == ((NativeHandle21) obj)._NativeInstance;
+				return _NativeInstance == ((CompCurveNativeHandle) obj)._NativeInstance;
 			}
 			return false;
 		}
@@ -182,7 +182,7 @@ namespace NativeHandles
 			System.GC.SuppressFinalize(this);
 			System.GC.KeepAlive(this);
 		}
-		~NativeHandle21()
+		~CompCurveNativeHandle()
 		{
 			Dispose(false);
 		}
@@ -192,7 +192,7 @@ namespace NativeHandles
 		}
 	}
 
-	public abstract unsafe partial class CompCurveHandle : NativeHandles.NativeHandle21
+	public abstract unsafe partial class CompCurveHandle : NativeHandles.CompCurveNativeHandle
 	{
 
 		/// <summary>

@@ -10,23 +10,23 @@ namespace Occt
         /// <summary>
         /// Returns a raw pointer with no wrapper and no ownership; zero becomes null.
         /// </summary>
-        public static NativeArrayStruct2* To(IntPtr instancePtr)
+        public static NativeArray1OfAttribute* To(IntPtr instancePtr)
         {
             if (instancePtr == IntPtr.Zero)
                 return null;
-            return (NativeArrayStruct2*)instancePtr.ToPointer();
+            return (NativeArray1OfAttribute*)instancePtr.ToPointer();
         }
         public static Graphic3d_Array1OfAttribute Cast(IntPtr instance, bool deleteOnFinalize)
         {
             if (instance == IntPtr.Zero)
                 return null;
-            return new Graphic3d_Array1OfAttribute((NativeArrayStruct2*)instance.ToPointer(), deleteOnFinalize);
+            return new Graphic3d_Array1OfAttribute((NativeArray1OfAttribute*)instance.ToPointer(), deleteOnFinalize);
         }
         public static Graphic3d_Array1OfAttribute Cast(IntPtr instance)
         {
             if (instance == IntPtr.Zero)
                 return null;
-            return new Graphic3d_Array1OfAttribute((NativeArrayStruct2*)instance.ToPointer());
+            return new Graphic3d_Array1OfAttribute((NativeArray1OfAttribute*)instance.ToPointer());
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace Occt
         {
             get
             {
-                NativeArrayStruct2* _refThis = NativeInstance;
+                NativeArray1OfAttribute* _refThis = NativeInstance;
                 // The element count is read from byte offset 8 of the native array header. Size,
                 // Length and IsEmpty all depend on this layout.
                 int _result = *(int*)((byte*)_refThis + 8);
@@ -61,7 +61,7 @@ namespace Occt
         {
             get
             {
-                NativeArrayStruct2* _refThis = NativeInstance;
+                NativeArray1OfAttribute* _refThis = NativeInstance;
                 int _result = *(int*)((byte*)_refThis + 8);
                 GC.KeepAlive(this);
                 return _result;
@@ -72,7 +72,7 @@ namespace Occt
         {
             get
             {
-                NativeArrayStruct2* _refThis = NativeInstance;
+                NativeArray1OfAttribute* _refThis = NativeInstance;
                 bool _result = *(int*)((byte*)_refThis + 8) == 0;
                 GC.KeepAlive(this);
                 return _result;
@@ -83,7 +83,7 @@ namespace Occt
         {
             get
             {
-                NativeArrayStruct2* _refThis = NativeInstance;
+                NativeArray1OfAttribute* _refThis = NativeInstance;
                 // The lower bound is read from byte offset 4. Indexes run from Lower rather than
                 // from 0.
                 int _result = *(int*)((byte*)_refThis + 4);
@@ -99,7 +99,7 @@ namespace Occt
         {
             get
             {
-                NativeArrayStruct2* _refThis = NativeInstance;
+                NativeArray1OfAttribute* _refThis = NativeInstance;
                 // Upper is Lower + Length - 1, for example Lower 1 and Length 4 give 4. An empty
                 // array gives Lower - 1.
                 int _result = *(int*)((byte*)_refThis + 4) + *(int*)((byte*)_refThis + 8) - 1;
@@ -115,7 +115,7 @@ namespace Occt
         {
             get
             {
-                NativeArrayStruct2* _refThis = NativeInstance;
+                NativeArray1OfAttribute* _refThis = NativeInstance;
                 // The flag byte at offset 16 is nonzero when the native array owns its element
                 // storage.
                 bool _result = *((byte*)_refThis + 16) != 0;
@@ -128,7 +128,7 @@ namespace Occt
         {
             get
             {
-                NativeArrayStruct2* _refThis = NativeInstance;
+                NativeArray1OfAttribute* _refThis = NativeInstance;
                 // The element data pointer is at offset 12. The returned wrapper points into the
                 // array's storage, not at a copy of it.
                 global::Graphic3d_Attribute* _data = *(global::Graphic3d_Attribute**)((byte*)_refThis + 12);
@@ -142,7 +142,7 @@ namespace Occt
         {
             get
             {
-                NativeArrayStruct2* _refThis = NativeInstance;
+                NativeArray1OfAttribute* _refThis = NativeInstance;
                 global::Graphic3d_Attribute* _data = *(global::Graphic3d_Attribute**)((byte*)_refThis + 12);
                 // This is pointer arithmetic on elements, not bytes. On an empty array it points
                 // before the data.
@@ -159,7 +159,7 @@ namespace Occt
         {
             get
             {
-                NativeArrayStruct2* _refThis = NativeInstance;
+                NativeArray1OfAttribute* _refThis = NativeInstance;
                 // The index is taken relative to Lower, not 0, and is passed to the native
                 // accessor unchanged.
                 Graphic3d_Attribute _result = new Graphic3d_Attribute(Module1.Graphic3d_Array1OfAttribute_Value(_refThis, theIndex), false);
@@ -168,7 +168,7 @@ namespace Occt
             }
             set
             {
-                NativeArrayStruct2* _refThis = NativeInstance;
+                NativeArray1OfAttribute* _refThis = NativeInstance;
                 // Rejected before the native call, because a null value has no native instance to
                 // copy from.
                 if (ReferenceEquals(value, null))
@@ -184,7 +184,7 @@ namespace Occt
         /// </summary>
         public void Resize(int theLower, int theUpper, bool theToCopyData)
         {
-            NativeArrayStruct2* _refThis = NativeInstance;
+            NativeArray1OfAttribute* _refThis = NativeInstance;
             // theToCopyData keeps existing elements across the resize. Wrappers from First, Last
             // or the indexer may point at storage the resize has replaced.
             Module1.Graphic3d_Array1OfAttribute_Resize(_refThis, theLower, theUpper, theToCopyData);

@@ -15,10 +15,10 @@ namespace Occt
 		/// <summary>
 		/// Returns the native box pointer, or null for IntPtr.Zero.
 		/// </summary>
-		public static unsafe NativeHandle24* To(System.IntPtr instancePtr)
+		public static unsafe NativeBndBox4f* To(System.IntPtr instancePtr)
 		{
             if (instancePtr == System.IntPtr.Zero) return null;
-            return (NativeHandle24 *)instancePtr.ToPointer();
+            return (NativeBndBox4f *)instancePtr.ToPointer();
 		}
 
 		/// <summary>
@@ -30,7 +30,7 @@ namespace Occt
 			if (instance == System.IntPtr.Zero)
 				return null;
 
-			return new Graphic3d_BndBox4f((NativeHandle24 *)instance.ToPointer(), deleteOnFinalize);
+			return new Graphic3d_BndBox4f((NativeBndBox4f *)instance.ToPointer(), deleteOnFinalize);
 		}
 		/// <summary>
 		/// This overload uses the owning constructor, so the wrapper frees the native block on
@@ -41,13 +41,13 @@ namespace Occt
 			if (instance == System.IntPtr.Zero)
 				return null;
 
-			return new Graphic3d_BndBox4f((NativeHandle24 *)instance.ToPointer());
+			return new Graphic3d_BndBox4f((NativeBndBox4f *)instance.ToPointer());
 		}
 		/// <summary>
 		/// The clone shares the native box with the original. The clone does not own it.
 		/// </summary>
 		public override unsafe System.Object Clone() {
-			return new Graphic3d_BndBox4f((global::NativeHandle24*)NativeInstance, false);
+			return new Graphic3d_BndBox4f((global::NativeBndBox4f*)NativeInstance, false);
 		}
 	}
 }

@@ -98,7 +98,7 @@ namespace Occt
 			get {
 				// Points into the group's own memory at offset 16 and does not own a separate
 				// allocation.
-				var result = new Graphic3d_BndBox4f((NativeHandle24 *)((byte*)Transient + 16),false);
+				var result = new Graphic3d_BndBox4f((NativeBndBox4f *)((byte*)Transient + 16),false);
 				System.GC.KeepAlive(this);
 				return result;
 			}
@@ -107,7 +107,7 @@ namespace Occt
 			get {
 				// Gives the same interior pointer as BoundingBox, so changes through it alter the
 				// group's box directly.
-				var result = new Graphic3d_BndBox4f((NativeHandle24 *)((byte*)Transient + 16),false);
+				var result = new Graphic3d_BndBox4f((NativeBndBox4f *)((byte*)Transient + 16),false);
 				System.GC.KeepAlive(this);
 				return result;
 			}

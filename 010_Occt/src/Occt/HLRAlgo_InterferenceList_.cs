@@ -147,7 +147,7 @@ namespace Occt
         public partial class HLRAlgo_InterferenceListEnum : IEnumerator<HLRAlgo_Interference>
         {
             private unsafe NativeInterferenceList* _mixinVector;
-            private unsafe NativeListIterator3* _iterator;
+            private unsafe NativeInterferenceListIterator* _iterator;
             internal object _owner;
             private int position;
 
@@ -157,7 +157,7 @@ namespace Occt
             public unsafe HLRAlgo_InterferenceListEnum([In] NativeInterferenceList* mixinVector)
             {
                 this._mixinVector = mixinVector;
-                this._iterator = (NativeListIterator3*) 0;
+                this._iterator = (NativeInterferenceListIterator*) 0;
                 this.position = -1;
             }
 
@@ -166,12 +166,12 @@ namespace Occt
             /// </summary>
             public virtual unsafe void Reset()
             {
-                NativeListIterator3* iteratorPtr = this._iterator;
+                NativeInterferenceListIterator* iteratorPtr = this._iterator;
                 if (iteratorPtr != null)
                 {
                     Module1.delete((void*) iteratorPtr, 8u);
                 }
-                this._iterator = (NativeListIterator3*) 0;
+                this._iterator = (NativeInterferenceListIterator*) 0;
             }
 
             public virtual unsafe HLRAlgo_Interference Current
@@ -202,12 +202,12 @@ namespace Occt
             /// </summary>
             private unsafe void ReleaseIterator()
             {
-                NativeListIterator3* iteratorPtr = this._iterator;
+                NativeInterferenceListIterator* iteratorPtr = this._iterator;
                 if (iteratorPtr != null)
                 {
                     Module1.delete((void*) iteratorPtr, 8u);
                 }
-                this._iterator = (NativeListIterator3*) 0;
+                this._iterator = (NativeInterferenceListIterator*) 0;
                 GC.KeepAlive(this);
             }
 

@@ -12,13 +12,13 @@ namespace Occt
         /// Maps a raw handle to the native sequence pointer; a zero handle yields null rather than
         /// a pointer to address zero.
         /// </summary>
-        public static unsafe NativeSequence5* ToNativePointer(System.IntPtr instancePtr)
+        public static unsafe NativeShapeBoundsSequence* ToNativePointer(System.IntPtr instancePtr)
         {
             if ((instancePtr == System.IntPtr.Zero))
             {
                 return null;
             }
-            return ((NativeSequence5*)(instancePtr.ToPointer()));
+            return ((NativeShapeBoundsSequence*)(instancePtr.ToPointer()));
         }
         
         /// <summary>
@@ -34,7 +34,7 @@ namespace Occt
             }
             else
             {
-                ret = new HLRBRep_SeqOfShapeBounds(((NativeSequence5*)(instance.ToPointer())), deleteOnFinalize);
+                ret = new HLRBRep_SeqOfShapeBounds(((NativeShapeBoundsSequence*)(instance.ToPointer())), deleteOnFinalize);
             }
             return ret;
         }
@@ -52,7 +52,7 @@ namespace Occt
             }
             else
             {
-                ret = new HLRBRep_SeqOfShapeBounds(((NativeSequence5*)(instance.ToPointer())));
+                ret = new HLRBRep_SeqOfShapeBounds(((NativeShapeBoundsSequence*)(instance.ToPointer())));
             }
             return ret;
         }
@@ -163,7 +163,7 @@ namespace Occt
         /// </summary>
         public unsafe void Append(HLRBRep_ShapeBounds theItem)
         {
-            NativeSequence5* __this;
+            NativeShapeBoundsSequence* __this;
             __this = this.NativeInstance;
             // A null item is rejected before its native pointer is read, so nothing reaches the
             // native append.
@@ -181,7 +181,7 @@ namespace Occt
         /// </summary>
         public unsafe void Prepend(HLRBRep_ShapeBounds theItem)
         {
-            NativeSequence5* __this;
+            NativeShapeBoundsSequence* __this;
             __this = this.NativeInstance;
             if (object.ReferenceEquals(theItem, null))
             {
@@ -197,7 +197,7 @@ namespace Occt
         /// </summary>
         public unsafe void InsertBefore(int theIndex, HLRBRep_ShapeBounds theItem)
         {
-            NativeSequence5* __this;
+            NativeShapeBoundsSequence* __this;
             __this = this.NativeInstance;
             if (object.ReferenceEquals(theItem, null))
             {
@@ -215,7 +215,7 @@ namespace Occt
         /// </summary>
         public unsafe void InsertAfter(int theIndex, HLRBRep_ShapeBounds theItem)
         {
-            NativeSequence5* __this;
+            NativeShapeBoundsSequence* __this;
             __this = this.NativeInstance;
             if (object.ReferenceEquals(theItem, null))
             {
@@ -243,7 +243,7 @@ namespace Occt
             }
             set
             {
-                NativeSequence5* __this;
+                NativeShapeBoundsSequence* __this;
                 __this = this.NativeInstance;
                 if (object.ReferenceEquals(value, null))
                 {
@@ -279,12 +279,12 @@ namespace Occt
         /// </summary>
         public partial class HLRBRep_SeqOfShapeBoundsEnum : System.Collections.Generic.IEnumerator<HLRBRep_ShapeBounds>
         {
-            private unsafe NativeSequence5* _mixinVector;
-            private unsafe NativeSequence5.Iterator* _iterator;
+            private unsafe NativeShapeBoundsSequence* _mixinVector;
+            private unsafe NativeShapeBoundsSequence.Iterator* _iterator;
             internal object _owner;
             private int position;
             
-            public unsafe HLRBRep_SeqOfShapeBoundsEnum(NativeSequence5* mixinVector)
+            public unsafe HLRBRep_SeqOfShapeBoundsEnum(NativeShapeBoundsSequence* mixinVector)
             {
                 this._mixinVector = mixinVector;
                 this._iterator = null;
@@ -296,7 +296,7 @@ namespace Occt
             {
                 // Frees the native iterator, if one exists, and clears the field so a second Reset
                 // or a later Dispose does not free it again.
-                NativeSequence5.Iterator* __local = this._iterator;
+                NativeShapeBoundsSequence.Iterator* __local = this._iterator;
                 if ((__local != null))
                 {
                     Module1.delete(((void*)(__local)), 8);
@@ -329,7 +329,7 @@ namespace Occt
             private unsafe void ReleaseIterator()
             {
                 // Frees the iterator and nulls the field, like Reset.
-                NativeSequence5.Iterator* __local = this._iterator;
+                NativeShapeBoundsSequence.Iterator* __local = this._iterator;
                 if ((__local != null))
                 {
                     Module1.delete(((void*)(__local)), 8);

@@ -2,7 +2,7 @@ namespace Occt {
   using System;
   using System.Runtime.InteropServices;
 
-  public partial class IntAna_QuadQuadGeo: NativeHandles.OwnedNativeObject11 {
+  public partial class IntAna_QuadQuadGeo: NativeHandles.OwnedQuadQuadGeoObject {
 
     /// <summary>
     /// Maps a raw handle to a typed native pointer. Zero gives a null pointer instead of an error,

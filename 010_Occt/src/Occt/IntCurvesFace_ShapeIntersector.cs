@@ -222,7 +222,7 @@ namespace NativeHandles
     using System.Runtime.ExceptionServices;
     using Occt;
 
-    public abstract class NativeHandleBase37 : IDisposable, ICloneable
+    public abstract class IntersectionSegmentHandleBase : IDisposable, ICloneable
     {
         public enum InitMode
         {
@@ -235,13 +235,13 @@ namespace NativeHandles
         [XmlIgnore]
         protected bool _DeleteOnFinalize;
 
-        public unsafe NativeHandleBase37(global::IntCurveSurface_IntersectionSegment* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe IntersectionSegmentHandleBase(global::IntCurveSurface_IntersectionSegment* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
         }
 
-        public unsafe NativeHandleBase37(global::IntCurveSurface_IntersectionSegment* instance)
+        public unsafe IntersectionSegmentHandleBase(global::IntCurveSurface_IntersectionSegment* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -249,7 +249,7 @@ namespace NativeHandles
 
         #region Object Management
 
-        ~NativeHandleBase37()
+        ~IntersectionSegmentHandleBase()
         {
             this.Free();
         }
@@ -373,7 +373,7 @@ namespace NativeHandles
                 GC.KeepAlive( this );
                 // Two wrappers are equal when they point at the same native instance, and the
                 // other object must be an instance of this wrapper's runtime type.
-                return _NativeInstance == ((NativeHandleBase37)obj)._NativeInstance;
+                return _NativeInstance == ((IntersectionSegmentHandleBase)obj)._NativeInstance;
             }
             return false;
         }
@@ -429,7 +429,7 @@ namespace NativeHandles
     }
 
 
-    public abstract partial class SegmentInstanceBase : NativeHandleBase37
+    public abstract partial class SegmentInstanceBase : IntersectionSegmentHandleBase
     {
         protected override unsafe void DeleteInstance()
         {

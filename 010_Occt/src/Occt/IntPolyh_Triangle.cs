@@ -7,7 +7,7 @@ using NativeHandles;
 
 namespace Occt
 {
-	public partial class IntPolyh_Triangle : TriangleHandle3
+	public partial class IntPolyh_Triangle : IntPolyhTriangleHandle
 	{
 		public static unsafe global::IntPolyh_Triangle* To(IntPtr instancePtr)
 		{

@@ -116,7 +116,7 @@ namespace Occt
 		public partial class Message_ListOfMsgEnum : System.Collections.Generic.IEnumerator<Message_Msg> 
 		{
 			private NativeMessageList* _mixinVector;
-			private NativeListIterator5* _iterator;
+			private NativeMessageListIterator* _iterator;
 			internal object _owner;
 			private int position;
 

@@ -5,7 +5,7 @@ using NativeHandles;
 
 namespace Occt
 {
-    public partial class NCollection_BaseSequence : NativeObject78
+    public partial class NCollection_BaseSequence : BaseSequenceNativeObject
     {
         public static unsafe global::NCollection_BaseSequence* ToNativePointer(IntPtr instancePtr)
         {            

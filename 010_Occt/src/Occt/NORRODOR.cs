@@ -361,8 +361,8 @@ namespace Occt
 
 namespace NativeHandles
 {
-	//NativeHandles.NativeHandleBase69
-	public abstract class NativeHandleBase69 : System.IDisposable, System.ICloneable
+	//NativeHandles.TorusHandleBase
+	public abstract class TorusHandleBase : System.IDisposable, System.ICloneable
 	{
 		
 		[XmlIgnore()]
@@ -377,7 +377,7 @@ namespace NativeHandles
 		/// <param name="deleteOnFinalize" cref="System.Boolean">
 		/// A <see cref="System.Boolean" />
 		/// </param>
-		public unsafe NativeHandleBase69(global::gp_Torus* instance, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize)
+		public unsafe TorusHandleBase(global::gp_Torus* instance, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize)
 		{
 			// With this flag false, releasing the wrapper only drops the pointer and never frees
 			// the native memory.
@@ -388,7 +388,7 @@ namespace NativeHandles
 		/// <param name="instance" cref="global::gp_Torus">
 		/// A <see cref="global::gp_Torus" />
 		/// </param>
-		public unsafe NativeHandleBase69(global::gp_Torus* instance)
+		public unsafe TorusHandleBase(global::gp_Torus* instance)
 		{
 			this._NativeInstance = instance;
 			// Without a flag, the wrapper takes ownership and frees the instance on release.
@@ -548,7 +548,7 @@ namespace NativeHandles
 			else if (base.GetType().IsInstanceOfType(obj))
 			{
 				System.GC.KeepAlive(this);
-				return ((byte)((_NativeInstance == ((NativeHandleBase69)obj)._NativeInstance) ? 1 : 0) != 0);
+				return ((byte)((_NativeInstance == ((TorusHandleBase)obj)._NativeInstance) ? 1 : 0) != 0);
 			}
 			else
 			{
@@ -591,7 +591,7 @@ namespace NativeHandles
 			System.GC.KeepAlive(this);
 		}
 
-		~NativeHandleBase69()
+		~TorusHandleBase()
 		{
 			this.Dispose(false);
 		}
@@ -599,8 +599,8 @@ namespace NativeHandles
 }
 namespace NativeHandles
 {
-	//NativeHandles.OwnedNativeHandle9
-	public abstract partial class OwnedNativeHandle9 : NativeHandleBase69
+	//NativeHandles.OwnedTorusHandle
+	public abstract partial class OwnedTorusHandle : TorusHandleBase
 	{
 		
 		/// <summary>
@@ -622,7 +622,7 @@ namespace NativeHandles
 namespace Occt
 {
 	//Occt.gp_Torus
-	public partial class gp_Torus : NativeHandles.OwnedNativeHandle9
+	public partial class gp_Torus : NativeHandles.OwnedTorusHandle
 	{
 		
 		/// <summary>
@@ -1164,8 +1164,8 @@ namespace Occt
 }
 namespace NativeHandles
 {
-	//NativeHandles.NativeArrayHandleBase2
-	public abstract class NativeArrayHandleBase2 : System.IDisposable, System.ICloneable
+	//NativeHandles.Array2OfPntHandleBase
+	public abstract class Array2OfPntHandleBase : System.IDisposable, System.ICloneable
 	{
 		
 		[XmlIgnore()]
@@ -1180,7 +1180,7 @@ namespace NativeHandles
 		/// <param name="deleteOnFinalize" cref="System.Boolean">
 		/// A <see cref="System.Boolean" />
 		/// </param>
-		public unsafe NativeArrayHandleBase2(global::NativeArray2Data2* instance, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize)
+		public unsafe Array2OfPntHandleBase(global::NativeArray2Data2* instance, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize)
 		{
 			this._NativeInstance = instance;
 			this._DeleteOnFinalize = deleteOnFinalize;
@@ -1189,7 +1189,7 @@ namespace NativeHandles
 		/// <param name="instance" cref="global::NativeArray2Data2">
 		/// A <see cref="global::NativeArray2Data2" />
 		/// </param>
-		public unsafe NativeArrayHandleBase2(global::NativeArray2Data2* instance)
+		public unsafe Array2OfPntHandleBase(global::NativeArray2Data2* instance)
 		{
 			this._NativeInstance = instance;
 			this._DeleteOnFinalize = true;
@@ -1339,7 +1339,7 @@ namespace NativeHandles
 			else if (base.GetType().IsInstanceOfType(obj))
 			{
 				System.GC.KeepAlive(this);
-				return ((byte)((_NativeInstance == ((NativeArrayHandleBase2)obj)._NativeInstance) ? 1 : 0) != 0);
+				return ((byte)((_NativeInstance == ((Array2OfPntHandleBase)obj)._NativeInstance) ? 1 : 0) != 0);
 			}
 			else
 			{

@@ -337,7 +337,7 @@ namespace NativeHandles
 /// Base wrapper that holds a raw BOPDS_DS pointer and a flag for whether this wrapper deletes the
 /// native object. The actual deletion is left to DeleteInstance in derived classes.
 /// </summary>
-public abstract class NativeHandle4 : IDisposable, ICloneable {
+public abstract class BopdsDSNativeHandle : IDisposable, ICloneable {
     
     public enum InitMode { 
         Uninitialized = 0,
@@ -349,7 +349,7 @@ public abstract class NativeHandle4 : IDisposable, ICloneable {
     [XmlIgnore()]
     protected bool _DeleteOnFinalize;
     
-    public unsafe NativeHandle4(global::BOPDS_DS* instance, [MarshalAs(UnmanagedType.I1)] bool deleteOnFinalize) {
+    public unsafe BopdsDSNativeHandle(global::BOPDS_DS* instance, [MarshalAs(UnmanagedType.I1)] bool deleteOnFinalize) {
         this._NativeInstance = instance;
         this._DeleteOnFinalize = deleteOnFinalize;
     }
@@ -358,7 +358,7 @@ public abstract class NativeHandle4 : IDisposable, ICloneable {
     /// The one-argument form takes ownership: the native object is deleted when this wrapper is
     /// released.
     /// </summary>
-    public unsafe NativeHandle4(global::BOPDS_DS* instance) {
+    public unsafe BopdsDSNativeHandle(global::BOPDS_DS* instance) {
         this._NativeInstance = instance;
         this._DeleteOnFinalize = true;
     }
@@ -475,7 +475,7 @@ public abstract class NativeHandle4 : IDisposable, ICloneable {
         // different answers depending on which side it is called from.
         if (this.GetType().IsInstanceOfType(obj)) {
             bool __ret;
-            __ret = (this._NativeInstance == ((NativeHandle4) obj)._NativeInstance);
+            __ret = (this._NativeInstance == ((BopdsDSNativeHandle) obj)._NativeInstance);
             bool tempResult = __ret;
             GC.KeepAlive(this);
             return tempResult;

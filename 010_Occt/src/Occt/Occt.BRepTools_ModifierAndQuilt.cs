@@ -174,24 +174,24 @@ namespace NativeHandles {
     /// Holds a raw native quilt pointer and a flag that says whether this wrapper owns it. A null
     /// pointer means released or disposed.
     /// </summary>
-    public abstract class NativeObjectBase30 : IDisposable, ICloneable {
+    public abstract class QuiltNativeObjectBase : IDisposable, ICloneable {
         [XmlIgnore()]
         protected unsafe global::BRepTools_Quilt* _NativeInstance;
 
         [XmlIgnore()]
         protected bool _DeleteOnFinalize;
 
-        public unsafe NativeObjectBase30(global::BRepTools_Quilt* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize) {
+        public unsafe QuiltNativeObjectBase(global::BRepTools_Quilt* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize) {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = deleteOnFinalize;
         }
 
-        public unsafe NativeObjectBase30(global::BRepTools_Quilt* instance) {
+        public unsafe QuiltNativeObjectBase(global::BRepTools_Quilt* instance) {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = true;
         }
 
-        ~NativeObjectBase30() {
+        ~QuiltNativeObjectBase() {
             this.OnFinalize();
         }
         private void OnFinalize() {
@@ -307,7 +307,7 @@ namespace NativeHandles {
             if((this.GetType().IsInstanceOfType(obj) == false)) {
                 return false;
             }
-            bool ret = (this._NativeInstance == ((NativeHandles.NativeObjectBase30)(obj))._NativeInstance);
+            bool ret = (this._NativeInstance == ((NativeHandles.QuiltNativeObjectBase)(obj))._NativeInstance);
             GC.KeepAlive(this);
             return ret;
         }
@@ -352,7 +352,7 @@ namespace NativeHandles {
         }
     }
 
-    public abstract partial class QuiltObjectBase : NativeHandles.NativeObjectBase30 {
+    public abstract partial class QuiltObjectBase : NativeHandles.QuiltNativeObjectBase {
         /// <summary>
         /// Runs the native map cleanup first and then frees the block; reversing the two would
         /// touch freed memory. Clearing the pointer makes a repeated call do nothing.

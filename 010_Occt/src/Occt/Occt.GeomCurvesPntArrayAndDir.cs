@@ -156,7 +156,7 @@ namespace NativeHandles
     /// on _DeleteOnFinalize, and freeing goes through DeleteInstance, which subclasses must
     /// override.
     /// </summary>
-    public abstract class NativeObjectBase94 : IDisposable , ICloneable
+    public abstract class Array1OfPntNativeBase : IDisposable , ICloneable
     {
         public enum InitMode
         {
@@ -171,7 +171,7 @@ namespace NativeHandles
         /// deleteOnFinalize set to false means this wrapper borrows memory owned elsewhere and
         /// never frees it.
         /// </summary>
-        public unsafe NativeObjectBase94(NativeArrayElement* instance , [MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize)
+        public unsafe Array1OfPntNativeBase(NativeArrayElement* instance , [MarshalAs(UnmanagedType.U1)]bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -180,13 +180,13 @@ namespace NativeHandles
         /// <summary>
         /// Without an ownership flag, the wrapper owns the instance and frees it on dispose.
         /// </summary>
-        public unsafe NativeObjectBase94(NativeArrayElement* instance)
+        public unsafe Array1OfPntNativeBase(NativeArrayElement* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
         }
         
-        ~NativeObjectBase94()
+        ~Array1OfPntNativeBase()
         {
             DisposePrivate();
         }
@@ -273,7 +273,7 @@ namespace NativeHandles
             if (object.ReferenceEquals(null, obj)) { GC.KeepAlive(this); return false; }
             // Equality is identity of the native pointer, and only holds when obj is an instance
             // of this wrapper's runtime type.
-            if (GetType().IsInstanceOfType(obj)) { GC.KeepAlive(this); return (_NativeInstance == ((NativeObjectBase94)obj)._NativeInstance); }
+            if (GetType().IsInstanceOfType(obj)) { GC.KeepAlive(this); return (_NativeInstance == ((Array1OfPntNativeBase)obj)._NativeInstance); }
             return false;
         }
         public override unsafe int GetHashCode()
@@ -644,7 +644,7 @@ namespace NativeHandles
     using System.Runtime.ExceptionServices;
 
     /// <summary>
-    /// The same ownership pattern as NativeObjectBase94, specialized for native gp_Dir pointers.
+    /// The same ownership pattern as Array1OfPntNativeBase, specialized for native gp_Dir pointers.
     /// </summary>
     public abstract class NativeDirectionHandle : IDisposable , ICloneable
     {

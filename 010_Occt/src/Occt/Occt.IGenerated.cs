@@ -338,7 +338,7 @@ namespace NativeHandles
     /// Owns or borrows one native analyzer pointer. _DeleteOnFinalize decides whether disposal
     /// frees it, and subclasses must supply DeleteInstance.
     /// </summary>
-    public abstract class NativeHandleBase13 : System.IDisposable, System.ICloneable
+    public abstract class CheckAnalyzerHandleBase : System.IDisposable, System.ICloneable
     {
         
         /// <summary>
@@ -353,7 +353,7 @@ namespace NativeHandles
         /// <summary>
         /// 显式构造函数，允许设置是否销毁标志
         /// </summary>
-        public unsafe NativeHandleBase13(global::BRepCheck_Analyzer* instance, [MarshalAsAttribute(UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe CheckAnalyzerHandleBase(global::BRepCheck_Analyzer* instance, [MarshalAsAttribute(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = deleteOnFinalize;
@@ -362,7 +362,7 @@ namespace NativeHandles
         /// <summary>
         /// 显式构造函数，允许转换类型
         /// </summary>
-        public unsafe NativeHandleBase13(global::BRepCheck_Analyzer* instance)
+        public unsafe CheckAnalyzerHandleBase(global::BRepCheck_Analyzer* instance)
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = true;
@@ -540,7 +540,7 @@ namespace NativeHandles
             if (this.GetType().IsInstanceOfType(obj))
             {
                 System.GC.KeepAlive(this);
-                return (this._NativeInstance == ((global::NativeHandles.NativeHandleBase13)(obj))._NativeInstance);
+                return (this._NativeInstance == ((global::NativeHandles.CheckAnalyzerHandleBase)(obj))._NativeInstance);
             }
             return false;
         }
@@ -603,7 +603,7 @@ namespace NativeHandles
         }
 
         /// <summary>未调用 Dispose 而被回收时释放所拥有的本地实例。</summary>
-        ~NativeHandleBase13()
+        ~CheckAnalyzerHandleBase()
         {
             this.Dispose(false);
         }
@@ -618,7 +618,7 @@ namespace NativeHandles
         }
     }
     
-    public abstract partial class NativeDeletableBase2 : global::NativeHandles.NativeHandleBase13
+    public abstract partial class DeletableCheckAnalyzerBase : global::NativeHandles.CheckAnalyzerHandleBase
     {
         
         /// <summary>
@@ -658,7 +658,7 @@ namespace Occt
     /// <summary>
     /// No comments given in '.hxx' file.
     /// </summary>
-    public partial class BRepCheck_Analyzer : global::NativeHandles.NativeDeletableBase2
+    public partial class BRepCheck_Analyzer : global::NativeHandles.DeletableCheckAnalyzerBase
     {
         
         /// <summary>

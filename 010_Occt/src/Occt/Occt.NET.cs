@@ -858,18 +858,18 @@ namespace NativeHandles
  /// Base wrapper that holds a native pointer and decides on disposal whether to free it. Derived
  /// classes supply the freeing in DeleteInstance.
  /// </summary>
- public abstract class NativeObject67 : IDisposable, ICloneable
+ public abstract class VecNativeObject : IDisposable, ICloneable
  {
  [XmlIgnore]
  protected unsafe global::gp_Vec* _NativeInstance;
  [XmlIgnore]
  protected bool _DeleteOnFinalize;
- public unsafe NativeObject67(global::gp_Vec* instance, bool deleteOnFinalize)
+ public unsafe VecNativeObject(global::gp_Vec* instance, bool deleteOnFinalize)
  {
  _NativeInstance = instance;
  _DeleteOnFinalize = deleteOnFinalize;
  }
- public unsafe NativeObject67(global::gp_Vec* instance)
+ public unsafe VecNativeObject(global::gp_Vec* instance)
  {
  _NativeInstance = instance;
  _DeleteOnFinalize = true;
@@ -981,7 +981,7 @@ namespace NativeHandles
  if (GetType().IsInstanceOfType(obj))
  {
  GC.KeepAlive(this);
- return ((IntPtr)_NativeInstance == (IntPtr)((NativeObject67)obj)._NativeInstance);
+ return ((IntPtr)_NativeInstance == (IntPtr)((VecNativeObject)obj)._NativeInstance);
  }
  return false;
  }
@@ -1020,12 +1020,12 @@ namespace NativeHandles
  GC.KeepAlive(this);
  }
 
- ~NativeObject67()
+ ~VecNativeObject()
  {
  Dispose(false);
  }
  }
- public abstract partial class OwnedNativeObject17 : NativeObject67
+ public abstract partial class OwnedVecObject : VecNativeObject
  {
  /// <summary>
  /// Frees the native instance with a native call and clears the pointer. A null pointer is skipped,

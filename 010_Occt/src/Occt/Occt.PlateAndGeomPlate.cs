@@ -303,7 +303,7 @@ namespace NativeHandles
 	/// Plate_Plate abstract base.
 	/// This class implements a native wrapper around the class Plate_Plate
 	/// </summary>
-	public abstract unsafe class NativeObject37 : IDisposable, ICloneable
+	public abstract unsafe class PlateNativeObject : IDisposable, ICloneable
 	{
 	public enum InitMode
 	{
@@ -322,13 +322,13 @@ namespace NativeHandles
 	[XmlIgnore()]
 	protected bool _DeleteOnFinalize;
 
-	public NativeObject37(Plate_Plate* instance, bool deleteOnFinalize)
+	public PlateNativeObject(Plate_Plate* instance, bool deleteOnFinalize)
 	{
 		this._NativeInstance = instance;
 		this._DeleteOnFinalize = deleteOnFinalize;
 	}
 
-	public NativeObject37(Plate_Plate* instance)
+	public PlateNativeObject(Plate_Plate* instance)
 	{
 		this._NativeInstance = instance;
 		this._DeleteOnFinalize = true;
@@ -468,7 +468,7 @@ namespace NativeHandles
 		// equal even though they are distinct managed objects.
 		if(base.GetType().IsInstanceOfType(obj))
 		{
-		    _ptr = ((Plate_Plate*)((NativeObject37)obj)._NativeInstance);
+		    _ptr = ((Plate_Plate*)((PlateNativeObject)obj)._NativeInstance);
 			GC.KeepAlive(this);
 			return _NativeInstance == _ptr;
 		}
@@ -517,7 +517,7 @@ namespace NativeHandles
 	/// <summary>
 	/// Destructor.
 	/// </summary>
-	~NativeObject37()
+	~PlateNativeObject()
 	{
 		// The finalizer uses the same release path as Dispose, so ownership rules apply equally to
 		// a wrapper that was never disposed.
@@ -529,7 +529,7 @@ namespace NativeHandles
 	/// Plate_Plate base.
 	/// This class implements a native wrapper around the class Plate_Plate
 	/// </summary>
-	public abstract unsafe partial class DestructibleNativeObject : NativeObject37
+	public abstract unsafe partial class DestructibleNativeObject : PlateNativeObject
 	{
 	protected override unsafe void DeleteInstance()
 	{

@@ -663,7 +663,7 @@ namespace NativeHandles
 	/// Base handle for a native Transfer_TransferIterator pointer. When _DeleteOnFinalize is set,
 	/// the handle owns the pointer and frees it on dispose; a null pointer means disposed.
 	/// </summary>
-	public abstract class NativeHandle28 : IDisposable, System.ICloneable
+	public abstract class TransferIteratorNativeHandle : IDisposable, System.ICloneable
 	{
 	        [System.Xml.Serialization.XmlIgnore]
         protected unsafe Transfer_TransferIterator* _NativeInstance;
@@ -675,7 +675,7 @@ namespace NativeHandles
         /// Pass deleteOnFinalize as false to wrap a pointer that someone else frees; the wrapper
         /// then never deletes it.
         /// </summary>
-        public unsafe NativeHandle28 (Transfer_TransferIterator* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe TransferIteratorNativeHandle (Transfer_TransferIterator* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = deleteOnFinalize;
@@ -684,7 +684,7 @@ namespace NativeHandles
         /// <summary>
         /// This constructor takes ownership: the pointer is freed when the handle is disposed.
         /// </summary>
-        public unsafe NativeHandle28 (Transfer_TransferIterator* instance)
+        public unsafe TransferIteratorNativeHandle (Transfer_TransferIterator* instance)
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = true;
@@ -799,7 +799,7 @@ namespace NativeHandles
             }
             if (base.GetType ().IsInstanceOfType (obj)) {
                 GC.KeepAlive (this);
-                return ((Transfer_TransferIterator*)this._NativeInstance == ((NativeHandle28) obj)._NativeInstance);
+                return ((Transfer_TransferIterator*)this._NativeInstance == ((TransferIteratorNativeHandle) obj)._NativeInstance);
             }
             return false;
         }
@@ -851,7 +851,7 @@ namespace NativeHandles
         /// <summary>
         /// Frees the native pointer when the handle is collected without Dispose.
         /// </summary>
-        ~NativeHandle28 ()
+        ~TransferIteratorNativeHandle ()
         {
             this.Dispose (false);
         }
@@ -871,7 +871,7 @@ namespace NativeHandles
 	/// Handle variant that frees its pointer through the native deleter rather than throwing from
 	/// DeleteInstance.
 	/// </summary>
-	public abstract partial class OwnedNativeHandle5 : NativeHandle28
+	public abstract partial class OwnedTransferIteratorHandle : TransferIteratorNativeHandle
 	{
 	        protected override unsafe void DeleteInstance ()
         {
@@ -887,7 +887,7 @@ namespace NativeHandles
 }
 namespace Occt
 {
-    public partial class Transfer_TransferIterator : NativeHandles.OwnedNativeHandle5
+    public partial class Transfer_TransferIterator : NativeHandles.OwnedTransferIteratorHandle
     {
         public static unsafe global::Transfer_TransferIterator* To(IntPtr instancePtr) {
             return instancePtr == IntPtr.Zero ? null : (global::Transfer_TransferIterator*)instancePtr.ToPointer();

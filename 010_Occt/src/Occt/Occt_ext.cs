@@ -597,7 +597,7 @@ namespace NativeHandles
 	/// Owns or borrows one native Bnd_Box2d pointer. When DeleteOnFinalize is true, disposing the
 	/// object frees the native box; when it is false, the pointer is only dropped.
 	/// </summary>
-	public abstract class NativeHandleBase7 : IDisposable, ICloneable
+	public abstract class Box2dNativeHandleBase : IDisposable, ICloneable
 	{
 
 		#region protected instance fields
@@ -610,13 +610,13 @@ namespace NativeHandles
 		#endregion
 
 		#region Constructors
-		public unsafe NativeHandleBase7(global::Bnd_Box2d* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+		public unsafe Box2dNativeHandleBase(global::Bnd_Box2d* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
 		{
 			this._NativeInstance = instance;
 			this._DeleteOnFinalize = deleteOnFinalize;
 		}
 
-		public unsafe NativeHandleBase7(global::Bnd_Box2d* instance): this(instance, true)
+		public unsafe Box2dNativeHandleBase(global::Bnd_Box2d* instance): this(instance, true)
 		{
 		}
 		#endregion
@@ -748,7 +748,7 @@ namespace NativeHandles
 				GC.KeepAlive(this);
 				// Two wrappers are equal when they wrap the same native address, even if they are
 				// separate managed objects.
-				return (this._NativeInstance == ((NativeHandleBase7) obj)._NativeInstance);
+				return (this._NativeInstance == ((Box2dNativeHandleBase) obj)._NativeInstance);
 			}
 			return false;
 		}
@@ -780,7 +780,7 @@ namespace NativeHandles
 			GC.KeepAlive(this);
 		}
 
-		~NativeHandleBase7()
+		~Box2dNativeHandleBase()
 		{
 			Dispose(false);
 		}
@@ -798,7 +798,7 @@ namespace NativeHandles
 	using System;
 	using System.Runtime.InteropServices;
 
-	public abstract partial class Box2dHandleBase : NativeHandleBase7
+	public abstract partial class Box2dHandleBase : Box2dNativeHandleBase
 	{
 		protected override unsafe void DeleteInstance()
 		{

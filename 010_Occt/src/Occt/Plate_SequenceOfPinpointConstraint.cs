@@ -11,10 +11,10 @@ namespace Occt
         /// Returns the raw native sequence pointer, or null for a zero handle, without taking
         /// ownership.
         /// </summary>
-        public static unsafe global::NativeSequence3* ToNativePointer(System.IntPtr instancePtr)
+        public static unsafe global::NativePinpointConstraintSequence* ToNativePointer(System.IntPtr instancePtr)
         {
             if (instancePtr == System.IntPtr.Zero) return null;
-            return (global::NativeSequence3*)instancePtr.ToPointer();
+            return (global::NativePinpointConstraintSequence*)instancePtr.ToPointer();
         }
         /// <summary>
         /// A zero handle yields null; otherwise deleteOnFinalize decides whether this wrapper frees
@@ -23,19 +23,19 @@ namespace Occt
         public static unsafe Plate_SequenceOfPinpointConstraint Cast(System.IntPtr instance, bool deleteOnFinalize)
         {
             if (instance == System.IntPtr.Zero) return null;
-            return new Plate_SequenceOfPinpointConstraint((global::NativeSequence3*)instance.ToPointer(), deleteOnFinalize);
+            return new Plate_SequenceOfPinpointConstraint((global::NativePinpointConstraintSequence*)instance.ToPointer(), deleteOnFinalize);
         }
         public static unsafe Plate_SequenceOfPinpointConstraint Cast(System.IntPtr instance)
         {
             if (instance == System.IntPtr.Zero) return null;
-            return new Plate_SequenceOfPinpointConstraint((global::NativeSequence3*)instance.ToPointer());
+            return new Plate_SequenceOfPinpointConstraint((global::NativePinpointConstraintSequence*)instance.ToPointer());
         }
         /// <summary>
         /// The clone shares the same native sequence without owning it.
         /// </summary>
         public sealed override unsafe object Clone()
         {
-            return new Plate_SequenceOfPinpointConstraint((global::NativeSequence3*)NativeInstance, false);
+            return new Plate_SequenceOfPinpointConstraint((global::NativePinpointConstraintSequence*)NativeInstance, false);
         }
 
         /// <summary>
@@ -164,7 +164,7 @@ namespace Occt
         /// </summary>
         public unsafe System.Collections.Generic.IEnumerator<Plate_PinpointConstraint> GetEnumerator()
         {
-            return new Plate_SequenceOfPinpointConstraintEnum((global::NativeSequence3*)NativeInstance) { _owner = this };
+            return new Plate_SequenceOfPinpointConstraintEnum((global::NativePinpointConstraintSequence*)NativeInstance) { _owner = this };
         }
 
         public System.Collections.IEnumerator GetEnumerator1()
@@ -182,16 +182,16 @@ namespace Occt
             /// <summary>
             /// The sequence is borrowed, never freed here; only the iterator is owned.
             /// </summary>
-            private unsafe global::NativeSequence3* _mixinVector;
+            private unsafe global::NativePinpointConstraintSequence* _mixinVector;
             /// <summary>
             /// Starts null and is released by Reset and Dispose; Current reads through it with no
             /// null check.
             /// </summary>
-            private unsafe global::NativeSequence3.Iterator* _iterator;
+            private unsafe global::NativePinpointConstraintSequence.Iterator* _iterator;
             internal object _owner;
             private int position;
 
-            public unsafe Plate_SequenceOfPinpointConstraintEnum(global::NativeSequence3* mixinVector)
+            public unsafe Plate_SequenceOfPinpointConstraintEnum(global::NativePinpointConstraintSequence* mixinVector)
             {
                 _mixinVector = mixinVector;
                 _iterator = null;

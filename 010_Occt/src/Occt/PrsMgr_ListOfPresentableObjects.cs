@@ -79,7 +79,7 @@ GC.KeepAlive(this);
         public partial class PrsMgr_ListOfPresentableObjectsEnum : System.Collections.Generic.IEnumerator<PrsMgr_PresentableObject>
         {
             private unsafe NativeChildList* _mixinVector = null;
-            private unsafe global::NativeListIterator4* _iterator = null;
+            private unsafe global::NativePresentableObjectListIterator* _iterator = null;
             internal object _owner;
             /// <summary>
             /// Position starts at -1, before the first item.

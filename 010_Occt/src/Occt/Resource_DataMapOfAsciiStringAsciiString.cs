@@ -11,10 +11,10 @@ namespace Occt
         /// <summary>
         /// IntPtr.Zero yields null, and any other value is reinterpreted without checking.
         /// </summary>
-        public static unsafe NativeDataMap2* ToNative(IntPtr instancePtr)
+        public static unsafe NativeDataMapOfAsciiStringAsciiString* ToNative(IntPtr instancePtr)
         {
             if (instancePtr == IntPtr.Zero) return null;
-            return (NativeDataMap2*)instancePtr.ToPointer();
+            return (NativeDataMapOfAsciiStringAsciiString*)instancePtr.ToPointer();
         }
 
         /// <summary>
@@ -24,13 +24,13 @@ namespace Occt
         public static unsafe Resource_DataMapOfAsciiStringAsciiString Cast(IntPtr instance, [MarshalAs(UnmanagedType.I1)] bool deleteOnFinalize)
         {
             if (instance == IntPtr.Zero) return null;
-            return new Resource_DataMapOfAsciiStringAsciiString((NativeDataMap2*)instance.ToPointer(), deleteOnFinalize);
+            return new Resource_DataMapOfAsciiStringAsciiString((NativeDataMapOfAsciiStringAsciiString*)instance.ToPointer(), deleteOnFinalize);
         }
 
         public static unsafe Resource_DataMapOfAsciiStringAsciiString Cast(IntPtr instance)
         {
             if (instance == IntPtr.Zero) return null;
-            return new Resource_DataMapOfAsciiStringAsciiString((NativeDataMap2*)instance.ToPointer());
+            return new Resource_DataMapOfAsciiStringAsciiString((NativeDataMapOfAsciiStringAsciiString*)instance.ToPointer());
         }
 
         #endregion
@@ -61,7 +61,7 @@ namespace Occt
         {
             // Nulls are rejected with NullReferenceException before any native call. The item is
             // checked before the key.
-            NativeDataMap2* _this = this.NativeInstance;
+            NativeDataMapOfAsciiStringAsciiString* _this = this.NativeInstance;
             if (Object.ReferenceEquals(theItem, null)) throw new NullReferenceException();
             global::TCollection_AsciiString* _pTheItem = theItem.NativeInstance;
             if (Object.ReferenceEquals(theKey, null)) throw new NullReferenceException();
@@ -75,7 +75,7 @@ namespace Occt
         [return: MarshalAs(UnmanagedType.I1)]
         public unsafe bool UnBind(Occt.TCollection_AsciiString theKey)
         {
-            NativeDataMap2* _this = this.NativeInstance;
+            NativeDataMapOfAsciiStringAsciiString* _this = this.NativeInstance;
             if (Object.ReferenceEquals(theKey, null)) throw new NullReferenceException();
             global::TCollection_AsciiString* _pTheKey = theKey.NativeInstance;
             bool bResult = Module1.arxp(_this, _pTheKey);
@@ -86,7 +86,7 @@ namespace Occt
         // const TData
         public unsafe Occt.TCollection_AsciiString Find(Occt.TCollection_AsciiString theKey)
         {
-            NativeDataMap2* _this = this.NativeInstance;
+            NativeDataMapOfAsciiStringAsciiString* _this = this.NativeInstance;
             if (Object.ReferenceEquals(theKey, null)) throw new NullReferenceException();
             global::TCollection_AsciiString* _pTheKey = theKey.NativeInstance;
             // The result is wrapped in a new TCollection_AsciiString built from the native value.
@@ -116,7 +116,7 @@ namespace Occt
             get
             {
                 // Native behaviour for a missing key is left to the native lookup.
-                NativeDataMap2* _this = this.NativeInstance;
+                NativeDataMapOfAsciiStringAsciiString* _this = this.NativeInstance;
                 if (Object.ReferenceEquals(key, null)) throw new NullReferenceException();
                 global::TCollection_AsciiString* _pKey = key.NativeInstance;
                 var _result = new Occt.TCollection_AsciiString((global::TCollection_AsciiString*)Module1.brfr(_this, _pKey), false);
@@ -128,7 +128,7 @@ namespace Occt
             {
                 // value is dereferenced without a null check, so a null value throws.
                 global::TCollection_AsciiString* _pNewValue = value.NativeInstance;
-                NativeDataMap2* _this = this.NativeInstance;
+                NativeDataMapOfAsciiStringAsciiString* _this = this.NativeInstance;
                 if (Object.ReferenceEquals(key, null)) throw new NullReferenceException();
                 global::TCollection_AsciiString* _pKey = key.NativeInstance;
                 // Assigns into the slot returned by the native lookup for key. The key must

@@ -5,7 +5,7 @@ using System.Security.Permissions;
 
 namespace Occt
 {
-   public partial class Select3D_TypeOfSensitivity: NativeHandles.NativeDeletableObject5
+   public partial class Select3D_TypeOfSensitivity: NativeHandles.DeletableTypeOfSensitivityObject
    {
       /// <summary>
       /// Convert IntPtr type to unsafe native instance

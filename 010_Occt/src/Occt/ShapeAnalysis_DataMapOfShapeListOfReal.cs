@@ -10,10 +10,10 @@ namespace Occt
         /// <summary>
         /// A zero pointer maps to null, so callers must check the result before dereferencing it.
         /// </summary>
-        public static unsafe NativeDataMap3* ToNative(global::System.IntPtr instancePtr)
+        public static unsafe NativeDataMapOfShapeListOfReal* ToNative(global::System.IntPtr instancePtr)
         {
             if (instancePtr == global::System.IntPtr.Zero) return null;
-            return (NativeDataMap3*) instancePtr.ToPointer();
+            return (NativeDataMapOfShapeListOfReal*) instancePtr.ToPointer();
         }
 
         /// <summary>
@@ -22,12 +22,12 @@ namespace Occt
         /// </summary>
         public static unsafe ShapeAnalysis_DataMapOfShapeListOfReal Cast(global::System.IntPtr instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
-            return instance == global::System.IntPtr.Zero ? null : new ShapeAnalysis_DataMapOfShapeListOfReal((NativeDataMap3*) instance.ToPointer(), deleteOnFinalize);
+            return instance == global::System.IntPtr.Zero ? null : new ShapeAnalysis_DataMapOfShapeListOfReal((NativeDataMapOfShapeListOfReal*) instance.ToPointer(), deleteOnFinalize);
         }
 
         public static unsafe ShapeAnalysis_DataMapOfShapeListOfReal Cast(global::System.IntPtr instance)
         {
-            return instance == global::System.IntPtr.Zero ? null : new ShapeAnalysis_DataMapOfShapeListOfReal((NativeDataMap3*) instance.ToPointer());
+            return instance == global::System.IntPtr.Zero ? null : new ShapeAnalysis_DataMapOfShapeListOfReal((NativeDataMapOfShapeListOfReal*) instance.ToPointer());
         }
 
 
@@ -39,7 +39,7 @@ namespace Occt
 
         public unsafe void ReSize([In]int N)
         {
-            NativeDataMap3 * __NativeInstance = NativeInstance;
+            NativeDataMapOfShapeListOfReal * __NativeInstance = NativeInstance;
 
             Module1.bkbj(__NativeInstance, N);
             GC.KeepAlive(this);
@@ -48,7 +48,7 @@ namespace Occt
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool Bind([In]TopoDS_Shape theKey, [In]TColStd_ListOfReal theItem)
         {
-            NativeDataMap3 * __NativeInstance = NativeInstance;
+            NativeDataMapOfShapeListOfReal * __NativeInstance = NativeInstance;
             // The item is checked for null before its native pointer is read. The key gets no such
             // check and goes straight to _ToCPP.
             if (object.ReferenceEquals(theItem, null)) throw new global::System.NullReferenceException();
@@ -66,7 +66,7 @@ namespace Occt
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool UnBind([In]TopoDS_Shape theKey)
         {
-            NativeDataMap3 * __NativeInstance = NativeInstance;
+            NativeDataMapOfShapeListOfReal * __NativeInstance = NativeInstance;
             global::TopoDS_Shape * __dereference_theKey = Module1._ToCPP(theKey);
 
             bool __ret = Module1.bkbh(__NativeInstance, __dereference_theKey);
@@ -77,7 +77,7 @@ namespace Occt
 
         public unsafe TColStd_ListOfReal Find([In]TopoDS_Shape theKey)
         {
-            NativeDataMap3 * __NativeInstance = NativeInstance;
+            NativeDataMapOfShapeListOfReal * __NativeInstance = NativeInstance;
             global::TopoDS_Shape * __dereference_theKey = Module1._ToCPP(theKey);
 
             // The returned list wraps the result of the native lookup and is not a separate
@@ -105,7 +105,7 @@ namespace Occt
         {
             get
             {
-                NativeDataMap3 * __NativeInstance = NativeInstance;
+                NativeDataMapOfShapeListOfReal * __NativeInstance = NativeInstance;
 
                 global::TopoDS_Shape * __dereference_key = Module1._ToCPP(key);
 

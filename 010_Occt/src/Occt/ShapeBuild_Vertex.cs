@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace Occt
 {
     ///<remarks>Class ShapeBuild_Vertex provides utilities for construction of vertices.</remarks>
-    public unsafe partial class ShapeBuild_Vertex : NativeHandles.VertexHandle2 
+    public unsafe partial class ShapeBuild_Vertex : NativeHandles.ShapeBuildVertexHandle 
     {
         /// <summary>
         /// A zero address becomes a null typed pointer; nothing is allocated and ownership is not

@@ -4,13 +4,13 @@ namespace Occt
 
 	public sealed unsafe partial class ShapeExtend_DataMapOfShapeListOfMsg : NCollection_BaseMap, INCollection_DataMap<TopoDS_Shape, Message_ListOfMsg>
 	{
-		public static unsafe new NativeShapeListMap2* ToNative(System.IntPtr instancePtr)
+		public static unsafe new NativeDataMapOfShapeListOfMsg* ToNative(System.IntPtr instancePtr)
 		{
 			if (instancePtr == System.IntPtr.Zero)
 			{
 				return null;
 			}
-			return (NativeShapeListMap2*) instancePtr.ToPointer();
+			return (NativeDataMapOfShapeListOfMsg*) instancePtr.ToPointer();
 		}
 
 		public static unsafe ShapeExtend_DataMapOfShapeListOfMsg Cast(System.IntPtr instance)
@@ -19,7 +19,7 @@ namespace Occt
 			{
 				return null;
 			}
-			return new ShapeExtend_DataMapOfShapeListOfMsg((NativeShapeListMap2*) instance.ToPointer());
+			return new ShapeExtend_DataMapOfShapeListOfMsg((NativeDataMapOfShapeListOfMsg*) instance.ToPointer());
 		}
 
 		public static unsafe ShapeExtend_DataMapOfShapeListOfMsg Cast(System.IntPtr instance, 
@@ -29,12 +29,12 @@ namespace Occt
 			{
 				return null;
 			}
-			return new ShapeExtend_DataMapOfShapeListOfMsg((NativeShapeListMap2*) instance.ToPointer(), deleteOnFinalize);
+			return new ShapeExtend_DataMapOfShapeListOfMsg((NativeDataMapOfShapeListOfMsg*) instance.ToPointer(), deleteOnFinalize);
 		}
 
 		public sealed override unsafe object Clone()
 		{
-			return new ShapeExtend_DataMapOfShapeListOfMsg((global::NativeShapeListMap2*)NativeInstance, false);
+			return new ShapeExtend_DataMapOfShapeListOfMsg((global::NativeDataMapOfShapeListOfMsg*)NativeInstance, false);
 		}
 		
 		public unsafe void ReSize(int N)

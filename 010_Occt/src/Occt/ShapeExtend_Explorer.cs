@@ -2,7 +2,7 @@ namespace Occt
 {
 	using System.Runtime.InteropServices;
 
-	public unsafe partial class ShapeExtend_Explorer : NativeHandles.OwnedNativeHandle6
+	public unsafe partial class ShapeExtend_Explorer : NativeHandles.OwnedShapeExtendExplorerHandle
 	{
 		public static unsafe new global::ShapeExtend_Explorer* To(System.IntPtr instancePtr)
 		{

@@ -11,14 +11,14 @@ namespace Occt
         /// Returns null for a zero pointer; otherwise reinterprets the address as the native array
         /// header without checking it.
         /// </summary>
-        public static unsafe NativeHandleStruct2* To(IntPtr instancePtr)
+        public static unsafe NativeArray1OfBSplineCurve2d* To(IntPtr instancePtr)
         {
             if (instancePtr == IntPtr.Zero)
             {
                 return null;
             }
 
-            return (NativeHandleStruct2*)((IntPtr)((void*)instancePtr)).ToPointer();
+            return (NativeArray1OfBSplineCurve2d*)((IntPtr)((void*)instancePtr)).ToPointer();
         }
 
         /// <summary>
@@ -34,7 +34,7 @@ namespace Occt
             }
             else
             {
-                __result0 = new TColGeom2d_Array1OfBSplineCurve((NativeHandleStruct2*)((IntPtr)((void*)instance)).ToPointer(), deleteOnFinalize);
+                __result0 = new TColGeom2d_Array1OfBSplineCurve((NativeArray1OfBSplineCurve2d*)((IntPtr)((void*)instance)).ToPointer(), deleteOnFinalize);
             }
             return __result0;
         }
@@ -52,7 +52,7 @@ namespace Occt
             }
             else
             {
-                __result0 = new TColGeom2d_Array1OfBSplineCurve((NativeHandleStruct2*)((IntPtr)((void*)instance)).ToPointer());
+                __result0 = new TColGeom2d_Array1OfBSplineCurve((NativeArray1OfBSplineCurve2d*)((IntPtr)((void*)instance)).ToPointer());
             }
             return __result0;
         }
@@ -116,7 +116,7 @@ namespace Occt
         {
             get
             {
-                NativeHandleStruct2* __instance0 = this.NativeInstance;
+                NativeArray1OfBSplineCurve2d* __instance0 = this.NativeInstance;
                 // Upper is derived as Lower + Length - 1, so with Lower 1 and Length 5 it is 5; an
                 // empty array gives Upper = Lower - 1.
                 int __result0 = *(int*)((long)__instance0 + 4L) + *(int*)((long)__instance0 + 8L) - 1;
@@ -153,7 +153,7 @@ namespace Occt
         {
             get
             {
-                NativeHandleStruct2* __instance0 = this.NativeInstance;
+                NativeArray1OfBSplineCurve2d* __instance0 = this.NativeInstance;
                 // The last slot lies (Length - 1) * 4 bytes past the first, e.g. Length 3 with
                 // data at 1000 gives 1008; this assumes 4-byte slots, and an empty array gives an
                 // address before the data.

@@ -73,7 +73,7 @@ namespace Occt
             get
             {
                 // The result views the same native memory as this handle and does not copy it.
-                TColGeom2d_Array1OfBSplineCurve __result0 = new TColGeom2d_Array1OfBSplineCurve((NativeHandleStruct2*)this.Transient, false);
+                TColGeom2d_Array1OfBSplineCurve __result0 = new TColGeom2d_Array1OfBSplineCurve((NativeArray1OfBSplineCurve2d*)this.Transient, false);
                 GC.KeepAlive((object)this);
                 return __result0;
             }
@@ -124,7 +124,7 @@ namespace Occt
         {
             get
             {
-                NativeHandleStruct2* __instance0 = (NativeHandleStruct2*)this.Transient;
+                NativeArray1OfBSplineCurve2d* __instance0 = (NativeArray1OfBSplineCurve2d*)this.Transient;
                 int __result0 = *(int*)((long)__instance0 + 4L) + *(int*)((long)__instance0 + 8L) - 1;
                 GC.KeepAlive((object)this);
                 return __result0;
@@ -156,7 +156,7 @@ namespace Occt
         {
             get
             {
-                NativeHandleStruct2* __instance0 = (NativeHandleStruct2*)this.Transient;
+                NativeArray1OfBSplineCurve2d* __instance0 = (NativeArray1OfBSplineCurve2d*)this.Transient;
                 // Same slot arithmetic as Array1OfBSplineCurve.Last: base at offset 12 plus
                 // (Length - 1) * 4.
                 Geom2d_BSplineCurve __result0 = Module1._ToNET((global::opencascade.NativeFmHandle*)(*(int*)((long)__instance0 + 8L) * 4 + *(int*)((long)__instance0 + 12L) - 4));
@@ -169,7 +169,7 @@ namespace Occt
         {
             get
             {
-                Geom2d_BSplineCurve __result0 = Module1._ToNET(Module1.bvyr((NativeHandleStruct2*)this.Transient, theIndex));
+                Geom2d_BSplineCurve __result0 = Module1._ToNET(Module1.bvyr((NativeArray1OfBSplineCurve2d*)this.Transient, theIndex));
                 GC.KeepAlive((object)this);
                 return __result0;
             }
@@ -177,7 +177,7 @@ namespace Occt
 
         public virtual unsafe void Resize(int theLower, int theUpper, [MarshalAs(UnmanagedType.I1)] bool theToCopyData)
         {
-            Module1.bvyp((NativeHandleStruct2*)this.Transient, theLower, theUpper, theToCopyData);
+            Module1.bvyp((NativeArray1OfBSplineCurve2d*)this.Transient, theLower, theUpper, theToCopyData);
             GC.KeepAlive((object)this);
         }
 

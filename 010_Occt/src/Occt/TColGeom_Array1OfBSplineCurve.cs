@@ -17,25 +17,25 @@ namespace Occt
         /// <summary>
         /// 将<see cref="System.IntPtr"/> 转换为 本地指针
         /// </summary>
-        public static unsafe NativeStruct2* To(System.IntPtr instancePtr)
+        public static unsafe NativeArray1OfBSplineCurve* To(System.IntPtr instancePtr)
         {
             if(instancePtr == System.IntPtr.Zero)
                 return null;
 
-            NativeStruct2* instance = (NativeStruct2*)instancePtr.ToPointer();
+            NativeArray1OfBSplineCurve* instance = (NativeArray1OfBSplineCurve*)instancePtr.ToPointer();
             return instance;
         }
         public static unsafe TColGeom_Array1OfBSplineCurve Cast(System.IntPtr instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             if(instance == System.IntPtr.Zero)
                 return null;
-            return new TColGeom_Array1OfBSplineCurve((NativeStruct2*)instance.ToPointer(), deleteOnFinalize);
+            return new TColGeom_Array1OfBSplineCurve((NativeArray1OfBSplineCurve*)instance.ToPointer(), deleteOnFinalize);
         }
         public static unsafe TColGeom_Array1OfBSplineCurve Cast(System.IntPtr instance)
         {
             if(instance == System.IntPtr.Zero)
                 return null;
-            return new TColGeom_Array1OfBSplineCurve((NativeStruct2*)instance.ToPointer());
+            return new TColGeom_Array1OfBSplineCurve((NativeArray1OfBSplineCurve*)instance.ToPointer());
         }
 
 
@@ -52,7 +52,7 @@ namespace Occt
         {
             get
             {
-                NativeStruct2* instancePtr = this.NativeInstance;
+                NativeArray1OfBSplineCurve* instancePtr = this.NativeInstance;
                 int _result = *(int*)((byte*)instancePtr + 8);
                 GC.KeepAlive(this);
                 return _result;
@@ -63,7 +63,7 @@ namespace Occt
         {
             get
             {
-                NativeStruct2* instancePtr = this.NativeInstance;
+                NativeArray1OfBSplineCurve* instancePtr = this.NativeInstance;
                 int _result = *(int*)((byte*)instancePtr + 8);
                 GC.KeepAlive(this);
                 return _result;
@@ -75,7 +75,7 @@ namespace Occt
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                NativeStruct2* instancePtr = this.NativeInstance;
+                NativeArray1OfBSplineCurve* instancePtr = this.NativeInstance;
                 // Empty means a count of zero; Lower is still readable while Upper equals Lower -
                 // 1.
                 bool _result = (*(int*)((byte*)instancePtr + 8)) == 0;
@@ -88,7 +88,7 @@ namespace Occt
         {
             get
             {
-                NativeStruct2* instancePtr = this.NativeInstance;
+                NativeArray1OfBSplineCurve* instancePtr = this.NativeInstance;
                 int _result = *(int*)((byte*)instancePtr + 4);
                 GC.KeepAlive(this);
                 return _result;
@@ -99,7 +99,7 @@ namespace Occt
         {
             get
             {
-                NativeStruct2* instancePtr = this.NativeInstance;
+                NativeArray1OfBSplineCurve* instancePtr = this.NativeInstance;
                 int _result = (*(int*)((byte*)instancePtr + 4) + *(int*)((byte*)instancePtr + 8)) - 1;
                 GC.KeepAlive(this);
                 return _result;
@@ -111,7 +111,7 @@ namespace Occt
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                NativeStruct2* instancePtr = this.NativeInstance;
+                NativeArray1OfBSplineCurve* instancePtr = this.NativeInstance;
                 // The byte at offset 16 records whether the native array owns its storage and
                 // frees it.
                 bool _result = *(byte*)((byte*)instancePtr + 16) != 0;
@@ -124,7 +124,7 @@ namespace Occt
         {
             get
             {
-                NativeStruct2* instancePtr = this.NativeInstance;
+                NativeArray1OfBSplineCurve* instancePtr = this.NativeInstance;
                 // First is taken from the data address stored at offset 12, without checking the
                 // index against the bounds.
                 Geom_BSplineCurve _result = Module1._ToNET((global::Geom_BSplineCurve*)*(int*)(*(int*)((byte*)instancePtr + 12)));
@@ -137,7 +137,7 @@ namespace Occt
         {
             get
             {
-                NativeStruct2* instancePtr = this.NativeInstance;
+                NativeArray1OfBSplineCurve* instancePtr = this.NativeInstance;
                 // Last is the data address plus (count - 1) * 4, assuming 4-byte elements; an
                 // empty array gives an address before the data.
                 Geom_BSplineCurve _result = Module1._ToNET((global::Geom_BSplineCurve*)*(int*)(*(int*)((byte*)instancePtr + 8) * 4 + *(int*)((byte*)instancePtr + 12) - 4));
@@ -151,7 +151,7 @@ namespace Occt
             get
             {
                 // Convert arguments to native values.
-                NativeStruct2* instancePtr = this.NativeInstance;
+                NativeArray1OfBSplineCurve* instancePtr = this.NativeInstance;
                 Geom_BSplineCurve _result = Module1._ToNET(Module1.bwje(instancePtr, theIndex));
                 GC.KeepAlive(this);
                 return _result;
@@ -165,7 +165,7 @@ namespace Occt
         public unsafe void Resize(int theLower, int theUpper, [MarshalAs(UnmanagedType.U1)] bool theToCopyData)
         {
             // Convert arguments to native values.
-            NativeStruct2* instancePtr = this.NativeInstance;
+            NativeArray1OfBSplineCurve* instancePtr = this.NativeInstance;
             Module1.bwjc(instancePtr, theLower, theUpper, theToCopyData);
             GC.KeepAlive(this);
         }

@@ -92,7 +92,7 @@ namespace Occt
             {
                 // This view shares the native array in place and copies nothing, so it is only
                 // valid while this handle object is alive.
-                var _result = new global::Occt.TColGeom_Array1OfBSplineCurve((NativeStruct2*)this.Transient, false);
+                var _result = new global::Occt.TColGeom_Array1OfBSplineCurve((NativeArray1OfBSplineCurve*)this.Transient, false);
                 GC.KeepAlive(this);
                 return _result;
             }
@@ -102,7 +102,7 @@ namespace Occt
         {
             get
             {
-                NativeStruct2* instancePtr = (NativeStruct2*)this.Transient;
+                NativeArray1OfBSplineCurve* instancePtr = (NativeArray1OfBSplineCurve*)this.Transient;
                 int _result = *(int*)((byte*)instancePtr + 8);
                 GC.KeepAlive(this);
                 return _result;
@@ -113,7 +113,7 @@ namespace Occt
         {
             get
             {
-                NativeStruct2* instancePtr = (NativeStruct2*)this.Transient;
+                NativeArray1OfBSplineCurve* instancePtr = (NativeArray1OfBSplineCurve*)this.Transient;
                 int _result = *(int*)((byte*)instancePtr + 8);
                 GC.KeepAlive(this);
                 return _result;
@@ -125,7 +125,7 @@ namespace Occt
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                NativeStruct2* instancePtr = (NativeStruct2*)this.Transient;
+                NativeArray1OfBSplineCurve* instancePtr = (NativeArray1OfBSplineCurve*)this.Transient;
                 bool _result = (*(int*)((byte*)instancePtr + 8)) == 0;
                 GC.KeepAlive(this);
                 return _result;
@@ -136,7 +136,7 @@ namespace Occt
         {
             get
             {
-                NativeStruct2* instancePtr = (NativeStruct2*)this.Transient;
+                NativeArray1OfBSplineCurve* instancePtr = (NativeArray1OfBSplineCurve*)this.Transient;
                 int _result = *(int*)((byte*)instancePtr + 4);
                 GC.KeepAlive(this);
                 return _result;
@@ -147,7 +147,7 @@ namespace Occt
         {
             get
             {
-                NativeStruct2* instancePtr = (NativeStruct2*)this.Transient;
+                NativeArray1OfBSplineCurve* instancePtr = (NativeArray1OfBSplineCurve*)this.Transient;
                 int _result = (*(int*)((byte*)instancePtr + 4) + *(int*)((byte*)instancePtr + 8)) - 1;
                 GC.KeepAlive(this);
                 return _result;
@@ -159,7 +159,7 @@ namespace Occt
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                NativeStruct2* instancePtr = (NativeStruct2*)this.Transient;
+                NativeArray1OfBSplineCurve* instancePtr = (NativeArray1OfBSplineCurve*)this.Transient;
                 bool _result = *(byte*)((byte*)instancePtr + 16) != 0;
                 GC.KeepAlive(this);
                 return _result;
@@ -170,7 +170,7 @@ namespace Occt
         {
             get
             {
-                NativeStruct2* instancePtr = (NativeStruct2*)this.Transient;
+                NativeArray1OfBSplineCurve* instancePtr = (NativeArray1OfBSplineCurve*)this.Transient;
                 Geom_BSplineCurve _result = Module1._ToNET((global::Geom_BSplineCurve*)*(int*)(*(int*)((byte*)instancePtr + 12)));
                 GC.KeepAlive(this);
                 return _result;
@@ -181,7 +181,7 @@ namespace Occt
         {
             get
             {
-                NativeStruct2* instancePtr = (NativeStruct2*)this.Transient;
+                NativeArray1OfBSplineCurve* instancePtr = (NativeArray1OfBSplineCurve*)this.Transient;
 
                 // Same element arithmetic as the plain array: data address plus (count - 1) * 4,
                 // with no empty-array check.
@@ -197,7 +197,7 @@ namespace Occt
             get
             {
                 // Convert arguments to native values.
-                NativeStruct2* instancePtr = (NativeStruct2*)this.Transient;
+                NativeArray1OfBSplineCurve* instancePtr = (NativeArray1OfBSplineCurve*)this.Transient;
                 Geom_BSplineCurve _result = Module1._ToNET(Module1.bwje(instancePtr, theIndex));
                 GC.KeepAlive(this);
                 return _result;
@@ -207,7 +207,7 @@ namespace Occt
         public virtual unsafe void Resize(int theLower, int theUpper, [MarshalAs(UnmanagedType.U1)] bool theToCopyData)
         {
             // Convert arguments to native values.
-            NativeStruct2* instancePtr = (NativeStruct2*)this.Transient;
+            NativeArray1OfBSplineCurve* instancePtr = (NativeArray1OfBSplineCurve*)this.Transient;
             // Resizes the shared native storage, so any view obtained from Array1 sees the new
             // bounds.
             Module1.bwjc(instancePtr, theLower, theUpper, theToCopyData);

@@ -109,7 +109,7 @@ namespace Occt
     public partial class TColStd_ListOfAsciiStringEnum: global::System.Collections.Generic.IEnumerator<Occt.TCollection_AsciiString>
     {
       private unsafe global::NativeList *_mixinVector;
-      private unsafe global::NativeListIterator6* _iterator;
+      private unsafe global::NativeAsciiStringListIterator* _iterator;
       internal object _owner;
       private int position;
       /// <summary>
@@ -125,7 +125,7 @@ namespace Occt
       /// cannot free it twice.
       /// </summary>
       public virtual unsafe void Reset(){
-        global::NativeListIterator6* deleteMe = this._iterator;
+        global::NativeAsciiStringListIterator* deleteMe = this._iterator;
         if (deleteMe != null)
         {
           Module1.@delete(deleteMe,(uint)(8));
@@ -154,7 +154,7 @@ namespace Occt
       /// frees nothing.
       /// </summary>
       private unsafe void DisposeNative(){
-        global::NativeListIterator6* deletePtr = this._iterator;
+        global::NativeAsciiStringListIterator* deletePtr = this._iterator;
         if (deletePtr != null) Module1.@delete(deletePtr,(uint)(8));
         this._iterator = null;
         

@@ -15,10 +15,10 @@ namespace Occt
         /// <summary>
         /// Converts a raw address to the native sequence pointer; IntPtr.Zero yields null.
         /// </summary>
-        public unsafe static new global::NativeSequence4* ToNativePointer(IntPtr instancePtr)
+        public unsafe static new global::NativeHExtendedStringSequence* ToNativePointer(IntPtr instancePtr)
         {
             if (instancePtr == IntPtr.Zero) return null;
-            return (global::NativeSequence4*)instancePtr.ToPointer();
+            return (global::NativeHExtendedStringSequence*)instancePtr.ToPointer();
         }
 
 
@@ -27,7 +27,7 @@ namespace Occt
             if (instance == IntPtr.Zero)
                 return null;
 
-            return new TColStd_SequenceOfHExtendedString((global::NativeSequence4*)instance.ToPointer(), deleteOnFinalize: deleteOnFinalize);
+            return new TColStd_SequenceOfHExtendedString((global::NativeHExtendedStringSequence*)instance.ToPointer(), deleteOnFinalize: deleteOnFinalize);
         }
 
         public unsafe static new TColStd_SequenceOfHExtendedString Cast(IntPtr instance)
@@ -35,7 +35,7 @@ namespace Occt
             if (instance == IntPtr.Zero)
                 return null;
 
-            return new TColStd_SequenceOfHExtendedString((global::NativeSequence4*)instance.ToPointer());
+            return new TColStd_SequenceOfHExtendedString((global::NativeHExtendedStringSequence*)instance.ToPointer());
         }
 
         /// <summary>
@@ -142,11 +142,11 @@ namespace Occt
             /// <summary>
             /// Raw pointer to the enumerated sequence; it is not owned and not freed here.
             /// </summary>
-            unsafe global::NativeSequence4* _mixinVector;
-            unsafe global::NativeSequence4.Iterator* _iterator;
+            unsafe global::NativeHExtendedStringSequence* _mixinVector;
+            unsafe global::NativeHExtendedStringSequence.Iterator* _iterator;
             internal object _owner;
             private int position;
-            public unsafe TColStd_SequenceOfHExtendedStringEnum(global::NativeSequence4* mixinVector)
+            public unsafe TColStd_SequenceOfHExtendedStringEnum(global::NativeHExtendedStringSequence* mixinVector)
             {
                 _mixinVector = mixinVector;
                 // position starts at -1, before the first element.
@@ -155,7 +155,7 @@ namespace Occt
             }
             public virtual unsafe void Reset()
             {
-                global::NativeSequence4.Iterator* __iterator = _iterator;
+                global::NativeHExtendedStringSequence.Iterator* __iterator = _iterator;
                 if (__iterator != null)
                 {
                     // The native iterator is 8 bytes and is released with a sized delete.
@@ -188,7 +188,7 @@ namespace Occt
             }
             private unsafe void NativeDispose()
             {
-                global::NativeSequence4.Iterator* __iterator = _iterator;
+                global::NativeHExtendedStringSequence.Iterator* __iterator = _iterator;
                 if (__iterator != null)
                 {
                     Module1.delete((void*)__iterator, 8u);
@@ -264,10 +264,10 @@ namespace Occt
             if (object.ReferenceEquals(theSequence, null)) {
                 throw new NullReferenceException();
             }
-            global::NativeSequence4* __nativetheSequence = theSequence.NativeInstance;
+            global::NativeHExtendedStringSequence* __nativetheSequence = theSequence.NativeInstance;
             // The handle object is passed as the native sequence it begins with, and the other
             // sequence's elements are appended to it.
-            Module1.TColStd_SequenceOfHExtendedString_Append((global::NativeSequence4*)__nativeMe, __nativetheSequence);
+            Module1.TColStd_SequenceOfHExtendedString_Append((global::NativeHExtendedStringSequence*)__nativeMe, __nativetheSequence);
             GC.KeepAlive(this);
         }
 
@@ -278,7 +278,7 @@ namespace Occt
             {
                 // The wrapped sequence starts at the transient object's address, and this wrapper
                 // does not own that memory, which stays with this object.
-                var __nativeThisPtr = (global::NativeSequence4*)(this.Transient);
+                var __nativeThisPtr = (global::NativeHExtendedStringSequence*)(this.Transient);
                 var __netret = new TColStd_SequenceOfHExtendedString(__nativeThisPtr, false);
                 GC.KeepAlive(this);
                 return __netret;
@@ -351,7 +351,7 @@ namespace Occt
         {
             get
             {
-                var __ret = Module1._ToNET(Module1.TColStd_SequenceOfHExtendedString_Value((global::NativeSequence4*)this.Transient, theIndex));
+                var __ret = Module1._ToNET(Module1.TColStd_SequenceOfHExtendedString_Value((global::NativeHExtendedStringSequence*)this.Transient, theIndex));
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -362,7 +362,7 @@ namespace Occt
         {
             // The enumerator points straight at the embedded sequence and references this handle,
             // so the handle outlives the enumeration.
-            var __nativeThisPtr = (global::NativeSequence4*)(this.Transient);
+            var __nativeThisPtr = (global::NativeHExtendedStringSequence*)(this.Transient);
             var __ret = new TColStd_SequenceOfHExtendedString.TColStd_SequenceOfHExtendedStringEnum(__nativeThisPtr) { _owner = this };
             GC.KeepAlive(this);
             return __ret;

@@ -7,13 +7,13 @@ using NativeHandles;
 public sealed partial class TDataXtd_Array1OfTrsf : TrsfArray1Base,INCollection_Array1<gp_Trsf>
 {
      
-    unsafe  public static new NativeStruct3* To(IntPtr instancePtr)
+    unsafe  public static new NativeArray1OfTrsf* To(IntPtr instancePtr)
     {
         if (instancePtr == IntPtr.Zero)
         {
             return null;
         }
-        return (NativeStruct3*)instancePtr.ToPointer();
+        return (NativeArray1OfTrsf*)instancePtr.ToPointer();
     }
      
     unsafe public static new TDataXtd_Array1OfTrsf Cast(IntPtr instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
@@ -22,7 +22,7 @@ public sealed partial class TDataXtd_Array1OfTrsf : TrsfArray1Base,INCollection_
         {
             return null;
         }
-        return new TDataXtd_Array1OfTrsf((NativeStruct3*)instance.ToPointer(), deleteOnFinalize);
+        return new TDataXtd_Array1OfTrsf((NativeArray1OfTrsf*)instance.ToPointer(), deleteOnFinalize);
     }
      
     unsafe public static new TDataXtd_Array1OfTrsf Cast(IntPtr instance)
@@ -31,7 +31,7 @@ public sealed partial class TDataXtd_Array1OfTrsf : TrsfArray1Base,INCollection_
         {
             return null;
         }
-        return new TDataXtd_Array1OfTrsf((NativeStruct3*)instance.ToPointer());
+        return new TDataXtd_Array1OfTrsf((NativeArray1OfTrsf*)instance.ToPointer());
     }
      
     unsafe public override object Clone()
@@ -79,7 +79,7 @@ public sealed partial class TDataXtd_Array1OfTrsf : TrsfArray1Base,INCollection_
     {
         get
         {
-            NativeStruct3* arg_List_CS_Instanc = this.NativeInstance;
+            NativeArray1OfTrsf* arg_List_CS_Instanc = this.NativeInstance;
             int value_Nati = (*((int*)((byte*)arg_List_CS_Instanc + 4)) + *((int*)((byte*)arg_List_CS_Instanc + 8))) - 1;
             GC.KeepAlive(this);
             return value_Nati;
@@ -108,7 +108,7 @@ public sealed partial class TDataXtd_Array1OfTrsf : TrsfArray1Base,INCollection_
     {
         get
         {
-            NativeStruct3* arg_List_CS_Instanc = this.NativeInstance;
+            NativeArray1OfTrsf* arg_List_CS_Instanc = this.NativeInstance;
             gp_Trsf value = Module1._ToNET((global::gp_Trsf*)((*((int*)((byte*)arg_List_CS_Instanc + 12)) + (*((int*)((byte*)arg_List_CS_Instanc + 8)) * 112)) - 112), false);
             GC.KeepAlive(this);
             return value;
@@ -124,7 +124,7 @@ public sealed partial class TDataXtd_Array1OfTrsf : TrsfArray1Base,INCollection_
         }
         set
         {
-            NativeStruct3* arg_List_CS_Instanc = this.NativeInstance;
+            NativeArray1OfTrsf* arg_List_CS_Instanc = this.NativeInstance;
             global::gp_Trsf* value_Nati = Module1._ToCPP(value);
             Module1.ccgy(arg_List_CS_Instanc, theIndex, value_Nati);
             GC.KeepAlive(this);

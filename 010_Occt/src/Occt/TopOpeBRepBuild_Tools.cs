@@ -3,7 +3,7 @@ namespace Occt
     /// <summary>
     /// Occ类: TopOpeBRepBuild_Tools
     /// </summary>
-    public partial class TopOpeBRepBuild_Tools : NativeHandles.ToolsHandle2
+    public partial class TopOpeBRepBuild_Tools : NativeHandles.TopOpeBRepBuildToolsHandle
     {
         /// <summary>
         /// Returns a raw typed pointer and creates no wrapper, so nothing here takes ownership; a

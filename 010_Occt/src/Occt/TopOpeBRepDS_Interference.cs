@@ -52,7 +52,7 @@ namespace Occt
 }
 namespace NativeHandles
 {
-	public abstract unsafe class NativeObject64 : IDisposable, ICloneable
+	public abstract unsafe class DSCurveNativeBase : IDisposable, ICloneable
 	{
 		[System.Xml.Serialization.XmlIgnore]
 		protected TopOpeBRepDS_Curve* _NativeInstance;
@@ -63,7 +63,7 @@ namespace NativeHandles
 		/// deleteOnFinalize decides whether disposing this wrapper releases the native object. Pass
 		/// false for pointers owned elsewhere.
 		/// </summary>
-		public NativeObject64(TopOpeBRepDS_Curve* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+		public DSCurveNativeBase(TopOpeBRepDS_Curve* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
@@ -71,7 +71,7 @@ namespace NativeHandles
 		/// <summary>
 		/// This overload takes ownership: disposing the wrapper releases the native object.
 		/// </summary>
-		public NativeObject64(TopOpeBRepDS_Curve* instance)
+		public DSCurveNativeBase(TopOpeBRepDS_Curve* instance)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
@@ -173,7 +173,7 @@ namespace NativeHandles
 			// wrappers must point at the same native address. Two wrappers over one native object
 			// are therefore equal.
 			if (GetType().IsInstanceOfType(obj))
-			{ GC.KeepAlive(this); return _NativeInstance == ((NativeObject64)obj)._NativeInstance; }
+			{ GC.KeepAlive(this); return _NativeInstance == ((DSCurveNativeBase)obj)._NativeInstance; }
 		  
 			else
 				return false;
@@ -208,7 +208,7 @@ namespace NativeHandles
 		  GC.KeepAlive(this);
 		}
 
-		~NativeObject64()
+		~DSCurveNativeBase()
 		{
 		  Dispose(false);
 		}
@@ -218,7 +218,7 @@ namespace NativeHandles
 		  Uninitialized = 0
 		}
 	}
-	public abstract unsafe partial class NativeCurveObject2 : NativeObject64 {
+	public abstract unsafe partial class NativeDSCurveObject : DSCurveNativeBase {
 		/// <summary>
 		/// The pointer is set to null after release, so calling this again does nothing.
 		/// </summary>
@@ -237,7 +237,7 @@ namespace NativeHandles
 }
 namespace Occt
 {
-	public unsafe partial class TopOpeBRepDS_Curve : NativeHandles.NativeCurveObject2
+	public unsafe partial class TopOpeBRepDS_Curve : NativeHandles.NativeDSCurveObject
    {
 		#region "属性"
 		#endregion

@@ -134,7 +134,7 @@ namespace NativeHandles
     /// Base for wrappers that hold a raw gp_XY pointer. Ownership is recorded by _DeleteOnFinalize,
     /// and DeleteInstance must be overridden to free the memory. The base version throws.
     /// </summary>
-    public abstract class NativeObject3 : IDisposable, ICloneable
+    public abstract class XYNativeObject : IDisposable, ICloneable
     {
         
         [XmlIgnore()]
@@ -143,7 +143,7 @@ namespace NativeHandles
         [XmlIgnore()]
         protected bool _DeleteOnFinalize;
         
-        public unsafe NativeObject3(global::gp_XY* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe XYNativeObject(global::gp_XY* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -152,7 +152,7 @@ namespace NativeHandles
         /// <summary>
         /// Without an explicit flag the wrapper owns the instance and frees it on release.
         /// </summary>
-        public unsafe NativeObject3(global::gp_XY* instance)
+        public unsafe XYNativeObject(global::gp_XY* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -288,7 +288,7 @@ namespace NativeHandles
             if (this.GetType().IsInstanceOfType(obj))
             {
                 System.GC.KeepAlive(this);
-                return ((bool)((((global::gp_XY*)(_NativeInstance)) == ((global::gp_XY*)(((NativeObject3)(obj))._NativeInstance)))));
+                return ((bool)((((global::gp_XY*)(_NativeInstance)) == ((global::gp_XY*)(((XYNativeObject)(obj))._NativeInstance)))));
             }
             return false;
         }
@@ -331,7 +331,7 @@ namespace NativeHandles
             System.GC.KeepAlive(this);
         }
 
-        ~NativeObject3()
+        ~XYNativeObject()
         {
             Dispose(false);
         }
@@ -345,7 +345,7 @@ namespace NativeHandles
 namespace NativeHandles
 {
     
-    public abstract partial class NativeXYOwner : NativeObject3
+    public abstract partial class NativeXYOwner : XYNativeObject
     {
         
         /// <summary>
@@ -1014,7 +1014,7 @@ namespace NativeHandles
 {
     
     /// <summary>
-    /// Same pattern as NativeObject3 but for a gp_Pnt2d pointer. Ownership, release and identity
+    /// Same pattern as XYNativeObject but for a gp_Pnt2d pointer. Ownership, release and identity
     /// equality work the same way.
     /// </summary>
     public abstract class NativePnt2dObject : IDisposable, ICloneable

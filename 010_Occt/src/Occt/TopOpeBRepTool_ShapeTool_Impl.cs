@@ -1,6 +1,6 @@
 namespace Occt
 {
-    public partial class TopOpeBRepTool_ShapeTool : NativeHandles.ShapeToolBase2
+    public partial class TopOpeBRepTool_ShapeTool : NativeHandles.TopOpeBRepShapeToolOwner
     {
         #region Public members
 

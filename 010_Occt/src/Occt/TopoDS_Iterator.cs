@@ -14,7 +14,7 @@ namespace Occt
 	///  If the sub-shape has a location the location is
 	///  passed to its sub-shapes.
     /// </summary>
-    public unsafe partial class TopoDS_Iterator : IteratorHandle3
+    public unsafe partial class TopoDS_Iterator : TopoDSIteratorHandle
     {
         #region 构造函数
         #region To

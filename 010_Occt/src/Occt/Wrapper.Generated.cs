@@ -11,19 +11,19 @@ namespace NativeHandles {
    /// Owns one native pointer; subclasses must override DeleteInstance, because the base version
    /// throws.
    /// </summary>
-   public abstract class NativeObjectBase26 : System.IDisposable, System.ICloneable {
+   public abstract class Inter2dObjectBase : System.IDisposable, System.ICloneable {
       [System.Xml.Serialization.XmlIgnore ]
       protected unsafe global::BRepOffset_Inter2d* _NativeInstance;
       [System.Xml.Serialization.XmlIgnore ]
       protected bool _DeleteOnFinalize ;
-      public unsafe NativeObjectBase26(global::BRepOffset_Inter2d* instance,bool deleteOnFinalize) {
+      public unsafe Inter2dObjectBase(global::BRepOffset_Inter2d* instance,bool deleteOnFinalize) {
          _NativeInstance = instance;
          _DeleteOnFinalize = deleteOnFinalize;
       }
       /// <summary>
       /// This constructor takes ownership, so the pointer is freed on dispose or finalization.
       /// </summary>
-      public unsafe NativeObjectBase26(global::BRepOffset_Inter2d* instance) {
+      public unsafe Inter2dObjectBase(global::BRepOffset_Inter2d* instance) {
          _NativeInstance = instance;
          _DeleteOnFinalize = true;
       }
@@ -31,7 +31,7 @@ namespace NativeHandles {
       /// The finalizer runs only if Dispose was never called, since Dispose suppresses
       /// finalization.
       /// </summary>
-      ~NativeObjectBase26 () {
+      ~Inter2dObjectBase () {
       Dispose(false);
       }
       /// <summary>
@@ -125,7 +125,7 @@ namespace NativeHandles {
          if (this.GetType().IsInstanceOfType(obj)) {
             {
                System.GC.KeepAlive(this);
-               return (_NativeInstance==((NativeObjectBase26)obj )._NativeInstance);
+               return (_NativeInstance==((Inter2dObjectBase)obj )._NativeInstance);
             }
          }
          return false;
@@ -162,7 +162,7 @@ namespace NativeHandles {
    }
 }
 namespace NativeHandles {
-   public abstract partial class Inter2dNativeBase : NativeObjectBase26 {
+   public abstract partial class Inter2dNativeBase : Inter2dObjectBase {
       /// <summary>
       /// Frees memory only and runs no destructor, unlike the Inter3d version; the pointer is
       /// cleared so it is never freed twice.

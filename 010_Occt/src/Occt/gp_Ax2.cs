@@ -3,7 +3,7 @@ using NativeHandles;
 
 namespace Occt
 {
-	public partial class gp_Ax2 : DeletableNativeObject7
+	public partial class gp_Ax2 : DeletableAx2Object
 	{
 		/// <summary>
 		/// Returns null for a zero handle, so callers can pass the result straight to native code

@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 
 namespace Occt
 {
-    public partial class gp_Trsf2d : NativeHandles.OwnedNativeObject3
+    public partial class gp_Trsf2d : NativeHandles.OwnedTrsf2dObject
     {
 
         /// <summary>

@@ -1,7 +1,7 @@
 namespace Occt;
 
 /// <include file='gp_Vec.xml' path='doc/class[@name="gp_Vec"]/description/*' />
-public partial class gp_Vec : global::NativeHandles.OwnedNativeObject17 {
+public partial class gp_Vec : global::NativeHandles.OwnedVecObject {
 	/// <summary>
 	/// 从 IntPtr 读取对象。若指针为 IntPtr.Zero 则返回 NULL 指针。
 	/// </summary>

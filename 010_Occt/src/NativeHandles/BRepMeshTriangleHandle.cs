@@ -9,7 +9,7 @@ namespace NativeHandles
     /// <summary>
     /// Representation of a triangle.
     /// </summary>
-    unsafe public abstract partial class TriangleHandle2 : NativeHandles.TriangleNativeBase
+    unsafe public abstract partial class BRepMeshTriangleHandle : NativeHandles.TriangleNativeBase
     {
         /// <summary>
         /// Frees the native triangle and nulls the pointer, so a second call does nothing.

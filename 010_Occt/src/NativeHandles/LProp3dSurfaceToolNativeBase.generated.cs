@@ -10,7 +10,7 @@ namespace NativeHandles
     /// <summary>
     /// 包装
     /// </summary>
-    public abstract class SurfaceToolNativeBase2 : System.IDisposable, ICloneable
+    public abstract class LProp3dSurfaceToolNativeBase : System.IDisposable, ICloneable
     {
         /// <summary>
         /// Never serialized, since a raw address means nothing outside this process.
@@ -20,7 +20,7 @@ namespace NativeHandles
         [XmlIgnore]
         protected bool _DeleteOnFinalize;
 
-        public unsafe SurfaceToolNativeBase2(global::LProp3d_SurfaceTool* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe LProp3dSurfaceToolNativeBase(global::LProp3d_SurfaceTool* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -29,13 +29,13 @@ namespace NativeHandles
         /// <summary>
         /// Takes ownership: the native object is freed when this wrapper is disposed.
         /// </summary>
-        public unsafe SurfaceToolNativeBase2(global::LProp3d_SurfaceTool* instance)
+        public unsafe LProp3dSurfaceToolNativeBase(global::LProp3d_SurfaceTool* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
         }
 
-        ~SurfaceToolNativeBase2()
+        ~LProp3dSurfaceToolNativeBase()
         {
             Dispose_simple();
         }
@@ -156,7 +156,7 @@ namespace NativeHandles
             if (GetType().IsInstanceOfType(obj))
             {
                 GC.KeepAlive(this);
-                return _NativeInstance == ((SurfaceToolNativeBase2)obj)._NativeInstance;
+                return _NativeInstance == ((LProp3dSurfaceToolNativeBase)obj)._NativeInstance;
             }
             return false;
         }
@@ -201,7 +201,7 @@ namespace NativeHandles
         }
     }
 
-    public abstract partial class SurfaceToolNativeHandle : SurfaceToolNativeBase2
+    public abstract partial class SurfaceToolNativeHandle : LProp3dSurfaceToolNativeBase
     {
         protected override unsafe void DeleteInstance()
         {

@@ -6,7 +6,7 @@ using Occt;
 
 namespace NativeHandles
 {
-    public abstract partial class TriangleHandle3 : TriangleHandleBase
+    public abstract partial class IntPolyhTriangleHandle : TriangleHandleBase
     {
         /// <summary>
         /// Frees the native triangle and nulls the pointer, so a second call does nothing.

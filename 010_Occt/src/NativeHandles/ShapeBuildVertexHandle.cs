@@ -1,6 +1,6 @@
 namespace NativeHandles
 {
-    public abstract unsafe partial class VertexHandle2 : VertexHandleBase
+    public abstract unsafe partial class ShapeBuildVertexHandle : VertexHandleBase
     {
         protected override void DeleteInstance()
         {

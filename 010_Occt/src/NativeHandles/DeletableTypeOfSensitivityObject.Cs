@@ -8,7 +8,7 @@ namespace NativeHandles
    /// <summary>
    /// InitMode:Uninitialized
    /// </summary>
-   public abstract partial class NativeDeletableObject5: NativeObject50
+   public abstract partial class DeletableTypeOfSensitivityObject: NativeObject50
    {
       /// <summary>
       /// Must implement memory destruction yourself!
@@ -22,5 +22,5 @@ namespace NativeHandles
             _NativeInstance = null;
          }
       } // DeleteInstance
-   } // NativeDeletableObject5
+   } // DeletableTypeOfSensitivityObject
 } // NativeHandles

@@ -8,7 +8,7 @@ namespace NativeHandles
     /// Base for the 3D translation wrapper. It holds one raw native pointer and an ownership flag.
     /// Subclasses must override DeleteInstance.
     /// </summary>
-    public abstract class TranslationHandleBase2 : System.IDisposable, System.ICloneable
+    public abstract class GceMakeTranslationHandleBase : System.IDisposable, System.ICloneable
     {
         [System.Xml.Serialization.XmlIgnore()]
         protected unsafe gce_MakeTranslation* _NativeInstance;
@@ -17,7 +17,7 @@ namespace NativeHandles
         /// <summary>
         /// The caller decides ownership. Pass false when the native object is freed elsewhere.
         /// </summary>
-        public unsafe TranslationHandleBase2(gce_MakeTranslation* instance, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe GceMakeTranslationHandleBase(gce_MakeTranslation* instance, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -26,13 +26,13 @@ namespace NativeHandles
         /// <summary>
         /// Takes ownership, so Dispose frees the native object.
         /// </summary>
-        public unsafe TranslationHandleBase2(gce_MakeTranslation* instance)
+        public unsafe GceMakeTranslationHandleBase(gce_MakeTranslation* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
         }
 
-        ~TranslationHandleBase2()
+        ~GceMakeTranslationHandleBase()
         {
             Release_();
         }
@@ -164,7 +164,7 @@ namespace NativeHandles
                 {
                     System.GC.KeepAlive(this);
                     // Wrappers are equal when they share a native pointer.
-                    return this._NativeInstance == ((TranslationHandleBase2)obj)._NativeInstance;
+                    return this._NativeInstance == ((GceMakeTranslationHandleBase)obj)._NativeInstance;
                 }
             }
             return false;

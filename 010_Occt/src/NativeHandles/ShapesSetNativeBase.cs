@@ -9,7 +9,7 @@ namespace NativeHandles
     /// Base wrapper owning one native shape-set pointer; subclasses must override DeleteInstance to
     /// free it.
     /// </summary>
-    public abstract class ShapesSetObjectBase2 :  System.IDisposable, ICloneable
+    public abstract class ShapesSetNativeBase :  System.IDisposable, ICloneable
     {
         public enum InitMode
         {
@@ -25,7 +25,7 @@ namespace NativeHandles
         /// deleteOnFinalize false means the pointer is borrowed and disposal leaves the native
         /// object alive.
         /// </summary>
-        public unsafe ShapesSetObjectBase2(global::TNaming_ShapesSet* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe ShapesSetNativeBase(global::TNaming_ShapesSet* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -34,7 +34,7 @@ namespace NativeHandles
         /// <summary>
         /// This overload always takes ownership of the pointer.
         /// </summary>
-        public unsafe ShapesSetObjectBase2(global::TNaming_ShapesSet* instance)
+        public unsafe ShapesSetNativeBase(global::TNaming_ShapesSet* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -171,7 +171,7 @@ namespace NativeHandles
             if (this.GetType().IsInstanceOfType(obj))
             {
                 GC.KeepAlive(this);
-                return _NativeInstance == ((ShapesSetObjectBase2)obj)._NativeInstance;
+                return _NativeInstance == ((ShapesSetNativeBase)obj)._NativeInstance;
             }
             return 0 != 0;
         }
@@ -212,7 +212,7 @@ namespace NativeHandles
             GC.KeepAlive(this);
         }
 
-        ~ShapesSetObjectBase2()
+        ~ShapesSetNativeBase()
         {
             Dispose(false);
         }

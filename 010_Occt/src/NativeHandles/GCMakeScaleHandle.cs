@@ -7,7 +7,7 @@ namespace NativeHandles
 	/// Owns or borrows one native scale builder; _DeleteOnFinalize decides whether dispose frees
 	/// it.
 	/// </summary>
-	public abstract class ScaleHandleBase2 : IDisposable,ICloneable
+	public abstract class GCMakeScaleHandleBase : IDisposable,ICloneable
 	{
 		/// <summary>
 		/// 具体类中定义的内存
@@ -26,7 +26,7 @@ namespace NativeHandles
 		/// </summary>
 		/// <param name="instance"></param>
 		/// <param name="deleteOnFinalize"></param>
-		public unsafe ScaleHandleBase2(global::GC_MakeScale * instance,[MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+		public unsafe GCMakeScaleHandleBase(global::GC_MakeScale * instance,[MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
 		{
 			this._NativeInstance = instance;
 			this._DeleteOnFinalize = deleteOnFinalize;
@@ -36,14 +36,14 @@ namespace NativeHandles
 		/// 带内存初始化
 		/// </summary>
 		/// <param name="instance"></param>
-		public unsafe ScaleHandleBase2(global::GC_MakeScale * instance)
+		public unsafe GCMakeScaleHandleBase(global::GC_MakeScale * instance)
 		{
 			this._NativeInstance = instance ;
 			// Default ownership: this handle frees the pointer on dispose.
 			this._DeleteOnFinalize = true;
 		}
 
-		~ScaleHandleBase2()
+		~GCMakeScaleHandleBase()
 		{
 			__Dispose();
 		}
@@ -204,7 +204,7 @@ namespace NativeHandles
 			{
 				GC.KeepAlive(this);
 				// Equality means the same native address.
-				return (this._NativeInstance == ((ScaleHandleBase2)obj)._NativeInstance);
+				return (this._NativeInstance == ((GCMakeScaleHandleBase)obj)._NativeInstance);
 			}
 			return false;
 		}
@@ -273,7 +273,7 @@ namespace NativeHandles
 		}
 	};
 
-	public abstract partial class ScaleHandle2 : ScaleHandleBase2
+	public abstract partial class GCMakeScaleHandle : GCMakeScaleHandleBase
 	{
         protected override void DeleteInstance()
         {
