@@ -74,8 +74,8 @@ namespace NcCam.Infrastructure
             if (themedWindowHeader == null)
                 return;
 
-            themedWindowHeader.BorderBrush = (Brush)color;
-            themedWindowHeader.Background = (Brush)color;
+            themedWindowHeader.BorderBrush = color;
+            themedWindowHeader.Background = color;
         }
 
         // 修改指定标题栏按钮的颜色
@@ -92,7 +92,7 @@ namespace NcCam.Infrastructure
                     continue;
                 }
 
-                headerButton.Foreground = (Brush)color;
+                headerButton.Foreground = color;
             }
 
         }
@@ -120,7 +120,7 @@ namespace NcCam.Infrastructure
                     var content = contentControl.Content as TextBlock;
 
                     if (content != null)
-                        content.Foreground = (Brush)color;
+                        content.Foreground = color;
 
                 }
             }
