@@ -457,7 +457,7 @@ namespace LuaNet
         /// <param name="name">键名</param>
         public bool Read(ref int v, string name)
         {
-            return Read(ref v, name, (double)int.MinValue, (double)int.MaxValue);
+            return Read(ref v, name, int.MinValue, int.MaxValue);
         }
 
         /// <summary>
@@ -467,7 +467,7 @@ namespace LuaNet
         /// <param name="name">键值</param>
         public bool Read(ref int v, int name)
         {
-            return Read(ref v, name, (double)int.MinValue, (double)int.MaxValue);
+            return Read(ref v, name, int.MinValue, int.MaxValue);
         }
 
         /// <summary>
@@ -477,7 +477,7 @@ namespace LuaNet
         /// <param name="name">键名</param>
         public bool Read(ref uint v, string name)
         {
-            return Read(ref v, name, (double)uint.MinValue, (double)uint.MaxValue);
+            return Read(ref v, name, uint.MinValue, uint.MaxValue);
         }
 
         /// <summary>
@@ -487,7 +487,7 @@ namespace LuaNet
         /// <param name="name">键值</param>
         public bool Read(ref uint v, int name)
         {
-            return Read(ref v, name, (double)uint.MinValue, (double)uint.MaxValue);
+            return Read(ref v, name, uint.MinValue, uint.MaxValue);
         }
 
         /// <summary>
@@ -1163,7 +1163,7 @@ namespace LuaNet
             int index2 = -1;
             // Integers are stored as Lua numbers through the double overload. Every int and uint
             // is exact as a double.
-            bool ret2 = System.Int32.TryParse(name2, out index2) ? Write((double)value, index2) : Write((double)value, name2);
+            bool ret2 = System.Int32.TryParse(name2, out index2) ? Write(value, index2) : Write(value, name2);
             for (int i = 0; i < indent; i++)
             {
                 Leave();
@@ -1201,7 +1201,7 @@ namespace LuaNet
             }
             string name2 = ps[nCount - 1].ToString();
             int index2 = -1;
-            bool ret2 = System.Int32.TryParse(name2, out index2) ? Write((double)value, index2) : Write((double)value, name2);
+            bool ret2 = System.Int32.TryParse(name2, out index2) ? Write(value, index2) : Write(value, name2);
             for (int i = 0; i < indent; i++)
             {
                 Leave();
