@@ -96,8 +96,7 @@ namespace NcCam.Infrastructure
             string resourceName = filedDesc == null ? string.Empty : filedDesc.TemplateName;
             // Only the grid's Resources dictionary is searched, not those of parent elements or
             // the application.
-            DataTemplate result = grid.Resources.Contains(resourceName) ? (DataTemplate)grid.Resources[resourceName] : null;
-            return result;
+            return grid.Resources.Contains(resourceName) ? (DataTemplate)grid.Resources[resourceName] : null;
         }
     }
 }
