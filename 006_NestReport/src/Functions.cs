@@ -110,9 +110,7 @@ namespace NestReport
             int second = seconds % 60; //秒数取余
             int minute = (seconds % 3600) / 60;  //分钟求秒数后的整数
             int hour = seconds / 3600;
-            String time = String.Format("{0:00}:{1:00}:{2:00}", hour, minute, second);
-
-            return time;
+            return String.Format("{0:00}:{1:00}:{2:00}", hour, minute, second);
         }
 
     }
