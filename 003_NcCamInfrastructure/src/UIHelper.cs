@@ -46,25 +46,25 @@ namespace NcCam.Infrastructure
                 parentTabControl.BorderThickness = new Thickness(0, 1, 0, 1);
             }
             // 【2】去掉占的区域
-            var child1 = ribbonControl.FindVisualChild<FrameworkElement>("PART_PageCategoriesPane");
+            var pageCategoriesPane = ribbonControl.FindVisualChild<FrameworkElement>("PART_PageCategoriesPane");
             // Every template part must be found before anything changes, so a theme whose template
             // lacks one leaves the header area untouched rather than half collapsed.
             Grid rootGrid = ribbonControl.FindVisualChild<FrameworkElement>("PART_HeaderAndTabsLayout") as Grid;
             if (rootGrid == null)
                 return;
-            var child2 = rootGrid.FindVisualChild<FrameworkElement>("PART_TabBackground") as ContentControl;
-            if (child2 == null)
+            var tabBackground = rootGrid.FindVisualChild<FrameworkElement>("PART_TabBackground") as ContentControl;
+            if (tabBackground == null)
                 return;
-            var child3 = child2.FindVisualChild<FrameworkElement>("PageHeaderBackground");
-            if (child3 == null || child1 == null)
+            var pageHeaderBackground = tabBackground.FindVisualChild<FrameworkElement>("PageHeaderBackground");
+            if (pageHeaderBackground == null || pageCategoriesPane == null)
                 return;
             // Row 1 of the header layout holds the page category strip; setting its height to zero
             // removes the space it takes under the window header.
             rootGrid.RowDefinitions[1].Height = new GridLength(0);
-            child3.Height = 0;
+            pageHeaderBackground.Height = 0;
             // Hidden rather than Collapsed keeps the pane in the tree so later lookups by name
             // still find it.
-            child1.Visibility = Visibility.Hidden;
+            pageCategoriesPane.Visibility = Visibility.Hidden;
         }
 
         // 修改主窗口标题栏顶部背景色
