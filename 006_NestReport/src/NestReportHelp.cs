@@ -257,17 +257,17 @@ namespace NestReport
                             {
                                 // Indexing [0] throws IndexOutOfRangeException when no Part row
                                 // matches.
-                                DataRow part1 = part.Select("PartZoneID= '" + (partItem.PartZoneId ?? "").Replace("'", "''") + "'")[0];
+                                DataRow partRow = part.Select("PartZoneID= '" + (partItem.PartZoneId ?? "").Replace("'", "''") + "'")[0];
                                 // Copies by position. This relies on the clone keeping Part's
                                 // column order, with the extra columns appended after it.
-                                for (int j = 0; j < part1.ItemArray.Length; j++)
+                                for (int j = 0; j < partRow.ItemArray.Length; j++)
                                 {
-                                    newRow[j] = part1[j];
+                                    newRow[j] = partRow[j];
                                 }
                                 newRow["PartZoneId"] = partItem.PartZoneId;
                                 newRow["ResultID"] = result.Rows[i]["ResultID"];
                                 newRow["PartCount"] = partItem.PartCount;
-                                double density = Convert.ToDouble(part1[5]);
+                                double density = Convert.ToDouble(partRow[5]);
                                 // Parsed raw, unlike CreatePartInfoTable: a thickness carrying
                                 // unit text throws FormatException here.
                                 double AdobeThickness = Convert.ToDouble(result.Rows[i]["AdobeThickness"]);
