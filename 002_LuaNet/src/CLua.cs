@@ -1473,9 +1473,9 @@ namespace LuaNet
             char start = str[0], end = str[str.Length - 1];
             // The first character must be an ASCII letter or underscore. The last must be a
             // letter, digit, underscore or ']', so "1a", "a." and "a[" fail before any scanning.
-            bool flag1 = ('A' <= start && start <= 'Z') || ('a' <= start && start <= 'z') || start == '_';
-            bool flag2 = ('A' <= end && end <= 'Z') || ('a' <= end && end <= 'z') || end == ']' || ('0' <= end && end <= '9') || end == '_';
-            if (!flag1 || !flag2) return false;
+            bool validStart = ('A' <= start && start <= 'Z') || ('a' <= start && start <= 'z') || start == '_';
+            bool validEnd = ('A' <= end && end <= 'Z') || ('a' <= end && end <= 'z') || end == ']' || ('0' <= end && end <= '9') || end == '_';
+            if (!validStart || !validEnd) return false;
 
             //开始变量的表路径解析
             int square = 0;
