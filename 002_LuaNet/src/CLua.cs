@@ -871,12 +871,12 @@ namespace LuaNet
             // TryParse picks the integer overload exactly for bracketed numbers: "t[2]" reads
             // t[2]. With a single key, EnterTable enters nothing and the key is looked up in _G
             // itself.
-            string name2 = ps[nCount - 1].ToString();
-            int index2 = -1;
-            bool ret2;
+            string lastKey = ps[nCount - 1].ToString();
+            int lastIndex = -1;
+            bool ret;
             try
             {
-                ret2 = System.Int32.TryParse(name2, out index2) ? Read(ref value, index2) : Read(ref value, name2);
+                ret = System.Int32.TryParse(lastKey, out lastIndex) ? Read(ref value, lastIndex) : Read(ref value, lastKey);
             }
             finally
             {
@@ -886,7 +886,7 @@ namespace LuaNet
                 }
                 CLuaDLL.Pop(LuaState, 1);
             }
-            return ret2;
+            return ret;
         }
 
         /// <summary>
@@ -915,12 +915,12 @@ namespace LuaNet
                 CLuaDLL.Pop(LuaState, 1);
                 return false;
             }
-            string name2 = ps[nCount - 1].ToString();
-            int index2 = -1;
-            bool ret2;
+            string lastKey = ps[nCount - 1].ToString();
+            int lastIndex = -1;
+            bool ret;
             try
             {
-                ret2 = System.Int32.TryParse(name2, out index2) ? Read(ref value, index2) : Read(ref value, name2);
+                ret = System.Int32.TryParse(lastKey, out lastIndex) ? Read(ref value, lastIndex) : Read(ref value, lastKey);
             }
             finally
             {
@@ -930,7 +930,7 @@ namespace LuaNet
                 }
                 CLuaDLL.Pop(LuaState, 1);
             }
-            return ret2;
+            return ret;
         }
 
         /// <summary>
@@ -959,12 +959,12 @@ namespace LuaNet
                 CLuaDLL.Pop(LuaState, 1);
                 return false;
             }
-            string name2 = ps[nCount - 1].ToString();
-            int index2 = -1;
-            bool ret2;
+            string lastKey = ps[nCount - 1].ToString();
+            int lastIndex = -1;
+            bool ret;
             try
             {
-                ret2 = Int32.TryParse(name2, out index2) ? Read(ref value, index2) : Read(ref value, name2);
+                ret = Int32.TryParse(lastKey, out lastIndex) ? Read(ref value, lastIndex) : Read(ref value, lastKey);
             }
             finally
             {
@@ -974,7 +974,7 @@ namespace LuaNet
                 }
                 CLuaDLL.Pop(LuaState, 1);
             }
-            return ret2;
+            return ret;
         }
 
         /// <summary>
@@ -1003,15 +1003,15 @@ namespace LuaNet
                 CLuaDLL.Pop(LuaState, 1);
                 return false;
             }
-            string name2 = ps[nCount - 1].ToString();
-            int index2 = -1;
-            bool ret2 = Int32.TryParse(name2, out index2) ? Read(ref value, index2) : Read(ref value, name2);
+            string lastKey = ps[nCount - 1].ToString();
+            int lastIndex = -1;
+            bool ret = Int32.TryParse(lastKey, out lastIndex) ? Read(ref value, lastIndex) : Read(ref value, lastKey);
             for (int i = 0; i < indent; i++)
             {
                 Leave();
             }
             CLuaDLL.Pop(LuaState, 1);
-            return ret2;
+            return ret;
         }
 
         /// <summary>
@@ -1041,13 +1041,13 @@ namespace LuaNet
                 CLuaDLL.Pop(LuaState, 1);
                 return false;
             }            
-            string name2 = ps[nCount - 1].ToString();
-            int index2 = -1;
+            string lastKey = ps[nCount - 1].ToString();
+            int lastIndex = -1;
             // size -1 means no length limit.
-            bool ret2;
+            bool ret;
             try
             {
-                ret2 = Int32.TryParse(name2, out index2) ? Read(ref value, size, index2) : Read(ref value, size, name2);
+                ret = Int32.TryParse(lastKey, out lastIndex) ? Read(ref value, size, lastIndex) : Read(ref value, size, lastKey);
             }
             finally
             {
@@ -1057,7 +1057,7 @@ namespace LuaNet
                 }
                 CLuaDLL.Pop(LuaState, 1);
             }
-            return ret2;
+            return ret;
         }        
 
         /// <summary>
@@ -1121,15 +1121,15 @@ namespace LuaNet
                 CLuaDLL.Pop(LuaState, 1);
                 return false;
             }
-            string name2 = ps[nCount - 1].ToString();
-            int index2 = -1;
-            bool ret2 = System.Int32.TryParse(name2, out index2) ? Write(value, index2) : Write(value, name2);
+            string lastKey = ps[nCount - 1].ToString();
+            int lastIndex = -1;
+            bool ret = System.Int32.TryParse(lastKey, out lastIndex) ? Write(value, lastIndex) : Write(value, lastKey);
             for (int i = 0; i < indent; i++)
             {
                 Leave();
             }
             CLuaDLL.Pop(LuaState, 1);
-            return ret2;
+            return ret;
         }
 
         /// <summary>
@@ -1159,17 +1159,17 @@ namespace LuaNet
                 CLuaDLL.Pop(LuaState, 1);
                 return false;
             }
-            string name2 = ps[nCount - 1].ToString();
-            int index2 = -1;
+            string lastKey = ps[nCount - 1].ToString();
+            int lastIndex = -1;
             // Integers are stored as Lua numbers through the double overload. Every int and uint
             // is exact as a double.
-            bool ret2 = System.Int32.TryParse(name2, out index2) ? Write(value, index2) : Write(value, name2);
+            bool ret = System.Int32.TryParse(lastKey, out lastIndex) ? Write(value, lastIndex) : Write(value, lastKey);
             for (int i = 0; i < indent; i++)
             {
                 Leave();
             }
             CLuaDLL.Pop(LuaState, 1);
-            return ret2;
+            return ret;
         }
 
         /// <summary>
@@ -1199,15 +1199,15 @@ namespace LuaNet
                 CLuaDLL.Pop(LuaState, 1);
                 return false;
             }
-            string name2 = ps[nCount - 1].ToString();
-            int index2 = -1;
-            bool ret2 = System.Int32.TryParse(name2, out index2) ? Write(value, index2) : Write(value, name2);
+            string lastKey = ps[nCount - 1].ToString();
+            int lastIndex = -1;
+            bool ret = System.Int32.TryParse(lastKey, out lastIndex) ? Write(value, lastIndex) : Write(value, lastKey);
             for (int i = 0; i < indent; i++)
             {
                 Leave();
             }
             CLuaDLL.Pop(LuaState, 1);
-            return ret2;
+            return ret;
         }
 
         /// <summary>
@@ -1237,15 +1237,15 @@ namespace LuaNet
                 CLuaDLL.Pop(LuaState, 1);
                 return false;
             }
-            string name2 = ps[nCount - 1].ToString();
-            int index2 = -1;
-            bool ret2 = System.Int32.TryParse(name2, out index2) ? Write(value, index2) : Write(value, name2);
+            string lastKey = ps[nCount - 1].ToString();
+            int lastIndex = -1;
+            bool ret = System.Int32.TryParse(lastKey, out lastIndex) ? Write(value, lastIndex) : Write(value, lastKey);
             for (int i = 0; i < indent; i++)
             {
                 Leave();
             }
             CLuaDLL.Pop(LuaState, 1);
-            return ret2;
+            return ret;
         }
 
         /// <summary>
@@ -1275,15 +1275,15 @@ namespace LuaNet
                 CLuaDLL.Pop(LuaState, 1);
                 return false;
             }
-            string name2 = ps[nCount - 1].ToString();
-            int index2 = -1;
-            bool ret2 = System.Int32.TryParse(name2, out index2) ? Write(value, index2) : Write(value, name2);
+            string lastKey = ps[nCount - 1].ToString();
+            int lastIndex = -1;
+            bool ret = System.Int32.TryParse(lastKey, out lastIndex) ? Write(value, lastIndex) : Write(value, lastKey);
             for (int i = 0; i < indent; i++)
             {
                 Leave();
             }
             CLuaDLL.Pop(LuaState, 1);
-            return ret2;
+            return ret;
         }
 
         /// <summary>
