@@ -129,7 +129,7 @@ internal partial class Module1
         *(int*)h = 0;
         *(int*)((nint)h + 4) = 0;
         *(double*)((nint)h + 8) = *theItem;
-        return (ow.Node*)h;
+        return h;
     }
 
     internal static unsafe std.vi* cyb(std.li* h)
@@ -174,7 +174,7 @@ internal partial class Module1
 
     internal static unsafe void cyk(vs* h, bool* thePnt, uint __unnamed001)
     {
-        end((void*)thePnt);
+        end(thePnt);
     }
 
     internal static unsafe bool* cyl(vs* h, uint theSize, void* __unnamed001)
@@ -199,7 +199,7 @@ internal partial class Module1
 
     internal static unsafe void cyr(vt* h, gp_Vec* thePnt, uint __unnamed001)
     {
-        end((void*)thePnt);
+        end(thePnt);
     }
 
     internal static unsafe gp_Vec* cys(vt* h, uint theSize, void* __unnamed001)
@@ -232,7 +232,7 @@ internal partial class Module1
 
     internal static unsafe void dah(vv* h, float* thePnt, uint __unnamed001)
     {
-        end((void*)thePnt);
+        end(thePnt);
     }
 
     internal static unsafe float* dai(vv* h, uint theSize, void* __unnamed001)
@@ -258,7 +258,7 @@ internal partial class Module1
 
     internal static unsafe void daq(vw* h, Poly_Triangle* thePnt, uint __unnamed001)
     {
-        end((void*)thePnt);
+        end(thePnt);
     }
 
     internal static unsafe Poly_Triangle* dar(vw* h, uint theSize, void* __unnamed001)
@@ -314,7 +314,7 @@ internal partial class Module1
 
     internal static unsafe void dbl(vx* h, gp_Pnt2d* thePnt, uint __unnamed001)
     {
-        end((void*)thePnt);
+        end(thePnt);
     }
 
     internal static unsafe gp_Pnt2d* dbm(vx* h, uint theSize, void* __unnamed001)
@@ -340,7 +340,7 @@ internal partial class Module1
 
     internal static unsafe void dbr(vy* h, gp_Pnt* thePnt, uint __unnamed001)
     {
-        end((void*)thePnt);
+        end(thePnt);
     }
 
     internal static unsafe gp_Pnt* dbs(vy* h, uint theSize, void* __unnamed001)
@@ -366,7 +366,7 @@ internal partial class Module1
 
     internal static unsafe void dby(vz* h, double* thePnt, uint __unnamed001)
     {
-        end((void*)thePnt);
+        end(thePnt);
     }
 
     internal static unsafe double* dbz(vz* h, uint theSize, void* __unnamed001)
@@ -392,7 +392,7 @@ internal partial class Module1
 
     internal static unsafe void dcf(wa* h, int* thePnt, uint __unnamed001)
     {
-        end((void*)thePnt);
+        end(thePnt);
     }
 
     internal static unsafe int* dcg(wa* h, uint theSize, void* __unnamed001)
@@ -1205,7 +1205,7 @@ internal partial class Module1
 
     internal static unsafe void dja(vs* h, bool* _Ptr, bool* n)
     {
-        *(bool*)_Ptr = *(bool*)n;
+        *_Ptr = *n;
     }
 
     internal static unsafe void djc(vv* h, float* _Ptr, float* n)
@@ -1245,11 +1245,11 @@ internal partial class Module1
     {
         // The size given here is one 12-byte node, so only single nodes may be released through
         // this call.
-        delete((void*)_Ptr, 12u);
+        delete(_Ptr, 12u);
     }
     internal static unsafe void djo(std.ww* _Al, std.uq* _Ptr)
     {
-        delete((void*)_Ptr, 12u);
+        delete(_Ptr, 12u);
     }
     internal static unsafe std.uy* djp(std.uy* _Val)
     {
@@ -1304,11 +1304,11 @@ internal partial class Module1
         }
         else if (4096 <= _Bytes)
         {
-            return (void*)dot(_Bytes);
+            return dot(_Bytes);
         }
         else
         {
-            return (void*)@new(_Bytes);
+            return @new(_Bytes);
         }
     }
 
