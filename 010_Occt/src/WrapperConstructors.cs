@@ -1462,9 +1462,9 @@ namespace NativeHandles
 		public Lin2d2TanBase(global::GccAna_Lin2d2Tan* instance) : base((global::GccAna_Lin2d2Tan*)instance) { }
 		public Lin2d2TanBase(global::GccAna_Lin2d2Tan* instance, bool deleteOnFinalize) : base((global::GccAna_Lin2d2Tan*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class Lin2d2TanBase2 {
-		public Lin2d2TanBase2(global::Geom2dGcc_Lin2d2Tan* instance) : base((global::Geom2dGcc_Lin2d2Tan*)instance) { }
-		public Lin2d2TanBase2(global::Geom2dGcc_Lin2d2Tan* instance, bool deleteOnFinalize) : base((global::Geom2dGcc_Lin2d2Tan*)instance, deleteOnFinalize) { }
+	public unsafe partial class Geom2dGccLin2d2TanBase {
+		public Geom2dGccLin2d2TanBase(global::Geom2dGcc_Lin2d2Tan* instance) : base((global::Geom2dGcc_Lin2d2Tan*)instance) { }
+		public Geom2dGccLin2d2TanBase(global::Geom2dGcc_Lin2d2Tan* instance, bool deleteOnFinalize) : base((global::Geom2dGcc_Lin2d2Tan*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class Lin2d2TanIterBase {
 		public Lin2d2TanIterBase(global::Geom2dGcc_Lin2d2TanIter* instance) : base((global::Geom2dGcc_Lin2d2TanIter*)instance) { }
@@ -1478,9 +1478,9 @@ namespace NativeHandles
 		public Lin2dTanOblBase(global::GccAna_Lin2dTanObl* instance) : base((global::GccAna_Lin2dTanObl*)instance) { }
 		public Lin2dTanOblBase(global::GccAna_Lin2dTanObl* instance, bool deleteOnFinalize) : base((global::GccAna_Lin2dTanObl*)instance, deleteOnFinalize) { }
 	}
-	public unsafe partial class Lin2dTanOblBase2 {
-		public Lin2dTanOblBase2(global::Geom2dGcc_Lin2dTanObl* instance) : base((global::Geom2dGcc_Lin2dTanObl*)instance) { }
-		public Lin2dTanOblBase2(global::Geom2dGcc_Lin2dTanObl* instance, bool deleteOnFinalize) : base((global::Geom2dGcc_Lin2dTanObl*)instance, deleteOnFinalize) { }
+	public unsafe partial class Geom2dGccLin2dTanOblBase {
+		public Geom2dGccLin2dTanOblBase(global::Geom2dGcc_Lin2dTanObl* instance) : base((global::Geom2dGcc_Lin2dTanObl*)instance) { }
+		public Geom2dGccLin2dTanOblBase(global::Geom2dGcc_Lin2dTanObl* instance, bool deleteOnFinalize) : base((global::Geom2dGcc_Lin2dTanObl*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class Lin2dTanParBase {
 		public Lin2dTanParBase(global::GccAna_Lin2dTanPar* instance) : base((global::GccAna_Lin2dTanPar*)instance) { }
@@ -9525,8 +9525,8 @@ namespace Occt
 		public TColgp_Array1OfXYZ(global::XyzArray1Native* instance, bool deleteOnFinalize) : base((global::TColgp_Array1OfXYZ*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class TColgp_Array2OfPnt {
-		public TColgp_Array2OfPnt(global::NativeArray2Data2* instance) : base((global::TColgp_Array2OfPnt*)instance) { }
-		public TColgp_Array2OfPnt(global::NativeArray2Data2* instance, bool deleteOnFinalize) : base((global::TColgp_Array2OfPnt*)instance, deleteOnFinalize) { }
+		public TColgp_Array2OfPnt(global::NativePntArray2Data* instance) : base((global::TColgp_Array2OfPnt*)instance) { }
+		public TColgp_Array2OfPnt(global::NativePntArray2Data* instance, bool deleteOnFinalize) : base((global::TColgp_Array2OfPnt*)instance, deleteOnFinalize) { }
 		public TColgp_Array2OfPnt(global::TColgp_Array2OfPnt* instance, bool deleteOnFinalize) : base((global::TColgp_Array2OfPnt*)instance, deleteOnFinalize) { }
 		public TColgp_Array2OfPnt() : this(global::Module1.New_TColgp_Array2OfPnt(), true) { }
 	}

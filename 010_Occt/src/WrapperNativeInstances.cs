@@ -4132,7 +4132,7 @@ namespace Occt
 		public new global::XyzArray1Native* NativeInstance { get { return (global::XyzArray1Native*)_NativeInstance; } }
 	}
 	public unsafe partial class TColgp_Array2OfPnt {
-		public new global::NativeArray2Data2* NativeInstance { get { return (global::NativeArray2Data2*)_NativeInstance; } }
+		public new global::NativePntArray2Data* NativeInstance { get { return (global::NativePntArray2Data*)_NativeInstance; } }
 	}
 	public unsafe partial class TColgp_Array2OfXYZ {
 		public new global::XyzArray2Native* NativeInstance { get { return (global::XyzArray2Native*)_NativeInstance; } }

@@ -1933,7 +1933,7 @@ public struct NativeArray1Struct { }
 public struct NativeArray1VecPtr { }
 public struct NativeArray2 { }
 public struct NativeArray2Data { }
-public unsafe struct NativeArray2Data2
+public unsafe struct NativePntArray2Data
 {
 	public int ColLength;
 	public int RowLength;

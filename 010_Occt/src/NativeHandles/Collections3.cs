@@ -223,24 +223,24 @@ namespace NativeHandles
 		}
 	}
 	#endregion
-	#region Class NativeArray1Base2
+	#region Class CircSectionArray1NativeBase
 	/// <summary>
 	/// Same ownership rules as CircSectionHandleBase, applied to NativeArray1Handle pointers.
 	/// </summary>
-	public abstract unsafe class NativeArray1Base2 : IDisposable, ICloneable
+	public abstract unsafe class CircSectionArray1NativeBase : IDisposable, ICloneable
 	{
 		[XmlIgnore]
 		protected NativeArray1Handle* _NativeInstance;
 		[XmlIgnore]
 		protected bool _DeleteOnFinalize;
 
-		public NativeArray1Base2(NativeArray1Handle* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+		public CircSectionArray1NativeBase(NativeArray1Handle* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
 		}
 
-		public NativeArray1Base2(NativeArray1Handle* instance)
+		public CircSectionArray1NativeBase(NativeArray1Handle* instance)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
@@ -358,7 +358,7 @@ namespace NativeHandles
 			if (GetType().IsInstanceOfType(obj))
 			{
 				GC.KeepAlive(this);
-				return _NativeInstance == ((NativeArray1Base2) obj)._NativeInstance;
+				return _NativeInstance == ((CircSectionArray1NativeBase) obj)._NativeInstance;
 			}
 			return false;
 		}

@@ -8,7 +8,7 @@ namespace NativeHandles
    /// <summary>
    /// InitMode:Uninitialized
    /// </summary>
-   public abstract partial class DeletableTypeOfSensitivityObject: NativeObject50
+   public abstract partial class DeletableTypeOfSensitivityObject: NativeTypeOfSensitivityObject
    {
       /// <summary>
       /// Must implement memory destruction yourself!

@@ -290,11 +290,11 @@ namespace NativeHandles
 		public unsafe NativeArray1Base(global::Poly_Array1OfTriangle* instance) : base(instance) { }
 		protected NativeArray1Base(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class NativeArray1Base3 : NativeObject<global::TColGeom_Array1OfCurve>
+	public partial class CurveArray1Base : NativeObject<global::TColGeom_Array1OfCurve>
 	{
-		public unsafe NativeArray1Base3(global::TColGeom_Array1OfCurve* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe NativeArray1Base3(global::TColGeom_Array1OfCurve* instance) : base(instance) { }
-		protected NativeArray1Base3(NativeInit.InitMode init) : base(init) { }
+		public unsafe CurveArray1Base(global::TColGeom_Array1OfCurve* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe CurveArray1Base(global::TColGeom_Array1OfCurve* instance) : base(instance) { }
+		protected CurveArray1Base(NativeInit.InitMode init) : base(init) { }
 	}
 	public partial class NativeArray1Wrapper : NativeObject<global::ChFiDS_SecArray1>
 	{

@@ -5,7 +5,7 @@ namespace Occt
 	using System.Runtime.InteropServices;
 	using System.Xml.Serialization;
 
-	public partial class Geom2dGcc_Lin2d2Tan : NativeHandles.Lin2d2TanBase2
+	public partial class Geom2dGcc_Lin2d2Tan : NativeHandles.Geom2dGccLin2d2TanBase
 	{
 		/// <summary>
 		/// Reinterprets a raw address as a typed native pointer. Zero maps to null, and the address

@@ -3,7 +3,7 @@ namespace Occt
 	using System;
 	using System.Runtime.InteropServices;
 	
-	public unsafe partial class Geom2dGcc_Lin2dTanObl : global::NativeHandles.Lin2dTanOblBase2
+	public unsafe partial class Geom2dGcc_Lin2dTanObl : global::NativeHandles.Geom2dGccLin2dTanOblBase
 	{
 		/// <summary>
 		/// Returns null for a zero pointer; any other value is reinterpreted as-is, with no check

@@ -62,7 +62,7 @@ namespace Occt
             // A null grid throws NullReferenceException here, before any native call, rather than
             // handing the kernel a null array.
             if (object.ReferenceEquals(Points, null)) throw new System.NullReferenceException();
-            NativeArray2Data2* _Points = Points.NativeInstance;
+            NativePntArray2Data* _Points = Points.NativeInstance;
             // The three weights come directly after the grid; the trailing values are the fixed
             // defaults for maximum degree, continuity and tolerance.
             Module1.bwim(instancePtr, _Points, Weight1, Weight2, Weight3, 8, global::GeomAbs_Shape.GeomAbs_C2, 1.0E-3);
@@ -76,7 +76,7 @@ namespace Occt
             // Convert arguments to native values.
             global::GeomAPI_PointsToBSplineSurface* instancePtr = this.NativeInstance;
             if (object.ReferenceEquals(Points, null)) throw new System.NullReferenceException();
-            NativeArray2Data2* _Points = Points.NativeInstance;
+            NativePntArray2Data* _Points = Points.NativeInstance;
             Module1.bwim(instancePtr, _Points, Weight1, Weight2, Weight3, DegMax, global::GeomAbs_Shape.GeomAbs_C2, 1.0E-3);
             GC.KeepAlive(this);
         }
@@ -90,7 +90,7 @@ namespace Occt
             // Convert arguments to native values.
             global::GeomAPI_PointsToBSplineSurface* instancePtr = this.NativeInstance;
             if (object.ReferenceEquals(Points, null)) throw new System.NullReferenceException();
-            NativeArray2Data2* _Points = Points.NativeInstance;
+            NativePntArray2Data* _Points = Points.NativeInstance;
             Module1.bwim(instancePtr, _Points, Weight1, Weight2, Weight3, DegMax, (global::GeomAbs_Shape)(Continuity), 1.0E-3);
             GC.KeepAlive(this);
         }
@@ -100,7 +100,7 @@ namespace Occt
             // Convert arguments to native values.
             global::GeomAPI_PointsToBSplineSurface* instancePtr = this.NativeInstance;
             if (object.ReferenceEquals(Points, null)) throw new System.NullReferenceException();
-            NativeArray2Data2* _Points = Points.NativeInstance;
+            NativePntArray2Data* _Points = Points.NativeInstance;
             Module1.bwim(instancePtr, _Points, Weight1, Weight2, Weight3, DegMax, (global::GeomAbs_Shape)(Continuity), Tol3D);
             GC.KeepAlive(this);
         }
@@ -114,7 +114,7 @@ namespace Occt
             // Convert arguments to native values.
             global::GeomAPI_PointsToBSplineSurface* instancePtr = this.NativeInstance;
             if (object.ReferenceEquals(Points, null)) throw new System.NullReferenceException();
-            NativeArray2Data2* _Points = Points.NativeInstance;
+            NativePntArray2Data* _Points = Points.NativeInstance;
             // The expression 0.0F != 0 is always false, so this overload never asks for a periodic
             // surface.
             Module1.bwim(instancePtr, _Points, (global::Approx_ParametrizationType)(ParType), 3, 8, global::GeomAbs_Shape.GeomAbs_C2, 1.0E-3, 0.0F != 0);
@@ -126,7 +126,7 @@ namespace Occt
             // Convert arguments to native values.
             global::GeomAPI_PointsToBSplineSurface* instancePtr = this.NativeInstance;
             if (object.ReferenceEquals(Points, null)) throw new System.NullReferenceException();
-            NativeArray2Data2* _Points = Points.NativeInstance;
+            NativePntArray2Data* _Points = Points.NativeInstance;
             Module1.bwim(instancePtr, _Points, (global::Approx_ParametrizationType)(ParType), DegMin, 8, global::GeomAbs_Shape.GeomAbs_C2, 1.0E-3, 0.0F != 0);
             GC.KeepAlive(this);
         }
@@ -136,7 +136,7 @@ namespace Occt
             // Convert arguments to native values.
             global::GeomAPI_PointsToBSplineSurface* instancePtr = this.NativeInstance;
             if (object.ReferenceEquals(Points, null)) throw new System.NullReferenceException();
-            NativeArray2Data2* _Points = Points.NativeInstance;
+            NativePntArray2Data* _Points = Points.NativeInstance;
             Module1.bwim(instancePtr, _Points, (global::Approx_ParametrizationType)(ParType), DegMin, DegMax, global::GeomAbs_Shape.GeomAbs_C2, 1.0E-3, 0.0F != 0);
             GC.KeepAlive(this);
         }
@@ -146,7 +146,7 @@ namespace Occt
             // Convert arguments to native values.
             global::GeomAPI_PointsToBSplineSurface* instancePtr = this.NativeInstance;
             if (object.ReferenceEquals(Points, null)) throw new System.NullReferenceException();
-            NativeArray2Data2* _Points = Points.NativeInstance;
+            NativePntArray2Data* _Points = Points.NativeInstance;
             Module1.bwim(instancePtr, _Points, (global::Approx_ParametrizationType)(ParType), DegMin, DegMax, (global::GeomAbs_Shape)(Continuity), 1.0E-3, 0.0F != 0);
             GC.KeepAlive(this);
         }
@@ -156,7 +156,7 @@ namespace Occt
             // Convert arguments to native values.
             global::GeomAPI_PointsToBSplineSurface* instancePtr = this.NativeInstance;
             if (object.ReferenceEquals(Points, null)) throw new System.NullReferenceException();
-            NativeArray2Data2* _Points = Points.NativeInstance;
+            NativePntArray2Data* _Points = Points.NativeInstance;
             Module1.bwim(instancePtr, _Points, (global::Approx_ParametrizationType)(ParType), DegMin, DegMax, (global::GeomAbs_Shape)(Continuity), Tol3D, 0.0F != 0);
             GC.KeepAlive(this);
         }
@@ -170,7 +170,7 @@ namespace Occt
             // Convert arguments to native values.
             global::GeomAPI_PointsToBSplineSurface* instancePtr = this.NativeInstance;
             if (object.ReferenceEquals(Points, null)) throw new System.NullReferenceException();
-            NativeArray2Data2* _Points = Points.NativeInstance;
+            NativePntArray2Data* _Points = Points.NativeInstance;
             Module1.bwim(instancePtr, _Points, (global::Approx_ParametrizationType)(ParType), DegMin, DegMax, (global::GeomAbs_Shape)(Continuity), Tol3D, thePeriodic);
             GC.KeepAlive(this);
         }
@@ -240,7 +240,7 @@ namespace Occt
             // Convert arguments to native values.
             global::GeomAPI_PointsToBSplineSurface* instancePtr = this.NativeInstance;
             if (object.ReferenceEquals(Points, null)) throw new System.NullReferenceException();
-            NativeArray2Data2* _Points = Points.NativeInstance;
+            NativePntArray2Data* _Points = Points.NativeInstance;
             // Defaults are minimum degree 3, maximum degree 8, C2 continuity and tolerance 1.0E-3.
             Module1.bwim(instancePtr, _Points, 3, 8, global::GeomAbs_Shape.GeomAbs_C2, 1.0E-3);
             GC.KeepAlive(this);
@@ -251,7 +251,7 @@ namespace Occt
             // Convert arguments to native values.
             global::GeomAPI_PointsToBSplineSurface* instancePtr = this.NativeInstance;
             if (object.ReferenceEquals(Points, null)) throw new System.NullReferenceException();
-            NativeArray2Data2* _Points = Points.NativeInstance;
+            NativePntArray2Data* _Points = Points.NativeInstance;
             Module1.bwim(instancePtr, _Points, DegMin, 8, global::GeomAbs_Shape.GeomAbs_C2, 1.0E-3);
             GC.KeepAlive(this);
         }
@@ -261,7 +261,7 @@ namespace Occt
             // Convert arguments to native values.
             global::GeomAPI_PointsToBSplineSurface* instancePtr = this.NativeInstance;
             if (object.ReferenceEquals(Points, null)) throw new System.NullReferenceException();
-            NativeArray2Data2* _Points = Points.NativeInstance;
+            NativePntArray2Data* _Points = Points.NativeInstance;
             Module1.bwim(instancePtr, _Points, DegMin, DegMax, global::GeomAbs_Shape.GeomAbs_C2, 1.0E-3);
             GC.KeepAlive(this);
         }
@@ -271,7 +271,7 @@ namespace Occt
             // Convert arguments to native values.
             global::GeomAPI_PointsToBSplineSurface* instancePtr = this.NativeInstance;
             if (object.ReferenceEquals(Points, null)) throw new System.NullReferenceException();
-            NativeArray2Data2* _Points = Points.NativeInstance;
+            NativePntArray2Data* _Points = Points.NativeInstance;
             Module1.bwim(instancePtr, _Points, DegMin, DegMax, (global::GeomAbs_Shape)(Continuity), 1.0E-3);
             GC.KeepAlive(this);
         }
@@ -281,7 +281,7 @@ namespace Occt
             // Convert arguments to native values.
             global::GeomAPI_PointsToBSplineSurface* instancePtr = this.NativeInstance;
             if (object.ReferenceEquals(Points, null)) throw new System.NullReferenceException();
-            NativeArray2Data2* _Points = Points.NativeInstance;
+            NativePntArray2Data* _Points = Points.NativeInstance;
             Module1.bwim(instancePtr, _Points, DegMin, DegMax, (global::GeomAbs_Shape)(Continuity), Tol3D);
             GC.KeepAlive(this);
         }
@@ -305,7 +305,7 @@ namespace Occt
             // Convert arguments to native values.
             global::GeomAPI_PointsToBSplineSurface* instancePtr = this.NativeInstance;
             if (object.ReferenceEquals(Points, null)) throw new System.NullReferenceException();
-            NativeArray2Data2* _Points = Points.NativeInstance;
+            NativePntArray2Data* _Points = Points.NativeInstance;
             // Periodic is fixed to false; use the three-argument overload to request a periodic
             // surface.
             Module1.bwil(instancePtr, _Points, (global::Approx_ParametrizationType)(ParType), 0.0F != 0);
@@ -317,7 +317,7 @@ namespace Occt
             // Convert arguments to native values.
             global::GeomAPI_PointsToBSplineSurface* instancePtr = this.NativeInstance;
             if (object.ReferenceEquals(Points, null)) throw new System.NullReferenceException();
-            NativeArray2Data2* _Points = Points.NativeInstance;
+            NativePntArray2Data* _Points = Points.NativeInstance;
             Module1.bwil(instancePtr, _Points, (global::Approx_ParametrizationType)(ParType), thePeriodic);
             GC.KeepAlive(this);
         }
@@ -327,7 +327,7 @@ namespace Occt
             // Convert arguments to native values.
             global::GeomAPI_PointsToBSplineSurface* instancePtr = this.NativeInstance;
             if (object.ReferenceEquals(Points, null)) throw new System.NullReferenceException();
-            NativeArray2Data2* _Points = Points.NativeInstance;
+            NativePntArray2Data* _Points = Points.NativeInstance;
             // Interpolates with the kernel's own choice of parametrization and a non-periodic
             // surface.
             Module1.bwil(instancePtr, _Points, 0.0F != 0);
@@ -339,7 +339,7 @@ namespace Occt
             // Convert arguments to native values.
             global::GeomAPI_PointsToBSplineSurface* instancePtr = this.NativeInstance;
             if (object.ReferenceEquals(Points, null)) throw new System.NullReferenceException();
-            NativeArray2Data2* _Points = Points.NativeInstance;
+            NativePntArray2Data* _Points = Points.NativeInstance;
             Module1.bwil(instancePtr, _Points, thePeriodic);
             GC.KeepAlive(this);
         }

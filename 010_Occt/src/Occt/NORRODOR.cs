@@ -1169,27 +1169,27 @@ namespace NativeHandles
 	{
 		
 		[XmlIgnore()]
-		protected unsafe global::NativeArray2Data2* _NativeInstance;
+		protected unsafe global::NativePntArray2Data* _NativeInstance;
 		
 		[XmlIgnore()]
 		protected bool _DeleteOnFinalize;
 		
-		/// <param name="instance" cref="global::NativeArray2Data2">
-		/// A <see cref="global::NativeArray2Data2" />
+		/// <param name="instance" cref="global::NativePntArray2Data">
+		/// A <see cref="global::NativePntArray2Data" />
 		/// </param>
 		/// <param name="deleteOnFinalize" cref="System.Boolean">
 		/// A <see cref="System.Boolean" />
 		/// </param>
-		public unsafe Array2OfPntHandleBase(global::NativeArray2Data2* instance, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize)
+		public unsafe Array2OfPntHandleBase(global::NativePntArray2Data* instance, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool deleteOnFinalize)
 		{
 			this._NativeInstance = instance;
 			this._DeleteOnFinalize = deleteOnFinalize;
 		}
 		
-		/// <param name="instance" cref="global::NativeArray2Data2">
-		/// A <see cref="global::NativeArray2Data2" />
+		/// <param name="instance" cref="global::NativePntArray2Data">
+		/// A <see cref="global::NativePntArray2Data" />
 		/// </param>
-		public unsafe Array2OfPntHandleBase(global::NativeArray2Data2* instance)
+		public unsafe Array2OfPntHandleBase(global::NativePntArray2Data* instance)
 		{
 			this._NativeInstance = instance;
 			this._DeleteOnFinalize = true;
@@ -1212,10 +1212,10 @@ namespace NativeHandles
 			}
 		}
 		
-		/// <param name="instance" cref="global::NativeArray2Data2">
-		/// A <see cref="global::NativeArray2Data2" />
+		/// <param name="instance" cref="global::NativePntArray2Data">
+		/// A <see cref="global::NativePntArray2Data" />
 		/// </param>
-		public unsafe void SetInstance(global::NativeArray2Data2* instance)
+		public unsafe void SetInstance(global::NativePntArray2Data* instance)
 		{
 			// The current block is deleted, when this wrapper owns it and the new pointer differs,
 			// before the new pointer is stored.
@@ -1232,14 +1232,14 @@ namespace NativeHandles
 				return result;
 			}
 			set {
-				global::NativeArray2Data2* ptr;
+				global::NativePntArray2Data* ptr;
 				if (value == (System.IntPtr.Zero))
 				{
 					ptr = null;
 				}
 				else
 				{
-					ptr = ((global::NativeArray2Data2*)(void*)value);
+					ptr = ((global::NativePntArray2Data*)(void*)value);
 				}
 				// A replacement deletes the current block first, when this wrapper owns it and
 				// the new pointer differs. Assigning IntPtr.Zero frees it, when this wrapper
@@ -1250,13 +1250,13 @@ namespace NativeHandles
 			}
 		}
 		
-		public static unsafe global::NativeArray2Data2* To(IntPtr intPtr)
+		public static unsafe global::NativePntArray2Data* To(IntPtr intPtr)
 		{
 			if (intPtr == System.IntPtr.Zero)
 			{
 				return null;
 			}
-			return ((global::NativeArray2Data2*)(void*)intPtr);
+			return ((global::NativePntArray2Data*)(void*)intPtr);
 		}
 
 		public enum InitMode
@@ -1392,13 +1392,13 @@ namespace Occt
 		/// <summary>
 		/// A zero pointer maps to null. Any other value is reinterpreted as the array block.
 		/// </summary>
-		public new static unsafe global::NativeArray2Data2* To(IntPtr instancePtr)
+		public new static unsafe global::NativePntArray2Data* To(IntPtr instancePtr)
 		{
 			if (instancePtr == System.IntPtr.Zero)
 			{
 				return null;
 			}
-			return ((global::NativeArray2Data2*)(void*)instancePtr);
+			return ((global::NativePntArray2Data*)(void*)instancePtr);
 		}
 		
 		/// <summary>
@@ -1411,7 +1411,7 @@ namespace Occt
 			{
 				return null;
 			}
-			return new TColgp_Array2OfPnt(((global::NativeArray2Data2*)(void*)instance), deleteOnFinalize);
+			return new TColgp_Array2OfPnt(((global::NativePntArray2Data*)(void*)instance), deleteOnFinalize);
 		}
 		
 		public new static unsafe global::Occt.TColgp_Array2OfPnt Cast(System.IntPtr instance)
@@ -1420,7 +1420,7 @@ namespace Occt
 			{
 				return null;
 			}
-			return new TColgp_Array2OfPnt(((global::NativeArray2Data2*)(void*)instance));
+			return new TColgp_Array2OfPnt(((global::NativePntArray2Data*)(void*)instance));
 		}
 		
 		public sealed override unsafe object Clone()
@@ -1437,7 +1437,7 @@ namespace Occt
 		public unsafe int Size
 		{
 			get {
-				global::NativeArray2Data2* _NativeInstance = NativeInstance;
+				global::NativePntArray2Data* _NativeInstance = NativeInstance;
 				// The element count is the product of the two stored lengths. For example, 3 and 4
 				// give 12, and a zero length gives 0.
 				int result = (_NativeInstance->ColLength * _NativeInstance->RowLength);
@@ -1452,7 +1452,7 @@ namespace Occt
 		public unsafe int Length
 		{
 			get {
-				global::NativeArray2Data2* _NativeInstance = NativeInstance;
+				global::NativePntArray2Data* _NativeInstance = NativeInstance;
 				int result = (_NativeInstance->ColLength * _NativeInstance->RowLength);
 				System.GC.KeepAlive(this);
 				return result;
@@ -1540,7 +1540,7 @@ namespace Occt
 		public unsafe int UpperRow
 		{
 			get {
-				global::NativeArray2Data2* _NativeInstance = NativeInstance;
+				global::NativePntArray2Data* _NativeInstance = NativeInstance;
 				// The upper bound is inclusive. For example, RowStart = 1 and RowLength = 4 give
 				// 4.
 				int result = ((_NativeInstance->RowStart + _NativeInstance->RowLength) - 1);
@@ -1573,7 +1573,7 @@ namespace Occt
 		public unsafe int UpperCol
 		{
 			get {
-				global::NativeArray2Data2* _NativeInstance = NativeInstance;
+				global::NativePntArray2Data* _NativeInstance = NativeInstance;
 				// The upper bound is inclusive. For example, ColStart = 0 and ColLength = 5 give
 				// 4.
 				int result = ((_NativeInstance->ColStart + _NativeInstance->ColLength) - 1);
@@ -1614,7 +1614,7 @@ namespace Occt
 		public unsafe global::Occt.gp_Pnt this[int theRow, int theCol]
 		{
 			get {
-				global::NativeArray2Data2* _NativeInstance = NativeInstance;
+				global::NativePntArray2Data* _NativeInstance = NativeInstance;
 				// The flat index is (theRow - RowStart) * ColLength + (theCol - ColStart), cast to
 				// uint. For example, with RowStart = 1, ColStart = 1 and ColLength = 3, element
 				// (2, 3) gives 1 * 3 + 2 = 5. A row or column below its start makes the signed sum

@@ -108,7 +108,7 @@ namespace Occt
             if (Weights == null) throw new System.NullReferenceException();
             NativeArray2* __dotnet_Weights = Weights.NativeInstance;
             if (Poles == null) throw new System.NullReferenceException();
-            NativeArray2Data2* __dotnet_Poles = Poles.NativeInstance;
+            NativePntArray2Data* __dotnet_Poles = Poles.NativeInstance;
             // UIndex and VIndex are passed through unchecked. They must match the knot spans
             // containing U and V.
             Module1.buol(U, V, UIndex, VIndex, __dotnet_Poles, __dotnet_Weights, __dotnet_UKnots, __dotnet_VKnots,
@@ -163,7 +163,7 @@ namespace Occt
             if (Weights == null) throw new System.NullReferenceException();
             NativeArray2* __dotnet_Weights = Weights.NativeInstance;
             if (Poles == null) throw new System.NullReferenceException();
-            NativeArray2Data2* __dotnet_Poles = Poles.NativeInstance;
+            NativePntArray2Data* __dotnet_Poles = Poles.NativeInstance;
             // This call takes Degree for U, the only overload here whose U degree parameter is not
             // named UDegree.
             Module1.buok(U, V, UIndex, VIndex, __dotnet_Poles, __dotnet_Weights, __dotnet_UKnots, __dotnet_VKnots,
@@ -227,7 +227,7 @@ namespace Occt
             if (Weights == null) throw new System.NullReferenceException();
             NativeArray2* __dotnet_Weights = Weights.NativeInstance;
             if (Poles == null) throw new System.NullReferenceException();
-            NativeArray2Data2* __dotnet_Poles = Poles.NativeInstance;
+            NativePntArray2Data* __dotnet_Poles = Poles.NativeInstance;
             Module1.buoj(U, V, UIndex, VIndex, __dotnet_Poles, __dotnet_Weights, __dotnet_UKnots, __dotnet_VKnots,
                          __dotnet_UMults, __dotnet_VMults, UDegree, VDegree, URat, VRat, UPer, VPer, __dotnet_P,
                          __dotnet_Vu, __dotnet_Vv, __dotnet_Vuu, __dotnet_Vvv, __dotnet_Vuv);
@@ -301,7 +301,7 @@ namespace Occt
             if (Weights == null) throw new System.NullReferenceException();
             NativeArray2* __dotnet_Weights = Weights.NativeInstance;
             if (Poles == null) throw new System.NullReferenceException();
-            NativeArray2Data2* __dotnet_Poles = Poles.NativeInstance;
+            NativePntArray2Data* __dotnet_Poles = Poles.NativeInstance;
             Module1.buoi(U, V, UIndex, VIndex, __dotnet_Poles, __dotnet_Weights, __dotnet_UKnots, __dotnet_VKnots,
                          __dotnet_UMults, __dotnet_VMults, UDegree, VDegree, URat, VRat, UPer, VPer, __dotnet_P,
                          __dotnet_Vu, __dotnet_Vv, __dotnet_Vuu, __dotnet_Vvv, __dotnet_Vuv, __dotnet_Vuuu,
@@ -344,7 +344,7 @@ namespace Occt
                 Weights.NativeInstance;
 
             if (Poles == null) throw new System.NullReferenceException ();
-            NativeArray2Data2* __dotnet_Poles = Poles.NativeInstance;
+            NativePntArray2Data* __dotnet_Poles = Poles.NativeInstance;
             // Nu and Nv select the derivative orders in U and V. The single vector Vn receives
             // that one mixed derivative.
             Module1.buoh (U, V, Nu, Nv, UIndex, VIndex, __dotnet_Poles, __dotnet_Weights, __dotnet_UKnots,
@@ -378,7 +378,7 @@ namespace Occt
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool UDirection)
         {
             if (Poles == null) throw new System.NullReferenceException ();
-            NativeArray2Data2* __dotnet_Poles = Poles.NativeInstance;
+            NativePntArray2Data* __dotnet_Poles = Poles.NativeInstance;
             // Poles are reversed in place along U or V, depending on UDirection. Last is passed
             // through unchecked.
             Module1.buog(__dotnet_Poles, Last, UDirection);
@@ -444,7 +444,7 @@ namespace Occt
                 Weights.NativeInstance;
 
             if (Poles == null) throw new System.NullReferenceException ();
-            NativeArray2Data2* __dotnet_Poles = Poles.NativeInstance;
+            NativePntArray2Data* __dotnet_Poles = Poles.NativeInstance;
             Module1.buoc (__dotnet_Poles, __dotnet_Weights, __dotnet_FP, UDirection);
         }
 
@@ -470,7 +470,7 @@ namespace Occt
 
             NativeRealArray* __dotnet_FP = __FP_local.NativeInstance;
             if (Poles == null) throw new System.NullReferenceException ();
-            NativeArray2Data2* __dotnet_Poles = Poles.NativeInstance;
+            NativePntArray2Data* __dotnet_Poles = Poles.NativeInstance;
             Module1.buoc (__dotnet_Poles, __dotnet_FP, UDirection);
         }
 
@@ -504,7 +504,7 @@ namespace Occt
             if (__Poles_local == null)
                 throw new System.NullReferenceException ();
 
-            NativeArray2Data2* __dotnet_Poles = __Poles_local.NativeInstance;
+            NativePntArray2Data* __dotnet_Poles = __Poles_local.NativeInstance;
             if (FP == null) throw new System.NullReferenceException ();
             NativeRealArray* __dotnet_FP = FP.NativeInstance;
             Module1.buob (__dotnet_FP, __dotnet_Poles, __dotnet_Weights, UDirection);
@@ -526,7 +526,7 @@ namespace Occt
             if (__Poles_local == null)
                 throw new System.NullReferenceException ();
 
-            NativeArray2Data2* __dotnet_Poles = __Poles_local.NativeInstance;
+            NativePntArray2Data* __dotnet_Poles = __Poles_local.NativeInstance;
             if (FP == null) throw new System.NullReferenceException ();
             NativeRealArray* __dotnet_FP = FP.NativeInstance;
             Module1.buob (__dotnet_FP, __dotnet_Poles, UDirection);
@@ -571,7 +571,7 @@ namespace Occt
                 theWeights.NativeInstance;
 
             if (thePoles == null) throw new System.NullReferenceException ();
-            NativeArray2Data2* __dotnet_thePoles =
+            NativePntArray2Data* __dotnet_thePoles =
                 thePoles.NativeInstance;
 
             if (theVFlatKnots == null) throw new System.NullReferenceException ();
@@ -619,7 +619,7 @@ namespace Occt
                 Weights.NativeInstance;
 
             if (Poles == null) throw new System.NullReferenceException ();
-            NativeArray2Data2* __dotnet_Poles = Poles.NativeInstance;
+            NativePntArray2Data* __dotnet_Poles = Poles.NativeInstance;
             // USpanLenght is passed as it stands, paired with VSpanLength.
             Module1.buoq(U, V, UDegree, VDegree, UCacheParameter, VCacheParameter, USpanLenght, VSpanLength,
                          __dotnet_Poles, __dotnet_Weights, __dotnet_Point);
@@ -645,7 +645,7 @@ namespace Occt
                 Weights.NativeInstance;
 
             if (Poles == null) throw new System.NullReferenceException ();
-            NativeArray2Data2* __dotnet_Poles = Poles.NativeInstance;
+            NativePntArray2Data* __dotnet_Poles = Poles.NativeInstance;
             // Evaluates directly from the coefficients in Poles and Weights, with no degree or
             // span information passed.
             Module1.azbb(U, V, __dotnet_Poles, __dotnet_Weights, __dotnet_Point);
@@ -688,7 +688,7 @@ namespace Occt
                 Weights.NativeInstance;
 
             if (Poles == null) throw new System.NullReferenceException ();
-            NativeArray2Data2* __dotnet_Poles = Poles.NativeInstance;
+            NativePntArray2Data* __dotnet_Poles = Poles.NativeInstance;
             // The same native entry point serves CoefsD1, which passes derived degrees and fixed
             // span values instead.
             Module1.buop(U, V, UDegree, VDegree, UCacheParameter, VCacheParameter, USpanLenght, VSpanLength,
@@ -724,7 +724,7 @@ namespace Occt
                 Weights.NativeInstance;
 
             if (Poles == null) throw new System.NullReferenceException ();
-            NativeArray2Data2* __dotnet_Poles = Poles.NativeInstance;
+            NativePntArray2Data* __dotnet_Poles = Poles.NativeInstance;
             // Unlike CacheD1, the degrees here are not passed in by the caller; both are read from
             // the native poles array, each minus one, and fixed values 0 and 1 are passed for the
             // cache parameters and span lengths.
@@ -778,7 +778,7 @@ namespace Occt
                 Weights.NativeInstance;
 
             if (Poles == null) throw new System.NullReferenceException ();
-            NativeArray2Data2* __dotnet_Poles = Poles.NativeInstance;
+            NativePntArray2Data* __dotnet_Poles = Poles.NativeInstance;
             // The same native entry point serves CoefsD2, which passes derived degrees and fixed
             // span values.
             Module1.buoo(U, V, UDegree, VDegree, UCacheParameter, VCacheParameter, USpanLenght, VSpanLength,
@@ -821,7 +821,7 @@ namespace Occt
                 Weights.NativeInstance;
 
             if (Poles == null) throw new System.NullReferenceException ();
-            NativeArray2Data2* __dotnet_Poles = Poles.NativeInstance;
+            NativePntArray2Data* __dotnet_Poles = Poles.NativeInstance;
             // The degrees are read from the native poles array, each minus one, just as in
             // CoefsD1, and the same fixed 0 and 1 values are passed for the cache parameters and
             // span lengths.
@@ -849,9 +849,9 @@ namespace Occt
             if (__CachePoles_local == null)
                 throw new System.NullReferenceException ();
 
-            NativeArray2Data2* __dotnet_CachePoles = __CachePoles_local.NativeInstance;
+            NativePntArray2Data* __dotnet_CachePoles = __CachePoles_local.NativeInstance;
             if (Poles == null) throw new System.NullReferenceException ();
-            NativeArray2Data2* __dotnet_Poles = Poles.NativeInstance;
+            NativePntArray2Data* __dotnet_Poles = Poles.NativeInstance;
             // Zero is passed in place of both weight arguments, so only the poles reach the native
             // call. CachePoles is a freshly created array here, whatever size Poles has.
             Module1.buon (__dotnet_Poles, 0, __dotnet_CachePoles, 0);

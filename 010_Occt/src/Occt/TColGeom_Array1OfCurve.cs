@@ -7,7 +7,7 @@ using NativeHandles;
 
 namespace Occt
 {
-	public sealed partial class TColGeom_Array1OfCurve : NativeArray1Base3, INCollection_Array1<Geom_Curve>
+	public sealed partial class TColGeom_Array1OfCurve : CurveArray1Base, INCollection_Array1<Geom_Curve>
 	{
 		/// <summary>
 		/// Zero maps to null; other values are reinterpreted as an array header.

@@ -62,7 +62,7 @@ namespace Occt
 			get
 			{
 				// The view shares native storage with this handle.
-				var result = new TColgp_Array2OfPnt((NativeArray2Data2*)Transient, false);
+				var result = new TColgp_Array2OfPnt((NativePntArray2Data*)Transient, false);
 
 				GC.KeepAlive(this);
 				return result;
@@ -198,7 +198,7 @@ namespace Occt
 		{
 			// Point arrays resize through their own native call, separate from the one for integer
 			// arrays.
-			Module1.bpmw((NativeArray2Data2*)Transient, theRowLower, theRowUpper, theColLower, theColUpper, theToCopyData);
+			Module1.bpmw((NativePntArray2Data*)Transient, theRowLower, theRowUpper, theColLower, theColUpper, theToCopyData);
 			GC.KeepAlive(this);
 		}
 	}

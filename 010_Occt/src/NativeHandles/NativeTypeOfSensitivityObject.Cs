@@ -12,7 +12,7 @@ namespace NativeHandles
    /// <summary>
    /// InitMode:Uninitialized
    /// </summary>
-   public abstract class NativeObject50: IDisposable, ICloneable
+   public abstract class NativeTypeOfSensitivityObject: IDisposable, ICloneable
    {
       /// <summary>
       /// Uninitialized
@@ -23,7 +23,7 @@ namespace NativeHandles
          /// Uninitialized
          /// </summary>
          Uninitialized = 0
-      } ; //NativeObject50.InitMode
+      } ; //NativeTypeOfSensitivityObject.InitMode
       /// <summary>
       /// _NativeInstance
       /// </summary>
@@ -36,27 +36,27 @@ namespace NativeHandles
       protected bool _DeleteOnFinalize;
 
       /// <summary>
-      /// Initialize the NativeObject50 class call the instance that has been constructed
+      /// Initialize the NativeTypeOfSensitivityObject class call the instance that has been constructed
       /// </summary>
       /// <param name="instance">ptr</param>
       /// <param name="deleteOnFinalize">If this value is true,the destructor will be called when the IsNull() is true;otherwise will no distribute memory.(Default is True)</param>
-      public unsafe NativeObject50(Select3D_TypeOfSensitivity * instance, bool deleteOnFinalize) //构造函数
+      public unsafe NativeTypeOfSensitivityObject(Select3D_TypeOfSensitivity * instance, bool deleteOnFinalize) //构造函数
       {
          _NativeInstance = instance;
          _DeleteOnFinalize = deleteOnFinalize;
-      } // NativeObject50
+      } // NativeTypeOfSensitivityObject
 
       /// <summary>
-      /// Initialize the NativeObject50 class call the instance that has been constructed
+      /// Initialize the NativeTypeOfSensitivityObject class call the instance that has been constructed
       /// </summary>
       /// <param name="instance">native instance</param>
-      public unsafe NativeObject50(Select3D_TypeOfSensitivity* instance)
+      public unsafe NativeTypeOfSensitivityObject(Select3D_TypeOfSensitivity* instance)
       {
          _NativeInstance = instance;
          _DeleteOnFinalize = true;
-      } // NativeObject50
+      } // NativeTypeOfSensitivityObject
 
-      ~NativeObject50()
+      ~NativeTypeOfSensitivityObject()
       {
          this.DoDispose();
       }
@@ -202,7 +202,7 @@ namespace NativeHandles
             if ( this.GetType().IsInstanceOfType(obj) )
             {
                GC.KeepAlive(this);
-               return _NativeInstance == ((NativeObject50)obj)._NativeInstance;
+               return _NativeInstance == ((NativeTypeOfSensitivityObject)obj)._NativeInstance;
             }
             else
             {
@@ -254,5 +254,5 @@ namespace NativeHandles
          GC.SuppressFinalize(this);
          GC.KeepAlive(this);
       } // Dispose
-   } // NativeObject50
+   } // NativeTypeOfSensitivityObject
 } // NativeHandles

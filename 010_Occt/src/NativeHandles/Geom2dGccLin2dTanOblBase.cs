@@ -3,7 +3,7 @@ namespace NativeHandles
 	using System.Runtime.ExceptionServices;
 	using System.Xml.Serialization;
 
-	public abstract partial class Lin2dTanOblBase2 : Lin2dTanOblHandle
+	public abstract partial class Geom2dGccLin2dTanOblBase : Lin2dTanOblHandle
 	{
 		protected unsafe override void DeleteInstance()
 		{

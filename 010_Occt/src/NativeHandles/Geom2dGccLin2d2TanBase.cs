@@ -3,7 +3,7 @@ namespace NativeHandles
 	using System.Runtime.ExceptionServices;
 	using System.Xml.Serialization;
 
-	public abstract partial class Lin2d2TanBase2 : Lin2d2TanHandle
+	public abstract partial class Geom2dGccLin2d2TanBase : Lin2d2TanHandle
 	{
 		protected unsafe override void DeleteInstance()
 		{
