@@ -398,12 +398,12 @@ internal unsafe partial class Module
     /// <summary>
     /// The value starts at byte 4 of the node.
     /// </summary>
-    internal static IntTools_CurveRangeSample* GetCurveRangeSampleValue(dqr* node)
+    internal static IntTools_CurveRangeSample* GetCurveRangeSampleValue(NativeCurveRangeSampleNode* node)
     {
         return (IntTools_CurveRangeSample*)((byte*)node + 4);
     }
 
-    internal static bool AreCurveRangeSamplesEqual(dqy* hasher, IntTools_CurveRangeSample* theK1, IntTools_CurveRangeSample* theK2)
+    internal static bool AreCurveRangeSamplesEqual(NativeCurveRangeSampleHasher* hasher, IntTools_CurveRangeSample* theK1, IntTools_CurveRangeSample* theK2)
     {
         // Keys are equal when both the int at byte 4 and the int at byte 0 match. Nothing past the
         // first 8 bytes is compared, and hasher is not read. Any hash used alongside this must
@@ -753,7 +753,7 @@ internal unsafe partial class Module
         return (MAT2d_BiInt*)((byte*)node + 32);
     }
 
-    internal static IndexArray* GetIndexArrayValue(duq* node)
+    internal static IndexArray* GetIndexArrayValue(NativeIntegerSequenceMapNode* node)
     {
         return (IndexArray*)((byte*)node + 4);
     }
@@ -772,7 +772,7 @@ internal unsafe partial class Module
     /// Only the value at byte 4 is passed on for teardown. The node's own storage is left to the
     /// caller.
     /// </summary>
-    internal static void DestroyIndexArrayNode(duq* node)
+    internal static void DestroyIndexArrayNode(NativeIntegerSequenceMapNode* node)
     {
         apno((IndexArray*)((byte*)node + 4));
     }
@@ -828,7 +828,7 @@ internal unsafe partial class Module
         return (int*)((byte*)node + 8);
     }
 
-    internal static opencascade.dvb* GetBisectorValue(dvc* node)
+    internal static opencascade.dvb* GetBisectorValue(NativeBisectorMapNode* node)
     {
         return (opencascade.dvb*)((byte*)node + 4);
     }
@@ -836,7 +836,7 @@ internal unsafe partial class Module
     /// <summary>
     /// Releases the handle held in the node; the node memory stays with the caller.
     /// </summary>
-    internal static void DestroyBisectorNode(dvc* node)
+    internal static void DestroyBisectorNode(NativeBisectorMapNode* node)
     {
         bglo((opencascade.dvb*)((byte*)node + 4));
     }
@@ -1025,7 +1025,7 @@ internal unsafe partial class Module
         return (int*)((byte*)node + 32);
     }
 
-    internal static gp_Vec* GetVectorValue(dwf* node)
+    internal static gp_Vec* GetVectorValue(NativeVecMapNode* node)
     {
         // The vector value starts at byte 8 here, not at byte 4 as in the other value getters.
         return (gp_Vec*)((byte*)node + 8);
@@ -1067,7 +1067,7 @@ internal unsafe partial class Module
         return (int*)((byte*)node + 240);
     }
 
-    internal static Graphic3d_MaterialAspect* GetMaterialValue(dwk* node)
+    internal static Graphic3d_MaterialAspect* GetMaterialValue(NativeMaterialAspectMapNode* node)
     {
         return (Graphic3d_MaterialAspect*)((byte*)node + 4);
     }
@@ -1077,7 +1077,7 @@ internal unsafe partial class Module
         return (int*)((byte*)node + 16);
     }
 
-    internal static Quantity_Color* GetColorValue(dwl* node)
+    internal static Quantity_Color* GetColorValue(NativeColorMapNode* node)
     {
         return (Quantity_Color*)((byte*)node + 4);
     }
@@ -1096,7 +1096,7 @@ internal unsafe partial class Module
     /// Only the string at byte 156 of the material is handed to bpip. The rest of the material is
     /// not torn down by this call.
     /// </summary>
-    internal static void DestroyMaterialNode(dwk* node)
+    internal static void DestroyMaterialNode(NativeMaterialAspectMapNode* node)
     {
         Graphic3d_MaterialAspect* material = (Graphic3d_MaterialAspect*)((byte*)node + 4);
         bpip((TCollection_AsciiString*)((byte*)material + 156));
@@ -1218,7 +1218,7 @@ internal unsafe partial class Module
         return (int*)((byte*)node + 12);
     }
 
-    internal static MeshVS_TwoColors* GetTwoColorsValue(dwn* node)
+    internal static MeshVS_TwoColors* GetTwoColorsValue(NativeTwoColorsMapNode* node)
     {
         return (MeshVS_TwoColors*)((byte*)node + 4);
     }

@@ -155,7 +155,7 @@ internal partial class Module1
 		return (BRepMesh_Edge*)((byte*)a + 12);
 	}
 
-	internal unsafe static BRepMesh_PairOfIndex* PairFromIndex1( brm* a )
+	internal unsafe static BRepMesh_PairOfIndex* PairFromIndex1( NativePairOfIndexNode* a )
 	{
 		return (BRepMesh_PairOfIndex*)((byte*)a + 4);
 	}
@@ -569,7 +569,7 @@ internal partial class Module1
 		NativeRealArray* sizes = (NativeRealArray*)((byte*)cells + 40);
 		for( int i = 0; i < *cells; i++ )
 			*brdo( sizes, i ) = theSize;
-		axyx( (bri*)cells, (unused*)((byte*)a + 8) );
+		axyx( (NativeVertexCellFilter*)cells, (unused*)((byte*)a + 8) );
 		axya( (BRepMesh_VertexInspector*)((byte*)a + 72) );
 	}
 
@@ -593,16 +593,16 @@ internal partial class Module1
 		return *(int*)((byte*)a + 12) != 0;
 	}
 
-	internal unsafe static bri.Cell* CellFromNode2( bro* a )
+	internal unsafe static NativeVertexCellFilter.Cell* CellFromNode2( bro* a )
 	{
-		return (bri.Cell*)((byte*)a + 4);
+		return (NativeVertexCellFilter.Cell*)((byte*)a + 4);
 	}
 
 	/// <summary>
 	/// Hashes the int at offset 40 over a length of size &lt;&lt; 2 bytes, with size read at offset
 	/// 44 (four bytes per element). Example: a size of 3 hashes 12 bytes.
 	/// </summary>
-	internal unsafe static uint HashCell2( bri.CellHasher* a, bri.Cell* theCell )
+	internal unsafe static uint HashCell2( NativeVertexCellFilter.CellHasher* a, NativeVertexCellFilter.Cell* theCell )
 	{
 		int size = *(int*)((byte*)theCell + 44);
 		return apbt( *(int*)((byte*)theCell + 40), size << 2, 3339675911u );
@@ -804,7 +804,7 @@ internal partial class Module1
 	}
 
 	[return:MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IteratorIsEmpty4( btg.Iterator* a )
+	internal unsafe static bool IteratorIsEmpty4( NativeVertexKeyedDataMap.Iterator* a )
 	{
 		return *(int*)((byte*)a + 12) != 0;
 	}
@@ -812,12 +812,12 @@ internal partial class Module1
 	/// <summary>
 	/// The vertex value sits 16 bytes into the map node.
 	/// </summary>
-	internal unsafe static TopoDS_Vertex* VertexFromNode1( btg.DataMapNode* a )
+	internal unsafe static TopoDS_Vertex* VertexFromNode1( NativeVertexKeyedDataMap.DataMapNode* a )
 	{
 		return (TopoDS_Vertex*)((byte*)a + 16);
 	}
 
-	internal unsafe static TopoDS_Edge* EdgeFromNode2( bti* a )
+	internal unsafe static TopoDS_Edge* EdgeFromNode2( NativeEdgeMapNode* a )
 	{
 		return (TopoDS_Edge*)((byte*)a + 4);
 	}
@@ -826,7 +826,7 @@ internal partial class Module1
 	/// The map argument is not read. Equality is decided only by IsShapeEqual on the two keys.
 	/// </summary>
 	[return:MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool SameVertexKey( btg* a, TopoDS_Vertex* theKey1, TopoDS_Vertex* theKey2 )
+	internal unsafe static bool SameVertexKey( NativeVertexKeyedDataMap* a, TopoDS_Vertex* theKey1, TopoDS_Vertex* theKey2 )
 	{
 		return IsShapeEqual( (TopoDS_Shape*)theKey1, (TopoDS_Shape*)theKey2 );
 	}

@@ -22,7 +22,7 @@ internal partial class Module1
     /// Releases the handles with indices theFrom up to theTo, excluding theTo. When theFrom is
     /// greater than or equal to theTo, nothing is touched.
     /// </summary>
-    internal static unsafe void ReleaseRange(ctu* a, opencascade.BSplineCurveHandle* theWhat, uint theFrom, uint theTo)
+    internal static unsafe void ReleaseRange(NativeBSplineCurveHandleArray* a, opencascade.BSplineCurveHandle* theWhat, uint theFrom, uint theTo)
     {
         // This guard is required because the do-while loop below runs at least once, and the
         // unsigned difference would wrap around for a reversed range.
@@ -46,13 +46,13 @@ internal partial class Module1
     /// Releases every handle in the array. The element count is read from offset 8 and the data
     /// pointer from offset 12.
     /// </summary>
-    internal static unsafe void ReleaseAll(ctu* a)
+    internal static unsafe void ReleaseAll(NativeBSplineCurveHandleArray* a)
     {
         uint num = 0U;
         // The count is re-read on every pass. An empty array (count 0) releases nothing.
         if (0U < (uint)(*(int*)((nint)a + 8)))
         {
-            ctu* ptr = (ctu*)((nint)a + 12);
+            NativeBSplineCurveHandleArray* ptr = (NativeBSplineCurveHandleArray*)((nint)a + 12);
             do
             {
                 // Handles are 4 bytes apart, so element 3 starts at a byte offset of 12 from the
@@ -588,11 +588,11 @@ internal partial class Module1
     {
         if (theIsPrepend)
         {
-            arsr((aly*)((nint)a + 96), (IntPatch_Point*)Pnt);
+            arsr((NativeSequenceOfIntPatchPoint*)((nint)a + 96), (IntPatch_Point*)Pnt);
         }
         else
         {
-            arss((aly*)((nint)a + 96), (IntPatch_Point*)Pnt);
+            arss((NativeSequenceOfIntPatchPoint*)((nint)a + 96), (IntPatch_Point*)Pnt);
         }
     }
     
@@ -611,12 +611,12 @@ internal partial class Module1
     /// </summary>
     internal static unsafe IntPatch_Point* GetLinePoint(IntPatch_RLine* a, int Index)
     {
-        return brea((aly*)((nint)a + 96), Index);
+        return brea((NativeSequenceOfIntPatchPoint*)((nint)a + 96), Index);
     }
     
     internal static unsafe IntPatch_Point* GetLinePointChecked(IntPatch_RLine* a, int Index)
     {
-        return brdz((aly*)((nint)a + 96), Index);
+        return brdz((NativeSequenceOfIntPatchPoint*)((nint)a + 96), Index);
     }
 
     internal static unsafe void ReleaseCwhView(opencascade.cwh* a)
@@ -1443,7 +1443,7 @@ internal partial class Module1
     /// Resizes the block to 4 bytes per handle, so a theSize of 10 requests 40 bytes. The returned
     /// pointer may differ from thePnt.
     /// </summary>
-    internal static unsafe opencascade.Curve2dHandle* AllocateFrArray(bma* a, opencascade.Curve2dHandle* thePnt, uint theSize)
+    internal static unsafe opencascade.Curve2dHandle* AllocateFrArray(Curve2dHandleArrayAllocator* a, opencascade.Curve2dHandle* thePnt, uint theSize)
     {
         return (opencascade.Curve2dHandle*)ReallocMemory(thePnt, theSize << 2);
     }
@@ -1478,7 +1478,7 @@ internal partial class Module1
     /// <summary>
     /// Allocates 24 bytes per XYZ element (three doubles), so a theSize of 4 gives 96 bytes.
     /// </summary>
-    internal static unsafe gp_XYZ* AllocateXyzArray(bmc* a, gp_XYZ* thePnt, uint theSize)
+    internal static unsafe gp_XYZ* AllocateXyzArray(XyzArrayAllocator* a, gp_XYZ* thePnt, uint theSize)
     {
         return (gp_XYZ*)ReallocMemory(thePnt, theSize * 24U);
     }
@@ -1486,7 +1486,7 @@ internal partial class Module1
     /// <summary>
     /// Returns the data pointer stored at offset 12, the same slot that ZeroXyzArray walks.
     /// </summary>
-    internal static unsafe gp_XYZ* GetXyzPointer(blt* a)
+    internal static unsafe gp_XYZ* GetXyzPointer(NativeGpXyzArray* a)
     {
         return (gp_XYZ*)(*(int*)((nint)a + 12));
     }
@@ -1495,7 +1495,7 @@ internal partial class Module1
     /// Allocates 48 bytes per pinpoint constraint, matching the stride used by DisposeRange and
     /// DisposeAll.
     /// </summary>
-    internal static unsafe Plate_PinpointConstraint* AllocatePinpointArray(bmd* a, Plate_PinpointConstraint* thePnt, uint theSize)
+    internal static unsafe Plate_PinpointConstraint* AllocatePinpointArray(PinpointConstraintArrayAllocator* a, Plate_PinpointConstraint* thePnt, uint theSize)
     {
         return (Plate_PinpointConstraint*)((void*)ReallocMemory(thePnt, theSize * 48U));
     }
@@ -1586,7 +1586,7 @@ internal partial class Module1
         return _Arg;
     }
     
-    internal static unsafe void ClearXyzRange(blt* a, gp_XYZ* theWhat, uint theFrom, uint theTo)
+    internal static unsafe void ClearXyzRange(NativeGpXyzArray* a, gp_XYZ* theWhat, uint theFrom, uint theTo)
     {
     }
 
@@ -1594,12 +1594,12 @@ internal partial class Module1
     /// Sets every XYZ element to the origin (0, 0, 0). The count is read from offset 8 and the data
     /// pointer from offset 12.
     /// </summary>
-    internal static unsafe void ZeroXyzArray(blt* a)
+    internal static unsafe void ZeroXyzArray(NativeGpXyzArray* a)
     {
         uint num = 0U;
         if (0U < (uint)(*(int*)((nint)a + 8)))
         {
-            blt* ptr = (blt*)((nint)a + 12);
+            NativeGpXyzArray* ptr = (NativeGpXyzArray*)((nint)a + 12);
             int num2 = 0;
             do
             {

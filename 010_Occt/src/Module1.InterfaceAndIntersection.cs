@@ -988,20 +988,20 @@ internal partial class Module1
         bfmm((dkg*)line);
     }
 
-    internal static unsafe gp_Lin* AllocateLinArray(dkh* allocator, gp_Lin* thePnt, uint theSize)
+    internal static unsafe gp_Lin* AllocateLinArray(LinArrayAllocator* allocator, gp_Lin* thePnt, uint theSize)
     {
         // The size is given in elements and scaled to 48 bytes per line. The existing block is
         // resized, so earlier contents are kept up to the smaller size.
         return (gp_Lin*)ReallocMemory(thePnt, theSize * 48u);
     }
 
-    internal static unsafe void FreeLinArray(dkh* allocator, gp_Lin* thePnt, uint size)
+    internal static unsafe void FreeLinArray(LinArrayAllocator* allocator, gp_Lin* thePnt, uint size)
     {
         // The size argument is not needed, because the block is freed by its address alone.
         bpiv(thePnt);
     }
 
-    internal static unsafe gp_Lin* AllocateLinBlock(dkh* allocator, uint theSize, void* hint)
+    internal static unsafe gp_Lin* AllocateLinBlock(LinArrayAllocator* allocator, uint theSize, void* hint)
     {
         // The hint is ignored, and each request is a fresh block of theSize * 48 bytes.
         return (gp_Lin*)bpgx(theSize * 48u);
@@ -1017,7 +1017,7 @@ internal partial class Module1
         return (Intf_SectionLine*)((byte*)node + 8);
     }
 
-    internal static unsafe Intf_TangentZone* GetTangentZone(dke.Node* node)
+    internal static unsafe Intf_TangentZone* GetTangentZone(NativeSeqOfTangentZone.Node* node)
     {
         return (Intf_TangentZone*)((byte*)node + 8);
     }
@@ -1034,15 +1034,15 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe void PrepareLinRange(dkd* lins, gp_Lin* theWhat, uint theFrom, uint theTo)
+    internal static unsafe void PrepareLinRange(NativeArray1OfLin* lins, gp_Lin* theWhat, uint theFrom, uint theTo)
     {
     }
 
-    internal static unsafe void PrepareLins(dkd* lins)
+    internal static unsafe void PrepareLins(NativeArray1OfLin* lins)
     {
     }
 
-    internal static unsafe void RemoveLinRange(dkd* lins, uint theFrom, uint theTo)
+    internal static unsafe void RemoveLinRange(NativeArray1OfLin* lins, uint theFrom, uint theTo)
     {
         // An empty or reversed range does nothing. Each element in the range has its destructor
         // called in place, and the storage itself is not freed.
@@ -1062,7 +1062,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void RemoveAllLins(dkd* lins)
+    internal static unsafe void RemoveAllLins(NativeArray1OfLin* lins)
     {
         int num2;
         // The element count lives at offset 8. Zero elements skip the loop entirely.

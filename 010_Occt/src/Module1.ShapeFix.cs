@@ -395,7 +395,7 @@ internal partial class Module1
 	{
 		return (gp_Pnt2d*)((byte*)a + 8);
 	}
-	internal static unsafe IntRes2d_IntersectionPoint* bkao(aqf.Node* a)
+	internal static unsafe IntRes2d_IntersectionPoint* bkao(NativeSequenceOfIntersectionPoint.Node* a)
 	{
 		return (IntRes2d_IntersectionPoint*)((byte*)a + 8);
 	}
@@ -468,7 +468,7 @@ internal partial class Module1
 	{
 		ahig = ahim * 0.25;
 	}
-	internal static unsafe void bkbp(ejl* a)
+	internal static unsafe void bkbp(NativeListOfRealMapNode* a)
 	{
 		// The list member sits 4 bytes into the object, after a 4-byte leading field. bkbu and
 		// bkbv return this same address.
@@ -488,11 +488,11 @@ internal partial class Module1
 		// The key shape is stored 24 bytes into a map node.
 		return (TopoDS_Shape*)((byte*)a + 24);
 	}
-	internal static unsafe NativeListOfReal* bkbu(ejl* a)
+	internal static unsafe NativeListOfReal* bkbu(NativeListOfRealMapNode* a)
 	{
 		return (NativeListOfReal*)((byte*)a + 4);
 	}
-	internal static unsafe NativeListOfReal* bkbv(ejl* a)
+	internal static unsafe NativeListOfReal* bkbv(NativeListOfRealMapNode* a)
 	{
 		return (NativeListOfReal*)((byte*)a + 4);
 	}

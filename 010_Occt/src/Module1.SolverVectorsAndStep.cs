@@ -992,7 +992,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsIteratorValidB(erw.Iterator* iterator)
+    internal static unsafe bool IsIteratorValidB(NativeAsciiStringKeyedDataMap.Iterator* iterator)
     {
         return *(int*)((byte*)iterator + 12) != 0;
     }
@@ -1012,7 +1012,7 @@ internal partial class Module1
         return (opencascade.NativeObject2*)((byte*)node + 8);
     }
 
-    internal static unsafe TCollection_AsciiString* GetDataMapNodeValueB(erw.DataMapNode* node)
+    internal static unsafe TCollection_AsciiString* GetDataMapNodeValueB(NativeAsciiStringKeyedDataMap.DataMapNode* node)
     {
         return (TCollection_AsciiString*)((byte*)node + 8);
     }
@@ -1033,7 +1033,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AreAsciiKeysEqual(erw* map, TCollection_AsciiString* theKey1, TCollection_AsciiString* theKey2)
+    internal static unsafe bool AreAsciiKeysEqual(NativeAsciiStringKeyedDataMap* map, TCollection_AsciiString* theKey1, TCollection_AsciiString* theKey2)
     {
         return bqjp(theKey1, theKey2);
     }
@@ -1100,18 +1100,18 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsIteratorValidE(esp.Iterator* iterator)
+    internal static unsafe bool IsIteratorValidE(NativeLabelDataMap.Iterator* iterator)
     {
         return *(int*)((byte*)iterator + 12) != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsIteratorValidF(eso.Iterator* iterator)
+    internal static unsafe bool IsIteratorValidF(NativeLabelKeyedDataMap.Iterator* iterator)
     {
         return *(int*)((byte*)iterator + 12) != 0;
     }
 
-    internal static unsafe TDF_Label* GetLabelNodeKey(eso.DataMapNode* node)
+    internal static unsafe TDF_Label* GetLabelNodeKey(NativeLabelKeyedDataMap.DataMapNode* node)
     {
         return (TDF_Label*)((byte*)node + 8);
     }
@@ -1119,7 +1119,7 @@ internal partial class Module1
     /// <summary>
     /// In this node type the value follows an 8-byte key at offset 8, so it starts at offset 16.
     /// </summary>
-    internal static unsafe TDF_Label* GetLabelNodeValue(esp.DataMapNode* node)
+    internal static unsafe TDF_Label* GetLabelNodeValue(NativeLabelDataMap.DataMapNode* node)
     {
         return (TDF_Label*)((byte*)node + 16);
     }
@@ -1130,13 +1130,13 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AreLabelKeysEqual(eso* map, TDF_Label* theKey1, TDF_Label* theKey2)
+    internal static unsafe bool AreLabelKeysEqual(NativeLabelKeyedDataMap* map, TDF_Label* theKey1, TDF_Label* theKey2)
     {
         return *(int*)theKey1 == *(int*)theKey2;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AreLabelKeysEqualB(esp* map, TDF_Label* theKey1, TDF_Label* theKey2)
+    internal static unsafe bool AreLabelKeysEqualB(NativeLabelDataMap* map, TDF_Label* theKey1, TDF_Label* theKey2)
     {
         return *(int*)theKey1 == *(int*)theKey2;
     }

@@ -93,7 +93,7 @@ internal partial class Module1
     {
         return (TopoDS_Shape*) ((byte*) a + 8);
     }
-    internal unsafe static opencascade.NativeGeomSurface* NodeValue(fdi* a)
+    internal unsafe static opencascade.NativeGeomSurface* NodeValue(NativeGeomSurfaceMapNode* a)
     {
         return (opencascade.NativeGeomSurface*) ((byte*) a + 4);
     }
@@ -103,7 +103,7 @@ internal partial class Module1
         // and 56 in the sibling maps.
         return (int*) ((byte*) a + 80);
     }
-    internal unsafe static TopOpeBRepDS_PointData* NodeValue(fdh* a)
+    internal unsafe static TopOpeBRepDS_PointData* NodeValue(NativePointDataMapNode* a)
     {
         return (TopOpeBRepDS_PointData*) ((byte*) a + 8);
     }
@@ -111,7 +111,7 @@ internal partial class Module1
     {
         return (int*) ((byte*) a + 120);
     }
-    internal unsafe static TopOpeBRepDS_CurveData* NodeValue(fdg* a)
+    internal unsafe static TopOpeBRepDS_CurveData* NodeValue(NativeCurveDataMapNode* a)
     {
         return (TopOpeBRepDS_CurveData*) ((byte*) a + 8);
     }
@@ -119,7 +119,7 @@ internal partial class Module1
     {
         return (int*) ((byte*) a + 56);
     }
-    internal unsafe static TopOpeBRepDS_SurfaceData* NodeValue(fdf* a)
+    internal unsafe static TopOpeBRepDS_SurfaceData* NodeValue(NativeSurfaceDataMapNode* a)
     {
         return (TopOpeBRepDS_SurfaceData*) ((byte*) a + 8);
     }
@@ -127,11 +127,11 @@ internal partial class Module1
     /// DestroyNode only destroys the value at the same offset that NodeValue uses; the node memory
     /// itself is not freed here.
     /// </summary>
-    internal unsafe static void DestroyNode(fdi* a)
+    internal unsafe static void DestroyNode(NativeGeomSurfaceMapNode* a)
     {
         aovg((opencascade.NativeGeomSurface*) ((byte*) a + 4));
     }
-    internal unsafe static void DestroyNode(fdh* a)
+    internal unsafe static void DestroyNode(NativePointDataMapNode* a)
     {
         bnlx((NativeGeometryHandle*) ((byte*) a + 8));
     }
@@ -139,7 +139,7 @@ internal partial class Module1
     {
         return (TopoDS_Shape*) ((byte*) a + 72);
     }
-    internal unsafe static TopOpeBRepDS_ShapeData* NodeValue(fdj* a)
+    internal unsafe static TopOpeBRepDS_ShapeData* NodeValue(NativeShapeDataMapNode* a)
     {
         return (TopOpeBRepDS_ShapeData*) ((byte*) a + 4);
     }
@@ -147,7 +147,7 @@ internal partial class Module1
     {
         return (TopoDS_Shape*) ((byte*) a + 72);
     }
-    internal unsafe static TopOpeBRepDS_ShapeWithState* NodeValue(fdk* a)
+    internal unsafe static TopOpeBRepDS_ShapeWithState* NodeValue(NativeShapeWithStateMapNode* a)
     {
         return (TopOpeBRepDS_ShapeWithState*) ((byte*) a + 4);
     }

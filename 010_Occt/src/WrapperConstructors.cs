@@ -7890,8 +7890,8 @@ namespace Occt
 		public InternalBuilder(global::InternalBuilder* instance) : base((global::ChFi3d_FilBuilder*)instance) { }
 	}
 	public unsafe partial class Intf_Array1OfLin {
-		public Intf_Array1OfLin(global::dkd* instance) : base((global::Intf_Array1OfLin*)instance) { }
-		public Intf_Array1OfLin(global::dkd* instance, bool deleteOnFinalize) : base((global::Intf_Array1OfLin*)instance, deleteOnFinalize) { }
+		public Intf_Array1OfLin(global::NativeArray1OfLin* instance) : base((global::Intf_Array1OfLin*)instance) { }
+		public Intf_Array1OfLin(global::NativeArray1OfLin* instance, bool deleteOnFinalize) : base((global::Intf_Array1OfLin*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class Intf_Interference {
 		public Intf_Interference(global::Intf_Interference* instance) : base((global::Intf_Interference*)instance) { }
@@ -8096,8 +8096,8 @@ namespace Occt
 		public IntRes2d_IntersectionSegment(global::IntRes2d_IntersectionSegment* instance, bool deleteOnFinalize) : base((global::IntRes2d_IntersectionSegment*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class IntRes2d_SequenceOfIntersectionPoint {
-		public IntRes2d_SequenceOfIntersectionPoint(global::aqf* instance) : base((global::NCollection_BaseSequence*)instance) { }
-		public IntRes2d_SequenceOfIntersectionPoint(global::aqf* instance, bool deleteOnFinalize) : base((global::NCollection_BaseSequence*)instance, deleteOnFinalize) { }
+		public IntRes2d_SequenceOfIntersectionPoint(global::NativeSequenceOfIntersectionPoint* instance) : base((global::NCollection_BaseSequence*)instance) { }
+		public IntRes2d_SequenceOfIntersectionPoint(global::NativeSequenceOfIntersectionPoint* instance, bool deleteOnFinalize) : base((global::NCollection_BaseSequence*)instance, deleteOnFinalize) { }
 		public IntRes2d_SequenceOfIntersectionPoint(global::IntRes2d_SequenceOfIntersectionPoint* instance, bool deleteOnFinalize) : base((global::NCollection_BaseSequence*)instance, deleteOnFinalize) { }
 		public IntRes2d_SequenceOfIntersectionPoint() : this(global::Module1.New_IntRes2d_SequenceOfIntersectionPoint(), true) { }
 	}
@@ -8896,8 +8896,8 @@ namespace Occt
 		public PLib_DoubleJacobiPolynomial(global::PLib_DoubleJacobiPolynomial* instance, bool deleteOnFinalize) : base((global::PLib_DoubleJacobiPolynomial*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class Poly_Array1OfTriangle {
-		public Poly_Array1OfTriangle(global::aex* instance) : base((global::Poly_Array1OfTriangle*)instance) { }
-		public Poly_Array1OfTriangle(global::aex* instance, bool deleteOnFinalize) : base((global::Poly_Array1OfTriangle*)instance, deleteOnFinalize) { }
+		public Poly_Array1OfTriangle(global::NativeArray1OfTriangle* instance) : base((global::Poly_Array1OfTriangle*)instance) { }
+		public Poly_Array1OfTriangle(global::NativeArray1OfTriangle* instance, bool deleteOnFinalize) : base((global::Poly_Array1OfTriangle*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class Poly_CoherentLink {
 		public Poly_CoherentLink(global::Poly_CoherentLink* instance) : base((global::Poly_CoherentLink*)instance) { }
@@ -9656,8 +9656,8 @@ namespace Occt
 		public TColStd_ListOfReal() : this(global::Module1.New_TColStd_ListOfReal(), true) { }
 	}
 	public unsafe partial class TColStd_ListOfTransient {
-		public TColStd_ListOfTransient(global::bvi* instance) : base((global::NCollection_BaseList*)instance) { }
-		public TColStd_ListOfTransient(global::bvi* instance, bool deleteOnFinalize) : base((global::NCollection_BaseList*)instance, deleteOnFinalize) { }
+		public TColStd_ListOfTransient(global::NativeListOfTransient* instance) : base((global::NCollection_BaseList*)instance) { }
+		public TColStd_ListOfTransient(global::NativeListOfTransient* instance, bool deleteOnFinalize) : base((global::NCollection_BaseList*)instance, deleteOnFinalize) { }
 		public TColStd_ListOfTransient(global::TColStd_ListOfTransient* instance) : base((global::NCollection_BaseList*)instance) { }
 	}
 	public unsafe partial class TColStd_MapOfAsciiString {
@@ -9675,8 +9675,8 @@ namespace Occt
 		public TColStd_PackedMapOfInteger(global::TColStd_PackedMapOfInteger* instance, bool deleteOnFinalize) : base((global::TColStd_PackedMapOfInteger*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class TColStd_SequenceOfAsciiString {
-		public TColStd_SequenceOfAsciiString(global::ann* instance) : base((global::NCollection_BaseSequence*)instance) { }
-		public TColStd_SequenceOfAsciiString(global::ann* instance, bool deleteOnFinalize) : base((global::NCollection_BaseSequence*)instance, deleteOnFinalize) { }
+		public TColStd_SequenceOfAsciiString(global::NativeSequenceOfAsciiString* instance) : base((global::NCollection_BaseSequence*)instance) { }
+		public TColStd_SequenceOfAsciiString(global::NativeSequenceOfAsciiString* instance, bool deleteOnFinalize) : base((global::NCollection_BaseSequence*)instance, deleteOnFinalize) { }
 		public TColStd_SequenceOfAsciiString(global::TColStd_SequenceOfAsciiString* instance, bool deleteOnFinalize) : base((global::NCollection_BaseSequence*)instance, deleteOnFinalize) { }
 		public TColStd_SequenceOfAsciiString() : this(global::Module1.New_TColStd_SequenceOfAsciiString(), true) { }
 	}
@@ -9794,8 +9794,8 @@ namespace Occt
 		public TDF_CopyTool(global::TDF_CopyTool* instance, bool deleteOnFinalize) : base((global::TDF_CopyTool*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class TDF_DeltaList {
-		public TDF_DeltaList(global::anl* instance) : base((global::NCollection_BaseList*)instance) { }
-		public TDF_DeltaList(global::anl* instance, bool deleteOnFinalize) : base((global::NCollection_BaseList*)instance, deleteOnFinalize) { }
+		public TDF_DeltaList(global::NativeDeltaList* instance) : base((global::NCollection_BaseList*)instance) { }
+		public TDF_DeltaList(global::NativeDeltaList* instance, bool deleteOnFinalize) : base((global::NCollection_BaseList*)instance, deleteOnFinalize) { }
 		public TDF_DeltaList(global::TDF_DeltaList* instance) : base((global::NCollection_BaseList*)instance) { }
 	}
 	public unsafe partial class TDF_IDFilter {
@@ -10158,8 +10158,8 @@ namespace Occt
 		public TopOpeBRepBuild_GTool(global::TopOpeBRepBuild_GTool* instance, bool deleteOnFinalize) : base((global::TopOpeBRepBuild_GTool*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class TopOpeBRepBuild_ListOfLoop {
-		public TopOpeBRepBuild_ListOfLoop(global::fas* instance) : base((global::NCollection_BaseList*)instance) { }
-		public TopOpeBRepBuild_ListOfLoop(global::fas* instance, bool deleteOnFinalize) : base((global::NCollection_BaseList*)instance, deleteOnFinalize) { }
+		public TopOpeBRepBuild_ListOfLoop(global::NativeListOfLoop* instance) : base((global::NCollection_BaseList*)instance) { }
+		public TopOpeBRepBuild_ListOfLoop(global::NativeListOfLoop* instance, bool deleteOnFinalize) : base((global::NCollection_BaseList*)instance, deleteOnFinalize) { }
 		public TopOpeBRepBuild_ListOfLoop(global::TopOpeBRepBuild_ListOfLoop* instance) : base((global::NCollection_BaseList*)instance) { }
 	}
 	public unsafe partial class TopOpeBRepBuild_LoopClassifier {
@@ -10579,8 +10579,8 @@ namespace Occt
 		public TransferBRep_ShapeInfo(global::TransferBRep_ShapeInfo* instance, bool deleteOnFinalize) : base((global::TransferBRep_ShapeInfo*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class TShort_Array1OfShortReal {
-		public TShort_Array1OfShortReal(global::aev* instance) : base((global::TShort_Array1OfShortReal*)instance) { }
-		public TShort_Array1OfShortReal(global::aev* instance, bool deleteOnFinalize) : base((global::TShort_Array1OfShortReal*)instance, deleteOnFinalize) { }
+		public TShort_Array1OfShortReal(global::NativeArray1OfShortReal* instance) : base((global::TShort_Array1OfShortReal*)instance) { }
+		public TShort_Array1OfShortReal(global::NativeArray1OfShortReal* instance, bool deleteOnFinalize) : base((global::TShort_Array1OfShortReal*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class Units_Explorer {
 		public Units_Explorer(global::Units_Explorer* instance) : base((global::Units_Explorer*)instance) { }

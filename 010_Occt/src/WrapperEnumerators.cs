@@ -85,7 +85,7 @@ namespace Occt
 			{
 				if (_iterator == null)
 				{
-					_iterator = (global::atf*)global::Module1.@new(8u);
+					_iterator = (global::NativeCheckResultListIterator*)global::Module1.@new(8u);
 					global::Module1.NCollection_BaseList_Iterator_Init(_iterator, _mixinVector);
 				}
 				else
@@ -510,7 +510,7 @@ namespace Occt
 			{
 				if (_iterator == null)
 				{
-					_iterator = (global::aqf.Iterator*)global::Module1.@new(8u);
+					_iterator = (global::NativeSequenceOfIntersectionPoint.Iterator*)global::Module1.@new(8u);
 					global::Module1.NCollection_BaseSequence_Iterator_Init(_iterator, _mixinVector);
 				}
 				else
@@ -1085,7 +1085,7 @@ namespace Occt
 			{
 				if (_iterator == null)
 				{
-					_iterator = (global::ann.Iterator*)global::Module1.@new(8u);
+					_iterator = (global::NativeSequenceOfAsciiString.Iterator*)global::Module1.@new(8u);
 					global::Module1.NCollection_BaseSequence_Iterator_Init(_iterator, _mixinVector);
 				}
 				else
@@ -1385,7 +1385,7 @@ namespace Occt
 			{
 				if (_iterator == null)
 				{
-					_iterator = (global::anm*)global::Module1.@new(8u);
+					_iterator = (global::NativeDeltaListIterator*)global::Module1.@new(8u);
 					global::Module1.NCollection_BaseList_Iterator_Init(_iterator, _mixinVector);
 				}
 				else
@@ -1535,7 +1535,7 @@ namespace Occt
 			{
 				if (_iterator == null)
 				{
-					_iterator = (global::atd*)global::Module1.@new(8u);
+					_iterator = (global::NativeListOfShapeIterator*)global::Module1.@new(8u);
 					global::Module1.NCollection_BaseList_Iterator_Init(_iterator, _mixinVector);
 				}
 				else

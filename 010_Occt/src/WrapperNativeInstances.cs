@@ -2975,7 +2975,7 @@ namespace Occt
 		public new global::InternalBuilder* NativeInstance { get { return (global::InternalBuilder*)_NativeInstance; } }
 	}
 	public unsafe partial class Intf_Array1OfLin {
-		public new global::dkd* NativeInstance { get { return (global::dkd*)_NativeInstance; } }
+		public new global::NativeArray1OfLin* NativeInstance { get { return (global::NativeArray1OfLin*)_NativeInstance; } }
 	}
 	public unsafe partial class Intf_Interference {
 		public new global::Intf_Interference* NativeInstance { get { return (global::Intf_Interference*)_NativeInstance; } }
@@ -3117,7 +3117,7 @@ namespace Occt
 		public new global::IntRes2d_IntersectionSegment* NativeInstance { get { return (global::IntRes2d_IntersectionSegment*)_NativeInstance; } }
 	}
 	public unsafe partial class IntRes2d_SequenceOfIntersectionPoint {
-		public new global::aqf* NativeInstance { get { return (global::aqf*)_NativeInstance; } }
+		public new global::NativeSequenceOfIntersectionPoint* NativeInstance { get { return (global::NativeSequenceOfIntersectionPoint*)_NativeInstance; } }
 	}
 	public unsafe partial class IntRes2d_Transition {
 		public new global::IntRes2d_Transition* NativeInstance { get { return (global::IntRes2d_Transition*)_NativeInstance; } }
@@ -3658,7 +3658,7 @@ namespace Occt
 		public new global::PLib_DoubleJacobiPolynomial* NativeInstance { get { return (global::PLib_DoubleJacobiPolynomial*)_NativeInstance; } }
 	}
 	public unsafe partial class Poly_Array1OfTriangle {
-		public new global::aex* NativeInstance { get { return (global::aex*)_NativeInstance; } }
+		public new global::NativeArray1OfTriangle* NativeInstance { get { return (global::NativeArray1OfTriangle*)_NativeInstance; } }
 	}
 	public unsafe partial class Poly_CoherentLink {
 		public new global::Poly_CoherentLink* NativeInstance { get { return (global::Poly_CoherentLink*)_NativeInstance; } }
@@ -4234,7 +4234,7 @@ namespace Occt
 		public new global::TColStd_PackedMapOfInteger* NativeInstance { get { return (global::TColStd_PackedMapOfInteger*)_NativeInstance; } }
 	}
 	public unsafe partial class TColStd_SequenceOfAsciiString {
-		public new global::ann* NativeInstance { get { return (global::ann*)_NativeInstance; } }
+		public new global::NativeSequenceOfAsciiString* NativeInstance { get { return (global::NativeSequenceOfAsciiString*)_NativeInstance; } }
 	}
 	public unsafe partial class TColStd_SequenceOfBoolean {
 		public new global::TColStd_SequenceOfBoolean* NativeInstance { get { return (global::TColStd_SequenceOfBoolean*)_NativeInstance; } }
@@ -4873,7 +4873,7 @@ namespace Occt
 		public new global::TransferBRep_ShapeInfo* NativeInstance { get { return (global::TransferBRep_ShapeInfo*)_NativeInstance; } }
 	}
 	public unsafe partial class TShort_Array1OfShortReal {
-		public new global::aev* NativeInstance { get { return (global::aev*)_NativeInstance; } }
+		public new global::NativeArray1OfShortReal* NativeInstance { get { return (global::NativeArray1OfShortReal*)_NativeInstance; } }
 	}
 	public unsafe partial class Units_Explorer {
 		public new global::Units_Explorer* NativeInstance { get { return (global::Units_Explorer*)_NativeInstance; } }

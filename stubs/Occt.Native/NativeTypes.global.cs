@@ -3515,27 +3515,27 @@ public struct XyzArray2Native { }
 public struct ZLayerSettingsBase { }
 public struct ZsHandleHolder { }
 public struct __GLXFBConfigRec { }
-public struct aev { }
-public struct aex { }
-public struct agl { }
-public struct aly { }
-public struct anl { }
-public struct anm { }
-public unsafe struct ann
+public struct NativeArray1OfShortReal { }
+public struct NativeArray1OfTriangle { }
+public struct NativeNCollectionString { }
+public struct NativeSequenceOfIntPatchPoint { }
+public struct NativeDeltaList { }
+public struct NativeDeltaListIterator { }
+public unsafe struct NativeSequenceOfAsciiString
 {
 	public struct Iterator { }
 }
-public unsafe struct aqf
+public unsafe struct NativeSequenceOfIntersectionPoint
 {
 	public struct Iterator { }
 	public struct Node { }
 }
 public struct arc { }
-public struct atd { }
+public struct NativeListOfShapeIterator { }
 public struct ate { }
-public struct atf { }
-public struct bga { }
-public unsafe struct bgc
+public struct NativeCheckResultListIterator { }
+public struct NativeIndexedDataMapOfShapeResult { }
+public unsafe struct NativeDataMapOfShapeListOfStatus
 {
 	public struct Iterator { }
 }
@@ -3544,49 +3544,49 @@ public unsafe struct bli
 {
 	public global::opencascade.NativeObject2* Value;
 }
-public struct blt { }
-public struct bma { }
+public struct NativeGpXyzArray { }
+public struct Curve2dHandleArrayAllocator { }
 public struct bmb { }
-public struct bmc { }
-public struct bmd { }
+public struct XyzArrayAllocator { }
+public struct PinpointConstraintArrayAllocator { }
 public struct bqf { }
 public struct bqm { }
 public struct bqn { }
 public struct bqo { }
 public struct bqy { }
 public struct bqz { }
-public unsafe struct bri
+public unsafe struct NativeVertexCellFilter
 {
 	public struct Cell { }
 	public struct CellHasher { }
 }
 public struct brl { }
-public struct brm { }
+public struct NativePairOfIndexNode { }
 public struct bro { }
 public struct bsf { }
-public unsafe struct btg
+public unsafe struct NativeVertexKeyedDataMap
 {
 	public struct DataMapNode { }
 	public struct Iterator { }
 }
-public struct bti { }
+public struct NativeEdgeMapNode { }
 public struct btm { }
 public struct buh { }
-public struct bvi { }
+public struct NativeListOfTransient { }
 public struct bvt { }
 public struct cfg { }
 public struct constraint { }
 public struct constraintType { }
 public struct cpi { }
-public struct ctu { }
+public struct NativeBSplineCurveHandleArray { }
 public struct daw { }
 public struct dde { }
 public struct dependencyType { }
 public struct dgw { }
 public struct dhh { }
 public struct dix { }
-public struct dkd { }
-public unsafe struct dke
+public struct NativeArray1OfLin { }
+public unsafe struct NativeSeqOfTangentZone
 {
 	public struct Node { }
 }
@@ -3598,63 +3598,63 @@ public unsafe struct dkg
 {
 	public struct Node { }
 }
-public struct dkh { }
+public struct LinArrayAllocator { }
 public struct dma { }
 public struct dov { }
 public struct dow { }
 public struct dpg { }
 public struct dph { }
 public struct dpi { }
-public struct dqr { }
-public struct dqy { }
-public struct dsr { }
+public struct NativeCurveRangeSampleNode { }
+public struct NativeCurveRangeSampleHasher { }
+public struct NativeSequenceOfPntFace { }
 public unsafe struct dun
 {
 	public struct DataMapNode { }
 	public struct Iterator { }
 }
-public struct duq { }
+public struct NativeIntegerSequenceMapNode { }
 public struct dur { }
-public struct dvc { }
+public struct NativeBisectorMapNode { }
 public struct dvf { }
 public struct dvh { }
 public struct dvw { }
-public struct dwf { }
-public struct dwk { }
-public struct dwl { }
-public struct dwn { }
+public struct NativeVecMapNode { }
+public struct NativeMaterialAspectMapNode { }
+public struct NativeColorMapNode { }
+public struct NativeTwoColorsMapNode { }
 public struct ecb { }
-public struct ecs { }
+public struct NativeVertexBufferCompat { }
 public struct eew { }
-public struct ejl { }
+public struct NativeListOfRealMapNode { }
 public struct eld { }
 public struct ele { }
 public struct emu { }
-public unsafe struct erw
+public unsafe struct NativeAsciiStringKeyedDataMap
 {
 	public struct DataMapNode { }
 	public struct Iterator { }
 }
 public struct ery { }
-public unsafe struct eso
+public unsafe struct NativeLabelKeyedDataMap
 {
 	public struct DataMapNode { }
 	public struct Iterator { }
 }
-public unsafe struct esp
+public unsafe struct NativeLabelDataMap
 {
 	public struct DataMapNode { }
 	public struct Iterator { }
 }
 public struct esr { }
-public struct fas { }
+public struct NativeListOfLoop { }
 public struct fat { }
-public struct fdf { }
-public struct fdg { }
-public struct fdh { }
-public struct fdi { }
-public struct fdj { }
-public struct fdk { }
+public struct NativeSurfaceDataMapNode { }
+public struct NativeCurveDataMapNode { }
+public struct NativePointDataMapNode { }
+public struct NativeGeomSurfaceMapNode { }
+public struct NativeShapeDataMapNode { }
+public struct NativeShapeWithStateMapNode { }
 public struct fea { }
 public struct feb { }
 public struct fgj { }

@@ -17,17 +17,17 @@ namespace NativeHandles
     public abstract class Array1OfShortRealNativeBase : IDisposable, ICloneable
     {
         [XmlIgnore]
-        protected unsafe aev* _NativeInstance;
+        protected unsafe NativeArray1OfShortReal* _NativeInstance;
         [XmlIgnore]
         protected bool _DeleteOnFinalize;
 
-        public unsafe Array1OfShortRealNativeBase(aev* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe Array1OfShortRealNativeBase(NativeArray1OfShortReal* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = deleteOnFinalize;
         }
 
-        public unsafe Array1OfShortRealNativeBase(aev* instance)
+        public unsafe Array1OfShortRealNativeBase(NativeArray1OfShortReal* instance)
         {
             this._NativeInstance = instance;
             // Defaults to owning the native object, so it is deleted on release.
@@ -52,7 +52,7 @@ namespace NativeHandles
                     this.DeleteInstance();
                 }
                 this._DeleteOnFinalize = false;
-                this._NativeInstance = (aev*)0;
+                this._NativeInstance = (NativeArray1OfShortReal*)0;
             }
         }
 
@@ -60,7 +60,7 @@ namespace NativeHandles
         /// Deletes the current instance only when this wrapper owns it and the
         /// new pointer differs.
         /// </summary>
-        public unsafe void SetInstance(aev* instance)
+        public unsafe void SetInstance(NativeArray1OfShortReal* instance)
         {
             if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
@@ -78,14 +78,14 @@ namespace NativeHandles
             }
             set
             {
-                aev* native_ptr;
+                NativeArray1OfShortReal* native_ptr;
                 if (value == IntPtr.Zero)
                 {
-                    native_ptr = (aev*)0;
+                    native_ptr = (NativeArray1OfShortReal*)0;
                 }
                 else
                 {
-                    native_ptr = (aev*)value.ToPointer();
+                    native_ptr = (NativeArray1OfShortReal*)value.ToPointer();
                 }
                 // The setter frees the previous instance before storing the new pointer, only
                 // when this wrapper owns it and the new pointer differs.
@@ -95,13 +95,13 @@ namespace NativeHandles
             }
         }
 
-        public static unsafe aev* To(IntPtr intPtr)
+        public static unsafe NativeArray1OfShortReal* To(IntPtr intPtr)
         {
             if (intPtr == IntPtr.Zero)
             {
-                return (aev*)0;
+                return (NativeArray1OfShortReal*)0;
             }
-            return (aev*)intPtr.ToPointer();
+            return (NativeArray1OfShortReal*)intPtr.ToPointer();
         }
 
         public virtual object Clone()
@@ -133,7 +133,7 @@ namespace NativeHandles
             get
             {
                 // A wrapper holding a zero pointer is reported as disposed and as IsNULL.
-                int result = (((this == null) || ((IntPtr)this._NativeInstance == (IntPtr)((aev*)0)))) ? 1 : 0;
+                int result = (((this == null) || ((IntPtr)this._NativeInstance == (IntPtr)((NativeArray1OfShortReal*)0)))) ? 1 : 0;
                 return (byte)result != 0;
             }
         }

@@ -179,7 +179,7 @@ public abstract partial class CurveShapeIntersectorBase: NativeHandles.CurveShap
             // The native call receives the address 4 bytes past the start of the object, not the
             // object itself, so that offset must match the native layout of this type. Both calls
             // run before the field is cleared.
-            Module1.bghg((dsr*)((byte*)nativeInstance + 4));
+            Module1.bghg((NativeSequenceOfPntFace*)((byte*)nativeInstance + 4));
             Module1.bpiv(nativeInstance);
             // Clearing the field makes a second DeleteInstance call find null and do nothing, so
             // the native memory is freed at most once through this path.

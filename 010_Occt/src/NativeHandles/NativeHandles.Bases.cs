@@ -890,11 +890,11 @@ namespace NativeHandles
 		public unsafe ZLayerSettingsHandle(global::ZLayerSettingsBase* instance) : base(instance) { }
 		protected ZLayerSettingsHandle(NativeInit.InitMode init) : base(init) { }
 	}
-	public partial class cov : NativeObject<global::TColStd_Array1OfBoolean>
+	public partial class BooleanArray1Base : NativeObject<global::TColStd_Array1OfBoolean>
 	{
-		public unsafe cov(global::TColStd_Array1OfBoolean* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
-		public unsafe cov(global::TColStd_Array1OfBoolean* instance) : base(instance) { }
-		protected cov(NativeInit.InitMode init) : base(init) { }
+		public unsafe BooleanArray1Base(global::TColStd_Array1OfBoolean* instance, bool deleteOnFinalize) : base(instance, deleteOnFinalize) { }
+		public unsafe BooleanArray1Base(global::TColStd_Array1OfBoolean* instance) : base(instance) { }
+		protected BooleanArray1Base(NativeInit.InitMode init) : base(init) { }
 	}
 	public partial class dkc : NativeObject<global::Intf_Array1OfLin>
 	{

@@ -13,7 +13,7 @@ namespace NativeHandles
         public enum InitMode { Uninitialized }
 
         [XmlIgnore]
-        protected unsafe dkd* _NativeInstance;
+        protected unsafe NativeArray1OfLin* _NativeInstance;
 
         [XmlIgnore]
         protected bool _DeleteOnFinalize;
@@ -25,7 +25,7 @@ namespace NativeHandles
         /// </summary>
         /// <param name="instance">C++ object pointer.</param>
         /// <param name="deleteOnFinalize">Set to true to have the native memory deleted when the object is garbage collected.</param>
-        public unsafe LinArray1NativeBase(dkd* instance, bool deleteOnFinalize)
+        public unsafe LinArray1NativeBase(NativeArray1OfLin* instance, bool deleteOnFinalize)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = deleteOnFinalize;
@@ -35,7 +35,7 @@ namespace NativeHandles
         /// Constructs a new instance of this object with deleteOnFinalize set to true.
         /// </summary>
         /// <param name="instance">C++ object pointer.</param>
-        public unsafe LinArray1NativeBase(dkd* instance)
+        public unsafe LinArray1NativeBase(NativeArray1OfLin* instance)
         {
             _NativeInstance = instance;
             _DeleteOnFinalize = true;
@@ -73,7 +73,7 @@ namespace NativeHandles
         /// this wrapper owns that differs from it.
         /// </summary>
         /// <param name="instance">Native instance pointer.</param>
-        public unsafe void SetInstance( dkd* instance )
+        public unsafe void SetInstance( NativeArray1OfLin* instance )
         {
             // The old array is deleted only when this wrapper owns it and the new pointer
             // differs, before the new pointer is stored.
@@ -99,14 +99,14 @@ namespace NativeHandles
             set
             {
                 var _tmp_value = value;
-                dkd* _tmp_value_tmp_;
+                NativeArray1OfLin* _tmp_value_tmp_;
                 if (_tmp_value == IntPtr.Zero)
                 {
                     _tmp_value_tmp_ = null;
                 }
                 else
                 {
-                    _tmp_value_tmp_ = (dkd*)_tmp_value.ToPointer();
+                    _tmp_value_tmp_ = (NativeArray1OfLin*)_tmp_value.ToPointer();
                 }
                 // Setting the pointer deletes the previous array first, when this wrapper owns it
                 // and the new pointer differs, and the ownership flag is kept.
@@ -116,9 +116,9 @@ namespace NativeHandles
             }
         }
 
-        public static unsafe dkd* To( IntPtr intPtr )
+        public static unsafe NativeArray1OfLin* To( IntPtr intPtr )
         {
-            return ( intPtr == System.IntPtr.Zero ) ? null : (dkd*)intPtr.ToPointer();
+            return ( intPtr == System.IntPtr.Zero ) ? null : (NativeArray1OfLin*)intPtr.ToPointer();
         }
 
         /// <summary>

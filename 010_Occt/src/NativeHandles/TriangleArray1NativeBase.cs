@@ -17,17 +17,17 @@ namespace NativeHandles
     public abstract class TriangleArray1NativeBase : IDisposable, ICloneable
     {
         [XmlIgnore]
-        protected unsafe aex* _NativeInstance;
+        protected unsafe NativeArray1OfTriangle* _NativeInstance;
         [XmlIgnore]
         protected bool _DeleteOnFinalize;
 
-        public unsafe TriangleArray1NativeBase(aex* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+        public unsafe TriangleArray1NativeBase(NativeArray1OfTriangle* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
             this._NativeInstance = instance;
             this._DeleteOnFinalize = deleteOnFinalize;
         }
 
-        public unsafe TriangleArray1NativeBase(aex* instance)
+        public unsafe TriangleArray1NativeBase(NativeArray1OfTriangle* instance)
         {
             this._NativeInstance = instance;
             // Without an explicit flag, the wrapper owns the native object and deletes it on
@@ -50,14 +50,14 @@ namespace NativeHandles
                 // Clears ownership together with the pointer so a later release cannot delete
                 // again.
                 this._DeleteOnFinalize = false;
-                this._NativeInstance = (aex*)0;
+                this._NativeInstance = (NativeArray1OfTriangle*)0;
             }
         }
 
         /// <summary>
         /// Calls DeleteInstance only when this wrapper owns it and the new pointer differs.
         /// </summary>
-        public unsafe void SetInstance(aex* instance)
+        public unsafe void SetInstance(NativeArray1OfTriangle* instance)
         {
             if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
             this._NativeInstance = instance;
@@ -75,14 +75,14 @@ namespace NativeHandles
             }
             set
             {
-                aex* native_ptr;
+                NativeArray1OfTriangle* native_ptr;
                 if (value == IntPtr.Zero)
                 {
-                    native_ptr = (aex*)0;
+                    native_ptr = (NativeArray1OfTriangle*)0;
                 }
                 else
                 {
-                    native_ptr = (aex*)value.ToPointer();
+                    native_ptr = (NativeArray1OfTriangle*)value.ToPointer();
                 }
                 // Replacing the pointer deletes the old instance first, only when
                 // this wrapper owns it and the new pointer differs.
@@ -92,13 +92,13 @@ namespace NativeHandles
             }
         }
 
-        public static unsafe aex* To(IntPtr intPtr)
+        public static unsafe NativeArray1OfTriangle* To(IntPtr intPtr)
         {
             if (intPtr == IntPtr.Zero)
             {
-                return (aex*)0;
+                return (NativeArray1OfTriangle*)0;
             }
-            return (aex*)intPtr.ToPointer();
+            return (NativeArray1OfTriangle*)intPtr.ToPointer();
         }
 
         public virtual object Clone()
@@ -131,7 +131,7 @@ namespace NativeHandles
             {
                 // A zero native pointer counts as disposed, so a wrapper built around null reports
                 // IsNULL from the start.
-                int result = (((this == null) || ((IntPtr)this._NativeInstance == (IntPtr)((aex*)0)))) ? 1 : 0;
+                int result = (((this == null) || ((IntPtr)this._NativeInstance == (IntPtr)((NativeArray1OfTriangle*)0)))) ? 1 : 0;
                 return (byte)result != 0;
             }
         }

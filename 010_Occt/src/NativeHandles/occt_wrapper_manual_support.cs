@@ -389,11 +389,11 @@ namespace Occt
 		/// </summary>
 		private const int LengthOffset = 24;
 
-		public static unsafe new aqf* ToNativePointer( IntPtr instancePtr) {
+		public static unsafe new NativeSequenceOfIntersectionPoint* ToNativePointer( IntPtr instancePtr) {
 			if ( instancePtr == IntPtr.Zero ) {
 				return null;
 			}
-			return (aqf*)instancePtr.ToPointer();
+			return (NativeSequenceOfIntersectionPoint*)instancePtr.ToPointer();
 		}
 
 		public static unsafe new IntRes2d_SequenceOfIntersectionPoint Cast(IntPtr instance, [MarshalAs( UnmanagedType.I1 )] bool deleteOnFinalize) {
@@ -402,7 +402,7 @@ namespace Occt
 				mixinBody = null;
 			}
 			else {
-				mixinBody = new IntRes2d_SequenceOfIntersectionPoint ((aqf*) instance.ToPointer(), deleteOnFinalize);;
+				mixinBody = new IntRes2d_SequenceOfIntersectionPoint ((NativeSequenceOfIntersectionPoint*) instance.ToPointer(), deleteOnFinalize);;
 			}
 			return mixinBody;
 		}
@@ -413,7 +413,7 @@ namespace Occt
 				mixinBody = null;
 			}
 			else {
-				mixinBody = new IntRes2d_SequenceOfIntersectionPoint ((aqf*) instance.ToPointer());
+				mixinBody = new IntRes2d_SequenceOfIntersectionPoint ((NativeSequenceOfIntersectionPoint*) instance.ToPointer());
 			}
 			return mixinBody;
 		}
@@ -443,7 +443,7 @@ namespace Occt
 	}
 	
 	public unsafe new void Append ( IntRes2d_IntersectionPoint theItem ) {
-		aqf* __instance = this.NativeInstance;
+		NativeSequenceOfIntersectionPoint* __instance = this.NativeInstance;
 		
 		if ( object.ReferenceEquals( theItem, null ) ) {
 			throw new System.NullReferenceException( );
@@ -458,7 +458,7 @@ namespace Occt
 	
 	
 	public unsafe new void Prepend ( IntRes2d_IntersectionPoint theItem ) {
-		aqf* __instance = this.NativeInstance;
+		NativeSequenceOfIntersectionPoint* __instance = this.NativeInstance;
 		
 		if ( object.ReferenceEquals( theItem, null ) ) {
 			throw new System.NullReferenceException( );
@@ -473,7 +473,7 @@ namespace Occt
 	
 	
 	public unsafe new void InsertBefore ( int theIndex, IntRes2d_IntersectionPoint theItem ) {
-		aqf* __instance = this.NativeInstance;
+		NativeSequenceOfIntersectionPoint* __instance = this.NativeInstance;
 		
 		if ( object.ReferenceEquals( theItem, null ) ) {
 			throw new System.NullReferenceException( );
@@ -491,7 +491,7 @@ namespace Occt
 	
 	
 	public unsafe new void InsertAfter ( int theIndex, IntRes2d_IntersectionPoint theItem ) {
-		aqf* __instance = this.NativeInstance;
+		NativeSequenceOfIntersectionPoint* __instance = this.NativeInstance;
 		
 		if ( object.ReferenceEquals( theItem, null ) ) {
 			throw new System.NullReferenceException( );
@@ -536,22 +536,22 @@ namespace Occt
 		/// </summary>
 		private const int NodeValueOffset = 8;
 
-		private unsafe aqf* _mixinVector;
-		private unsafe aqf.Iterator* _iterator;
+		private unsafe NativeSequenceOfIntersectionPoint* _mixinVector;
+		private unsafe NativeSequenceOfIntersectionPoint.Iterator* _iterator;
 		internal object _owner;
 		private int position;
 
 		/// <summary>
 		/// Starts with no native iterator; it is created lazily and freed on Reset or Dispose.
 		/// </summary>
-		public unsafe IntRes2d_SequenceOfIntersectionPointEnum(aqf* mixinVector) {
+		public unsafe IntRes2d_SequenceOfIntersectionPointEnum(NativeSequenceOfIntersectionPoint* mixinVector) {
 			_mixinVector = mixinVector;
 			_iterator = null;
 			position = -1;
 		}
 
 		virtual public unsafe void Reset() {
-			aqf.Iterator* it = _iterator;
+			NativeSequenceOfIntersectionPoint.Iterator* it = _iterator;
 			if (it != null) {
 				// Frees the 8-byte native iterator block; _iterator is cleared afterwards so it is
 				// not freed again.
@@ -581,7 +581,7 @@ namespace Occt
 		unsafe private void destroy() {
 			// Like Reset, this clears _iterator, so a later Reset or Dispose does not free the
 			// same block again.
-			aqf.Iterator* it = _iterator;
+			NativeSequenceOfIntersectionPoint.Iterator* it = _iterator;
 			if (it != null) {
 				Module1.delete((void*) it, 8);
 			}

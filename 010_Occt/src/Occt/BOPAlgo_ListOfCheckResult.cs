@@ -127,7 +127,7 @@ namespace Occt
         {
 			private unsafe ate* _mixinVector;
 			
-			private unsafe atf* _iterator;
+			private unsafe NativeCheckResultListIterator* _iterator;
 			internal object _owner;
 			
 			private int position = -1;

@@ -69,7 +69,7 @@ namespace Occt
 			var n0 = theText.NativeInstance;
 		    // The string field begins 12 bytes into the native object, and the native side
 		    // receives a copy of the string value.
-		    Module1.bdum((agl*)((byte*)__this__ + 12) ,*n0);
+		    Module1.bdum((NativeNCollectionString*)((byte*)__this__ + 12) ,*n0);
 			System.GC.KeepAlive(this);
 		}
 

@@ -58,7 +58,7 @@ namespace Occt
               }
               // Lines are passed as the native array pointer, so the array must stay alive and
               // undisposed during the call.
-              dkd* _tmp_theLins = theLins.NativeInstance;
+              NativeArray1OfLin* _tmp_theLins = theLins.NativeInstance;
                Module1.bydn(__this__,_tmp_theLins,_tmp_thePolyh,_tmp_theBoundSB_tmp_);
                GC.KeepAlive(this);
         }
@@ -127,7 +127,7 @@ namespace Occt
               {
                   throw new System.NullReferenceException();
               }
-              dkd* _tmp_theLins = theLins.NativeInstance;
+              NativeArray1OfLin* _tmp_theLins = theLins.NativeInstance;
                Module1.bydn(__this__,_tmp_theLins,_tmp_thePolyh);
                GC.KeepAlive(this);
         }

@@ -15,24 +15,24 @@ namespace Occt
     /// </summary>
     public sealed partial class Intf_Array1OfLin : dkc,INCollection_Array1<gp_Lin>
     {
-        public static new unsafe dkd* To(IntPtr instancePtr)
+        public static new unsafe NativeArray1OfLin* To(IntPtr instancePtr)
         {
-            return ((instancePtr == IntPtr.Zero) ? null : (dkd*)instancePtr.ToPointer());
+            return ((instancePtr == IntPtr.Zero) ? null : (NativeArray1OfLin*)instancePtr.ToPointer());
         }
         public static unsafe Intf_Array1OfLin Cast(IntPtr instance, bool deleteOnFinalize)
         {
-            return ((instance == IntPtr.Zero) ? null : new Intf_Array1OfLin((dkd*)instance.ToPointer(),deleteOnFinalize));
+            return ((instance == IntPtr.Zero) ? null : new Intf_Array1OfLin((NativeArray1OfLin*)instance.ToPointer(),deleteOnFinalize));
         }
         public static unsafe Intf_Array1OfLin Cast(IntPtr instance)
         {
-            return ((instance == IntPtr.Zero) ? null : new Intf_Array1OfLin((dkd*)instance.ToPointer()));
+            return ((instance == IntPtr.Zero) ? null : new Intf_Array1OfLin((NativeArray1OfLin*)instance.ToPointer()));
         }
         /// <summary>
         /// The clone wraps the same native array but does not own it.
         /// </summary>
         public sealed override unsafe object Clone()
         {
-            return new Intf_Array1OfLin((dkd*)NativeInstance,false);
+            return new Intf_Array1OfLin((NativeArray1OfLin*)NativeInstance,false);
         }
         public unsafe int Size
         {
@@ -133,7 +133,7 @@ namespace Occt
             var _tmp_value = value;
             global::gp_Lin* _tmp_value_tmp_;
             _tmp_value_tmp_ = Occt.Module1._ToCPP(_tmp_value);
-                    dkd* __this__ = NativeInstance;
+                    NativeArray1OfLin* __this__ = NativeInstance;
                         Module1.bydk(__this__,theIndex,_tmp_value_tmp_);
                         GC.KeepAlive(this);
                 }

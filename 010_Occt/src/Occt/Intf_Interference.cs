@@ -94,7 +94,7 @@ namespace Occt
         public unsafe  Intf_TangentZone ZoneValue (int Index) 
         {
                // The tangent zone sequence starts at offset 56 of the native object.
-               var ret_val = new Intf_TangentZone((global::Intf_TangentZone*)(Module1.bzce((dke*)((IntPtr)NativeInstance+56), Index)));
+               var ret_val = new Intf_TangentZone((global::Intf_TangentZone*)(Module1.bzce((NativeSeqOfTangentZone*)((IntPtr)NativeInstance+56), Index)));
                GC.KeepAlive(this);
               return ret_val;
         }

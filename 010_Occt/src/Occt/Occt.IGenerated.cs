@@ -243,7 +243,7 @@ namespace Occt
             // Calls into the native object at a fixed offset, reads an int from the returned
             // address, and adds 8 to form the list pointer. The wrapper does not own the list, and
             // it stays valid only while this result is alive.
-            global::Occt.BRepCheck_ListOfStatus _return = new global::Occt.BRepCheck_ListOfStatus(((*((int*)(global::Module1.bspz(((global::bgc.Iterator*)(((nint)(this.Transient)) + 60)))))) + 8));
+            global::Occt.BRepCheck_ListOfStatus _return = new global::Occt.BRepCheck_ListOfStatus(((*((int*)(global::Module1.bspz(((global::NativeDataMapOfShapeListOfStatus.Iterator*)(((nint)(this.Transient)) + 60)))))) + 8));
             System.GC.KeepAlive(this);
             return _return;
         }
@@ -257,7 +257,7 @@ namespace Occt
             global::TopoDS_Shape* S_0 = global::Module1._ToCPP(S);
             // Looks up S in the native object at a fixed offset, then offsets the returned entry
             // by 8 to reach its status list. The returned wrapper does not own the list.
-            global::Occt.BRepCheck_ListOfStatus _return = new global::Occt.BRepCheck_ListOfStatus(((*((int*)(global::Module1.bsps(((global::bgc*)(((nint)(instance)) + 24)), S_0)))) + 8));
+            global::Occt.BRepCheck_ListOfStatus _return = new global::Occt.BRepCheck_ListOfStatus(((*((int*)(global::Module1.bsps(((global::NativeDataMapOfShapeListOfStatus*)(((nint)(instance)) + 24)), S_0)))) + 8));
             System.GC.KeepAlive(this);
             return _return;
         }
@@ -306,7 +306,7 @@ namespace Occt
             {
                 // Reads the current shape from the same context iterator that InitContextIterator
                 // and NextShapeInContext move. Call it only while MoreShapeInContext is true.
-                global::Occt.TopoDS_Shape _return = global::Module1._ToNET(global::Module1.bspr(((global::bgc.Iterator*)(((nint)(this.Transient)) + 60))));
+                global::Occt.TopoDS_Shape _return = global::Module1._ToNET(global::Module1.bspr(((global::NativeDataMapOfShapeListOfStatus.Iterator*)(((nint)(this.Transient)) + 60))));
                 System.GC.KeepAlive(this);
                 return _return;
             }
@@ -780,7 +780,7 @@ namespace Occt
             global::TopoDS_Shape* SubS_0 = global::Module1._ToCPP(SubS);
             // Looks up SubS through the analyzer's internal map at a fixed offset, so this depends
             // on the native layout. The native handle is then wrapped through _ToNET.
-            global::Occt.BRepCheck_Result _return = global::Module1._ToNET(global::Module1.bspq(((global::bga*)(((nint)(instance)) + 12)), SubS_0));
+            global::Occt.BRepCheck_Result _return = global::Module1._ToNET(global::Module1.bspq(((global::NativeIndexedDataMapOfShapeResult*)(((nint)(instance)) + 12)), SubS_0));
             System.GC.KeepAlive(this);
             return _return;
         }

@@ -14,7 +14,7 @@ namespace Occt
 	{
 		// Constructors
 
-		public OpenGl_VertexBufferCompat(ecs* instance) : base((global::OpenGl_VertexBuffer*)instance)
+		public OpenGl_VertexBufferCompat(NativeVertexBufferCompat* instance) : base((global::OpenGl_VertexBuffer*)instance)
 		{
 		}
 		public OpenGl_VertexBufferCompat(NativeHandles.NativeInit.InitMode init) : base(init)
@@ -34,7 +34,7 @@ namespace Occt
 
 		// Methods
 
-		public static OpenGl_VertexBufferCompat DownCast(ecs* val)
+		public static OpenGl_VertexBufferCompat DownCast(NativeVertexBufferCompat* val)
 		{
 			// A null native pointer gives null, not an empty wrapper.
 			if (val == null)
@@ -65,7 +65,7 @@ namespace Occt
 		public static OpenGl_VertexBufferCompat DownCast(IntPtr val)
 		{
 			// IntPtr.Zero becomes a null pointer and yields null.
-			return DownCast((ecs*)val.ToPointer());
+			return DownCast((NativeVertexBufferCompat*)val.ToPointer());
 		}
 	}
 }

@@ -14,23 +14,23 @@ namespace Occt
     /// </summary>
     public sealed unsafe partial class Poly_Array1OfTriangle : NativeArray1Base, INCollection_Array1<Poly_Triangle>
     {
-        public new static aex* To(IntPtr instancePtr)
+        public new static NativeArray1OfTriangle* To(IntPtr instancePtr)
         {
             if (instancePtr == IntPtr.Zero)
             {
-                return (aex*)0;
+                return (NativeArray1OfTriangle*)0;
             }
-            return (aex*)instancePtr.ToPointer();
+            return (NativeArray1OfTriangle*)instancePtr.ToPointer();
         }
 
         public static Poly_Array1OfTriangle Cast(IntPtr instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
-            return instance == IntPtr.Zero ? null : new Poly_Array1OfTriangle((aex*)instance.ToPointer(), deleteOnFinalize);
+            return instance == IntPtr.Zero ? null : new Poly_Array1OfTriangle((NativeArray1OfTriangle*)instance.ToPointer(), deleteOnFinalize);
         }
 
         public static Poly_Array1OfTriangle Cast(IntPtr instance)
         {
-            return instance == IntPtr.Zero ? null : new Poly_Array1OfTriangle((aex*)instance.ToPointer());
+            return instance == IntPtr.Zero ? null : new Poly_Array1OfTriangle((NativeArray1OfTriangle*)instance.ToPointer());
         }
 
         public sealed override object Clone()
@@ -85,7 +85,7 @@ namespace Occt
         {
             get
             {
-                aex* ptr = this.NativeInstance;
+                NativeArray1OfTriangle* ptr = this.NativeInstance;
                 // Upper is lower + length - 1; for example lower 1 and length 5 give 5, and an
                 // empty array gives lower - 1.
                 int result = *(int*)((IntPtr)ptr + 4) + *(int*)((IntPtr)ptr + 8) - 1;
@@ -121,7 +121,7 @@ namespace Occt
         {
             get
             {
-                aex* ptr = this.NativeInstance;
+                NativeArray1OfTriangle* ptr = this.NativeInstance;
                 // Each triangle takes 12 bytes, so the last one starts at data + length*12 - 12;
                 // for length 3 that is data + 24. An empty array points before the data.
                 Poly_Triangle result = new Poly_Triangle((global::Poly_Triangle*)(*(byte**)((IntPtr)ptr + 12) + *(int*)((IntPtr)ptr + 8) * 12 - 12), false);
@@ -142,7 +142,7 @@ namespace Occt
             }
             set
             {
-                aex* _native_instance_self = this.NativeInstance;
+                NativeArray1OfTriangle* _native_instance_self = this.NativeInstance;
                 // A null triangle is rejected before any native call.
                 if (ReferenceEquals(value, null))
                 {

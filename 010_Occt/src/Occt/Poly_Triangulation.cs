@@ -148,7 +148,7 @@ namespace Occt
         {
             // Triangle indices are passed through unshifted to the triangle array accessor at
             // offset 40, unlike nodes.
-            Poly_Triangle result = new Poly_Triangle((global::Poly_Triangle*)Module1.bsne((aex*)((IntPtr)this.Transient + 40), theIndex), false);
+            Poly_Triangle result = new Poly_Triangle((global::Poly_Triangle*)Module1.bsne((NativeArray1OfTriangle*)((IntPtr)this.Transient + 40), theIndex), false);
             GC.KeepAlive(this);
             return result;
         }
@@ -162,7 +162,7 @@ namespace Occt
                 throw new NullReferenceException();
             }
             global::Poly_Triangle* _triangle = triangle.NativeInstance;
-            Module1.bsnd((aex*)((IntPtr)self + 40), theIndex, _triangle);
+            Module1.bsnd((NativeArray1OfTriangle*)((IntPtr)self + 40), theIndex, _triangle);
             GC.KeepAlive(this);
         }
 

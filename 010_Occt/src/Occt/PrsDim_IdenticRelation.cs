@@ -44,7 +44,7 @@ public unsafe bool HasUsers{ [return:MarshalAs(UnmanagedType.U1)]get { var __ret
 public unsafe TColStd_ListOfTransient Users {
 	// The list wraps memory at offset 680 inside this object, so it is valid only while this
 	// relation lives.
-	get { var __ret = new TColStd_ListOfTransient((bvi*)((byte*)Transient + 680), false);
+	get { var __ret = new TColStd_ListOfTransient((NativeListOfTransient*)((byte*)Transient + 680), false);
 	GC.KeepAlive(this);
 	return __ret; }
 }

@@ -15,7 +15,7 @@ namespace Occt
 	///     Keywords: Array, Fixed, One, Boolean, Dimensional
 	/// </summary>
 	public sealed unsafe partial class TColStd_Array1OfBoolean :
-		NativeHandles.cov,
+		NativeHandles.BooleanArray1Base,
 		INCollection_Array1<bool>
 	{
         /// <summary>

@@ -54,20 +54,20 @@ namespace Occt
             _theItem = theItem.NativeInstance;
             // The same native append entry serves both a single item and a whole sequence, with
             // the instance recast to the sequence layout.
-            Occt.Module1.arxg((ann*)__instance, _theItem);
+            Occt.Module1.arxg((NativeSequenceOfAsciiString*)__instance, _theItem);
             GC.KeepAlive(this);
         }
         
         public unsafe void Append(Occt.TColStd_SequenceOfAsciiString theSequence)
         {
             global::TColStd_HSequenceOfAsciiString* __instance;
-            ann* _theSequence;
+            NativeSequenceOfAsciiString* _theSequence;
             __instance = Transient;
             if (object.ReferenceEquals (theSequence, null)) { throw new System.NullReferenceException (); }
             _theSequence = theSequence.NativeInstance;
             // The items of theSequence are appended through the same native entry, used here with
             // a sequence argument.
-            Occt.Module1.arxg((ann*)__instance, _theSequence);
+            Occt.Module1.arxg((NativeSequenceOfAsciiString*)__instance, _theSequence);
             GC.KeepAlive(this);
         }
 
@@ -80,7 +80,7 @@ namespace Occt
                 __instance = Transient;
                 // The returned wrapper is built on this object's own memory, so it views the same
                 // storage and is valid only while this object lives.
-                __ret = new Occt.TColStd_SequenceOfAsciiString ((ann*)__instance);
+                __ret = new Occt.TColStd_SequenceOfAsciiString ((NativeSequenceOfAsciiString*)__instance);
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -179,7 +179,7 @@ namespace Occt
             __instance = Transient;
             if (object.ReferenceEquals (theItem, null)) { throw new System.NullReferenceException (); }
             _theItem = theItem.NativeInstance;
-            Occt.Module1.arxf((ann*)__instance, _theItem);
+            Occt.Module1.arxf((NativeSequenceOfAsciiString*)__instance, _theItem);
             GC.KeepAlive(this);
         }
         
@@ -193,7 +193,7 @@ namespace Occt
             // The native insert places an item after a given position, so inserting before
             // theIndex passes theIndex - 1. Example: InsertBefore(1, x) calls the native insert
             // with 0, making x the first item.
-            Occt.Module1.brfa((ann*)__instance, (theIndex - 1), _theItem);
+            Occt.Module1.brfa((NativeSequenceOfAsciiString*)__instance, (theIndex - 1), _theItem);
             GC.KeepAlive(this);
         }
         
@@ -204,7 +204,7 @@ namespace Occt
             __instance = Transient;
             if (object.ReferenceEquals (theItem, null)) { throw new System.NullReferenceException (); }
             _theItem = theItem.NativeInstance;
-            Occt.Module1.brfa((ann*)__instance, theIndex, _theItem);
+            Occt.Module1.brfa((NativeSequenceOfAsciiString*)__instance, theIndex, _theItem);
             GC.KeepAlive(this);
         }
         
@@ -216,7 +216,7 @@ namespace Occt
                 global::TColStd_HSequenceOfAsciiString* __instance;
                 __instance = Transient;
                 // The getter wraps the native element it finds at theIndex, which is 1-based.
-                __ret = new Occt.TCollection_AsciiString ((global::TCollection_AsciiString*)Occt.Module1.brez((ann*)__instance, theIndex), false);
+                __ret = new Occt.TCollection_AsciiString ((global::TCollection_AsciiString*)Occt.Module1.brez((NativeSequenceOfAsciiString*)__instance, theIndex), false);
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -230,7 +230,7 @@ namespace Occt
                 _value = value.NativeInstance;
                 // The element slot at theIndex is fetched, then the value is assigned into that
                 // slot.
-                Occt.Module1.bqjq((global::TCollection_AsciiString*)(Occt.Module1.brfq((ann*)__instance, theIndex)), _value);
+                Occt.Module1.bqjq((global::TCollection_AsciiString*)(Occt.Module1.brfq((NativeSequenceOfAsciiString*)__instance, theIndex)), _value);
                 GC.KeepAlive(this);
             }
         }
@@ -242,7 +242,7 @@ namespace Occt
             __instance = Transient;
             // The enumerator walks this object's own storage, so changing the sequence while
             // enumerating affects what it yields.
-            ret = new Occt.TColStd_SequenceOfAsciiString.TColStd_SequenceOfAsciiStringEnum ((ann*)__instance) { _owner = this };
+            ret = new Occt.TColStd_SequenceOfAsciiString.TColStd_SequenceOfAsciiStringEnum ((NativeSequenceOfAsciiString*)__instance) { _owner = this };
             GC.KeepAlive(this);
             return ret;
         }

@@ -10,10 +10,10 @@ public sealed partial class TColStd_ListOfTransient : NCollection_BaseList, INCo
 /// Maps a raw handle to the native list pointer; a zero handle yields null rather than a dangling
 /// pointer.
 /// </summary>
-public static unsafe new bvi* ToNativePointer(IntPtr instancePtr){
+public static unsafe new NativeListOfTransient* ToNativePointer(IntPtr instancePtr){
 	if(instancePtr == IntPtr.Zero)
 	return null;
-	return (bvi*)instancePtr.ToPointer();
+	return (NativeListOfTransient*)instancePtr.ToPointer();
 }
 
 /// <summary>
@@ -22,18 +22,18 @@ public static unsafe new bvi* ToNativePointer(IntPtr instancePtr){
 /// </summary>
 public static unsafe new TColStd_ListOfTransient Cast(IntPtr instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize) {
 	return instance==IntPtr.Zero?
-		null : new TColStd_ListOfTransient((bvi*)instance.ToPointer(), deleteOnFinalize);
+		null : new TColStd_ListOfTransient((NativeListOfTransient*)instance.ToPointer(), deleteOnFinalize);
 }
 public static unsafe new TColStd_ListOfTransient Cast(IntPtr instance) {
 	return instance==IntPtr.Zero?
-		null : new TColStd_ListOfTransient((bvi*)instance.ToPointer());
+		null : new TColStd_ListOfTransient((NativeListOfTransient*)instance.ToPointer());
 }
 
 /// <summary>
 /// The clone wraps the same native instance, so changes through either wrapper are seen by both.
 /// </summary>
 public override unsafe System.Object Clone() {
-	return new TColStd_ListOfTransient((global::bvi*)NativeInstance, false);
+	return new TColStd_ListOfTransient((global::NativeListOfTransient*)NativeInstance, false);
 }
 
 public unsafe int Size { get {
@@ -68,7 +68,7 @@ public unsafe void Reverse() {
 /// reference to this list, so the list outlives the enumeration.
 /// </summary>
 public unsafe IEnumerator<Standard_Transient> GetEnumerator () {
-	return new TColStd_ListOfTransientEnum((bvi*)NativeInstance) { _owner = this };
+	return new TColStd_ListOfTransientEnum((NativeListOfTransient*)NativeInstance) { _owner = this };
 }
 
 public System.Collections.IEnumerator GetEnumerator1 ()
@@ -83,7 +83,7 @@ System.Collections.IEnumerator IEnumerable.GetEnumerator ()
 
 public partial class TColStd_ListOfTransientEnum : IEnumerator<Standard_Transient> 
 {
-	private unsafe bvi* _mixinVector;
+	private unsafe NativeListOfTransient* _mixinVector;
 	private unsafe Occt.Module1.TColStd_ListIteratorOfListOfTransient* _iterator;
 	internal object _owner;
 	private int position;
@@ -91,7 +91,7 @@ public partial class TColStd_ListOfTransientEnum : IEnumerator<Standard_Transien
 	/// <summary>
 	/// Starts with no native iterator and position -1, the state before the first element.
 	/// </summary>
-	public unsafe TColStd_ListOfTransientEnum (bvi* mixinVector) {
+	public unsafe TColStd_ListOfTransientEnum (NativeListOfTransient* mixinVector) {
 		_mixinVector = mixinVector;
 		_iterator = null;
 		position = -1;

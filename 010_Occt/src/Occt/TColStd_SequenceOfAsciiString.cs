@@ -13,13 +13,13 @@ namespace Occt
         /// <summary>
         /// A zero IntPtr gives null; any other value is cast as it is.
         /// </summary>
-        public static unsafe ann* ToNativePointer(System.IntPtr instancePtr)
+        public static unsafe NativeSequenceOfAsciiString* ToNativePointer(System.IntPtr instancePtr)
         {
             if (instancePtr == System.IntPtr.Zero)
             {
                 return null;
             }
-            return (ann*)instancePtr.ToPointer();
+            return (NativeSequenceOfAsciiString*)instancePtr.ToPointer();
         }
         
         public static unsafe TColStd_SequenceOfAsciiString Cast(System.IntPtr instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize) 
@@ -29,7 +29,7 @@ namespace Occt
                 return null;
             }
             return new TColStd_SequenceOfAsciiString(
-            ((ann*)(instance.ToPointer())), 
+            ((NativeSequenceOfAsciiString*)(instance.ToPointer())), 
             deleteOnFinalize);
         }
 
@@ -40,7 +40,7 @@ namespace Occt
                 return null;
             }
             return new TColStd_SequenceOfAsciiString(
-            ((ann*)(instance.ToPointer())));
+            ((NativeSequenceOfAsciiString*)(instance.ToPointer())));
         }
         
         /// <summary>
@@ -232,9 +232,9 @@ namespace Occt
         
         public partial class TColStd_SequenceOfAsciiStringEnum : System.Collections.Generic.IEnumerator<TCollection_AsciiString>
         {
-            private unsafe ann* _mixinVector;
+            private unsafe NativeSequenceOfAsciiString* _mixinVector;
             
-            private unsafe ann.Iterator* _iterator;
+            private unsafe NativeSequenceOfAsciiString.Iterator* _iterator;
             internal object _owner;
             
             /// <summary>
@@ -242,7 +242,7 @@ namespace Occt
             /// </summary>
             private int position;
             
-            public unsafe TColStd_SequenceOfAsciiStringEnum(ann* mixinVector)
+            public unsafe TColStd_SequenceOfAsciiStringEnum(NativeSequenceOfAsciiString* mixinVector)
             {
                 this._mixinVector = mixinVector;
                 this._iterator = null;

@@ -13,10 +13,10 @@ namespace Occt
 		/// <summary>
 		/// Converts an intPtr to an equivalent instanceptr type.
 		/// </summary>
-		public static unsafe anl* ToNativePointer(System.IntPtr instancePtr)
+		public static unsafe NativeDeltaList* ToNativePointer(System.IntPtr instancePtr)
 		{
 			if (instancePtr == System.IntPtr.Zero) return null;
-			return (anl*)instancePtr.ToPointer();
+			return (NativeDeltaList*)instancePtr.ToPointer();
 		}
 
     /// <summary>
@@ -29,7 +29,7 @@ namespace Occt
       if (instance == System.IntPtr.Zero)
         return null;
       // Ownership follows deleteOnFinalize; pass false when the list is owned elsewhere.
-      return new TDF_DeltaList((anl*)instance.ToPointer(), deleteOnFinalize);
+      return new TDF_DeltaList((NativeDeltaList*)instance.ToPointer(), deleteOnFinalize);
     }
 
     /// <summary>
@@ -43,7 +43,7 @@ namespace Occt
     {
       if (instance == System.IntPtr.Zero)
         return null;
-      return new TDF_DeltaList((anl*)instance.ToPointer());
+      return new TDF_DeltaList((NativeDeltaList*)instance.ToPointer());
     }
 	}
 
@@ -54,7 +54,7 @@ namespace Occt
 		{
 			// The clone shares the same native list but does not own
 			// it.
-			return new TDF_DeltaList((global::anl*)NativeInstance, false);
+			return new TDF_DeltaList((global::NativeDeltaList*)NativeInstance, false);
 		}
 
 		public int Size
@@ -84,7 +84,7 @@ namespace Occt
 		{
 			// The enumerator keeps the raw list pointer and a reference to this wrapper, which
 			// keeps the list alive for the enumeration.
-			return new TDF_DeltaListEnum((global::anl*)this.NativeInstance) { _owner = this };
+			return new TDF_DeltaListEnum((global::NativeDeltaList*)this.NativeInstance) { _owner = this };
 		}
 
 		#region IEnumerator Members
@@ -101,12 +101,12 @@ namespace Occt
 
 		public unsafe partial class TDF_DeltaListEnum : IEnumerator<TDF_Delta>
 		{
-			private anl* _mixinVector;
-			private anm* _iterator;
+			private NativeDeltaList* _mixinVector;
+			private NativeDeltaListIterator* _iterator;
 			internal object _owner;
 			private int position;
 
-			public TDF_DeltaListEnum(anl* mixinVector)
+			public TDF_DeltaListEnum(NativeDeltaList* mixinVector)
 			{
 				_mixinVector = mixinVector;
 				this._iterator = null;

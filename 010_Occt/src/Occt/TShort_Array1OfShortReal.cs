@@ -14,23 +14,23 @@ namespace Occt
     /// </summary>
     public sealed unsafe partial class TShort_Array1OfShortReal : NativeShortArrayBase, INCollection_Array1<float>
     {
-        public new static aev* To(IntPtr instancePtr)
+        public new static NativeArray1OfShortReal* To(IntPtr instancePtr)
         {
             if (instancePtr == IntPtr.Zero)
             {
-                return (aev*)0;
+                return (NativeArray1OfShortReal*)0;
             }
-            return (aev*)instancePtr.ToPointer();
+            return (NativeArray1OfShortReal*)instancePtr.ToPointer();
         }
 
         public static TShort_Array1OfShortReal Cast(IntPtr instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
         {
-            return instance == IntPtr.Zero ? null : new TShort_Array1OfShortReal((aev*)instance.ToPointer(), deleteOnFinalize);
+            return instance == IntPtr.Zero ? null : new TShort_Array1OfShortReal((NativeArray1OfShortReal*)instance.ToPointer(), deleteOnFinalize);
         }
 
         public static TShort_Array1OfShortReal Cast(IntPtr instance)
         {
-            return instance == IntPtr.Zero ? null : new TShort_Array1OfShortReal((aev*)instance.ToPointer());
+            return instance == IntPtr.Zero ? null : new TShort_Array1OfShortReal((NativeArray1OfShortReal*)instance.ToPointer());
         }
 
         public sealed override object Clone()
@@ -85,7 +85,7 @@ namespace Occt
         {
             get
             {
-                aev* ptr = this.NativeInstance;
+                NativeArray1OfShortReal* ptr = this.NativeInstance;
                 // The last valid index is lower + length - 1; for example lower 1 and length 4
                 // give 4.
                 int result = *(int*)((IntPtr)ptr + 4) + *(int*)((IntPtr)ptr + 8) - 1;

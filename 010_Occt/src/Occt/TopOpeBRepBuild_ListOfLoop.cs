@@ -10,12 +10,12 @@ namespace Occt
 	    /// <summary>
 	    /// Zero maps to null; otherwise the pointer is reinterpreted without a check.
 	    /// </summary>
-	    public static new fas* ToNativePointer(IntPtr instancePtr)
+	    public static new NativeListOfLoop* ToNativePointer(IntPtr instancePtr)
 	    {
 	    	if (instancePtr == IntPtr.Zero)
 		   		return null;
 		   	else
-		    	return (fas*)instancePtr.ToPointer();
+		    	return (NativeListOfLoop*)instancePtr.ToPointer();
 	    }
 		
 	    public static TopOpeBRepBuild_ListOfLoop Cast(IntPtr instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
@@ -24,7 +24,7 @@ namespace Occt
 	        if (instance == IntPtr.Zero)
 		    	retobj = null;
 		    else
-		    	retobj = new TopOpeBRepBuild_ListOfLoop ((fas*)instance.ToPointer (), deleteOnFinalize);
+		    	retobj = new TopOpeBRepBuild_ListOfLoop ((NativeListOfLoop*)instance.ToPointer (), deleteOnFinalize);
 
 		    return retobj;
 		}
@@ -35,7 +35,7 @@ namespace Occt
 	        if (instance == IntPtr.Zero)
 		    	retobj = null;
 		    else
-		    	retobj = new TopOpeBRepBuild_ListOfLoop ((fas*)instance.ToPointer ());
+		    	retobj = new TopOpeBRepBuild_ListOfLoop ((NativeListOfLoop*)instance.ToPointer ());
 
 		    return retobj;
 		}
@@ -45,7 +45,7 @@ namespace Occt
 	    /// </summary>
 	    public override object Clone()
 	    {
-		    return new TopOpeBRepBuild_ListOfLoop ((global::fas*)NativeInstance, false);
+		    return new TopOpeBRepBuild_ListOfLoop ((global::NativeListOfLoop*)NativeInstance, false);
 	    }
 	    
 		/// <summary>
@@ -71,7 +71,7 @@ namespace Occt
 		{
 			// Each enumerator holds the raw list pointer and a reference to this wrapper, which
 			// keeps the list alive for the enumeration.
-			return new TopOpeBRepBuild_ListOfLoopEnum ((global::fas*)NativeInstance) { _owner = this };
+			return new TopOpeBRepBuild_ListOfLoopEnum ((global::NativeListOfLoop*)NativeInstance) { _owner = this };
 		}
 		
 		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
@@ -86,7 +86,7 @@ namespace Occt
 		
 		public partial class TopOpeBRepBuild_ListOfLoopEnum : System.Collections.Generic.IEnumerator<TopOpeBRepBuild_Loop>
 		{
-			private fas* _mixinVector;
+			private NativeListOfLoop* _mixinVector;
 			private fat* _iterator;
 			internal object _owner;
 			/// <summary>
@@ -94,7 +94,7 @@ namespace Occt
 			/// </summary>
 			int position = -1;
 			
-			public TopOpeBRepBuild_ListOfLoopEnum(global::fas* mixinVector)
+			public TopOpeBRepBuild_ListOfLoopEnum(global::NativeListOfLoop* mixinVector)
 			{
 				this._mixinVector = mixinVector;
 				this._iterator = null;

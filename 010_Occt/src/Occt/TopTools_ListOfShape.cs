@@ -157,7 +157,7 @@ namespace Occt
 			/// This native iterator is deleted in Reset and Dispose, and it stays null until one is
 			/// created.
 			/// </summary>
-			private unsafe atd* _iterator;
+			private unsafe NativeListOfShapeIterator* _iterator;
 			internal object _owner;
 			
 			private int position = -1;
