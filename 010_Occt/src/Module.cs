@@ -571,13 +571,13 @@ internal unsafe partial class Module
     /// The handle's first 4 bytes are read as the object address, which assumes a 32-bit pointer at
     /// offset 0. A zero address maps to null, so an empty handle never reaches DownCast.
     /// </summary>
-    internal static Occt.Law_BSpline _ToNET(opencascade.cwc* val)
+    internal static Occt.Law_BSpline _ToNET(opencascade.NativeLawBSplineHandle* val)
     {
         uint pointer = (uint)(*(int*)val);
         return pointer == 0u ? null : Occt.Law_BSpline.DownCast((global::Law_BSpline*)(pointer));
     }
 
-    internal static void DestroyLawBSplineHandle(opencascade.cwc* handle)
+    internal static void DestroyLawBSplineHandle(opencascade.NativeLawBSplineHandle* handle)
     {
         bggf(handle);
     }
@@ -813,7 +813,7 @@ internal unsafe partial class Module
         bgln(handle);
     }
 
-    internal static void DestroyBisectorHandle(opencascade.dvb* handle)
+    internal static void DestroyBisectorHandle(opencascade.NativeMATBisectorHandle* handle)
     {
         bglo(handle);
     }
@@ -828,9 +828,9 @@ internal unsafe partial class Module
         return (int*)((byte*)node + 8);
     }
 
-    internal static opencascade.dvb* GetBisectorValue(NativeBisectorMapNode* node)
+    internal static opencascade.NativeMATBisectorHandle* GetBisectorValue(NativeBisectorMapNode* node)
     {
-        return (opencascade.dvb*)((byte*)node + 4);
+        return (opencascade.NativeMATBisectorHandle*)((byte*)node + 4);
     }
 
     /// <summary>
@@ -838,7 +838,7 @@ internal unsafe partial class Module
     /// </summary>
     internal static void DestroyBisectorNode(NativeBisectorMapNode* node)
     {
-        bglo((opencascade.dvb*)((byte*)node + 4));
+        bglo((opencascade.NativeMATBisectorHandle*)((byte*)node + 4));
     }
 
     internal static void OperatorDelete82(void* theAddress)
@@ -872,7 +872,7 @@ internal unsafe partial class Module
         bpiv(theAddress);
     }
 
-    internal static Occt.MAT_Arc _ToNET(opencascade.bmz* val)
+    internal static Occt.MAT_Arc _ToNET(opencascade.NativeMATArcHandle* val)
     {
         uint pointer = (uint)(*(int*)val);
         return pointer == 0u ? null : Occt.MAT_Arc.DownCast((global::MAT_Arc*)(pointer));
@@ -883,7 +883,7 @@ internal unsafe partial class Module
         bgmu(handle);
     }
 
-    internal static Occt.MAT_Bisector _ToNET(opencascade.dvb* val)
+    internal static Occt.MAT_Bisector _ToNET(opencascade.NativeMATBisectorHandle* val)
     {
         uint pointer = (uint)(*(int*)val);
         return pointer == 0u ? null : Occt.MAT_Bisector.DownCast((global::MAT_Bisector*)(pointer));
@@ -901,7 +901,7 @@ internal unsafe partial class Module
     /// Zeroing the first int leaves the handle empty, so the matching _ToNET returns null for it.
     /// This has to happen before any destroy or read on freshly allocated handle storage.
     /// </summary>
-    internal static opencascade.dvb* InitBisectorHandle(opencascade.dvb* handle)
+    internal static opencascade.NativeMATBisectorHandle* InitBisectorHandle(opencascade.NativeMATBisectorHandle* handle)
     {
         *(int*)handle = 0;
         return handle;
@@ -1249,7 +1249,7 @@ internal unsafe partial class Module
         return pointer == 0u ? null : Occt.MeshVS_PrsBuilder.DownCast((global::MeshVS_PrsBuilder*)(pointer));
     }
 
-    internal static Occt.TColStd_HPackedMapOfInteger _ToNET(opencascade.ahb* val)
+    internal static Occt.TColStd_HPackedMapOfInteger _ToNET(opencascade.NativeHPackedMapOfIntegerHandle* val)
     {
         uint pointer = (uint)(*(int*)val);
         return pointer == 0u ? null : Occt.TColStd_HPackedMapOfInteger.DownCast((global::TColStd_HPackedMapOfInteger*)(pointer));

@@ -317,7 +317,7 @@ internal partial class Module1
 		{
 			uint algo = *(uint*)((byte*)a + 40);
 			if( algo != 0U )
-				return axvd( algo, (opencascade.bse*)model, (IMeshTools_Parameters*)((byte*)a + 48), theRange );
+				return axvd( algo, (opencascade.NativeIMeshDataModelHandle*)model, (IMeshTools_Parameters*)((byte*)a + 48), theRange );
 		}
 		return false;
 	}
@@ -329,7 +329,7 @@ internal partial class Module1
 	internal unsafe static void FinishContext( IMeshTools_Context* a )
 	{
 		if( *((byte*)a + 101) != 0 )
-			axwz( (opencascade.bse*)((byte*)a + 24) );
+			axwz( (opencascade.NativeIMeshDataModelHandle*)((byte*)a + 24) );
 	}
 
 	internal static void InitPiBase5()
@@ -365,7 +365,7 @@ internal partial class Module1
 	/// <summary>
 	/// Creates .NET object from C++ instance.
 	/// </summary>
-	internal unsafe static Occt.IMeshTools_ModelBuilder _ToNET( opencascade.bsg* val )
+	internal unsafe static Occt.IMeshTools_ModelBuilder _ToNET( opencascade.NativeIMeshToolsModelBuilderHandle* val )
 	{
 		var n = *(uint*)val;
 		return n == 0U ? (Occt.IMeshTools_ModelBuilder)null :
@@ -383,7 +383,7 @@ internal partial class Module1
 	/// <summary>
 	/// Creates .NET object from C++ instance.
 	/// </summary>
-	internal unsafe static Occt.IMeshTools_ModelAlgo _ToNET( opencascade.bsh* val )
+	internal unsafe static Occt.IMeshTools_ModelAlgo _ToNET( opencascade.NativeIMeshToolsModelAlgoHandle* val )
 	{
 		var n = *(uint*)val;
 		return n == 0U ? (Occt.IMeshTools_ModelAlgo)null :
@@ -393,7 +393,7 @@ internal partial class Module1
 	/// <summary>
 	/// Creates .NET object from C++ instance.
 	/// </summary>
-	internal unsafe static Occt.IMeshData_Model _ToNET( opencascade.bse* val )
+	internal unsafe static Occt.IMeshData_Model _ToNET( opencascade.NativeIMeshDataModelHandle* val )
 	{
 		var n = *(uint*)val;
 		return n == 0U ? (Occt.IMeshData_Model)null :
@@ -413,7 +413,7 @@ internal partial class Module1
 		axww( a );
 	}
 
-	internal unsafe static void ReleaseEntity9( opencascade.bsh* a )
+	internal unsafe static void ReleaseEntity9( opencascade.NativeIMeshToolsModelAlgoHandle* a )
 	{
 		axwx( a );
 	}
@@ -422,29 +422,29 @@ internal partial class Module1
 	/// Zeroes the handle word in place without releasing what it pointed to. Any release has to
 	/// happen before this call, or the reference is lost.
 	/// </summary>
-	internal unsafe static opencascade.bsh* ResetHandle1( opencascade.bsh* a )
+	internal unsafe static opencascade.NativeIMeshToolsModelAlgoHandle* ResetHandle1( opencascade.NativeIMeshToolsModelAlgoHandle* a )
 	{
 		*(int*)a = 0;
 		return a;
 	}
 
-	internal unsafe static void ReleaseEntity10( opencascade.bsg* a )
+	internal unsafe static void ReleaseEntity10( opencascade.NativeIMeshToolsModelBuilderHandle* a )
 	{
 		axwy( a );
 	}
 
-	internal unsafe static opencascade.bsg* ResetHandle2( opencascade.bsg* a )
+	internal unsafe static opencascade.NativeIMeshToolsModelBuilderHandle* ResetHandle2( opencascade.NativeIMeshToolsModelBuilderHandle* a )
 	{
 		*(int*)a = 0;
 		return a;
 	}
 
-	internal unsafe static void ReleaseEntity11( opencascade.bse* a )
+	internal unsafe static void ReleaseEntity11( opencascade.NativeIMeshDataModelHandle* a )
 	{
 		axwz( a );
 	}
 
-	internal unsafe static opencascade.bse* ResetHandle3( opencascade.bse* a )
+	internal unsafe static opencascade.NativeIMeshDataModelHandle* ResetHandle3( opencascade.NativeIMeshDataModelHandle* a )
 	{
 		*(int*)a = 0;
 		return a;
@@ -501,7 +501,7 @@ internal partial class Module1
 	/// <summary>
 	/// Creates .NET object from C++ instance.
 	/// </summary>
-	internal unsafe static Occt.Poly_Triangulation _ToNET( opencascade.aeu* val )
+	internal unsafe static Occt.Poly_Triangulation _ToNET( opencascade.NativePolyTriangulationHandle* val )
 	{
 		var n = *(uint*)val;
 		return n == 0U ? (Occt.Poly_Triangulation)null :

@@ -38,12 +38,12 @@ internal partial class Module1
   /// <summary>
   /// Returns the inner handle held at offset 4.
   /// </summary>
-  internal static unsafe opencascade.afj* GetInnerAfj(emu* p) => (opencascade.afj*) ((nint) p + 4);
+  internal static unsafe opencascade.NativeGeomPlaneHandle* GetInnerAfj(emu* p) => (opencascade.NativeGeomPlaneHandle*) ((nint) p + 4);
 
   /// <summary>
   /// Resets the inner handle held at offset 4.
   /// </summary>
-  internal static unsafe void ResetInnerAfj(emu* p) => aqwk((opencascade.afj*) ((nint) p + 4));
+  internal static unsafe void ResetInnerAfj(emu* p) => aqwk((opencascade.NativeGeomPlaneHandle*) ((nint) p + 4));
 
   #endregion
 

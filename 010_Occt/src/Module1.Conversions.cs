@@ -853,19 +853,19 @@ internal partial class Module1
 		return global::Occt.XCAFDimTolObjects_GeomToleranceObject.DownCast(val);
 	}
 
-	internal static unsafe global::Occt.BRepTools_History _ToNET(global::opencascade.aux* val)
+	internal static unsafe global::Occt.BRepTools_History _ToNET(global::opencascade.NativeBRepToolsHistoryHandle* val)
 	{
 		void* pointer = *(void**)val;
 		return pointer == null ? null : global::Occt.BRepTools_History.DownCast((global::BRepTools_History*)pointer);
 	}
 
-	internal static unsafe global::Occt.OpenGl_Window _ToNET(global::opencascade.cao* val)
+	internal static unsafe global::Occt.OpenGl_Window _ToNET(global::opencascade.NativeOpenGlWindowHandle* val)
 	{
 		void* pointer = *(void**)val;
 		return pointer == null ? null : global::Occt.OpenGl_Window.DownCast((global::OpenGl_Window*)pointer);
 	}
 
-	internal static unsafe global::Occt.OpenGl_TextureSet _ToNET(global::opencascade.caq* val)
+	internal static unsafe global::Occt.OpenGl_TextureSet _ToNET(global::opencascade.NativeOpenGlTextureSetHandle* val)
 	{
 		void* pointer = *(void**)val;
 		return pointer == null ? null : global::Occt.OpenGl_TextureSet.DownCast((global::OpenGl_TextureSet*)pointer);

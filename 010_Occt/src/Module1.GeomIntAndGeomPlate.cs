@@ -453,7 +453,7 @@ internal partial class Module1
         bpiv(theAddress);
     }
     
-    internal static unsafe void ReleaseBllView(opencascade.bll* a)
+    internal static unsafe void ReleaseBllView(opencascade.NativeTColGeom2dHArray1OfCurveHandle* a)
     {
         bctk(a);
     }
@@ -664,7 +664,7 @@ internal partial class Module1
     /// A zero native handle maps to a managed null. Any other value is passed to DownCast, which
     /// decides the concrete managed type.
     /// </summary>
-    internal static unsafe Occt.IntPatch_Line _ToNET(opencascade.amc* val)
+    internal static unsafe Occt.IntPatch_Line _ToNET(opencascade.NativeIntPatchLineHandle* val)
     {
         uint num = (uint)(*(int*)val);
         Occt.IntPatch_Line result;
@@ -711,9 +711,9 @@ internal partial class Module1
     /// Node payloads start 8 bytes after the node header, and all the node accessors below follow
     /// that rule.
     /// </summary>
-    internal static unsafe opencascade.amc* GetNodeValue(ContourNode.Node* a)
+    internal static unsafe opencascade.NativeIntPatchLineHandle* GetNodeValue(ContourNode.Node* a)
     {
-        return (opencascade.amc*)((nint)a + 8);
+        return (opencascade.NativeIntPatchLineHandle*)((nint)a + 8);
     }
     
     internal static unsafe void FreeAddress042(void* theAddress)
@@ -1249,7 +1249,7 @@ internal partial class Module1
     /// <summary>
     /// A zero handle maps to null. Otherwise DownCast wraps the native pointer.
     /// </summary>
-    internal static unsafe Occt.GeomPlate_CurveConstraint _ToNET(opencascade.bkp* val)
+    internal static unsafe Occt.GeomPlate_CurveConstraint _ToNET(opencascade.NativeGeomPlateCurveConstraintHandle* val)
     {
         uint num = (uint)(*(int*)val);
         Occt.GeomPlate_CurveConstraint result;
@@ -1267,7 +1267,7 @@ internal partial class Module1
     /// <summary>
     /// A zero handle maps to null. Otherwise DownCast wraps the native pointer.
     /// </summary>
-    internal static unsafe Occt.GeomPlate_PointConstraint _ToNET(opencascade.blx* val)
+    internal static unsafe Occt.GeomPlate_PointConstraint _ToNET(opencascade.NativeGeomPlatePointConstraintHandle* val)
     {
         uint num = (uint)(*(int*)val);
         Occt.GeomPlate_PointConstraint result;
@@ -1286,7 +1286,7 @@ internal partial class Module1
     /// Behaves like the other conversions, except that a nonzero value is moved down by 20 before
     /// DownCast. For example, a stored value of 1020 is passed as 1000.
     /// </summary>
-    internal static unsafe Occt.TColGeom2d_HArray1OfCurve _ToNET(opencascade.bll* val)
+    internal static unsafe Occt.TColGeom2d_HArray1OfCurve _ToNET(opencascade.NativeTColGeom2dHArray1OfCurveHandle* val)
     {
         uint num = (uint)(*(int*)val);
         Occt.TColGeom2d_HArray1OfCurve result;
@@ -1373,7 +1373,7 @@ internal partial class Module1
     /// <summary>
     /// A zero handle maps to null. Otherwise DownCast wraps the native pointer.
     /// </summary>
-    internal static unsafe Occt.GeomPlate_Surface _ToNET(opencascade.dac* val)
+    internal static unsafe Occt.GeomPlate_Surface _ToNET(opencascade.NativeGeomPlateSurfaceHandle* val)
     {
         uint num = (uint)(*(int*)val);
         Occt.GeomPlate_Surface result;
@@ -1388,7 +1388,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void ReleaseDacView(opencascade.dac* a)
+    internal static unsafe void ReleaseDacView(opencascade.NativeGeomPlateSurfaceHandle* a)
     {
         bdev(a);
     }

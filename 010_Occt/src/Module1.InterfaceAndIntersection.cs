@@ -235,7 +235,7 @@ internal partial class Module1
         abex = abfd * 0.25;
     }
 
-    internal static unsafe void DestroyNative5(opencascade.ahb* item)
+    internal static unsafe void DestroyNative5(opencascade.NativeHPackedMapOfIntegerHandle* item)
     {
         bffn(item);
     }
@@ -731,7 +731,7 @@ internal partial class Module1
         bpiv(theAddress);
     }
 
-    internal static unsafe Occt.Bnd_HArray1OfBox _ToNET(opencascade.asl* val)
+    internal static unsafe Occt.Bnd_HArray1OfBox _ToNET(opencascade.NativeBndHArray1OfBoxHandle* val)
     {
         uint num = (uint)(*(int*)val);
         Occt.Bnd_HArray1OfBox result;

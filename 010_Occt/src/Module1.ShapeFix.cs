@@ -1327,7 +1327,7 @@ internal partial class Module1
 		*((void**)theHandle) = tmp_val;
 		return a;
 	}
-	internal static unsafe opencascade.NativeGeomSurface* bklz(rh* a, opencascade.NativeGeomSurface* thePnt, uint theSize)
+	internal static unsafe opencascade.NativeGeomSurface* bklz(SurfaceHandleArrayAllocator* a, opencascade.NativeGeomSurface* thePnt, uint theSize)
 	{
 		// theSize counts elements, and each element is a 4-byte handle on this 32-bit layout.
 		// Example: 10 handles need 10 << 2 = 40 bytes. Sizes of 2^30 or more overflow the shift

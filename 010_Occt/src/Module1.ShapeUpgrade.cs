@@ -665,7 +665,7 @@ internal partial class Module1
         return transient;
     }
 
-    internal static unsafe Occt.ShapeProcess_ShapeContext _ToNET(opencascade.dbu* val)
+    internal static unsafe Occt.ShapeProcess_ShapeContext _ToNET(opencascade.NativeShapeProcessShapeContextHandle* val)
     {
         // Same conversion: zero becomes null, and anything else is down-cast as the stored
         // pointer.
@@ -679,7 +679,7 @@ internal partial class Module1
         bktw(handle);
     }
 
-    internal static unsafe void ReleaseShapeContextHandle(opencascade.dbu* handle)
+    internal static unsafe void ReleaseShapeContextHandle(opencascade.NativeShapeProcessShapeContextHandle* handle)
     {
         bktx(handle);
     }

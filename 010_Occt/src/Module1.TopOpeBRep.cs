@@ -359,11 +359,11 @@ internal partial class Module1
     {
         return (TopoDS_Shape*) ((byte*) a + 32);
     }
-    internal unsafe static TopOpeBRepTool_face* NodeValue(fgj* a)
+    internal unsafe static TopOpeBRepTool_face* NodeValue(NativeTopOpeBRepToolFaceListNode* a)
     {
         return (TopOpeBRepTool_face*) ((byte*) a + 4);
     }
-    internal unsafe static void DestroyNode(fgj* a)
+    internal unsafe static void DestroyNode(NativeTopOpeBRepToolFaceListNode* a)
     {
         bnyd((TopOpeBRepTool_face*) ((byte*) a + 4));
     }
@@ -371,7 +371,7 @@ internal partial class Module1
     /// Fills a list node in place: the first word stores the next-node link, and the item is copied
     /// into the value slot at offset 4.
     /// </summary>
-    internal unsafe static fgj* InitNode(fgj* a, TopOpeBRepTool_face* theItem, NCollection_ListNode* theNext)
+    internal unsafe static NativeTopOpeBRepToolFaceListNode* InitNode(NativeTopOpeBRepToolFaceListNode* a, TopOpeBRepTool_face* theItem, NCollection_ListNode* theNext)
     {
         *(int*) a = (int) theNext;
         // The link word has to be written before the value is copied in; the copy is done by bnyg
@@ -383,7 +383,7 @@ internal partial class Module1
     {
         return (TopoDS_Shape*) ((byte*) a + 56);
     }
-    internal unsafe static Bnd_Box2d* NodeValue(fgk* a)
+    internal unsafe static Bnd_Box2d* NodeValue(NativeBndBox2dListNode* a)
     {
         return (Bnd_Box2d*) ((byte*) a + 8);
     }
@@ -396,19 +396,19 @@ internal partial class Module1
         bpiv(theAddress);
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IteratorMore(fgp.Iterator* a)
+    internal unsafe static bool IteratorMore(NativeDataMapOfOrientedShapeC2DF.Iterator* a)
     {
         return *(int*) ((byte*) a + 12) != 0;
     }
-    internal unsafe static TopoDS_Shape* NodeKey(fgp.DataMapNode* a)
+    internal unsafe static TopoDS_Shape* NodeKey(NativeDataMapOfOrientedShapeC2DF.DataMapNode* a)
     {
         return (TopoDS_Shape*) ((byte*) a + 56);
     }
-    internal unsafe static TopOpeBRepTool_C2DF* NodeValue(fgq* a)
+    internal unsafe static TopOpeBRepTool_C2DF* NodeValue(NativeC2DFListNode* a)
     {
         return (TopOpeBRepTool_C2DF*) ((byte*) a + 8);
     }
-    internal unsafe static void DestroyNode(fgq* a)
+    internal unsafe static void DestroyNode(NativeC2DFListNode* a)
     {
         // Offset 8 matches NodeValue for this node type, and the two must stay in sync.
         bnxi((TopOpeBRepTool_C2DF*) ((byte*) a + 8));
@@ -417,7 +417,7 @@ internal partial class Module1
     /// The map argument is ignored, and two keys count as equal exactly when IsShapeEqual says so.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool KeysEqual(fgp* a, TopoDS_Shape* theKey1, TopoDS_Shape* theKey2)
+    internal unsafe static bool KeysEqual(NativeDataMapOfOrientedShapeC2DF* a, TopoDS_Shape* theKey1, TopoDS_Shape* theKey2)
     {
         return IsShapeEqual(theKey1, theKey2);
     }
@@ -461,7 +461,7 @@ internal partial class Module1
     {
         bpiv(theAddress);
     }
-    internal unsafe static void DestroyNode(fhk* a)
+    internal unsafe static void DestroyNode(NativeConnexityListNode* a)
     {
         bnyk((TopOpeBRepTool_connexity*) ((byte*) a + 4));
     }
@@ -469,7 +469,7 @@ internal partial class Module1
     {
         return (TopoDS_Shape*) ((byte*) a + 36);
     }
-    internal unsafe static TopOpeBRepTool_connexity* NodeValue(fhk* a)
+    internal unsafe static TopOpeBRepTool_connexity* NodeValue(NativeConnexityListNode* a)
     {
         return (TopOpeBRepTool_connexity*) ((byte*) a + 4);
     }
@@ -1271,7 +1271,7 @@ internal partial class Module1
     {
         anll = anlr * 0.25;
     }
-    internal unsafe static XCAFDimTolObjects_DatumSingleModif* NodeValue(fln.Node* a)
+    internal unsafe static XCAFDimTolObjects_DatumSingleModif* NodeValue(NativeDatumModifiersSequence.Node* a)
     {
         return (XCAFDimTolObjects_DatumSingleModif*) ((byte*) a + 8);
     }
@@ -1279,7 +1279,7 @@ internal partial class Module1
     /// Builds a list node in place with both link words cleared, so it starts unlinked, and copies
     /// the item's first 4 bytes into the value slot at offset 8.
     /// </summary>
-    internal unsafe static fln.Node* InitNode(fln.Node* a, XCAFDimTolObjects_DatumSingleModif* theItem)
+    internal unsafe static NativeDatumModifiersSequence.Node* InitNode(NativeDatumModifiersSequence.Node* a, XCAFDimTolObjects_DatumSingleModif* theItem)
     {
         *(int*) a = 0;
         *(int*) ((byte*) a + 4) = 0;
@@ -1290,7 +1290,7 @@ internal partial class Module1
     /// This returns the same slot as NodeValue, but it is meant for writes through the returned
     /// pointer.
     /// </summary>
-    internal unsafe static XCAFDimTolObjects_DatumSingleModif* NodeChangeValue(fln.Node* a)
+    internal unsafe static XCAFDimTolObjects_DatumSingleModif* NodeChangeValue(NativeDatumModifiersSequence.Node* a)
     {
         return (XCAFDimTolObjects_DatumSingleModif*) ((byte*) a + 8);
     }

@@ -339,9 +339,9 @@ internal partial class Module1 {
 
     internal static unsafe void DestroyStringVector(std.ih* vector) => aoli(vector);
 
-    internal static unsafe void ReleaseCharBuffer(msclr.interop.details.im* buffer) => bpil(*(int*)buffer);
+    internal static unsafe void ReleaseCharBuffer(msclr.interop.details.NativeCharBuffer* buffer) => bpil(*(int*)buffer);
 
-    internal static unsafe void ReleaseWideBuffer(msclr.interop.details.io* buffer) => bpil(*(int*)buffer);
+    internal static unsafe void ReleaseWideBuffer(msclr.interop.details.NativeWideCharBuffer* buffer) => bpil(*(int*)buffer);
 
     internal static unsafe void ReleaseInterfacePointer(opencascade.NativeInterfacePointer* pointer) => aolj(pointer);
 
@@ -352,42 +352,42 @@ internal partial class Module1 {
     /// <summary>
     /// The shift multiplies by 8, the size of a double. Counts of 2^29 or more wrap in 32 bits.
     /// </summary>
-    internal static unsafe double* ReallocateReals(ix* allocator, double* thePnt, uint theSize) => (double*)ReallocMemory(thePnt, theSize << 3);
+    internal static unsafe double* ReallocateReals(RealArrayAllocator* allocator, double* thePnt, uint theSize) => (double*)ReallocMemory(thePnt, theSize << 3);
 
-    internal static unsafe void DeallocateReals(ix* allocator, double* thePnt, uint theSize) => bpiv(thePnt);
+    internal static unsafe void DeallocateReals(RealArrayAllocator* allocator, double* thePnt, uint theSize) => bpiv(thePnt);
 
-    internal static unsafe double* AllocateReals(ix* allocator, uint theSize, void* hint) => (double*)bpgx(theSize << 3);
+    internal static unsafe double* AllocateReals(RealArrayAllocator* allocator, uint theSize, void* hint) => (double*)bpgx(theSize << 3);
 
     /// <summary>
     /// 4 bytes per int; counts of 2^30 or more wrap.
     /// </summary>
-    internal static unsafe int* ReallocateInts(iy* allocator, int* thePnt, uint theSize) => (int*)ReallocMemory(thePnt, theSize << 2);
+    internal static unsafe int* ReallocateInts(IntegerArrayAllocator* allocator, int* thePnt, uint theSize) => (int*)ReallocMemory(thePnt, theSize << 2);
 
-    internal static unsafe void DeallocateInts(iy* allocator, int* thePnt, uint theSize) => bpiv(thePnt);
+    internal static unsafe void DeallocateInts(IntegerArrayAllocator* allocator, int* thePnt, uint theSize) => bpiv(thePnt);
 
-    internal static unsafe int* AllocateInts(iy* allocator, uint theSize, void* hint) => (int*)bpgx(theSize << 2);
+    internal static unsafe int* AllocateInts(IntegerArrayAllocator* allocator, uint theSize, void* hint) => (int*)bpgx(theSize << 2);
 
-    internal static unsafe gp_Pnt2d* ReallocatePnt2ds(iz* allocator, gp_Pnt2d* thePnt, uint theSize) => (gp_Pnt2d*)ReallocMemory(thePnt, theSize * 16u);
+    internal static unsafe gp_Pnt2d* ReallocatePnt2ds(Pnt2dArrayAllocator* allocator, gp_Pnt2d* thePnt, uint theSize) => (gp_Pnt2d*)ReallocMemory(thePnt, theSize * 16u);
 
-    internal static unsafe void DeallocatePnt2ds(iz* allocator, gp_Pnt2d* thePnt, uint theSize) => bpiv(thePnt);
+    internal static unsafe void DeallocatePnt2ds(Pnt2dArrayAllocator* allocator, gp_Pnt2d* thePnt, uint theSize) => bpiv(thePnt);
 
     /// <summary>
     /// 16 bytes per 2D point.
     /// </summary>
-    internal static unsafe gp_Pnt2d* AllocatePnt2ds(iz* allocator, uint theSize, void* hint) => (gp_Pnt2d*)bpgx(theSize * 16u);
+    internal static unsafe gp_Pnt2d* AllocatePnt2ds(Pnt2dArrayAllocator* allocator, uint theSize, void* hint) => (gp_Pnt2d*)bpgx(theSize * 16u);
 
-    internal static unsafe void DeallocatePnts(jc* allocator, gp_Pnt* thePnt, uint theSize) => bpiv(thePnt);
+    internal static unsafe void DeallocatePnts(PntArrayAllocator* allocator, gp_Pnt* thePnt, uint theSize) => bpiv(thePnt);
 
     /// <summary>
     /// 24 bytes per 3D point.
     /// </summary>
-    internal static unsafe gp_Pnt* AllocatePnts(jc* allocator, uint theSize, void* hint) => (gp_Pnt*)bpgx(theSize * 24u);
+    internal static unsafe gp_Pnt* AllocatePnts(PntArrayAllocator* allocator, uint theSize, void* hint) => (gp_Pnt*)bpgx(theSize * 24u);
 
     internal static unsafe void FreePntStorage(void* theAddress) => bpiv(theAddress);
 
-    internal static unsafe void DeallocateBytes(je* allocator, byte* thePnt, uint theSize) => bpiv(thePnt);
+    internal static unsafe void DeallocateBytes(ByteArrayAllocator* allocator, byte* thePnt, uint theSize) => bpiv(thePnt);
 
-    internal static unsafe byte* AllocateBytes(je* allocator, uint theSize, void* hint) => (byte*)bpgx(theSize);
+    internal static unsafe byte* AllocateBytes(ByteArrayAllocator* allocator, uint theSize, void* hint) => (byte*)bpgx(theSize);
 
     internal static unsafe void FreeByteStorage(void* theAddress) => bpiv(theAddress);
 

@@ -10625,8 +10625,8 @@ namespace Occt
 		public XCAFDimTolObjects_DataMapOfToleranceDatum() : this(global::Module1.New_XCAFDimTolObjects_DataMapOfToleranceDatum(), true) { }
 	}
 	public unsafe partial class XCAFDimTolObjects_DatumModifiersSequence {
-		public XCAFDimTolObjects_DatumModifiersSequence(global::fln* instance) : base((global::NCollection_BaseSequence*)instance) { }
-		public XCAFDimTolObjects_DatumModifiersSequence(global::fln* instance, bool deleteOnFinalize) : base((global::NCollection_BaseSequence*)instance, deleteOnFinalize) { }
+		public XCAFDimTolObjects_DatumModifiersSequence(global::NativeDatumModifiersSequence* instance) : base((global::NCollection_BaseSequence*)instance) { }
+		public XCAFDimTolObjects_DatumModifiersSequence(global::NativeDatumModifiersSequence* instance, bool deleteOnFinalize) : base((global::NCollection_BaseSequence*)instance, deleteOnFinalize) { }
 		public XCAFDimTolObjects_DatumModifiersSequence(global::XCAFDimTolObjects_DatumModifiersSequence* instance) : base((global::NCollection_BaseSequence*)instance) { }
 	}
 	public unsafe partial class XCAFDimTolObjects_DatumObjectSequence {

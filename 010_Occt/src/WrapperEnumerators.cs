@@ -1635,7 +1635,7 @@ namespace Occt
 			{
 				if (_iterator == null)
 				{
-					_iterator = (global::fln.Iterator*)global::Module1.@new(8u);
+					_iterator = (global::NativeDatumModifiersSequence.Iterator*)global::Module1.@new(8u);
 					global::Module1.NCollection_BaseSequence_Iterator_Init(_iterator, _mixinVector);
 				}
 				else

@@ -130,12 +130,12 @@ unsafe partial class Module
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bdms(global::opencascade.cuq* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bfys(global::opencascade.dnv* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::StandardTypeHandle* bfyv();
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bggf(global::opencascade.cwc* p0);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bggf(global::opencascade.NativeLawBSplineHandle* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bgia(global::opencascade.dsz* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bgkh(global::opencascade.dup* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bglk(global::opencascade.duy* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bgln(global::opencascade.dva* p0);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bglo(global::opencascade.dvb* p0);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bglo(global::opencascade.NativeMATBisectorHandle* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bglw(global::dvf* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bgmu(global::opencascade.dvk* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::StandardTypeHandle* bgmx();
@@ -3016,7 +3016,7 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void aqul(global::Standard_Transient* p0, bool p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool aquq(global::Standard_Transient* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void aqur(global::Standard_Transient* p0, bool p1);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void aqwk(global::opencascade.afj* p0);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void aqwk(global::opencascade.NativeGeomPlaneHandle* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.StandardTypeHandle* aqxu();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int aqxz(global::Graphic3d_ArrayOfPrimitives* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int aqya(global::Graphic3d_ArrayOfPrimitives* p0);
@@ -3294,11 +3294,11 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void axub(global::opencascade.brs* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void axuk(global::BRepMesh_GeomTool* p0, uint p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::StandardTypeHandle* axuq();
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool axvd(uint p0, global::opencascade.bse* p1, global::IMeshTools_Parameters* p2, global::Message_ProgressRange* p3);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool axvd(uint p0, global::opencascade.NativeIMeshDataModelHandle* p1, global::IMeshTools_Parameters* p2, global::Message_ProgressRange* p3);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void axww(global::opencascade.bsi* p0);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void axwx(global::opencascade.bsh* p0);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void axwy(global::opencascade.bsg* p0);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void axwz(global::opencascade.bse* p0);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void axwx(global::opencascade.NativeIMeshToolsModelAlgoHandle* p0);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void axwy(global::opencascade.NativeIMeshToolsModelBuilderHandle* p0);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void axwz(global::opencascade.NativeIMeshDataModelHandle* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void axxc(global::opencascade.ha* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void axxd(global::opencascade.bsl* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void axxv(global::opencascade.azn* p0);
@@ -3311,7 +3311,7 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void axyx(global::NativeVertexCellFilter* p0, global::unused* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void axyy(global::opencascade.brb* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::BRepMesh_Vertex* axza(int p0, uint p1);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void axzv(global::opencascade.bfr* p0);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void axzv(global::opencascade.NativeBRepBuilderAPISewingHandle* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void aybv(global::BRepOffset_MakeOffset* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void aycf(global::IntersectionToolData* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void ayez(global::BRepOffset_Inter3d* p0);
@@ -3380,7 +3380,7 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bbeu(global::opencascade.NativeSubobject* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bbgu(global::gp_Ax22d* p0, global::gp_Dir2d* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bbgv(global::gp_Ax22d* p0, global::gp_Dir2d* p1);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bbik(global::opencascade.cmi* p0);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bbik(global::opencascade.NativeGeom2dTransformationHandle* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bbnr(global::GCPnts_AbscissaPoint* p0, uint p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bbnw(global::GCPnts_QuasiUniformDeflection* p0, uint p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bbny(global::GCPnts_TangentialDeflection* p0, uint p1);
@@ -3427,7 +3427,7 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bcqh(global::opencascade.cvj* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bcru(global::opencascade.amn* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bcsb(global::GeomFill_LocFunction* p0);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bctk(global::opencascade.bll* p0);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bctk(global::opencascade.NativeTColGeom2dHArray1OfCurveHandle* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bcuh(global::GeomInt_BSpParLeastSquareOfMyBSplGradientOfTheComputeLineOfWLApprox* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bcuk(global::opencascade.NativeLineMember* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bcuk(global::NativeLineMember* p0);
@@ -3456,7 +3456,7 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bddl(global::NativeXYSequence* p0, global::gp_XY* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bddm(global::NativeXYSequence* p0, global::gp_XY* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bdej(global::Plate_LinearXYZConstraint* p0, uint p1);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bdev(global::opencascade.dac* p0);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bdev(global::opencascade.NativeGeomPlateSurfaceHandle* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bdex(global::opencascade.bln* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bdfd(global::opencascade.bls* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bdfi(global::opencascade.blu* p0);
@@ -3577,7 +3577,7 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bfeg(global::opencascade.dhe* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bfeh(global::opencascade.dhf* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bfep(global::XSControl_Controller* p0);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bffn(global::opencascade.ahb* p0);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bffn(global::opencascade.NativeHPackedMapOfIntegerHandle* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bfft(global::Image_SupportedFormats* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bfgc(global::opencascade.zx* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bfgd(global::opencascade.zw* p0);
@@ -3906,7 +3906,7 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bkrm(global::opencascade.ejh* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bktv(global::ShapeProcessAPI_ApplySequence* p0, uint p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bktw(global::opencascade.elc* p0);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bktx(global::opencascade.dbu* p0);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bktx(global::opencascade.NativeShapeProcessShapeContextHandle* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bkua(global::opencascade.elz* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bkub(global::opencascade.ema* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bkvc(global::ShapeUpgrade_SplitCurve2d* p0);
@@ -4283,7 +4283,7 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::V3d_View* bpus(global::V3d_ListOfView* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int* bpvd(global::NativeListOfInteger* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int* bpve(global::NativeListOfInteger* p0);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.gt* bpvf(global::gs* p0);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.gt* bpvf(global::NativeClipPlaneSequence* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bpvg(global::NativeArrayData* p0, int p1, int p2, bool p3);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern byte* bpvi(global::NativeArrayData* p0, int p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bpwq(global::NCollection_BaseSequence* p0);
@@ -5944,11 +5944,11 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool bulp(global::TopoDS_TShape* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bulp(global::TopoDS_TShape* p0, bool p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.StandardTypeHandle* bulq();
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.aeu* bult(global::TopoDS_TShape* p0, int p1);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.NativePolyTriangulationHandle* bult(global::TopoDS_TShape* p0, int p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.StandardTypeHandle* bulu();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.StandardTypeHandle* bulv();
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.aeu* bulw(global::Poly_ListOfTriangulation* p0);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.aeu* bulx(global::Poly_ListOfTriangulation* p0);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.NativePolyTriangulationHandle* bulw(global::Poly_ListOfTriangulation* p0);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.NativePolyTriangulationHandle* bulx(global::Poly_ListOfTriangulation* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Poly_Polygon3D* bumc(global::TopoDS_Edge* p0, global::TopLoc_Location* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool bume(global::TopoDS_Edge* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Occt.GeomAbs_Shape bumf(global::TopoDS_Edge* p0, global::TopoDS_Face* p1, global::TopoDS_Face* p2);
@@ -5966,8 +5966,8 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern double bumq(global::TopoDS_Edge* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern double bumq(global::TopoDS_Face* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* bumr(global::TopoDS_Face* p0, global::TopLoc_Location* p1);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.aeu* bums(global::TopoDS_Face* p0, global::TopLoc_Location* p1, int p2);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.aeu* bums(global::TopoDS_Face* p0, global::TopLoc_Location* p1, uint p2);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.NativePolyTriangulationHandle* bums(global::TopoDS_Face* p0, global::TopLoc_Location* p1, int p2);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.NativePolyTriangulationHandle* bums(global::TopoDS_Face* p0, global::TopLoc_Location* p1, uint p2);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.StandardTypeHandle* bumx();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bunz(double p0, double p1, double p2, double p3, bool p4, bool p5, int p6, int p7, int p8, int p9, global::NativeRealArray* p10, global::NativeRealArray* p11, global::NativePntArray2Data* p12, global::NativeArray2* p13, global::NativeArray2* p14);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void buob(global::NativeRealArray* p0, global::NativePntArray2Data* p1, global::NativeArray2* p2, bool p3);
@@ -6418,7 +6418,7 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool bwmr(global::GeomInt_IntSS* p0, int p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.StandardTypeHandle* bwms();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int bwmu(global::GeomInt_LineConstructor* p0);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.amc* bwmx(global::ContourNode* p0, int p1);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.NativeIntPatchLineHandle* bwmx(global::ContourNode* p0, int p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bwng(global::GeomInt_TheMultiLineOfWLApprox* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool bwnh(global::GeomInt_TheMultiLineOfWLApprox* p0, int p1, int p2, int p3, global::GeomInt_TheMultiLineOfWLApprox* p4);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool bwnj(global::GeomInt_TheMultiLineOfWLApprox* p0, int p1, global::NativeArray1VecPtr* p2, global::NativeCollectionData* p3);
@@ -6854,7 +6854,7 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bybw(global::IntCurvesFace_ShapeIntersector* p0, global::TopoDS_Shape* p1, double p2);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern double byca(global::IntCurveSurface_ThePolyhedronOfHInter* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void byca(global::IntCurveSurface_ThePolyhedronOfHInter* p0, double p1);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.asl* bycb(global::IntCurveSurface_ThePolyhedronOfHInter* p0);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.NativeBndHArray1OfBoxHandle* bycb(global::IntCurveSurface_ThePolyhedronOfHInter* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::Bnd_Box* bycc(global::IntCurveSurface_ThePolyhedronOfHInter* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int bycd(global::IntCurveSurface_ThePolyhedronOfHInter* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int byce(global::IntCurveSurface_ThePolyhedronOfHInter* p0);
@@ -7621,7 +7621,7 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void cass(global::ShapeProcessAPI_ApplySequence* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void cast(global::ShapeProcessAPI_ApplySequence* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void* casv(global::ShapeProcessAPI_ApplySequence* p0);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.dbu* casw(global::ShapeProcessAPI_ApplySequence* p0);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.NativeShapeProcessShapeContextHandle* casw(global::ShapeProcessAPI_ApplySequence* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.StandardTypeHandle* cate();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void catf(global::Standard_Transient* p0, int p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int catg(global::Standard_Transient* p0);

@@ -3657,15 +3657,15 @@ public struct NativeShapeDataMapNode { }
 public struct NativeShapeWithStateMapNode { }
 public struct fea { }
 public struct feb { }
-public struct fgj { }
-public struct fgk { }
-public unsafe struct fgp
+public struct NativeTopOpeBRepToolFaceListNode { }
+public struct NativeBndBox2dListNode { }
+public unsafe struct NativeDataMapOfOrientedShapeC2DF
 {
 	public struct DataMapNode { }
 	public struct Iterator { }
 }
-public struct fgq { }
-public struct fhk { }
+public struct NativeC2DFListNode { }
+public struct NativeConnexityListNode { }
 public struct fiu { }
 public unsafe struct fkc
 {
@@ -3673,7 +3673,7 @@ public unsafe struct fkc
 	public struct Iterator { }
 }
 public struct fkd { }
-public unsafe struct fln
+public unsafe struct NativeDatumModifiersSequence
 {
 	public struct Iterator { }
 	public struct Node { }
@@ -3768,12 +3768,12 @@ public unsafe struct gp_XYZ
 	public double y;
 	public double z;
 }
-public struct gs { }
-public struct ix { }
-public struct iy { }
-public struct iz { }
-public struct jc { }
-public struct je { }
+public struct NativeClipPlaneSequence { }
+public struct RealArrayAllocator { }
+public struct IntegerArrayAllocator { }
+public struct Pnt2dArrayAllocator { }
+public struct PntArrayAllocator { }
+public struct ByteArrayAllocator { }
 public struct math_BFGS { }
 public struct math_BissecNewton { }
 public struct math_BracketMinimum { }
@@ -3827,5 +3827,5 @@ public unsafe struct point
 	public double* X;
 	public double* Y;
 }
-public struct rh { }
+public struct SurfaceHandleArrayAllocator { }
 public struct unused { }

@@ -230,8 +230,8 @@ namespace msclr
 	{
 		namespace details
 		{
-			public struct im { }
-			public struct io { }
+			public struct NativeCharBuffer { }
+			public struct NativeWideCharBuffer { }
 		}
 	}
 }

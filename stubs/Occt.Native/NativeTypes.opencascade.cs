@@ -225,53 +225,53 @@ namespace opencascade
 	public struct VariableHandle { }
 	public struct VisMaterialHandle { }
 	public struct WireHandle { }
-	public struct aeu { }
-	public struct afj { }
-	public struct ahb { }
+	public struct NativePolyTriangulationHandle { }
+	public struct NativeGeomPlaneHandle { }
+	public struct NativeHPackedMapOfIntegerHandle { }
 	public struct ahc { }
-	public struct amc { }
+	public struct NativeIntPatchLineHandle { }
 	public struct amn { }
 	public struct aog { }
-	public struct asl { }
-	public struct aux { }
+	public struct NativeBndHArray1OfBoxHandle { }
+	public struct NativeBRepToolsHistoryHandle { }
 	public struct avh { }
 	public struct avk { }
 	public struct azn { }
 	public struct azo { }
-	public struct bfr { }
-	public struct bkp { }
-	public struct bll { }
+	public struct NativeBRepBuilderAPISewingHandle { }
+	public struct NativeGeomPlateCurveConstraintHandle { }
+	public struct NativeTColGeom2dHArray1OfCurveHandle { }
 	public struct bln { }
 	public struct bls { }
 	public struct blu { }
 	public struct blv { }
-	public struct blx { }
+	public struct NativeGeomPlatePointConstraintHandle { }
 	public struct bly { }
 	public struct blz { }
-	public struct bmz { }
+	public struct NativeMATArcHandle { }
 	public struct bpm { }
 	public struct brb { }
 	public struct brg { }
 	public struct brs { }
-	public struct bse { }
-	public struct bsg { }
-	public struct bsh { }
+	public struct NativeIMeshDataModelHandle { }
+	public struct NativeIMeshToolsModelBuilderHandle { }
+	public struct NativeIMeshToolsModelAlgoHandle { }
 	public struct bsi { }
 	public struct bsl { }
-	public struct cao { }
-	public struct caq { }
-	public struct cmi { }
+	public struct NativeOpenGlWindowHandle { }
+	public struct NativeOpenGlTextureSetHandle { }
+	public struct NativeGeom2dTransformationHandle { }
 	public struct cuq { }
 	public struct cuz { }
 	public struct cva { }
 	public struct cvd { }
 	public struct cve { }
 	public struct cvj { }
-	public struct cwc { }
+	public struct NativeLawBSplineHandle { }
 	public struct cwh { }
-	public struct dac { }
+	public struct NativeGeomPlateSurfaceHandle { }
 	public struct dbp { }
-	public struct dbu { }
+	public struct NativeShapeProcessShapeContextHandle { }
 	public struct dbv { }
 	public struct dbx { }
 	public struct dck { }
@@ -297,7 +297,7 @@ namespace opencascade
 	public struct dup { }
 	public struct duy { }
 	public struct dva { }
-	public struct dvb { }
+	public struct NativeMATBisectorHandle { }
 	public struct dvk { }
 	public struct dvn { }
 	public struct dvq { }

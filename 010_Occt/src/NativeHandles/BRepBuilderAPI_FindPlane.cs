@@ -240,7 +240,7 @@ namespace NativeHandles
 			BRepBuilderAPI_FindPlane* native = _NativeInstance;
 			if (native != null)
 			{
-				Occt.Module1.aqwk((opencascade.afj*)native);
+				Occt.Module1.aqwk((opencascade.NativeGeomPlaneHandle*)native);
 				Occt.Module1.bpiv((void*)native);
 				_NativeInstance = null;
 			}

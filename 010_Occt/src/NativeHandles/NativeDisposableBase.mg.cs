@@ -256,7 +256,7 @@ namespace NativeHandles {
             global::BRepOffsetAPI_FindContigousEdges* ptr = native;
             // The two native calls run in this order on the same pointer; the pointer is not used
             // again after the second one.
-            Module1.axzv((opencascade.bfr*)ptr);
+            Module1.axzv((opencascade.NativeBRepBuilderAPISewingHandle*)ptr);
             Module1.bpiv((void*)ptr);
             // Zeroing here makes IsDisposed true and keeps the same object from being freed again.
             _NativeInstance = (global::BRepOffsetAPI_FindContigousEdges*) 0;

@@ -91,7 +91,7 @@ _DeleteOnFinalize = false; _NativeInstance = null; } }
         /// <summary>
         /// Copies the pointer first; a zero pointer is skipped, so deleting twice is harmless.
         /// </summary>
-        protected override unsafe void DeleteInstance() { var tmpThis = _NativeInstance; if (!((System.IntPtr)tmpThis).Equals(System.IntPtr.Zero)) {Module1.bbik((opencascade.cmi*)tmpThis);
+        protected override unsafe void DeleteInstance() { var tmpThis = _NativeInstance; if (!((System.IntPtr)tmpThis).Equals(System.IntPtr.Zero)) {Module1.bbik((opencascade.NativeGeom2dTransformationHandle*)tmpThis);
 Module1.bpiv((void*)tmpThis);
 _NativeInstance = null; } }
         }

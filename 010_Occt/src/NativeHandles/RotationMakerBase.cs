@@ -246,7 +246,7 @@ namespace NativeHandles
                 tempVar = __local;
                 // Native teardown runs before the memory free; reversing them would tear down an
                 // already freed object.
-                Module1.bbik(((opencascade.cmi*)(tempVar)));
+                Module1.bbik(((opencascade.NativeGeom2dTransformationHandle*)(tempVar)));
                 Module1.bpiv(((void*)(tempVar)));
                 // Cleared so a second delete does nothing.
                 _NativeInstance = null;

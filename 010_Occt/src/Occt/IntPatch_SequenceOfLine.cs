@@ -243,7 +243,7 @@ public sealed unsafe partial class IntPatch_SequenceOfLine:
             {
                 // The element is read at an offset of 8 from the iterator's stored value, so
                 // Current needs a live iterator and fails while _iterator is null.
-                IntPatch_Line result = Module1._ToNET((global::opencascade.amc*)(*(int*)_iterator + 8));
+                IntPatch_Line result = Module1._ToNET((global::opencascade.NativeIntPatchLineHandle*)(*(int*)_iterator + 8));
                 GC.KeepAlive(this);
                 return result;
             }
@@ -255,7 +255,7 @@ public sealed unsafe partial class IntPatch_SequenceOfLine:
             get
             {
                 // Same read as the generic Current.
-                IntPatch_Line result = Module1._ToNET((global::opencascade.amc*)(*(int*)_iterator + 8));
+                IntPatch_Line result = Module1._ToNET((global::opencascade.NativeIntPatchLineHandle*)(*(int*)_iterator + 8));
                 GC.KeepAlive(this);
                 return result;
             }

@@ -470,7 +470,7 @@ public class Graphic3d_ClipPlane : Standard_Transient {
 	public unsafe global::Occt.Graphic3d_ClipPlane First { get {
 		// The first element is fetched from the sequence body at offset 8. Calling this on an
 		// empty sequence is left to the native function.
-		var __ret = Module1._ToNET(Module1.bpvf((gs*)((IntPtr)base.Transient + 8)));
+		var __ret = Module1._ToNET(Module1.bpvf((NativeClipPlaneSequence*)((IntPtr)base.Transient + 8)));
 		
 		GC.KeepAlive(this);
 		return __ret;

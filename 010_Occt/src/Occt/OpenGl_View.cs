@@ -88,7 +88,7 @@ namespace Occt
             get {
                 // Converts the window handle field at byte 732 into a managed wrapper; the offset
                 // must match the native layout.
-                OpenGl_Window val = Module1._ToNET((opencascade.cao*)((byte*)Transient + 732));
+                OpenGl_Window val = Module1._ToNET((opencascade.NativeOpenGlWindowHandle*)((byte*)Transient + 732));
                 GC.KeepAlive(this);
                 return val;
             }
@@ -101,7 +101,7 @@ namespace Occt
             get {
                 // Converts the texture set handle field at byte 7284 into a managed wrapper; the
                 // offset must match the native layout.
-                OpenGl_TextureSet val = Module1._ToNET((opencascade.caq*)((byte*)Transient + 7284));
+                OpenGl_TextureSet val = Module1._ToNET((opencascade.NativeOpenGlTextureSetHandle*)((byte*)Transient + 7284));
                 GC.KeepAlive(this);
                 return val;
             }

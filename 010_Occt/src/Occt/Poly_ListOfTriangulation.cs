@@ -109,7 +109,7 @@ namespace Occt
                 get
                 {
                     // Requires a live iterator; reading this with no iterator dereferences null.
-                    var ret = Module1._ToNET((global::opencascade.aeu*)(*(int*)_iterator + 4));
+                    var ret = Module1._ToNET((global::opencascade.NativePolyTriangulationHandle*)(*(int*)_iterator + 4));
                     GC.KeepAlive(this);
                     return ret;
                 }
@@ -119,7 +119,7 @@ namespace Occt
         { 
         get
         {
-            var ret = Module1._ToNET((global::opencascade.aeu*)(*(int*)_iterator + 4));
+            var ret = Module1._ToNET((global::opencascade.NativePolyTriangulationHandle*)(*(int*)_iterator + 4));
             GC.KeepAlive(this);
             return ret;
         }

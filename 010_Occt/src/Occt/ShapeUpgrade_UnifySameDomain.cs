@@ -180,7 +180,7 @@ namespace Occt
             {
                 // The history is read at offset 192 and depends on the native layout in the same
                 // way.
-                BRepTools_History retval = Module1._ToNET((opencascade.aux*)((IntPtr)Transient + 192));
+                BRepTools_History retval = Module1._ToNET((opencascade.NativeBRepToolsHistoryHandle*)((IntPtr)Transient + 192));
                 GC.KeepAlive(this);
                 return retval;
             }

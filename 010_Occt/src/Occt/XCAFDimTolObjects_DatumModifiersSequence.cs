@@ -17,12 +17,12 @@ namespace Occt
 			/// <summary>
 			/// The native sequence is only borrowed; the enumerator never frees it.
 			/// </summary>
-			private unsafe fln* _mixinVector;
+			private unsafe NativeDatumModifiersSequence* _mixinVector;
 			int position;
-			private unsafe fln.Iterator* _iterator;
+			private unsafe NativeDatumModifiersSequence.Iterator* _iterator;
 			internal object _owner;
 
-			public unsafe XCAFDimTolObjects_DatumModifiersSequenceEnum(fln* mixinVector)
+			public unsafe XCAFDimTolObjects_DatumModifiersSequenceEnum(NativeDatumModifiersSequence* mixinVector)
 			{
 				_mixinVector = mixinVector;
 				_iterator = null;
@@ -77,14 +77,14 @@ namespace Occt
 			}
 		}
 
-		public static unsafe fln* ToNativePointer(System.IntPtr instancePtr)
+		public static unsafe NativeDatumModifiersSequence* ToNativePointer(System.IntPtr instancePtr)
 		{
 			if(instancePtr == System.IntPtr.Zero)
 			{
 				return null;
 			}
 
-			return (fln*)instancePtr.ToPointer();
+			return (NativeDatumModifiersSequence*)instancePtr.ToPointer();
 		}
 
 		/// <summary>
@@ -97,7 +97,7 @@ namespace Occt
 				return null;
 			}
 
-			var instancePointer = (fln*)instance.ToPointer();
+			var instancePointer = (NativeDatumModifiersSequence*)instance.ToPointer();
 			return new XCAFDimTolObjects_DatumModifiersSequence(instancePointer, deleteOnFinalize);
 		}
 
@@ -108,7 +108,7 @@ namespace Occt
 				return null;
 			}
 
-			var instancePointer = (fln*)instance.ToPointer();
+			var instancePointer = (NativeDatumModifiersSequence*)instance.ToPointer();
 			return new XCAFDimTolObjects_DatumModifiersSequence(instancePointer);
 		}
 
@@ -117,7 +117,7 @@ namespace Occt
 		/// </summary>
 		public sealed override unsafe object Clone()
 		{
-			return new XCAFDimTolObjects_DatumModifiersSequence((global::fln*)NativeInstance, false);
+			return new XCAFDimTolObjects_DatumModifiersSequence((global::NativeDatumModifiersSequence*)NativeInstance, false);
 		}
 
 
@@ -234,7 +234,7 @@ namespace Occt
 
 		public unsafe IEnumerator<XCAFDimTolObjects_DatumSingleModif> GetEnumerator()
 		{
-			return new XCAFDimTolObjects_DatumModifiersSequenceEnum((global::fln*)NativeInstance) { _owner = this };
+			return new XCAFDimTolObjects_DatumModifiersSequenceEnum((global::NativeDatumModifiersSequence*)NativeInstance) { _owner = this };
         }
         
 		public IEnumerator GetEnumerator1()
