@@ -1010,7 +1010,7 @@ internal unsafe partial class Module
         acqr = acqx * 0.25;
     }
 
-    internal static void DestroyDataSourceHandle(opencascade.dwc* handle)
+    internal static void DestroyDataSourceHandle(opencascade.NativeMeshVSDataSourceHandle* handle)
     {
         bgpc(handle);
     }
@@ -1186,19 +1186,19 @@ internal unsafe partial class Module
         acva = acvg * 0.25;
     }
 
-    internal static Occt.MeshVS_DataSource _ToNET(opencascade.dwc* val)
+    internal static Occt.MeshVS_DataSource _ToNET(opencascade.NativeMeshVSDataSourceHandle* val)
     {
         uint pointer = (uint)(*(int*)val);
         return pointer == 0u ? null : Occt.MeshVS_DataSource.DownCast((global::MeshVS_DataSource*)(pointer));
     }
 
-    internal static Occt.MeshVS_Drawer _ToNET(opencascade.dwg* val)
+    internal static Occt.MeshVS_Drawer _ToNET(opencascade.NativeMeshVSDrawerHandle* val)
     {
         uint pointer = (uint)(*(int*)val);
         return pointer == 0u ? null : Occt.MeshVS_Drawer.DownCast((global::MeshVS_Drawer*)(pointer));
     }
 
-    internal static void DestroyDrawerHandle(opencascade.dwg* handle)
+    internal static void DestroyDrawerHandle(opencascade.NativeMeshVSDrawerHandle* handle)
     {
         bgsp(handle);
     }
@@ -1243,7 +1243,7 @@ internal unsafe partial class Module
         acwc = acwi * 0.25;
     }
 
-    internal static Occt.MeshVS_PrsBuilder _ToNET(opencascade.dwb* val)
+    internal static Occt.MeshVS_PrsBuilder _ToNET(opencascade.NativeMeshVSPrsBuilderHandle* val)
     {
         uint pointer = (uint)(*(int*)val);
         return pointer == 0u ? null : Occt.MeshVS_PrsBuilder.DownCast((global::MeshVS_PrsBuilder*)(pointer));
@@ -1255,7 +1255,7 @@ internal unsafe partial class Module
         return pointer == 0u ? null : Occt.TColStd_HPackedMapOfInteger.DownCast((global::TColStd_HPackedMapOfInteger*)(pointer));
     }
 
-    internal static void DestroyPrsBuilderHandle(opencascade.dwb* handle)
+    internal static void DestroyPrsBuilderHandle(opencascade.NativeMeshVSPrsBuilderHandle* handle)
     {
         bgtu(handle);
     }

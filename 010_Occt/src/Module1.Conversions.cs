@@ -871,7 +871,7 @@ internal partial class Module1
 		return pointer == null ? null : global::Occt.OpenGl_TextureSet.DownCast((global::OpenGl_TextureSet*)pointer);
 	}
 
-	internal static unsafe global::Occt.Graphic3d_AspectFillArea3d _ToNET(global::opencascade.ez* val)
+	internal static unsafe global::Occt.Graphic3d_AspectFillArea3d _ToNET(global::opencascade.NativeGraphic3dAspectFillArea3dHandle* val)
 	{
 		void* pointer = *(void**)val;
 		return pointer == null ? null : global::Occt.Graphic3d_AspectFillArea3d.DownCast((global::Graphic3d_AspectFillArea3d*)pointer);
@@ -889,19 +889,19 @@ internal partial class Module1
 		return pointer == null ? null : global::Occt.Graphic3d_ClipPlane.DownCast((global::Graphic3d_ClipPlane*)pointer);
 	}
 
-	internal static unsafe global::Occt.Graphic3d_BoundBuffer _ToNET(global::opencascade.gu* val)
+	internal static unsafe global::Occt.Graphic3d_BoundBuffer _ToNET(global::opencascade.NativeGraphic3dBoundBufferHandle* val)
 	{
 		void* pointer = *(void**)val;
 		return pointer == null ? null : global::Occt.Graphic3d_BoundBuffer.DownCast((global::Graphic3d_BoundBuffer*)pointer);
 	}
 
-	internal static unsafe global::Occt.Graphic3d_IndexBuffer _ToNET(global::opencascade.gv* val)
+	internal static unsafe global::Occt.Graphic3d_IndexBuffer _ToNET(global::opencascade.NativeGraphic3dIndexBufferHandle* val)
 	{
 		void* pointer = *(void**)val;
 		return pointer == null ? null : global::Occt.Graphic3d_IndexBuffer.DownCast((global::Graphic3d_IndexBuffer*)pointer);
 	}
 
-	internal static unsafe global::Occt.Graphic3d_Buffer _ToNET(global::opencascade.gw* val)
+	internal static unsafe global::Occt.Graphic3d_Buffer _ToNET(global::opencascade.NativeGraphic3dBufferHandle* val)
 	{
 		void* pointer = *(void**)val;
 		return pointer == null ? null : global::Occt.Graphic3d_Buffer.DownCast((global::Graphic3d_Buffer*)pointer);

@@ -205,7 +205,7 @@ internal partial class Module1
         Module1.wpl = Module1.wpr * 0.25;
     }
 
-    internal static unsafe void bbwm(opencascade.fq* handle)
+    internal static unsafe void bbwm(opencascade.NativeGeom2dBoundedCurveHandle* handle)
     {
         bbwn(handle);
     }

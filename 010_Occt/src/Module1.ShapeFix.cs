@@ -25,7 +25,7 @@ internal partial class Module1
     /// zero pointer maps to a null managed object; any other value is wrapped through the type's
     /// DownCast.
     /// </summary>
-    internal static unsafe Occt.ShapeExtend_BasicMsgRegistrator _ToNET(opencascade.eis* val)
+    internal static unsafe Occt.ShapeExtend_BasicMsgRegistrator _ToNET(opencascade.NativeShapeExtendBasicMsgRegistratorHandle* val)
 	{
 		Occt.ShapeExtend_BasicMsgRegistrator ret;
 		uint val2;
@@ -71,7 +71,7 @@ internal partial class Module1
 		}
 		return ret;
 	}
-    internal static unsafe Occt.ShapeAnalysis_Surface _ToNET(opencascade.eix* val)
+    internal static unsafe Occt.ShapeAnalysis_Surface _ToNET(opencascade.NativeShapeAnalysisSurfaceHandle* val)
 	{
 		Occt.ShapeAnalysis_Surface ret;
 		uint val2;
@@ -86,7 +86,7 @@ internal partial class Module1
 		}
 		return ret;
 	}
-    internal static unsafe Occt.ShapeExtend_WireData _ToNET(opencascade.eiw* val)
+    internal static unsafe Occt.ShapeExtend_WireData _ToNET(opencascade.NativeShapeExtendWireDataHandle* val)
 	{
 		Occt.ShapeExtend_WireData ret;
 		uint val2;
@@ -109,7 +109,7 @@ internal partial class Module1
 	{
 		bpiv(theAddress);
 	}
-    internal static unsafe Occt.ShapeAnalysis_Wire _ToNET(opencascade.eiy* val)
+    internal static unsafe Occt.ShapeAnalysis_Wire _ToNET(opencascade.NativeShapeAnalysisWireHandle* val)
 	{
 		Occt.ShapeAnalysis_Wire ret;
 		uint val2;
@@ -124,7 +124,7 @@ internal partial class Module1
 		}
 		return ret;
 	}
-    internal static unsafe Occt.ShapeConstruct_ProjectCurveOnSurface _ToNET(opencascade.ejb* val)
+    internal static unsafe Occt.ShapeConstruct_ProjectCurveOnSurface _ToNET(opencascade.NativeShapeConstructProjectCurveOnSurfaceHandle* val)
 	{
 		Occt.ShapeConstruct_ProjectCurveOnSurface ret;
 		uint val2;
@@ -139,7 +139,7 @@ internal partial class Module1
 		}
 		return ret;
 	}
-    internal static unsafe Occt.ShapeFix_Edge _ToNET(opencascade.eiz* val)
+    internal static unsafe Occt.ShapeFix_Edge _ToNET(opencascade.NativeShapeFixEdgeHandle* val)
 	{
 		Occt.ShapeFix_Edge ret;
 		uint val2;
@@ -154,7 +154,7 @@ internal partial class Module1
 		}
 		return ret;
 	}
-    internal static unsafe Occt.ShapeFix_Wire _ToNET(opencascade.eiv* val)
+    internal static unsafe Occt.ShapeFix_Wire _ToNET(opencascade.NativeShapeFixWireHandle* val)
 	{
 		Occt.ShapeFix_Wire ret;
 		uint val2;
@@ -169,7 +169,7 @@ internal partial class Module1
 		}
 		return ret;
 	}
-    internal static unsafe Occt.ShapeFix_Face _ToNET(opencascade.eiu* val)
+    internal static unsafe Occt.ShapeFix_Face _ToNET(opencascade.NativeShapeFixFaceHandle* val)
 	{
 		Occt.ShapeFix_Face ret;
 		uint val2;
@@ -184,7 +184,7 @@ internal partial class Module1
 		}
 		return ret;
 	}
-    internal static unsafe Occt.ShapeFix_Shell _ToNET(opencascade.eit* val)
+    internal static unsafe Occt.ShapeFix_Shell _ToNET(opencascade.NativeShapeFixShellHandle* val)
 	{
 		Occt.ShapeFix_Shell ret;
 		uint val2;
@@ -199,7 +199,7 @@ internal partial class Module1
 		}
 		return ret;
 	}
-    internal static unsafe Occt.ShapeFix_Solid _ToNET(opencascade.eja* val)
+    internal static unsafe Occt.ShapeFix_Solid _ToNET(opencascade.NativeShapeFixSolidHandle* val)
 	{
 		Occt.ShapeFix_Solid ret;
 		uint val2;
@@ -214,7 +214,7 @@ internal partial class Module1
 		}
 		return ret;
 	}
-    internal static unsafe Occt.ShapeFix_Shape _ToNET(opencascade.ejc* val)
+    internal static unsafe Occt.ShapeFix_Shape _ToNET(opencascade.NativeShapeFixShapeHandle* val)
 	{
 		Occt.ShapeFix_Shape ret;
 		uint val2;
@@ -229,7 +229,7 @@ internal partial class Module1
 		}
 		return ret;
 	}
-    internal static unsafe Occt.ShapeFix_EdgeProjAux _ToNET(opencascade.ejd* val)
+    internal static unsafe Occt.ShapeFix_EdgeProjAux _ToNET(opencascade.NativeShapeFixEdgeProjAuxHandle* val)
 	{
 		Occt.ShapeFix_EdgeProjAux ret;
 		uint val2;
@@ -244,7 +244,7 @@ internal partial class Module1
 		}
 		return ret;
 	}
-    internal static unsafe Occt.ShapeAlgo_ToolContainer _ToNET(opencascade.eir* val)
+    internal static unsafe Occt.ShapeAlgo_ToolContainer _ToNET(opencascade.NativeShapeAlgoToolContainerHandle* val)
 	{
 		Occt.ShapeAlgo_ToolContainer ret;
 		uint val2;
@@ -259,7 +259,7 @@ internal partial class Module1
 		}
 		return ret;
 	}
-    internal static unsafe Occt.Geom2d_BoundedCurve _ToNET(opencascade.fq* val)
+    internal static unsafe Occt.Geom2d_BoundedCurve _ToNET(opencascade.NativeGeom2dBoundedCurveHandle* val)
 	{
 		Occt.Geom2d_BoundedCurve ret;
 		uint val2;
@@ -274,7 +274,7 @@ internal partial class Module1
 		}
 		return ret;
 	}
-    internal static unsafe Occt.TColGeom_HSequenceOfBoundedCurve _ToNET(opencascade.eje* val)
+    internal static unsafe Occt.TColGeom_HSequenceOfBoundedCurve _ToNET(opencascade.NativeTColGeomHSequenceOfBoundedCurveHandle* val)
 	{
 		Occt.TColGeom_HSequenceOfBoundedCurve ret;
 		uint val2;
@@ -294,7 +294,7 @@ internal partial class Module1
 		}
 		return ret;
 	}
-    internal static unsafe Occt.TColGeom2d_HSequenceOfBoundedCurve _ToNET(opencascade.ejf* val)
+    internal static unsafe Occt.TColGeom2d_HSequenceOfBoundedCurve _ToNET(opencascade.NativeTColGeom2dHSequenceOfBoundedCurveHandle* val)
 	{
 		Occt.TColGeom2d_HSequenceOfBoundedCurve ret;
 		uint val2;
@@ -311,11 +311,11 @@ internal partial class Module1
 		}
 		return ret;
 	}
-	internal static unsafe void bjxs(opencascade.ejd* a)
+	internal static unsafe void bjxs(opencascade.NativeShapeFixEdgeProjAuxHandle* a)
 	{
 		bjzs(a);
 	}
-	internal static unsafe void bjxt(opencascade.ejb* a)
+	internal static unsafe void bjxt(opencascade.NativeShapeConstructProjectCurveOnSurfaceHandle* a)
 	{
 		bjzt(a);
 	}
@@ -323,55 +323,55 @@ internal partial class Module1
 	{
 		bjzu(a);
 	}
-	internal static unsafe void bjyb(opencascade.eiw* a)
+	internal static unsafe void bjyb(opencascade.NativeShapeExtendWireDataHandle* a)
 	{
 		bjzv(a);
 	}
-	internal static unsafe void bjyd(opencascade.eiy* a)
+	internal static unsafe void bjyd(opencascade.NativeShapeAnalysisWireHandle* a)
 	{
 		bjzw(a);
 	}
-	internal static unsafe void bjyf(opencascade.eiz* a)
+	internal static unsafe void bjyf(opencascade.NativeShapeFixEdgeHandle* a)
 	{
 		bjzx(a);
 	}
-	internal static unsafe void bjyh(opencascade.eiv* a)
+	internal static unsafe void bjyh(opencascade.NativeShapeFixWireHandle* a)
 	{
 		bjzy(a);
 	}
-	internal static unsafe void bjyj(opencascade.eix* a)
+	internal static unsafe void bjyj(opencascade.NativeShapeAnalysisSurfaceHandle* a)
 	{
 		bjzz(a);
 	}
-	internal static unsafe void bjyl(opencascade.eiu* a)
+	internal static unsafe void bjyl(opencascade.NativeShapeFixFaceHandle* a)
 	{
 		bkaa(a);
 	}
-	internal static unsafe void bjyn(opencascade.eit* a)
+	internal static unsafe void bjyn(opencascade.NativeShapeFixShellHandle* a)
 	{
 		bkab(a);
 	}
-	internal static unsafe void bjyp(opencascade.eja* a)
+	internal static unsafe void bjyp(opencascade.NativeShapeFixSolidHandle* a)
 	{
 		bkac(a);
 	}
-	internal static unsafe void bjyr(opencascade.ejc* a)
+	internal static unsafe void bjyr(opencascade.NativeShapeFixShapeHandle* a)
 	{
 		bkad(a);
 	}
-	internal static unsafe void bjys(opencascade.eis* a)
+	internal static unsafe void bjys(opencascade.NativeShapeExtendBasicMsgRegistratorHandle* a)
 	{
 		bkae(a);
 	}
-	internal static unsafe void bjyu(opencascade.eir* a)
+	internal static unsafe void bjyu(opencascade.NativeShapeAlgoToolContainerHandle* a)
 	{
 		bkaf(a);
 	}
-	internal static unsafe void bjyw(opencascade.ejf* a)
+	internal static unsafe void bjyw(opencascade.NativeTColGeom2dHSequenceOfBoundedCurveHandle* a)
 	{
 		bkag(a);
 	}
-	internal static unsafe void bjzd(opencascade.eje* a)
+	internal static unsafe void bjzd(opencascade.NativeTColGeomHSequenceOfBoundedCurveHandle* a)
 	{
 		bkaj(a);
 	}
@@ -387,9 +387,9 @@ internal partial class Module1
 	{
 		return (opencascade.pd*)((byte*)a + 8);
 	}
-	internal static unsafe opencascade.fq* bjzq(NativeBoundedCurve2dSequence.Node* a)
+	internal static unsafe opencascade.NativeGeom2dBoundedCurveHandle* bjzq(NativeBoundedCurve2dSequence.Node* a)
 	{
-		return (opencascade.fq*)((byte*)a + 8);
+		return (opencascade.NativeGeom2dBoundedCurveHandle*)((byte*)a + 8);
 	}
 	internal static unsafe gp_Pnt2d* bkan(NativeSequenceHandle.Node* a)
 	{
@@ -407,9 +407,9 @@ internal partial class Module1
 	{
 		return (opencascade.pd*)((byte*)a + 8);
 	}
-	internal static unsafe opencascade.fq* bkar(NativeBoundedCurve2dSequence.Node* a)
+	internal static unsafe opencascade.NativeGeom2dBoundedCurveHandle* bkar(NativeBoundedCurve2dSequence.Node* a)
 	{
-		return (opencascade.fq*)((byte*)a + 8);
+		return (opencascade.NativeGeom2dBoundedCurveHandle*)((byte*)a + 8);
 	}
 	/// <summary>
 	/// Exchanges the raw pointers held by the two handles and returns a. Reference counts are left
@@ -632,7 +632,7 @@ internal partial class Module1
 	{
 		ahkz = ahlf * 0.25;
 	}
-    internal static unsafe Occt.ShapeAnalysis_FreeBoundData _ToNET(opencascade.ejq* val)
+    internal static unsafe Occt.ShapeAnalysis_FreeBoundData _ToNET(opencascade.NativeShapeAnalysisFreeBoundDataHandle* val)
 	{
 		Occt.ShapeAnalysis_FreeBoundData ret;
 		uint val2;
@@ -647,7 +647,7 @@ internal partial class Module1
 		}
 		return ret;
 	}
-    internal static unsafe Occt.ShapeAnalysis_HSequenceOfFreeBounds _ToNET(opencascade.ejw* val)
+    internal static unsafe Occt.ShapeAnalysis_HSequenceOfFreeBounds _ToNET(opencascade.NativeShapeAnalysisHSequenceOfFreeBoundsHandle* val)
 	{
 		Occt.ShapeAnalysis_HSequenceOfFreeBounds ret;
 		uint val2;
@@ -664,21 +664,21 @@ internal partial class Module1
 		}
 		return ret;
 	}
-	internal static unsafe void bkdx(opencascade.ejw* a)
+	internal static unsafe void bkdx(opencascade.NativeShapeAnalysisHSequenceOfFreeBoundsHandle* a)
 	{
 		bkej(a);
 	}
-	internal static unsafe void bkee(opencascade.ejq* a)
+	internal static unsafe void bkee(opencascade.NativeShapeAnalysisFreeBoundDataHandle* a)
 	{
 		bkem(a);
 	}
-    internal static unsafe opencascade.ejq* bkeh(ejv.Node* a)
+    internal static unsafe opencascade.NativeShapeAnalysisFreeBoundDataHandle* bkeh(ejv.Node* a)
 	{
-		return (opencascade.ejq*)((byte*)a + 8);
+		return (opencascade.NativeShapeAnalysisFreeBoundDataHandle*)((byte*)a + 8);
 	}
-    internal static unsafe opencascade.ejq* bken(ejv.Node* a)
+    internal static unsafe opencascade.NativeShapeAnalysisFreeBoundDataHandle* bken(ejv.Node* a)
 	{
-		return (opencascade.ejq*)((byte*)a + 8);
+		return (opencascade.NativeShapeAnalysisFreeBoundDataHandle*)((byte*)a + 8);
 	}
 	internal static void bkep()
 	{
@@ -1013,7 +1013,7 @@ internal partial class Module1
 	{
 		ahsl = ahsr * 0.25;
 	}
-    internal static unsafe Occt.ShapeCustom_RestrictionParameters _ToNET(opencascade.ekm* val)
+    internal static unsafe Occt.ShapeCustom_RestrictionParameters _ToNET(opencascade.NativeShapeCustomRestrictionParametersHandle* val)
 	{
 		Occt.ShapeCustom_RestrictionParameters ret;
 		uint val2;
@@ -1028,7 +1028,7 @@ internal partial class Module1
 		}
 		return ret;
 	}
-	internal static unsafe void bkit(opencascade.ekm* a)
+	internal static unsafe void bkit(opencascade.NativeShapeCustomRestrictionParametersHandle* a)
 	{
 		bkiv(a);
 	}
@@ -1246,7 +1246,7 @@ internal partial class Module1
 	{
 		ahyh = ahyn * 0.25;
 	}
-    internal static unsafe Occt.TColGeom_HArray2OfSurface _ToNET(opencascade.eku* val)
+    internal static unsafe Occt.TColGeom_HArray2OfSurface _ToNET(opencascade.NativeTColGeomHArray2OfSurfaceHandle* val)
 	{
 		Occt.TColGeom_HArray2OfSurface ret;
 		uint val2;
@@ -1266,7 +1266,7 @@ internal partial class Module1
 		}
 		return ret;
 	}
-	internal static unsafe void bklo(opencascade.eku* a)
+	internal static unsafe void bklo(opencascade.NativeTColGeomHArray2OfSurfaceHandle* a)
 	{
 		bklv(a);
 	}

@@ -136,7 +136,7 @@ internal partial class Module1
         aibp = aibv * 0.25;
     }
 
-    internal static unsafe Occt.ShapeAnalysis_TransferParameters _ToNET(opencascade.ekd* val)
+    internal static unsafe Occt.ShapeAnalysis_TransferParameters _ToNET(opencascade.NativeShapeAnalysisTransferParametersHandle* val)
     {
         // The first 32-bit word of the handle is the native object pointer. Zero is treated as an
         // empty handle and maps to null rather than being down-cast.
@@ -145,12 +145,12 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void ReleaseTransferParameters(opencascade.ekd* handle)
+    internal static unsafe void ReleaseTransferParameters(opencascade.NativeShapeAnalysisTransferParametersHandle* handle)
     {
         bkpf(handle);
     }
 
-    internal static unsafe void ReleaseCompositeSurface(opencascade.ekv* handle)
+    internal static unsafe void ReleaseCompositeSurface(opencascade.NativeShapeExtendCompositeSurfaceHandle* handle)
     {
         bkpg(handle);
     }
@@ -641,7 +641,7 @@ internal partial class Module1
         aijq = aijw * 0.25;
     }
 
-    internal static unsafe Occt.ShapeExtend_MsgRegistrator _ToNET(opencascade.elc* val)
+    internal static unsafe Occt.ShapeExtend_MsgRegistrator _ToNET(opencascade.NativeShapeExtendMsgRegistratorHandle* val)
     {
         // The handle's first word is read as a pointer, and zero yields null. A non-zero value is
         // handed to DownCast unchanged.
@@ -674,7 +674,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void ReleaseMsgRegistratorHandle(opencascade.elc* handle)
+    internal static unsafe void ReleaseMsgRegistratorHandle(opencascade.NativeShapeExtendMsgRegistratorHandle* handle)
     {
         bktw(handle);
     }
@@ -684,7 +684,7 @@ internal partial class Module1
         bktx(handle);
     }
 
-    internal static unsafe Occt.ShapeProcess_Operator _ToNET(opencascade.ema* val)
+    internal static unsafe Occt.ShapeProcess_Operator _ToNET(opencascade.NativeShapeProcessOperatorHandle* val)
     {
         // An empty handle, whose first word is zero, gives null instead of a wrapper.
         uint num = *(uint*)val;
@@ -695,7 +695,7 @@ internal partial class Module1
     {
         bkua(handle);
     }
-    internal static unsafe void ReleaseOperatorHandle(opencascade.ema* handle)
+    internal static unsafe void ReleaseOperatorHandle(opencascade.NativeShapeProcessOperatorHandle* handle)
     {
         bkub(handle);
     }
@@ -752,7 +752,7 @@ internal partial class Module1
         ainf = ainl * 0.25;
     }
 
-    internal static unsafe Occt.ShapeUpgrade_SplitCurve2d _ToNET(opencascade.emf* val)
+    internal static unsafe Occt.ShapeUpgrade_SplitCurve2d _ToNET(opencascade.NativeShapeUpgradeSplitCurve2dHandle* val)
     {
         uint num = *(uint*)val;
         // Zero maps to null. Any other stored pointer is passed straight to DownCast with no
@@ -787,7 +787,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe Occt.TColGeom_HArray1OfCurve _ToNET(opencascade.eet* val)
+    internal static unsafe Occt.TColGeom_HArray1OfCurve _ToNET(opencascade.NativeTColGeomHArray1OfCurveHandle* val)
     {
         uint num = *(uint*)val;
         // Zero is kept as a null handle; any other value is moved back by 20 bytes before the
@@ -797,7 +797,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe Occt.ShapeUpgrade_SplitCurve3d _ToNET(opencascade.emg* val)
+    internal static unsafe Occt.ShapeUpgrade_SplitCurve3d _ToNET(opencascade.NativeShapeUpgradeSplitCurve3dHandle* val)
     {
         uint num = *(uint*)val;
         // Zero maps to null, and the pointer is not adjusted before the down-cast.
@@ -824,12 +824,12 @@ internal partial class Module1
         bkvm((ShapeUpgrade_EdgeDivide*)self);
     }
 
-    internal static unsafe void ReleaseSplitCurve2d(opencascade.emf* handle)
+    internal static unsafe void ReleaseSplitCurve2d(opencascade.NativeShapeUpgradeSplitCurve2dHandle* handle)
     {
         bkvw(handle);
     }
 
-    internal static unsafe void ReleaseSplitCurve3d(opencascade.emg* handle)
+    internal static unsafe void ReleaseSplitCurve3d(opencascade.NativeShapeUpgradeSplitCurve3dHandle* handle)
     {
         bkvx(handle);
     }
@@ -888,7 +888,7 @@ internal partial class Module1
         aiow = aipc * 0.25;
     }
 
-    internal static unsafe Occt.ShapeExtend_CompositeSurface _ToNET(opencascade.ekv* val)
+    internal static unsafe Occt.ShapeExtend_CompositeSurface _ToNET(opencascade.NativeShapeExtendCompositeSurfaceHandle* val)
     {
         uint num = *(uint*)val;
         // Zero maps to null, and the pointer is not adjusted before the down-cast.
@@ -896,7 +896,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe Occt.ShapeUpgrade_SplitSurface _ToNET(opencascade.emj* val)
+    internal static unsafe Occt.ShapeUpgrade_SplitSurface _ToNET(opencascade.NativeShapeUpgradeSplitSurfaceHandle* val)
     {
         uint num = *(uint*)val;
         // Zero maps to null, and the pointer is not adjusted before the down-cast.
@@ -904,7 +904,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe Occt.ShapeUpgrade_EdgeDivide _ToNET(opencascade.emh* val)
+    internal static unsafe Occt.ShapeUpgrade_EdgeDivide _ToNET(opencascade.NativeShapeUpgradeEdgeDivideHandle* val)
     {
         uint num = *(uint*)val;
         // Zero maps to null, and the pointer is not adjusted before the down-cast.
@@ -925,7 +925,7 @@ internal partial class Module1
         return transient;
     }
 
-    internal static unsafe Occt.ShapeUpgrade_FixSmallCurves _ToNET(opencascade.emk* val)
+    internal static unsafe Occt.ShapeUpgrade_FixSmallCurves _ToNET(opencascade.NativeShapeUpgradeFixSmallCurvesHandle* val)
     {
         uint num = *(uint*)val;
         // Zero maps to null, and the pointer is not adjusted before the down-cast.
@@ -946,7 +946,7 @@ internal partial class Module1
         return transient;
     }
 
-    internal static unsafe Occt.ShapeUpgrade_WireDivide _ToNET(opencascade.eml* val)
+    internal static unsafe Occt.ShapeUpgrade_WireDivide _ToNET(opencascade.NativeShapeUpgradeWireDivideHandle* val)
     {
         uint num = *(uint*)val;
         // Zero maps to null, and the pointer is not adjusted before the down-cast.
@@ -973,22 +973,22 @@ internal partial class Module1
         bkwl((ShapeUpgrade_FaceDivide*)self);
     }
 
-    internal static unsafe void ReleaseFixSmallCurves(opencascade.emk* handle)
+    internal static unsafe void ReleaseFixSmallCurves(opencascade.NativeShapeUpgradeFixSmallCurvesHandle* handle)
     {
         bkwv(handle);
     }
 
-    internal static unsafe void ReleaseEdgeDivide(opencascade.emh* handle)
+    internal static unsafe void ReleaseEdgeDivide(opencascade.NativeShapeUpgradeEdgeDivideHandle* handle)
     {
         bkww(handle);
     }
 
-    internal static unsafe void ReleaseWireDivide(opencascade.eml* handle)
+    internal static unsafe void ReleaseWireDivide(opencascade.NativeShapeUpgradeWireDivideHandle* handle)
     {
         bkwx(handle);
     }
 
-    internal static unsafe void ReleaseSplitSurface(opencascade.emj* handle)
+    internal static unsafe void ReleaseSplitSurface(opencascade.NativeShapeUpgradeSplitSurfaceHandle* handle)
     {
         bkwy(handle);
     }

@@ -902,7 +902,7 @@ internal partial class Module1
     /// <summary>
     /// A zero first word means a null handle, which gives null.
     /// </summary>
-    internal static unsafe Occt.StepBasic_ApplicationContext _ToNET(opencascade.ern* val)
+    internal static unsafe Occt.StepBasic_ApplicationContext _ToNET(opencascade.NativeStepBasicApplicationContextHandle* val)
     {
         Occt.StepBasic_ApplicationContext context;
         if (*(((int*) val)) == 0)
@@ -913,7 +913,7 @@ internal partial class Module1
         return context;
     }
 
-    internal static unsafe void ReleaseApplicationContextHandle(opencascade.ern* handle)
+    internal static unsafe void ReleaseApplicationContextHandle(opencascade.NativeStepBasicApplicationContextHandle* handle)
     {
         bltt(handle);
     }
@@ -964,7 +964,7 @@ internal partial class Module1
         bpip((TCollection_AsciiString*)((byte*)parameters + 116));
     }
 
-    internal static unsafe Occt.StepData_StepModel _ToNET(opencascade.eru* val)
+    internal static unsafe Occt.StepData_StepModel _ToNET(opencascade.NativeStepDataStepModelHandle* val)
     {
         Occt.StepData_StepModel model;
         if (*(((int*) val)) == 0)
@@ -980,7 +980,7 @@ internal partial class Module1
         bexp((XSControl_Reader*)reader);
     }
 
-    internal static unsafe void ReleaseStepModelHandle(opencascade.eru* handle)
+    internal static unsafe void ReleaseStepModelHandle(opencascade.NativeStepDataStepModelHandle* handle)
     {
         blvn(handle);
     }

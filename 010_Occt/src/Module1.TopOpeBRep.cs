@@ -7,7 +7,7 @@ internal partial class Module1
     /// Turns a native handle into its managed wrapper; the handle's first 32-bit word is used as
     /// the lookup key.
     /// </summary>
-    internal unsafe static Occt.TopOpeBRepDS_Interference _ToNET(opencascade.fbo* val)
+    internal unsafe static Occt.TopOpeBRepDS_Interference _ToNET(opencascade.NativeTopOpeBRepDSInterferenceHandle* val)
     {
         // The first word is read as a signed int and then reinterpreted as unsigned, so negative
         // values turn into large keys rather than being rejected.
@@ -205,9 +205,9 @@ internal partial class Module1
     {
         return *(int*) ((byte*) a + 12) != 0;
     }
-    internal unsafe static opencascade.fbo* NodeValue(fev.DataMapNode* a)
+    internal unsafe static opencascade.NativeTopOpeBRepDSInterferenceHandle* NodeValue(fev.DataMapNode* a)
     {
-        return (opencascade.fbo*) ((byte*) a + 16);
+        return (opencascade.NativeTopOpeBRepDSInterferenceHandle*) ((byte*) a + 16);
     }
     internal unsafe static int* NodeValue(few.DataMapNode* a)
     {
@@ -1243,7 +1243,7 @@ internal partial class Module1
     /// <summary>
     /// Same conversion for the application handle; a zero first word returns null.
     /// </summary>
-    internal unsafe static Occt.XCAFApp_Application _ToNET(opencascade.flm* val)
+    internal unsafe static Occt.XCAFApp_Application _ToNET(opencascade.NativeXCAFAppApplicationHandle* val)
     {
         uint hashCode = (uint) *(int*) val;
         if((hashCode == 0u)) {
@@ -1251,7 +1251,7 @@ internal partial class Module1
         }
         return Occt.XCAFApp_Application.DownCast((global::XCAFApp_Application*)(hashCode));
     }
-    internal unsafe static void Destroy(opencascade.flm* a)
+    internal unsafe static void Destroy(opencascade.NativeXCAFAppApplicationHandle* a)
     {
         bopk(a);
     }

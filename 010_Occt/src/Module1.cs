@@ -293,7 +293,7 @@ internal partial class Module1 {
     /// <summary>
     /// A zero handle yields null instead of a wrapper object.
     /// </summary>
-    internal static unsafe Occt.Geom2d_BezierCurve _ToNET(opencascade.fl* val) {
+    internal static unsafe Occt.Geom2d_BezierCurve _ToNET(opencascade.NativeGeom2dBezierCurveHandle* val) {
         uint handle = (uint)(*(int*)val);
         Occt.Geom2d_BezierCurve result;
         if (handle == 0u) {
@@ -319,7 +319,7 @@ internal partial class Module1 {
 
     internal static unsafe void ReleaseBSplineCurveHandle(opencascade.NativeFmHandle* handle) => aokm(handle);
 
-    internal static unsafe void ReleaseBezierCurveHandle(opencascade.fl* handle) => aokn(handle);
+    internal static unsafe void ReleaseBezierCurveHandle(opencascade.NativeGeom2dBezierCurveHandle* handle) => aokn(handle);
 
     internal static unsafe void ReleaseFnBase(opencascade.FnBase* handle) => aoko(handle);
 

@@ -301,54 +301,54 @@ namespace opencascade
 	public struct dvk { }
 	public struct dvn { }
 	public struct dvq { }
-	public struct dwb { }
-	public struct dwc { }
+	public struct NativeMeshVSPrsBuilderHandle { }
+	public struct NativeMeshVSDataSourceHandle { }
 	public struct dwd { }
-	public struct dwg { }
-	public struct eet { }
-	public struct eir { }
-	public struct eis { }
-	public struct eit { }
-	public struct eiu { }
-	public struct eiv { }
-	public struct eiw { }
-	public struct eix { }
-	public struct eiy { }
-	public struct eiz { }
-	public struct eja { }
-	public struct ejb { }
-	public struct ejc { }
-	public struct ejd { }
-	public struct eje { }
-	public struct ejf { }
+	public struct NativeMeshVSDrawerHandle { }
+	public struct NativeTColGeomHArray1OfCurveHandle { }
+	public struct NativeShapeAlgoToolContainerHandle { }
+	public struct NativeShapeExtendBasicMsgRegistratorHandle { }
+	public struct NativeShapeFixShellHandle { }
+	public struct NativeShapeFixFaceHandle { }
+	public struct NativeShapeFixWireHandle { }
+	public struct NativeShapeExtendWireDataHandle { }
+	public struct NativeShapeAnalysisSurfaceHandle { }
+	public struct NativeShapeAnalysisWireHandle { }
+	public struct NativeShapeFixEdgeHandle { }
+	public struct NativeShapeFixSolidHandle { }
+	public struct NativeShapeConstructProjectCurveOnSurfaceHandle { }
+	public struct NativeShapeFixShapeHandle { }
+	public struct NativeShapeFixEdgeProjAuxHandle { }
+	public struct NativeTColGeomHSequenceOfBoundedCurveHandle { }
+	public struct NativeTColGeom2dHSequenceOfBoundedCurveHandle { }
 	public struct ejg { }
 	public struct ejh { }
-	public struct ejq { }
-	public struct ejw { }
-	public struct ekd { }
-	public struct ekm { }
-	public struct eku { }
-	public struct ekv { }
-	public struct elc { }
+	public struct NativeShapeAnalysisFreeBoundDataHandle { }
+	public struct NativeShapeAnalysisHSequenceOfFreeBoundsHandle { }
+	public struct NativeShapeAnalysisTransferParametersHandle { }
+	public struct NativeShapeCustomRestrictionParametersHandle { }
+	public struct NativeTColGeomHArray2OfSurfaceHandle { }
+	public struct NativeShapeExtendCompositeSurfaceHandle { }
+	public struct NativeShapeExtendMsgRegistratorHandle { }
 	public struct elz { }
-	public struct ema { }
-	public struct emf { }
-	public struct emg { }
-	public struct emh { }
+	public struct NativeShapeProcessOperatorHandle { }
+	public struct NativeShapeUpgradeSplitCurve2dHandle { }
+	public struct NativeShapeUpgradeSplitCurve3dHandle { }
+	public struct NativeShapeUpgradeEdgeDivideHandle { }
 	public struct emi { }
-	public struct emj { }
-	public struct emk { }
-	public struct eml { }
+	public struct NativeShapeUpgradeSplitSurfaceHandle { }
+	public struct NativeShapeUpgradeFixSmallCurvesHandle { }
+	public struct NativeShapeUpgradeWireDivideHandle { }
 	public struct emm { }
 	public struct emn { }
 	public struct emo { }
 	public struct erk { }
-	public struct ern { }
+	public struct NativeStepBasicApplicationContextHandle { }
 	public struct ero { }
 	public struct erp { }
 	public struct erq { }
 	public struct err { }
-	public struct eru { }
+	public struct NativeStepDataStepModelHandle { }
 	public struct erx { }
 	public struct esg { }
 	public struct esh { }
@@ -368,8 +368,8 @@ namespace opencascade
 	public struct etc { }
 	public struct etd { }
 	public struct ete { }
-	public struct ez { }
-	public struct fbo { }
+	public struct NativeGraphic3dAspectFillArea3dHandle { }
+	public struct NativeTopOpeBRepDSInterferenceHandle { }
 	public struct feu { }
 	public struct ffs { }
 	public struct fga { }
@@ -382,18 +382,18 @@ namespace opencascade
 	public struct fkw { }
 	public struct fkx { }
 	public struct fky { }
-	public struct fl { }
+	public struct NativeGeom2dBezierCurveHandle { }
 	public struct fli { }
 	public struct flj { }
 	public struct flk { }
 	public struct fll { }
-	public struct flm { }
-	public struct fq { }
+	public struct NativeXCAFAppApplicationHandle { }
+	public struct NativeGeom2dBoundedCurveHandle { }
 	public struct ft { }
 	public struct gt { }
-	public struct gu { }
-	public struct gv { }
-	public struct gw { }
+	public struct NativeGraphic3dBoundBufferHandle { }
+	public struct NativeGraphic3dIndexBufferHandle { }
+	public struct NativeGraphic3dBufferHandle { }
 	public struct ha { }
 	public struct ia { }
 	public struct it { }

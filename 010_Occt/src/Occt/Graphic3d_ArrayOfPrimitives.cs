@@ -54,7 +54,7 @@ namespace Occt
         /// </summary>
         public unsafe Graphic3d_Buffer Attributes {
             get {
-                Graphic3d_Buffer returnVal = Module1._ToNET((opencascade.gw*) ((IntPtr)(Transient) + 12));
+                Graphic3d_Buffer returnVal = Module1._ToNET((opencascade.NativeGraphic3dBufferHandle*) ((IntPtr)(Transient) + 12));
                 System.GC.KeepAlive(this);
                 return returnVal;
             }
@@ -245,7 +245,7 @@ namespace Occt
         public unsafe Graphic3d_IndexBuffer Indices {
             get {
                 // Edge index buffer read from offset 8 of the native object.
-                Graphic3d_IndexBuffer returnVal = Module1._ToNET((opencascade.gv*) ((IntPtr)(Transient) + 8));
+                Graphic3d_IndexBuffer returnVal = Module1._ToNET((opencascade.NativeGraphic3dIndexBufferHandle*) ((IntPtr)(Transient) + 8));
                 System.GC.KeepAlive(this);
                 return returnVal;
             }
@@ -358,7 +358,7 @@ namespace Occt
         public unsafe Graphic3d_BoundBuffer Bounds {
             get {
                 // Bound buffer read from offset 16 of the native object.
-                Graphic3d_BoundBuffer returnVal = Module1._ToNET((opencascade.gu*) ((IntPtr)(Transient) + 16));
+                Graphic3d_BoundBuffer returnVal = Module1._ToNET((opencascade.NativeGraphic3dBoundBufferHandle*) ((IntPtr)(Transient) + 16));
                 System.GC.KeepAlive(this);
                 return returnVal;
             }

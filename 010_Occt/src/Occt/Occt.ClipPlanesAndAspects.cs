@@ -211,7 +211,7 @@ public class Graphic3d_ClipPlane : Standard_Transient {
 	}
 	
 	}	public unsafe global::Occt.Graphic3d_AspectFillArea3d CappingAspect { get {
-		var __ret = Module1._ToNET((global::opencascade.ez*)((IntPtr)base.Transient + 8));
+		var __ret = Module1._ToNET((global::opencascade.NativeGraphic3dAspectFillArea3dHandle*)((IntPtr)base.Transient + 8));
 
 		GC.KeepAlive(this);
 		return __ret;
@@ -564,7 +564,7 @@ public class Graphic3d_ClipPlane : Standard_Transient {
 	}
 	
 	}	public unsafe global::Occt.Graphic3d_AspectFillArea3d BasicFillAreaAspect { get {
-		var __ret = Module1._ToNET((global::opencascade.ez*)((IntPtr)base.Transient + 8));
+		var __ret = Module1._ToNET((global::opencascade.NativeGraphic3dAspectFillArea3dHandle*)((IntPtr)base.Transient + 8));
 
 		GC.KeepAlive(this);
 		return __ret;

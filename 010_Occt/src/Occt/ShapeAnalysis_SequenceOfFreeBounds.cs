@@ -43,7 +43,7 @@ namespace Occt
                 {
                     // Reads the element through the pointer held in the iterator's first field,
                     // adding 8 to reach the item data.
-                    var _result = Module1._ToNET((global::opencascade.ejq*)(*(int*)(_iterator) + 8)); GC.KeepAlive(this);
+                    var _result = Module1._ToNET((global::opencascade.NativeShapeAnalysisFreeBoundDataHandle*)(*(int*)(_iterator) + 8)); GC.KeepAlive(this);
                     return _result;
                 }
             }
@@ -52,7 +52,7 @@ namespace Occt
             {
                 get
                 {
-                    var _result = Module1._ToNET((global::opencascade.ejq*)(*(int*)(_iterator) + 8)); GC.KeepAlive(this);
+                    var _result = Module1._ToNET((global::opencascade.NativeShapeAnalysisFreeBoundDataHandle*)(*(int*)(_iterator) + 8)); GC.KeepAlive(this);
                     return _result;
                 }
             }

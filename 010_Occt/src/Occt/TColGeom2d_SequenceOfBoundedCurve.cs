@@ -189,7 +189,7 @@ namespace Occt
                 {
                     // Requires a live iterator. Reading Current before iteration has started is
                     // not valid.
-                    var __result0 = Occt.Module1._ToNET((global::opencascade.fq*)(*(int*)_iterator + 8));
+                    var __result0 = Occt.Module1._ToNET((global::opencascade.NativeGeom2dBoundedCurveHandle*)(*(int*)_iterator + 8));
                     System.GC.KeepAlive(this);
                     return __result0;
                 }
@@ -199,7 +199,7 @@ namespace Occt
             {
                 get
                 {
-                    var __result0 = Occt.Module1._ToNET((global::opencascade.fq*)(*(int*)_iterator + 8));
+                    var __result0 = Occt.Module1._ToNET((global::opencascade.NativeGeom2dBoundedCurveHandle*)(*(int*)_iterator + 8));
                     System.GC.KeepAlive(this);
                     return __result0;
                 }
