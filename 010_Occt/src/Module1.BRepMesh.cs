@@ -355,7 +355,7 @@ internal partial class Module1
 	/// <summary>
 	/// Creates .NET object from C++ instance.
 	/// </summary>
-	internal unsafe static Occt.TCollection_HExtendedString _ToNET( opencascade.ha* val )
+	internal unsafe static Occt.TCollection_HExtendedString _ToNET( opencascade.HExtendedStringHandle* val )
 	{
 		var n = *(uint*)val;
 		return n == 0U ? (Occt.TCollection_HExtendedString)null :
@@ -450,7 +450,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static void ReleaseEntity12( opencascade.ha* a )
+	internal unsafe static void ReleaseEntity12( opencascade.HExtendedStringHandle* a )
 	{
 		axxc( a );
 	}
@@ -463,14 +463,14 @@ internal partial class Module1
 	/// <summary>
 	/// The string handle sits 8 bytes into the sequence node. NodeHandle2 returns the same address.
 	/// </summary>
-	internal unsafe static opencascade.ha* NodeHandle1( NativeHExtendedStringSequence.Node* a )
+	internal unsafe static opencascade.HExtendedStringHandle* NodeHandle1( NativeHExtendedStringSequence.Node* a )
 	{
-		return (opencascade.ha*)((byte*)a + 8);
+		return (opencascade.HExtendedStringHandle*)((byte*)a + 8);
 	}
 
-	internal unsafe static opencascade.ha* NodeHandle2( NativeHExtendedStringSequence.Node* a )
+	internal unsafe static opencascade.HExtendedStringHandle* NodeHandle2( NativeHExtendedStringSequence.Node* a )
 	{
-		return (opencascade.ha*)((byte*)a + 8);
+		return (opencascade.HExtendedStringHandle*)((byte*)a + 8);
 	}
 
 	internal unsafe static TCollection_ExtendedString* PassExtendedString( TCollection_ExtendedString* _Arg )

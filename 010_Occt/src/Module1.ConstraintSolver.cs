@@ -205,13 +205,13 @@ internal partial class Module1
   /// <summary>
   /// Clears all elements from a container.
   /// </summary>
-  internal static unsafe void ClearContainer(std.emv* p) => blew(p);
+  internal static unsafe void ClearContainer(std.NativeVectorOfDoubleVector* p) => blew(p);
 
   /// <summary>
   /// Resizes a vector of 12-byte records, destroying or value-initializing elements.
   /// </summary>
   internal static unsafe void ResizeRecords12(
-    std.emv* p,
+    std.NativeVectorOfDoubleVector* p,
     uint _Newsize,
     std._Value_init_tag* _Val)
   {
@@ -248,7 +248,7 @@ internal partial class Module1
       else
       {
         std.ii* ii = (std.ii*) last;
-        *(int*) ((nint) p + 4) = (int) blfa(ii, _Newsize - oldSize, (std.emw*) p);
+        *(int*) ((nint) p + 4) = (int) blfa(ii, _Newsize - oldSize, (std.NativeDoubleVectorAllocator*) p);
       }
     }
   }
@@ -277,7 +277,7 @@ internal partial class Module1
       if (_Newsize > (uint) (*(int*) ((nint) p + 8) - first >> 3))
         blfb(p, _Newsize, _Val);
       else
-        *(int*) ((nint) p + 4) = (int) blfc((double*) last, _Newsize - oldSize, (std.jg*) p);
+        *(int*) ((nint) p + 4) = (int) blfc((double*) last, _Newsize - oldSize, (std.NativeDoubleAllocator*) p);
     }
   }
 
@@ -298,7 +298,7 @@ internal partial class Module1
   /// <summary>
   /// Computes the grown capacity for a vector of 12-byte records.
   /// </summary>
-  internal static unsafe uint GetRecordGrowCapacity12(std.emv* p, uint _Newsize)
+  internal static unsafe uint GetRecordGrowCapacity12(std.NativeVectorOfDoubleVector* p, uint _Newsize)
   {
     uint capacity = (uint) ((*(int*) ((nint) p + 8) - *(int*) p) / 12);
     uint growth = capacity >> 1;
@@ -311,7 +311,7 @@ internal partial class Module1
   /// <summary>
   /// Gets the maximum element count of a vector of 12-byte records.
   /// </summary>
-  internal static unsafe uint GetMaxRecordCount12(std.emv* p) => 357913941;
+  internal static unsafe uint GetMaxRecordCount12(std.NativeVectorOfDoubleVector* p) => 357913941;
 
   /// <summary>
   /// Computes the grown capacity for a double vector.
@@ -346,7 +346,7 @@ internal partial class Module1
     double* _First,
     double* _Last,
     double* _Dest,
-    std.jg* _Al)
+    std.NativeDoubleAllocator* _Al)
   {
     bhwm(_First, _Last, _Dest);
     // Same end-pointer arithmetic as for 8-byte ranges: 3 doubles copied to address 100 return
@@ -357,7 +357,7 @@ internal partial class Module1
   /// <summary>
   /// Allocates memory for 12-byte records.
   /// </summary>
-  internal static unsafe std.ii* AllocateRecords12(std.emw* p, uint _Count)
+  internal static unsafe std.ii* AllocateRecords12(std.NativeDoubleVectorAllocator* p, uint _Count)
   {
     // Counts above this limit would overflow the 32-bit byte size when multiplied by 12, so they
     // are rejected before the multiply.
@@ -565,7 +565,7 @@ internal partial class Module1
   /// <summary>
   /// Sets the end pointer of the vector back to its start.
   /// </summary>
-  internal static unsafe void ResetEnyCount(std.eny* p)
+  internal static unsafe void ResetEnyCount(std.NativeVectorOfConstraintType* p)
   {
     uint first = (uint) *(int*) p;
     // Only the end pointer moves back to the start; elements are not destroyed and capacity is
@@ -578,12 +578,12 @@ internal partial class Module1
   /// <summary>
   /// Clears the vector.
   /// </summary>
-  internal static unsafe void ClearEny(std.eny* p) => blhl(p);
+  internal static unsafe void ClearEny(std.NativeVectorOfConstraintType* p) => blhl(p);
 
   /// <summary>
   /// Sets the end pointer of the vector back to its start.
   /// </summary>
-  internal static unsafe void ResetEnzCount(std.enz* p)
+  internal static unsafe void ResetEnzCount(std.NativeVectorOfDoublePtr* p)
   {
     uint first = (uint) *(int*) p;
     if (first == (uint) *(int*) ((nint) p + 4))
@@ -594,7 +594,7 @@ internal partial class Module1
   /// <summary>
   /// Clears the vector.
   /// </summary>
-  internal static unsafe void ClearEnz(std.enz* p) => blhm(p);
+  internal static unsafe void ClearEnz(std.NativeVectorOfDoublePtr* p) => blhm(p);
 
   /// <summary>
   /// Destroys all double vectors held in a vector and empties it.
@@ -630,7 +630,7 @@ internal partial class Module1
   /// <summary>
   /// Clears the container.
   /// </summary>
-  internal static unsafe void ClearEoc(std.eoc* p) => blhp(p);
+  internal static unsafe void ClearEoc(std.NativeVectorOfDependencyTypeVector* p) => blhp(p);
 
   /// <summary>
   /// Clears the container.
@@ -734,7 +734,7 @@ internal partial class Module1
   /// <summary>
   /// Appends a dependency type, reallocating when the vector is full.
   /// </summary>
-  internal static unsafe dependencyType* GetDependencyInsertPosition(std.enr* p, dependencyType* _Val)
+  internal static unsafe dependencyType* GetDependencyInsertPosition(std.NativeVectorOfDependencyType* p, dependencyType* _Val)
   {
     int last = *(int*) ((nint) p + 4);
     // When the end pointer differs from the capacity pointer there is room to append in place;
@@ -745,7 +745,7 @@ internal partial class Module1
   /// <summary>
   /// Appends a uint, reallocating when the vector is full.
   /// </summary>
-  internal static unsafe uint* GetUintInsertPosition(std.ik* p, uint* _Val)
+  internal static unsafe uint* GetUintInsertPosition(std.NativeVectorOfUInt* p, uint* _Val)
   {
     int last = *(int*) ((nint) p + 4);
     return last != *(int*) ((nint) p + 8) ? blkl(p, _Val) : blkm(p, last, _Val);
@@ -850,7 +850,7 @@ internal partial class Module1
   /// Appends a constraint type, reallocating when the vector is full.
   /// </summary>
   internal static unsafe constraintType* GetConstraintTypeInsertPosition(
-    std.eny* p,
+    std.NativeVectorOfConstraintType* p,
     constraintType* _Val)
   {
     int last = *(int*) ((nint) p + 4);
@@ -860,7 +860,7 @@ internal partial class Module1
   /// <summary>
   /// Appends a double pointer, reallocating when the vector is full.
   /// </summary>
-  internal static unsafe double** GetDoublePtrPtrInsertPosition(std.enz* p, double** _Val)
+  internal static unsafe double** GetDoublePtrPtrInsertPosition(std.NativeVectorOfDoublePtr* p, double** _Val)
   {
     int last = *(int*) ((nint) p + 4);
     return last != *(int*) ((nint) p + 8) ? bllh(p, _Val) : blli(p, last, _Val);
@@ -878,7 +878,7 @@ internal partial class Module1
   /// <summary>
   /// Resizes a vector of 12-byte records, destroying or value-initializing elements.
   /// </summary>
-  internal static unsafe void ResizeEocRecords(std.eoc* p, uint _Newsize, std._Value_init_tag* _Val)
+  internal static unsafe void ResizeEocRecords(std.NativeVectorOfDependencyTypeVector* p, uint _Newsize, std._Value_init_tag* _Val)
   {
     int last = *(int*) ((nint) p + 4);
     int first = *(int*) p;
@@ -890,7 +890,7 @@ internal partial class Module1
       if (current != last)
       {
         do
-          blno((std.enr*) (nint) current);
+          blno((std.NativeVectorOfDependencyType*) (nint) current);
         while ((nint) (current += 12) != (nint) last);
       }
       *(int*) ((nint) p + 4) = newLast;
@@ -902,7 +902,7 @@ internal partial class Module1
       if (_Newsize > (uint) ((*(int*) ((nint) p + 8) - first) / 12))
         bllo(p, _Newsize, _Val);
       else
-        *(int*) ((nint) p + 4) = (int) bllp((std.enr*) last, _Newsize - oldSize, (std.epb*) p);
+        *(int*) ((nint) p + 4) = (int) bllp((std.NativeVectorOfDependencyType*) last, _Newsize - oldSize, (std.NativeDependencyTypeVectorAllocator*) p);
     }
   }
 
@@ -1206,7 +1206,7 @@ internal partial class Module1
     // Only the member at offset 4 of the node value at offset 16 is destroyed before the 32-byte
     // node is freed.
     std.eqh* eqhPtr = (std.eqh*) ((nint) _Ptr + 16);
-    bhvu((std.ik*) ((nint) eqhPtr + 4));
+    bhvu((std.NativeVectorOfUInt*) ((nint) eqhPtr + 4));
     delete((void*) _Ptr, 32U);
   }
 
@@ -1276,15 +1276,15 @@ internal partial class Module1
   /// </summary>
   internal static unsafe void ClearEqj(std.eqj* p)
   {
-    std.enr* current;
-    std.enr* last;
-    last = (std.enr*) *(int*) ((nint) p + 4);
-    current = (std.enr*) *(int*) p;
+    std.NativeVectorOfDependencyType* current;
+    std.NativeVectorOfDependencyType* last;
+    last = (std.NativeVectorOfDependencyType*) *(int*) ((nint) p + 4);
+    current = (std.NativeVectorOfDependencyType*) *(int*) p;
     if ((nint) current == (nint) last)
       return;
     do
       blno(current);
-    while ((nint) (current = (std.enr*) ((nint) current + 12)) != (nint) last);
+    while ((nint) (current = (std.NativeVectorOfDependencyType*) ((nint) current + 12)) != (nint) last);
   }
 
   /// <summary>
@@ -1300,7 +1300,7 @@ internal partial class Module1
   /// <summary>
   /// Computes the grown capacity for a vector of 4-byte elements.
   /// </summary>
-  internal static unsafe uint GetDependencyGrowCapacity(std.enr* p, uint _Newsize)
+  internal static unsafe uint GetDependencyGrowCapacity(std.NativeVectorOfDependencyType* p, uint _Newsize)
   {
     uint capacity = (uint) (*(int*) ((nint) p + 8) - *(int*) p >> 2);
     uint growth = capacity >> 1;
@@ -1312,6 +1312,6 @@ internal partial class Module1
   /// <summary>
   /// Gets the maximum element count of a vector of 4-byte elements.
   /// </summary>
-  internal static unsafe uint GetDependencyMaxSize(std.enr* p) => 1073741823;
+  internal static unsafe uint GetDependencyMaxSize(std.NativeVectorOfDependencyType* p) => 1073741823;
   #endregion
 }

@@ -286,19 +286,19 @@ internal partial class Module1
         bfgc(item);
     }
 
-    internal static unsafe Image_CompressedPixMap* GetCompressedPixMap(opencascade.zw* handle)
+    internal static unsafe Image_CompressedPixMap* GetCompressedPixMap(opencascade.CompressedPixMapHandle* handle)
     {
         // The first word of the handle is the raw object pointer, which is null for an empty
         // handle, as IsNullHandle tests.
         return *(Image_CompressedPixMap**)handle;
     }
 
-    internal static unsafe bool IsNullHandle(opencascade.zw* handle)
+    internal static unsafe bool IsNullHandle(opencascade.CompressedPixMapHandle* handle)
     {
         return (byte)((*(int*)handle == 0) ? 1u : 0u) != 0;
     }
 
-    internal static unsafe void DestroyCompressedPixMapHandle(opencascade.zw* handle)
+    internal static unsafe void DestroyCompressedPixMapHandle(opencascade.CompressedPixMapHandle* handle)
     {
         bfgd(handle);
     }

@@ -7,7 +7,7 @@ internal partial class Module1
     /// Returns the capacity to grow a 4-byte-element vector to. Capacity is the byte span between
     /// the first and third words of the vector header, divided by the element size of 4.
     /// </summary>
-    internal static unsafe uint GrowHandleVectorCapacity(std.ik* vector, uint _Newsize)
+    internal static unsafe uint GrowHandleVectorCapacity(std.NativeVectorOfUInt* vector, uint _Newsize)
     {
         // Capacity is measured from the vector's start pointer to its end-of-storage pointer at
         // offset 8, not to the used end at offset 4.
@@ -30,7 +30,7 @@ internal partial class Module1
     /// Largest element count whose byte size, at 4 bytes each, still fits in a 32-bit size:
     /// 1073741823 * 4 = 4294967292.
     /// </summary>
-    internal static unsafe uint MaxHandleVectorCapacity(std.ik* vector)
+    internal static unsafe uint MaxHandleVectorCapacity(std.NativeVectorOfUInt* vector)
     {
         return 1073741823u;
     }
@@ -85,7 +85,7 @@ internal partial class Module1
     /// <summary>
     /// Same 1.5x growth and clamping as GrowHandleVectorCapacity, for 4-byte pointer elements.
     /// </summary>
-    internal static unsafe uint GrowPointerVectorCapacity(std.eny* vector, uint _Newsize)
+    internal static unsafe uint GrowPointerVectorCapacity(std.NativeVectorOfConstraintType* vector, uint _Newsize)
     {
         uint capacity = (uint)((*(int*)((byte*)vector + 8) - *(int*)vector) >> 2);
         uint maxSize = MaxPointerVectorCapacity(vector);
@@ -98,7 +98,7 @@ internal partial class Module1
         return grown >= _Newsize ? grown : _Newsize;
     }
 
-    internal static unsafe uint MaxPointerVectorCapacity(std.eny* vector)
+    internal static unsafe uint MaxPointerVectorCapacity(std.NativeVectorOfConstraintType* vector)
     {
         return 1073741823u;
     }
@@ -106,7 +106,7 @@ internal partial class Module1
     /// <summary>
     /// Same 1.5x growth and clamping as GrowHandleVectorCapacity, for 4-byte elements.
     /// </summary>
-    internal static unsafe uint GrowEnzVectorCapacity(std.enz* vector, uint _Newsize)
+    internal static unsafe uint GrowEnzVectorCapacity(std.NativeVectorOfDoublePtr* vector, uint _Newsize)
     {
         uint capacity = (uint)((*(int*)((byte*)vector + 8) - *(int*)vector) >> 2);
         uint maxSize = MaxEnzVectorCapacity(vector);
@@ -119,7 +119,7 @@ internal partial class Module1
         return grown >= _Newsize ? grown : _Newsize;
     }
 
-    internal static unsafe uint MaxEnzVectorCapacity(std.enz* vector)
+    internal static unsafe uint MaxEnzVectorCapacity(std.NativeVectorOfDoublePtr* vector)
     {
         return 1073741823u;
     }
@@ -152,7 +152,7 @@ internal partial class Module1
     /// <summary>
     /// Same growth rule as GrowTripleWordVectorCapacity, for 12-byte descriptor elements.
     /// </summary>
-    internal static unsafe uint GrowDescriptorVectorCapacity(std.eoc* vector, uint _Newsize)
+    internal static unsafe uint GrowDescriptorVectorCapacity(std.NativeVectorOfDependencyTypeVector* vector, uint _Newsize)
     {
         uint capacity = (uint)((*(int*)((byte*)vector + 8) - *(int*)vector) / 12);
         uint maxSize = MaxDescriptorVectorCapacity(vector);
@@ -165,7 +165,7 @@ internal partial class Module1
         return grown >= _Newsize ? grown : _Newsize;
     }
 
-    internal static unsafe uint MaxDescriptorVectorCapacity(std.eoc* vector)
+    internal static unsafe uint MaxDescriptorVectorCapacity(std.NativeVectorOfDependencyTypeVector* vector)
     {
         return 357913941u;
     }
@@ -244,7 +244,7 @@ internal partial class Module1
     /// Copies by raw memmove, so the elements are taken to be 4-byte values with no copy semantics.
     /// Returns the end of the destination range, _Dest plus the element count times 4.
     /// </summary>
-    internal static unsafe dependencyType* CopyDependencyRange(dependencyType* _First, dependencyType* _Last, dependencyType* _Dest, std.eqo* _Al)
+    internal static unsafe dependencyType* CopyDependencyRange(dependencyType* _First, dependencyType* _Last, dependencyType* _Dest, std.NativeDependencyTypeAllocator* _Al)
     {
         MoveDependencyRange(_First, _Last, _Dest);
         // The byte distance divided by 4 gives the element count; for example 40 bytes gives 10
@@ -253,7 +253,7 @@ internal partial class Module1
         return (dependencyType*)((byte*)_Dest + count * 4);
     }
 
-    internal static unsafe uint* CopyUnsignedRange(uint* _First, uint* _Last, uint* _Dest, std.ji* _Al)
+    internal static unsafe uint* CopyUnsignedRange(uint* _First, uint* _Last, uint* _Dest, std.NativeUIntAllocator* _Al)
     {
         MoveUnsignedRange(_First, _Last, _Dest);
         long count = ((byte*)_Last - (byte*)_First) >> 2;
@@ -283,14 +283,14 @@ internal partial class Module1
         return (std.eng*)((byte*)_Dest + (int)byteCount);
     }
 
-    internal static unsafe constraintType* CopyConstraintRange(constraintType* _First, constraintType* _Last, constraintType* _Dest, std.eow* _Al)
+    internal static unsafe constraintType* CopyConstraintRange(constraintType* _First, constraintType* _Last, constraintType* _Dest, std.NativeConstraintTypeAllocator* _Al)
     {
         MoveConstraintRange(_First, _Last, _Dest);
         long count = ((byte*)_Last - (byte*)_First) >> 2;
         return (constraintType*)((byte*)_Dest + count * 4);
     }
 
-    internal static unsafe double** CopyDoublePointerRange(double** _First, double** _Last, double** _Dest, std.eox* _Al)
+    internal static unsafe double** CopyDoublePointerRange(double** _First, double** _Last, double** _Dest, std.NativeDoublePtrAllocator* _Al)
     {
         MoveDoublePointerRange(_First, _Last, _Dest);
         long count = ((byte*)_Last - (byte*)_First) >> 2;
@@ -304,7 +304,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void AppendDefaultTripleWord(std.eqj* vector)
     {
-        std.enr* slot = (std.enr*)*(int*)((byte*)vector + 4);
+        std.NativeVectorOfDependencyType* slot = (std.NativeVectorOfDependencyType*)*(int*)((byte*)vector + 4);
         *(int*)slot = 0;
         *(int*)((byte*)slot + 4) = 0;
         *(int*)((byte*)slot + 8) = 0;
@@ -330,7 +330,7 @@ internal partial class Module1
     /// The same allocation rules as AllocateEightByteBuffer, for 4-byte elements; counts above
     /// 1073741823 are rejected because ×4 would not fit in 32 bits.
     /// </summary>
-    internal static unsafe dependencyType* AllocateDependencyBuffer(std.eqo* allocator, uint _Count)
+    internal static unsafe dependencyType* AllocateDependencyBuffer(std.NativeDependencyTypeAllocator* allocator, uint _Count)
     {
         if (_Count > 1073741823u)
         {
@@ -353,7 +353,7 @@ internal partial class Module1
         return (dependencyType*)buffer;
     }
 
-    internal static unsafe uint* AllocateUnsignedBuffer(std.ji* allocator, uint _Count)
+    internal static unsafe uint* AllocateUnsignedBuffer(std.NativeUIntAllocator* allocator, uint _Count)
     {
         if (_Count > 1073741823u)
         {
@@ -376,7 +376,7 @@ internal partial class Module1
         return (uint*)buffer;
     }
 
-    internal static unsafe double** AllocateDoublePointerBuffer(std.eox* allocator, uint _Count)
+    internal static unsafe double** AllocateDoublePointerBuffer(std.NativeDoublePtrAllocator* allocator, uint _Count)
     {
         if (_Count > 1073741823u)
         {
@@ -426,7 +426,7 @@ internal partial class Module1
         return (std.enf*)buffer;
     }
 
-    internal static unsafe constraintType* AllocateConstraintBuffer(std.eow* allocator, uint _Count)
+    internal static unsafe constraintType* AllocateConstraintBuffer(std.NativeConstraintTypeAllocator* allocator, uint _Count)
     {
         if (_Count > 1073741823u)
         {
@@ -449,7 +449,7 @@ internal partial class Module1
         return (constraintType*)buffer;
     }
 
-    internal static unsafe std.enr* AllocateDescriptorBuffer(std.epb* allocator, uint _Count)
+    internal static unsafe std.NativeVectorOfDependencyType* AllocateDescriptorBuffer(std.NativeDependencyTypeVectorAllocator* allocator, uint _Count)
     {
         if (_Count > 357913941u)
         {
@@ -469,7 +469,7 @@ internal partial class Module1
         {
             buffer = @new(byteCount);
         }
-        return (std.enr*)buffer;
+        return (std.NativeVectorOfDependencyType*)buffer;
     }
 
     /// <summary>
@@ -514,9 +514,9 @@ internal partial class Module1
         *(int*)((byte*)vector + 4) = *(int*)((byte*)vector + 4) + 12;
     }
 
-    internal static unsafe void AppendDescriptorItem(std.eqj* vector, std.enr* item)
+    internal static unsafe void AppendDescriptorItem(std.eqj* vector, std.NativeVectorOfDependencyType* item)
     {
-        MoveDescriptorObject((std.enr*)*(int*)((byte*)vector + 4), item);
+        MoveDescriptorObject((std.NativeVectorOfDependencyType*)*(int*)((byte*)vector + 4), item);
         *(int*)((byte*)vector + 4) = *(int*)((byte*)vector + 4) + 12;
     }
 
@@ -525,7 +525,7 @@ internal partial class Module1
     /// does not release what target now owns. Each word is read before it is cleared, so target
     /// receives the original values.
     /// </summary>
-    internal static unsafe std.enr* MoveDescriptorObject(std.enr* target, std.enr* _Right)
+    internal static unsafe std.NativeVectorOfDependencyType* MoveDescriptorObject(std.NativeVectorOfDependencyType* target, std.NativeVectorOfDependencyType* _Right)
     {
         int third = *(int*)((byte*)_Right + 8);
         *(int*)((byte*)_Right + 8) = 0;

@@ -1095,7 +1095,7 @@ internal partial class Module1
     /// Unlike the other converters, this one asks cdfd whether the handle counts as empty, and only
     /// otherwise passes the value from cdfc to DownCast.
     /// </summary>
-    internal unsafe static Occt.V3d_Trihedron _ToNET(opencascade.zp* val)
+    internal unsafe static Occt.V3d_Trihedron _ToNET(opencascade.TrihedronHandle* val)
     {
         if(cdfd(val)) {
             return null;

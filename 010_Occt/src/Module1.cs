@@ -267,9 +267,9 @@ internal partial class Module1 {
     /// Uses the length stored in the string object at offset 16 rather than scanning for a
     /// terminator.
     /// </summary>
-    internal static unsafe string MarshalStdString(std.ek* _from_obj) {
+    internal static unsafe string MarshalStdString(std.NativeStdString* _from_obj) {
         uint length = (uint)(*(int*)((nint)_from_obj + 16));
-        return aoib((sbyte*)(chrw((std.mj*)_from_obj)), length);
+        return aoib((sbyte*)(chrw((std.NativeStdStringData*)_from_obj)), length);
     }
 
     internal static unsafe void DestroyStream(std.fb* stream) {
@@ -337,7 +337,7 @@ internal partial class Module1 {
 
     internal static unsafe void ReleaseLocationItem(opencascade.NativeLocationItem* item) => aolh(item);
 
-    internal static unsafe void DestroyStringVector(std.ih* vector) => aoli(vector);
+    internal static unsafe void DestroyStringVector(std.NativeVectorOfStdString* vector) => aoli(vector);
 
     internal static unsafe void ReleaseCharBuffer(msclr.interop.details.NativeCharBuffer* buffer) => bpil(*(int*)buffer);
 
@@ -391,7 +391,7 @@ internal partial class Module1 {
 
     internal static unsafe void FreeByteStorage(void* theAddress) => bpiv(theAddress);
 
-    internal static unsafe long GetStreamOffset(std.ir* position) => *(long*)((nint)position + 8) + *(long*)position;
+    internal static unsafe long GetStreamOffset(std.NativeStreamPos* position) => *(long*)((nint)position + 8) + *(long*)position;
 
     /// <summary>
     /// Maps end of file (−1) to 0 and passes every other value through unchanged.
@@ -528,14 +528,14 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe uint StringVectorMaxSize(std.ih* vector) => 178956970u;
+    internal static unsafe uint StringVectorMaxSize(std.NativeVectorOfStdString* vector) => 178956970u;
 
     /// <summary>
     /// Writes all three vector fields without reading them, leaving the vector empty with room for
     /// the given capacity. The end-of-storage field is the start plus capacity times 24 bytes.
     /// </summary>
-    internal static unsafe void ReserveStringVector(std.ih* vector, uint _Newcapacity) {
-        std.ek* buffer = AllocateStringSlots((std.jf*)vector, _Newcapacity);
+    internal static unsafe void ReserveStringVector(std.NativeVectorOfStdString* vector, uint _Newcapacity) {
+        std.NativeStdString* buffer = AllocateStringSlots((std.NativeStdStringAllocator*)vector, _Newcapacity);
         *(int*)vector = (int)buffer;
         *(int*)((nint)vector + 4) = (int)buffer;
         *(int*)((nint)vector + 8) = (int)(_Newcapacity * 24L + (long)((ulong)buffer));
@@ -545,7 +545,7 @@ internal partial class Module1 {
     /// Each slot is 24 bytes. 178956970 is the largest count whose byte total (4294967280) still
     /// fits in 32 bits; StringVectorMaxSize must report the same limit.
     /// </summary>
-    internal static unsafe std.ek* AllocateStringSlots(std.jf* allocator, uint _Count) {
+    internal static unsafe std.NativeStdString* AllocateStringSlots(std.NativeStdStringAllocator* allocator, uint _Count) {
         if (_Count > 178956970u) {
             aool();
         }
@@ -562,14 +562,14 @@ internal partial class Module1 {
         else {
             result = @new(byteCount);
         }
-        return (std.ek*)result;
+        return (std.NativeStdString*)result;
     }
 
     /// <summary>
     /// Builds the element at the current end and then moves the end forward by one 24-byte slot. No
     /// capacity check is done, so the caller must ensure a free slot exists.
     /// </summary>
-    internal static unsafe void AppendString(std.ke* vector, std.ek* value) {
+    internal static unsafe void AppendString(std.ke* vector, std.NativeStdString* value) {
         aomx(*(int*)((nint)vector + 4), value);
         *(int*)((nint)vector + 4) = *(int*)((nint)vector + 4) + 24;
     }
@@ -593,7 +593,7 @@ internal partial class Module1 {
     /// The limit keeps count times 2 within 32 bits. The zero, small and large size rules are the
     /// same as for AllocateStringSlots.
     /// </summary>
-    internal static unsafe char* AllocateWideChars(std.js* allocator, uint _Count) {
+    internal static unsafe char* AllocateWideChars(std.NativeWideCharAllocator* allocator, uint _Count) {
         if (_Count > 2147483647u) {
             aool();
         }
@@ -622,7 +622,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe uint* MinCount(uint* _Left, uint* _Right) => ((uint)(*(int*)_Right) >= (uint)(*(int*)_Left)) ? _Left : _Right;
 
-    internal static unsafe uint StringMaxSize(std.ek* value) => 2147483647u;
+    internal static unsafe uint StringMaxSize(std.NativeStdString* value) => 2147483647u;
 
     /// <summary>
     /// Pads the request by 35 bytes: up to 31 to reach a 32-byte boundary plus 4 to hold the raw
@@ -647,7 +647,7 @@ internal partial class Module1 {
         return null;
     }
 
-    internal static unsafe sbyte* AllocateChars(std.kb* allocator, uint _Count) {
+    internal static unsafe sbyte* AllocateChars(std.NativeCharAllocator* allocator, uint _Count) {
         void* result;
         if (_Count == 0u) {
             result = null;
@@ -661,9 +661,9 @@ internal partial class Module1 {
         return (sbyte*)result;
     }
 
-    internal static unsafe sbyte* AllocateCharsFor(std.kb* _Al, uint* _Count) => AllocateChars(_Al, (uint)(*(int*)_Count));
+    internal static unsafe sbyte* AllocateCharsFor(std.NativeCharAllocator* _Al, uint* _Count) => AllocateChars(_Al, (uint)(*(int*)_Count));
 
-    internal static unsafe void ClearNarrowBox(std.mj._Bxty* box) {
+    internal static unsafe void ClearNarrowBox(std.NativeStdStringData._Bxty* box) {
     }
 
     internal static unsafe void ClearNarrowAllocator(std.kd* allocator) {

@@ -394,12 +394,12 @@ namespace opencascade
 	public struct NativeGraphic3dBoundBufferHandle { }
 	public struct NativeGraphic3dIndexBufferHandle { }
 	public struct NativeGraphic3dBufferHandle { }
-	public struct ha { }
+	public struct HExtendedStringHandle { }
 	public struct ia { }
 	public struct it { }
 	public struct pd { }
 	public struct qh { }
-	public struct zp { }
-	public struct zw { }
+	public struct TrihedronHandle { }
+	public struct CompressedPixMapHandle { }
 	public struct zx { }
 }

@@ -12,9 +12,9 @@ namespace std
 	public struct NativeVec3Vector { }
 	public struct _Container_base0 { }
 	public struct _Value_init_tag { }
-	public struct ek { }
-	public struct emv { }
-	public struct emw { }
+	public struct NativeStdString { }
+	public struct NativeVectorOfDoubleVector { }
+	public struct NativeDoubleVectorAllocator { }
 	public struct emy { }
 	public struct en { }
 	public struct enf { }
@@ -24,16 +24,16 @@ namespace std
 	public struct enj { }
 	public struct enk { }
 	public struct enl { }
-	public struct enr { }
+	public struct NativeVectorOfDependencyType { }
 	public struct enu { }
 	public struct env { }
 	public struct enw { }
 	public struct enx { }
-	public struct eny { }
-	public struct enz { }
+	public struct NativeVectorOfConstraintType { }
+	public struct NativeVectorOfDoublePtr { }
 	public struct eoa { }
 	public struct eob { }
-	public struct eoc { }
+	public struct NativeVectorOfDependencyTypeVector { }
 	public struct eod { }
 	public struct eoe { }
 	public struct eof { }
@@ -53,12 +53,12 @@ namespace std
 	public struct eot { }
 	public struct eou { }
 	public struct eov { }
-	public struct eow { }
-	public struct eox { }
+	public struct NativeConstraintTypeAllocator { }
+	public struct NativeDoublePtrAllocator { }
 	public struct eoy { }
 	public struct eoz { }
 	public struct epa { }
-	public struct epb { }
+	public struct NativeDependencyTypeVectorAllocator { }
 	public struct epi { }
 	public struct epj { }
 	public struct epl { }
@@ -75,28 +75,28 @@ namespace std
 	public struct eql { }
 	public struct eqm { }
 	public struct eqn { }
-	public struct eqo { }
+	public struct NativeDependencyTypeAllocator { }
 	public struct eqp { }
 	public struct eqq { }
 	public struct eqr { }
 	public struct fb { }
-	public struct ih { }
+	public struct NativeVectorOfStdString { }
 	public struct ii { }
-	public struct ik { }
-	public struct ir { }
-	public struct jf { }
-	public struct jg { }
-	public struct ji { }
+	public struct NativeVectorOfUInt { }
+	public struct NativeStreamPos { }
+	public struct NativeStdStringAllocator { }
+	public struct NativeDoubleAllocator { }
+	public struct NativeUIntAllocator { }
 	public struct jn { }
-	public struct js { }
+	public struct NativeWideCharAllocator { }
 	public struct jz { }
 	public struct ka { }
-	public struct kb { }
+	public struct NativeCharAllocator { }
 	public struct kc { }
 	public struct kd { }
 	public struct ke { }
 	public enum memory_order { memory_order_seq_cst }
-	public unsafe struct mj
+	public unsafe struct NativeStdStringData
 	{
 		public struct _Bxty { }
 	}

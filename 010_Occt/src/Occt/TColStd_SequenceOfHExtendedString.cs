@@ -169,7 +169,7 @@ namespace Occt
                 {
                     // Reads the node pointer stored in the iterator and takes the element handle 8
                     // bytes into that node; a null iterator cannot be dereferenced.
-                    var __nativeret = (global::opencascade.ha*)(*(nint*)_iterator + 8);
+                    var __nativeret = (global::opencascade.HExtendedStringHandle*)(*(nint*)_iterator + 8);
                     var __netret = Module1._ToNET(__nativeret);
                     GC.KeepAlive(this);
                     return __netret;
@@ -180,7 +180,7 @@ namespace Occt
             {
                 get
                 {
-                    var __nativeret = (global::opencascade.ha*)(*(nint*)_iterator + 8);
+                    var __nativeret = (global::opencascade.HExtendedStringHandle*)(*(nint*)_iterator + 8);
                     var __netret = Module1._ToNET(__nativeret);
                     GC.KeepAlive(this);
                     return __netret;
