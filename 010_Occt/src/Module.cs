@@ -740,7 +740,7 @@ internal unsafe partial class Module
         return *(int*)((byte*)iterator + 12) != 0;
     }
 
-    internal static bool IteratorMore4(dun.Iterator* iterator)
+    internal static bool IteratorMore4(NativeDataMapOfBiInt.Iterator* iterator)
     {
         return *(int*)((byte*)iterator + 12) != 0;
     }
@@ -748,7 +748,7 @@ internal unsafe partial class Module
     /// <summary>
     /// The key lies at byte 32 of this node type.
     /// </summary>
-    internal static MAT2d_BiInt* GetBiIntKey(dun.DataMapNode* node)
+    internal static MAT2d_BiInt* GetBiIntKey(NativeDataMapOfBiInt.DataMapNode* node)
     {
         return (MAT2d_BiInt*)((byte*)node + 32);
     }
@@ -788,7 +788,7 @@ internal unsafe partial class Module
     /// <summary>
     /// Equality is decided entirely by btin. hasher is not read.
     /// </summary>
-    internal static bool AreBiIntsEqual(dun* hasher, MAT2d_BiInt* theKey1, MAT2d_BiInt* theKey2)
+    internal static bool AreBiIntsEqual(NativeDataMapOfBiInt* hasher, MAT2d_BiInt* theKey1, MAT2d_BiInt* theKey2)
     {
         return btin(theKey1, theKey2);
     }

@@ -593,7 +593,7 @@ internal partial class Module1
 		return *(int*)((byte*)a + 12) != 0;
 	}
 
-	internal unsafe static NativeVertexCellFilter.Cell* CellFromNode2( bro* a )
+	internal unsafe static NativeVertexCellFilter.Cell* CellFromNode2( NativeVertexCellFilterNode* a )
 	{
 		return (NativeVertexCellFilter.Cell*)((byte*)a + 4);
 	}

@@ -4360,8 +4360,8 @@ namespace Occt
 		public BOPAlgo_CheckResult(global::BOPAlgo_CheckResult* instance, bool deleteOnFinalize) : base((global::BOPAlgo_CheckResult*)instance, deleteOnFinalize) { }
 	}
 	public unsafe partial class BOPAlgo_ListOfCheckResult {
-		public BOPAlgo_ListOfCheckResult(global::ate* instance) : base((global::NCollection_BaseList*)instance) { }
-		public BOPAlgo_ListOfCheckResult(global::ate* instance, bool deleteOnFinalize) : base((global::NCollection_BaseList*)instance, deleteOnFinalize) { }
+		public BOPAlgo_ListOfCheckResult(global::NativeCheckResultList* instance) : base((global::NCollection_BaseList*)instance) { }
+		public BOPAlgo_ListOfCheckResult(global::NativeCheckResultList* instance, bool deleteOnFinalize) : base((global::NCollection_BaseList*)instance, deleteOnFinalize) { }
 		public BOPAlgo_ListOfCheckResult(global::BOPAlgo_ListOfCheckResult* instance) : base((global::NCollection_BaseList*)instance) { }
 		public BOPAlgo_ListOfCheckResult(global::NativeListOfCheckResult* instance) : base((global::NCollection_BaseList*)instance) { }
 		public BOPAlgo_ListOfCheckResult(void* instance) : base((global::NCollection_BaseList*)instance) { }
@@ -7340,8 +7340,8 @@ namespace Occt
 		public Graphic3d_GraduatedTrihedron(void* instance) : base((global::GraduatedTrihedronBase*)instance) { }
 	}
 	public unsafe partial class Graphic3d_MapOfAspectsToAspects {
-		public Graphic3d_MapOfAspectsToAspects(global::daw* instance) : base((global::NCollection_BaseMap*)instance) { }
-		public Graphic3d_MapOfAspectsToAspects(global::daw* instance, bool deleteOnFinalize) : base((global::NCollection_BaseMap*)instance, deleteOnFinalize) { }
+		public Graphic3d_MapOfAspectsToAspects(global::NativeMapOfAspectsToAspects* instance) : base((global::NCollection_BaseMap*)instance) { }
+		public Graphic3d_MapOfAspectsToAspects(global::NativeMapOfAspectsToAspects* instance, bool deleteOnFinalize) : base((global::NCollection_BaseMap*)instance, deleteOnFinalize) { }
 		public Graphic3d_MapOfAspectsToAspects(global::Graphic3d_MapOfAspectsToAspects* instance) : base((global::NCollection_BaseMap*)instance) { }
 	}
 	public unsafe partial class Graphic3d_Mat4d {

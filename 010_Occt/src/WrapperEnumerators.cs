@@ -1485,7 +1485,7 @@ namespace Occt
 			{
 				if (_iterator == null)
 				{
-					_iterator = (global::fat*)global::Module1.@new(8u);
+					_iterator = (global::NativeListOfLoopIterator*)global::Module1.@new(8u);
 					global::Module1.NCollection_BaseList_Iterator_Init(_iterator, _mixinVector);
 				}
 				else

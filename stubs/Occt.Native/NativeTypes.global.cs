@@ -3532,7 +3532,7 @@ public unsafe struct NativeSequenceOfIntersectionPoint
 }
 public struct arc { }
 public struct NativeListOfShapeIterator { }
-public struct ate { }
+public struct NativeCheckResultList { }
 public struct NativeCheckResultListIterator { }
 public struct NativeIndexedDataMapOfShapeResult { }
 public unsafe struct NativeDataMapOfShapeListOfStatus
@@ -3562,7 +3562,7 @@ public unsafe struct NativeVertexCellFilter
 }
 public struct brl { }
 public struct NativePairOfIndexNode { }
-public struct bro { }
+public struct NativeVertexCellFilterNode { }
 public struct bsf { }
 public unsafe struct NativeVertexKeyedDataMap
 {
@@ -3579,7 +3579,7 @@ public struct constraint { }
 public struct constraintType { }
 public struct cpi { }
 public struct NativeBSplineCurveHandleArray { }
-public struct daw { }
+public struct NativeMapOfAspectsToAspects { }
 public struct dde { }
 public struct dependencyType { }
 public struct dgw { }
@@ -3608,7 +3608,7 @@ public struct dpi { }
 public struct NativeCurveRangeSampleNode { }
 public struct NativeCurveRangeSampleHasher { }
 public struct NativeSequenceOfPntFace { }
-public unsafe struct dun
+public unsafe struct NativeDataMapOfBiInt
 {
 	public struct DataMapNode { }
 	public struct Iterator { }
@@ -3648,7 +3648,7 @@ public unsafe struct NativeLabelDataMap
 }
 public struct esr { }
 public struct NativeListOfLoop { }
-public struct fat { }
+public struct NativeListOfLoopIterator { }
 public struct NativeSurfaceDataMapNode { }
 public struct NativeCurveDataMapNode { }
 public struct NativePointDataMapNode { }

@@ -13,14 +13,14 @@ namespace Occt
 		/// 从指针转化
 		/// </summary>
         /// <param name="instancePtr">对象地址</param>
-		public static unsafe ate* ToNativePointer(IntPtr instancePtr)
+		public static unsafe NativeCheckResultList* ToNativePointer(IntPtr instancePtr)
         {
             if (instancePtr == IntPtr.Zero)
             {
                 return null;
             }
 
-            return (ate*) instancePtr.ToPointer();
+            return (NativeCheckResultList*) instancePtr.ToPointer();
         }
 
 		/// <summary>
@@ -30,7 +30,7 @@ namespace Occt
 		/// <param name="deleteOnFinalize">是否需要销毁</param>
 		public static unsafe BOPAlgo_ListOfCheckResult Cast(IntPtr instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
 		{
-		    return instance == IntPtr.Zero ? null : new BOPAlgo_ListOfCheckResult((ate*) instance.ToPointer(),deleteOnFinalize);
+		    return instance == IntPtr.Zero ? null : new BOPAlgo_ListOfCheckResult((NativeCheckResultList*) instance.ToPointer(),deleteOnFinalize);
 		}
 		
 		/// <summary>
@@ -39,14 +39,14 @@ namespace Occt
         /// <param name="instance">对象地址</param>
 		public static unsafe BOPAlgo_ListOfCheckResult Cast(IntPtr instance)
 		{
-		    return instance == IntPtr.Zero ? null : new BOPAlgo_ListOfCheckResult((ate*) instance.ToPointer());
+		    return instance == IntPtr.Zero ? null : new BOPAlgo_ListOfCheckResult((NativeCheckResultList*) instance.ToPointer());
 		}
 		#endregion
 		
 		#region "方法"
         public sealed override unsafe object Clone()
         {
-            return new BOPAlgo_ListOfCheckResult((global::ate*)this.NativeInstance,false);
+            return new BOPAlgo_ListOfCheckResult((global::NativeCheckResultList*)this.NativeInstance,false);
         }
 		
 		public unsafe int Size
@@ -110,7 +110,7 @@ namespace Occt
         public unsafe IEnumerator<global::Occt.BOPAlgo_CheckResult> GetEnumerator()
         {
             // The enumerator starts before the first element with no native iterator.
-            return new BOPAlgo_ListOfCheckResultEnum((global::ate*)this.NativeInstance) { _owner = this };
+            return new BOPAlgo_ListOfCheckResultEnum((global::NativeCheckResultList*)this.NativeInstance) { _owner = this };
         }
         
         public System.Collections.IEnumerator GetEnumerator1()
@@ -125,14 +125,14 @@ namespace Occt
         
         public partial class BOPAlgo_ListOfCheckResultEnum : IEnumerator<global::Occt.BOPAlgo_CheckResult>
         {
-			private unsafe ate* _mixinVector;
+			private unsafe NativeCheckResultList* _mixinVector;
 			
 			private unsafe NativeCheckResultListIterator* _iterator;
 			internal object _owner;
 			
 			private int position = -1;
 			
-			public unsafe BOPAlgo_ListOfCheckResultEnum(ate* mixinVector)
+			public unsafe BOPAlgo_ListOfCheckResultEnum(NativeCheckResultList* mixinVector)
             {
                 this._mixinVector = mixinVector;
                 // A null iterator means enumeration has not started.

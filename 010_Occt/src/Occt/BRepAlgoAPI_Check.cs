@@ -148,7 +148,7 @@ namespace Occt
         {
             get
             {
-                BOPAlgo_ListOfCheckResult ret0 = new BOPAlgo_ListOfCheckResult((global::ate*)((NativeListOfCheckResult*)(((IntPtr)(this.NativeInstance)) + 72)), false);
+                BOPAlgo_ListOfCheckResult ret0 = new BOPAlgo_ListOfCheckResult((global::NativeCheckResultList*)((NativeListOfCheckResult*)(((IntPtr)(this.NativeInstance)) + 72)), false);
                 GC.KeepAlive(this);
                 return ret0;
             }

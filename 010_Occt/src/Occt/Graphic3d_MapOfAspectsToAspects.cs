@@ -15,10 +15,10 @@ namespace Occt
 		/// <summary>
 		/// Returns the native map pointer, or null for IntPtr.Zero.
 		/// </summary>
-		public static unsafe daw* ToNative(System.IntPtr instancePtr)
+		public static unsafe NativeMapOfAspectsToAspects* ToNative(System.IntPtr instancePtr)
 		{
             if (instancePtr == System.IntPtr.Zero) return null;
-            return (daw *)instancePtr.ToPointer();
+            return (NativeMapOfAspectsToAspects *)instancePtr.ToPointer();
 		}
 
 		/// <summary>
@@ -29,20 +29,20 @@ namespace Occt
 			if (instance == System.IntPtr.Zero)
 				return null;
 
-			return new Graphic3d_MapOfAspectsToAspects((daw *)instance.ToPointer(), deleteOnFinalize);
+			return new Graphic3d_MapOfAspectsToAspects((NativeMapOfAspectsToAspects *)instance.ToPointer(), deleteOnFinalize);
 		}
 		public static unsafe Graphic3d_MapOfAspectsToAspects Cast(System.IntPtr instance)
 		{
 			if (instance == System.IntPtr.Zero)
 				return null;
 
-			return new Graphic3d_MapOfAspectsToAspects((daw *)instance.ToPointer());
+			return new Graphic3d_MapOfAspectsToAspects((NativeMapOfAspectsToAspects *)instance.ToPointer());
 		}
 		/// <summary>
 		/// Wraps the same native map, so the clone and the original share all their contents.
 		/// </summary>
 		public sealed override unsafe System.Object Clone() {
-			return new Graphic3d_MapOfAspectsToAspects((global::daw*)NativeInstance, false);
+			return new Graphic3d_MapOfAspectsToAspects((global::NativeMapOfAspectsToAspects*)NativeInstance, false);
 		}
 
 		/// <summary>

@@ -87,7 +87,7 @@ namespace Occt
 		public partial class TopOpeBRepBuild_ListOfLoopEnum : System.Collections.Generic.IEnumerator<TopOpeBRepBuild_Loop>
 		{
 			private NativeListOfLoop* _mixinVector;
-			private fat* _iterator;
+			private NativeListOfLoopIterator* _iterator;
 			internal object _owner;
 			/// <summary>
 			/// Starts before the first element, as IEnumerator requires.
