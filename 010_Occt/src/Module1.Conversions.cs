@@ -883,7 +883,7 @@ internal partial class Module1
 		return pointer == null ? null : global::Occt.TColStd_HArray1OfReal.DownCast((global::TColStd_HArray1OfReal*)pointer);
 	}
 
-	internal static unsafe global::Occt.Graphic3d_ClipPlane _ToNET(global::opencascade.gt* val)
+	internal static unsafe global::Occt.Graphic3d_ClipPlane _ToNET(global::opencascade.NativeGraphic3dClipPlaneHandle* val)
 	{
 		void* pointer = *(void**)val;
 		return pointer == null ? null : global::Occt.Graphic3d_ClipPlane.DownCast((global::Graphic3d_ClipPlane*)pointer);

@@ -1376,7 +1376,7 @@ internal partial class Module1
         cbfc((StepData_SelectType*)definition);
     }
 
-    internal static unsafe Occt.StepRepr_DataEnvironment _ToNET(opencascade.eta* val)
+    internal static unsafe Occt.StepRepr_DataEnvironment _ToNET(opencascade.NativeStepReprDataEnvironmentHandle* val)
     {
         Occt.StepRepr_DataEnvironment environment;
         if (*(((int*) val)) == 0)
@@ -1387,7 +1387,7 @@ internal partial class Module1
         return environment;
     }
 
-    internal static unsafe void ReleaseEtaHandle(opencascade.eta* handle)
+    internal static unsafe void ReleaseEtaHandle(opencascade.NativeStepReprDataEnvironmentHandle* handle)
     {
         bmew(handle);
     }
@@ -1397,7 +1397,7 @@ internal partial class Module1
         blze((StepRepr_ShapeAspect*)aspect);
     }
 
-    internal static unsafe Occt.StepBasic_ProductConceptContext _ToNET(opencascade.err* val)
+    internal static unsafe Occt.StepBasic_ProductConceptContext _ToNET(opencascade.NativeStepBasicProductConceptContextHandle* val)
     {
         Occt.StepBasic_ProductConceptContext context;
         if (*(((int*) val)) == 0)
@@ -1421,7 +1421,7 @@ internal partial class Module1
         return (StepBasic_ProductConceptContext*) val.Transient;
     }
 
-    internal static unsafe void ReleaseErrHandle(opencascade.err* handle)
+    internal static unsafe void ReleaseErrHandle(opencascade.NativeStepBasicProductConceptContextHandle* handle)
     {
         bmfm(handle);
     }

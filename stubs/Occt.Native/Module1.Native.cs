@@ -4008,8 +4008,8 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bmdv(global::opencascade.etd* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bmeg(global::opencascade.ete* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bmek(global::StepRepr_PropertyDefinition* p0);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bmew(global::opencascade.eta* p0);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bmfm(global::opencascade.err* p0);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bmew(global::opencascade.NativeStepReprDataEnvironmentHandle* p0);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bmfm(global::opencascade.NativeStepBasicProductConceptContextHandle* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.StandardTypeHandle* bmlj();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.StandardTypeHandle* bmlo();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.StandardTypeHandle* bmlt();
@@ -4283,7 +4283,7 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::V3d_View* bpus(global::V3d_ListOfView* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int* bpvd(global::NativeListOfInteger* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern int* bpve(global::NativeListOfInteger* p0);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.gt* bpvf(global::NativeClipPlaneSequence* p0);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.NativeGraphic3dClipPlaneHandle* bpvf(global::NativeClipPlaneSequence* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bpvg(global::NativeArrayData* p0, int p1, int p2, bool p3);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern byte* bpvi(global::NativeArrayData* p0, int p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bpwq(global::NCollection_BaseSequence* p0);

@@ -347,7 +347,7 @@ namespace opencascade
 	public struct ero { }
 	public struct erp { }
 	public struct erq { }
-	public struct err { }
+	public struct NativeStepBasicProductConceptContextHandle { }
 	public struct NativeStepDataStepModelHandle { }
 	public struct erx { }
 	public struct esg { }
@@ -363,7 +363,7 @@ namespace opencascade
 	public struct esx { }
 	public struct esy { }
 	public struct esz { }
-	public struct eta { }
+	public struct NativeStepReprDataEnvironmentHandle { }
 	public struct etb { }
 	public struct etc { }
 	public struct etd { }
@@ -390,7 +390,7 @@ namespace opencascade
 	public struct NativeXCAFAppApplicationHandle { }
 	public struct NativeGeom2dBoundedCurveHandle { }
 	public struct ft { }
-	public struct gt { }
+	public struct NativeGraphic3dClipPlaneHandle { }
 	public struct NativeGraphic3dBoundBufferHandle { }
 	public struct NativeGraphic3dIndexBufferHandle { }
 	public struct NativeGraphic3dBufferHandle { }

@@ -141,7 +141,7 @@ public class Graphic3d_ClipPlane : Standard_Transient {
 	}	public unsafe global::Occt.Graphic3d_ClipPlane ChainNextPlane { get {
 		// The next plane in the chain is read from the same handle field at offset 12 that IsChain
 		// tests.
-		var __ret = Module1._ToNET((global::opencascade.gt*)((IntPtr)base.Transient + 12));
+		var __ret = Module1._ToNET((global::opencascade.NativeGraphic3dClipPlaneHandle*)((IntPtr)base.Transient + 12));
 
 		GC.KeepAlive(this);
 		return __ret;

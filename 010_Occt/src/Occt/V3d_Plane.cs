@@ -107,7 +107,7 @@ namespace Occt
 				{
 					// Reads the embedded clip plane at a fixed byte offset 12 in the native
 					// object; this depends on the native layout.
-					Graphic3d_ClipPlane __ret = Module1._ToNET((global::opencascade.gt*)((byte*) Transient + 12));GC.KeepAlive(this);
+					Graphic3d_ClipPlane __ret = Module1._ToNET((global::opencascade.NativeGraphic3dClipPlaneHandle*)((byte*) Transient + 12));GC.KeepAlive(this);
 					return __ret;
 				}
 			}
