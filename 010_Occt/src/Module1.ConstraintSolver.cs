@@ -38,12 +38,12 @@ internal partial class Module1
   /// <summary>
   /// Returns the inner handle held at offset 4.
   /// </summary>
-  internal static unsafe opencascade.NativeGeomPlaneHandle* GetInnerAfj(emu* p) => (opencascade.NativeGeomPlaneHandle*) ((nint) p + 4);
+  internal static unsafe opencascade.NativeGeomPlaneHandle* GetInnerGeomPlaneHandle(emu* p) => (opencascade.NativeGeomPlaneHandle*) ((nint) p + 4);
 
   /// <summary>
   /// Resets the inner handle held at offset 4.
   /// </summary>
-  internal static unsafe void ResetInnerAfj(emu* p) => aqwk((opencascade.NativeGeomPlaneHandle*) ((nint) p + 4));
+  internal static unsafe void ResetInnerGeomPlaneHandle(emu* p) => aqwk((opencascade.NativeGeomPlaneHandle*) ((nint) p + 4));
 
   #endregion
 
@@ -565,7 +565,7 @@ internal partial class Module1
   /// <summary>
   /// Sets the end pointer of the vector back to its start.
   /// </summary>
-  internal static unsafe void ResetEnyCount(std.NativeVectorOfConstraintType* p)
+  internal static unsafe void ResetConstraintTypeVectorCount(std.NativeVectorOfConstraintType* p)
   {
     uint first = (uint) *(int*) p;
     // Only the end pointer moves back to the start; elements are not destroyed and capacity is
@@ -578,12 +578,12 @@ internal partial class Module1
   /// <summary>
   /// Clears the vector.
   /// </summary>
-  internal static unsafe void ClearEny(std.NativeVectorOfConstraintType* p) => blhl(p);
+  internal static unsafe void ClearConstraintTypeVector(std.NativeVectorOfConstraintType* p) => blhl(p);
 
   /// <summary>
   /// Sets the end pointer of the vector back to its start.
   /// </summary>
-  internal static unsafe void ResetEnzCount(std.NativeVectorOfDoublePtr* p)
+  internal static unsafe void ResetDoublePtrVectorCount(std.NativeVectorOfDoublePtr* p)
   {
     uint first = (uint) *(int*) p;
     if (first == (uint) *(int*) ((nint) p + 4))
@@ -594,7 +594,7 @@ internal partial class Module1
   /// <summary>
   /// Clears the vector.
   /// </summary>
-  internal static unsafe void ClearEnz(std.NativeVectorOfDoublePtr* p) => blhm(p);
+  internal static unsafe void ClearDoublePtrVector(std.NativeVectorOfDoublePtr* p) => blhm(p);
 
   /// <summary>
   /// Destroys all double vectors held in a vector and empties it.
@@ -630,7 +630,7 @@ internal partial class Module1
   /// <summary>
   /// Clears the container.
   /// </summary>
-  internal static unsafe void ClearEoc(std.NativeVectorOfDependencyTypeVector* p) => blhp(p);
+  internal static unsafe void ClearDependencyTypeVectorVector(std.NativeVectorOfDependencyTypeVector* p) => blhp(p);
 
   /// <summary>
   /// Clears the container.
@@ -878,7 +878,7 @@ internal partial class Module1
   /// <summary>
   /// Resizes a vector of 12-byte records, destroying or value-initializing elements.
   /// </summary>
-  internal static unsafe void ResizeEocRecords(std.NativeVectorOfDependencyTypeVector* p, uint _Newsize, std._Value_init_tag* _Val)
+  internal static unsafe void ResizeDependencyTypeVectorRecords(std.NativeVectorOfDependencyTypeVector* p, uint _Newsize, std._Value_init_tag* _Val)
   {
     int last = *(int*) ((nint) p + 4);
     int first = *(int*) p;

@@ -453,7 +453,7 @@ internal partial class Module1
         bpiv(theAddress);
     }
     
-    internal static unsafe void ReleaseBllView(opencascade.NativeTColGeom2dHArray1OfCurveHandle* a)
+    internal static unsafe void ReleaseTColGeom2dHArray1OfCurveView(opencascade.NativeTColGeom2dHArray1OfCurveHandle* a)
     {
         bctk(a);
     }
@@ -1388,7 +1388,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void ReleaseDacView(opencascade.NativeGeomPlateSurfaceHandle* a)
+    internal static unsafe void ReleaseGeomPlateSurfaceView(opencascade.NativeGeomPlateSurfaceHandle* a)
     {
         bdev(a);
     }

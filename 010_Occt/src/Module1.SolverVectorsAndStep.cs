@@ -106,10 +106,10 @@ internal partial class Module1
     /// <summary>
     /// Same 1.5x growth and clamping as GrowHandleVectorCapacity, for 4-byte elements.
     /// </summary>
-    internal static unsafe uint GrowEnzVectorCapacity(std.NativeVectorOfDoublePtr* vector, uint _Newsize)
+    internal static unsafe uint GrowDoublePtrVectorCapacity(std.NativeVectorOfDoublePtr* vector, uint _Newsize)
     {
         uint capacity = (uint)((*(int*)((byte*)vector + 8) - *(int*)vector) >> 2);
-        uint maxSize = MaxEnzVectorCapacity(vector);
+        uint maxSize = MaxDoublePtrVectorCapacity(vector);
         uint half = capacity >> 1;
         if (capacity > maxSize - half)
         {
@@ -119,7 +119,7 @@ internal partial class Module1
         return grown >= _Newsize ? grown : _Newsize;
     }
 
-    internal static unsafe uint MaxEnzVectorCapacity(std.NativeVectorOfDoublePtr* vector)
+    internal static unsafe uint MaxDoublePtrVectorCapacity(std.NativeVectorOfDoublePtr* vector)
     {
         return 1073741823u;
     }
@@ -1387,7 +1387,7 @@ internal partial class Module1
         return environment;
     }
 
-    internal static unsafe void ReleaseEtaHandle(opencascade.NativeStepReprDataEnvironmentHandle* handle)
+    internal static unsafe void ReleaseStepReprDataEnvironmentHandle(opencascade.NativeStepReprDataEnvironmentHandle* handle)
     {
         bmew(handle);
     }
@@ -1421,7 +1421,7 @@ internal partial class Module1
         return (StepBasic_ProductConceptContext*) val.Transient;
     }
 
-    internal static unsafe void ReleaseErrHandle(opencascade.NativeStepBasicProductConceptContextHandle* handle)
+    internal static unsafe void ReleaseStepBasicProductConceptContextHandle(opencascade.NativeStepBasicProductConceptContextHandle* handle)
     {
         bmfm(handle);
     }
