@@ -56,7 +56,7 @@ namespace NcEditorWPF.Helper
                 if (tmptype.BaseType.Name == "ObservableObject")
                 {
                     var childNode = el.CreateElement(prop.Name);
-                    AppendChildNodes((object)tmpValue, childNode, el);
+                    AppendChildNodes(tmpValue, childNode, el);
                     node.AppendChild(childNode);
 
                 }

@@ -94,7 +94,7 @@ namespace NcEditorWPF.UpdataCenter
         public bool Equals(ProductVersionInfo other)
         {
             // The == operator handles null, so this check does not call Equals again.
-            if (other == (ProductVersionInfo)null)
+            if (other == null)
                 return false;
 
             // Equality ignores the "-" suffix, so "1.2-beta" equals "1.2", but "1.2" does not

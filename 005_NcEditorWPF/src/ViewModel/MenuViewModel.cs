@@ -481,13 +481,13 @@ namespace NcEditorWPF.ViewModel
         {
             // The native undo-N takes a step count, so a zero-based menu index becomes a count:
             // index 0 means undo 1 step.
-            IntPtr ptr = new IntPtr((int)index + 1);
+            IntPtr ptr = new IntPtr(index + 1);
             Adapter.SendNcEditorMsg(NcEditorMsg.IDCMD_UNDOREDOTARGET_UNDO_N, ptr, IntPtr.Zero);
         }
 
         protected void RedoN(int index)
         {
-            IntPtr ptr = new IntPtr((int)index + 1);
+            IntPtr ptr = new IntPtr(index + 1);
             Adapter.SendNcEditorMsg(NcEditorMsg.IDCMD_UNDOREDOTARGET_REDO_N, ptr, IntPtr.Zero);
         }
 
