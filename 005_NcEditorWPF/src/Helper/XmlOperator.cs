@@ -149,8 +149,7 @@ namespace NcEditorWPF.Helper
                 // instead of an empty path.
                 throw new Exception("config file path unable to access.");
             }
-            string strFilePath = Path.Combine(strDir, "user.config");
-            return strFilePath;
+            return Path.Combine(strDir, "user.config");
         }
 
         public static void SetDialogData(PropertyInfo subprop, string dataValue, object value)
