@@ -105,7 +105,7 @@ namespace NcEditorWPF.ViewModel
         return new RelayCommand<Window>(DoConfirm, view =>
         {
           var adapter = _service.Adapter;
-          return adapter == null || AdapterHelper.GetSystemState(adapter) != 1;
+          return adapter == null || AdapterHelper.GetSystemState(adapter) != (int)NcSystemState.Busy;
         }
       );
       }

@@ -727,7 +727,7 @@ namespace NcEditorWPF.ViewModel
         {
             // Restart happens only when the engine is not busy (state 1). Shutdown is requested
             // first, then the restart message is sent with a null string.
-            if (AdapterHelper.GetSystemState(Adapeter) != 1)
+            if (AdapterHelper.GetSystemState(Adapeter) != (int)NcSystemState.Busy)
             {
                 Application.Current.Shutdown();
                 Messenger.Default.Send<string>(null, "RebotCurrentPrograme");

@@ -454,7 +454,7 @@ namespace NcEditorWPF.ViewModel
 
         protected void SelectLanguage(string cultrue)
         {
-            if (AdapterHelper.GetSystemState(Adapter) == 1)
+            if (AdapterHelper.GetSystemState(Adapter) == (int)NcSystemState.Busy)
             {
                 MessageBox.Show(Localizer.LS("NcEditorWPF.ViewModel.SystemBusy", "系统忙,无法切换语言！"), Localizer.LS("NcEditorWPF.ViewModel.Tip", "提示"));
                 return;
