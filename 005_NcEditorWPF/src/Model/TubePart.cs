@@ -175,7 +175,7 @@ namespace NcEditorWPF.Model
         /// Succeeds only for values above 0.001 and up to 0.05 inclusive; 0.001 itself fails and
         /// 0.05 passes.
         /// </summary>
-        public static ValidationResult IsHireDateValid(double thickness)
+        public static ValidationResult IsThicknessValid(double thickness)
         {
             if (thickness <= 0.05&& thickness > 0.001)
                 return ValidationResult.Success;

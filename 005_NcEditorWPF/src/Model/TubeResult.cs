@@ -132,7 +132,7 @@ namespace NcEditorWPF.Model {
             }
         }
 
-        public static ValidationResult IsHireDateValid(double thickness) {
+        public static ValidationResult IsThicknessValid(double thickness) {
             return (thickness <= 0.05 && thickness > 0.001) ?
                 ValidationResult.Success :
                 new ValidationResult(
