@@ -83,14 +83,14 @@ namespace NcEditorWPF.Helper
             });
         }
 
-        public static void GetResultsById(List<int> ids, out List<ResultInfo> outParts)
+        public static void GetResultsById(List<int> ids, out List<ResultInfo> outResults)
         {
-            outParts = new List<ResultInfo>();
+            outResults = new List<ResultInfo>();
             if (!ids.Any()) return;
             var cmd = NcCommandHelper.SendCommand<CommandGetResultInfoParam>("Nest.GetResultInfo", p => p.Results = ids);
             if (cmd.Success)
             {
-                outParts = cmd.Param.ResultsInfo;
+                outResults = cmd.Param.ResultsInfo;
             }
         }
 
