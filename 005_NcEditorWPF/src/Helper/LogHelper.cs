@@ -32,9 +32,9 @@ namespace NcEditorWPF.Helper
 
             // Resolves the main view model on every call so messages always go to the current
             // registered instance.
-            var win = SimpleIoc.Default.GetInstance<ViewModel.MainViewModel>();
+            var mainViewModel = SimpleIoc.Default.GetInstance<ViewModel.MainViewModel>();
 
-            win.ShowMessage(msgLevel, msg);
+            mainViewModel.ShowMessage(msgLevel, msg);
         }
 
     }
