@@ -23,23 +23,23 @@ namespace NcEditorWPF.View
             // Any "UIClose2DEditDialog" message runs the Close(object) overload below, which sends
             // the height before closing. The registration is removed on Unloaded.
             Messenger.Default.Register<object>(this, "UIClose2DEditDialog", Close);
-            SourceInitialized += TubePart2DCadCamEditWindow_SourceInitialized;
+            SourceInitialized += TubeNormal2DEditWindow_SourceInitialized;
             Unloaded += delegate
             {
                 Messenger.Default.Unregister<object>(this, "UIClose2DEditDialog");
-                SourceInitialized -= TubePart2DCadCamEditWindow_SourceInitialized;
+                SourceInitialized -= TubeNormal2DEditWindow_SourceInitialized;
                 Messenger.Default.Send<object>(this, "DialogUnLoaded");
             };
-            Closed += TubePart2DCadCamEditWindow_Closed;
+            Closed += TubeNormal2DEditWindow_Closed;
         }
 
 
-        private void TubePart2DCadCamEditWindow_SourceInitialized(object sender, EventArgs e)
+        private void TubeNormal2DEditWindow_SourceInitialized(object sender, EventArgs e)
         {
             if (!CanMinimize) WindowExtensions.HideMinimizeButtons(this);
         }
 
-        private void TubePart2DCadCamEditWindow_Closed(object sender, EventArgs e)
+        private void TubeNormal2DEditWindow_Closed(object sender, EventArgs e)
         {
             NcEditorDialogViewHost.Dispose();
             NcEditorDialogViewHost = null;
