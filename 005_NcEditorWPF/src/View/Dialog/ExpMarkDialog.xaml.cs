@@ -19,10 +19,10 @@ namespace NcEditorWPF.View.Dialog
             // Closing is driven by a message from elsewhere; the payload becomes DialogResult, so
             // senders must pass a bool or the cast in Close throws.
             GalaSoft.MvvmLight.Messaging.Messenger.Default.Register<object>(this, "CloseWeldHolePathDialog", new Action<object>(this.Close));
-            this.Closed += new EventHandler(this.GraphicTagDialog_Closed);
+            this.Closed += new EventHandler(this.CreateWeldHolePathDialog_Closed);
         }
 
-        private void GraphicTagDialog_Closed(object sender, EventArgs e)
+        private void CreateWeldHolePathDialog_Closed(object sender, EventArgs e)
         {
             // Unregisters on Closed so the messenger no longer reaches a closed window with this
             // token.
@@ -64,10 +64,10 @@ namespace NcEditorWPF.View.Dialog
 		{
 			InitializeComponent();
 			GalaSoft.MvvmLight.Messaging.Messenger.Default.Register<object>(this, "ClosePartMergeDialog", new Action<object>(this.Close));
-			this.Closed += new EventHandler(this.GraphicTagDialog_Closed);
+			this.Closed += new EventHandler(this.TubePartMergeDialog_Closed);
 		}
 
-		private void GraphicTagDialog_Closed(object sender, EventArgs e)
+		private void TubePartMergeDialog_Closed(object sender, EventArgs e)
 		{
 			GalaSoft.MvvmLight.Messaging.Messenger.Default.Unregister<object>(this, "ClosePartMergeDialog", new Action<object>(this.Close));
 		}
