@@ -53,11 +53,11 @@ namespace NcEditorWPF.View.Dialog
                 }
             }
 
-            string nstrType = countText.Text;
-            int nType = -1;
+            string countStr = countText.Text;
+            int count = -1;
             // Empty, non-integer and out-of-range counts share one message; accepted counts are 1
             // to 100 inclusive.
-            if (string.IsNullOrEmpty(nstrType) || !int.TryParse(nstrType, out nType) || nType < 1 || nType > 100)
+            if (string.IsNullOrEmpty(countStr) || !int.TryParse(countStr, out count) || count < 1 || count > 100)
             {
                 System.Windows.MessageBox.Show(string.Format(Bravevia.Laser.CommonControls.Localizer.LS("NcEditorWPF.DingBat.RightScale", "请输入{0} - {1}范围内的数字"), "[1 ", " 100]"));
                 return;
