@@ -182,9 +182,7 @@ namespace NcEditorWPF.ViewModel
                 }
                 if(UnitHelpers.UnitType == Unit.UNIT_METRIC)
                 {
-                    // The metric bounds are literals equal to nMinMicroConnectLen and
-                    // nMaxMicroConnectLen, so changing those fields does not change this check.
-                    if (value >= 0.001 && value <= 100)
+                    if (value >= nMinMicroConnectLen && value <= nMaxMicroConnectLen)
                     {
                         Set(ref _microConnectLength, value, false, "MicroConnectLength");
                     }
@@ -344,7 +342,7 @@ namespace NcEditorWPF.ViewModel
             }
             if (UnitHelpers.UnitType == Unit.UNIT_METRIC)
             {
-                if (microDLength < 0.001 || microDLength > 100)
+                if (microDLength < nMinMicroConnectLen || microDLength > nMaxMicroConnectLen)
                 {
                     System.Windows.MessageBox.Show(string.Format(Localizer.LS("NcEditorWPF.DingBat.RightScale", "请输入{0} - {1}范围内的数字"), "[0.001 ", " 100]"));
                     MicroConnectLength = _microConnectLength;
