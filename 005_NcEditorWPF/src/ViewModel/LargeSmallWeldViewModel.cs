@@ -140,13 +140,13 @@ namespace NcEditorWPF.ViewModel
             {
                 dialog.btn_OK.Focus();
             }
-            if (!Double.TryParse(weldThickStr, out double str))
+            if (!Double.TryParse(weldThickStr, out double thick))
             {
                 MessageBox.Show(Localizer.LS("NcEditorWPF.ViewModel.InputNum", "请输入数字"));
                 // The text reverts to the last accepted thickness, in the display unit.
                 WeldThickStr = weldThick.ToString();
             }
-            else if (str < 0 || str - maxValue > 0)
+            else if (thick < 0 || thick - maxValue > 0)
             {
                 // The limit is rounded to 4 decimals so an inch-converted limit prints compactly.
                 MessageBox.Show(Localizer.LS("NcEditorWPF.ViewModel.RightNum", $"请输入0 -{Math.Round(maxValue, 4)}范围内数字"));
@@ -156,7 +156,7 @@ namespace NcEditorWPF.ViewModel
             {
                 // The accepted value is kept in the display unit. In inch mode it is converted
                 // back to metric before it goes to the engine.
-                weldThick = str;
+                weldThick = thick;
                 LargeSmallStruct lss = new LargeSmallStruct
                 {
                     WeldType = Type ? 0 : 1,

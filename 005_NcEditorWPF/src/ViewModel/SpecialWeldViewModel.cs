@@ -133,12 +133,12 @@ namespace NcEditorWPF.ViewModel
             }
             // On bad input the text reverts to the last accepted weldThick, so the field never
             // keeps a rejected value.
-            if (!Double.TryParse(weldThickStr, out double str))
+            if (!Double.TryParse(weldThickStr, out double thick))
             {
                 MessageBox.Show(Localizer.LS("NcEditorWPF.ViewModel.InputNum", "请输入数字"));
                 WeldThickStr = weldThick.ToString();
             }
-            else if (str < 0 || str - maxValue > 0)
+            else if (thick < 0 || thick - maxValue > 0)
             {
                 MessageBox.Show(Localizer.LS("NcEditorWPF.ViewModel.RightNum", $"请输入0 -{Math.Round(maxValue, 4)}范围内数字"));
                 WeldThickStr = weldThick.ToString();
@@ -147,7 +147,7 @@ namespace NcEditorWPF.ViewModel
             {
                 // The thickness is sent as typed, in the current display unit, with no unit
                 // conversion.
-                weldThick = str;
+                weldThick = thick;
                 LargeSmallStruct lss = new LargeSmallStruct
                 {
                     WeldType = Type ? 0 : 1,
