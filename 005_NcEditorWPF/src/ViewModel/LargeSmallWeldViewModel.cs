@@ -172,7 +172,7 @@ namespace NcEditorWPF.ViewModel
                 try
                 {
                     Marshal.StructureToPtr(lss, ipData, true);
-                    dataService.Adapter.SendNcEditorMsg((NcEditorMsg)32970, ipData, IntPtr.Zero);
+                    dataService.Adapter.SendNcEditorMsg(NcEditorMsg.TM_GET_WELDTECHNICS, ipData, IntPtr.Zero);
                     Messenger.Default.Send((object)null, "LargeSmallWeldDialog");
                 }
                 finally

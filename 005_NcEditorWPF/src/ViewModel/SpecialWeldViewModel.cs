@@ -164,7 +164,7 @@ namespace NcEditorWPF.ViewModel
                 try
                 {
                     Marshal.StructureToPtr(lss, ipData, true);
-                    dataService.Adapter.SendNcEditorMsg((NcEditorMsg)32971, ipData, IntPtr.Zero);
+                    dataService.Adapter.SendNcEditorMsg(NcEditorMsg.TM_GET_SPECIALWELDTECHNICS, ipData, IntPtr.Zero);
                     Messenger.Default.Send((object)null, "SpecialWeldDialog");
                 }
                 finally
