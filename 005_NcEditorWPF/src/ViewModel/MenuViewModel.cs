@@ -1221,15 +1221,15 @@ namespace NcEditorWPF.ViewModel
          {
              if (!CheckPermissionTubeBevel())
                  return;
-             Window win1 = new DrillHoleTapDialog()
+             Window dialog = new DrillHoleTapDialog()
              {
                  DataContext = new DrillHoleTapViewModel(SimpleIoc.Default.GetInstance<IDataService>())
              };
              if (win != null)
              {
-                 win1.Owner = win;
+                 dialog.Owner = win;
              }
-             win1.ShowDialog();
+             dialog.ShowDialog();
          });
 
         public RelayCommand ClearDirllholeTapCommand => new RelayCommand(ClearDrillHoleTapInfo);
