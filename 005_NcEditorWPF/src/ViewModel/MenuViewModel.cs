@@ -1593,14 +1593,14 @@ namespace NcEditorWPF.ViewModel
                     if (win.ShowDialog() == true)
                     {
                         string angleString = viewModel.BevelAngle.ToString();
-                        string boxedRange = ((int)viewModel.AdjustPolicy).ToString();
+                        string policyString = ((int)viewModel.AdjustPolicy).ToString();
                         string VolleyCutNearWing = viewModel.VolleyCutNearWing ? "1" : "0";
                         string WingDistance = viewModel.WingDistance.ToString(CultureInfo.InvariantCulture);
 
                         IntPtr param3 = Marshal.StringToHGlobalAnsi(angleString);
                         // The four fields are sent in this order: policy, a fixed 0, near-wing
                         // volley cut flag, wing distance.
-                        IntPtr param4 = Marshal.StringToHGlobalAnsi(string.Join(",", boxedRange, "0", VolleyCutNearWing, WingDistance));
+                        IntPtr param4 = Marshal.StringToHGlobalAnsi(string.Join(",", policyString, "0", VolleyCutNearWing, WingDistance));
 
                         Adapter.SendNcEditorMsg(NcEditorMsg.TM_ADJUSTLIMIT_TUBEBEVEL, param3, param4);
                         Marshal.FreeHGlobal(param3);
