@@ -387,7 +387,7 @@ internal partial class Module1
     /// Scalar deleting destructor: the intersector member is always destroyed first, and the memory
     /// is freed only when bit 0 of flags is set.
     /// </summary>
-    internal static unsafe void* bbzr(Geom2dHatch_FClass2dOfClassifier* classifier, uint flags)
+    internal static unsafe void* Geom2dHatch_FClass2dOfClassifier_DeletingDestructor(Geom2dHatch_FClass2dOfClassifier* classifier, uint flags)
     {
         Geom2dHatch_Intersector* thePnt = (Geom2dHatch_Intersector*)((ulong)classifier + 248UL);
         atdw((Geom2dInt_GInter*)thePnt);

@@ -610,7 +610,7 @@ internal partial class Module1
 		bpiv(theAddress);
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool bkdm(ShapeAnalysis_FreeBoundsProperties* a)
+    internal static unsafe bool ShapeAnalysis_FreeBoundsProperties_IsLoaded(ShapeAnalysis_FreeBoundsProperties* a)
 	{
 		// Returns true when the first int, the held pointer, is nonzero, so a null handle reads as
 		// false.

@@ -10,13 +10,13 @@ namespace NativeHandles {
 	/// </summary>
 	public abstract unsafe partial class FClassifierHandle : FClassifierWrapper {
 		/// <summary>
-		/// Hands the pointer to bbzr with 1, then nulls the field so the memory is not released
+		/// Hands the pointer to Geom2dHatch_FClass2dOfClassifier_DeletingDestructor with 1, then nulls the field so the memory is not released
 		/// twice.
 		/// </summary>
 		protected override void DeleteInstance() {
 			var ptr1 = _NativeInstance;
 			if (0 != (nint)ptr1) {
-				Occt.Module1.bbzr(ptr1, 1);
+				Occt.Module1.Geom2dHatch_FClass2dOfClassifier_DeletingDestructor(ptr1, 1);
 				_NativeInstance = null;
 			}
 		}

@@ -122,7 +122,7 @@ namespace Occt
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                var _result = Module1.bkdm(NativeInstance);
+                var _result = Module1.ShapeAnalysis_FreeBoundsProperties_IsLoaded(NativeInstance);
                 GC.KeepAlive(this);
                 return _result;
             }
