@@ -16,7 +16,7 @@ internal partial class Module1
         while (i < (uint)(*(int*)((byte*)a + 8)))
         {
             // Slot i is at base + i * 4. For example, i = 2 gives base + 8.
-            DestroyNativeHandle((NativePfHandle*)(*(int*)((byte*)a + 12) + (int)(i * 4U)));
+            DestroyNativeHandle((NativeAdaptor3dCurveHandle*)(*(int*)((byte*)a + 12) + (int)(i * 4U)));
             i = i + 1U;
         }
 
@@ -1390,7 +1390,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ReleaseCheckCurveHandle(GeomLib_CheckCurveOnSurface* a)
     {
-        DestroyNativeHandle((NativePfHandle*)a);
+        DestroyNativeHandle((NativeAdaptor3dCurveHandle*)a);
         return;
     }
 

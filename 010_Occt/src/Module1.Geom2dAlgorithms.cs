@@ -9,18 +9,18 @@ internal partial class Module1
     /// Resizes a block of 4-byte handle slots; theSize counts slots, so the byte size is theSize
     /// &lt;&lt; 2, e.g. 10 slots become 40 bytes. The allocator argument is not consulted.
     /// </summary>
-    internal static unsafe NativeFmHandle* bbvi(cpi* allocator, NativeFmHandle* thePnt, uint theSize)
+    internal static unsafe NativeGeom2dBSplineCurveHandle* bbvi(cpi* allocator, NativeGeom2dBSplineCurveHandle* thePnt, uint theSize)
     {
         // The shift wraps silently for theSize of 2^30 or more, producing a smaller block than
         // requested.
-        return (NativeFmHandle*)ReallocMemory((void*)thePnt, theSize << 2);
+        return (NativeGeom2dBSplineCurveHandle*)ReallocMemory((void*)thePnt, theSize << 2);
     }
 
     /// <summary>
     /// Releases a handle block from bbvk or bbvi; the allocator and size arguments are ignored
     /// because bpiv needs only the address.
     /// </summary>
-    internal static unsafe void bbvj(cpi* allocator, NativeFmHandle* thePnt, uint unusedSize)
+    internal static unsafe void bbvj(cpi* allocator, NativeGeom2dBSplineCurveHandle* thePnt, uint unusedSize)
     {
         bpiv((void*)thePnt);
     }
@@ -29,12 +29,12 @@ internal partial class Module1
     /// Allocates theSize 4-byte handle slots, e.g. 3 slots give 12 bytes; the allocator and hint
     /// are ignored.
     /// </summary>
-    internal static unsafe NativeFmHandle* bbvk(cpi* allocator, uint theSize, void* unusedHint)
+    internal static unsafe NativeGeom2dBSplineCurveHandle* bbvk(cpi* allocator, uint theSize, void* unusedHint)
     {
-        return (NativeFmHandle*)bpgx(theSize << 2);
+        return (NativeGeom2dBSplineCurveHandle*)bpgx(theSize << 2);
     }
 
-    internal static unsafe NativeFmHandle* chsl(NativeFmHandle* self, NativeFmHandle* theHandle)
+    internal static unsafe NativeGeom2dBSplineCurveHandle* chsl(NativeGeom2dBSplineCurveHandle* self, NativeGeom2dBSplineCurveHandle* theHandle)
     {
         // Swaps the 4-byte handle slots of self and theHandle without touching reference counts,
         // so ownership of each referenced object simply moves to the other handle; self is
@@ -49,7 +49,7 @@ internal partial class Module1
     /// Applies aokm to each handle in the half-open range [theFrom, theTo) of theWhat; an empty or
     /// reversed range does nothing, and array itself is never read.
     /// </summary>
-    internal static unsafe void bbvm(NativeArray1OfBSplineCurve2d* array, NativeFmHandle* theWhat, uint theFrom, uint theTo)
+    internal static unsafe void bbvm(NativeArray1OfBSplineCurve2d* array, NativeGeom2dBSplineCurveHandle* theWhat, uint theFrom, uint theTo)
     {
         // The guard is required because the do-while below runs at least once and count would
         // otherwise wrap from zero.
@@ -57,12 +57,12 @@ internal partial class Module1
         {
             // Entries are 4 bytes apart, so entry theFrom sits at theWhat + theFrom * 4, e.g.
             // index 5 is at offset 20.
-            NativeFmHandle* entry = (NativeFmHandle*)(unchecked((ulong)theFrom * 4u) + (ulong)theWhat);
+            NativeGeom2dBSplineCurveHandle* entry = (NativeGeom2dBSplineCurveHandle*)(unchecked((ulong)theFrom * 4u) + (ulong)theWhat);
             uint count = theTo - theFrom;
             do
             {
                 aokm(entry);
-                entry = (NativeFmHandle*)((ulong)entry + 4u);
+                entry = (NativeGeom2dBSplineCurveHandle*)((ulong)entry + 4u);
                 --count;
             }
             while (count > 0u);
@@ -95,7 +95,7 @@ internal partial class Module1
     /// <summary>
     /// Identity conversion that returns its argument unchanged.
     /// </summary>
-    internal static unsafe NativeFmHandle* bbvo(NativeFmHandle* _Arg)
+    internal static unsafe NativeGeom2dBSplineCurveHandle* bbvo(NativeGeom2dBSplineCurveHandle* _Arg)
     {
         return _Arg;
     }

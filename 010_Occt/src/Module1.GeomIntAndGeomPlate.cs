@@ -1452,9 +1452,9 @@ internal partial class Module1
     /// Allocates 4 bytes per handle, so a theSize of 10 gives 40 bytes. Callers must use the
     /// returned pointer.
     /// </summary>
-    internal static unsafe opencascade.NativePfHandle* AllocatePfArray(bmb* a, opencascade.NativePfHandle* thePnt, uint theSize)
+    internal static unsafe opencascade.NativeAdaptor3dCurveHandle* AllocateAdaptor3dCurveHandleArray(bmb* a, opencascade.NativeAdaptor3dCurveHandle* thePnt, uint theSize)
     {
-        return (opencascade.NativePfHandle*)ReallocMemory(thePnt, theSize << 2);
+        return (opencascade.NativeAdaptor3dCurveHandle*)ReallocMemory(thePnt, theSize << 2);
     }
     
     /// <summary>
@@ -1505,7 +1505,7 @@ internal partial class Module1
     /// count changes, because both handles still exist and have only traded places. The first
     /// argument is returned so calls can be chained.
     /// </summary>
-    internal static unsafe opencascade.NativePfHandle* SwapPf(opencascade.NativePfHandle* a, opencascade.NativePfHandle* theHandle)
+    internal static unsafe opencascade.NativeAdaptor3dCurveHandle* SwapAdaptor3dCurveHandle(opencascade.NativeAdaptor3dCurveHandle* a, opencascade.NativeAdaptor3dCurveHandle* theHandle)
     {
         Standard_Transient* num = (Standard_Transient*)(*(int*)a);
         *(int*)a = *(int*)theHandle;
@@ -1555,23 +1555,23 @@ internal partial class Module1
     /// Releases the handles in the half-open range from theFrom to theTo. A range that is empty or
     /// reversed does nothing.
     /// </summary>
-    internal static unsafe void ReleasePfRange(Array1Native* a, opencascade.NativePfHandle* theWhat, uint theFrom, uint theTo)
+    internal static unsafe void ReleaseAdaptor3dCurveHandleRange(Array1Native* a, opencascade.NativeAdaptor3dCurveHandle* theWhat, uint theFrom, uint theTo)
     {
         if (theFrom < theTo)
         {
-            opencascade.NativePfHandle* ptr = theWhat + theFrom;
+            opencascade.NativeAdaptor3dCurveHandle* ptr = theWhat + theFrom;
             uint num = theTo - theFrom;
             do
             {
                 aovt(ptr);
-                ptr += sizeof(opencascade.NativePfHandle) / sizeof(opencascade.NativePfHandle);
+                ptr += sizeof(opencascade.NativeAdaptor3dCurveHandle) / sizeof(opencascade.NativeAdaptor3dCurveHandle);
                 num--;
             }
             while (num > 0U);
         }
     }
 
-    internal static unsafe opencascade.NativePfHandle* PassThroughPf(opencascade.NativePfHandle* _Arg)
+    internal static unsafe opencascade.NativeAdaptor3dCurveHandle* PassThroughAdaptor3dCurveHandle(opencascade.NativeAdaptor3dCurveHandle* _Arg)
     {
         return _Arg;
     }

@@ -305,7 +305,7 @@ internal partial class Module1 {
         return result;
     }
 
-    internal static unsafe Occt.Geom2d_BSplineCurve _ToNET(opencascade.NativeFmHandle* val) {
+    internal static unsafe Occt.Geom2d_BSplineCurve _ToNET(opencascade.NativeGeom2dBSplineCurveHandle* val) {
         uint handle = (uint)(*(int*)val);
         Occt.Geom2d_BSplineCurve result;
         if (handle == 0u) {
@@ -317,7 +317,7 @@ internal partial class Module1 {
         return result;
     }
 
-    internal static unsafe void ReleaseBSplineCurveHandle(opencascade.NativeFmHandle* handle) => aokm(handle);
+    internal static unsafe void ReleaseBSplineCurveHandle(opencascade.NativeGeom2dBSplineCurveHandle* handle) => aokm(handle);
 
     internal static unsafe void ReleaseBezierCurveHandle(opencascade.NativeGeom2dBezierCurveHandle* handle) => aokn(handle);
 

@@ -358,9 +358,9 @@ namespace opencascade
 	{
 		[DllImport(global::Module1.Lib, EntryPoint = "Geom2dGcc_Circ2d2TanOnGeo_Delete", CallingConvention = Cdecl)] internal static extern void Delete(global::Geom2dGcc_Circ2d2TanOnGeo* p0);
 	}
-	public unsafe partial struct NativeFmHandle
+	public unsafe partial struct NativeGeom2dBSplineCurveHandle
 	{
-		[DllImport(global::Module1.Lib, EntryPoint = "NativeFmHandle_Delete", CallingConvention = Cdecl)] internal static extern void Delete(NativeFmHandle* p0);
+		[DllImport(global::Module1.Lib, EntryPoint = "NativeFmHandle_Delete", CallingConvention = Cdecl)] internal static extern void Delete(NativeGeom2dBSplineCurveHandle* p0);
 	}
 }
 // The entry points that the wrappers call through their nested __Internal structs.

@@ -2086,7 +2086,7 @@ public struct NativeEDataArray { }
 public struct NativeExtendedStringSequence { }
 public struct NativeFDataArray { }
 public struct NativeFloat4 { }
-public struct NativeFmHandle { }
+public struct NativeGeom2dBSplineCurveHandle { }
 public struct NativeGeomSurface { }
 public unsafe struct NativeGeomToleranceSequence
 {
@@ -2215,7 +2215,7 @@ public struct NativeObject2 { }
 public struct NativeObjectHandle { }
 public struct NativeOwnerMap { }
 public struct NativeParameterArray { }
-public struct NativePfHandle { }
+public struct NativeAdaptor3dCurveHandle { }
 public struct NativePinpointArray { }
 public struct NativePnt2dEntry { }
 public struct NativePntList { }

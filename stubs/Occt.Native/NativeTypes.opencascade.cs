@@ -96,7 +96,7 @@ namespace opencascade
 	public struct NativeEwHandle { }
 	public struct NativeEzHandle { }
 	public struct NativeFinderProcess { }
-	public partial struct NativeFmHandle { }
+	public partial struct NativeGeom2dBSplineCurveHandle { }
 	public struct NativeGeomSurface { }
 	public struct NativeGeometryHandle { }
 	public struct NativeGgHandle { }
@@ -133,7 +133,7 @@ namespace opencascade
 	public struct NativeLocationItem { }
 	public struct NativeObject { }
 	public struct NativeObject2 { }
-	public struct NativePfHandle { }
+	public struct NativeAdaptor3dCurveHandle { }
 	public struct NativePolyAlgo { }
 	public struct NativePresentationManager { }
 	public struct NativeProtocol { }

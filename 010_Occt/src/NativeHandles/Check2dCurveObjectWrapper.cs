@@ -11,7 +11,7 @@ namespace NativeHandles
             global::GeomLib_Check2dBSplineCurve* instance = _NativeInstance;
             if (instance != null)
             {
-                Module1.aokm((opencascade.NativeFmHandle*)instance);
+                Module1.aokm((opencascade.NativeGeom2dBSplineCurveHandle*)instance);
                 Module1.bpiv((void*)instance);
                 _NativeInstance = null;
             }

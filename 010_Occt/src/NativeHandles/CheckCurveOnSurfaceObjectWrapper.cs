@@ -11,7 +11,7 @@ namespace NativeHandles
             global::GeomLib_CheckCurveOnSurface* instance = _NativeInstance;
             if (instance != null)
             {
-                Module1.aovt((opencascade.NativePfHandle*)instance);
+                Module1.aovt((opencascade.NativeAdaptor3dCurveHandle*)instance);
                 Module1.bpiv((void*)instance);
                 _NativeInstance = null;
             }

@@ -14,7 +14,7 @@ namespace NativeHandles
                 __instance0 = __result0;
                 // A member 4 bytes into the object is released before the object's own memory is
                 // freed.
-                Module1.aokm((opencascade.NativeFmHandle*)((byte*)__instance0 + 4));
+                Module1.aokm((opencascade.NativeGeom2dBSplineCurveHandle*)((byte*)__instance0 + 4));
                 Module1.bpiv((void*)__instance0);
                 // Clearing the pointer stops a later release from freeing the same memory twice.
                 this._NativeInstance = null;

@@ -14,7 +14,7 @@ namespace NativeHandles
                 __instance0 = __result0;
                 // Unlike the approximation wrapper, this cleanup works on the object's start
                 // address rather than 4 bytes in.
-                Module1.aokm((opencascade.NativeFmHandle*)__instance0);
+                Module1.aokm((opencascade.NativeGeom2dBSplineCurveHandle*)__instance0);
                 Module1.bpiv((void*)__instance0);
                 // Reset so a later dispose or SetInstance does not free the memory again.
                 this._NativeInstance = null;

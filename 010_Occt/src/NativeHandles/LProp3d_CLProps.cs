@@ -178,7 +178,7 @@ namespace NativeHandles
             if (null != n)
             {
                 LProp3d_CLProps* instance = n;
-                Module1.aovt((opencascade.NativePfHandle*)instance);
+                Module1.aovt((opencascade.NativeAdaptor3dCurveHandle*)instance);
                 Module1.bpiv((void*)instance);
                 _NativeInstance = null;
             }

@@ -251,7 +251,7 @@ namespace NativeHandles
 			if (null != p)
 			{
 				var p1 = p;
-				Module1.aokm((opencascade.NativeFmHandle*)p1);
+				Module1.aokm((opencascade.NativeGeom2dBSplineCurveHandle*)p1);
 				Module1.bpiv(p1);
 				_NativeInstance = null;
 			}

@@ -12,7 +12,7 @@ public unsafe abstract partial class PointsToBSplineHandle : PointsToBSplineBase
   if (temp == null) return;
   var NativePtr = temp;
   // The member at byte offset 4 is released first, before the object's own memory is released.
-  Module1.aokm((opencascade.NativeFmHandle*)((byte*)NativePtr + 4));
+  Module1.aokm((opencascade.NativeGeom2dBSplineCurveHandle*)((byte*)NativePtr + 4));
   Module1.bpiv(NativePtr);
   _NativeInstance=null;
   }

@@ -196,7 +196,7 @@ namespace NativeHandles
 	{
 
 		/// <summary>
-		/// The pointer is reinterpreted as a NativeFmHandle for destruction and then freed; it is
+		/// The pointer is reinterpreted as a NativeGeom2dBSplineCurveHandle for destruction and then freed; it is
 		/// cleared last so release does not repeat.
 		/// </summary>
 		protected override void DeleteInstance()
@@ -204,8 +204,8 @@ namespace NativeHandles
 			var instance = _NativeInstance;
 			if (instance != null)
 			{
-				var ptr = (global::opencascade.NativeFmHandle*) instance;
-				global::opencascade.NativeFmHandle.Delete(ptr);
+				var ptr = (global::opencascade.NativeGeom2dBSplineCurveHandle*) instance;
+				global::opencascade.NativeGeom2dBSplineCurveHandle.Delete(ptr);
 				global::Module1.bpiv((void*) instance);
 				_NativeInstance = (global::Geom2dConvert_CompCurveToBSplineCurve*) 0;
 			}

@@ -143,7 +143,7 @@ namespace Occt
             {
                 // The 32-bit value at offset 12 is handed to the converter as the address of the
                 // first slot.
-                Geom2d_BSplineCurve __result0 = Module1._ToNET((global::opencascade.NativeFmHandle*)(*(int*)((long)this.NativeInstance + 12L)));
+                Geom2d_BSplineCurve __result0 = Module1._ToNET((global::opencascade.NativeGeom2dBSplineCurveHandle*)(*(int*)((long)this.NativeInstance + 12L)));
                 GC.KeepAlive((object)this);
                 return __result0;
             }
@@ -157,7 +157,7 @@ namespace Occt
                 // The last slot lies (Length - 1) * 4 bytes past the first, e.g. Length 3 with
                 // data at 1000 gives 1008; this assumes 4-byte slots, and an empty array gives an
                 // address before the data.
-                Geom2d_BSplineCurve __result0 = Module1._ToNET((global::opencascade.NativeFmHandle*)(*(int*)((long)__instance0 + 8L) * 4 + *(int*)((long)__instance0 + 12L) - 4));
+                Geom2d_BSplineCurve __result0 = Module1._ToNET((global::opencascade.NativeGeom2dBSplineCurveHandle*)(*(int*)((long)__instance0 + 8L) * 4 + *(int*)((long)__instance0 + 12L) - 4));
                 GC.KeepAlive((object)this);
                 return __result0;
             }

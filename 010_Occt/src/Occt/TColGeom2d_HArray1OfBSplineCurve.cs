@@ -146,7 +146,7 @@ namespace Occt
         {
             get
             {
-                Geom2d_BSplineCurve __result0 = Module1._ToNET((global::opencascade.NativeFmHandle*)(*(int*)((long)this.Transient + 12L)));
+                Geom2d_BSplineCurve __result0 = Module1._ToNET((global::opencascade.NativeGeom2dBSplineCurveHandle*)(*(int*)((long)this.Transient + 12L)));
                 GC.KeepAlive((object)this);
                 return __result0;
             }
@@ -159,7 +159,7 @@ namespace Occt
                 NativeArray1OfBSplineCurve2d* __instance0 = (NativeArray1OfBSplineCurve2d*)this.Transient;
                 // Same slot arithmetic as Array1OfBSplineCurve.Last: base at offset 12 plus
                 // (Length - 1) * 4.
-                Geom2d_BSplineCurve __result0 = Module1._ToNET((global::opencascade.NativeFmHandle*)(*(int*)((long)__instance0 + 8L) * 4 + *(int*)((long)__instance0 + 12L) - 4));
+                Geom2d_BSplineCurve __result0 = Module1._ToNET((global::opencascade.NativeGeom2dBSplineCurveHandle*)(*(int*)((long)__instance0 + 8L) * 4 + *(int*)((long)__instance0 + 12L) - 4));
                 GC.KeepAlive((object)this);
                 return __result0;
             }

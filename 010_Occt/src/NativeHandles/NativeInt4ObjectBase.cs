@@ -5,10 +5,10 @@ using System.Xml.Serialization;
 namespace NativeHandles
 {
 	/// <summary>
-	/// Base for wrappers of native four-uint vectors, owning the pointer and the ownership flag;
-	/// deletion comes from a subclass.
+	/// Base for wrappers of native four-int vectors; holds the pointer and ownership flag, and a
+	/// subclass provides the deletion.
 	/// </summary>
-	public unsafe abstract class NativeHandleWu : IDisposable, ICloneable
+	public unsafe abstract class NativeInt4ObjectBase : IDisposable, ICloneable
 	{
 		public enum InitMode
 		{
@@ -16,33 +16,34 @@ namespace NativeHandles
 		}
 
 		[XmlIgnore]
-		protected NativeUInt4* _NativeInstance;
+		protected NativeInt4* _NativeInstance;
 
 		[XmlIgnore]
 		protected bool _DeleteOnFinalize;
 
 		/// <summary>
-		/// Passing false means neither disposal nor finalisation frees the memory.
+		/// With deleteOnFinalize false the wrapper never frees the memory itself.
 		/// </summary>
-		public NativeHandleWu(NativeUInt4* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+		public NativeInt4ObjectBase(NativeInt4* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
 		}
 
-		public NativeHandleWu(NativeUInt4* instance)
+		public NativeInt4ObjectBase(NativeInt4* instance)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
 		}
 
-		~NativeHandleWu()
+		~NativeInt4ObjectBase()
 		{
 			Dispose(false);
 		}
 
 		/// <summary>
-		/// Safe to reach twice because nulling the pointer makes IsDisposed true.
+		/// Idempotent: once the pointer is nulled, later calls from Dispose or the finaliser do
+		/// nothing.
 		/// </summary>
 		private void ReleaseInstance()
 		{
@@ -53,15 +54,15 @@ namespace NativeHandles
 					DeleteInstance();
 				}
 				_DeleteOnFinalize = false;
-				_NativeInstance = (NativeUInt4*)0;
+				_NativeInstance = (NativeInt4*)0;
 			}
 		}
 
 		/// <summary>
-		/// Frees the existing memory only when this wrapper owns it and the new pointer
-		/// differs before storing the new pointer.
+		/// Deletes the current memory only when this wrapper owns it and the new pointer
+		/// differs.
 		/// </summary>
-		public void SetInstance(NativeUInt4* instance)
+		public void SetInstance(NativeInt4* instance)
 		{
 			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			_NativeInstance = instance;
@@ -79,19 +80,18 @@ namespace NativeHandles
 			}
 			set
 			{
-				NativeUInt4* ptr;
+				NativeInt4* ptr;
 				IntPtr intPtr = value;
 				if (intPtr == IntPtr.Zero)
 				{
-					ptr = (NativeUInt4*)0;
+					ptr = (NativeInt4*)0;
 				}
 				else
 				{
-					ptr = (NativeUInt4*)intPtr.ToPointer();
+					ptr = (NativeInt4*)intPtr.ToPointer();
 				}
 
-				// The old vector is freed first, only when this wrapper owns it and the new
-				// pointer differs.
+				// Any deletion happens before the store.
 				if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
 				_NativeInstance = ptr;
 				GC.KeepAlive(this);
@@ -99,13 +99,13 @@ namespace NativeHandles
 		}
 
 
-		public static NativeUInt4* ToNativePointer(IntPtr intPtr)
+		public static NativeInt4* ToNativePointer(IntPtr intPtr)
 		{
 			if (intPtr == IntPtr.Zero)
 			{
 				return null;
 			}
-            return (NativeUInt4*)intPtr.ToPointer();
+            return (NativeInt4*)intPtr.ToPointer();
 		}
 
 		public virtual object Clone()
@@ -160,11 +160,11 @@ namespace NativeHandles
 				return false;
 			}
             
-			// Compares native addresses only; equal values in separate buffers are unequal.
+			// Equality is identity of the native address, never component-wise.
 			if (this.GetType().IsInstanceOfType(obj))
 			{
 				GC.KeepAlive(this);
-				return ((IntPtr)_NativeInstance == (IntPtr)((NativeHandleWu)obj)._NativeInstance);
+				return ((IntPtr)_NativeInstance == (IntPtr)((NativeInt4ObjectBase)obj)._NativeInstance);
 			}
             
 			return false;
@@ -172,12 +172,12 @@ namespace NativeHandles
 
 		public override int GetHashCode()
 		{
-			// Truncating to int can make different addresses collide.
+			// The address is cut to 32 bits, so collisions are possible on 64-bit processes.
 			return (int)_NativeInstance;
 		}
 
 		/// <summary>
-		/// Subclasses must override; this version always throws.
+		/// Must be overridden; calling the base version always throws.
 		/// </summary>
 		protected virtual void DeleteInstance()
 		{
@@ -198,16 +198,16 @@ namespace NativeHandles
 		}
 	}
 
-	public unsafe abstract partial class NativeUInt4Object : NativeHandleWu
+	public unsafe abstract partial class NativeInt4Object : NativeInt4ObjectBase
 	{
 		protected override void DeleteInstance()
 		{
-			NativeUInt4* instance = _NativeInstance;
+			NativeInt4* instance = _NativeInstance;
 			if (null != instance)
 			{
-				// Frees 16 bytes, four 32-bit unsigned integers.
+				// Frees 16 bytes, four 32-bit integers.
 				NativeModule.delete((void*)instance, 16u);
-				_NativeInstance = (NativeUInt4*)0;
+				_NativeInstance = (NativeInt4*)0;
 			}
 		}
 	}

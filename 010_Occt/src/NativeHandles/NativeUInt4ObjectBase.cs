@@ -5,10 +5,10 @@ using System.Xml.Serialization;
 namespace NativeHandles
 {
 	/// <summary>
-	/// Base for wrappers of native four-int vectors; holds the pointer and ownership flag, and a
-	/// subclass provides the deletion.
+	/// Base for wrappers of native four-uint vectors, owning the pointer and the ownership flag;
+	/// deletion comes from a subclass.
 	/// </summary>
-	public unsafe abstract class NativeHandleHx : IDisposable, ICloneable
+	public unsafe abstract class NativeUInt4ObjectBase : IDisposable, ICloneable
 	{
 		public enum InitMode
 		{
@@ -16,34 +16,33 @@ namespace NativeHandles
 		}
 
 		[XmlIgnore]
-		protected NativeInt4* _NativeInstance;
+		protected NativeUInt4* _NativeInstance;
 
 		[XmlIgnore]
 		protected bool _DeleteOnFinalize;
 
 		/// <summary>
-		/// With deleteOnFinalize false the wrapper never frees the memory itself.
+		/// Passing false means neither disposal nor finalisation frees the memory.
 		/// </summary>
-		public NativeHandleHx(NativeInt4* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
+		public NativeUInt4ObjectBase(NativeUInt4* instance, [MarshalAs(UnmanagedType.U1)] bool deleteOnFinalize)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = deleteOnFinalize;
 		}
 
-		public NativeHandleHx(NativeInt4* instance)
+		public NativeUInt4ObjectBase(NativeUInt4* instance)
 		{
 			_NativeInstance = instance;
 			_DeleteOnFinalize = true;
 		}
 
-		~NativeHandleHx()
+		~NativeUInt4ObjectBase()
 		{
 			Dispose(false);
 		}
 
 		/// <summary>
-		/// Idempotent: once the pointer is nulled, later calls from Dispose or the finaliser do
-		/// nothing.
+		/// Safe to reach twice because nulling the pointer makes IsDisposed true.
 		/// </summary>
 		private void ReleaseInstance()
 		{
@@ -54,15 +53,15 @@ namespace NativeHandles
 					DeleteInstance();
 				}
 				_DeleteOnFinalize = false;
-				_NativeInstance = (NativeInt4*)0;
+				_NativeInstance = (NativeUInt4*)0;
 			}
 		}
 
 		/// <summary>
-		/// Deletes the current memory only when this wrapper owns it and the new pointer
-		/// differs.
+		/// Frees the existing memory only when this wrapper owns it and the new pointer
+		/// differs before storing the new pointer.
 		/// </summary>
-		public void SetInstance(NativeInt4* instance)
+		public void SetInstance(NativeUInt4* instance)
 		{
 			if (this._DeleteOnFinalize && instance != this._NativeInstance) this.DeleteInstance();
 			_NativeInstance = instance;
@@ -80,18 +79,19 @@ namespace NativeHandles
 			}
 			set
 			{
-				NativeInt4* ptr;
+				NativeUInt4* ptr;
 				IntPtr intPtr = value;
 				if (intPtr == IntPtr.Zero)
 				{
-					ptr = (NativeInt4*)0;
+					ptr = (NativeUInt4*)0;
 				}
 				else
 				{
-					ptr = (NativeInt4*)intPtr.ToPointer();
+					ptr = (NativeUInt4*)intPtr.ToPointer();
 				}
 
-				// Any deletion happens before the store.
+				// The old vector is freed first, only when this wrapper owns it and the new
+				// pointer differs.
 				if (_DeleteOnFinalize && ptr != _NativeInstance) DeleteInstance();
 				_NativeInstance = ptr;
 				GC.KeepAlive(this);
@@ -99,13 +99,13 @@ namespace NativeHandles
 		}
 
 
-		public static NativeInt4* ToNativePointer(IntPtr intPtr)
+		public static NativeUInt4* ToNativePointer(IntPtr intPtr)
 		{
 			if (intPtr == IntPtr.Zero)
 			{
 				return null;
 			}
-            return (NativeInt4*)intPtr.ToPointer();
+            return (NativeUInt4*)intPtr.ToPointer();
 		}
 
 		public virtual object Clone()
@@ -160,11 +160,11 @@ namespace NativeHandles
 				return false;
 			}
             
-			// Equality is identity of the native address, never component-wise.
+			// Compares native addresses only; equal values in separate buffers are unequal.
 			if (this.GetType().IsInstanceOfType(obj))
 			{
 				GC.KeepAlive(this);
-				return ((IntPtr)_NativeInstance == (IntPtr)((NativeHandleHx)obj)._NativeInstance);
+				return ((IntPtr)_NativeInstance == (IntPtr)((NativeUInt4ObjectBase)obj)._NativeInstance);
 			}
             
 			return false;
@@ -172,12 +172,12 @@ namespace NativeHandles
 
 		public override int GetHashCode()
 		{
-			// The address is cut to 32 bits, so collisions are possible on 64-bit processes.
+			// Truncating to int can make different addresses collide.
 			return (int)_NativeInstance;
 		}
 
 		/// <summary>
-		/// Must be overridden; calling the base version always throws.
+		/// Subclasses must override; this version always throws.
 		/// </summary>
 		protected virtual void DeleteInstance()
 		{
@@ -198,16 +198,16 @@ namespace NativeHandles
 		}
 	}
 
-	public unsafe abstract partial class NativeInt4Object : NativeHandleHx
+	public unsafe abstract partial class NativeUInt4Object : NativeUInt4ObjectBase
 	{
 		protected override void DeleteInstance()
 		{
-			NativeInt4* instance = _NativeInstance;
+			NativeUInt4* instance = _NativeInstance;
 			if (null != instance)
 			{
-				// Frees 16 bytes, four 32-bit integers.
+				// Frees 16 bytes, four 32-bit unsigned integers.
 				NativeModule.delete((void*)instance, 16u);
-				_NativeInstance = (NativeInt4*)0;
+				_NativeInstance = (NativeUInt4*)0;
 			}
 		}
 	}
