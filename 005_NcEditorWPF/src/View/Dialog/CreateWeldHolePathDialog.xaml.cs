@@ -1,8 +1,6 @@
 using NcEditorWPF.Logic;
-using NcEditorWPF.Model;
 using System;
 using System.Windows;
-using System.Windows.Controls;
 using System.Windows.Input;
 
 namespace NcEditorWPF.View.Dialog
