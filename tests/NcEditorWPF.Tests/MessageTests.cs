@@ -42,6 +42,14 @@ namespace NcEditorWPF.Tests
         }
 
         [Fact]
+        public void CommandBuiltFromItsTypeCarriesThatTypesNameAndGroup()
+        {
+            var cmd = new PCommand(CommandType.GetPartInfo);
+            Assert.Equal("Nest", cmd.Group);
+            Assert.Equal("GetPartInfo", cmd.Name);
+        }
+
+        [Fact]
         public void RequestWritesNumbersWithAPointUnderACommaCulture()
         {
             // The part list's cell edit sends the part's thickness; a comma would split the field in two.

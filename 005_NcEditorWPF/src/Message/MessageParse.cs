@@ -439,9 +439,9 @@ namespace NcEditorWPF.Message
         {
             foreach (CommandType type in Enum.GetValues(typeof(CommandType)))
             {
-                Name = type.ToString();
                 if (type == cmd)
                 {
+                    Name = type.ToString();
                     object[] attrs = type.GetType().GetField(type.ToString()).GetCustomAttributes(typeof(GroupAttribute), true);
                     if (null != attrs && attrs.Length > 0)
                     {
