@@ -6094,6 +6094,7 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.StandardTypeHandle* bveg();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.StandardTypeHandle* bvei();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.StandardTypeHandle* bvek();
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bven(global::Draw_Display* p0, global::gp_Pnt2d* p1, global::Draw_MarkerShape p2, double p3);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bven(global::Draw_Display* p0, global::gp_Pnt2d* p1, global::Draw_MarkerShape p2, int p3);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bven(global::Draw_Display* p0, global::gp_Pnt* p1, global::Draw_MarkerShape p2, double p3);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bven(global::Draw_Display* p0, global::gp_Pnt* p1, global::Draw_MarkerShape p2, int p3);

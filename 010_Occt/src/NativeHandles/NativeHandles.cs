@@ -659,7 +659,7 @@ public partial class Draw_Display:NativeHandles.DisplayNativeDeletable
 	{
 		global::Draw_Display* ptr0=NativeInstance;
 		global::gp_Pnt2d* ptr1=Module1._ToCPP(pt);
-		Module1.bven(ptr0,ptr1,(global::Draw_MarkerShape)S,5);
+		Module1.bven(ptr0,ptr1,(global::Draw_MarkerShape)S,Size);
 		GC.KeepAlive(this);
 	}
 	unsafe public void DrawMarker(gp_Pnt  pt,Draw_MarkerShape  S,double Size)
