@@ -199,8 +199,8 @@ namespace NativeHandles
     public abstract unsafe partial class OwnedSkydomeBackgroundObject : SkydomeBackgroundNativeObject
     {
         /// <summary>
-        /// Subclass that owns its pointer: both native release calls run and the pointer is zeroed,
-        /// so a repeat call does nothing.
+        /// Subclass that owns its pointer: the native object is deleted once and the pointer is
+        /// zeroed, so a repeat call does nothing.
         /// </summary>
         protected override void DeleteInstance()
         {
@@ -209,7 +209,6 @@ namespace NativeHandles
             {
                 var ptr = copyPtr;
                 occt.delete((void*)ptr);
-                occt.bpiv((void*)ptr);
                 _NativeInstance = (global::Aspect_SkydomeBackground*)0;
             }
         }
