@@ -29,6 +29,9 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::gp_Ax2d* gp_Ax22d_YAxis(global::gp_Ax22d* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl, EntryPoint = "delete")] internal static extern void delete(void* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void btoa(global::BRepIntCurveSurface_Inter* p0, global::GeomAdaptor_Curve* theCurve);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void AIS_ColoredShape_SetCustomWidth(global::AIS_ColoredShape* p0, global::TopoDS_Shape* theShape, double theLineWidth);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void BRepAlgo_NormalProjection_Init(global::BRepAlgo_NormalProjection* p0, global::TopoDS_Shape* S);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void BRepOffsetAPI_NormalProjection_Init(global::BRepOffsetAPI_NormalProjection* p0, global::TopoDS_Shape* S);
 }
 // The native destructors that the NativeHandles wrappers run before freeing their pointer.
 internal static unsafe class Native

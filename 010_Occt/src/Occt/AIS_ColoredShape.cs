@@ -100,15 +100,11 @@ namespace Occt
             System.GC.KeepAlive(this);
         }
         
-        /// <summary>
-        /// Goes through the same native entry point as SetCustomTransparency, with the width in the
-        /// transparency argument position.
-        /// </summary>
         public void SetCustomWidth(TopoDS_Shape theShape, double theLineWidth)
         {
             global::AIS_ColoredShape* _ptrSelf = Transient;
             global::TopoDS_Shape* _ptrArg1 = Module1._ToCPP(theShape);
-            Module1.bqnu(_ptrSelf, _ptrArg1, theLineWidth);
+            Module1.AIS_ColoredShape_SetCustomWidth(_ptrSelf, _ptrArg1, theLineWidth);
             System.GC.KeepAlive(this);
         }
         

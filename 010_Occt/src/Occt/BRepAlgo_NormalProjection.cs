@@ -46,7 +46,7 @@ namespace Occt
         {
             global::BRepAlgo_NormalProjection* projection = NativeInstance;
             // S goes through _ToCPP with no null check here, unlike the edge methods below.
-            Module1.bsji(projection, Module1._ToCPP(S));
+            Module1.BRepAlgo_NormalProjection_Init(projection, Module1._ToCPP(S));
             GC.KeepAlive(this);
         }
 

@@ -42,17 +42,13 @@ namespace Occt
         {
             return new BRepOffsetAPI_NormalProjection(NativeInstance, false);
         }
- /// <summary>
- /// Init and Add call the same native entry point with the same argument shape, so they behave
- /// identically here.
- /// </summary>
  public unsafe void Init(TopoDS_Shape S)
         {
             global::BRepOffsetAPI_NormalProjection* __nativeRef = NativeInstance;
             // The shape is converted through Module1._ToCPP rather than read from NativeInstance,
             // so a null S is passed on to that conversion unchecked.
             global::TopoDS_Shape* ___S = Module1._ToCPP(S);
-            Occt.Module1.buaj((global::BRepOffsetAPI_NormalProjection*)__nativeRef, (global::TopoDS_Shape*)___S);
+            Occt.Module1.BRepOffsetAPI_NormalProjection_Init((global::BRepOffsetAPI_NormalProjection*)__nativeRef, (global::TopoDS_Shape*)___S);
             // KeepAlive stops the finalizer from freeing the native object while the native call
             // above is still using it.
             System.GC.KeepAlive(this);
