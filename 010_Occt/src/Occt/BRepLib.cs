@@ -190,27 +190,20 @@ namespace Occt
 			Module1.brepLib_updateInnerTolerances(Module1._ToCPP(S));
 		}
 
-		public static unsafe Boolean OrientClosedSolid(out TopoDS_Solid solid)
+		public static unsafe Boolean OrientClosedSolid(ref TopoDS_Solid solid)
 		{
-			// The solid passed to native code is a new empty solid, not one supplied by the
-			// caller.
-			var solidTmp = new TopoDS_Solid();
-			solid = solidTmp;
-
-			return Module1.brepLib_orientClosedSolid(solidTmp.NativeInstance);
+			// The caller's solid is oriented in place.
+			return Module1.brepLib_orientClosedSolid(solid.NativeInstance);
 		}
 
-		public static unsafe void EncodeRegularity(out TopoDS_Edge E, TopoDS_Face F1, TopoDS_Face F2)
+		public static unsafe void EncodeRegularity(ref TopoDS_Edge E, TopoDS_Face F1, TopoDS_Face F2)
 		{
-			// The edge is newly created here, so the native call works on an empty edge.
-			E = new TopoDS_Edge();
             // The default angular tolerance is 1.0E-10 for every EncodeRegularity overload.
             Module1.brepLib_encodeRegularity(E.NativeInstance, F1.NativeInstance, F2.NativeInstance, 1.0E-10);
 		}
 
-		public static unsafe void EncodeRegularity(out TopoDS_Edge E, TopoDS_Face F1, TopoDS_Face F2, Double TolAng)
+		public static unsafe void EncodeRegularity(ref TopoDS_Edge E, TopoDS_Face F1, TopoDS_Face F2, Double TolAng)
 		{
-			E = new TopoDS_Edge();
             Module1.brepLib_encodeRegularity(E.NativeInstance, F1.NativeInstance, F2.NativeInstance, TolAng);
 		}
 
