@@ -86,16 +86,14 @@ namespace Occt
             GC.KeepAlive(this);
         }
         
-        public unsafe BRepLib_EdgeError Error
+        public unsafe global::BRepLib_FaceError Error
         {
             get
             {
                 global::BRepLib_MakeFace * nativeInstance = NativeInstance;
-                // The native value is a face error but is cast to the edge error enum, so the
-                // numbers carry face-error meanings under edge-error names.
                 global::BRepLib_FaceError error = Module1.btqu(nativeInstance);
                 GC.KeepAlive(this);
-                return (BRepLib_EdgeError)error;
+                return error;
             }
         }
         

@@ -64,19 +64,19 @@ namespace Occt
 		/// faulty edges on non-manifold points must be removed.
 		/// Raises NotDone if the Shell is empty or if the shape building is not OK.
 		/// </summary>
-		public unsafe BRepLib_EdgeError Error
+		public unsafe BRepLib_ShellError Error
 		{
             get
             {
 				global::BRepLib_MakeShell* inst0 = NativeInstance;
 
-				 // The native shell error code is cast to the edge error enum, so its numeric
-				 // values are what reach the caller.
+				 // The native shell error code is cast to the managed shell error enum, whose
+				 // values match it.
 				 global::BRepLib_ShellError ret =  Module1.btrg(inst0);
 
 				GC.KeepAlive(this);
 
-				return (BRepLib_EdgeError)ret;
+				return (BRepLib_ShellError)ret;
 			}
 		}
 

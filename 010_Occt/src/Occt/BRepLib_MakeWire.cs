@@ -126,19 +126,17 @@ namespace Occt
 		/// if an added edge is to small (several points have identical parameters to precision)
 		/// the edge is not added but no error is raised.
 		/// </summary>
-		public unsafe BRepLib_EdgeError Error
+		public unsafe BRepLib_WireError Error
 		{
             get
             {
 				global::BRepLib_MakeWire* inst0 = NativeInstance;
 
-				 // The native wire error code is cast to the edge error enum, so its numeric
-				 // values are what reach the caller.
 				 BRepLib_WireError ret =  Module1.btrq(inst0);
 
 				GC.KeepAlive(this);
 
-				return (BRepLib_EdgeError)ret;
+				return ret;
 			}
 		}
 
