@@ -113,6 +113,18 @@ namespace Occt.Tests
         }
     }
 
+    public class DownCastTests
+    {
+        [Fact]
+        public void DownCast_OfAGeometry_WrapsItAsTheTypeAskedFor()
+        {
+            // Kernel handles reach the caller through their static type's DownCast.
+            var geometry = Geom2d_Geometry.DownCast(new System.IntPtr(0x1000));
+            System.GC.SuppressFinalize(geometry);
+            Assert.IsType<Geom2d_Geometry>(geometry);
+        }
+    }
+
     public class WrapperOwnershipTests
     {
         [Fact]

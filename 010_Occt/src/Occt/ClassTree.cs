@@ -4,8 +4,10 @@ namespace Occt
 	using System.Collections.Generic;
 
 	/// <summary>
-	/// The wrapper classes below a root type, for DownCast: each type maps to the wrapper classes
-	/// that derive directly from it, so a DownCast can ask them in turn for the most derived wrapper.
+	/// The subclasses registered below a root type, for DownCast: each type maps to the classes
+	/// registered under it, which a DownCast asks in turn before wrapping as its own type. The
+	/// generated wrappers are not registered: their DownCast takes any pointer without checking
+	/// its native type, so the first one asked would wrap every object.
 	/// </summary>
 	public class ClassTree
 	{
@@ -13,29 +15,6 @@ namespace Occt
 
 		public ClassTree(Type root)
 		{
-			Type[] types;
-			try
-			{
-				types = root.Assembly.GetTypes();
-			}
-			catch (System.Reflection.ReflectionTypeLoadException e)
-			{
-				types = e.Types;
-			}
-			foreach (Type type in types)
-			{
-				if (type == null || type == root || !root.IsAssignableFrom(type) || type.BaseType == null)
-				{
-					continue;
-				}
-				List<Type> subclasses;
-				if (!subclassMap.TryGetValue(type.BaseType, out subclasses))
-				{
-					subclasses = new List<Type>();
-					subclassMap[type.BaseType] = subclasses;
-				}
-				subclasses.Add(type);
-			}
 		}
 	}
 }
