@@ -144,6 +144,16 @@ namespace Occt.Tests
         }
 
         [Fact]
+        public unsafe void CustomAspectsMap_OfAColoredShape_LeavesItsMemoryToTheShape()
+        {
+            var shape = new AIS_ColoredShape((global::AIS_ColoredShape*)0x1000);
+            System.GC.SuppressFinalize(shape);
+            var map = shape.CustomAspectsMap;
+            System.GC.SuppressFinalize(map);
+            Assert.False(map.DeleteOnFinalize);
+        }
+
+        [Fact]
         public void OneArgumentCast_OfManipulatorOptions_LeavesTheInstanceToItsOwner()
         {
             var options = AIS_Manipulator.OptionsForAttach.Cast(new System.IntPtr(0x1000));

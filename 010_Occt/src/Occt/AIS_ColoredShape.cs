@@ -110,7 +110,7 @@ namespace Occt
         
         /// <summary>
         /// The map is stored inline 432 bytes into the native shape; the getter wraps that address
-        /// and copies nothing.
+        /// without owning it and copies nothing.
         /// </summary>
         public AIS_DataMapOfShapeDrawer CustomAspectsMap
         {
@@ -118,7 +118,7 @@ namespace Occt
             {
                 global::System.IntPtr _ptrSelf = ((global::System.IntPtr)(Transient));
                 global::System.IntPtr _ptrResult = (_ptrSelf + 432);
-                AIS_DataMapOfShapeDrawer _result = new AIS_DataMapOfShapeDrawer(((global::NativeDataMap*)(_ptrResult.ToPointer())));
+                AIS_DataMapOfShapeDrawer _result = new AIS_DataMapOfShapeDrawer(((global::NativeDataMap*)(_ptrResult.ToPointer())), false);
                 System.GC.KeepAlive(this);
                 return _result;
             }
