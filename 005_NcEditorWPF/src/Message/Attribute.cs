@@ -12,6 +12,7 @@ namespace NcEditorWPF.Message
         public string Group { get; private set; }
         public GroupAttribute(string group)
         {
+            Group = group;
         }
     }
 
