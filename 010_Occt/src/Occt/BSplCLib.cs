@@ -200,13 +200,10 @@ namespace Occt
 			return ret_val;
 		}
 
-		public static void Reparametrize(double U1, double U2, out TColStd_Array1OfReal Knots)
+		public static void Reparametrize(double U1, double U2, ref TColStd_Array1OfReal Knots)
 		{
-			// The output starts as a fresh empty array, so U1 and U2 apply to that new array and
-			// not to knots the caller already has.
-			var _KnotsWrap10 = new TColStd_Array1OfReal();
-			Knots = _KnotsWrap10;
-			var _KnotsWrap8 = _KnotsWrap10;
+			// The caller's knots are mapped to the range U1..U2 in place.
+			var _KnotsWrap8 = Knots;
 			if(object.ReferenceEquals(_KnotsWrap8, null))
 				throw new NullReferenceException();
 			var _out__KnotsWrap8 = _KnotsWrap8.NativeInstance;
