@@ -90,7 +90,7 @@ namespace Occt
         /// <public/>
 		public unsafe void SetY(double Y)
 		{
-			Module1.bxcb(Transient, Y);
+			Module1.Geom_VectorWithMagnitude_SetY(Transient, Y);
 			System.GC.KeepAlive(this);
 		}
 		
