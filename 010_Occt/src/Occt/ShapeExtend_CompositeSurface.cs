@@ -159,10 +159,6 @@ namespace Occt
 			return __ret;
 		}
 
-		/// <summary>
-		/// SetUFirstValue and SetVFirstValue call the same native entry, cakv, so each one passes
-		/// only its own value.
-		/// </summary>
 		public unsafe void SetUFirstValue(double UFirst)
 		{
 			Module1.cakv(Transient, UFirst);
@@ -171,7 +167,7 @@ namespace Occt
 
 		public unsafe void SetVFirstValue(double VFirst)
 		{
-			Module1.cakv(Transient, VFirst);
+			Module1.ShapeExtend_CompositeSurface_SetVFirstValue(Transient, VFirst);
 			System.GC.KeepAlive(this);
 		}
 
