@@ -6734,7 +6734,6 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::TDF_Label* bxwu(global::TDF_LabelSequence* p0, int p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bxwv(global::TDF_LabelSequence* p0, int p1, global::TDF_Label* p2);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool bxwy(global::IGESCAFControl_Writer* p0, global::TDF_Label* p1, global::Message_ProgressRange* p2);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool bxwy(global::IGESCAFControl_Writer* p0, global::TDF_LabelSequence* p1, global::Message_ProgressRange* p2);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bxwz(global::IGESCAFControl_Writer* p0, bool p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool bxxa(global::IGESCAFControl_Writer* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void bxxb(global::IGESCAFControl_Writer* p0, bool p1);

@@ -55,7 +55,7 @@ namespace Occt
       // theProgress.
       if ((object)labels == null)
         throw new NullReferenceException();
-      bool result = Module1.bxwy(NativeInstance, labels.NativeInstance, theProgress.NativeInstance);
+      bool result = Module1.IGESCAFControl_Writer_TransferLabels(NativeInstance, labels.NativeInstance, theProgress.NativeInstance);
       GC.KeepAlive(this);
       return (result);
     }
