@@ -32,7 +32,7 @@ namespace Occt {
             }
 
             /// <summary>
-            /// Calls the copy constructor on the underlying C++ object to create a cloned object.
+            /// Gives a wrapper that shares the underlying C++ object and does not own it.
             /// </summary>
             public sealed override object Clone()
             {

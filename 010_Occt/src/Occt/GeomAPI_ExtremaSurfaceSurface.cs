@@ -56,8 +56,8 @@ namespace Occt
         }
 
         /// <summary>
-        /// P1 and P2 are created here and then passed to native code, which fills them through the
-        /// marshalled copies.
+        /// P1 and P2 are created here and then passed to native code, which fills them through
+        /// their own native points.
         /// </summary>
         public unsafe void Points(int Index, out Occt.gp_Pnt P1, out Occt.gp_Pnt P2)
         {

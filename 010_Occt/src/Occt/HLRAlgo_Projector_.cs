@@ -139,8 +139,7 @@ namespace Occt
         public unsafe void Transform([In] gp_Pnt Pnt)
         {
             global::HLRAlgo_Projector* instance = this.NativeInstance;
-            // Applies the transform at offset 0x80 to a native copy of Pnt. The managed argument
-            // itself is not written back here.
+            // Applies the transform at offset 0x80 to Pnt's own native point, in place.
             Module1.bxja(Module1._ToCPP(Pnt), (global::gp_Trsf*) (((byte*) instance) + 0x80));
             GC.KeepAlive(this);
         }

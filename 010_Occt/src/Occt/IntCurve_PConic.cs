@@ -33,7 +33,7 @@ namespace Occt
         }
 
         /// <summary>
-        /// Deep copy of current object.
+        /// Gives a wrapper that shares the current native object and does not own it.
         /// </summary>
         public override object Clone()
         {
