@@ -200,7 +200,7 @@ namespace Occt
 			return ret_val;
 		}
 
-		public static void Reparametrize(double U1, double U2, ref TColStd_Array1OfReal Knots)
+		public static void Reparametrize(double U1, double U2, TColStd_Array1OfReal Knots)
 		{
 			// The caller's knots are mapped to the range U1..U2 in place.
 			var _KnotsWrap8 = Knots;
