@@ -167,15 +167,11 @@ namespace Occt
                 return ret_val;
             }
         }
-        /// <summary>
-        /// The getter returns whether the native length call gave a non-zero value, so it reports
-        /// "not empty" rather than a count.
-        /// </summary>
-        public unsafe bool Length
+        public unsafe int Length
         {
             get
             {
-                bool ret_val = (Module1.bpyb(NativeInstance) != 0);
+                int ret_val = Module1.bpyb(NativeInstance);
                 System.GC.KeepAlive(this);
                 return ret_val;
             }

@@ -79,7 +79,7 @@ namespace Occt
         public unsafe bool IsAscii{[return: MarshalAs(UnmanagedType.U1)] get {var result = Module1.btvq(Transient); GC.KeepAlive(this); return result;}}
         #endregion
         #region Visual_C+_11_v1.Method
-        public unsafe bool Length{[return: MarshalAs(UnmanagedType.U1)] get {var result = Module1.btvp(Transient)==0? false:true; GC.KeepAlive(this); return result;}}
+        public unsafe int Length{get {var result = Module1.btvp(Transient); GC.KeepAlive(this); return result;}}
         #endregion
         #region Visual_C+_11_v1.Method
         public unsafe void Remove(int where) {
