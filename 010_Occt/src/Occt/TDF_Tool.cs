@@ -266,12 +266,10 @@ namespace Occt
         }
         
         /// <summary>
-        /// Both outputs start empty and are handed to the native call to fill. No caller data goes
-        /// in.
+        /// The caller's labels are counted into a map that starts empty.
         /// </summary>
-        public static unsafe void CountLabels(out TDF_LabelList aLabelList, out TDF_LabelIntegerMap aLabelMap)
+        public static unsafe void CountLabels(TDF_LabelList aLabelList, out TDF_LabelIntegerMap aLabelMap)
         {
-            aLabelList = new TDF_LabelList();
             TDF_LabelList _listrefpcsharp;
             TDF_LabelIntegerMap _mappedname;
             TDF_LabelIntegerMap aLabelMap_pcsharp = new TDF_LabelIntegerMap();
@@ -292,17 +290,13 @@ namespace Occt
         }
         
         /// <summary>
-        /// Same shape as CountLabels: it works on a fresh empty list and map, not on data supplied
-        /// by the caller.
+        /// Works on the caller's list and map, as CountLabels filled them.
         /// </summary>
-        public static unsafe void DeductLabels(out TDF_LabelList aLabelList, out TDF_LabelIntegerMap aLabelMap)
+        public static unsafe void DeductLabels(TDF_LabelList aLabelList, TDF_LabelIntegerMap aLabelMap)
         {
-            aLabelList = new TDF_LabelList();
             TDF_LabelList _listrefpcsharp;
             TDF_LabelIntegerMap _mappedname;
-            TDF_LabelIntegerMap aLabelMap_pcsharp = new TDF_LabelIntegerMap();
-            aLabelMap = aLabelMap_pcsharp;
-            _mappedname = aLabelMap_pcsharp;
+            _mappedname = aLabelMap;
             if (object.ReferenceEquals(_mappedname, null))
             {
                 throw new System.NullReferenceException();
