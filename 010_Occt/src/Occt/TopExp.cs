@@ -166,12 +166,11 @@ namespace Occt {
     }
 
     /// <summary>
-    /// Returns the native boolean. E2 and V are always new objects on return. A null E1 throws
+    /// Returns the native boolean. V is always a new object on return. A null E1 or E2 throws
     /// NullReferenceException.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static unsafe global::System.Boolean CommonVertex(global::Occt.TopoDS_Edge E1, out global::Occt.TopoDS_Edge E2, out global::Occt.TopoDS_Vertex V) {
-      E2 = new global::Occt.TopoDS_Edge();
+    public static unsafe global::System.Boolean CommonVertex(global::Occt.TopoDS_Edge E1, global::Occt.TopoDS_Edge E2, out global::Occt.TopoDS_Vertex V) {
       V = new global::Occt.TopoDS_Vertex();
       global::TopoDS_Edge * native;
       global::TopoDS_Vertex * vPtr = V.NativeInstance;
