@@ -35,6 +35,7 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void Geom_VectorWithMagnitude_SetY(global::Geom_VectorWithMagnitude* p0, double Y);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void ShapeExtend_CompositeSurface_SetVFirstValue(global::Standard_Transient* p0, double VFirst);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool IGESCAFControl_Writer_TransferLabels(global::IGESCAFControl_Writer* p0, global::TDF_LabelSequence* labels, global::Message_ProgressRange* theProgress);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void TopTools_HSequenceOfShape_AppendSequence(global::NativeSequence* p0, global::NativeSequence* theSequence);
 }
 // The native destructors that the NativeHandles wrappers run before freeing their pointer.
 internal static unsafe class Native

@@ -3256,7 +3256,6 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void awha(global::BRepFeat_SplitShape* p0, global::TopoDS_Shape* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void awhi(global::NativeSequence* p0, global::TopoDS_Shape* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void awhj(global::NativeSequence* p0, global::TopoDS_Shape* p1);
-	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void awhj(global::NativeSequence* p0, global::NativeSequence* p1);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::opencascade.StandardTypeHandle* awhx();
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void awlw(global::opencascade.NativeDumperData* p0);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void awol(global::ChFi2d_Builder* p0);

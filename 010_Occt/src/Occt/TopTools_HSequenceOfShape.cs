@@ -60,10 +60,6 @@ namespace Occt
 
 
 
-        /// <summary>
-        /// Appends one shape; the same native routine also appends a whole sequence in the overload
-        /// below.
-        /// </summary>
         unsafe public virtual void Append(TopoDS_Shape
                     theItem)
         {
@@ -82,7 +78,7 @@ namespace Occt
                 throw new System.NullReferenceException();
             }
             NativeSequence* i = theSequence.NativeInstance;
-            Module1.awhj((NativeSequence*)(_Transient), i);
+            Module1.TopTools_HSequenceOfShape_AppendSequence((NativeSequence*)(_Transient), i);
             GC.KeepAlive(this);
         }
 
