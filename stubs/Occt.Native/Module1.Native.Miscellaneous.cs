@@ -36,6 +36,8 @@ unsafe partial class Module1
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void ShapeExtend_CompositeSurface_SetVFirstValue(global::Standard_Transient* p0, double VFirst);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern bool IGESCAFControl_Writer_TransferLabels(global::IGESCAFControl_Writer* p0, global::TDF_LabelSequence* labels, global::Message_ProgressRange* theProgress);
 	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern void TopTools_HSequenceOfShape_AppendSequence(global::NativeSequence* p0, global::NativeSequence* theSequence);
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::gp_Ax1* gp_OY();
+	[DllImport(global::Module1.Lib, CallingConvention = Cdecl)] internal static extern global::gp_Ax1* gp_OZ();
 }
 // The native destructors that the NativeHandles wrappers run before freeing their pointer.
 internal static unsafe class Native

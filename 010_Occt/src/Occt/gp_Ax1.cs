@@ -296,7 +296,7 @@ namespace Occt
 		{
 			get
 			{
-				global::gp_Ax1* value = Module1.bpmb();
+				global::gp_Ax1* value = Module1.gp_OY();
 				gp_Ax1 result = new gp_Ax1(value);
 				return result;
 			}
@@ -306,7 +306,7 @@ namespace Occt
 		{
 			get
 			{
-				global::gp_Ax1* value = Module1.bpmb();
+				global::gp_Ax1* value = Module1.gp_OZ();
 				gp_Ax1 result = new gp_Ax1(value);
 				return result;
 			}
