@@ -943,7 +943,7 @@ namespace NestReport
 
             print.Icon = new Image
             {
-                Source = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(Resources.printer_16px.GetHbitmap(), IntPtr.Zero, Int32Rect.Empty, BitmapSizeOptions.FromEmptyOptions())
+                Source = MenuIcon(Resources.printer_16px)
             };
             print.Click += new RoutedEventHandler(Print_Click);
 
@@ -953,7 +953,7 @@ namespace NestReport
             preview.Header = Localizer.LS("UI.PrintView", "打印预览") + "...";
             preview.Icon = new Image
             {
-                Source = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(Resources.preview_16px.GetHbitmap(), IntPtr.Zero, Int32Rect.Empty, BitmapSizeOptions.FromEmptyOptions())
+                Source = MenuIcon(Resources.preview_16px)
             };
             preview.Click += new RoutedEventHandler(PrintView_Click);
             rightMenu.Items.Add(preview);
@@ -965,7 +965,7 @@ namespace NestReport
             newReport.Header = Localizer.LS("UI.NewCreateReport", "复制模板");
             newReport.Icon = new Image
             {
-                Source = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(Resources._000.GetHbitmap(), IntPtr.Zero, Int32Rect.Empty, BitmapSizeOptions.FromEmptyOptions())
+                Source = MenuIcon(Resources._000)
             };
             newReport.Click += new RoutedEventHandler(New_Report);
             rightMenu.Items.Add(newReport);
@@ -974,7 +974,7 @@ namespace NestReport
             export.Header = Localizer.LS("UI.Export", "导出PDF") + "...";
             export.Icon = new Image
             {
-                Source = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(Resources.pdf_16px.GetHbitmap(), IntPtr.Zero, Int32Rect.Empty, BitmapSizeOptions.FromEmptyOptions())
+                Source = MenuIcon(Resources.pdf_16px)
             };
             export.Click += new RoutedEventHandler(Export_Click);
             rightMenu.Items.Add(export);
@@ -989,7 +989,7 @@ namespace NestReport
 
                 editor.Icon = new Image
                 {
-                    Source = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(Resources.edit_16px.GetHbitmap(), IntPtr.Zero, Int32Rect.Empty, BitmapSizeOptions.FromEmptyOptions())
+                    Source = MenuIcon(Resources.edit_16px)
                 };
                 editor.Click += new RoutedEventHandler(Editor_Click);
                 rightMenu.Items.Add(editor);
@@ -1001,7 +1001,7 @@ namespace NestReport
                 delete.Header = Localizer.LS("UI.Delete", "删除");
                 delete.Icon = new Image
                 {
-                    Source = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(Resources.delete_file_16px.GetHbitmap(), IntPtr.Zero, Int32Rect.Empty, BitmapSizeOptions.FromEmptyOptions())
+                    Source = MenuIcon(Resources.delete_file_16px)
                 };
                 delete.Click += new RoutedEventHandler(Delete_Click);
                 rightMenu.Items.Add(delete);
@@ -1013,6 +1013,23 @@ namespace NestReport
             }
 
             return rightMenu;
+        }
+
+        /// <summary>
+        /// Builds a menu icon. The pixels are copied, so the GDI bitmap that GetHbitmap makes is
+        /// deleted here.
+        /// </summary>
+        private static BitmapSource MenuIcon(System.Drawing.Bitmap bitmap)
+        {
+            IntPtr imagePointer = bitmap.GetHbitmap();
+            try
+            {
+                return System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(imagePointer, IntPtr.Zero, Int32Rect.Empty, BitmapSizeOptions.FromEmptyOptions());
+            }
+            finally
+            {
+                DeleteObject(imagePointer);
+            }
         }
 
         /// <summary>
