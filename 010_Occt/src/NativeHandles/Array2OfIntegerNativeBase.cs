@@ -185,6 +185,11 @@ namespace NativeHandles
             GC.SuppressFinalize(this);
             GC.KeepAlive(this);
         }
+
+        ~Array2OfIntegerNativeBase()
+        {
+            Dispose(false);
+        }
         #endregion
 
 
