@@ -1137,8 +1137,8 @@ namespace NestReport
                 else
                 {
                     // Exact string match, so the path must have the same form as FileInfo.FullName
-                    // produced while building the tree.
-                    if (item.Tag.ToString() == path)
+                    // produced while building the tree; an empty folder node has no Tag.
+                    if (item.Tag != null && item.Tag.ToString() == path)
                     {
                         item.IsSelected = true;
                         return true;
