@@ -310,8 +310,6 @@ namespace Occt
             if (object.ReferenceEquals(F, null)) throw new global::System.NullReferenceException();
             global::TopoDS_Face * __dereference_F = F.NativeInstance;
 
-            // This overload and CheckStripFace without a tolerance both go to cabo. Only
-            // CheckStripFace with a tolerance goes to cabn.
             bool __ret = Module1.cabo(__NativeInstance, __dereference_F, __dereference_E1, __dereference_E2, -1.0);
             GC.KeepAlive(this);
 
@@ -366,7 +364,7 @@ namespace Occt
             if (object.ReferenceEquals(F, null)) throw new global::System.NullReferenceException();
             global::TopoDS_Face * __dereference_F = F.NativeInstance;
 
-            bool __ret = Module1.cabo(__NativeInstance, __dereference_F, __dereference_E1, __dereference_E2, -1.0);
+            bool __ret = Module1.cabn(__NativeInstance, __dereference_F, __dereference_E1, __dereference_E2, -1.0);
             GC.KeepAlive(this);
 
             return __ret;
