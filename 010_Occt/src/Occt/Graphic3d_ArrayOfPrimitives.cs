@@ -371,25 +371,16 @@ namespace Occt
                 return returnVal;
             }
         }
-        /// <summary>
-        /// Typed bool: it reports only whether the native count is non-zero, not the count itself.
-        /// </summary>
-        public unsafe bool BoundNumber {
-            [return: MarshalAs(UnmanagedType.U1)]
+        public unsafe int BoundNumber {
             get {
-                bool returnVal = Module1.aqyd(((global::Graphic3d_ArrayOfPrimitives*)Transient)) != 0;
+                int returnVal = Module1.aqyd(((global::Graphic3d_ArrayOfPrimitives*)Transient));
                 System.GC.KeepAlive(this);
                 return returnVal;
             }
         }
-        /// <summary>
-        /// Also collapsed to non-zero, so the allocated number cannot be read through this
-        /// property.
-        /// </summary>
-        public unsafe bool BoundNumberAllocated {
-            [return: MarshalAs(UnmanagedType.U1)]
+        public unsafe int BoundNumberAllocated {
             get {
-                bool returnVal = Module1.aqye(((global::Graphic3d_ArrayOfPrimitives*)Transient)) != 0;
+                int returnVal = Module1.aqye(((global::Graphic3d_ArrayOfPrimitives*)Transient));
                 System.GC.KeepAlive(this);
                 return returnVal;
             }
