@@ -42,5 +42,18 @@ namespace Occt
 			this._Writer = cPPInstance;
 			GC.KeepAlive(this);
 		}
+
+		/// <summary>
+		/// Frees the native writer as STEPControl_Writer's release path does.
+		/// </summary>
+		unsafe ~StepWriter()
+		{
+			if (this._Writer != null)
+			{
+				Module1.bfck((global::opencascade.dbp*)this._Writer);
+				Module1.bpiv((void*)this._Writer);
+				this._Writer = null;
+			}
+		}
 	}
 }
