@@ -44,16 +44,13 @@ namespace Occt
 		}
 
 		/// <summary>
-		/// Frees the native writer as STEPControl_Writer's release path does.
+		/// Frees the native writer through an owning STEPControl_Writer wrapper, whose release path
+		/// skips a null writer.
 		/// </summary>
 		unsafe ~StepWriter()
 		{
-			if (this._Writer != null)
-			{
-				Module1.bfck((global::opencascade.dbp*)this._Writer);
-				Module1.bpiv((void*)this._Writer);
-				this._Writer = null;
-			}
+			new STEPControl_Writer(this._Writer).Dispose();
+			this._Writer = null;
 		}
 	}
 }
